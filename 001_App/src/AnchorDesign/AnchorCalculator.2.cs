@@ -1,0 +1,2120 @@
+using System;
+using Anchorage;
+using MelvaRa.DesignData;
+using DowelDesign;
+
+namespace AnchorDesign
+{
+    public partial class AnchorCalculator
+    {
+        /// <summary>
+        /// state is a struct passed by ref, so every result is written straight into the caller's
+        /// copy.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private static void ComputeAnchorLoads(ref AnchorCalculator.AnchorState state)
+        {
+            double minX, maxX, minY, maxY, minEdgeDistance;
+            double discardedResistance = 0.0;
+            int thicknessMin;
+            int groupSize;
+            int dowelIndex;
+            // Fixed sizes of 9 set the limit of 9 groups and 9 members per group for the modified
+            // splitting check.
+            int[] groupSizes = new int[9];
+            int[][] groupMembers = new int[9][];
+            double[] groupLoads = new double[9];
+            double[] groupBaseResistance = new double[9];
+            double[] groupArea = new double[9];
+            double[] groupReferenceArea = new double[9];
+            double[] groupFactor1 = new double[9];
+            double[] groupFactor2 = new double[9];
+            double[] groupFactor3 = new double[9];
+            double[] groupThicknessFactor = new double[9];
+            double[] groupResistance = new double[9];
+            double[] groupLoadSum = new double[9];
+            bool[] groupRelevant = new bool[9];
+
+            for (int index = 0; index < 9; index++)
+            {
+                groupMembers[index] = new int[9];
+            }
+
+            for (int index = 0; index < 9; index++)
+            {
+                state.DuebelSum[index] = 0.0;
+                state.DuebelSum2[index] = 0.0;
+            }
+
+            // The first call writes the design values into rlehlQ2jXP and hhehrXhvvS. The
+            // snapshots further down are taken from these.
+            DowelCalculator.DeriveDesignValues(
+                ref state.GeneralInput.He4hX962gl, ref state.GeneralInput.HNphsvPkMR,
+                ref state.GeneralInput.rlehlQ2jXP, ref state.GeneralInput.hhehrXhvvS,
+                ref state.GeneralInput.bIWhpkwWfY,
+                ref state.ExtendedInput.sb7tkCllJc, ref state.ExtendedInput.i8jhUGqOFX,
+                ref state.ExtendedInput.o1bhv5SEjP, ref state.ExtendedInput.NEbh62f5nv,
+                ref state.ExtendedInput.vOChjs58ew,
+                ref state.ExtendedInput.ggz, ref state.ExtendedInput.gha, ref state.GeneralInput.OVpvE7VoH,
+                ref state.GeneralInput.H036TurSj, ref state.ExtendedInput.qRJhJpoYRX,
+                ref state.ExtendedInput.Fw0hgeAcEV, state.GeneralInput.AXFhDTMvfR, state.ExtendedInput.mjmtpyQic9,
+                state.ExtendedInput.jMMtm6FOpl, state.ExtendedInput.D4gYdL8ZHt, state.GeneralInput.WUR549C1P,
+                state.GeneralInput.A6BGFyMpM, state.LoadInput.xZ2HgeOSx, state.ExtendedInput.ghi,
+                state.ExtendedInput.HIetn9U7YS, state.ExtendedInput.ybcFUvLYC);
+            // The second call sends its third result into a throw-away local, so rlehlQ2jXP from
+            // the first call is kept. Its fourth result goes to IBItFjxZvZ instead of hhehrXhvvS.
+            // Both calls must run before the snapshots below.
+            DowelCalculator.DeriveDesignValues(
+                ref state.GeneralInput.He4hX962gl, ref state.GeneralInput.HNphsvPkMR,
+                ref discardedResistance, ref state.ExtendedInput.IBItFjxZvZ,
+                ref state.GeneralInput.bIWhpkwWfY,
+                ref state.ExtendedInput.sb7tkCllJc, ref state.ExtendedInput.i8jhUGqOFX,
+                ref state.ExtendedInput.o1bhv5SEjP, ref state.ExtendedInput.NEbh62f5nv,
+                ref state.ExtendedInput.vOChjs58ew,
+                ref state.ExtendedInput.ggz, ref state.ExtendedInput.gha, ref state.GeneralInput.OVpvE7VoH,
+                ref state.GeneralInput.H036TurSj, ref state.ExtendedInput.qRJhJpoYRX,
+                ref state.ExtendedInput.Fw0hgeAcEV, state.GeneralInput.AXFhDTMvfR, state.ExtendedInput.mjmtpyQic9,
+                state.ExtendedInput.jMMtm6FOpl, state.ExtendedInput.D4gYdL8ZHt, state.GeneralInput.WUR549C1P,
+                state.GeneralInput.A6BGFyMpM, state.LoadInput.xZ2HgeOSx, state.ExtendedInput.ghi,
+                state.ExtendedInput.HIetn9U7YS, state.ExtendedInput.ybcFUvLYC);
+
+            // These snapshots must be taken before any group loop. The loops overwrite rlehlQ2jXP,
+            // Cil3oCDb7 and IBItFjxZvZ through ref arguments and read the originals back for each
+            // group.
+            state.NorkcOriginal = state.GeneralInput.rlehlQ2jXP;
+            state.GeneralInput.Cil3oCDb7 = state.GeneralInput.rlehlQ2jXP;
+            state.GeneralInput.P8OWBgdvG = state.GeneralInput.He4hX962gl;
+            state.GeneralInput.n07qWLo5g = state.GeneralInput.HNphsvPkMR;
+            state.NorkcSpaltenOriginal = state.GeneralInput.Cil3oCDb7;
+            state.LoadInput.vohMgvyEd = state.GeneralInput.rlehlQ2jXP;
+            state.NorkcPryoutOriginal = state.LoadInput.vohMgvyEd;
+            state.NorkpHerausziehenTR29Original = state.ExtendedInput.IBItFjxZvZ;
+            // The moment is moved to the dowel centroid by adding the axial term times the lever
+            // arm. Coordinates are multiplied by 0.001 before use. Example: axial 10, centroid 50
+            // from the reference point, so 0.001*50*10 = 0.5 is added to YnEATYFxi.
+            state.MxSchwerpunktDuebel = state.GeneralInput.YnEATYFxi +
+                                        0.001 * (state.XSchwerpunktDuebel - state.ExtendedInput.EfBV15VA3) *
+                                        state.GeneralInput.MmDuIHvrG;
+            // The y-moment uses the opposite sign convention from the x-moment, so the lever-arm
+            // term is subtracted here.
+            state.MySchwerpunktDuebel = state.GeneralInput.nBuQUfQoI -
+                                        0.001 * (state.YSchwerpunktDuebel - state.ExtendedInput.vohMgvyEd) *
+                                        state.GeneralInput.MmDuIHvrG;
+            // Moments below 5E-05 are snapped to exactly zero. The exact "!= 0.0" test below and
+            // the pure-axial branch of the elastic split then treat them as absent.
+            if (Math.Abs(state.MxSchwerpunktDuebel) < 5E-05)
+            {
+                state.MxSchwerpunktDuebel = 0.0;
+            }
+
+            if (Math.Abs(state.MySchwerpunktDuebel) < 5E-05)
+            {
+                state.MySchwerpunktDuebel = 0.0;
+            }
+
+            // If a moment exists but the axial force is effectively zero, the axial force becomes
+            // 0.0049. Example: 0 becomes 0.0049, which stays below the 0.005 cutoff used
+            // elsewhere. Every later N/n or N/2 term is then nonzero.
+            if ((Math.Abs(state.MxSchwerpunktDuebel) >= 5E-05 || Math.Abs(state.MySchwerpunktDuebel) >= 5E-05) &&
+                Math.Abs(state.GeneralInput.MmDuIHvrG) < 5E-05)
+            {
+                state.GeneralInput.MmDuIHvrG = state.GeneralInput.MmDuIHvrG + 0.0049;
+            }
+
+            // All further work runs only if some load or moment is present. Otherwise only the
+            // reset sums and design values from above are left in state.
+            if (state.GeneralInput.MmDuIHvrG != 0.0 || state.MxSchwerpunktDuebel != 0.0 ||
+                state.MySchwerpunktDuebel != 0.0)
+            {
+                state.GeneralInput.gfq = true;
+                // gfp is cleared when ghi is set or hhehrXhvvS is negative. gfp decides whether
+                // the check behind I5OTXDYEc[3] runs.
+                if (state.ExtendedInput.ghi)
+                {
+                    state.GeneralInput.gfp = false;
+                }
+                else if (state.GeneralInput.hhehrXhvvS < 0.0)
+                {
+                    state.GeneralInput.gfp = false;
+                }
+                else
+                {
+                    state.GeneralInput.gfp = true;
+                }
+
+                // This is the elastic split over the dowel group, using the sums of squared
+                // distances of the dowels from the dowel centroid. Each dowel gets N/n plus a
+                // share of each moment proportional to its distance. Compression comes out
+                // negative.
+                if (state.LoadInput.b7hnK2sku)
+                {
+                    state.GeneralInput.QbBypFm4J = 0.0;
+                    state.GeneralInput.S8VBdPVdk = 0.0;
+                    state.ExtendedInput.CcPPIdVaw = 0.0;
+                    state.ExtendedInput.ggk = 0.0;
+                    state.GeneralInput.WZLzTBfWB = 0.0;
+                    // Both sums must be complete before the second loop, because every dowel's
+                    // share divides by the totals.
+                    double sumSquaresX = 0.0;
+                    double sumSquaresY = 0.0;
+                    for (int dowel = 1; dowel <= state.GeneralInput.gfv; dowel++)
+                    {
+                        sumSquaresX = sumSquaresX +
+                                      state.ParentCalculator.Square(state.LoadInput.rE6tXsnHX[dowel - 1] -
+                                                                    state.XSchwerpunktDuebel);
+                        sumSquaresY = sumSquaresY +
+                                      state.ParentCalculator.Square(state.LoadInput.TreY8G7Uw[dowel - 1] -
+                                                                    state.YSchwerpunktDuebel);
+                    }
+
+                    for (int dowel = 1; dowel <= state.GeneralInput.gfv; dowel++)
+                    {
+                        // A single dowel takes the whole axial force. Moments are ignored because
+                        // there is no lever arm inside the group.
+                        if (state.GeneralInput.gfv == 1)
+                        {
+                            state.LoadInput.PEA1yCG9R[dowel - 1] = state.GeneralInput.MmDuIHvrG;
+                        }
+                        else if (Math.Abs(state.MxSchwerpunktDuebel) < 5E-05 &&
+                                 Math.Abs(state.MySchwerpunktDuebel) < 5E-05)
+                        {
+                            state.LoadInput.PEA1yCG9R[dowel - 1] =
+                                state.GeneralInput.MmDuIHvrG / state.GeneralInput.gfv;
+                        }
+                        else
+                        {
+                            // All dowels lie on one y-line, so sumSquaresY is zero. Only the
+                            // x-moment is distributed, which avoids dividing by zero.
+                            if (Math.Abs(sumSquaresY) < 5E-05)
+                            {
+                                state.LoadInput.PEA1yCG9R[dowel - 1] =
+                                    state.GeneralInput.MmDuIHvrG / state.GeneralInput.gfv +
+                                    1000.0 * state.MxSchwerpunktDuebel *
+                                    (state.XSchwerpunktDuebel - state.LoadInput.rE6tXsnHX[dowel - 1]) / sumSquaresX;
+                            }
+
+                            // All dowels lie on one x-line, so only the y-moment is distributed.
+                            if (Math.Abs(sumSquaresX) < 5E-05)
+                            {
+                                state.LoadInput.PEA1yCG9R[dowel - 1] =
+                                    state.GeneralInput.MmDuIHvrG / state.GeneralInput.gfv -
+                                    1000.0 * state.MySchwerpunktDuebel *
+                                    (state.YSchwerpunktDuebel - state.LoadInput.TreY8G7Uw[dowel - 1]) / sumSquaresY;
+                            }
+
+                            // Worked example with two dowels at x = 0 and 200, centroid 100,
+                            // sumSquaresX 20000, Mx 1 and N 10. The first dowel gets 5 +
+                            // 1000*1*100/20000 = 10 and the second gets 5 - 5 = 0.
+                            if (Math.Abs(sumSquaresX) > 5E-05 && Math.Abs(sumSquaresY) > 5E-05)
+                            {
+                                state.LoadInput.PEA1yCG9R[dowel - 1] =
+                                    state.GeneralInput.MmDuIHvrG / state.GeneralInput.gfv +
+                                    1000.0 * state.MxSchwerpunktDuebel *
+                                    (state.XSchwerpunktDuebel - state.LoadInput.rE6tXsnHX[dowel - 1]) / sumSquaresX -
+                                    1000.0 * state.MySchwerpunktDuebel *
+                                    (state.YSchwerpunktDuebel - state.LoadInput.TreY8G7Uw[dowel - 1]) / sumSquaresY;
+                            }
+                        }
+
+                        // Shares below 0.001 become zero, so rounding noise is counted neither as
+                        // tension nor as compression.
+                        if (Math.Abs(state.LoadInput.PEA1yCG9R[dowel - 1]) < 0.001)
+                        {
+                            state.LoadInput.PEA1yCG9R[dowel - 1] = 0.0;
+                        }
+
+                        // gFT40AYXm holds only tensile forces, with compression stored as 0. All
+                        // later maxima, group sums and counts of positive entries rely on this.
+                        if (state.LoadInput.PEA1yCG9R[dowel - 1] < 0.0)
+                        {
+                            state.GeneralInput.gFT40AYXm[dowel - 1] = 0.0;
+                        }
+                        else
+                        {
+                            state.GeneralInput.gFT40AYXm[dowel - 1] = state.LoadInput.PEA1yCG9R[dowel - 1];
+                        }
+                    }
+                }
+                else if (state.GeneralInput.x8kgFZQmU * state.GeneralInput.JimJJ1tyy < 5E-05 &&
+                         state.GeneralInput.gfv == 2)
+                {
+                    state.GeneralInput.gFT40AYXm[0] = 0.0;
+                    state.GeneralInput.gFT40AYXm[1] = 0.0;
+                    // The sign of the moment decides which dowel is in tension. The other stays at
+                    // 0, and its coordinates are stored in CcPPIdVaw and ggk.
+                    if (state.MySchwerpunktDuebel > 0)
+                    {
+                        // Example: My 2, dowel distance 100 and axial 4 give 1000*2/100 + 4/2 = 22
+                        // on the first dowel.
+                        state.GeneralInput.gFT40AYXm[0] =
+                            1000.0 * state.MySchwerpunktDuebel /
+                            Math.Abs(state.LoadInput.TreY8G7Uw[0] - state.LoadInput.TreY8G7Uw[1]) +
+                            state.GeneralInput.MmDuIHvrG / 2.0;
+                        state.ExtendedInput.CcPPIdVaw = state.LoadInput.rE6tXsnHX[1];
+                        state.ExtendedInput.ggk = state.LoadInput.TreY8G7Uw[1];
+                    }
+                    else
+                    {
+                        state.GeneralInput.gFT40AYXm[1] =
+                            -1000.0 * state.MySchwerpunktDuebel /
+                            Math.Abs(state.LoadInput.TreY8G7Uw[0] - state.LoadInput.TreY8G7Uw[1]) +
+                            state.GeneralInput.MmDuIHvrG / 2.0;
+                        state.ExtendedInput.CcPPIdVaw = state.LoadInput.rE6tXsnHX[0];
+                        state.ExtendedInput.ggk = state.LoadInput.TreY8G7Uw[0];
+                    }
+
+                    // This is the tension sum minus the axial force. In the example above, 22 + 0
+                    // - 4 = 18.
+                    state.GeneralInput.S8VBdPVdk = state.GeneralInput.gFT40AYXm[0] + state.GeneralInput.gFT40AYXm[1] -
+                                                   state.GeneralInput.MmDuIHvrG;
+                    state.GeneralInput.WZLzTBfWB = 0.0;
+                    state.GeneralInput.QbBypFm4J = 0.0;
+                    state.GeneralInput.twaheDY6eB = 0.0;
+                    // Both symmetry flags are set unconditionally in this branch.
+                    state.DuebelsymmetrieZurXAchse = true;
+                    state.DuebelsymmetrieZurYAchse = true;
+                }
+                else
+                {
+                    // Every other case goes to DowelGroupAnalysis. It returns the dowel forces,
+                    // the corner values yqsN39pdQ and the flag in LoadInput.MmDuIHvrG through ref.
+                    DowelGroupAnalysis groupAnalysis = new DowelGroupAnalysis();
+                    groupAnalysis.AnalyzeDowelGroup(
+                        state.GeneralInput.x8kgFZQmU,
+                        state.GeneralInput.JimJJ1tyy,
+                        state.LoadInput.H2SZN5pvd,
+                        state.GeneralInput.GDFw4bkPj,
+                        state.GeneralInput.MmDuIHvrG,
+                        state.ExtendedInput.EfBV15VA3,
+                        state.ExtendedInput.vohMgvyEd,
+                        state.ExtendedInput.VHLSAmKGm,
+                        state.ExtendedInput.w3m99u3bH,
+                        state.ExtendedInput.yAXDlZgR5,
+                        state.GeneralInput.gfv,
+                        state.ExtendedInput.KZcdXb3Mf,
+                        state.ExtendedInput.ggl,
+                        state.LoadInput.rE6tXsnHX,
+                        state.LoadInput.TreY8G7Uw,
+                        state.ExtendedInput.ggo,
+                        state.ExtendedInput.PTJ0XI9C8,
+                        state.XSchwerpunktDuebel,
+                        state.YSchwerpunktDuebel,
+                        state.XSchwerpunktAnkerplatte,
+                        state.YSchwerpunktAnkerplatte,
+                        state.MxSchwerpunktDuebel,
+                        state.MySchwerpunktDuebel,
+                        state.GeneralInput.FtNhMZErlt,
+                        state.GeneralInput.NhZh5GpBZm,
+                        state.GeneralInput.oWjhG15LWn,
+                        ref state.ExtendedInput.yqsN39pdQ,
+                        ref state.ExtendedInput.Ro5cStfxl,
+                        ref state.GeneralInput.S8VBdPVdk,
+                        ref state.ExtendedInput.CcPPIdVaw,
+                        ref state.ExtendedInput.ggk,
+                        ref state.GeneralInput.WZLzTBfWB,
+                        ref state.GeneralInput.QbBypFm4J,
+                        ref state.GeneralInput.twaheDY6eB,
+                        ref state.GeneralInput.gFT40AYXm,
+                        ref state.LoadInput.MmDuIHvrG,
+                        ref state.DuebelsymmetrieZurXAchse,
+                        ref state.DuebelsymmetrieZurYAchse);
+                }
+
+                // The plate-stress check runs only when the returned flag is set and the axial
+                // force is compressive. If all four corner stresses are below zero, the flag is
+                // cleared.
+                if (state.LoadInput.MmDuIHvrG && state.GeneralInput.MmDuIHvrG < 0)
+                {
+                    double stressCorner1 = 0.0;
+                    double stressCorner2 = 0.0;
+                    double stressCorner3 = 0.0;
+                    double stressCorner4 = 0.0;
+                    double axialStress, bendingStressX, bendingStressY;
+                    // The plate moments are moved to the plate centroid in the same way as the
+                    // dowel moments, but with the plate centroid coordinates.
+                    double plateMomentX = state.GeneralInput.YnEATYFxi +
+                                          0.001 * (state.XSchwerpunktAnkerplatte - state.ExtendedInput.EfBV15VA3) *
+                                          state.GeneralInput.MmDuIHvrG;
+                    double plateMomentY = state.GeneralInput.nBuQUfQoI -
+                                          0.001 * (state.YSchwerpunktAnkerplatte - state.ExtendedInput.vohMgvyEd) *
+                                          state.GeneralInput.MmDuIHvrG;
+                    // For a rectangular plate, stress is N/A plus M/W with W = b*h²/6. The factor
+                    // 6000000 combines that 6 with the 0.001 to 1000 scaling used on the moment
+                    // terms. Example: b = h = 200, N = -100 and both moments zero give
+                    // 1000*(-100)/40000 = -2.5 at every corner.
+                    if (state.GeneralInput.FtNhMZErlt)
+                    {
+                        axialStress = 1000.0 * state.GeneralInput.MmDuIHvrG /
+                                      (state.GeneralInput.x8kgFZQmU * state.GeneralInput.JimJJ1tyy);
+                        bendingStressX = 6000000.0 * plateMomentX /
+                                         (Math.Pow(state.GeneralInput.x8kgFZQmU, 2.0) * state.GeneralInput.JimJJ1tyy);
+                        bendingStressY = 6000000.0 * plateMomentY /
+                                         (state.GeneralInput.x8kgFZQmU * Math.Pow(state.GeneralInput.JimJJ1tyy, 2.0));
+                        stressCorner1 = axialStress + bendingStressX + bendingStressY;
+                        stressCorner2 = axialStress - bendingStressX + bendingStressY;
+                        stressCorner3 = axialStress - bendingStressX - bendingStressY;
+                        stressCorner4 = axialStress + bendingStressX - bendingStressY;
+                    }
+
+                    // In this branch the section area is x²/2 and the section modulus is x³/24,
+                    // which gives the factor 24000000. Each corner uses only one of the two
+                    // moments.
+                    if (state.GeneralInput.NhZh5GpBZm)
+                    {
+                        axialStress = 1000.0 * state.GeneralInput.MmDuIHvrG /
+                                      (Math.Pow(state.GeneralInput.x8kgFZQmU, 2.0) / 2.0);
+                        bendingStressX = 24000000.0 * plateMomentX / Math.Pow(state.GeneralInput.x8kgFZQmU, 3.0);
+                        bendingStressY = 24000000.0 * plateMomentY / Math.Pow(state.GeneralInput.x8kgFZQmU, 3.0);
+                        stressCorner1 = axialStress + bendingStressY;
+                        stressCorner2 = axialStress - bendingStressX;
+                        stressCorner3 = axialStress - bendingStressY;
+                        stressCorner4 = axialStress + bendingStressX;
+                    }
+
+                    // For a circular plate, area is πd²/4 and section modulus is πd³/32, which
+                    // gives the factors 4000 and 32000000.
+                    if (state.GeneralInput.oWjhG15LWn)
+                    {
+                        axialStress = 4000.0 * state.GeneralInput.MmDuIHvrG /
+                                      (3.141592653589793 * Math.Pow(state.GeneralInput.x8kgFZQmU, 2.0));
+                        bendingStressX = 32000000.0 * plateMomentX /
+                                         (3.141592653589793 * Math.Pow(state.GeneralInput.x8kgFZQmU, 3.0));
+                        bendingStressY = 32000000.0 * plateMomentY /
+                                         (3.141592653589793 * Math.Pow(state.GeneralInput.x8kgFZQmU, 3.0));
+                        stressCorner1 = axialStress + bendingStressY;
+                        stressCorner2 = axialStress - bendingStressX;
+                        stressCorner3 = axialStress - bendingStressY;
+                        stressCorner4 = axialStress + bendingStressX;
+                    }
+
+                    // The flag is cleared only when all four corners are negative. A single corner
+                    // at zero or above keeps it set.
+                    if (stressCorner1 < 0 && stressCorner2 < 0 && stressCorner3 < 0 && stressCorner4 < 0)
+                    {
+                        state.LoadInput.MmDuIHvrG = false;
+                    }
+                }
+
+                // The maximum starts at 0, so the result is the largest tensile force and is never
+                // negative.
+                state.LoadInput.EfBV15VA3 = 0.0;
+                for (int dowel = 1; dowel <= state.GeneralInput.gfv; dowel++)
+                {
+                    if (state.GeneralInput.gFT40AYXm[dowel - 1] > state.LoadInput.EfBV15VA3)
+                    {
+                        state.LoadInput.EfBV15VA3 = state.GeneralInput.gFT40AYXm[dowel - 1];
+                    }
+                }
+
+                // Below 1E-05 no dowel is in tension. The load type becomes compression, the flags
+                // are cleared, and none of the resistance checks below run.
+                if (state.LoadInput.EfBV15VA3 < 1E-05)
+                {
+                    state.GeneralInput.H2SZN5pvd = ModelTypes.ResultKind.AnchorLoadType.Compression;
+                    state.GeneralInput.gfq = false;
+                    state.GeneralInput.gfp = false;
+                    state.GeneralInput.KZcdXb3Mf = false;
+                }
+                else
+                {
+                    state.GeneralInput.H2SZN5pvd = ModelTypes.ResultKind.AnchorLoadType.Tension;
+                    // A negative QbBypFm4J is clamped to 0, so the circular branch below sees no
+                    // compression segment.
+                    if (state.GeneralInput.QbBypFm4J < 0.0)
+                    {
+                        state.GeneralInput.QbBypFm4J = 0.0;
+                    }
+
+                    // This counts how many points of the compressed zone have been stored in
+                    // pointX and pointY. It is used as a 1-based write index.
+                    state.ExtendedInput.jT6t68gEAR = 0;
+                    // The compressed zone is built only for a plate with nonzero area and outside
+                    // the elastic-split branch.
+                    if (state.GeneralInput.x8kgFZQmU * state.GeneralInput.JimJJ1tyy > 5E-05 &&
+                        !state.LoadInput.b7hnK2sku)
+                    {
+                        if (state.GeneralInput.oWjhG15LWn)
+                        {
+                            // QbBypFm4J is the depth of the compressed segment measured from the
+                            // plate edge. The angle twaheDY6eB is converted from degrees with
+                            // π/180. Point 2 lies on the circle of diameter JimJJ1tyy, in the
+                            // direction given by that angle.
+                            if (state.GeneralInput.QbBypFm4J > 0.0)
+                            {
+                                state.ExtendedInput.rj2tCECniK[2] =
+                                    state.GeneralInput.JimJJ1tyy *
+                                    (1.0 + Math.Sin(state.GeneralInput.twaheDY6eB * 0.017453292519943295)) / 2.0;
+                                state.ExtendedInput.omctUn9JHd[2] =
+                                    state.GeneralInput.JimJJ1tyy *
+                                    (1.0 + Math.Cos(state.GeneralInput.twaheDY6eB * 0.017453292519943295)) / 2.0;
+                                state.FirstX = state.ExtendedInput.rj2tCECniK[2] +
+                                               state.GeneralInput.QbBypFm4J *
+                                               Math.Cos(state.GeneralInput.twaheDY6eB * 0.017453292519943295 +
+                                                        1.5707963267948966);
+                                state.FirstY = state.ExtendedInput.omctUn9JHd[2] -
+                                               state.GeneralInput.QbBypFm4J *
+                                               Math.Sin(state.GeneralInput.twaheDY6eB * 0.017453292519943295 +
+                                                        1.5707963267948966);
+                                // The chord length at depth a in a circle of diameter D is
+                                // 2*sqrt(a*(D - a)). Example: D = 200 and a = 50 give 2*sqrt(7500)
+                                // = 173.2.
+                                state.SecantLength = 2.0 * Math.Sqrt(state.GeneralInput.QbBypFm4J *
+                                                                     (state.GeneralInput.JimJJ1tyy -
+                                                                      state.GeneralInput.QbBypFm4J));
+                                // Points 0 and 1 are the two ends of that chord, each half the
+                                // chord length from the chord centre in opposite directions.
+                                state.ExtendedInput.rj2tCECniK[0] =
+                                    state.FirstX + state.SecantLength *
+                                    Math.Cos(state.GeneralInput.twaheDY6eB * 0.017453292519943295) / 2.0;
+                                state.ExtendedInput.omctUn9JHd[0] =
+                                    state.FirstY - state.SecantLength *
+                                    Math.Sin(state.GeneralInput.twaheDY6eB * 0.017453292519943295) / 2.0;
+                                state.ExtendedInput.rj2tCECniK[1] =
+                                    state.FirstX + state.SecantLength *
+                                    Math.Cos(state.GeneralInput.twaheDY6eB * 0.017453292519943295 +
+                                             3.141592653589793) / 2.0;
+                                state.ExtendedInput.omctUn9JHd[1] =
+                                    state.FirstY - state.SecantLength *
+                                    Math.Sin(state.GeneralInput.twaheDY6eB * 0.017453292519943295 +
+                                             3.141592653589793) / 2.0;
+                            }
+                        }
+                        else if (state.ExtendedInput.yqsN39pdQ[0] < 0.0 || state.ExtendedInput.yqsN39pdQ[1] < 0.0 ||
+                                 state.ExtendedInput.yqsN39pdQ[2] < 0.0 || state.ExtendedInput.yqsN39pdQ[3] < 0.0)
+                        {
+                            // The arrays hold five points, enough for two edge crossings plus up
+                            // to three compressed corners.
+                            double[] pointX = new double[5];
+                            double[] pointY = new double[5];
+                            bool[] cornerNegative = new bool[4];
+                            for (int corner = 1; corner <= 4; corner++)
+                            {
+                                // The edges are the corner pairs (1,2), (3,2), (4,3) and (4,1).
+                                switch (corner)
+                                {
+                                    case 1:
+                                        state.FirstCount = 1;
+                                        state.SecondCount = 2;
+                                        break;
+                                    case 2:
+                                        state.FirstCount = 3;
+                                        state.SecondCount = 2;
+                                        break;
+                                    case 3:
+                                        state.FirstCount = 4;
+                                        state.SecondCount = 3;
+                                        break;
+                                    case 4:
+                                        state.FirstCount = 4;
+                                        state.SecondCount = 1;
+                                        break;
+                                }
+
+                                // An edge gets a crossing point when its two corner values change
+                                // sign. Zero counts with the non-positive side here, but the
+                                // corner collection below counts only values strictly below zero.
+                                if ((state.ExtendedInput.yqsN39pdQ[state.FirstCount - 1] <= 0.0 &&
+                                     state.ExtendedInput.yqsN39pdQ[state.SecondCount - 1] > 0.0) ||
+                                    (state.ExtendedInput.yqsN39pdQ[state.FirstCount - 1] > 0.0 &&
+                                     state.ExtendedInput.yqsN39pdQ[state.SecondCount - 1] <= 0.0))
+                                {
+                                    state.ExtendedInput.jT6t68gEAR = state.ExtendedInput.jT6t68gEAR + 1;
+                                    double startX, startY, endX, endY;
+                                    // For a rectangular plate, edges 1 and 3 carry the corner
+                                    // values as offsets in y and edges 2 and 4 as offsets in x.
+                                    // The crossing is where the line between the offset points
+                                    // meets the edge. Example: offsets -10 and +30 across a 200
+                                    // long edge cross at 200*10/40 = 50 from the start.
+                                    if (state.GeneralInput.FtNhMZErlt)
+                                    {
+                                        switch (corner)
+                                        {
+                                            case 1:
+                                            case 3:
+                                                startX = state.ExtendedInput.KZcdXb3Mf[state.FirstCount - 1];
+                                                startY = state.ExtendedInput.ggl[state.FirstCount - 1] +
+                                                         state.ExtendedInput.yqsN39pdQ[state.FirstCount - 1];
+                                                endX = state.ExtendedInput.KZcdXb3Mf[state.SecondCount - 1];
+                                                endY = state.ExtendedInput.ggl[state.SecondCount - 1] +
+                                                       state.ExtendedInput.yqsN39pdQ[state.SecondCount - 1];
+                                                pointX[state.ExtendedInput.jT6t68gEAR - 1] =
+                                                    startX + (state.ExtendedInput.ggl[state.FirstCount - 1] - startY) *
+                                                    (endX - startX) / (endY - startY);
+                                                pointY[state.ExtendedInput.jT6t68gEAR - 1] =
+                                                    state.ExtendedInput.ggl[state.FirstCount - 1];
+                                                break;
+                                            default:
+                                                startX = state.ExtendedInput.KZcdXb3Mf[state.FirstCount - 1] +
+                                                         state.ExtendedInput.yqsN39pdQ[state.FirstCount - 1];
+                                                startY = state.ExtendedInput.ggl[state.FirstCount - 1];
+                                                endX = state.ExtendedInput.KZcdXb3Mf[state.SecondCount - 1] +
+                                                       state.ExtendedInput.yqsN39pdQ[state.SecondCount - 1];
+                                                endY = state.ExtendedInput.ggl[state.SecondCount - 1];
+                                                pointY[state.ExtendedInput.jT6t68gEAR - 1] =
+                                                    startY + (state.ExtendedInput.KZcdXb3Mf[state.FirstCount - 1] -
+                                                              startX) * (endY - startY) / (endX - startX);
+                                                pointX[state.ExtendedInput.jT6t68gEAR - 1] =
+                                                    state.ExtendedInput.KZcdXb3Mf[state.FirstCount - 1];
+                                                break;
+                                        }
+                                    }
+                                    else
+                                    {
+                                        // For the other shape, the offsets are laid along the
+                                        // diagonal directions 7π/4, π/4, 3π/4 and 5π/4. The
+                                        // crossing is the intersection of the edge line, with
+                                        // slope Steigung, and the line through the offset points,
+                                        // with slope SteigungSp.
+                                        switch (corner)
+                                        {
+                                            case 1:
+                                                state.AngelSide_linePlate = 5.497787143782138;
+                                                break;
+                                            case 2:
+                                                state.AngelSide_linePlate = 0.7853981633974483;
+                                                break;
+                                            case 3:
+                                                state.AngelSide_linePlate = 2.356194490192345;
+                                                break;
+                                            default:
+                                                state.AngelSide_linePlate = 3.9269908169872414;
+                                                break;
+                                        }
+
+                                        startX = state.ExtendedInput.KZcdXb3Mf[state.FirstCount - 1] +
+                                                 state.ExtendedInput.yqsN39pdQ[state.FirstCount - 1] *
+                                                 Math.Sin(state.AngelSide_linePlate);
+                                        startY = state.ExtendedInput.ggl[state.FirstCount - 1] +
+                                                 state.ExtendedInput.yqsN39pdQ[state.FirstCount - 1] *
+                                                 Math.Cos(state.AngelSide_linePlate);
+                                        endX = state.ExtendedInput.KZcdXb3Mf[state.SecondCount - 1] +
+                                               state.ExtendedInput.yqsN39pdQ[state.SecondCount - 1] *
+                                               Math.Sin(state.AngelSide_linePlate);
+                                        endY = state.ExtendedInput.ggl[state.SecondCount - 1] +
+                                               state.ExtendedInput.yqsN39pdQ[state.SecondCount - 1] *
+                                               Math.Cos(state.AngelSide_linePlate);
+                                        state.Steigung = (state.ExtendedInput.ggl[state.SecondCount - 1] -
+                                                          state.ExtendedInput.ggl[state.FirstCount - 1]) /
+                                                         (state.ExtendedInput.KZcdXb3Mf[state.SecondCount - 1] -
+                                                          state.ExtendedInput.KZcdXb3Mf[state.FirstCount - 1]);
+                                        state.SteigungSp = (endY - startY) / (endX - startX);
+                                        pointX[state.ExtendedInput.jT6t68gEAR - 1] =
+                                            (startY - state.SteigungSp * startX -
+                                             state.ExtendedInput.ggl[state.FirstCount - 1] +
+                                             state.Steigung * state.ExtendedInput.KZcdXb3Mf[state.FirstCount - 1]) /
+                                            (state.Steigung - state.SteigungSp);
+                                        pointY[state.ExtendedInput.jT6t68gEAR - 1] =
+                                            state.ExtendedInput.ggl[state.FirstCount - 1] +
+                                            state.Steigung *
+                                            (pointX[state.ExtendedInput.jT6t68gEAR - 1] -
+                                             state.ExtendedInput.KZcdXb3Mf[state.FirstCount - 1]);
+                                    }
+                                }
+                            }
+
+                            int negativeCornerCount = 0;
+                            for (int corner = 1; corner <= 4; corner++)
+                            {
+                                cornerNegative[corner - 1] = false;
+                            }
+
+                            // Compressed corners are appended after the crossing points, in corner
+                            // order. The reordering below depends on exactly this layout.
+                            for (int corner = 1; corner <= 4; corner++)
+                            {
+                                if (state.ExtendedInput.yqsN39pdQ[corner - 1] < 0.0)
+                                {
+                                    negativeCornerCount++;
+                                    cornerNegative[corner - 1] = true;
+                                    state.ExtendedInput.jT6t68gEAR = state.ExtendedInput.jT6t68gEAR + 1;
+                                    pointX[state.ExtendedInput.jT6t68gEAR - 1] = state.ExtendedInput.KZcdXb3Mf[corner - 1];
+                                    pointY[state.ExtendedInput.jT6t68gEAR - 1] = state.ExtendedInput.ggl[corner - 1];
+                                }
+                            }
+
+                            // With one compressed corner, the zone is a triangle: two crossings
+                            // followed by the corner.
+                            if (negativeCornerCount == 1)
+                            {
+                                state.ExtendedInput.rj2tCECniK[0] = pointX[0];
+                                state.ExtendedInput.omctUn9JHd[0] = pointY[0];
+                                state.ExtendedInput.rj2tCECniK[1] = pointX[1];
+                                state.ExtendedInput.omctUn9JHd[1] = pointY[1];
+                                state.ExtendedInput.rj2tCECniK[2] = pointX[2];
+                                state.ExtendedInput.omctUn9JHd[2] = pointY[2];
+                            }
+
+                            // With two compressed corners, the zone is a quadrilateral. The slots
+                            // are swapped so the vertices are listed going around the zone and the
+                            // outline does not cross itself.
+                            if (negativeCornerCount == 2)
+                            {
+                                if (cornerNegative[0] && cornerNegative[1])
+                                {
+                                    state.ExtendedInput.rj2tCECniK[0] = pointX[0];
+                                    state.ExtendedInput.omctUn9JHd[0] = pointY[0];
+                                    state.ExtendedInput.rj2tCECniK[1] = pointX[1];
+                                    state.ExtendedInput.omctUn9JHd[1] = pointY[1];
+                                    state.ExtendedInput.rj2tCECniK[2] = pointX[2];
+                                    state.ExtendedInput.omctUn9JHd[2] = pointY[2];
+                                    state.ExtendedInput.rj2tCECniK[3] = pointX[3];
+                                    state.ExtendedInput.omctUn9JHd[3] = pointY[3];
+                                }
+
+                                if ((cornerNegative[1] && cornerNegative[2]) || (cornerNegative[2] && cornerNegative[3]))
+                                {
+                                    state.ExtendedInput.rj2tCECniK[0] = pointX[1];
+                                    state.ExtendedInput.omctUn9JHd[0] = pointY[1];
+                                    state.ExtendedInput.rj2tCECniK[1] = pointX[0];
+                                    state.ExtendedInput.omctUn9JHd[1] = pointY[0];
+                                    state.ExtendedInput.rj2tCECniK[2] = pointX[2];
+                                    state.ExtendedInput.omctUn9JHd[2] = pointY[2];
+                                    state.ExtendedInput.rj2tCECniK[3] = pointX[3];
+                                    state.ExtendedInput.omctUn9JHd[3] = pointY[3];
+                                }
+
+                                if (cornerNegative[3] && cornerNegative[0])
+                                {
+                                    state.ExtendedInput.rj2tCECniK[0] = pointX[0];
+                                    state.ExtendedInput.omctUn9JHd[0] = pointY[0];
+                                    state.ExtendedInput.rj2tCECniK[1] = pointX[1];
+                                    state.ExtendedInput.omctUn9JHd[1] = pointY[1];
+                                    state.ExtendedInput.rj2tCECniK[2] = pointX[3];
+                                    state.ExtendedInput.omctUn9JHd[2] = pointY[3];
+                                    state.ExtendedInput.rj2tCECniK[3] = pointX[2];
+                                    state.ExtendedInput.omctUn9JHd[3] = pointY[2];
+                                }
+                            }
+
+                            // With three compressed corners, the zone is a pentagon, reordered for
+                            // the same reason. With four compressed corners none of these branches
+                            // matches and the output points keep their previous values.
+                            if (negativeCornerCount == 3)
+                            {
+                                if (cornerNegative[0] && cornerNegative[1] && cornerNegative[2])
+                                {
+                                    state.ExtendedInput.rj2tCECniK[0] = pointX[0];
+                                    state.ExtendedInput.omctUn9JHd[0] = pointY[0];
+                                    state.ExtendedInput.rj2tCECniK[1] = pointX[1];
+                                    state.ExtendedInput.omctUn9JHd[1] = pointY[1];
+                                    state.ExtendedInput.rj2tCECniK[2] = pointX[2];
+                                    state.ExtendedInput.omctUn9JHd[2] = pointY[2];
+                                    state.ExtendedInput.rj2tCECniK[3] = pointX[3];
+                                    state.ExtendedInput.omctUn9JHd[3] = pointY[3];
+                                    state.ExtendedInput.rj2tCECniK[4] = pointX[4];
+                                    state.ExtendedInput.omctUn9JHd[4] = pointY[4];
+                                }
+
+                                if (cornerNegative[1] && cornerNegative[2] && cornerNegative[3])
+                                {
+                                    state.ExtendedInput.rj2tCECniK[0] = pointX[1];
+                                    state.ExtendedInput.omctUn9JHd[0] = pointY[1];
+                                    state.ExtendedInput.rj2tCECniK[1] = pointX[0];
+                                    state.ExtendedInput.omctUn9JHd[1] = pointY[0];
+                                    state.ExtendedInput.rj2tCECniK[2] = pointX[2];
+                                    state.ExtendedInput.omctUn9JHd[2] = pointY[2];
+                                    state.ExtendedInput.rj2tCECniK[3] = pointX[3];
+                                    state.ExtendedInput.omctUn9JHd[3] = pointY[3];
+                                    state.ExtendedInput.rj2tCECniK[4] = pointX[4];
+                                    state.ExtendedInput.omctUn9JHd[4] = pointY[4];
+                                }
+
+                                if (cornerNegative[2] && cornerNegative[3] && cornerNegative[0])
+                                {
+                                    state.ExtendedInput.rj2tCECniK[0] = pointX[0];
+                                    state.ExtendedInput.omctUn9JHd[0] = pointY[0];
+                                    state.ExtendedInput.rj2tCECniK[1] = pointX[1];
+                                    state.ExtendedInput.omctUn9JHd[1] = pointY[1];
+                                    state.ExtendedInput.rj2tCECniK[2] = pointX[3];
+                                    state.ExtendedInput.omctUn9JHd[2] = pointY[3];
+                                    state.ExtendedInput.rj2tCECniK[3] = pointX[4];
+                                    state.ExtendedInput.omctUn9JHd[3] = pointY[4];
+                                    state.ExtendedInput.rj2tCECniK[4] = pointX[2];
+                                    state.ExtendedInput.omctUn9JHd[4] = pointY[2];
+                                }
+
+                                if (cornerNegative[3] && cornerNegative[0] && cornerNegative[1])
+                                {
+                                    state.ExtendedInput.rj2tCECniK[0] = pointX[0];
+                                    state.ExtendedInput.omctUn9JHd[0] = pointY[0];
+                                    state.ExtendedInput.rj2tCECniK[1] = pointX[1];
+                                    state.ExtendedInput.omctUn9JHd[1] = pointY[1];
+                                    state.ExtendedInput.rj2tCECniK[2] = pointX[4];
+                                    state.ExtendedInput.omctUn9JHd[2] = pointY[4];
+                                    state.ExtendedInput.rj2tCECniK[3] = pointX[2];
+                                    state.ExtendedInput.omctUn9JHd[3] = pointY[2];
+                                    state.ExtendedInput.rj2tCECniK[4] = pointX[3];
+                                    state.ExtendedInput.omctUn9JHd[4] = pointY[3];
+                                }
+                            }
+                        }
+                    }
+
+                    // A negative LVVtgweTG2 is taken as a direct value and only its sign is
+                    // flipped. Otherwise it is scaled by the largest dowel force times 1000 over
+                    // 3.1415*mjmtpyQic9*AXFhDTMvfR. The field is overwritten here, so it must hold
+                    // the input value when the method starts.
+                    if (state.ExtendedInput.HIetn9U7YS)
+                    {
+                        if (state.ExtendedInput.LVVtgweTG2 < 0)
+                        {
+                            state.ExtendedInput.LVVtgweTG2 = -state.ExtendedInput.LVVtgweTG2;
+                        }
+                        else
+                        {
+                            state.ExtendedInput.LVVtgweTG2 = state.ExtendedInput.LVVtgweTG2 * state.LoadInput.EfBV15VA3 *
+                                                             1000.0 /
+                                                             (3.1415 * state.ExtendedInput.mjmtpyQic9 *
+                                                              state.GeneralInput.AXFhDTMvfR);
+                        }
+
+                        // A negative RJ5twE2KXv defaults to the value just computed, which makes
+                        // the ratio below exactly 1.
+                        if (state.ExtendedInput.RJ5twE2KXv < 0)
+                        {
+                            state.ExtendedInput.RJ5twE2KXv = state.ExtendedInput.LVVtgweTG2;
+                        }
+
+                        // The ratio is capped at 1, so this factor can only reduce a resistance.
+                        state.ExtendedInput.pCltB82skq =
+                            Math.Min(state.ExtendedInput.RJ5twE2KXv / state.ExtendedInput.LVVtgweTG2, 1.0);
+                    }
+                    else
+                    {
+                        state.ExtendedInput.pCltB82skq = 1.0;
+                    }
+
+                    state.ExtendedInput.ghk = 1.0;
+                    if (state.ExtendedInput.HIetn9U7YS)
+                    {
+                        state.FaktorSeis = state.ExtendedInput.ghk * state.ExtendedInput.pCltB82skq;
+                    }
+                    else
+                    {
+                        state.FaktorSeis = 1.0;
+                    }
+
+                    // I5OTXDYEc[0] only ever grows here, since it is replaced only when the new
+                    // ratio is larger. It must be reset by the caller between load cases.
+                    if (state.LoadInput.EfBV15VA3 /
+                        (state.FaktorSeis * state.GeneralInput.LI8hPnSeRn / state.GeneralInput.T4vbcrv4Z) >
+                        state.LoadInput.I5OTXDYEc[0])
+                    {
+                        state.LoadInput.I5OTXDYEc[0] = state.LoadInput.EfBV15VA3 /
+                                                       (state.FaktorSeis * state.GeneralInput.LI8hPnSeRn /
+                                                        state.GeneralInput.T4vbcrv4Z);
+                    }
+
+                    state.ExtendedInput.ghl = 1.0;
+                    // When the flag is false, hhehrXhvvS is set to 999999, far above any real
+                    // value. The Math.Min calls that later take the smaller of
+                    // NorkcSpaltenOriginal and hhehrXhvvS then always pick NorkcSpaltenOriginal.
+                    // Slot 3 of I5OTXDYEc is also zeroed, so this check drops out of the result.
+                    if (!state.GeneralInput.gfp)
+                    {
+                        state.GeneralInput.hhehrXhvvS = 999999.0;
+                        state.LoadInput.I5OTXDYEc[3] = 0.0;
+                    }
+                    else
+                    {
+                        if (state.ExtendedInput.HIetn9U7YS)
+                        {
+                            // The factor drops to 0.85 when more than one dowel of the whole
+                            // anchorage, not just of one group, carries tension.
+                            if (DowelCalculator.CountPositiveEntries(state.GeneralInput.gfv,
+                                    state.GeneralInput.gFT40AYXm) > 1)
+                            {
+                                state.ExtendedInput.ghl = 0.85;
+                            }
+
+                            state.FaktorSeis = state.ExtendedInput.ghl * state.ExtendedInput.pCltB82skq;
+                        }
+                        else
+                        {
+                            state.FaktorSeis = 1.0;
+                        }
+
+                        if (state.LoadInput.EfBV15VA3 /
+                            (state.FaktorSeis * state.GeneralInput.hhehrXhvvS / state.GeneralInput.H036TurSj) >
+                            state.LoadInput.I5OTXDYEc[3])
+                        {
+                            state.LoadInput.I5OTXDYEc[3] = state.LoadInput.EfBV15VA3 /
+                                                           (state.FaktorSeis * state.GeneralInput.hhehrXhvvS /
+                                                            state.GeneralInput.H036TurSj);
+                        }
+                    }
+
+                    state.ExtendedInput.VYotzq5aeI = 1.0;
+                    // With ghi set, the spacing and edge parameters are fixed at 3 and 1.5 times
+                    // AXFhDTMvfR. Example: 100 gives 300 and 150.
+                    if (state.ExtendedInput.ghi)
+                    {
+                        state.GeneralInput.Oqfhq83bTP = 3.0 * state.GeneralInput.AXFhDTMvfR;
+                        state.GeneralInput.i9MhWTZFMv = 1.5 * state.GeneralInput.AXFhDTMvfR;
+                    }
+
+                    // A single dowel forms one group whose only member is dowel 1. Member indices
+                    // are 1-based throughout.
+                    if (state.GeneralInput.gfv == 1)
+                    {
+                        state.ExtendedInput.SNSfZ84r8 = 1;
+                        state.ExtendedInput.ABKxnu4FN[0] = 1;
+                        state.ExtendedInput.AfoOiSYIb[0][0] = 1;
+                    }
+                    else
+                    {
+                        state.KSteuer = 0;
+                        DowelCalculator.BuildDowelGroups(
+                            state.LoadInput.rE6tXsnHX,
+                            state.LoadInput.TreY8G7Uw,
+                            state.GeneralInput.gFT40AYXm,
+                            state.GeneralInput.gfs,
+                            state.GeneralInput.Oqfhq83bTP,
+                            state.GeneralInput.gfv,
+                            state.KSteuer,
+                            ref state.ExtendedInput.SNSfZ84r8,
+                            ref state.ExtendedInput.ABKxnu4FN,
+                            ref state.ExtendedInput.AfoOiSYIb);
+                    }
+
+                    for (int group = 1; group <= state.ExtendedInput.SNSfZ84r8; group++)
+                    {
+                        // EvaluateRowPattern changes rlehlQ2jXP by ref. It is reset to the
+                        // snapshot so each group starts from the same base value and not from the
+                        // previous group's result.
+                        state.GeneralInput.rlehlQ2jXP = state.NorkcOriginal;
+                        state.DuebelSum[group - 1] = 0.0;
+                        // Member lists hold 1-based dowel numbers. Up to 9 groups of up to 9
+                        // members fit the arrays.
+                        groupSize = state.ExtendedInput.ABKxnu4FN[group - 1];
+                        for (int member = 1; member <= groupSize; member++)
+                        {
+                            dowelIndex = state.ExtendedInput.AfoOiSYIb[group - 1][member - 1];
+                            state.DuebelSum[group - 1] =
+                                state.DuebelSum[group - 1] + state.GeneralInput.gFT40AYXm[dowelIndex - 1];
+                        }
+
+                        state.SteuerungSonderfallDreiRaender = 0;
+                        DowelCalculator.EvaluateRowPattern(
+                            group,
+                            state.SteuerungSonderfallDreiRaender,
+                            state.XKoordinateC1, state.XKoordinateC3, state.YKoordinateC2, state.YKoordinateC4,
+                            state.GeneralInput.Oqfhq83bTP,
+                            state.GeneralInput.i9MhWTZFMv, state.GeneralInput.AXFhDTMvfR, state.GeneralInput.gfx,
+                            state.GeneralInput.GNTh8gjf86,
+                            state.GeneralInput.cdUh2fNNqO,
+                            state.GeneralInput.C16hSNVGBC,
+                            state.ExtendedInput.ABKxnu4FN,
+                            state.ExtendedInput.AfoOiSYIb,
+                            state.LoadInput.rE6tXsnHX,
+                            state.LoadInput.TreY8G7Uw,
+                            ref state.Hef_Strich,
+                            ref state.Scrn_Strich,
+                            ref state.Ccrn_Strich,
+                            ref state.GeneralInput.rlehlQ2jXP);
+                        state.KSteuer = 0;
+                        DowelCalculator.ComputeOverlapRatio(
+                            state.GeneralInput.gFT40AYXm,
+                            state.LoadInput.rE6tXsnHX,
+                            state.LoadInput.TreY8G7Uw,
+                            state.GeneralInput.gfv,
+                            group,
+                            state.KSteuer,
+                            state.Scrn_Strich,
+                            state.Ccrn_Strich,
+                            state.XKoordinateC1,
+                            state.XKoordinateC3,
+                            state.YKoordinateC2,
+                            state.YKoordinateC4,
+                            state.ExtendedInput.ABKxnu4FN,
+                            state.ExtendedInput.AfoOiSYIb,
+                            ref state.LoadInput.ABKxnu4FN,
+                            ref state.LoadInput.ggg,
+                            ref state.GeneralInput.qFMhKcfXUG);
+                        DowelCalculator.ComputeEdgeFactors(
+                            group,
+                            state.Scrn_Strich,
+                            state.Ccrn_Strich,
+                            state.XKoordinateC1,
+                            state.XKoordinateC3,
+                            state.YKoordinateC2,
+                            state.YKoordinateC4,
+                            state.GeneralInput.gFT40AYXm,
+                            state.LoadInput.rE6tXsnHX,
+                            state.LoadInput.TreY8G7Uw,
+                            state.ExtendedInput.ABKxnu4FN,
+                            state.ExtendedInput.AfoOiSYIb,
+                            ref state.GeneralInput.paJhNTI64U,
+                            ref state.GeneralInput.FElhccK5dT,
+                            ref state.GeneralInput.o4thxk8s35,
+                            ref state.GeneralInput.nOshhpTaey,
+                            ref state.GeneralInput.AC3ht7j4Ta);
+                        DowelCalculator.ComputeReductionFactor(
+                            ref state.GeneralInput.kDZh4PaIUr,
+                            state.GeneralInput.gga,
+                            state.GeneralInput.FtNhMZErlt,
+                            state.GeneralInput.AXFhDTMvfR,
+                            state.GeneralInput.gfx,
+                            state.GeneralInput.GNTh8gjf86,
+                            state.GeneralInput.cdUh2fNNqO,
+                            state.GeneralInput.C16hSNVGBC,
+                            state.GeneralInput.gFT40AYXm,
+                            state.GeneralInput.S8VBdPVdk,
+                            state.ExtendedInput.CcPPIdVaw,
+                            state.ExtendedInput.ggk,
+                            state.LoadInput.rE6tXsnHX,
+                            state.LoadInput.TreY8G7Uw,
+                            group,
+                            state.ExtendedInput.ABKxnu4FN,
+                            state.ExtendedInput.AfoOiSYIb);
+                        // The group resistance is the base value times the overlap ratio, the
+                        // three edge factors, He4hX962gl and the reduction factor. Each factor is
+                        // also stored per group so the governing group can be restored later.
+                        state.GeneralInput.F2Hhkp509w = state.GeneralInput.rlehlQ2jXP * state.GeneralInput.qFMhKcfXUG *
+                                                        state.GeneralInput.paJhNTI64U * state.GeneralInput.FElhccK5dT *
+                                                        state.GeneralInput.o4thxk8s35 * state.GeneralInput.He4hX962gl *
+                                                        state.GeneralInput.kDZh4PaIUr;
+                        state.ExtendedInput.b7hnK2sku[group - 1] = state.GeneralInput.rlehlQ2jXP;
+                        state.ExtendedInput.T4vbcrv4Z[group - 1] = state.LoadInput.ABKxnu4FN;
+                        state.ExtendedInput.dUDUoBQU7[group - 1] = state.LoadInput.ggg;
+                        state.ExtendedInput.ggp[group - 1] = state.GeneralInput.paJhNTI64U;
+                        state.ExtendedInput.PdfmWeAN6[group - 1] = state.GeneralInput.FElhccK5dT;
+                        state.ExtendedInput.x8kgFZQmU[group - 1] = state.GeneralInput.o4thxk8s35;
+                        state.ExtendedInput.H036TurSj[group - 1] = state.GeneralInput.kDZh4PaIUr;
+                        state.ExtendedInput.S8VBdPVdk[group - 1] = state.GeneralInput.F2Hhkp509w;
+                        state.ExtendedInput.WZLzTBfWB[group - 1] = state.DuebelSum[group - 1];
+                        if (state.ExtendedInput.HIetn9U7YS)
+                        {
+                            // The seismic factor is 0.85 with at most one tensioned dowel and 0.75
+                            // otherwise. It counts over all dowels, not over this group only.
+                            state.ExtendedInput.ZaRtVQZNDj[group - 1] =
+                                DowelCalculator.CountPositiveEntries(state.GeneralInput.gfv,
+                                    state.GeneralInput.gFT40AYXm) <= 1
+                                    ? 0.85
+                                    : 0.75;
+                        }
+                        else
+                        {
+                            state.ExtendedInput.ZaRtVQZNDj[group - 1] = 1.0;
+                        }
+                    }
+
+                    // The group with the highest utilization becomes governing, and its stored
+                    // factors are copied back into the scalar report fields. If no group beats the
+                    // value already in I5OTXDYEc[1], the scalars keep whatever the last group
+                    // wrote.
+                    for (int group = 1; group <= state.ExtendedInput.SNSfZ84r8; group++)
+                    {
+                        if (state.ExtendedInput.HIetn9U7YS)
+                        {
+                            state.FaktorSeis = state.ExtendedInput.ZaRtVQZNDj[group - 1] * state.ExtendedInput.pCltB82skq;
+                        }
+                        else
+                        {
+                            state.FaktorSeis = 1.0;
+                        }
+
+                        if (state.DuebelSum[group - 1] /
+                            (state.FaktorSeis * state.ExtendedInput.S8VBdPVdk[group - 1] / state.GeneralInput.OVpvE7VoH) >
+                            state.LoadInput.I5OTXDYEc[1])
+                        {
+                            state.LoadInput.I5OTXDYEc[1] = state.DuebelSum[group - 1] /
+                                                           (state.FaktorSeis * state.ExtendedInput.S8VBdPVdk[group - 1] /
+                                                            state.GeneralInput.OVpvE7VoH);
+                            state.ExtendedInput.P8OWBgdvG = group;
+                            state.ExtendedInput.I5OTXDYEc = 1;
+                            state.GeneralInput.F2Hhkp509w = state.ExtendedInput.S8VBdPVdk[group - 1];
+                            state.GeneralInput.rlehlQ2jXP = state.ExtendedInput.b7hnK2sku[group - 1];
+                            state.LoadInput.ABKxnu4FN = state.ExtendedInput.T4vbcrv4Z[group - 1];
+                            state.LoadInput.ggg = state.ExtendedInput.dUDUoBQU7[group - 1];
+                            // This ratio is recomputed from the two restored area values instead
+                            // of being stored per group.
+                            state.GeneralInput.qFMhKcfXUG = state.LoadInput.ABKxnu4FN / state.LoadInput.ggg;
+                            state.GeneralInput.paJhNTI64U = state.ExtendedInput.ggp[group - 1];
+                            state.GeneralInput.FElhccK5dT = state.ExtendedInput.PdfmWeAN6[group - 1];
+                            state.GeneralInput.o4thxk8s35 = state.ExtendedInput.x8kgFZQmU[group - 1];
+                            state.GeneralInput.kDZh4PaIUr = state.ExtendedInput.H036TurSj[group - 1];
+                            state.LoadInput.PTJ0XI9C8 = state.ExtendedInput.WZLzTBfWB[group - 1];
+                            state.ExtendedInput.YXahLeFc3M = state.Hef_Strich;
+                            state.ExtendedInput.VYotzq5aeI = state.ExtendedInput.ZaRtVQZNDj[group - 1];
+                        }
+                    }
+
+                    state.ExtendedInput.cHAYeZ5YHD = 1.0;
+                    if (state.ExtendedInput.ghi)
+                    {
+                        DowelCalculator.DeriveDesignValues(
+                            ref state.GeneralInput.He4hX962gl, ref state.GeneralInput.HNphsvPkMR,
+                            ref discardedResistance, ref state.ExtendedInput.IBItFjxZvZ,
+                            ref state.GeneralInput.bIWhpkwWfY,
+                            ref state.ExtendedInput.sb7tkCllJc, ref state.ExtendedInput.i8jhUGqOFX,
+                            ref state.ExtendedInput.o1bhv5SEjP, ref state.ExtendedInput.NEbh62f5nv,
+                            ref state.ExtendedInput.vOChjs58ew,
+                            ref state.ExtendedInput.ggz, ref state.ExtendedInput.gha, ref state.GeneralInput.OVpvE7VoH,
+                            ref state.GeneralInput.H036TurSj, ref state.ExtendedInput.qRJhJpoYRX,
+                            ref state.ExtendedInput.Fw0hgeAcEV, state.GeneralInput.AXFhDTMvfR,
+                            state.ExtendedInput.mjmtpyQic9, state.ExtendedInput.jMMtm6FOpl,
+                            state.ExtendedInput.D4gYdL8ZHt, state.GeneralInput.WUR549C1P,
+                            state.GeneralInput.A6BGFyMpM, state.LoadInput.xZ2HgeOSx, state.ExtendedInput.ghi,
+                            state.ExtendedInput.HIetn9U7YS, state.ExtendedInput.ybcFUvLYC);
+                        state.NorkpHerausziehenTR29Original = state.ExtendedInput.IBItFjxZvZ;
+                        // A negative qRJhJpoYRX means no value was given, so it is derived here
+                        // and capped at 3*AXFhDTMvfR. Fw0hgeAcEV is then half of it. Example:
+                        // mjmtpyQic9 = 12 and ggz*o1bhv5SEjP = 100 give 876, capped at 300 for
+                        // AXFhDTMvfR = 100, and half is 150.
+                        if (state.ExtendedInput.qRJhJpoYRX < 0.0)
+                        {
+                            state.ExtendedInput.qRJhJpoYRX = 7.3 * state.ExtendedInput.mjmtpyQic9 *
+                                                             Math.Sqrt(state.ExtendedInput.ggz *
+                                                                       state.ExtendedInput.o1bhv5SEjP);
+                            if (state.ExtendedInput.qRJhJpoYRX > 3.0 * state.GeneralInput.AXFhDTMvfR)
+                            {
+                                state.ExtendedInput.qRJhJpoYRX = 3.0 * state.GeneralInput.AXFhDTMvfR;
+                            }
+
+                            state.ExtendedInput.Fw0hgeAcEV = state.ExtendedInput.qRJhJpoYRX / 2.0;
+                        }
+
+                        if (state.GeneralInput.gfv == 1)
+                        {
+                            state.ExtendedInput.hnThytfugm = 1;
+                            state.ExtendedInput.Mj4hzmO5K8[0] = 1;
+                            state.ExtendedInput.xfite9n44O[0][0] = 1;
+                        }
+                        else
+                        {
+                            state.KSteuer = 0;
+                            DowelCalculator.BuildDowelGroups(
+                                state.LoadInput.rE6tXsnHX,
+                                state.LoadInput.TreY8G7Uw,
+                                state.GeneralInput.gFT40AYXm,
+                                state.GeneralInput.gfs,
+                                state.ExtendedInput.qRJhJpoYRX,
+                                state.GeneralInput.gfv,
+                                state.KSteuer,
+                                ref state.ExtendedInput.hnThytfugm,
+                                ref state.ExtendedInput.Mj4hzmO5K8,
+                                ref state.ExtendedInput.xfite9n44O);
+                        }
+
+                        for (int group = 1; group <= state.ExtendedInput.hnThytfugm; group++)
+                        {
+                            state.DuebelSum[group - 1] = 0.0;
+                            groupSize = state.ExtendedInput.Mj4hzmO5K8[group - 1];
+                            // The value is restored for every group for the same reason:
+                            // EvaluateRowPattern below changes IBItFjxZvZ by ref.
+                            state.ExtendedInput.IBItFjxZvZ = state.NorkpHerausziehenTR29Original;
+                            for (int member = 1; member <= groupSize; member++)
+                            {
+                                dowelIndex = state.ExtendedInput.xfite9n44O[group - 1][member - 1];
+                                state.DuebelSum[group - 1] =
+                                    state.DuebelSum[group - 1] + state.GeneralInput.gFT40AYXm[dowelIndex - 1];
+                            }
+
+                            state.SteuerungSonderfallDreiRaender = 1;
+                            DowelCalculator.EvaluateRowPattern(
+                                group,
+                                state.SteuerungSonderfallDreiRaender,
+                                state.XKoordinateC1, state.XKoordinateC3, state.YKoordinateC2, state.YKoordinateC4,
+                                state.ExtendedInput.qRJhJpoYRX,
+                                state.ExtendedInput.Fw0hgeAcEV, state.GeneralInput.AXFhDTMvfR, state.GeneralInput.gfx,
+                                state.GeneralInput.GNTh8gjf86, state.GeneralInput.cdUh2fNNqO,
+                                state.GeneralInput.C16hSNVGBC, state.ExtendedInput.Mj4hzmO5K8,
+                                state.ExtendedInput.xfite9n44O, state.LoadInput.rE6tXsnHX, state.LoadInput.TreY8G7Uw,
+                                ref state.Hef_Strich, ref state.Scrn_Strich,
+                                ref state.Ccrn_Strich, ref state.ExtendedInput.IBItFjxZvZ);
+                            state.KSteuer = 0;
+                            DowelCalculator.ComputeOverlapRatio(
+                                state.GeneralInput.gFT40AYXm,
+                                state.LoadInput.rE6tXsnHX,
+                                state.LoadInput.TreY8G7Uw,
+                                state.GeneralInput.gfv,
+                                group,
+                                state.KSteuer,
+                                state.Scrn_Strich,
+                                state.Ccrn_Strich,
+                                state.XKoordinateC1,
+                                state.XKoordinateC3,
+                                state.YKoordinateC2,
+                                state.YKoordinateC4,
+                                state.ExtendedInput.Mj4hzmO5K8,
+                                state.ExtendedInput.xfite9n44O,
+                                ref state.ExtendedInput.UrEtDEFAW5,
+                                ref state.ExtendedInput.W2Lt9eyK5O,
+                                ref state.ExtendedInput.ghb);
+                            DowelCalculator.ComputeEdgeFactors(
+                                group,
+                                state.Scrn_Strich,
+                                state.Ccrn_Strich,
+                                state.XKoordinateC1,
+                                state.XKoordinateC3,
+                                state.YKoordinateC2,
+                                state.YKoordinateC4,
+                                state.GeneralInput.gFT40AYXm,
+                                state.LoadInput.rE6tXsnHX,
+                                state.LoadInput.TreY8G7Uw,
+                                state.ExtendedInput.Mj4hzmO5K8,
+                                state.ExtendedInput.xfite9n44O,
+                                ref state.ExtendedInput.fwEtolKMoF,
+                                ref state.ExtendedInput.OSYt82uvrd,
+                                ref state.ExtendedInput.DTRt2obCAj,
+                                ref state.ExtendedInput.nyGtq1pp3F,
+                                ref state.ExtendedInput.ghc);
+                            state.AnzahlDuebel = state.ExtendedInput.Mj4hzmO5K8[group - 1];
+                            // The prefactor is 11 for uncracked concrete and 7.7 otherwise.
+                            if (state.GeneralInput.A6BGFyMpM == jl.Uncracked)
+                            {
+                                state.Vorfaktor = 11.0;
+                            }
+                            else
+                            {
+                                state.Vorfaktor = 7.7;
+                            }
+
+                            state.LeverArm = 3.141592653589793 * state.ExtendedInput.mjmtpyQic9 *
+                                             state.ExtendedInput.i8jhUGqOFX /
+                                             (state.Vorfaktor * Math.Sqrt(state.Hef_Strich * state.ExtendedInput.sb7tkCllJc));
+                            // The group factor is sqrt(n) - (sqrt(n) - 1)*r^1.5 with a floor of 1.
+                            // Example: n = 4 and r = 0.5 give 2 - 0.354 = 1.646.
+                            state.GruppenfaktorNullHerausziehenTR29 = Math.Sqrt(state.AnzahlDuebel) -
+                                                                      (Math.Sqrt(state.AnzahlDuebel) - 1.0) *
+                                                                      Math.Pow(state.LeverArm, 1.5);
+                            if (state.GruppenfaktorNullHerausziehenTR29 < 1.0)
+                            {
+                                state.GruppenfaktorNullHerausziehenTR29 = 1.0;
+                            }
+
+                            DowelCalculator.ComputeGapFromPositiveMask(
+                                state.GeneralInput.gFT40AYXm,
+                                state.GeneralInput.FtNhMZErlt,
+                                group,
+                                state.ExtendedInput.Mj4hzmO5K8[group - 1],
+                                state.LoadInput.rE6tXsnHX,
+                                state.LoadInput.TreY8G7Uw,
+                                state.ExtendedInput.xfite9n44O,
+                                state.Scrn_Strich,
+                                ref state.MittlererAchsabstand);
+                            // The group factor is reduced towards 1 by sqrt of mean spacing over
+                            // Scrn_Strich. Example: 1.646 with ratio 0.25 gives 1.646 - 0.5*0.646
+                            // = 1.323. The floor of 1 holds when spacing exceeds Scrn_Strich.
+                            state.ExtendedInput.YX2tWkmNim = state.GruppenfaktorNullHerausziehenTR29 -
+                                                             Math.Sqrt(state.MittlererAchsabstand / state.Scrn_Strich) *
+                                                             (state.GruppenfaktorNullHerausziehenTR29 - 1.0);
+                            if (state.ExtendedInput.YX2tWkmNim < 1.0)
+                            {
+                                state.ExtendedInput.YX2tWkmNim = 1.0;
+                            }
+
+                            state.ExtendedInput.pfRtY0raWB = state.ExtendedInput.IBItFjxZvZ * state.ExtendedInput.ghb *
+                                                             state.ExtendedInput.fwEtolKMoF * state.ExtendedInput.YX2tWkmNim *
+                                                             state.ExtendedInput.OSYt82uvrd * state.ExtendedInput.DTRt2obCAj *
+                                                             state.GeneralInput.He4hX962gl;
+                            state.ExtendedInput.PEA1yCG9R[group - 1] = state.ExtendedInput.IBItFjxZvZ;
+                            state.ExtendedInput.nFwCnkihu[group - 1] = state.ExtendedInput.UrEtDEFAW5;
+                            state.ExtendedInput.OVpvE7VoH[group - 1] = state.ExtendedInput.W2Lt9eyK5O;
+                            state.ExtendedInput.Mi0ax1FjG[group - 1] = state.ExtendedInput.fwEtolKMoF;
+                            state.ExtendedInput.GHvh1G47Vu[group - 1] = state.ExtendedInput.YX2tWkmNim;
+                            state.ExtendedInput.JimJJ1tyy[group - 1] = state.ExtendedInput.OSYt82uvrd;
+                            state.ExtendedInput.GDFw4bkPj[group - 1] = state.ExtendedInput.DTRt2obCAj;
+                            state.ExtendedInput.QbBypFm4J[group - 1] = state.ExtendedInput.pfRtY0raWB;
+                            state.ExtendedInput.twaheDY6eB[group - 1] = state.DuebelSum[group - 1];
+                            if (state.ExtendedInput.HIetn9U7YS)
+                            {
+                                state.ExtendedInput.YGitMFwUuI[group - 1] =
+                                    DowelCalculator.CountPositiveEntries(state.GeneralInput.gfv,
+                                        state.GeneralInput.gFT40AYXm) <= 1
+                                        ? 1.0
+                                        : 0.85;
+                            }
+                            else
+                            {
+                                state.ExtendedInput.YGitMFwUuI[group - 1] = 1.0;
+                            }
+                        }
+
+                        for (int group = 1; group <= state.ExtendedInput.hnThytfugm; group++)
+                        {
+                            if (state.ExtendedInput.HIetn9U7YS)
+                            {
+                                state.FaktorSeis = state.ExtendedInput.YGitMFwUuI[group - 1] *
+                                                   state.ExtendedInput.pCltB82skq;
+                            }
+                            else
+                            {
+                                state.FaktorSeis = 1.0;
+                            }
+
+                            // This utilization uses slot 6, and the governing group's stored
+                            // factors are restored as in the first group loop.
+                            if (state.DuebelSum[group - 1] /
+                                (state.FaktorSeis * state.ExtendedInput.QbBypFm4J[group - 1] /
+                                 state.GeneralInput.H036TurSj) >
+                                state.LoadInput.I5OTXDYEc[6])
+                            {
+                                state.LoadInput.I5OTXDYEc[6] = state.DuebelSum[group - 1] /
+                                                               (state.FaktorSeis * state.ExtendedInput.QbBypFm4J[group - 1] /
+                                                                state.GeneralInput.H036TurSj);
+                                state.ExtendedInput.pfRtY0raWB = state.ExtendedInput.QbBypFm4J[group - 1];
+                                state.ExtendedInput.IBItFjxZvZ = state.ExtendedInput.PEA1yCG9R[group - 1];
+                                state.ExtendedInput.UrEtDEFAW5 = state.ExtendedInput.nFwCnkihu[group - 1];
+                                state.ExtendedInput.W2Lt9eyK5O = state.ExtendedInput.OVpvE7VoH[group - 1];
+                                state.ExtendedInput.ghb = state.ExtendedInput.UrEtDEFAW5 / state.ExtendedInput.W2Lt9eyK5O;
+                                state.ExtendedInput.fwEtolKMoF = state.ExtendedInput.Mi0ax1FjG[group - 1];
+                                state.ExtendedInput.YX2tWkmNim = state.ExtendedInput.GHvh1G47Vu[group - 1];
+                                state.ExtendedInput.OSYt82uvrd = state.ExtendedInput.JimJJ1tyy[group - 1];
+                                state.ExtendedInput.DTRt2obCAj = state.ExtendedInput.GDFw4bkPj[group - 1];
+                                state.ExtendedInput.GiktSUUKW3 = state.ExtendedInput.twaheDY6eB[group - 1];
+                                state.ExtendedInput.ggt = state.Hef_Strich;
+                                state.ExtendedInput.cHAYeZ5YHD = state.ExtendedInput.YGitMFwUuI[group - 1];
+                            }
+                        }
+                    }
+
+                    state.ExtendedInput.XvOYhyB02e = 1.0;
+                    // Without ghi, with cracked concrete and D7ntv66MWk equal to 2, the method
+                    // ends here. No splitting check is done. XvOYhyB02e has already been set to 1.
+                    if (!state.ExtendedInput.ghi && state.GeneralInput.A6BGFyMpM == jl.Cracked &&
+                        state.ExtendedInput.D7ntv66MWk == 2)
+                    {
+                        return;
+                    }
+
+                    // The factor is the square root of the first strength value over 20. Example:
+                    // C30/37 gives sqrt(1.5) = 1.225. A grade not listed leaves PsiConcrete
+                    // unchanged.
+                    switch (state.LoadInput.xZ2HgeOSx)
+                    {
+                        case ConcreteETAG.C2025:
+                            state.PsiConcrete = 1.0;
+                            break;
+                        case ConcreteETAG.C2530:
+                            state.PsiConcrete = Math.Sqrt(1.25);
+                            break;
+                        case ConcreteETAG.C3037:
+                            state.PsiConcrete = Math.Sqrt(1.5);
+                            break;
+                        case ConcreteETAG.C3545:
+                            state.PsiConcrete = Math.Sqrt(1.75);
+                            break;
+                        case ConcreteETAG.C4050:
+                            state.PsiConcrete = Math.Sqrt(2.0);
+                            break;
+                        case ConcreteETAG.C4555:
+                            state.PsiConcrete = Math.Sqrt(2.25);
+                            break;
+                        case ConcreteETAG.C5060:
+                            state.PsiConcrete = Math.Sqrt(2.5);
+                            break;
+                    }
+
+                    if (state.ExtendedInput.ghi)
+                    {
+                        DowelCalculator.ComputeCodeFactor(
+                            state.GeneralInput.AXFhDTMvfR,
+                            state.GeneralInput.uPoh3Gxu6R,
+                            state.ExtendedInput.A6BGFyMpM,
+                            state.ExtendedInput.Fw0hgeAcEV,
+                            state.ExtendedInput.D7ntv66MWk,
+                            ref state.GeneralInput.xr7raZ8Hk,
+                            ref state.GeneralInput.gfo);
+                    }
+
+                    if (!state.ExtendedInput.ghi)
+                    {
+                        if (state.ExtendedInput.D7ntv66MWk == 6)
+                        {
+                            // The diameter is matched with a tolerance of ±5E-05 because it is a
+                            // double. A diameter that matches none of the listed values leaves gfo
+                            // unchanged. The spacing xr7raZ8Hk is always twice gfo.
+                            if (state.GeneralInput.Djgh9tg9dW + 5E-05 > 8.0 && state.GeneralInput.Djgh9tg9dW - 5E-05 < 8.0)
+                            {
+                                if (state.GeneralInput.uPoh3Gxu6R <= 99)
+                                {
+                                    state.GeneralInput.gfo = 2.4 * state.GeneralInput.AXFhDTMvfR;
+                                }
+                                else
+                                {
+                                    state.GeneralInput.gfo = 2.0 * state.GeneralInput.AXFhDTMvfR;
+                                }
+                            }
+
+                            if (state.GeneralInput.Djgh9tg9dW + 5E-05 > 10.0 && state.GeneralInput.Djgh9tg9dW - 5E-05 < 10.0)
+                            {
+                                if (state.GeneralInput.uPoh3Gxu6R <= 99)
+                                {
+                                    state.GeneralInput.gfo = 2.0 * state.GeneralInput.AXFhDTMvfR;
+                                }
+
+                                if (state.GeneralInput.uPoh3Gxu6R > 99 && state.GeneralInput.uPoh3Gxu6R <= 119)
+                                {
+                                    state.GeneralInput.gfo = 2.4 * state.GeneralInput.AXFhDTMvfR;
+                                }
+
+                                if (state.GeneralInput.uPoh3Gxu6R > 119)
+                                {
+                                    state.GeneralInput.gfo = 1.9 * state.GeneralInput.AXFhDTMvfR;
+                                }
+                            }
+
+                            if (state.GeneralInput.Djgh9tg9dW + 5E-05 > 12.0 && state.GeneralInput.Djgh9tg9dW - 5E-05 < 12.0)
+                            {
+                                if (state.GeneralInput.uPoh3Gxu6R <= 119)
+                                {
+                                    state.GeneralInput.gfo = 2.0 * state.GeneralInput.AXFhDTMvfR;
+                                }
+
+                                if (state.GeneralInput.uPoh3Gxu6R > 119 && state.GeneralInput.uPoh3Gxu6R <= 139)
+                                {
+                                    state.GeneralInput.gfo = 2.1 * state.GeneralInput.AXFhDTMvfR;
+                                }
+
+                                if (state.GeneralInput.uPoh3Gxu6R > 139)
+                                {
+                                    state.GeneralInput.gfo = 1.5 * state.GeneralInput.AXFhDTMvfR;
+                                }
+                            }
+
+                            if (state.GeneralInput.Djgh9tg9dW + 5E-05 > 16.0 && state.GeneralInput.Djgh9tg9dW - 5E-05 < 16.0)
+                            {
+                                state.GeneralInput.gfo = 2.0 * state.GeneralInput.AXFhDTMvfR;
+                            }
+
+                            if (state.GeneralInput.Djgh9tg9dW + 5E-05 > 20.0 && state.GeneralInput.Djgh9tg9dW - 5E-05 < 20.0)
+                            {
+                                state.GeneralInput.gfo = 2.4 * state.GeneralInput.AXFhDTMvfR;
+                            }
+
+                            if (state.GeneralInput.Djgh9tg9dW + 5E-05 > 24.0 && state.GeneralInput.Djgh9tg9dW - 5E-05 < 24.0)
+                            {
+                                state.GeneralInput.gfo = 2.2 * state.GeneralInput.AXFhDTMvfR;
+                            }
+
+                            state.GeneralInput.xr7raZ8Hk = 2.0 * state.GeneralInput.gfo;
+                        }
+
+                        // For the types 7 to 14, gfo is computed from the smallest of the four
+                        // edge distances and an effective depth. The depth is capped at AXFhDTMvfR
+                        // + 1.5*c*1.4142 and at uPoh3Gxu6R.
+                        if (state.ExtendedInput.D7ntv66MWk >= 7 && state.ExtendedInput.D7ntv66MWk <= 14)
+                        {
+                            state.GeneralInput.Cil3oCDb7 = Math.Min(state.NorkcSpaltenOriginal, state.GeneralInput.hhehrXhvvS);
+                            minEdgeDistance = 999999.0;
+                            if (state.GeneralInput.gfx < minEdgeDistance)
+                            {
+                                minEdgeDistance = state.GeneralInput.gfx;
+                            }
+
+                            if (state.GeneralInput.GNTh8gjf86 < minEdgeDistance)
+                            {
+                                minEdgeDistance = state.GeneralInput.GNTh8gjf86;
+                            }
+
+                            if (state.GeneralInput.cdUh2fNNqO < minEdgeDistance)
+                            {
+                                minEdgeDistance = state.GeneralInput.cdUh2fNNqO;
+                            }
+
+                            if (state.GeneralInput.C16hSNVGBC < minEdgeDistance)
+                            {
+                                minEdgeDistance = state.GeneralInput.C16hSNVGBC;
+                            }
+
+                            double effectiveDepth = Math.Min(state.GeneralInput.uPoh3Gxu6R,
+                                state.GeneralInput.AXFhDTMvfR + 1.5 * minEdgeDistance * 1.4142);
+                            double splittingTerm = 0.0;
+                            switch (state.ExtendedInput.D7ntv66MWk)
+                            {
+                                case 7:
+                                    splittingTerm = (state.GeneralInput.Cil3oCDb7 - 2.573) / 0.000436;
+                                    break;
+                                case 8:
+                                    splittingTerm = (state.GeneralInput.Cil3oCDb7 + 2.04) / 0.000693;
+                                    break;
+                                case 9:
+                                    splittingTerm = (state.GeneralInput.Cil3oCDb7 + 3.685) / 0.000692;
+                                    break;
+                                case 10:
+                                    splittingTerm = (state.GeneralInput.Cil3oCDb7 + 3.738) / 0.000875;
+                                    break;
+                                case 11:
+                                    splittingTerm = (state.GeneralInput.Cil3oCDb7 + 4.177) / 0.000862;
+                                    break;
+                                case 12:
+                                    splittingTerm = (state.GeneralInput.Cil3oCDb7 + 7.235) / 0.000967;
+                                    break;
+                                case 13:
+                                    splittingTerm = (state.GeneralInput.Cil3oCDb7 + 7.847) / 0.000951;
+                                    break;
+                                case 14:
+                                    splittingTerm = (state.GeneralInput.Cil3oCDb7 + 11.415) / 0.000742;
+                                    break;
+                            }
+
+                            state.GeneralInput.gfo = (splittingTerm + 0.8 *
+                                                      Math.Pow(effectiveDepth - state.GeneralInput.AXFhDTMvfR, 2.0)) /
+                                                     (3.41 * effectiveDepth - 0.59 * state.GeneralInput.AXFhDTMvfR);
+                            state.GeneralInput.xr7raZ8Hk = 2.0 * state.GeneralInput.gfo;
+                        }
+                    }
+
+                    if (state.GeneralInput.gfv == 1)
+                    {
+                        state.ExtendedInput.TrTo30XNF = 1;
+                        state.ExtendedInput.ggm[0] = 1;
+                        state.ExtendedInput.ONHLj3IJT[0][0] = 1;
+                    }
+                    else
+                    {
+                        state.KSteuer = 0;
+                        DowelCalculator.BuildDowelGroups(
+                            state.LoadInput.rE6tXsnHX,
+                            state.LoadInput.TreY8G7Uw,
+                            state.GeneralInput.gFT40AYXm,
+                            state.GeneralInput.gfs,
+                            state.GeneralInput.xr7raZ8Hk,
+                            state.GeneralInput.gfv,
+                            state.KSteuer,
+                            ref state.ExtendedInput.TrTo30XNF,
+                            ref state.ExtendedInput.ggm,
+                            ref state.ExtendedInput.ONHLj3IJT);
+                    }
+
+                    for (int group = 1; group <= state.ExtendedInput.TrTo30XNF; group++)
+                    {
+                        // The base value for splitting depends on the case: with ghi it comes from
+                        // IBItFjxZvZ. For types up to 2 or from 6 upward it is the smaller of the
+                        // snapshot and hhehrXhvvS. Otherwise it is VfJYoU4VnY scaled by the
+                        // concrete factor.
+                        if (state.ExtendedInput.ghi)
+                        {
+                            state.GeneralInput.Cil3oCDb7 = Math.Min(state.NorkcSpaltenOriginal, state.ExtendedInput.IBItFjxZvZ);
+                        }
+                        else if (state.ExtendedInput.D7ntv66MWk <= 2 || state.ExtendedInput.D7ntv66MWk >= 6)
+                        {
+                            state.GeneralInput.Cil3oCDb7 = Math.Min(state.NorkcSpaltenOriginal, state.GeneralInput.hhehrXhvvS);
+                        }
+                        else
+                        {
+                            state.GeneralInput.Cil3oCDb7 = state.ExtendedInput.VfJYoU4VnY * state.PsiConcrete;
+                        }
+
+                        state.DuebelSum2[group - 1] = 0.0;
+                        groupSize = state.ExtendedInput.ggm[group - 1];
+                        for (int member = 1; member <= groupSize; member++)
+                        {
+                            dowelIndex = state.ExtendedInput.ONHLj3IJT[group - 1][member - 1];
+                            state.DuebelSum2[group - 1] =
+                                state.DuebelSum2[group - 1] + state.GeneralInput.gFT40AYXm[dowelIndex - 1];
+                        }
+
+                        // The bounding box of the group gives the smallest edge distance. C1 and
+                        // C3 are compared with the minimum and maximum x, and C2 and C4 with the
+                        // maximum and minimum y.
+                        minX = 999999.0;
+                        maxX = -999999.0;
+                        minY = 999999.0;
+                        maxY = -999999.0;
+                        groupSize = state.ExtendedInput.ggm[group - 1];
+                        for (int member = 1; member <= groupSize; member++)
+                        {
+                            dowelIndex = state.ExtendedInput.ONHLj3IJT[group - 1][member - 1];
+                            if (state.LoadInput.rE6tXsnHX[dowelIndex - 1] < minX)
+                            {
+                                minX = state.LoadInput.rE6tXsnHX[dowelIndex - 1];
+                            }
+
+                            if (state.LoadInput.rE6tXsnHX[dowelIndex - 1] > maxX)
+                            {
+                                maxX = state.LoadInput.rE6tXsnHX[dowelIndex - 1];
+                            }
+
+                            if (state.LoadInput.TreY8G7Uw[dowelIndex - 1] < minY)
+                            {
+                                minY = state.LoadInput.TreY8G7Uw[dowelIndex - 1];
+                            }
+
+                            if (state.LoadInput.TreY8G7Uw[dowelIndex - 1] > maxY)
+                            {
+                                maxY = state.LoadInput.TreY8G7Uw[dowelIndex - 1];
+                            }
+                        }
+
+                        minEdgeDistance = 999999.0;
+                        if (Math.Abs(state.XKoordinateC1 - minX) < minEdgeDistance)
+                        {
+                            minEdgeDistance = Math.Abs(state.XKoordinateC1 - minX);
+                        }
+
+                        if (Math.Abs(state.YKoordinateC2 - maxY) < minEdgeDistance)
+                        {
+                            minEdgeDistance = Math.Abs(state.YKoordinateC2 - maxY);
+                        }
+
+                        if (Math.Abs(state.XKoordinateC3 - maxX) < minEdgeDistance)
+                        {
+                            minEdgeDistance = Math.Abs(state.XKoordinateC3 - maxX);
+                        }
+
+                        if (Math.Abs(state.YKoordinateC4 - minY) < minEdgeDistance)
+                        {
+                            minEdgeDistance = Math.Abs(state.YKoordinateC4 - minY);
+                        }
+
+                        // Splitting drops out for cracked concrete when gF3tjb9kHl is set. It also
+                        // drops out when the nearest edge is at least 1.0*gfo for a single dowel,
+                        // or 1.2*gfo for several dowels.
+                        bool splittingRelevant = true;
+                        if (state.GeneralInput.A6BGFyMpM == jl.Cracked && state.ExtendedInput.gF3tjb9kHl)
+                        {
+                            splittingRelevant = false;
+                        }
+
+                        if (state.GeneralInput.gfv == 1)
+                        {
+                            if (minEdgeDistance >= 1.0 * state.GeneralInput.gfo)
+                            {
+                                splittingRelevant = false;
+                            }
+                        }
+                        else if (minEdgeDistance >= 1.2 * state.GeneralInput.gfo)
+                        {
+                            splittingRelevant = false;
+                        }
+
+                        if (splittingRelevant)
+                        {
+                            state.ExtendedInput.R8kta7mH3n[group - 1] = true;
+                            state.SteuerungSonderfallDreiRaender = 0;
+                            DowelCalculator.EvaluateRowPattern(
+                                group,
+                                state.SteuerungSonderfallDreiRaender,
+                                state.XKoordinateC1, state.XKoordinateC3, state.YKoordinateC2, state.YKoordinateC4,
+                                state.GeneralInput.xr7raZ8Hk,
+                                state.GeneralInput.gfo, state.GeneralInput.AXFhDTMvfR, state.GeneralInput.gfx,
+                                state.GeneralInput.GNTh8gjf86,
+                                state.GeneralInput.cdUh2fNNqO,
+                                state.GeneralInput.C16hSNVGBC,
+                                state.ExtendedInput.ggm,
+                                state.ExtendedInput.ONHLj3IJT,
+                                state.LoadInput.rE6tXsnHX,
+                                state.LoadInput.TreY8G7Uw,
+                                ref state.Hef_Spalten_Strich, ref state.Scrn_Spalten_Strich, ref state.Ccrn_Spalten_Strich,
+                                ref state.GeneralInput.Cil3oCDb7);
+                            state.KSteuer = 0;
+                            DowelCalculator.ComputeOverlapRatio(
+                                state.GeneralInput.gFT40AYXm,
+                                state.LoadInput.rE6tXsnHX,
+                                state.LoadInput.TreY8G7Uw,
+                                state.GeneralInput.gfv,
+                                group,
+                                state.KSteuer,
+                                state.Scrn_Spalten_Strich,
+                                state.Ccrn_Spalten_Strich,
+                                state.XKoordinateC1,
+                                state.XKoordinateC3,
+                                state.YKoordinateC2,
+                                state.YKoordinateC4,
+                                state.ExtendedInput.ggm,
+                                state.ExtendedInput.ONHLj3IJT,
+                                ref state.LoadInput.ggh,
+                                ref state.LoadInput.gFT40AYXm,
+                                ref state.GeneralInput.SNSfZ84r8);
+                            DowelCalculator.ComputeEdgeFactors(
+                                group,
+                                state.Scrn_Spalten_Strich,
+                                state.Ccrn_Spalten_Strich,
+                                state.XKoordinateC1,
+                                state.XKoordinateC3,
+                                state.YKoordinateC2,
+                                state.YKoordinateC4,
+                                state.GeneralInput.gFT40AYXm,
+                                state.LoadInput.rE6tXsnHX,
+                                state.LoadInput.TreY8G7Uw,
+                                state.ExtendedInput.ggm,
+                                state.ExtendedInput.ONHLj3IJT,
+                                ref state.GeneralInput.TrTo30XNF,
+                                ref state.GeneralInput.sHO8u0EIs,
+                                ref state.GeneralInput.GmE2ZEoW2,
+                                ref state.GeneralInput.nOshhpTaey,
+                                ref state.GeneralInput.AC3ht7j4Ta);
+                            // The thickness factor is (uPoh3Gxu6R/thicknessMin)^(2/3), limited by
+                            // ((AXFhDTMvfR + 1.5*c)/thicknessMin)^(2/3) clamped to 1..2. It is
+                            // forced to 1 when uPoh3Gxu6R is below A6BGFyMpM. Example: 200/100
+                            // gives 1.587.
+                            if (state.GeneralInput.uPoh3Gxu6R < state.ExtendedInput.A6BGFyMpM)
+                            {
+                                thicknessMin = state.ExtendedInput.WUR549C1P;
+                            }
+                            else
+                            {
+                                thicknessMin = state.ExtendedInput.A6BGFyMpM;
+                            }
+
+                            state.GeneralInput.VHLSAmKGm = Math.Pow(state.GeneralInput.uPoh3Gxu6R / thicknessMin, 0.6666667);
+                            state.LeverArm = Math.Pow((state.GeneralInput.AXFhDTMvfR + 1.5 * minEdgeDistance) / thicknessMin,
+                                0.6666666666666666);
+                            state.LeverArm = Math.Max(1.0, state.LeverArm);
+                            state.LeverArm = Math.Min(2.0, state.LeverArm);
+                            state.GeneralInput.VHLSAmKGm = Math.Min(state.GeneralInput.VHLSAmKGm, state.LeverArm);
+                            if (state.GeneralInput.uPoh3Gxu6R < state.ExtendedInput.A6BGFyMpM)
+                            {
+                                state.GeneralInput.VHLSAmKGm = 1.0;
+                            }
+
+                            // The splitting resistance is the product of the base value, the
+                            // overlap ratio, the three edge factors, P8OWBgdvG and the thickness
+                            // factor. All of these are stored per group for restoring.
+                            state.GeneralInput.nMhkrs6cF = state.GeneralInput.Cil3oCDb7 * state.GeneralInput.SNSfZ84r8 *
+                                                           state.GeneralInput.TrTo30XNF * state.GeneralInput.sHO8u0EIs *
+                                                           state.GeneralInput.GmE2ZEoW2 * state.GeneralInput.P8OWBgdvG *
+                                                           state.GeneralInput.VHLSAmKGm;
+                            state.ExtendedInput.nOshhpTaey[group - 1] = state.GeneralInput.Cil3oCDb7;
+                            state.ExtendedInput.AC3ht7j4Ta[group - 1] = state.LoadInput.ggh;
+                            state.ExtendedInput.ggq[group - 1] = state.LoadInput.gFT40AYXm;
+                            state.ExtendedInput.ggr[group - 1] = state.GeneralInput.TrTo30XNF;
+                            state.ExtendedInput.AXFhDTMvfR[group - 1] = state.GeneralInput.sHO8u0EIs;
+                            state.ExtendedInput.Djgh9tg9dW[group - 1] = state.GeneralInput.GmE2ZEoW2;
+                            state.ExtendedInput.aHMhfHy6r6[group - 1] = state.GeneralInput.VHLSAmKGm;
+                            state.ExtendedInput.ggs[group - 1] = state.GeneralInput.nMhkrs6cF;
+                            state.ExtendedInput.GNTh8gjf86[group - 1] = state.DuebelSum2[group - 1];
+                            if (state.ExtendedInput.HIetn9U7YS)
+                            {
+                                state.ExtendedInput.ghg[group - 1] =
+                                    DowelCalculator.CountPositiveEntries(state.GeneralInput.gfv,
+                                        state.GeneralInput.gFT40AYXm) <= 1
+                                        ? 1.0
+                                        : 0.85;
+                            }
+                            else
+                            {
+                                state.ExtendedInput.ghg[group - 1] = 1.0;
+                            }
+                        }
+                    }
+
+                    // The value starts at -9999 so that a run where no group is splitting-relevant
+                    // can never pass the comparison at the end of the modified grouping.
+                    double bestUtilization = -9999.0;
+                    for (int group = 1; group <= state.ExtendedInput.TrTo30XNF; group++)
+                    {
+                        if (state.ExtendedInput.R8kta7mH3n[group - 1])
+                        {
+                            if (state.ExtendedInput.HIetn9U7YS)
+                            {
+                                state.FaktorSeis = state.ExtendedInput.ghg[group - 1] * state.ExtendedInput.pCltB82skq;
+                            }
+                            else
+                            {
+                                state.FaktorSeis = 1.0;
+                            }
+
+                            state.GeneralInput.KZcdXb3Mf = true;
+                            // Only groups flagged relevant take part. The governing group's values
+                            // are copied back, and bestUtilization remembers its utilization for
+                            // comparison with the modified grouping.
+                            if (state.ExtendedInput.GNTh8gjf86[group - 1] /
+                                (state.FaktorSeis * state.ExtendedInput.ggs[group - 1] / state.GeneralInput.OVpvE7VoH) >
+                                state.LoadInput.I5OTXDYEc[4])
+                            {
+                                bestUtilization = state.ExtendedInput.GNTh8gjf86[group - 1] /
+                                                  (state.FaktorSeis * state.ExtendedInput.ggs[group - 1] /
+                                                   state.GeneralInput.OVpvE7VoH);
+                                state.LoadInput.I5OTXDYEc[4] = state.ExtendedInput.GNTh8gjf86[group - 1] /
+                                                               (state.FaktorSeis * state.ExtendedInput.ggs[group - 1] /
+                                                                state.GeneralInput.OVpvE7VoH);
+                                state.ExtendedInput.n07qWLo5g = group;
+                                state.GeneralInput.nMhkrs6cF = state.ExtendedInput.ggs[group - 1];
+                                state.GeneralInput.Cil3oCDb7 = state.ExtendedInput.nOshhpTaey[group - 1];
+                                state.LoadInput.ggh = state.ExtendedInput.AC3ht7j4Ta[group - 1];
+                                state.LoadInput.gFT40AYXm = state.ExtendedInput.ggq[group - 1];
+                                state.GeneralInput.SNSfZ84r8 = state.LoadInput.ggh / state.LoadInput.gFT40AYXm;
+                                state.GeneralInput.TrTo30XNF = state.ExtendedInput.ggr[group - 1];
+                                state.GeneralInput.sHO8u0EIs = state.ExtendedInput.AXFhDTMvfR[group - 1];
+                                state.GeneralInput.GmE2ZEoW2 = state.ExtendedInput.Djgh9tg9dW[group - 1];
+                                state.GeneralInput.VHLSAmKGm = state.ExtendedInput.aHMhfHy6r6[group - 1];
+                                state.ExtendedInput.RLbh7YThEs = state.ExtendedInput.GNTh8gjf86[group - 1];
+                                state.ExtendedInput.MpahIAbdTZ = state.Hef_Spalten_Strich;
+                                state.ExtendedInput.XvOYhyB02e = state.ExtendedInput.ghg[group - 1];
+                            }
+                        }
+                    }
+
+                    bool anySplittingRelevant = false;
+                    for (int group = 1; group <= state.ExtendedInput.TrTo30XNF; group++)
+                    {
+                        if (state.ExtendedInput.R8kta7mH3n[group - 1])
+                        {
+                            anySplittingRelevant = true;
+                        }
+                    }
+
+                    // Without ghi, for types 2, 3 and 15 with at least one relevant group, the
+                    // check is repeated with the modified spacing FK2Y2dxdDB and edge distance
+                    // FXRYSai7Kb, using separate local group arrays.
+                    if (!state.ExtendedInput.ghi && anySplittingRelevant &&
+                        (state.ExtendedInput.D7ntv66MWk == 2 || state.ExtendedInput.D7ntv66MWk == 3 ||
+                         state.ExtendedInput.D7ntv66MWk == 15))
+                    {
+                        int modifiedGroupCount = 0;
+                        int selectedGroup = 0;
+                        // The local arrays are cleared for all 9 slots, because all 9 slots are
+                        // copied into state if the modified result is adopted.
+                        for (int group = 1; group <= 9; group++)
+                        {
+                            groupSizes[group - 1] = 0;
+                            groupLoads[group - 1] = 0.0;
+                            groupRelevant[group - 1] = false;
+                            for (int column = 1; column <= 9; column++)
+                            {
+                                groupMembers[group - 1][column - 1] = 0;
+                            }
+                        }
+
+                        state.Hef_Spalten_StrichMod = 0.0;
+                        state.Scrn_Spalten_StrichMod = 0.0;
+                        state.Ccrn_Spalten_StrichMod = 0.0;
+                        double spacingModified = 0.0;
+                        double edgeDistanceModified = 0.0;
+                        double baseResistance = 0.0;
+                        double referenceArea = 0.0;
+                        double area = 0.0;
+                        double areaRatio = 0.0;
+                        double factor1 = 0.0;
+                        double factor2 = 0.0;
+                        double factor3 = 0.0;
+                        double auxFactor1 = 0.0;
+                        double auxFactor2 = 0.0;
+                        double thicknessFactor = 0.0;
+                        double resistance = 0.0;
+                        for (int group = 1; group <= 9; group++)
+                        {
+                            groupBaseResistance[group - 1] = 0.0;
+                            groupArea[group - 1] = 0.0;
+                            groupReferenceArea[group - 1] = 0.0;
+                            groupFactor1[group - 1] = 0.0;
+                            groupFactor2[group - 1] = 0.0;
+                            groupFactor3[group - 1] = 0.0;
+                            groupThicknessFactor[group - 1] = 0.0;
+                            groupResistance[group - 1] = 0.0;
+                            groupLoadSum[group - 1] = 0.0;
+                        }
+
+                        spacingModified = state.ExtendedInput.FK2Y2dxdDB;
+                        edgeDistanceModified = state.ExtendedInput.FXRYSai7Kb;
+                        if (state.GeneralInput.gfv == 1)
+                        {
+                            modifiedGroupCount = 1;
+                            groupSizes[0] = 1;
+                            groupMembers[0][0] = 1;
+                        }
+                        else
+                        {
+                            state.KSteuer = 0;
+                            DowelCalculator.BuildDowelGroups(
+                                state.LoadInput.rE6tXsnHX,
+                                state.LoadInput.TreY8G7Uw,
+                                state.GeneralInput.gFT40AYXm,
+                                state.GeneralInput.gfs,
+                                spacingModified,
+                                state.GeneralInput.gfv,
+                                state.KSteuer,
+                                ref modifiedGroupCount,
+                                ref groupSizes,
+                                ref groupMembers);
+                        }
+
+                        for (int group = 1; group <= modifiedGroupCount; group++)
+                        {
+                            // Each group starts again from the base value times the concrete
+                            // factor, because EvaluateRowPattern below changes baseResistance by
+                            // ref.
+                            baseResistance = state.ExtendedInput.CGLY8h9XaC * state.PsiConcrete;
+                            groupLoads[group - 1] = 0.0;
+                            groupSize = groupSizes[group - 1];
+                            for (int member = 1; member <= groupSize; member++)
+                            {
+                                dowelIndex = groupMembers[group - 1][member - 1];
+                                groupLoads[group - 1] = groupLoads[group - 1] + state.GeneralInput.gFT40AYXm[dowelIndex - 1];
+                            }
+
+                            bool modifiedRelevant = true;
+                            minX = 999999.0;
+                            maxX = -999999.0;
+                            minY = 999999.0;
+                            maxY = -999999.0;
+                            groupSize = groupSizes[group - 1];
+                            for (int member = 1; member <= groupSize; member++)
+                            {
+                                dowelIndex = groupMembers[group - 1][member - 1];
+                                if (state.LoadInput.rE6tXsnHX[dowelIndex - 1] < minX)
+                                {
+                                    minX = state.LoadInput.rE6tXsnHX[dowelIndex - 1];
+                                }
+
+                                if (state.LoadInput.rE6tXsnHX[dowelIndex - 1] > maxX)
+                                {
+                                    maxX = state.LoadInput.rE6tXsnHX[dowelIndex - 1];
+                                }
+
+                                if (state.LoadInput.TreY8G7Uw[dowelIndex - 1] < minY)
+                                {
+                                    minY = state.LoadInput.TreY8G7Uw[dowelIndex - 1];
+                                }
+
+                                if (state.LoadInput.TreY8G7Uw[dowelIndex - 1] > maxY)
+                                {
+                                    maxY = state.LoadInput.TreY8G7Uw[dowelIndex - 1];
+                                }
+                            }
+
+                            minEdgeDistance = 999999.0;
+                            if (Math.Abs(state.XKoordinateC1 - minX) < minEdgeDistance)
+                            {
+                                minEdgeDistance = Math.Abs(state.XKoordinateC1 - minX);
+                            }
+
+                            if (Math.Abs(state.YKoordinateC2 - maxY) < minEdgeDistance)
+                            {
+                                minEdgeDistance = Math.Abs(state.YKoordinateC2 - maxY);
+                            }
+
+                            if (Math.Abs(state.XKoordinateC3 - maxX) < minEdgeDistance)
+                            {
+                                minEdgeDistance = Math.Abs(state.XKoordinateC3 - maxX);
+                            }
+
+                            if (Math.Abs(state.YKoordinateC4 - minY) < minEdgeDistance)
+                            {
+                                minEdgeDistance = Math.Abs(state.YKoordinateC4 - minY);
+                            }
+
+                            // Relevance follows the same 1.0 and 1.2 thresholds as above, but
+                            // against the modified edge distance.
+                            if (state.GeneralInput.gfv == 1)
+                            {
+                                if (minEdgeDistance >= 1.0 * edgeDistanceModified)
+                                {
+                                    modifiedRelevant = false;
+                                }
+                            }
+                            else if (minEdgeDistance >= 1.2 * edgeDistanceModified)
+                            {
+                                modifiedRelevant = false;
+                            }
+
+                            if (!modifiedRelevant)
+                            {
+                                groupRelevant[group - 1] = false;
+                            }
+
+                            if (modifiedRelevant)
+                            {
+                                groupRelevant[group - 1] = true;
+                                state.SteuerungSonderfallDreiRaender = 0;
+                                DowelCalculator.EvaluateRowPattern(
+                                    group,
+                                    state.SteuerungSonderfallDreiRaender,
+                                    state.XKoordinateC1, state.XKoordinateC3, state.YKoordinateC2, state.YKoordinateC4,
+                                    spacingModified,
+                                    edgeDistanceModified, state.GeneralInput.AXFhDTMvfR, state.GeneralInput.gfx,
+                                    state.GeneralInput.GNTh8gjf86,
+                                    state.GeneralInput.cdUh2fNNqO,
+                                    state.GeneralInput.C16hSNVGBC, groupSizes,
+                                    groupMembers, state.LoadInput.rE6tXsnHX, state.LoadInput.TreY8G7Uw,
+                                    ref state.Hef_Spalten_StrichMod, ref state.Scrn_Spalten_StrichMod,
+                                    ref state.Ccrn_Spalten_StrichMod, ref baseResistance);
+                                state.KSteuer = 0;
+                                DowelCalculator.ComputeOverlapRatio(
+                                    state.GeneralInput.gFT40AYXm,
+                                    state.LoadInput.rE6tXsnHX,
+                                    state.LoadInput.TreY8G7Uw,
+                                    state.GeneralInput.gfv,
+                                    group,
+                                    state.KSteuer,
+                                    state.Scrn_Spalten_StrichMod,
+                                    state.Ccrn_Spalten_StrichMod,
+                                    state.XKoordinateC1,
+                                    state.XKoordinateC3,
+                                    state.YKoordinateC2,
+                                    state.YKoordinateC4,
+                                    groupSizes,
+                                    groupMembers,
+                                    ref area,
+                                    ref referenceArea,
+                                    ref areaRatio);
+                                DowelCalculator.ComputeEdgeFactors(
+                                    group,
+                                    state.Scrn_Spalten_StrichMod,
+                                    state.Ccrn_Spalten_StrichMod,
+                                    state.XKoordinateC1,
+                                    state.XKoordinateC3,
+                                    state.YKoordinateC2,
+                                    state.YKoordinateC4,
+                                    state.GeneralInput.gFT40AYXm,
+                                    state.LoadInput.rE6tXsnHX,
+                                    state.LoadInput.TreY8G7Uw,
+                                    groupSizes,
+                                    groupMembers,
+                                    ref factor1,
+                                    ref factor2,
+                                    ref factor3,
+                                    ref auxFactor1,
+                                    ref auxFactor2);
+                                if (state.GeneralInput.uPoh3Gxu6R < state.ExtendedInput.A6BGFyMpM)
+                                {
+                                    thicknessMin = state.ExtendedInput.WUR549C1P;
+                                }
+                                else
+                                {
+                                    thicknessMin = state.ExtendedInput.A6BGFyMpM;
+                                }
+
+                                thicknessFactor = Math.Pow(state.GeneralInput.uPoh3Gxu6R / thicknessMin, 0.6666667);
+                                state.LeverArm = Math.Pow((state.GeneralInput.AXFhDTMvfR + 1.5 * minEdgeDistance) / thicknessMin,
+                                    0.6666666666666666);
+                                state.LeverArm = Math.Max(1.0, state.LeverArm);
+                                state.LeverArm = Math.Min(2.0, state.LeverArm);
+                                thicknessFactor = Math.Min(thicknessFactor, state.LeverArm);
+                                if (state.GeneralInput.uPoh3Gxu6R < state.ExtendedInput.A6BGFyMpM)
+                                {
+                                    thicknessFactor = 1.0;
+                                }
+
+                                resistance = baseResistance * areaRatio * factor1 * factor2 * factor3 *
+                                             state.GeneralInput.P8OWBgdvG * thicknessFactor;
+                                groupBaseResistance[group - 1] = baseResistance;
+                                groupArea[group - 1] = area;
+                                groupReferenceArea[group - 1] = referenceArea;
+                                groupFactor1[group - 1] = factor1;
+                                groupFactor2[group - 1] = factor2;
+                                groupFactor3[group - 1] = factor3;
+                                groupThicknessFactor[group - 1] = thicknessFactor;
+                                groupResistance[group - 1] = resistance;
+                                groupLoadSum[group - 1] = groupLoads[group - 1];
+                                if (state.ExtendedInput.HIetn9U7YS)
+                                {
+                                    state.ExtendedInput.K8ntGJD03f[group - 1] =
+                                        DowelCalculator.CountPositiveEntries(state.GeneralInput.gfv,
+                                            state.GeneralInput.gFT40AYXm) <= 1
+                                            ? 1.0
+                                            : 0.85;
+                                }
+                                else
+                                {
+                                    state.ExtendedInput.K8ntGJD03f[group - 1] = 1.0;
+                                }
+                            }
+                        }
+
+                        double modifiedUtilization = 0.0;
+                        for (int group = 1; group <= modifiedGroupCount; group++)
+                        {
+                            if (groupRelevant[group - 1])
+                            {
+                                if (state.ExtendedInput.HIetn9U7YS)
+                                {
+                                    state.FaktorSeis = state.ExtendedInput.K8ntGJD03f[group - 1] *
+                                                       state.ExtendedInput.pCltB82skq;
+                                }
+                                else
+                                {
+                                    state.FaktorSeis = 1.0;
+                                }
+
+                                if (groupLoadSum[group - 1] /
+                                    (state.FaktorSeis * groupResistance[group - 1] / state.GeneralInput.OVpvE7VoH) >
+                                    modifiedUtilization)
+                                {
+                                    modifiedUtilization = groupLoadSum[group - 1] /
+                                                          (state.FaktorSeis * groupResistance[group - 1] /
+                                                           state.GeneralInput.OVpvE7VoH);
+                                    selectedGroup = group;
+                                }
+                            }
+                        }
+
+                        // A modified utilization of zero means no group was relevant or every
+                        // group load was zero. It is set to 9999 so it cannot undercut
+                        // bestUtilization.
+                        if (modifiedUtilization == 0.0)
+                        {
+                            modifiedUtilization = 9999.0;
+                        }
+
+                        // The modified grouping replaces the splitting result only when its own
+                        // governing utilization is no greater than bestUtilization. If no standard
+                        // group was relevant, bestUtilization is still -9999 and the standard
+                        // result stays. If no modified group was relevant, modifiedUtilization is
+                        // 9999 and the standard result stays as well.
+                        if (bestUtilization >= modifiedUtilization)
+                        {
+                            // A governing utilization below 0.005 is stored as 0.
+                            if (modifiedUtilization < 0.005)
+                            {
+                                state.LoadInput.I5OTXDYEc[4] = 0.0;
+                            }
+                            else
+                            {
+                                if (state.ExtendedInput.HIetn9U7YS)
+                                {
+                                    state.FaktorSeis = state.ExtendedInput.K8ntGJD03f[selectedGroup - 1] *
+                                                       state.ExtendedInput.pCltB82skq;
+                                }
+                                else
+                                {
+                                    state.FaktorSeis = 1.0;
+                                }
+
+                                state.LoadInput.I5OTXDYEc[4] = groupLoadSum[selectedGroup - 1] /
+                                                               (state.FaktorSeis * groupResistance[selectedGroup - 1] /
+                                                                state.GeneralInput.OVpvE7VoH);
+                                state.ExtendedInput.n07qWLo5g = selectedGroup;
+                                state.GeneralInput.nMhkrs6cF = groupResistance[selectedGroup - 1];
+                                state.GeneralInput.Cil3oCDb7 = groupBaseResistance[selectedGroup - 1];
+                                state.LoadInput.ggh = groupArea[selectedGroup - 1];
+                                state.LoadInput.gFT40AYXm = groupReferenceArea[selectedGroup - 1];
+                                state.GeneralInput.SNSfZ84r8 = groupArea[selectedGroup - 1] /
+                                                               groupReferenceArea[selectedGroup - 1];
+                                state.GeneralInput.TrTo30XNF = groupFactor1[selectedGroup - 1];
+                                state.GeneralInput.sHO8u0EIs = groupFactor2[selectedGroup - 1];
+                                state.GeneralInput.GmE2ZEoW2 = groupFactor3[selectedGroup - 1];
+                                state.GeneralInput.VHLSAmKGm = groupThicknessFactor[selectedGroup - 1];
+                                state.ExtendedInput.RLbh7YThEs = groupLoadSum[selectedGroup - 1];
+                                state.ExtendedInput.MpahIAbdTZ = state.Hef_Spalten_Strich;
+                                state.ExtendedInput.XvOYhyB02e = state.ExtendedInput.K8ntGJD03f[selectedGroup - 1];
+                                // All 9 slots of the report arrays, together with the group count
+                                // and member lists, are replaced so the report shows the modified
+                                // grouping consistently.
+                                for (int group = 1; group <= 9; group++)
+                                {
+                                    state.ExtendedInput.nOshhpTaey[group - 1] = groupBaseResistance[group - 1];
+                                    state.ExtendedInput.AC3ht7j4Ta[group - 1] = groupArea[group - 1];
+                                    state.ExtendedInput.ggq[group - 1] = groupReferenceArea[group - 1];
+                                    state.ExtendedInput.ggr[group - 1] = groupFactor1[group - 1];
+                                    state.ExtendedInput.AXFhDTMvfR[group - 1] = groupFactor2[group - 1];
+                                    state.ExtendedInput.Djgh9tg9dW[group - 1] = groupFactor3[group - 1];
+                                    state.ExtendedInput.aHMhfHy6r6[group - 1] = groupThicknessFactor[group - 1];
+                                    state.ExtendedInput.ggs[group - 1] = groupResistance[group - 1];
+                                    state.ExtendedInput.GNTh8gjf86[group - 1] = groupLoadSum[group - 1];
+                                    state.ExtendedInput.ghg[group - 1] = state.ExtendedInput.K8ntGJD03f[group - 1];
+                                }
+
+                                state.ExtendedInput.TrTo30XNF = modifiedGroupCount;
+                                for (int group = 1; group <= 9; group++)
+                                {
+                                    state.ExtendedInput.R8kta7mH3n[group - 1] = groupRelevant[group - 1];
+                                    state.ExtendedInput.ggm[group - 1] = groupSizes[group - 1];
+                                    for (int column = 1; column <= 9; column++)
+                                    {
+                                        state.ExtendedInput.ONHLj3IJT[group - 1][column - 1] =
+                                            groupMembers[group - 1][column - 1];
+                                    }
+                                }
+                            }
+                        }
+                    }
+                }
+            }
+        }
+    }
+}

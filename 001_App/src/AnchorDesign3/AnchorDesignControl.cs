@@ -1,0 +1,341 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraEditors.Controls;
+
+namespace AnchorDesign3
+{
+	public partial class AnchorDesignControl : DevExpress.XtraEditors.XtraUserControl
+	{
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		private void OnBeamCoverChanged(object a, System.EventArgs b)
+		{
+			// The edited value is converted with the model's current unit and then stored. The
+			// message pairs the layout item's caption with the value formatted by the editor's own
+			// display format, so it shows what the user typed, not the converted number.
+			unitLoader.LoadsAnchor.cmw(Units.UnitConversions.lCrRutlKA(EditorHelpers.EditorUtilities.uabrN73pb(a), GetModel().Unit));
+			NotifyIfAllowed(presenter.tc7b2aBJ8().FjmhmK3Tw(21344L) + Resources2.StringTable.DecodeString(224904) + ((DevExpress.XtraLayout.BaseLayoutItem)LayoutItem17).Text, string.Format(((DevExpress.XtraEditors.Repository.RepositoryItem)PreviewEdit.Properties).DisplayFormat.FormatString, EditorHelpers.EditorUtilities.uabrN73pb(a)), false);
+		}
+
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		private void OnBeamSpanChanged(object a, System.EventArgs b)
+		{
+			// The value is converted from the model unit before being stored. The report shows the
+			// unconverted value.
+			unitLoader.LoadsAnchor.Fbm76VG2S(Units.UnitConversions.PoundForceToNewtons(EditorHelpers.EditorUtilities.uabrN73pb(a), GetModel().Unit));
+			NotifyIfAllowed(presenter.tc7b2aBJ8().FjmhmK3Tw(28513L) + Resources2.StringTable.DecodeString(224910) + ((DevExpress.XtraLayout.BaseLayoutItem)LayoutItem01).Text, string.Format(((DevExpress.XtraEditors.Repository.RepositoryItem)RegionEdit.Properties).DisplayFormat.FormatString, EditorHelpers.EditorUtilities.uabrN73pb(a)), false);
+		}
+
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		private void OnSlabCoverChanged(object a, System.EventArgs b)
+		{
+			unitLoader.LoadsAnchor.kt10K8Zl0(Units.UnitConversions.PoundForceToNewtons(EditorHelpers.EditorUtilities.uabrN73pb(a), GetModel().Unit));
+			NotifyIfAllowed(presenter.tc7b2aBJ8().FjmhmK3Tw(21724L) + Resources2.StringTable.DecodeString(224916) + ((DevExpress.XtraLayout.BaseLayoutItem)LayoutItem03).Text, string.Format(((DevExpress.XtraEditors.Repository.RepositoryItem)LabelEdit.Properties).DisplayFormat.FormatString, EditorHelpers.EditorUtilities.uabrN73pb(a)), false);
+		}
+
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		private void OnSlabSpanChanged(object a, System.EventArgs b)
+		{
+			unitLoader.LoadsAnchor.ScN3M8ogn(Units.UnitConversions.PoundForceToNewtons(EditorHelpers.EditorUtilities.uabrN73pb(a), GetModel().Unit));
+			NotifyIfAllowed(presenter.tc7b2aBJ8().FjmhmK3Tw(21724L) + Resources2.StringTable.DecodeString(224922) + ((DevExpress.XtraLayout.BaseLayoutItem)LayoutItem05).Text, string.Format(((DevExpress.XtraEditors.Repository.RepositoryItem)KeyEdit.Properties).DisplayFormat.FormatString, EditorHelpers.EditorUtilities.uabrN73pb(a)), false);
+		}
+
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		private void OnColumnCoverChanged(object a, System.EventArgs b)
+		{
+			unitLoader.LoadsAnchor.vjNIJ7kUr(Units.UnitConversions.lCrRutlKA(EditorHelpers.EditorUtilities.uabrN73pb(a), GetModel().Unit));
+			NotifyIfAllowed(presenter.tc7b2aBJ8().FjmhmK3Tw(21344L) + Resources2.StringTable.DecodeString(224928) + ((DevExpress.XtraLayout.BaseLayoutItem)LayoutItem07).Text, string.Format(((DevExpress.XtraEditors.Repository.RepositoryItem)FilterEdit.Properties).DisplayFormat.FormatString, EditorHelpers.EditorUtilities.uabrN73pb(a)), false);
+		}
+
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		private void OnColumnSpanChanged(object a, System.EventArgs b)
+		{
+			unitLoader.LoadsAnchor.fCtZoewsa(Units.UnitConversions.lCrRutlKA(EditorHelpers.EditorUtilities.uabrN73pb(a), GetModel().Unit));
+			NotifyIfAllowed(presenter.tc7b2aBJ8().FjmhmK3Tw(21344L) + Resources2.StringTable.DecodeString(224934) + ((DevExpress.XtraLayout.BaseLayoutItem)LayoutItem09).Text, string.Format(((DevExpress.XtraEditors.Repository.RepositoryItem)StartEdit.Properties).DisplayFormat.FormatString, EditorHelpers.EditorUtilities.uabrN73pb(a)), false);
+		}
+
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		private void OnWallCoverChanged(object a, System.EventArgs b)
+		{
+			unitLoader.LoadsAnchor.cmw(Units.UnitConversions.lCrRutlKA(EditorHelpers.EditorUtilities.uabrN73pb(a), GetModel().Unit));
+			NotifyIfAllowed(presenter.tc7b2aBJ8().FjmhmK3Tw(21344L) + Resources2.StringTable.DecodeString(224940) + ((DevExpress.XtraLayout.BaseLayoutItem)LayoutItem11).Text, string.Format(((DevExpress.XtraEditors.Repository.RepositoryItem)ReferenceEdit.Properties).DisplayFormat.FormatString, EditorHelpers.EditorUtilities.uabrN73pb(a)), false);
+		}
+
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		private void OnWallThicknessChanged(object a, System.EventArgs b)
+		{
+			// The thickness is stored exactly as entered, with no unit conversion, unlike the
+			// cover and span handlers.
+			unitLoader.LoadsAnchor.cmy(EditorHelpers.EditorUtilities.uabrN73pb(a));
+			NotifyIfAllowed(presenter.tc7b2aBJ8().FjmhmK3Tw(28514L) + Resources2.StringTable.DecodeString(224946) + ((DevExpress.XtraLayout.BaseLayoutItem)LayoutItem13).Text, string.Format(((DevExpress.XtraEditors.Repository.RepositoryItem)LothumNUjC.Properties).DisplayFormat.FormatString, EditorHelpers.EditorUtilities.uabrN73pb(a)), false);
+		}
+
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		private void OnFootingCoverChanged(object a, System.EventArgs b)
+		{
+			// The value is converted with the model's current unit, so a change of unit between
+			// edits changes the stored number for the same typed value.
+			unitLoader.LoadsAnchor.lCrRutlKA(Units.UnitConversions.PoundForceToNewtons(EditorHelpers.EditorUtilities.uabrN73pb(a), GetModel().Unit));
+			NotifyIfAllowed(presenter.tc7b2aBJ8().FjmhmK3Tw(28513L) + Resources2.StringTable.DecodeString(224952) + ((DevExpress.XtraLayout.BaseLayoutItem)Guotrt1Ppo).Text, string.Format(((DevExpress.XtraEditors.Repository.RepositoryItem)ScopeEdit.Properties).DisplayFormat.FormatString, EditorHelpers.EditorUtilities.uabrN73pb(a)), false);
+		}
+
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		private void OnFootingSpanChanged(object a, System.EventArgs b)
+		{
+			unitLoader.LoadsAnchor.ikJsOgk1Z(Units.UnitConversions.PoundForceToNewtons(EditorHelpers.EditorUtilities.uabrN73pb(a), GetModel().Unit));
+			NotifyIfAllowed(presenter.tc7b2aBJ8().FjmhmK3Tw(21724L) + Resources2.StringTable.DecodeString(224958) + ((DevExpress.XtraLayout.BaseLayoutItem)S3StlEkayT).Text, string.Format(((DevExpress.XtraEditors.Repository.RepositoryItem)TagEdit.Properties).DisplayFormat.FormatString, EditorHelpers.EditorUtilities.uabrN73pb(a)), false);
+		}
+
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		private void OnPileCoverChanged(object a, System.EventArgs b)
+		{
+			unitLoader.LoadsAnchor.wAWjKHGH6(Units.UnitConversions.PoundForceToNewtons(EditorHelpers.EditorUtilities.uabrN73pb(a), GetModel().Unit));
+			NotifyIfAllowed(presenter.tc7b2aBJ8().FjmhmK3Tw(21724L) + Resources2.StringTable.DecodeString(224964) + ((DevExpress.XtraLayout.BaseLayoutItem)LayoutItem06).Text, string.Format(((DevExpress.XtraEditors.Repository.RepositoryItem)GroupEdit.Properties).DisplayFormat.FormatString, EditorHelpers.EditorUtilities.uabrN73pb(a)), false);
+		}
+
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		private void OnPileSpanChanged(object a, System.EventArgs b)
+		{
+			// Each handler reads the editor value twice, once to store it and once to report it.
+			// Both reads happen with no edit in between, so they agree.
+			unitLoader.LoadsAnchor.d0T52WeDN(Units.UnitConversions.lCrRutlKA(EditorHelpers.EditorUtilities.uabrN73pb(a), GetModel().Unit));
+			NotifyIfAllowed(presenter.tc7b2aBJ8().FjmhmK3Tw(21344L) + Resources2.StringTable.DecodeString(224970) + ((DevExpress.XtraLayout.BaseLayoutItem)LayoutItem08).Text, string.Format(((DevExpress.XtraEditors.Repository.RepositoryItem)EndEdit.Properties).DisplayFormat.FormatString, EditorHelpers.EditorUtilities.uabrN73pb(a)), false);
+		}
+
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		private void OnBracketCoverChanged(object a, System.EventArgs b)
+		{
+			unitLoader.LoadsAnchor.k00ijfX7I(Units.UnitConversions.lCrRutlKA(EditorHelpers.EditorUtilities.uabrN73pb(a), GetModel().Unit));
+			NotifyIfAllowed(presenter.tc7b2aBJ8().FjmhmK3Tw(21344L) + Resources2.StringTable.DecodeString(224976) + ((DevExpress.XtraLayout.BaseLayoutItem)CM5tVkEafr).Text, string.Format(((DevExpress.XtraEditors.Repository.RepositoryItem)AmountEdit.Properties).DisplayFormat.FormatString, EditorHelpers.EditorUtilities.uabrN73pb(a)), false);
+		}
+
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		private void OnBracketSpanChanged(object a, System.EventArgs b)
+		{
+			unitLoader.LoadsAnchor.EvWvJKZxA(Units.UnitConversions.lCrRutlKA(EditorHelpers.EditorUtilities.uabrN73pb(a), GetModel().Unit));
+			NotifyIfAllowed(presenter.tc7b2aBJ8().FjmhmK3Tw(21344L) + Resources2.StringTable.DecodeString(224982) + ((DevExpress.XtraLayout.BaseLayoutItem)LayoutItem12).Text, string.Format(((DevExpress.XtraEditors.Repository.RepositoryItem)NotesEdit.Properties).DisplayFormat.FormatString, EditorHelpers.EditorUtilities.uabrN73pb(a)), false);
+		}
+
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		private void OnRaftThicknessChanged(object a, System.EventArgs b)
+		{
+			// The raft thickness is likewise stored without conversion. This is the same field the
+			// 1.5 button sets.
+			unitLoader.LoadsAnchor.cmz(EditorHelpers.EditorUtilities.uabrN73pb(a));
+			NotifyIfAllowed(presenter.tc7b2aBJ8().FjmhmK3Tw(28514L) + Resources2.StringTable.DecodeString(224988) + ((DevExpress.XtraLayout.BaseLayoutItem)LayoutItem14).Text, string.Format(((DevExpress.XtraEditors.Repository.RepositoryItem)LimitEdit.Properties).DisplayFormat.FormatString, EditorHelpers.EditorUtilities.uabrN73pb(a)), false);
+		}
+
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		private void OnAdjustButtonPressed(object a, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs b)
+		{
+			// Buttons without a Tag are ignored. Tags are matched in order and only the first
+			// match acts, so each tag string must stay unique.
+			if (b.Button.Tag != null)
+			{
+				string tag = b.Button.Tag.ToString();
+				if (tag == Resources2.StringTable.DecodeString(224994))
+				{
+					// The value is read through the editor helper and written back negated into
+					// the editor. Setting EditValue is expected to raise the editor's change
+					// handler, which then stores and reports the new value.
+					var value = EditorHelpers.EditorUtilities.uabrN73pb(a);
+					((DevExpress.XtraEditors.ButtonEdit)a).EditValue = (-value);
+				}
+				else if (tag == Resources2.StringTable.DecodeString(225010))
+				{
+					((DevExpress.XtraEditors.ButtonEdit)a).EditValue = 0;
+				}
+				else if (tag == Resources2.StringTable.DecodeString(225022))
+				{
+					// The flag on edge distance slot 2 is flipped by reading it and writing back
+					// its negation. Pressing twice restores the original state.
+					unitLoader.EdgeDistances.Addd3EUen(2).MkiYVrt7h(!unitLoader.EdgeDistances.Addd3EUen(2).OhwtKcHew());
+				}
+				else if (tag == Resources2.StringTable.DecodeString(225054))
+				{
+					var dr = Options.A6BGFyMpM().WBlxodHVk();
+					if (dr != null)
+					{
+						// Math.Max only ever raises the stored edge distance to the validated
+						// minimum and never lowers it. For example, 50 with a minimum of 75
+						// becomes 75, while 100 stays 100. When the minimum is null, nothing
+						// changes.
+						unitLoader.EdgeDistances.Addd3EUen(2).jwiSp43ep(Math.Max(unitLoader.EdgeDistances.Addd3EUen(2).PTyDj1u9l(), dr.Addd3EUen()));
+					}
+				}
+				else if (tag == Resources2.StringTable.DecodeString(225070))
+				{
+					// The same toggle, applied to edge distance slot 0.
+					unitLoader.EdgeDistances.Addd3EUen(0).MkiYVrt7h(!unitLoader.EdgeDistances.Addd3EUen(0).OhwtKcHew());
+				}
+				else if (tag == Resources2.StringTable.DecodeString(225104))
+				{
+					var dr = Options.A6BGFyMpM().tfj6Q7opP();
+					if (dr != null)
+					{
+						// Same raise-to-minimum rule, applied to edge distance slot 0.
+						unitLoader.EdgeDistances.Addd3EUen(0).jwiSp43ep(Math.Max(unitLoader.EdgeDistances.Addd3EUen(0).PTyDj1u9l(), dr.Addd3EUen()));
+					}
+				}
+				else if (tag == Resources2.StringTable.DecodeString(225122))
+				{
+					// The same toggle, applied to edge distance slot 1.
+					unitLoader.EdgeDistances.Addd3EUen(1).MkiYVrt7h(!unitLoader.EdgeDistances.Addd3EUen(1).OhwtKcHew());
+				}
+				else if (tag == Resources2.StringTable.DecodeString(225154))
+				{
+					var dr = Options.A6BGFyMpM().rEg9AOZHL();
+					if (dr != null)
+					{
+						// Same raise-to-minimum rule, applied to edge distance slot 1.
+						unitLoader.EdgeDistances.Addd3EUen(1).jwiSp43ep(Math.Max(unitLoader.EdgeDistances.Addd3EUen(1).PTyDj1u9l(), dr.Addd3EUen()));
+					}
+				}
+				else if (tag == Resources2.StringTable.DecodeString(225170))
+				{
+					// The same toggle, applied to edge distance slot 3.
+					unitLoader.EdgeDistances.Addd3EUen(3).MkiYVrt7h(!unitLoader.EdgeDistances.Addd3EUen(3).OhwtKcHew());
+				}
+				else if (tag == Resources2.StringTable.DecodeString(225204))
+				{
+					var dr = Options.A6BGFyMpM().kt10K8Zl0();
+					if (dr != null)
+					{
+						// Same raise-to-minimum rule, applied to edge distance slot 3.
+						unitLoader.EdgeDistances.Addd3EUen(3).jwiSp43ep(Math.Max(unitLoader.EdgeDistances.Addd3EUen(3).PTyDj1u9l(), dr.Addd3EUen()));
+					}
+				}
+				else if (tag == Resources2.StringTable.DecodeString(225222))
+				{
+					var dr = Options.A6BGFyMpM().qWxuQla1v();
+					if (dr != null)
+					{
+						// The concrete thickness is raised to the minimum and never reduced. It is
+						// left as is when no minimum is available.
+						unitLoader.ConcreteThickness = (Math.Max(unitLoader.ConcreteThickness, dr.Addd3EUen()));
+					}
+				}
+				else if (tag == Resources2.StringTable.DecodeString(225234))
+				{
+					var dr = Options.A6BGFyMpM().ONu4DRemQ();
+					// A null minimum from Options leaves the spacings untouched rather than
+					// clearing them.
+					if (dr != null)
+					{
+						// The spacing set is rebuilt as a whole, never edited in place. Only the
+						// first value is raised and the other three are passed through unchanged.
+						// Keep the argument order, because swapping two of them would silently
+						// move values between slots.
+						unitLoader.Spacings = SparseSampling.SparseSample.CreateSlots0And1And5And6(Math.Max(unitLoader.Spacings.FirstValue(), dr.Addd3EUen()), unitLoader.Spacings.SecondValue(), unitLoader.Spacings.SixthValue(), unitLoader.Spacings.SeventhValue());
+					}
+				}
+				else if (tag == Resources2.StringTable.DecodeString(225244))
+				{
+					var dr = Options.A6BGFyMpM().ckp();
+					if (dr != null)
+					{
+						// Same rebuild as above, but only the second value is raised toward the
+						// minimum.
+						unitLoader.Spacings = SparseSampling.SparseSample.CreateSlots0And1And5And6(unitLoader.Spacings.FirstValue(), Math.Max(unitLoader.Spacings.SecondValue(), dr.Addd3EUen()), unitLoader.Spacings.SixthValue(), unitLoader.Spacings.SeventhValue());
+					}
+				}
+				else if (tag == Resources2.StringTable.DecodeString(225254))
+				{
+					var dr = Options.A6BGFyMpM().fQagWaDhc();
+					if (dr != null)
+					{
+						// Same rebuild, but only the sixth value is raised.
+						unitLoader.Spacings = SparseSampling.SparseSample.CreateSlots0And1And5And6(unitLoader.Spacings.FirstValue(), unitLoader.Spacings.SecondValue(), Math.Max(unitLoader.Spacings.SixthValue(), dr.Addd3EUen()), unitLoader.Spacings.SeventhValue());
+					}
+				}
+				else if (tag == Resources2.StringTable.DecodeString(225264))
+				{
+					var dr = Options.A6BGFyMpM().vjNIJ7kUr();
+					if (dr != null)
+					{
+						// Same rebuild, but only the seventh value is raised.
+						unitLoader.Spacings = SparseSampling.SparseSample.CreateSlots0And1And5And6(unitLoader.Spacings.FirstValue(), unitLoader.Spacings.SecondValue(), unitLoader.Spacings.SixthValue(), Math.Max(unitLoader.Spacings.SeventhValue(), dr.Addd3EUen()));
+					}
+				}
+				else if (tag == Resources2.StringTable.DecodeString(225274))
+				{
+					// A fixed 1.35 is written directly into the model, bypassing the editor. It is
+					// not unit-converted, which matches how the thickness handler above stores its
+					// raw value.
+					unitLoader.LoadsAnchor.cmy(1.35);
+				}
+				else if (tag == Resources2.StringTable.DecodeString(225300))
+				{
+					// A fixed 1.5 is written directly and unconverted, in the same way as the raft
+					// thickness handler.
+					unitLoader.LoadsAnchor.cmz(1.5);
+				}
+			}
+		}
+
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		private void OnEdgeDistance2Edited(object a, System.EventArgs b)
+		{
+			// An empty or unparsable edit gives NaN instead of throwing. That case sets the slot's
+			// flag to true and leaves the stored distance as it was.
+			double value = EditorHelpers.EditorUtilities.GetEditDoubleOrNaN(a);
+			// This default text is reported only when the edit is empty. A valid number replaces
+			// it below.
+			string text = presenter.tc7b2aBJ8().FjmhmK3Tw(28470L);
+			if (double.IsNaN(value))
+			{
+				unitLoader.EdgeDistances.Addd3EUen(2).MkiYVrt7h(true);
+			}
+			else
+			{
+				// The value is converted from the model's current unit before storing. The
+				// notification instead formats the raw entered value, so it is shown in the user's
+				// unit.
+				unitLoader.EdgeDistances.Addd3EUen(2).jwiSp43ep(Units.UnitConversions.ToMetric(value, GetModel().Unit));
+				text = string.Format(((DevExpress.XtraEditors.Repository.RepositoryItem)HeaderEdit.Properties).DisplayFormat.FormatString, value);
+			}
+			// The report is sent on both paths, so clearing a field is reported as well.
+			NotifyIfAllowed(presenter.tc7b2aBJ8().FjmhmK3Tw(21305L) + Resources2.StringTable.DecodeString(225324) + ((DevExpress.XtraLayout.BaseLayoutItem)nDEYD6flbc).Text, text, false);
+		}
+
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		private void OnEdgeDistance0Edited(object a, System.EventArgs b)
+		{
+			// NaN marks an empty edit. It sets slot 0's flag and keeps the previous distance.
+			double value = EditorHelpers.EditorUtilities.GetEditDoubleOrNaN(a);
+			string text = presenter.tc7b2aBJ8().FjmhmK3Tw(28470L);
+			if (double.IsNaN(value))
+			{
+				unitLoader.EdgeDistances.Addd3EUen(0).MkiYVrt7h(true);
+			}
+			else
+			{
+				// The value is converted to the working unit before storing in slot 0. The
+				// displayed text keeps the entered unit.
+				unitLoader.EdgeDistances.Addd3EUen(0).jwiSp43ep(Units.UnitConversions.ToMetric(value, GetModel().Unit));
+				text = string.Format(((DevExpress.XtraEditors.Repository.RepositoryItem)AliasEdit.Properties).DisplayFormat.FormatString, value);
+			}
+			NotifyIfAllowed(presenter.tc7b2aBJ8().FjmhmK3Tw(21305L) + Resources2.StringTable.DecodeString(225330) + ((DevExpress.XtraLayout.BaseLayoutItem)ISLYCT2ulX).Text, text, false);
+		}
+
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		private void OnEdgeDistance1Edited(object a, System.EventArgs b)
+		{
+			// NaN marks an empty edit. It sets slot 1's flag and keeps the previous distance.
+			double value = EditorHelpers.EditorUtilities.GetEditDoubleOrNaN(a);
+			string text = presenter.tc7b2aBJ8().FjmhmK3Tw(28470L);
+			if (double.IsNaN(value))
+			{
+				unitLoader.EdgeDistances.Addd3EUen(1).MkiYVrt7h(true);
+			}
+			else
+			{
+				// The value is converted to the working unit before storing in slot 1. The
+				// displayed text keeps the entered unit.
+				unitLoader.EdgeDistances.Addd3EUen(1).jwiSp43ep(Units.UnitConversions.ToMetric(value, GetModel().Unit));
+				text = string.Format(((DevExpress.XtraEditors.Repository.RepositoryItem)TargetEdit.Properties).DisplayFormat.FormatString, value);
+			}
+			NotifyIfAllowed(presenter.tc7b2aBJ8().FjmhmK3Tw(21305L) + Resources2.StringTable.DecodeString(225336) + ((DevExpress.XtraLayout.BaseLayoutItem)LayoutItem18).Text, text, false);
+		}
+	}
+}

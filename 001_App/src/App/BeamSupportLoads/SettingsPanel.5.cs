@@ -1,0 +1,377 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraLayout;
+using DevExpress.XtraLayout.Utils;
+
+namespace App.BeamSupportLoads
+{
+    public partial class SettingsPanel : DevExpress.XtraEditors.XtraUserControl
+    {
+        /// <summary>
+        /// Only the enabled state changes; the controls stay visible. The four flags are
+        /// independent, so a caller can enable a border option while both supports are disabled.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void SetSupportEnabled(bool supportA, bool supportB, bool borderEnabled, bool borderVisible)
+        {
+            CheckSupportA.Enabled = supportA;
+            CheckSupportB.Enabled = supportB;
+            BorderEnabledCheck.Enabled = borderEnabled;
+            BorderVisibleCheck.Enabled = borderVisible;
+        }
+
+        /// <summary>
+        /// All six layout items get the same visibility in one call, so the separators and the
+        /// spacer never end up half shown.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void SetSeparatorsVisibility(LayoutVisibility visibility)
+        {
+            FadeSeparator.Visibility = visibility;
+            sgOoChyiMd.Visibility = visibility;
+            FadeEndSeparator.Visibility = visibility;
+            aruoEjD3dy.Visibility = visibility;
+            aDeo6hugrQ.Visibility = visibility;
+            FadeSpacer.Visibility = visibility;
+        }
+
+        /// <summary>
+        /// Applies the preset for the first component's current load case in one batch. Per case it
+        /// sets two bar diameters and then two spacings, for example SIX gives 9 and 10 with
+        /// spacings 100 and 125, and EIGHT gives 7 and 6 with 150 and 250.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void ApplyFirstComponentLoads()
+        {
+            // The four setters run between BeginUpdate and EndUpdate. Moving a setter outside that
+            // pair lets the view model react to a half-applied preset.
+            GetViewModel().BeginUpdate();
+            switch (GetViewModel().BauteilBestand.cjp().q7Whbgonhu())
+            {
+                case PackageModels.LoadCaseKind.ONE:
+                    GetViewModel().BauteilBestand.cjp().fQagWaDhc(6);
+                    GetViewModel().BauteilBestand.cjp().EfDm4dfho(6);
+                    GetViewModel().BauteilBestand.cjp().d0T52WeDN(150);
+                    GetViewModel().BauteilBestand.cjp().k00ijfX7I(150);
+                    break;
+                case PackageModels.LoadCaseKind.TWO:
+                    GetViewModel().BauteilBestand.cjp().fQagWaDhc(7);
+                    GetViewModel().BauteilBestand.cjp().EfDm4dfho(7);
+                    GetViewModel().BauteilBestand.cjp().d0T52WeDN(150);
+                    GetViewModel().BauteilBestand.cjp().k00ijfX7I(150);
+                    break;
+                case PackageModels.LoadCaseKind.THREE:
+                    GetViewModel().BauteilBestand.cjp().fQagWaDhc(8);
+                    GetViewModel().BauteilBestand.cjp().EfDm4dfho(8);
+                    GetViewModel().BauteilBestand.cjp().d0T52WeDN(150);
+                    GetViewModel().BauteilBestand.cjp().k00ijfX7I(150);
+                    break;
+                case PackageModels.LoadCaseKind.FOUR:
+                    GetViewModel().BauteilBestand.cjp().fQagWaDhc(9);
+                    GetViewModel().BauteilBestand.cjp().EfDm4dfho(9);
+                    GetViewModel().BauteilBestand.cjp().d0T52WeDN(150);
+                    GetViewModel().BauteilBestand.cjp().k00ijfX7I(150);
+                    break;
+                case PackageModels.LoadCaseKind.FIVE:
+                    GetViewModel().BauteilBestand.cjp().fQagWaDhc(10);
+                    GetViewModel().BauteilBestand.cjp().EfDm4dfho(10);
+                    GetViewModel().BauteilBestand.cjp().d0T52WeDN(150);
+                    GetViewModel().BauteilBestand.cjp().k00ijfX7I(150);
+                    break;
+                case PackageModels.LoadCaseKind.SIX:
+                    GetViewModel().BauteilBestand.cjp().fQagWaDhc(9);
+                    GetViewModel().BauteilBestand.cjp().EfDm4dfho(10);
+                    GetViewModel().BauteilBestand.cjp().d0T52WeDN(100);
+                    GetViewModel().BauteilBestand.cjp().k00ijfX7I(125);
+                    break;
+                case PackageModels.LoadCaseKind.SEVEN:
+                    GetViewModel().BauteilBestand.cjp().fQagWaDhc(6);
+                    GetViewModel().BauteilBestand.cjp().EfDm4dfho(6);
+                    GetViewModel().BauteilBestand.cjp().d0T52WeDN(150);
+                    GetViewModel().BauteilBestand.cjp().k00ijfX7I(250);
+                    break;
+                case PackageModels.LoadCaseKind.EIGHT:
+                    GetViewModel().BauteilBestand.cjp().fQagWaDhc(7);
+                    GetViewModel().BauteilBestand.cjp().EfDm4dfho(6);
+                    GetViewModel().BauteilBestand.cjp().d0T52WeDN(150);
+                    GetViewModel().BauteilBestand.cjp().k00ijfX7I(250);
+                    break;
+                case PackageModels.LoadCaseKind.NINE:
+                    GetViewModel().BauteilBestand.cjp().fQagWaDhc(8);
+                    GetViewModel().BauteilBestand.cjp().EfDm4dfho(6);
+                    GetViewModel().BauteilBestand.cjp().d0T52WeDN(150);
+                    GetViewModel().BauteilBestand.cjp().k00ijfX7I(250);
+                    break;
+                case PackageModels.LoadCaseKind.TEN:
+                    GetViewModel().BauteilBestand.cjp().fQagWaDhc(9);
+                    GetViewModel().BauteilBestand.cjp().EfDm4dfho(8);
+                    GetViewModel().BauteilBestand.cjp().d0T52WeDN(150);
+                    GetViewModel().BauteilBestand.cjp().k00ijfX7I(250);
+                    break;
+                case PackageModels.LoadCaseKind.ELEVEN:
+                    GetViewModel().BauteilBestand.cjp().fQagWaDhc(10);
+                    GetViewModel().BauteilBestand.cjp().EfDm4dfho(8);
+                    GetViewModel().BauteilBestand.cjp().d0T52WeDN(150);
+                    GetViewModel().BauteilBestand.cjp().k00ijfX7I(250);
+                    break;
+                // An unlisted load case throws before EndUpdate runs, so BeginUpdate is left
+                // without its matching EndUpdate. Any new LoadCaseKind member needs a case here
+                // and in ApplySecondComponentLoads.
+                default:
+                    throw new ArgumentOutOfRangeException(ThemePalette.ThemeColors.StoredText + Resources2.StringTable.DecodeString(905612));
+            }
+            GetViewModel().EndUpdate();
+        }
+
+        /// <summary>
+        /// Same preset table as ApplyFirstComponentLoads, applied to the second component. The two
+        /// tables are kept identical, so a change to one preset value has to be made in both
+        /// methods.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void ApplySecondComponentLoads()
+        {
+            GetViewModel().BeginUpdate();
+            switch (GetViewModel().BauteilBestand.VFLJFCqR6().q7Whbgonhu())
+            {
+                case PackageModels.LoadCaseKind.ONE:
+                    GetViewModel().BauteilBestand.VFLJFCqR6().fQagWaDhc(6);
+                    GetViewModel().BauteilBestand.VFLJFCqR6().EfDm4dfho(6);
+                    GetViewModel().BauteilBestand.VFLJFCqR6().d0T52WeDN(150);
+                    GetViewModel().BauteilBestand.VFLJFCqR6().k00ijfX7I(150);
+                    break;
+                case PackageModels.LoadCaseKind.TWO:
+                    GetViewModel().BauteilBestand.VFLJFCqR6().fQagWaDhc(7);
+                    GetViewModel().BauteilBestand.VFLJFCqR6().EfDm4dfho(7);
+                    GetViewModel().BauteilBestand.VFLJFCqR6().d0T52WeDN(150);
+                    GetViewModel().BauteilBestand.VFLJFCqR6().k00ijfX7I(150);
+                    break;
+                case PackageModels.LoadCaseKind.THREE:
+                    GetViewModel().BauteilBestand.VFLJFCqR6().fQagWaDhc(8);
+                    GetViewModel().BauteilBestand.VFLJFCqR6().EfDm4dfho(8);
+                    GetViewModel().BauteilBestand.VFLJFCqR6().d0T52WeDN(150);
+                    GetViewModel().BauteilBestand.VFLJFCqR6().k00ijfX7I(150);
+                    break;
+                case PackageModels.LoadCaseKind.FOUR:
+                    GetViewModel().BauteilBestand.VFLJFCqR6().fQagWaDhc(9);
+                    GetViewModel().BauteilBestand.VFLJFCqR6().EfDm4dfho(9);
+                    GetViewModel().BauteilBestand.VFLJFCqR6().d0T52WeDN(150);
+                    GetViewModel().BauteilBestand.VFLJFCqR6().k00ijfX7I(150);
+                    break;
+                case PackageModels.LoadCaseKind.FIVE:
+                    GetViewModel().BauteilBestand.VFLJFCqR6().fQagWaDhc(10);
+                    GetViewModel().BauteilBestand.VFLJFCqR6().EfDm4dfho(10);
+                    GetViewModel().BauteilBestand.VFLJFCqR6().d0T52WeDN(150);
+                    GetViewModel().BauteilBestand.VFLJFCqR6().k00ijfX7I(150);
+                    break;
+                case PackageModels.LoadCaseKind.SIX:
+                    GetViewModel().BauteilBestand.VFLJFCqR6().fQagWaDhc(9);
+                    GetViewModel().BauteilBestand.VFLJFCqR6().EfDm4dfho(10);
+                    GetViewModel().BauteilBestand.VFLJFCqR6().d0T52WeDN(100);
+                    GetViewModel().BauteilBestand.VFLJFCqR6().k00ijfX7I(125);
+                    break;
+                case PackageModels.LoadCaseKind.SEVEN:
+                    GetViewModel().BauteilBestand.VFLJFCqR6().fQagWaDhc(6);
+                    GetViewModel().BauteilBestand.VFLJFCqR6().EfDm4dfho(6);
+                    GetViewModel().BauteilBestand.VFLJFCqR6().d0T52WeDN(150);
+                    GetViewModel().BauteilBestand.VFLJFCqR6().k00ijfX7I(250);
+                    break;
+                case PackageModels.LoadCaseKind.EIGHT:
+                    GetViewModel().BauteilBestand.VFLJFCqR6().fQagWaDhc(7);
+                    GetViewModel().BauteilBestand.VFLJFCqR6().EfDm4dfho(6);
+                    GetViewModel().BauteilBestand.VFLJFCqR6().d0T52WeDN(150);
+                    GetViewModel().BauteilBestand.VFLJFCqR6().k00ijfX7I(250);
+                    break;
+                case PackageModels.LoadCaseKind.NINE:
+                    GetViewModel().BauteilBestand.VFLJFCqR6().fQagWaDhc(8);
+                    GetViewModel().BauteilBestand.VFLJFCqR6().EfDm4dfho(6);
+                    GetViewModel().BauteilBestand.VFLJFCqR6().d0T52WeDN(150);
+                    GetViewModel().BauteilBestand.VFLJFCqR6().k00ijfX7I(250);
+                    break;
+                case PackageModels.LoadCaseKind.TEN:
+                    GetViewModel().BauteilBestand.VFLJFCqR6().fQagWaDhc(9);
+                    GetViewModel().BauteilBestand.VFLJFCqR6().EfDm4dfho(8);
+                    GetViewModel().BauteilBestand.VFLJFCqR6().d0T52WeDN(150);
+                    GetViewModel().BauteilBestand.VFLJFCqR6().k00ijfX7I(250);
+                    break;
+                case PackageModels.LoadCaseKind.ELEVEN:
+                    GetViewModel().BauteilBestand.VFLJFCqR6().fQagWaDhc(10);
+                    GetViewModel().BauteilBestand.VFLJFCqR6().EfDm4dfho(8);
+                    GetViewModel().BauteilBestand.VFLJFCqR6().d0T52WeDN(150);
+                    GetViewModel().BauteilBestand.VFLJFCqR6().k00ijfX7I(250);
+                    break;
+                // As in the first method, an unlisted load case throws and skips EndUpdate.
+                default:
+                    throw new ArgumentOutOfRangeException(ThemePalette.ThemeColors.StoredText + Resources2.StringTable.DecodeString(905624));
+            }
+            GetViewModel().EndUpdate();
+        }
+
+        /// <summary>
+        /// A section is shown only when the panel is visible and its own component's flag is set.
+        /// The combined item is shown when the panel is visible and at least one of the two flags
+        /// is set. With visible false, all three are hidden whatever the flags say.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void UpdateItemVisibility(bool visible)
+        {
+            ItemFirstSection.Visibility = !visible || !GetViewModel().BauteilBestand.cjp().hXOhSxsqxM() ? LayoutVisibility.Never : LayoutVisibility.Always;
+            ItemSecondSection.Visibility = !visible || !GetViewModel().BauteilBestand.VFLJFCqR6().hXOhSxsqxM() ? LayoutVisibility.Never : LayoutVisibility.Always;
+            ItemCombinedLoad.Visibility = visible && (GetViewModel().BauteilBestand.cjp().hXOhSxsqxM() ||
+                GetViewModel().BauteilBestand.VFLJFCqR6().hXOhSxsqxM()) ? LayoutVisibility.Always : LayoutVisibility.Never;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private static double ToDoubleOrNaN(object editor)
+        {
+            var editValue = EditorHelpers.EditorUtilities.GetEditValue(editor);
+            if (editValue == null)
+                return double.NaN;
+
+            if (!(editValue is RebarDesign.RebarItem))
+                return Convert.ToDouble(editValue);
+            else
+                return ((RebarDesign.RebarItem)editValue).GetScale();
+        }
+
+        /// <summary>
+        /// Each spin handler follows the same order. The value is converted from the current unit
+        /// to metric before it is stored. The report afterwards uses the unconverted value
+        /// formatted with the spin's display format, so the report shows what the user typed, not
+        /// the stored metric number.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void OnFirstSpinChanged(object sender, System.EventArgs e)
+        {
+            var value = EditorHelpers.EditorUtilities.uabrN73pb(sender);
+            // Stored in metric, so that switching the unit system afterwards does not reinterpret
+            // the stored number.
+            GetViewModel().BauteilBestand.OhwtKcHew(Units.UnitConversions.ToMetric(value, GetViewModel().Unit));
+            WOQhxhcUN7(GroupSupportSettings.Text + Resources2.StringTable.DecodeString(905636) + FadeHintLabel.Text + Resources2.StringTable.DecodeString(905644) + FadeHintItem.Text,
+                string.Format(ColorRedSpin.Properties.DisplayFormat.FormatString, value), false);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void OnSecondSpinChanged(object sender, System.EventArgs e)
+        {
+            var value = EditorHelpers.EditorUtilities.uabrN73pb(sender);
+            GetViewModel().BauteilBestand.on9rfwtIE(Units.UnitConversions.ToMetric(value, GetViewModel().Unit));
+            WOQhxhcUN7(GroupSupportSettings.Text + Resources2.StringTable.DecodeString(905650) + FadeHintLabel.Text + Resources2.StringTable.DecodeString(905658) + FadeToggleItem.Text,
+                string.Format(ColorGreenSpin.Properties.DisplayFormat.FormatString, value), false);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void OnThirdSpinChanged(object sender, System.EventArgs e)
+        {
+            var value = EditorHelpers.EditorUtilities.uabrN73pb(sender);
+            GetViewModel().BauteilBestand.PTyDj1u9l(Units.UnitConversions.ToMetric(value, GetViewModel().Unit));
+            WOQhxhcUN7(GroupSupportSettings.Text + Resources2.StringTable.DecodeString(905664) + FadeHintLabel.Text + Resources2.StringTable.DecodeString(905672) + FadeResetItem.Text,
+                string.Format(ColorBlueSpin.Properties.DisplayFormat.FormatString, value), false);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void OnFourthSpinChanged(object sender, System.EventArgs e)
+        {
+            var value = EditorHelpers.EditorUtilities.uabrN73pb(sender);
+            GetViewModel().BauteilAuflager.OhwtKcHew(Units.UnitConversions.ToMetric(value, GetViewModel().Unit));
+            WOQhxhcUN7(GroupSupportSettings.Text + Resources2.StringTable.DecodeString(905678) + FadeResetLabel.Text + Resources2.StringTable.DecodeString(905686) + FadeResetButtonItem.Text,
+                string.Format(ColorAlphaSpin.Properties.DisplayFormat.FormatString, value), false);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void OnFifthSpinChanged(object sender, System.EventArgs e)
+        {
+            var value = EditorHelpers.EditorUtilities.uabrN73pb(sender);
+            GetViewModel().BauteilAuflager.PTyDj1u9l(Units.UnitConversions.ToMetric(value, GetViewModel().Unit));
+            WOQhxhcUN7(GroupSupportSettings.Text + Resources2.StringTable.DecodeString(905692) + FadeResetLabel.Text + Resources2.StringTable.DecodeString(905700) + FadeApplyItem.Text,
+                string.Format(HueSpin.Properties.DisplayFormat.FormatString, value), false);
+        }
+
+        /// <summary>
+        /// The flag is stored before UpdateItemVisibility runs, because the visibility rules read
+        /// that flag. The report's text is chosen from the stored flag rather than from the
+        /// checkbox.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void OnSupportAChecked(object sender, System.EventArgs e)
+        {
+            GetViewModel().BauteilBestand.cjp().cb0hdfJahq(CheckSupportA.Checked);
+            UpdateItemVisibility();
+            WOQhxhcUN7(GroupSupportSettings.Text + Resources2.StringTable.DecodeString(905706) + LabelSupportStart.Text + Resources2.StringTable.DecodeString(905714) + CheckSupportA.Text,
+                GetViewModel().BauteilBestand.cjp().hXOhSxsqxM() ? Resources2.StringTable.DecodeString(905754) : Resources2.StringTable.DecodeString(905720), false);
+        }
+
+        /// <summary>
+        /// The three load-type handlers act only when their box becomes checked. The box being
+        /// unchecked on the way to another type does nothing, so each style is applied exactly once
+        /// per switch.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void OnPointLoadChecked(object sender, System.EventArgs e)
+        {
+            if (CheckPointLoad.Checked)
+            {
+                GetViewModel().BeginUpdate();
+                // The style depends on whether the current unit system equals a freshly created
+                // default set. Default units give ONE, any other gives FOUR. This relies on how
+                // equality is defined for the unit type.
+                GetViewModel().BauteilBestand.cjp().e40U59KMn(GetViewModel().Unit == Units2.UnitSystem.CreateDefaultUnits() ? DisplayModels.BrushStyle.ONE : DisplayModels.BrushStyle.FOUR);
+                GetViewModel().BauteilBestand.VFLJFCqR6().e40U59KMn(GetViewModel().Unit == Units2.UnitSystem.CreateDefaultUnits() ? DisplayModels.BrushStyle.ONE : DisplayModels.BrushStyle.FOUR);
+                GetViewModel().EndUpdate();
+                WOQhxhcUN7(GroupSupportSettings.Text + Resources2.StringTable.DecodeString(905776) + BjatIvsNm3.Text,
+                    GlowColorEdit.Text, false);
+            }
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void OnDistributedLoadChecked(object sender, System.EventArgs e)
+        {
+            if (CheckDistributedLoad.Checked)
+            {
+                // Same pattern as the point load, with TWO for default units and FIVE otherwise.
+                // Both components are kept on the same style.
+                GetViewModel().BeginUpdate();
+                GetViewModel().BauteilBestand.cjp().e40U59KMn(GetViewModel().Unit == Units2.UnitSystem.CreateDefaultUnits() ? DisplayModels.BrushStyle.TWO : DisplayModels.BrushStyle.FIVE);
+                GetViewModel().BauteilBestand.VFLJFCqR6().e40U59KMn(GetViewModel().Unit == Units2.UnitSystem.CreateDefaultUnits() ? DisplayModels.BrushStyle.TWO : DisplayModels.BrushStyle.FIVE);
+                GetViewModel().EndUpdate();
+                WOQhxhcUN7(GroupSupportSettings.Text + Resources2.StringTable.DecodeString(905784) + BjatIvsNm3.Text,
+                    GlowColorEdit.Text, false);
+            }
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void OnFixedLoadChecked(object sender, System.EventArgs e)
+        {
+            if (CheckFixedLoad.Checked)
+            {
+                // The fixed-load style THREE does not depend on the unit system. Its report adds
+                // the checkbox text in front of the colour text.
+                GetViewModel().BeginUpdate();
+                GetViewModel().BauteilBestand.cjp().e40U59KMn(DisplayModels.BrushStyle.THREE);
+                GetViewModel().BauteilBestand.VFLJFCqR6().e40U59KMn(DisplayModels.BrushStyle.THREE);
+                GetViewModel().EndUpdate();
+                WOQhxhcUN7(GroupSupportSettings.Text + Resources2.StringTable.DecodeString(905792) + BjatIvsNm3.Text,
+                    CheckFixedLoad.Text + Resources2.StringTable.DecodeString(905800) + GlowColorEdit.Text, false);
+            }
+        }
+
+        /// <summary>
+        /// The value is scaled with ScaleMetricToUnit, which converts in the opposite direction
+        /// from the ToMetric conversion used by the spin handlers. The same scaled value goes to
+        /// both components in one batch, so they never hold different load values.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void OnLoadValueChanged(object sender, System.EventArgs e)
+        {
+            var scaledValue = Units.UnitConversions.ScaleMetricToUnit(EditorHelpers.EditorUtilities.uabrN73pb(sender), GetViewModel().Unit);
+            GetViewModel().BeginUpdate();
+            GetViewModel().BauteilBestand.cjp().tfj6Q7opP(scaledValue);
+            GetViewModel().BauteilBestand.VFLJFCqR6().tfj6Q7opP(scaledValue);
+            GetViewModel().EndUpdate();
+            WOQhxhcUN7(GroupSupportSettings.Text + Resources2.StringTable.DecodeString(905806) + BjatIvsNm3.Text,
+                CheckFixedLoad.Text + Resources2.StringTable.DecodeString(905814) + GlowColorEdit.Text, false);
+        }
+    }
+}

@@ -1,0 +1,24 @@
+using devDept.Eyeshot;
+
+using Eyeshot = devDept.Eyeshot;
+using System.Drawing.Printing;
+using DevExpress.XtraReports.UI;
+using devDept.Eyeshot.Translators;
+
+using devDept.Eyeshot.Entities;
+
+
+
+namespace Pricing.IndexSets
+{
+    static class IndexTable
+    {
+        #region Fields
+
+        /// <summary>
+        /// Shared static table; null until some caller assigns it.
+        /// </summary>
+        public static int[] Indices;
+        #endregion
+    }
+}

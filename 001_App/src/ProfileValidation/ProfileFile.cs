@@ -1,0 +1,68 @@
+using System;
+using System.IO;
+using System.Linq;
+using TextLookup;
+using Resources2;
+using AnchorDesign4;
+using Records3;
+using Design2;
+using Reporting.Filtering;
+using NestedCollections;
+using Anchorplates;
+using CodeKinds;
+using ThemePalette;
+using XmlDocuments;
+
+namespace ProfileValidation {
+	class ProfileFile {
+		ProductRecord profile;
+		ITextProvider options;
+		public ProductRecord Profile() { return profile; }
+		public void SetProfile(ProductRecord a) { profile = a; }
+		public ITextProvider Options() { return options; }
+		public void SetOptions(ITextProvider a) { options = a; }
+
+		public ProfileFile(ProductRecord a, ITextProvider b) {
+			SetProfile(a);
+			SetOptions(b);
+		}
+
+		public bool IsChanged(string a, bool b, bool c) {
+			if(!File.Exists(a)) {
+				return true;
+			}
+			if(!a.ToLower().EndsWith(StringTable.DecodeString(9622).ToLower())) {
+				return true;
+			}
+			string d=new AnchorReport().BuildDocument(Profile(), b, c).ToXmlString();
+			SettingsXmlDocument e = new SettingsXmlDocument(Options());
+			e.Load(a);
+			string f=e.ToXmlString();
+			return d != f;
+		}
+
+		public ProductRecord LoadProfile(string a, FilterCollection b, ItemGroupList c) {
+			if(a.ToLower().EndsWith(StringTable.DecodeString(9636))) {
+				AnchorplateLoader d = new AnchorplateLoader((GalleryItemCode)(int)b.First().Id);
+				return d.LoadAnchorplate(a);
+			}
+			ProductRecord e;
+			System.Runtime.Serialization.Formatters.Binary.BinaryFormatter f = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
+			using(FileStream g = new FileStream(a, FileMode.Open, FileAccess.Read)) {
+				e = (ProductRecord)f.Deserialize(g);
+			}
+			if(e.Profil != null) {
+				switch(e.DesignMethod) {
+					case DesignMethod2.StandardFormSize:
+					case DesignMethod2.CustomFormSize:
+					case DesignMethod2.FreeForm:
+						e.Profil = c.FindItem(e.Profil);
+						break;
+					default:
+						throw new ArgumentOutOfRangeException(ThemeColors.StoredText + StringTable.DecodeString(9648));
+				}
+			}
+			return e;
+		}
+	}
+}
