@@ -6,6 +6,9 @@ using System.Runtime.CompilerServices;
 using System.Runtime.Serialization;
 using App.Base;
 using Checklists.Model;
+using Events2;
+
+namespace k15yu1B98Xp1DojfxLA;
 
 /// <summary>
 /// Fixed list of four items; each item's change is forwarded as a change of the list under the same

@@ -1,3 +1,5 @@
+namespace aSxQjO6RjkluKKYWwev;
+
 [Exposed]
 public static class DateFormatter
 {

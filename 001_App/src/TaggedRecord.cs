@@ -1,5 +1,7 @@
 using System.Runtime.CompilerServices;
 
+namespace sksoSpBnHsFL5YaCd0C;
+
 /// <summary>
 /// Plain holder for one error report: tag, label, value, count and severity. Setters do no checking
 /// and raise no change events.

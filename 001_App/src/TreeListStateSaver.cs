@@ -3,6 +3,8 @@ using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
 using DevExpress.XtraTreeList.Nodes.Operations;
 
+namespace ap;
+
 /// <summary>
 /// Remembers expanded, selected, focused and top-visible nodes by key field value, not by node
 /// object, so state survives a reload of the tree's data.

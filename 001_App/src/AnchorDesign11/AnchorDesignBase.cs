@@ -89,9 +89,9 @@ namespace AnchorDesign11
 
 		public abstract double GammaQ { get; }
 
-		public abstract Units2.UnitSystems.UnitSystem UnitValues { get; }
+		public abstract Units2.UnitSystem UnitValues { get; }
 
-		public abstract Units2.UnitSystems.UnitSystem UnitOutput { get; }
+		public abstract Units2.UnitSystem UnitOutput { get; }
 
 		public abstract bool Berechne_Versagensart_Zug { get; }
 

@@ -539,7 +539,7 @@ public class AnchorReport
             {
                 // A missing automatic-embedment entry reads as true.
                 b.HefAuto = document.ContainsFlag(StringTable.DecodeString(21160), StringTable.DecodeString(21178), true);
-                b.Installation = (Installations.InstallationDirection)document.GetIntValue(StringTable.DecodeString(21196), StringTable.DecodeString(21214), 0);
+                b.Installation = (bo.qqLd7WqD2QpirpcSPVc)document.GetIntValue(StringTable.DecodeString(21196), StringTable.DecodeString(21214), 0);
                 b.CleaningPrefered = (Curves.CleaningPreference)document.GetIntValue(StringTable.DecodeString(21242), StringTable.DecodeString(21260), 0);
                 b.SustainedTensionLoadPercent = document.GetIntValue(StringTable.DecodeString(21296), StringTable.DecodeString(21314), 0);
                 b.DesignMethod = (Design2.DesignMethod2)document.GetIntValue(StringTable.DecodeString(21372), StringTable.DecodeString(21390), 0);
@@ -547,7 +547,7 @@ public class AnchorReport
                 // system. Comparing that fallback against the default-unit text then returns the
                 // same system, so a file without the entry keeps the current units.
                 b.Unit = ((document.GetValueOrDefault(StringTable.DecodeString(21418), StringTable.DecodeString(21436), (b.Unit == UnitSystem.CreateDefaultUnits()) ? StringTable.DecodeString(21468) : StringTable.DecodeString(21448)) == StringTable.DecodeString(21484)) ? UnitSystem.CreateDefaultUnits() : UnitSystem.CreateAlternateUnits());
-                b.DrillingMethod = (Drilling.DrillingMethod)document.GetIntValue(StringTable.DecodeString(21500), StringTable.DecodeString(21518), 0);
+                b.DrillingMethod = (VXv8vCqlsfRJti9ZMQP.DrillingMethod)document.GetIntValue(StringTable.DecodeString(21500), StringTable.DecodeString(21518), 0);
             }
 
             // Anchor plate shape, attachment and hole pattern are read even when design settings
@@ -561,7 +561,7 @@ public class AnchorReport
             b.Torqued = document.ContainsText(StringTable.DecodeString(21870), StringTable.DecodeString(21888));
             b.ConcreteCoverEdge = ParseDouble(document.GetValue(StringTable.DecodeString(21906), StringTable.DecodeString(21924)));
             b.ConcreteCoverThickness = ParseDouble(document.GetValue(StringTable.DecodeString(21962), StringTable.DecodeString(21980)));
-            b.BaseMaterial = (Materials.BaseMaterial)document.GetIntValue(StringTable.DecodeString(22028), StringTable.DecodeString(22046), 0);
+            b.BaseMaterial = (jm8ophq5HgSfOvf4ygD.BaseMaterial)document.GetIntValue(StringTable.DecodeString(22028), StringTable.DecodeString(22046), 0);
             if ((h & ProfileValidation.ProfileFile.LoadOptions.SkipDesignSettings) == 0)
             {
                 b.ConcreteState = (LoadModel.ConcreteStateKind)document.GetIntValue(StringTable.DecodeString(22074), StringTable.DecodeString(22092), 0);
@@ -569,9 +569,9 @@ public class AnchorReport
                 b.ConcreteACI = document.GetIntValue(StringTable.DecodeString(22168), StringTable.DecodeString(22186), 0);
                 b.ConcreteCSA = ParseDouble(document.GetValue(StringTable.DecodeString(22212), StringTable.DecodeString(22230)));
                 b.ReinforcmentSpacingETAG = (CalculationMethods.ReinforcementSpacing)document.GetIntValue(StringTable.DecodeString(22256), StringTable.DecodeString(22274), 0);
-                b.RangeOfApplication = (ApplicationRanges.ApplicationRange)document.GetIntValue(StringTable.DecodeString(22324), StringTable.DecodeString(22342), 0);
-                b.LoadCombination = (LoadCombinations.LoadCombinationType)document.GetIntValue(StringTable.DecodeString(22382), StringTable.DecodeString(22400), 0);
-                b.ReinforcmentConditionType = (ReinforcementConditions.ReinforcementConditionKind)document.GetIntValue(StringTable.DecodeString(22434), StringTable.DecodeString(22452), 0);
+                b.RangeOfApplication = (WbyuoTqa0tKM4YM3Kd4.ApplicationRange)document.GetIntValue(StringTable.DecodeString(22324), StringTable.DecodeString(22342), 0);
+                b.LoadCombination = (XcADjcqXHWmUJDIZmga.LoadCombinationType)document.GetIntValue(StringTable.DecodeString(22382), StringTable.DecodeString(22400), 0);
+                b.ReinforcmentConditionType = (VgSnAbqd6ecuYMN0ufQ.ReinforcementConditionKind)document.GetIntValue(StringTable.DecodeString(22434), StringTable.DecodeString(22452), 0);
                 b.ReinforcmentEdge = (Shared.ReinforcementEdge)document.GetIntValue(StringTable.DecodeString(22506), StringTable.DecodeString(22524), 0);
                 b.ReinforcementSupplemental = document.ContainsText(StringTable.DecodeString(22560), StringTable.DecodeString(22578));
             }
@@ -603,7 +603,7 @@ public class AnchorReport
                 // Plate thickness is read here under this option and read again below under
                 // another key unconditionally. The later read decides the final value.
                 b.AnchorplateThickness = ParseDouble(document.GetValue(StringTable.DecodeString(23410), StringTable.DecodeString(23428)));
-                b.AnchorplateSteel = (SteelGrades.SteelGrade)document.GetIntValue(StringTable.DecodeString(23472), StringTable.DecodeString(23490), 0);
+                b.AnchorplateSteel = (DneiLcqZw0Nj6PDRr1j.SteelGrade)document.GetIntValue(StringTable.DecodeString(23472), StringTable.DecodeString(23490), 0);
                 b.AnchorplateFyk = ParseDouble(document.GetValue(StringTable.DecodeString(23526), StringTable.DecodeString(23544)));
                 // A missing close-to-edge entry reads as false.
                 b.AllowCloseToEdge = document.ContainsFlag(StringTable.DecodeString(23576), StringTable.DecodeString(23594), false);
@@ -654,7 +654,7 @@ public class AnchorReport
             b.Spacings = SparseSampling.SparseSample.Create(ParseDouble(document.GetValue(StringTable.DecodeString(25004), StringTable.DecodeString(25026))), ParseDouble(document.GetValue(StringTable.DecodeString(25036), StringTable.DecodeString(25058))), ParseDouble(document.GetValue(StringTable.DecodeString(25068), StringTable.DecodeString(25090))), ParseDouble(document.GetValue(StringTable.DecodeString(25100), StringTable.DecodeString(25122))), ParseDouble(document.GetValue(StringTable.DecodeString(25132), StringTable.DecodeString(25154))), ParseDouble(document.GetValue(StringTable.DecodeString(25164), StringTable.DecodeString(25186))), ParseDouble(document.GetValue(StringTable.DecodeString(25196), StringTable.DecodeString(25218))), ParseDouble(document.GetValue(StringTable.DecodeString(25228), StringTable.DecodeString(25250))), ParseDouble(document.GetValue(StringTable.DecodeString(25260), StringTable.DecodeString(25282))), ParseDouble(document.GetValue(StringTable.DecodeString(25292), StringTable.DecodeString(25314))));
             b.EccentricityAnchors = new Profiles.Geometry.Vector2(ParseDouble(document.GetValue(StringTable.DecodeString(25324), StringTable.DecodeString(25346))), ParseDouble(document.GetValue(StringTable.DecodeString(25390), StringTable.DecodeString(25412))));
             b.Eccentricity = new Profiles.Geometry.Vector2(ParseDouble(document.GetValue(StringTable.DecodeString(25456), StringTable.DecodeString(25478))), ParseDouble(document.GetValue(StringTable.DecodeString(25508), StringTable.DecodeString(25530))));
-            b.SlottedHoleType = (HoleTypes.SlottedHoleKind)document.GetIntValue(StringTable.DecodeString(25560), StringTable.DecodeString(25578), 0);
+            b.SlottedHoleType = (uxmXGAqnwGj1YNahIkC.SlottedHoleKind)document.GetIntValue(StringTable.DecodeString(25560), StringTable.DecodeString(25578), 0);
             // Profile rotation is read before the profile, so it is set even when no profile is
             // stored.
             b.ProfilRotation = (RotationAngle.RotationAngle)document.GetIntValue(StringTable.DecodeString(25612), StringTable.DecodeString(25630), 0);
@@ -707,7 +707,7 @@ public class AnchorReport
                 // Math.Max(1, ...) means a missing entry or a stored 0 becomes 1. A stored 0 never
                 // survives a round trip for this value or for the layer values clamped the same
                 // way below.
-                b.TypeBewehrungsanschluss = (Connections.ConnectionType)Math.Max(1, document.GetIntValue(StringTable.DecodeString(26432), StringTable.DecodeString(26446), 0));
+                b.TypeBewehrungsanschluss = (KFXuwPqTDFPE3nVpWBB.ConnectionType)Math.Max(1, document.GetIntValue(StringTable.DecodeString(26432), StringTable.DecodeString(26446), 0));
                 b.Betonfestigkeitsklasse = (MelvaRa.DesignData.ConcreteETAG)document.GetIntValue(StringTable.DecodeString(26496), StringTable.DecodeString(26510), 0);
                 b.RebarFam = e.FindFamily(document.GetLongValue(StringTable.DecodeString(26558), StringTable.DecodeString(26572), -1L));
                 // When the manufacturer entry is missing, it takes the geometry value already set
@@ -731,7 +731,7 @@ public class AnchorReport
                 // missing permanent factor becomes 1.35.
                 b.LoadsRebar.SetVariableFactor(ParseDouble(document.GetValueOrDefault(StringTable.DecodeString(27152), StringTable.DecodeString(27174), 1.5.ToString(CultureInfo.InvariantCulture))));
                 b.LoadsRebar.SetPermanentFactor(ParseDouble(document.GetValueOrDefault(StringTable.DecodeString(27190), StringTable.DecodeString(27212), 1.35.ToString(CultureInfo.InvariantCulture))));
-                b.BelastungPro = (LoadKinds.LoadKind)document.GetIntValue(StringTable.DecodeString(27228), StringTable.DecodeString(27242), 0);
+                b.BelastungPro = (BNJEthB2FFIyW3iZs9F.LoadKind)document.GetIntValue(StringTable.DecodeString(27228), StringTable.DecodeString(27242), 0);
                 b.Querdruck = ParseDouble(document.GetValueOrDefault(StringTable.DecodeString(27270), StringTable.DecodeString(27284), StringTable.DecodeString(27306)));
                 b.Theta = document.GetIntValue(StringTable.DecodeString(27312), StringTable.DecodeString(27326), 30);
                 // A missing rebar temperature range becomes 80 short-time and 50 long-time.

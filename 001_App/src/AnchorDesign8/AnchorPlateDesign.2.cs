@@ -4,7 +4,7 @@ using AnchorplateFigureKind = FigureKinds.AnchorplateFigureKind;
 using AttachmentKind = AttachmentSettings.AttachmentKind;
 using ChangeKind = ActionFlags.ChangeKind;
 using HolePatternKind = HolePatternEnum.HolePatternKind;
-using SlottedHoleKind = HoleTypes.SlottedHoleKind;
+using SlottedHoleKind = uxmXGAqnwGj1YNahIkC.SlottedHoleKind;
 using Vector2D = Geometry.Vector2D;
 
 namespace AnchorDesign8
@@ -445,7 +445,7 @@ namespace AnchorDesign8
         /// <summary>
         /// The drilling method used for anchor holes
         /// </summary>
-        public Drilling.DrillingMethod DrillingMethod
+        public VXv8vCqlsfRJti9ZMQP.DrillingMethod DrillingMethod
         {
             get => drillingMethodValue;
             set

@@ -7,6 +7,10 @@ using ConcreteGeometry;
 using RebarDesign2;
 using Geometry;
 using Units2;
+using jm8ophq5HgSfOvf4ygD;
+using WbyuoTqa0tKM4YM3Kd4;
+using XcADjcqXHWmUJDIZmga;
+using VgSnAbqd6ecuYMN0ufQ;
 using static Units.UnitConversions;
 
 namespace AnchorDesign8

@@ -14,6 +14,10 @@ using SparseSampling;
 using Timing;
 using Units;
 using Units2;
+using uxmXGAqnwGj1YNahIkC;
+using ERaiXrq9qAs1PpfdwEx;
+using HPVtXxq6ZXWWO0gSW1n;
+using F9hJt7fLfU4d0iUDBMe;
 
 namespace AnchorDesign8
 {
@@ -503,7 +507,7 @@ namespace AnchorDesign8
             }
         }
 
-        public AnchorInstallationSecurity Installation
+        public bo.qqLd7WqD2QpirpcSPVc Installation
         {
             get => reinforcementType;
             set

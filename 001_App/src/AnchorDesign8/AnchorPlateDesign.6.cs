@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using KFXuwPqTDFPE3nVpWBB;
 namespace AnchorDesign8 {
    public partial class AnchorPlateDesign : App.Base.BatchNotifier, AnchorDesign2.IAnchorDesign, IConfigurable,
                                               ConcreteGeometry.IConcreteGeometry, RebarDesign2.IRebarDesign {

@@ -1,7 +1,7 @@
 namespace AnchorMaterialSelection
 {
-    using AnchorFixings;
-    using AnchorHeads;
+    using HPVtXxq6ZXWWO0gSW1n;
+    using xnaVnVqgZY0yyI8bQY0;
     using AnchorSelection;
     using DevExpress.XtraEditors;
     using DevExpress.XtraEditors.Controls;

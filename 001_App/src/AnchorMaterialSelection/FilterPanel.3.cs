@@ -76,8 +76,8 @@ namespace AnchorMaterialSelection
 			// false.
 			DrillingFilter drillingState = new DrillingFilter
 			{
-				hasDiamongDrilling = AnchorFilter().DrillingMethod == Drilling.DrillingMethod.Diamond,
-				hasHammerDrilling = AnchorFilter().DrillingMethod == Drilling.DrillingMethod.Hammer
+				hasDiamongDrilling = AnchorFilter().DrillingMethod == VXv8vCqlsfRJti9ZMQP.DrillingMethod.Diamond,
+				hasHammerDrilling = AnchorFilter().DrillingMethod == VXv8vCqlsfRJti9ZMQP.DrillingMethod.Hammer
 			};
 			if (drillingFilter == null)
 			{

@@ -1,5 +1,6 @@
 namespace AnchorPlateDrawing
 {
+    using Text = devDept.Eyeshot.Entities.Text;
     using devDept.Eyeshot;
     using devDept.Eyeshot.Entities;
     using devDept.Eyeshot.Labels;

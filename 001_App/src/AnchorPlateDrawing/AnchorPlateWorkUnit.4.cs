@@ -15,6 +15,7 @@ using Resources2;
 
 namespace AnchorPlateDrawing
 {
+	using Mesh = devDept.Eyeshot.Entities.Mesh;
 	internal partial class AnchorPlateWorkUnit : WorkUnit
 	{
 		private void UpdateAxisXYMinusVisibility(bool insegui)

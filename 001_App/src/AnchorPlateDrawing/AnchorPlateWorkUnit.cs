@@ -15,6 +15,8 @@ using ModelViewer;
 
 namespace AnchorPlateDrawing 
 {
+    using Mesh = devDept.Eyeshot.Entities.Mesh;
+    using Text = devDept.Eyeshot.Entities.Text;
     /// <summary>
     /// Diese Klasse regelt die Erstellung des 3D-Modells der Ankerplatte.
     /// </summary>

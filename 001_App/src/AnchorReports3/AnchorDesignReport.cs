@@ -1,6 +1,6 @@
 using Analysis;
 using AnchorCatalogData;
-using ApplicationRanges;
+using WbyuoTqa0tKM4YM3Kd4;
 using AttachmentSettings;
 using CalculationMethods;
 using CodeKinds;
@@ -11,7 +11,7 @@ using DevExpress.Utils;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using Filtering;
-using FixingKinds;
+using HPVtXxq6ZXWWO0gSW1n;
 using Fixings;
 using FlagSets;
 using Formatting;
@@ -20,14 +20,15 @@ using Localization3;
 using ModelTypes;
 using PlateShape;
 using ProfileModels;
-using RateCurves;
+using KqQAjiq2E3815FM15sG;
 using RebarScheduleReports;
 using Resources2;
 using RichTextExport;
 using Seismic;
 using SeismicOption;
 using Shared;
-using Steels;
+using DneiLcqZw0Nj6PDRr1j;
+using VXv8vCqlsfRJti9ZMQP;
 using System;
 using System.ComponentModel;
 using System.Drawing;
@@ -790,7 +791,7 @@ namespace AnchorReports3 {
                         cleaning = Layout().Results().EtagCleaning().Seismic();
                     } else {
                         switch (ReportModel().ConcreteState) {
-                            case ConcreteState.noncracked_concrete:
+                            case ConcreteStateKind.noncracked_concrete:
                                 cleaning = Layout().Results().EtagCleaning().Uncracked();
                                 break;
 
@@ -806,7 +807,7 @@ namespace AnchorReports3 {
                         cleaning = Layout().Results().TcrCleaning().Seismic();
                     } else {
                         switch (ReportModel().ConcreteState) {
-                            case ConcreteState.noncracked_concrete:
+                            case ConcreteStateKind.noncracked_concrete:
                                 cleaning = Layout().Results().TcrCleaning().Uncracked();
                                 break;
 
@@ -882,7 +883,7 @@ namespace AnchorReports3 {
 
             concreteLabelCell.Text = DataSource().GetText(21263L);
             // Any state other than noncracked is labelled cracked.
-            concreteValueCell.Text = (ReportModel().ConcreteState == ConcreteState.noncracked_concrete ? DataSource().GetText(21261L) : DataSource().GetText(21260L)) + StringTable.DecodeString(1072002) + GetConcreteClassText();
+            concreteValueCell.Text = (ReportModel().ConcreteState == ConcreteStateKind.noncracked_concrete ? DataSource().GetText(21261L) : DataSource().GetText(21260L)) + StringTable.DecodeString(1072002) + GetConcreteClassText();
 
             switch (ReportModel().ReinforcmentSpacingETAG) {
                 case ReinforcementSpacing.FivehRebars:
@@ -899,7 +900,7 @@ namespace AnchorReports3 {
 
             // The edge reinforcement option is printed only for noncracked concrete, and it is
             // appended to the spacing text.
-            if (ReportModel().ConcreteState == ConcreteState.noncracked_concrete) {
+            if (ReportModel().ConcreteState == ConcreteStateKind.noncracked_concrete) {
                 switch (ReportModel().ReinforcmentEdge) {
                     case ReinforcementEdge.DoNotUse:
                         reinforcementValueCell.Text += StringTable.DecodeString(1072008) + DataSource().GetText(22444L);
@@ -921,7 +922,7 @@ namespace AnchorReports3 {
             // The supplemental reinforcement row appears only when it is enabled and the concrete
             // is noncracked. Under TCR and TCREOTA only the ASD4 and LRFD kinds are accepted, so
             // BOTH throws.
-            if (ReportModel().ReinforcementSupplemental && ReportModel().ConcreteState == ConcreteState.noncracked_concrete) {
+            if (ReportModel().ReinforcementSupplemental && ReportModel().ConcreteState == ConcreteStateKind.noncracked_concrete) {
                 switch (ReportModel().DesignMethod) {
                     case DesignMethod2.ETAG:
                         switch (annexA.GetPrimaryExposure().GetKind()) {

@@ -74,7 +74,7 @@ namespace Anchorplates
             anchor.SetGeometry(this.Model());
             // Only an explicit 0, or a missing entry, gives Rotary. Every other value gives
             // Hammer.
-            anchor.DrillingMethod = (manager.GetSectionShort(Resources2.StringTable.DecodeString(506922), Resources2.StringTable.DecodeString(506936), 0) == 0) ? DrillingMethods.DrillingMethod.Rotary : DrillingMethods.DrillingMethod.Hammer;
+            anchor.DrillingMethod = (manager.GetSectionShort(Resources2.StringTable.DecodeString(506922), Resources2.StringTable.DecodeString(506936), 0) == 0) ? VXv8vCqlsfRJti9ZMQP.DrillingMethod.Rotary : VXv8vCqlsfRJti9ZMQP.DrillingMethod.Hammer;
             // Each of the four edges follows this pattern. A true flag takes the stored distance,
             // with a missing value read as 0. Otherwise the edge is marked as default.
             if (this.isTypeExtensometer(manager.GetSectionTextOr(Resources2.StringTable.DecodeString(506962), Resources2.StringTable.DecodeString(506984), Resources2.StringTable.DecodeString(507006))))

@@ -10,8 +10,6 @@ using System.Xml.Linq;
 
 namespace BatchProcessing {
     public partial class BatchRunnerPanel : DevExpress.XtraEditors.XtraUserControl {
-        bool caseSensitive;
-
         /// <summary>
         /// All handlers here are async void. Each one disables its own button before the background
         /// work so a second click cannot start an overlapping run.

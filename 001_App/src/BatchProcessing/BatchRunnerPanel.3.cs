@@ -409,9 +409,6 @@ namespace BatchProcessing
 
         #region Registry Handling
 
-        private static string defaultTitle;
-        private static string defaultFooter;
-
         /// <summary>
         /// Setter-Methode für das HKCU-Verzeichnis in der Windows-Registry.
         /// </summary>
@@ -474,9 +471,5 @@ namespace BatchProcessing
 
 
         #endregion
-
-        private bool caseSensitive;
-        private DevExpress.XtraTab.XtraTabPage summaryTab;
-        private System.Windows.Forms.Panel backPanel;
     }
 }

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using Anchorage.Bond;
 using Anchorage.Calculation;
+using Anchorage.Design;
 using Anchorage.Reinforcement;
 using Anchorage.Splice;
 using AnchorDesign12;

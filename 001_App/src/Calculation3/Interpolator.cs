@@ -7,6 +7,14 @@ namespace Calculation3
 {
 	public static partial class Interpolator
 	{
+		public enum InterpolationMode
+		{
+			Quadratic = 0,
+			Bisection = 1,
+			Linear = 2,
+			Secant = 3,
+		}
+
 		/// <summary>
 		/// Narrows a sign-change bracket [x1,x2] around a root using the new sample (x,y) and
 		/// returns the next x to evaluate. The bracket is updated in place, so callers must pass

@@ -10,6 +10,7 @@ using Catalog;
 using RebarDesign;
 using Units;
 using Validation;
+using XDhV8gBXLleMnj5oDbs;
 
 namespace ChartDashboard
 {
@@ -72,13 +73,13 @@ namespace ChartDashboard
                             // The mode is set again before each SetDiameter call. Each diameter
                             // change runs under this output mode, so moving or dropping either
                             // assignment can change how the change is handled.
-                            GetDataSource().Operations3D = Enums.Operations3DMode.outputCheckingCompositeFinished;
+                            GetDataSource().Operations3D = dy.Operations3DMode.outputCheckingCompositeFinished;
                             // The same scale is applied to both sides. On each pass the primary
                             // and secondary bars share one diameter, and after the loop the data
                             // source keeps the last size in the list.
                             GetDataSource().BauteilNeu.Primary().SetDiameter(h.GetScale());
 
-                            GetDataSource().Operations3D = Enums.Operations3DMode.outputCheckingCompositeFinished;
+                            GetDataSource().Operations3D = dy.Operations3DMode.outputCheckingCompositeFinished;
                             GetDataSource().BauteilNeu.Secondary().SetDiameter(h.GetScale());
 
                             // The design runs against the whole stock list after both diameters

@@ -187,7 +187,7 @@ namespace ChartDashboard {
             e.Buttons[DialogResult.OK].AutoSize = false;
             e.Buttons[DialogResult.OK].Width = 80;
             e.Buttons[DialogResult.OK].Height = 30;
-            e.Buttons[DialogResult.OK].BackColor = Control.DefaultBackColor;
+            e.Buttons[DialogResult.OK].BackColor = DefaultBackColor;
             e.Buttons[DialogResult.OK].Text = model.GetState().GetText(20388L);
             e.Buttons[DialogResult.OK].Image = MelvaRa.Rebar.Properties.Resources.ok_blue16;
             e.Buttons[DialogResult.OK].ImageLocation = DevExpress.XtraEditors.ImageLocation.TopCenter;
@@ -196,7 +196,7 @@ namespace ChartDashboard {
             e.Buttons[DialogResult.Cancel].AutoSize = false;
             e.Buttons[DialogResult.Cancel].Width = 80;
             e.Buttons[DialogResult.Cancel].Height = 30;
-            e.Buttons[DialogResult.Cancel].BackColor = Control.DefaultBackColor;
+            e.Buttons[DialogResult.Cancel].BackColor = DefaultBackColor;
             e.Buttons[DialogResult.Cancel].Text = model.GetState().GetText(20389L);
             e.Buttons[DialogResult.Cancel].Image = MelvaRa.Rebar.Properties.Resources.delete16;
             e.Buttons[DialogResult.Cancel].ImageLocation = DevExpress.XtraEditors.ImageLocation.TopCenter;

@@ -8,6 +8,12 @@ namespace CustomerEditing
 {
     public partial class CustomerEntryForm : DevExpress.XtraEditors.XtraForm
     {
+        public enum DialogMode
+        {
+            New = 0,
+            Edit = 1,
+        }
+
         private DialogMode mode;
         private ConfigModel.ConfigSnapshot record;
         private Sources.ResourceSource source;

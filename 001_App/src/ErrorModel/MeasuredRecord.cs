@@ -1,4 +1,6 @@
 using System.Runtime.CompilerServices;
+using sksoSpBnHsFL5YaCd0C;
+using XDhV8gBXLleMnj5oDbs;
 
 namespace ErrorModel
 {

@@ -7,6 +7,14 @@ namespace FlagSets
 {
 	public partial class FlagSet : IEquatable<FlagSet>, IComparable<FlagSet>, IComparable
 	{
+		[System.Flags]
+		public enum FlagValue : long
+		{
+			Bit30 = 1L << 30,
+			SteelMediumQualityBit = 1L << 41,
+			HideItemNumbers = 1L << 42,
+		}
+
 		/// <summary>
 		/// Raw flag bits. The field is set only through SetValue, which only the constructor calls,
 		/// so a FlagSet never changes after it is built.

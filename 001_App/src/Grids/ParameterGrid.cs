@@ -6,6 +6,12 @@ namespace Grids
 {
     public partial class ParameterGrid
     {
+        public enum SearchMode
+        {
+            IncludeInfeasible = 0,
+            FeasibleOnly = 1,
+        }
+
         #region Constants
 
         public const double LargeLimit = 300.0;

@@ -1011,7 +1011,7 @@ namespace InvoiceReports
             this.anchorSummarySubreport.Dpi = 254F;
             this.anchorSummarySubreport.LocationFloat = new DevExpress.Utils.PointFloat(0F, 699.74F);
             this.anchorSummarySubreport.Name = "anchorSummarySubreport";
-            this.anchorSummarySubreport.ReportSource = new ItemSummaryReports2.ItemSummaryReport();
+            this.anchorSummarySubreport.ReportSource = new ItemSummaryReports.ItemSummaryReport();
             this.anchorSummarySubreport.SizeF = new System.Drawing.SizeF(1649.996F, 58.41998F);
             // 
             // secondarySummarySubreport
@@ -1019,7 +1019,7 @@ namespace InvoiceReports
             this.secondarySummarySubreport.Dpi = 254F;
             this.secondarySummarySubreport.LocationFloat = new DevExpress.Utils.PointFloat(0.004150391F, 758.16F);
             this.secondarySummarySubreport.Name = "secondarySummarySubreport";
-            this.secondarySummarySubreport.ReportSource = new SummaryReports.SummaryReport();
+            this.secondarySummarySubreport.ReportSource = new Reports2.SummaryReport();
             this.secondarySummarySubreport.SizeF = new System.Drawing.SizeF(1649.996F, 58.41998F);
             // 
             // rebarSummarySubreport

@@ -5,6 +5,14 @@ namespace Licensing
 {
     public static partial class LicenseChecker
     {
+        [System.Flags]
+        public enum LicenseFlags
+        {
+            None = 0,
+            Base = 1 << 0,
+            ExpertMode = 1 << 1,
+        }
+
         private static string _lastLicenseKey;
         private static string _lastLicenseText;
         private static bool _lastVerified;

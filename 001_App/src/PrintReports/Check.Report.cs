@@ -1162,7 +1162,7 @@ namespace PrintReports
       xrsrSettlementNotes.Dpi = 254F;
       xrsrSettlementNotes.LocationFloat = new PointFloat(0F, 95.46172F);
       xrsrSettlementNotes.Name = StringTable.DecodeString(1182526);
-      xrsrSettlementNotes.ReportSource = new Invoices.Reports.InvoiceReport();
+      xrsrSettlementNotes.ReportSource = new InvoiceReports.InvoiceReport();
       xrsrSettlementNotes.SizeF = new SizeF(1650F, 58.42F);
       //
       // xrsrSettlementInvoices

@@ -15,6 +15,28 @@ using XmlDocuments;
 
 namespace ProfileValidation {
 	class ProfileFile {
+		[System.Flags]
+		public enum LoadOptions
+		{
+			None = 0,
+			SkipDesignSettings = 1 << 0,
+			SkipProjectData = 1 << 1,
+			SkipAnchor = 1 << 2,
+			CommandLine = 1 << 3,
+			RestoreSession = 1 << 4,
+			AsTemplate = 1 << 5,
+			KeepUnitSystem = 1 << 6,
+			Untitled = 1 << 7,
+			UpdateCaption = 1 << 8,
+			NativeFormat = 1 << 9,
+			StampDate = 1 << 10,
+			OpenDXF = 1 << 11,
+			Merge = 1 << 12,
+			Sample = 1 << 13,
+			Restore = 1 << 14,
+			Import = 1 << 15,
+		}
+
 		ProductRecord profile;
 		ITextProvider options;
 		public ProductRecord Profile() { return profile; }

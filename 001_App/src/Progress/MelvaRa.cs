@@ -211,38 +211,7 @@ namespace MelvaRa.DesignData
         C5060 = 6,
         C1215 = 7,
         C1620 = 8,
-    }
-}
-
-namespace MelvaRa.ServiceReferenceLiveUpdateInfo
-{
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.ServiceContractAttribute(ConfigurationName="ServiceReferenceLiveUpdateInfo.IServiceUserInfo")]
-    internal interface IServiceUserInfo
-    {
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IServiceUserInfo/AddLiveUpdate", ReplyAction="http://tempuri.org/IServiceUserInfo/AddLiveUpdateResponse")]
-        bool AddLiveUpdate(UserInfo userInfo);
-    }
-}
-
-namespace MelvaRa.ServiceReferenceRegister
-{
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.ServiceContractAttribute(ConfigurationName="ServiceReferenceRegister.ServiceRegisterDataSoap")]
-    internal interface ServiceRegisterDataSoap
-    {
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/RegisterUserDranoto", ReplyAction="*")]
-        RegisterUserDranotoResponse RegisterUserDranoto2(RegisterUserDranotoRequest request);
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/RegisterUserRebarfix", ReplyAction="*")]
-        RegisterUserRebarfixResponse RegisterUserRebarfix2(RegisterUserRebarfixRequest request);
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/RegisterUserPDA", ReplyAction="*")]
-        RegisterUserPDAResponse RegisterUserPDA2(RegisterUserPDARequest request);
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/RegisterUserMelvaRa", ReplyAction="*")]
-        RegisterUserMelvaRaResponse RegisterUserMelvaRa2(RegisterUserMelvaRaRequest request);
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/UpdateUserMelvaRa", ReplyAction="*")]
-        UpdateUserMelvaRaResponse UpdateUserMelvaRa2(UpdateUserMelvaRaRequest request);
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/RegisterUserSolmelix", ReplyAction="*")]
-        RegisterUserSolmelixResponse RegisterUserSolmelix2(RegisterUserSolmelixRequest request);
+        C1520 = 9,
     }
 }
 

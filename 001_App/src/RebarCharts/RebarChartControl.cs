@@ -30,6 +30,7 @@ using RebarDesign2;
 using RebarImport;
 using Resources2;
 using Snapshots;
+using Sources;
 using StockStates;
 using Units;
 using Units2;
@@ -1035,7 +1036,7 @@ namespace RebarCharts
             e.Buttons[DialogResult.OK].AutoSize = false;
             e.Buttons[DialogResult.OK].Width = 80;
             e.Buttons[DialogResult.OK].Height = 30;
-            e.Buttons[DialogResult.OK].BackColor = Control.DefaultBackColor;
+            e.Buttons[DialogResult.OK].BackColor = DefaultBackColor;
             e.Buttons[DialogResult.OK].Text = model.GetState().FjmhmK3Tw(20388L);
             e.Buttons[DialogResult.OK].Image = global::MelvaRa.Rebar.Properties.Resources.ok_blue16;
             e.Buttons[DialogResult.OK].ImageLocation = ImageLocation.MiddleCenter;
@@ -1044,7 +1045,7 @@ namespace RebarCharts
             e.Buttons[DialogResult.Cancel].AutoSize = false;
             e.Buttons[DialogResult.Cancel].Width = 80;
             e.Buttons[DialogResult.Cancel].Height = 30;
-            e.Buttons[DialogResult.Cancel].BackColor = Control.DefaultBackColor;
+            e.Buttons[DialogResult.Cancel].BackColor = DefaultBackColor;
             e.Buttons[DialogResult.Cancel].Text = model.GetState().FjmhmK3Tw(20389L);
             e.Buttons[DialogResult.Cancel].Image = global::MelvaRa.Rebar.Properties.Resources.delete16;
             e.Buttons[DialogResult.Cancel].ImageLocation = ImageLocation.MiddleCenter;

@@ -68,10 +68,10 @@ namespace RebarDesign3
                 return;
             }
 
-            Point point2D = Viewport.PointToClient(Control.MousePosition);
+            Point point2D = Viewport.PointToClient(MousePosition);
 
             // Nur im Standardmodus Selektionierung durchführen
-            if (Viewport.ActionMode == actionType.None && !Viewport.ToolBar.Contains(Control.MousePosition))
+            if (Viewport.ActionMode == actionType.None && !Viewport.ToolBar.Contains(MousePosition))
             {
                 // The tag is reset to 0 on every hover pass in standard mode, before any entity or
                 // label is examined.
@@ -192,7 +192,7 @@ namespace RebarDesign3
         [MethodImpl(MethodImplOptions.NoInlining)]
         private bool IsEntityOrLabelUnderCursor()
         {
-            Point point2D = Viewport.PointToClient(Control.MousePosition);
+            Point point2D = Viewport.PointToClient(MousePosition);
             // Both tests use the same client point, so this agrees with what UpdateHoverInfo would
             // hit. An index of -1 means nothing was found.
             return Viewport.GetEntityUnderMouseCursor(point2D, true) > -1 || Viewport.GetLabelUnderMouseCursor(point2D, true) > -1;

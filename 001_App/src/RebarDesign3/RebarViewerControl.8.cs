@@ -196,7 +196,7 @@ namespace RebarDesign3
 			// The mask is configured from the element's own unit, which matches the unit name
 			// placed in the caption.
 			EditorBinder.ConfigureBarForceMask(ForceItem, GetSelectedElement().LoadsRebar.tfj6Q7opP(), GetSelectedElement().Unit);
-			ForceMiniToolbar.Show(Control.MousePosition);
+			ForceMiniToolbar.Show(MousePosition);
 			if (AutoShowCheck.Checked)
 			{
 				StartEditItemTimer(ForceItem);
@@ -210,7 +210,7 @@ namespace RebarDesign3
 			OYofYseeA4.Caption = localizer.GetState().FjmhmK3Tw(26044L);
 			ForceItem.Caption = StringTable.DecodeString(954470) + GetSelectedElement().Unit.Force + StringTable.DecodeString(954480);
 			EditorBinder.ConfigureBarForceMask(ForceItem, GetSelectedElement().LoadsRebar.qWxuQla1v(), GetSelectedElement().Unit);
-			ForceMiniToolbar.Show(Control.MousePosition);
+			ForceMiniToolbar.Show(MousePosition);
 			if (AutoShowCheck.Checked)
 			{
 				StartEditItemTimer(ForceItem);
@@ -226,7 +226,7 @@ namespace RebarDesign3
 			// This is the moment variant. It reuses ForceItem but uses the moment unit and the
 			// moment mask.
 			EditorBinder.ConfigureBarMomentMask(ForceItem, GetSelectedElement().LoadsRebar.f8g2jj7mW(), GetSelectedElement().Unit);
-			ForceMiniToolbar.Show(Control.MousePosition);
+			ForceMiniToolbar.Show(MousePosition);
 			if (AutoShowCheck.Checked)
 			{
 				StartEditItemTimer(ForceItem);
@@ -244,7 +244,7 @@ namespace RebarDesign3
 			TitleItem.Caption = localizer.GetState().FjmhmK3Tw(26068L);
 			ValueItem.Caption = localizer.GetState().FjmhmK3Tw(26074L) + StringTable.DecodeString(954502) + GetSelectedElement().Unit.Length + StringTable.DecodeString(954510);
 			EditorBinder.ConfigureBarItemLength(ValueItem, GetSelectedElement().BauteilNeu.qaihJ2e0e(), 100.0, 10000.0, GetSelectedElement().Unit, 0);
-			LoadMiniToolbar.Show(Control.MousePosition);
+			LoadMiniToolbar.Show(MousePosition);
 			if (AutoShowCheck.Checked)
 			{
 				StartEditItemTimer(ValueItem);
@@ -258,7 +258,7 @@ namespace RebarDesign3
 			TitleItem.Caption = localizer.GetState().FjmhmK3Tw(26068L);
 			ValueItem.Caption = localizer.GetState().FjmhmK3Tw(26073L) + StringTable.DecodeString(954516) + GetSelectedElement().Unit.Length + StringTable.DecodeString(954524);
 			EditorBinder.ConfigureBarItemLength(ValueItem, GetSelectedElement().BauteilNeu.dE3qmTsgG(), 100.0, 10000.0, GetSelectedElement().Unit, 0);
-			LoadMiniToolbar.Show(Control.MousePosition);
+			LoadMiniToolbar.Show(MousePosition);
 			if (AutoShowCheck.Checked)
 			{
 				StartEditItemTimer(ValueItem);
@@ -272,7 +272,7 @@ namespace RebarDesign3
 			TitleItem.Caption = localizer.GetState().FjmhmK3Tw(26068L);
 			ValueItem.Caption = localizer.GetState().FjmhmK3Tw(26072L) + StringTable.DecodeString(954530) + GetSelectedElement().Unit.Length + StringTable.DecodeString(954538);
 			EditorBinder.ConfigureBarItemLength(ValueItem, GetSelectedElement().BauteilNeu.Addd3EUen(), 100.0, 10000.0, GetSelectedElement().Unit, 0);
-			LoadMiniToolbar.Show(Control.MousePosition);
+			LoadMiniToolbar.Show(MousePosition);
 			if (AutoShowCheck.Checked)
 			{
 				StartEditItemTimer(ValueItem);
@@ -286,7 +286,7 @@ namespace RebarDesign3
 			TitleItem.Caption = localizer.GetState().FjmhmK3Tw(26069L);
 			ValueItem.Caption = localizer.GetState().FjmhmK3Tw(26074L) + StringTable.DecodeString(954544) + GetSelectedElement().Unit.Length + StringTable.DecodeString(954552);
 			EditorBinder.ConfigureBarItemLength(ValueItem, GetSelectedElement().BauteilBestand.qaihJ2e0e(), 100.0, 10000.0, GetSelectedElement().Unit, 0);
-			LoadMiniToolbar.Show(Control.MousePosition);
+			LoadMiniToolbar.Show(MousePosition);
 			if (AutoShowCheck.Checked)
 			{
 				StartEditItemTimer(ValueItem);
@@ -300,7 +300,7 @@ namespace RebarDesign3
 			TitleItem.Caption = localizer.GetState().FjmhmK3Tw(26069L);
 			ValueItem.Caption = localizer.GetState().FjmhmK3Tw(26073L) + StringTable.DecodeString(954558) + GetSelectedElement().Unit.Length + StringTable.DecodeString(954566);
 			EditorBinder.ConfigureBarItemLength(ValueItem, GetSelectedElement().BauteilBestand.dE3qmTsgG(), 100.0, 10000.0, GetSelectedElement().Unit, 0);
-			LoadMiniToolbar.Show(Control.MousePosition);
+			LoadMiniToolbar.Show(MousePosition);
 			if (AutoShowCheck.Checked)
 			{
 				StartEditItemTimer(ValueItem);
@@ -314,7 +314,7 @@ namespace RebarDesign3
 			TitleItem.Caption = localizer.GetState().FjmhmK3Tw(26069L);
 			ValueItem.Caption = localizer.GetState().FjmhmK3Tw(26072L) + StringTable.DecodeString(954572) + GetSelectedElement().Unit.Length + StringTable.DecodeString(954580);
 			EditorBinder.ConfigureBarItemLength(ValueItem, GetSelectedElement().BauteilBestand.Addd3EUen(), 100.0, 10000.0, GetSelectedElement().Unit, 0);
-			LoadMiniToolbar.Show(Control.MousePosition);
+			LoadMiniToolbar.Show(MousePosition);
 			if (AutoShowCheck.Checked)
 			{
 				StartEditItemTimer(ValueItem);
@@ -328,7 +328,7 @@ namespace RebarDesign3
 			TitleItem.Caption = localizer.GetState().FjmhmK3Tw(26071L);
 			ValueItem.Caption = localizer.GetState().FjmhmK3Tw(26074L) + StringTable.DecodeString(954586) + GetSelectedElement().Unit.Length + StringTable.DecodeString(954594);
 			EditorBinder.ConfigureBarItemLength(ValueItem, GetSelectedElement().BauteilAuflager.qaihJ2e0e(), 100.0, 10000.0, GetSelectedElement().Unit, 0);
-			LoadMiniToolbar.Show(Control.MousePosition);
+			LoadMiniToolbar.Show(MousePosition);
 			if (AutoShowCheck.Checked)
 			{
 				StartEditItemTimer(ValueItem);
@@ -342,7 +342,7 @@ namespace RebarDesign3
 			TitleItem.Caption = localizer.GetState().FjmhmK3Tw(26071L);
 			ValueItem.Caption = localizer.GetState().FjmhmK3Tw(26073L) + StringTable.DecodeString(954600) + GetSelectedElement().Unit.Length + StringTable.DecodeString(954608);
 			EditorBinder.ConfigureBarItemLength(ValueItem, GetSelectedElement().BauteilAuflager.dE3qmTsgG(), 100.0, 10000.0, GetSelectedElement().Unit, 0);
-			LoadMiniToolbar.Show(Control.MousePosition);
+			LoadMiniToolbar.Show(MousePosition);
 			if (AutoShowCheck.Checked)
 			{
 				StartEditItemTimer(ValueItem);

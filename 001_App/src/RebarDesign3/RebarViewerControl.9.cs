@@ -188,7 +188,7 @@ namespace RebarDesign3
 
         private void OnShowPopupMenuClick(object sender, ItemClickEventArgs e)
         {
-            PopupGallery.ShowPopup(Control.MousePosition);
+            PopupGallery.ShowPopup(MousePosition);
         }
 
         /// <summary>

@@ -22,7 +22,7 @@ using App.Measurement.Views;
 using RebarCharts;
 using Sources;
 using Units2;
-using RebarDetails;
+using ITJuGsukR6FyReuNNA5;
 
 namespace RebarDesign3
 {
@@ -403,7 +403,7 @@ namespace RebarDesign3
 		public DevExpress.XtraBars.Ribbon.RibbonPageGroup printPageGroup;
 		public DevExpress.XtraBars.Ribbon.RibbonPageGroup exportPageGroup;
 		private DevExpress.XtraBars.BarButtonItem nextPageButton;
-		private RebarDetails.RebarDetailView detailView;
+		private ITJuGsukR6FyReuNNA5.RebarDetailView detailView;
 		private System.Windows.Forms.WebBrowser htmlViewer;
 		private DevExpress.XtraPrinting.Preview.PrintPreviewBarItem printItem;
 		private DevExpress.XtraPrinting.Preview.DocumentViewerRibbonController documentRibbonController;

@@ -51,14 +51,14 @@ namespace RebarDrawing
 			// The connection type decides which solids, dimensions and leaders exist. It is read
 			// again before each later switch, and every switch throws on an unlisted type. The
 			// entities added so far stay in the viewport when that happens.
-			RebarConnectionType.ConnectionType typeBewehrungsanschluss = GetProject().TypeBewehrungsanschluss;
+			KFXuwPqTDFPE3nVpWBB.ConnectionType typeBewehrungsanschluss = GetProject().TypeBewehrungsanschluss;
 			switch (typeBewehrungsanschluss)
 			{
 				// Type1 and Type7 share the geometry here, and only these two add holeDim and
 				// chamferDim. They part ways in the leader switches below, where Type7 gets no
 				// frontMesh or mainLeader.
-				case RebarConnectionType.ConnectionType.Type1:
-				case RebarConnectionType.ConnectionType.Type7:
+				case KFXuwPqTDFPE3nVpWBB.ConnectionType.Type1:
+				case KFXuwPqTDFPE3nVpWBB.ConnectionType.Type7:
 					vL.Entities.Add(bodySolid, stepOne);
 					vL.Entities.Add(mainSolid, stepFour);
 					vL.Entities.Add(auxSolid, stepFour);
@@ -81,7 +81,7 @@ namespace RebarDrawing
 					vL.Entities.Add(offsetDim, stepEight);
 					GetScene().SetOffsetDimIndex(vL.Entities.IndexOf(offsetDim));
 					break;
-				case RebarConnectionType.ConnectionType.Type2:
+				case KFXuwPqTDFPE3nVpWBB.ConnectionType.Type2:
 					vL.Entities.Add(mainSolid, stepFour);
 					vL.Entities.Add(auxSolid, stepFour);
 					vL.Entities.Add(secondarySolid, stepFour);
@@ -99,7 +99,7 @@ namespace RebarDrawing
 					vL.Entities.Add(offsetDim, stepEight);
 					GetScene().SetOffsetDimIndex(vL.Entities.IndexOf(offsetDim));
 					break;
-				case RebarConnectionType.ConnectionType.Type3:
+				case KFXuwPqTDFPE3nVpWBB.ConnectionType.Type3:
 					vL.Entities.Add(mainSolid, stepFour);
 					vL.Entities.Add(auxSolid, stepFour);
 					vL.Entities.Add(secondarySolid, stepFour);
@@ -133,7 +133,7 @@ namespace RebarDrawing
 					vL.Entities.Add(spacerSolid, stepThree);
 					GetScene().SetSpacerSolidIndex(vL.Entities.IndexOf(spacerSolid));
 					break;
-				case RebarConnectionType.ConnectionType.Type4:
+				case KFXuwPqTDFPE3nVpWBB.ConnectionType.Type4:
 					vL.Entities.Add(mainSolid, stepFour);
 					vL.Entities.Add(auxSolid, stepFour);
 					vL.Entities.Add(secondarySolid, stepFour);
@@ -151,7 +151,7 @@ namespace RebarDrawing
 					vL.Entities.Add(angleDim, stepEight);
 					GetScene().SetAngleDimIndex(vL.Entities.IndexOf(angleDim));
 					break;
-				case RebarConnectionType.ConnectionType.Type5:
+				case KFXuwPqTDFPE3nVpWBB.ConnectionType.Type5:
 					vL.Entities.Add(mainSolid, stepFour);
 					vL.Entities.Add(auxSolid, stepFour);
 					vL.Entities.Add(secondarySolid, stepFour);
@@ -169,7 +169,7 @@ namespace RebarDrawing
 					vL.Entities.Add(angleDim, stepEight);
 					GetScene().SetAngleDimIndex(vL.Entities.IndexOf(angleDim));
 					break;
-				case RebarConnectionType.ConnectionType.Type6:
+				case KFXuwPqTDFPE3nVpWBB.ConnectionType.Type6:
 					vL.Entities.Add(mainSolid, stepFour);
 					vL.Entities.Add(auxSolid, stepFour);
 					vL.Entities.Add(secondarySolid, stepFour);
@@ -197,19 +197,19 @@ namespace RebarDrawing
 			switch (typeBewehrungsanschluss)
 			{
 				// frontMesh and mainLeader go to every type except Type6 and Type7.
-				case RebarConnectionType.ConnectionType.Type1:
-				case RebarConnectionType.ConnectionType.Type2:
-				case RebarConnectionType.ConnectionType.Type3:
-				case RebarConnectionType.ConnectionType.Type4:
-				case RebarConnectionType.ConnectionType.Type5:
+				case KFXuwPqTDFPE3nVpWBB.ConnectionType.Type1:
+				case KFXuwPqTDFPE3nVpWBB.ConnectionType.Type2:
+				case KFXuwPqTDFPE3nVpWBB.ConnectionType.Type3:
+				case KFXuwPqTDFPE3nVpWBB.ConnectionType.Type4:
+				case KFXuwPqTDFPE3nVpWBB.ConnectionType.Type5:
 					vL.Entities.Add(frontMesh, stepSeven);
 					// Label indices count within vL.Labels, which is a separate list from
 					// vL.Entities.
 					vL.Labels.Add(mainLeader);
 					GetScene().SetMainLeaderIndex(vL.Labels.IndexOf(mainLeader));
 					break;
-				case RebarConnectionType.ConnectionType.Type6:
-				case RebarConnectionType.ConnectionType.Type7:
+				case KFXuwPqTDFPE3nVpWBB.ConnectionType.Type6:
+				case KFXuwPqTDFPE3nVpWBB.ConnectionType.Type7:
 					break;
 				default:
 					throw new ArgumentOutOfRangeException(ThemePalette.ThemeColors.StoredText + Resources2.StringTable.DecodeString(1009372));
@@ -218,17 +218,17 @@ namespace RebarDrawing
 			switch (typeBewehrungsanschluss)
 			{
 				// topMesh and noteLeader go to every type except Type4.
-				case RebarConnectionType.ConnectionType.Type1:
-				case RebarConnectionType.ConnectionType.Type2:
-				case RebarConnectionType.ConnectionType.Type3:
-				case RebarConnectionType.ConnectionType.Type5:
-				case RebarConnectionType.ConnectionType.Type6:
-				case RebarConnectionType.ConnectionType.Type7:
+				case KFXuwPqTDFPE3nVpWBB.ConnectionType.Type1:
+				case KFXuwPqTDFPE3nVpWBB.ConnectionType.Type2:
+				case KFXuwPqTDFPE3nVpWBB.ConnectionType.Type3:
+				case KFXuwPqTDFPE3nVpWBB.ConnectionType.Type5:
+				case KFXuwPqTDFPE3nVpWBB.ConnectionType.Type6:
+				case KFXuwPqTDFPE3nVpWBB.ConnectionType.Type7:
 					vL.Entities.Add(topMesh, stepSeven);
 					vL.Labels.Add(noteLeader);
 					GetScene().SetNoteLeaderIndex(vL.Labels.IndexOf(noteLeader));
 					break;
-				case RebarConnectionType.ConnectionType.Type4:
+				case KFXuwPqTDFPE3nVpWBB.ConnectionType.Type4:
 					break;
 				default:
 					throw new ArgumentOutOfRangeException(ThemePalette.ThemeColors.StoredText + Resources2.StringTable.DecodeString(1009384));
@@ -238,19 +238,19 @@ namespace RebarDrawing
 			{
 				// The bend mesh, end disc, hook cone and LeaderLabel are left out for Type4 and
 				// Type6.
-				case RebarConnectionType.ConnectionType.Type1:
-				case RebarConnectionType.ConnectionType.Type2:
-				case RebarConnectionType.ConnectionType.Type3:
-				case RebarConnectionType.ConnectionType.Type5:
-				case RebarConnectionType.ConnectionType.Type7:
+				case KFXuwPqTDFPE3nVpWBB.ConnectionType.Type1:
+				case KFXuwPqTDFPE3nVpWBB.ConnectionType.Type2:
+				case KFXuwPqTDFPE3nVpWBB.ConnectionType.Type3:
+				case KFXuwPqTDFPE3nVpWBB.ConnectionType.Type5:
+				case KFXuwPqTDFPE3nVpWBB.ConnectionType.Type7:
 					vL.Entities.Add(RebarBendMesh, stepSeven);
 					vL.Entities.Add(EndDiscMesh, stepSeven);
 					vL.Entities.Add(HookCone, stepSeven);
 					vL.Labels.Add(LeaderLabel);
 					GetScene().SetLeaderLabelIndex(vL.Labels.IndexOf(LeaderLabel));
 					break;
-				case RebarConnectionType.ConnectionType.Type4:
-				case RebarConnectionType.ConnectionType.Type6:
+				case KFXuwPqTDFPE3nVpWBB.ConnectionType.Type4:
+				case KFXuwPqTDFPE3nVpWBB.ConnectionType.Type6:
 					break;
 				default:
 					throw new ArgumentOutOfRangeException(ThemePalette.ThemeColors.StoredText + Resources2.StringTable.DecodeString(1009396));

@@ -15,6 +15,7 @@ using ThemePalette;
 using Units;
 
 namespace RebarDrawing {
+    using Mesh = devDept.Eyeshot.Entities.Mesh;
     internal partial class ComponentModelBuilder : WorkUnit {
 
         /// <summary>

@@ -11,6 +11,7 @@ using Units;
 
 namespace RebarDrawing
 {
+    using Mesh = devDept.Eyeshot.Entities.Mesh;
     internal partial class ComponentModelBuilder : WorkUnit
     {
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

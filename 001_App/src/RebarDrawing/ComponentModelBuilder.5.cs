@@ -11,6 +11,7 @@ using devDept.Geometry;
 
 namespace RebarDrawing
 {
+    using Mesh = devDept.Eyeshot.Entities.Mesh;
 
 /// <summary>
 ///

@@ -7,6 +7,7 @@ using devDept.Eyeshot;
 using devDept.Eyeshot.Entities;
 namespace RebarDrawing
 {
+    using Mesh = devDept.Eyeshot.Entities.Mesh;
     internal partial class ComponentModelBuilder : WorkUnit
     {
         /// <summary>

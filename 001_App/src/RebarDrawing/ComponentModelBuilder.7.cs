@@ -8,6 +8,7 @@ using System.ComponentModel;
 using System.Drawing;
 namespace RebarDrawing
 {
+    using Mesh = devDept.Eyeshot.Entities.Mesh;
     internal partial class ComponentModelBuilder : WorkUnit
     {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

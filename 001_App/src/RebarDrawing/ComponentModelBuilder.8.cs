@@ -9,6 +9,7 @@ using System.Linq;
 
 namespace RebarDrawing
 {
+    using Mesh = devDept.Eyeshot.Entities.Mesh;
     internal partial class ComponentModelBuilder : WorkUnit
     {
         /// <summary>

@@ -13,6 +13,7 @@ using RebarDesign2;
 
 namespace RebarDrawing
 {
+   using Mesh = devDept.Eyeshot.Entities.Mesh;
    internal partial class ComponentModelBuilder : WorkUnit
    {
       #region Data Members

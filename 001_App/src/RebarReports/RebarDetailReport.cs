@@ -9,7 +9,7 @@ using Units;
 using Units2;
 using Calculation;
 using Anchorage.Design;
-using Connections;
+using KFXuwPqTDFPE3nVpWBB;
 using RebarScheduleReports;
 
 namespace RebarReports

@@ -11,7 +11,7 @@ using Units;
 using System.Runtime.CompilerServices;
 using RebarDesign;
 using DrillingOptions;
-using Connections;
+using KFXuwPqTDFPE3nVpWBB;
 using RebarScheduleReports;
 using DevExpress.XtraReports.UI;
 
@@ -489,7 +489,7 @@ namespace RebarReports2
             if (!(oldMat ?? newMat).GetIsActive())
             {
                 // Wenn es keine ETA gibt... aber auch kein Zulassungszeitraum
-                if (ReportModel().DesignMethod == RebarDesignMethod.CEB_TR045)
+                if (ReportModel().DesignMethod == DesignMethod2.CEB_TR045)
                     cellApproval.Text = DataSource().GetText(22524L /* CEB TR 045 */);
                 else
                 {

@@ -9,6 +9,24 @@ namespace RebarScheduleReports {
     using System.Runtime.CompilerServices;
 
     public partial class RebarScheduleReport : XtraReport {
+        public enum ComponentSource
+        {
+            NewPrimary = 0,
+            PrimaryRebar = 1,
+            SecondaryRebar = 2,
+            ExistingPrimary = 3,
+            ExistingSecondary = 4,
+            NewSecondary = 5,
+            ExistingHorizontal = 6,
+            NewHorizontal = 7,
+            ExistingVertical = 8,
+            NewVertical = 9,
+            MaterialDataSheet = 10,
+            CammChecklist = 11,
+            SabmChecklist = 12,
+            Igp30Costs = 13,
+        }
+
         public const string DiameterHtmlSymbol = "&Oslash;";
 
         public const string DeltaHtmlSymbol = "&Delta;";

@@ -435,7 +435,7 @@ namespace Launcher
             // the start.
             DevExpress.UserSkins.BonusSkins.Register();
             // Blocks until the main window closes, and the process ends afterwards.
-            System.Windows.Forms.Application.Run(new PageNavigation.BandedGridForm());
+            System.Windows.Forms.Application.Run(new BandedGridPages.BandedGridForm());
         }
     }
 }

@@ -10,6 +10,17 @@ namespace SplashScreens
 {
     public partial class SplashForm : SplashScreen
     {
+        public enum SplashCommand
+        {
+            SetStatus = 0,
+            ShowImage = 1,
+            Begin = 2,
+            End = 3,
+            ShowAlternateImage = 4,
+            LblStatus = SetStatus,
+            Code2 = ShowImage,
+        }
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         public SplashForm()
         {

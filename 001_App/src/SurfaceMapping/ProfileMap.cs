@@ -17,6 +17,13 @@ namespace SurfaceMapping
 {
     internal partial class ProfileMap
     {
+        public enum RegionShape
+        {
+            Square = 0,
+            Circle = 1,
+            Diamond = 2,
+        }
+
         private Vector2D extent;
         private double minCellSize;
         private RegionShape shape;

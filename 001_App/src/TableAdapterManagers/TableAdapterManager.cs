@@ -250,6 +250,14 @@ namespace TableAdapterManagers {
         }
         
         [GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
+        public enum UpdateOrderOption {
+            
+            InsertUpdateDelete = 0,
+            
+            UpdateInsertDelete = 1,
+        }
+        
+        [GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
         private class RowParentComparer : System.Collections.Generic.IComparer<global::System.Data.DataRow> {
             
             private System.Data.DataRelation _relation;

@@ -4,6 +4,15 @@ namespace Thresholds
 
     public partial class Threshold
     {
+        public enum ThresholdSource
+        {
+            Minimum = 0,
+            Selected = 1,
+            Upper = 2,
+            Lower = 3,
+            Default = 4,
+        }
+
         /// <summary>
         /// Both fields are set only through the constructor, so a threshold never changes after it
         /// is created.

@@ -24,13 +24,6 @@ namespace InstallerUi
     internal partial class LiveUpdateForm : XtraForm
     {
         private const string SupportEmailAddress = "support@vendor.example";
-        private Stopwatch stopwatch;
-        private DateTime startTime;
-        private TimeSpan elapsedSpan;
-        private int ActiveTestIndex;
-        private Stopwatch runStopwatch;
-        private DateTime runStartTime;
-        private TimeSpan elapsedTime;
         private int testCounter;
         private Configuration3.AppSettings settings;
         private App.Configuration.AppSettings firstTask;
@@ -38,7 +31,6 @@ namespace InstallerUi
         private App.Configuration.AppSettings thirdTask;
         private List<ProxyCheckReport> LiveUpdateTests;
         private List<ProxyCheckReport> secondaryLog;
-        private string footerText;
         private IContainer components;
         private DevExpress.Utils.ImageCollection imageCollection;
         private PanelControl headerPanel;
@@ -47,23 +39,12 @@ namespace InstallerUi
         private SimpleButton exitButton;
         private PanelControl mainPanel;
         private PanelControl detailPanel;
-        private XtraTabControl mainTabs;
         private XtraTabPage overviewTab;
         private System.Windows.Forms.Panel overviewPanel;
         private LabelControl overviewLabel1;
         private LabelControl ConfigLabel;
         private LabelControl overviewLabel3;
-        private SimpleButton overviewButton1;
-        private SimpleButton ReloadButton;
-        private LabelControl labelWaitMessage;
-        private LabelControl labelWaitHint;
-        private SimpleButton closeButton;
-        private LabelControl statusLabel;
-        private ProgressBarControl progressBar;
         private LabelControl headerCaptionLabel;
-        private LabelControl headerTimeLabel;
-        private LabelControl headerStatusLabel;
-        private LabelControl headerNameLabel;
         private LabelControl overviewLabel11;
         private LabelControl overviewLabel12;
         private LabelControl ModeLabel;
@@ -88,8 +69,6 @@ namespace InstallerUi
         private LabelControl overviewLabel32;
         private LabelControl overviewLabel33;
         private LabelControl outputCaptionLabel;
-        private XtraTabPage detailsTab;
-        private MemoEdit detailsMemo;
         private XtraTabControl settingsTabs;
         private XtraTabPage settingsTab;
         private System.Windows.Forms.Panel settingsPanel;
@@ -105,27 +84,12 @@ namespace InstallerUi
         private LabelControl labelTest10Time;
         private LabelControl exeStatusLabel;
         private LabelControl settingsLabel12;
-        private SimpleButton saveButton;
-        private SimpleButton exportButton;
-        private LabelControl labelProgressCount;
-        private LabelControl elapsedCaption;
         private SimpleButton runButton;
         private LabelControl settingsLabel15;
-        private ProgressBarControl fileProgressBar;
-        private LabelControl labelElapsed;
-        private LabelControl runStartedCaption;
-        private LabelControl runStartedLabel;
-        private LabelControl fileProgressCaption;
         private LabelControl labelTest13Time;
         private LabelControl ImportStatusLabel;
-        private LabelControl checkLabel5;
-        private LabelControl checkLabel1;
-        private LabelControl ReportStatusLabel;
         private LabelControl settingsLabel25;
         private LabelControl labelTest18Time;
-        private LabelControl CheckStatusLabel;
-        private LabelControl checkLabel4;
-        private LabelControl checkLabel6;
         private LabelControl labelTest17Name;
         private LabelControl settingsLabel31;
         private LabelControl labelTest16Time;
@@ -138,23 +102,13 @@ namespace InstallerUi
         private LabelControl labelTest14Name;
         private LabelControl settingsLabel40;
         private XtraTabPage stepTab1;
-        private MemoEdit memoOutput;
         private XtraTabPage stepTab2;
-        private MemoEdit ContentMemo;
         private XtraTabPage stepTab3;
-        private MemoEdit contentMemo;
         private XtraTabPage stepTab4;
-        private MemoEdit recordMemo;
         private XtraTabPage stepTab5;
-        private MemoEdit listingMemo;
         private XtraTabPage stepTab6;
-        private MemoEdit CopiedTextMemo;
         private XtraTabPage stepTab7;
-        private MemoEdit FilteredLinesMemo;
         private XtraTabPage stepTab8;
-        private MemoEdit headerMemo;
-        private System.Windows.Forms.Timer refreshTimer;
-        private System.Windows.Forms.Timer batchTimer;
         #region PropertyMethods
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -28,7 +28,7 @@ namespace Maintenance
     using Inventory;
     using Profiles;
     using Records;
-    using WebContent;
+    using WebFetch;
 
 
     internal class MaintenanceHelpers
@@ -1371,7 +1371,7 @@ namespace Maintenance
                     string fss = string.Empty;
 
                     // Check file download status..
-                    if (WebFetcher.TryDownloadFile(fs, f1, t.GetIsLocked(), false, out fss))
+                    if (WebRequestHelper.DownloadFileSafely(t.GetServerUrl() + fs, f1, t.GetIsLocked(), false, out fss))
                         r.Add(new ProxyEntry(string.Format("Uploading: {0}", kd), "SUCCESS"));
                     else
                     {

@@ -15,6 +15,7 @@ using Resources2;
 using Thresholds;
 using Units;
 using Units2;
+using sksoSpBnHsFL5YaCd0C;
 
 namespace AnchorDesign.Checks
 {

@@ -96,10 +96,10 @@ namespace Anchorage.Calculation
                 double num4;
                 switch (this.GetMember().TypeBewehrungsanschluss)
                 {
-                    case Connections.ConnectionType.SlabToWall:
-                    case Connections.ConnectionType.WallToWall:
-                    case Connections.ConnectionType.SlabToSlab:
-                    case Connections.ConnectionType.WallToFoundation:
+                    case KFXuwPqTDFPE3nVpWBB.ConnectionType.SlabToWall:
+                    case KFXuwPqTDFPE3nVpWBB.ConnectionType.WallToWall:
+                    case KFXuwPqTDFPE3nVpWBB.ConnectionType.SlabToSlab:
+                    case KFXuwPqTDFPE3nVpWBB.ConnectionType.WallToFoundation:
                         {
                             if (this.GetMember().BauteilNeu.GetFirstRebar() == this.GetRebar() 
                                 || this.GetMember().BauteilBestand.GetFirstRebar() == this.GetRebar())
@@ -121,7 +121,7 @@ namespace Anchorage.Calculation
                             break;
                         }
 
-                    case Connections.ConnectionType.BeamToColumn:
+                    case KFXuwPqTDFPE3nVpWBB.ConnectionType.BeamToColumn:
                         {
                             if (this.GetMember().BauteilNeu.GetFirstRebar() == this.GetRebar() || this.GetMember().BauteilBestand.GetFirstRebar() == this.GetRebar())
                             {
@@ -142,8 +142,8 @@ namespace Anchorage.Calculation
                             break;
                         }
 
-                    case Connections.ConnectionType.ColumnToFoundation:
-                    case Connections.ConnectionType.ColumnToColumn:
+                    case KFXuwPqTDFPE3nVpWBB.ConnectionType.ColumnToFoundation:
+                    case KFXuwPqTDFPE3nVpWBB.ConnectionType.ColumnToColumn:
                         {
                             if (this.GetMember().BauteilNeu.GetFirstRebar() == this.GetRebar() || this.GetMember().BauteilBestand.GetFirstRebar() == this.GetRebar())
                             {

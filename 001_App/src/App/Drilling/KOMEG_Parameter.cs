@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using VXv8vCqlsfRJti9ZMQP;
+using WbyuoTqa0tKM4YM3Kd4;
 
 namespace App.Drilling {
   #region Einzelparameter

@@ -22,6 +22,8 @@ using ImR5wrIjwKutLaeQBD8;
 using Materials;
 using Items;
 using EPwOCs6vddo6e09XK0q;
+using DisplayMode2;
+using Hosting;
 
 #endregion
 

@@ -105,7 +105,7 @@ namespace App.Forms2
 		private sealed class LongIdMatcher
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			internal bool Matches(Models.OrdersDataSet.ProductsRow row)
+			internal bool Matches(global::Models.OrdersDataSet.ProductsRow row)
 			{
 				return row.Id.Equals(this.id);
 			}

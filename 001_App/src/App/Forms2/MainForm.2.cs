@@ -57,7 +57,8 @@ using Localization3;
 using Resources2;
 using FileBrowsing;
 using Editing;
-using Hints;
+using q;
+using ap;
 
 namespace App.Forms2
 {
@@ -156,9 +157,9 @@ namespace App.Forms2
             pdfPageStatusItem.Caption = string.Empty;
             fontEditItem.EditValue = MelvaRa.Properties.Resources.MelvaRa96x22;
             pdfPageStatusItem.Visibility = BarItemVisibility.Never;
-            exportOptions.Fill(searchOptions.ExportOptionsTable);
-            recentFilesStore.Fill(searchOptions.RecentFilesTable);
-            zoomSettings.Fill(searchOptions.ZoomSettingsTable);
+            exportOptions.Fill(searchOptions.Items);
+            recentFilesStore.Fill(searchOptions.Customers);
+            zoomSettings.Fill(searchOptions.Products);
             // A blank or whitespace default folder falls back to the user's Documents folder.
             // Change listeners are notified by key so they can pick up the new value.
             if (string.IsNullOrWhiteSpace(GetFolderSettings().GetDefaultFolder()))

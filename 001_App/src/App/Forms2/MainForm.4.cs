@@ -422,7 +422,7 @@ namespace App.Forms2
 
             ItemRecord entry = new ItemRecord();
             ay.DialogOutcome outcome;
-            using (EntryEditor.EntryEditForm editor = new EntryEditor.EntryEditForm())
+            using (RecordEditor.EntryEditForm editor = new RecordEditor.EntryEditForm())
             {
                 editor.ToolTipController = ToolTipController;
                 editor.SetShowHints(isPrinting);
@@ -462,7 +462,7 @@ namespace App.Forms2
             if (document == null || document.GetBookmarks().Count == 0)
                 return;
             ItemRecord entry = GetSelectedFamilyMember();
-            using (EntryEditor.EntryEditForm editor = new EntryEditor.EntryEditForm())
+            using (RecordEditor.EntryEditForm editor = new RecordEditor.EntryEditForm())
             {
                 editor.ToolTipController = ToolTipController;
                 editor.SetShowHints(isPrinting);

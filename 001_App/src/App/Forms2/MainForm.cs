@@ -164,7 +164,7 @@ namespace App.Forms2 {
  private AccordionControlSeparator topSeparator;
  private AccordionControlElement historyItem;
  private FlyoutPanel flyoutPanel;
- private Models.OrdersDataSet searchOptions;
+ private global::Models.OrdersDataSet searchOptions;
  private DataAdapters2.PrimaryTableAdapter exportOptions;
  private TableAdapters6.DataTableAdapter zoomSettings;
  private BarButtonItem refreshButton;
@@ -218,7 +218,7 @@ namespace App.Forms2 {
  private PdfFindRibbonPageGroup pdfFindGroup;
  private PdfNavigationRibbonPageGroup pdfNavigationGroup;
  private PdfZoomRibbonPageGroup pdfZoomGroup;
- private PdfViewer pdfViewer;
+ private DevExpress.XtraPdfViewer.PdfViewer pdfViewer;
  private PdfBarController pdfBarController;
  private BarButtonItem pdfCloseItem;
  private BarButtonItem pdfRotateItem;

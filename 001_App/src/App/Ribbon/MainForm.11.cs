@@ -246,7 +246,7 @@ namespace App.Ribbon {
             SecondaryLayoutGroup.Expanded=false;
             SecondaryFontGroup.Expanded=false;
             // The popup opens Tk6qWxHOIN pixels below the mouse pointer.
-            colorPopup.ShowPopup(new Point(Control.MousePosition.X,Control.MousePosition.Y+Tk6qWxHOIN));
+            colorPopup.ShowPopup(new Point(MousePosition.X,MousePosition.Y+Tk6qWxHOIN));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -255,7 +255,7 @@ namespace App.Ribbon {
             PrimaryFontGroup.Expanded=false;
             SecondaryLayoutGroup.Expanded=true;
             SecondaryFontGroup.Expanded=true;
-            colorPopup.ShowPopup(new Point(Control.MousePosition.X,Control.MousePosition.Y+Tk6qWxHOIN));
+            colorPopup.ShowPopup(new Point(MousePosition.X,MousePosition.Y+Tk6qWxHOIN));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -454,7 +454,7 @@ namespace App.Ribbon
             }
 
             // Mostro il mini-toolbar
-            anchorToolbar.Show(Control.MousePosition);
+            anchorToolbar.Show(MousePosition);
 
             // Se la casella è spuntata
             if (keepOpenCheck.Checked)
@@ -674,7 +674,7 @@ namespace App.Ribbon
             }
 
             // Mostro il mini-toolbar
-            eccentricityToolbar.Show(Control.MousePosition);
+            eccentricityToolbar.Show(MousePosition);
 
             // Se la casella è spuntata
             if (keepOpenCheck.Checked)

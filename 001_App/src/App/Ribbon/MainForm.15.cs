@@ -117,7 +117,7 @@ namespace App.Ribbon
 			}
 			valueMiniToolbar.Alignment = alignment;
 			// The popup opens at the mouse cursor, with the requested alignment set first.
-			valueMiniToolbar.Show(Control.MousePosition);
+			valueMiniToolbar.Show(MousePosition);
 			// When "keep open" is checked, focusing the editor is deferred through a timer,
 			// presumably until the popup has finished appearing.
 			if (keepOpenCheck.Checked)
@@ -413,7 +413,7 @@ namespace App.Ribbon
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void ShowRegistrationDialog()
 		{
-			using (RegistrationWizard.RegistrationForm registrationForm = new RegistrationWizard.RegistrationForm())
+			using (RegistrationWizard2.RegistrationForm registrationForm = new RegistrationWizard2.RegistrationForm())
 			{
 				registrationForm.SetModel(localizer);
 				registrationForm.SetProduct(featureGate);
@@ -450,12 +450,6 @@ namespace App.Ribbon
 		private void OnOptionsItemClick(object sender, ItemClickEventArgs e)
 		{
 			ShowOptionsDialog();
-		}
-
-		[MethodImpl(MethodImplOptions.NoInlining)]
-		private void OnHomeItemClick(object sender, ItemClickEventArgs e)
-		{
-			ShowHomeTab();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -167,7 +167,7 @@ namespace App.Ribbon
             hintController.HideHint();
             // The group popup has no anchor item, so it opens at the current mouse position in
             // screen coordinates.
-            infoPopup.ShowPopup(Control.MousePosition);
+            infoPopup.ShowPopup(MousePosition);
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         void OnFirstItemClick(object sender, EventArgs e)
@@ -278,22 +278,22 @@ namespace App.Ribbon
         [MethodImpl(MethodImplOptions.NoInlining)]
         void OnFirstButtonPressed(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            scalePopup.ShowPopup(Control.MousePosition);
+            scalePopup.ShowPopup(MousePosition);
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         void OnSecondButtonPressed(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            scalePopup.ShowPopup(Control.MousePosition);
+            scalePopup.ShowPopup(MousePosition);
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         void OnMenuPopupRequested(object sender, EventArgs e)
         {
-            scalePopup.ShowPopup(Control.MousePosition);
+            scalePopup.ShowPopup(MousePosition);
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         void OnHintPopupRequested(object sender, EventArgs e)
         {
-            scalePopup.ShowPopup(Control.MousePosition);
+            scalePopup.ShowPopup(MousePosition);
         }
 
     }

@@ -519,7 +519,7 @@ namespace App.Ribbon
         private void OnAnchorplateSteelChanged(object  sender, EventArgs e)
         {
             // The edit value must box a SteelGrade, or the cast throws.
-            GetCurrentModel().AnchorplateSteel = (Materials.SteelGrade) EditorHelpers.EditorUtilities.GetEditValue(sender);
+            GetCurrentModel().AnchorplateSteel = (DneiLcqZw0Nj6PDRr1j.SteelGrade) EditorHelpers.EditorUtilities.GetEditValue(sender);
 
             TrySaveState(strokeWidthEdit.Caption, steelGradeLookUp.GetDisplayText(GetCurrentModel().AnchorplateSteel), false);
         }

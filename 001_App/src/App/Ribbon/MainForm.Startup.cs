@@ -47,11 +47,11 @@ DevExpress.XtraEditors.XtraMessageBox.Show(messageArgs);
 // Checks are independent; if several items were checked, the last checked one in Off, Short, Full
 // order wins.
 if (hintOffItem.Checked) {
-settings.HintType = Hints.HintKind.Off;}
+settings.HintType = q.HintKind.Off;}
 if (hintShortItem.Checked) {
-settings.HintType = Hints.HintKind.Short;}
+settings.HintType = q.HintKind.Short;}
 if (hintFullItem.Checked) {
-settings.HintType = Hints.HintKind.Full;}
+settings.HintType = q.HintKind.Full;}
 // Ribbon items are reconfigured before the model and watcher are told of the new hint type.
 ConfigureRibbonItems();
 GetCurrentModel().NotifyChanged(Resources2.StringTable.DecodeString(31756), ActionFlags.ChangeKind.ViewSettings);

@@ -252,14 +252,14 @@ namespace App.Ribbon
         {
             // Operations3D is set to Enabled before the mode is applied, so the mode always runs
             // with 3D operations on.
-            GetCurrentModel().Operations3D = Operations.Operations3DMode.Enabled; GetCurrentModel().ApplyOperationModeOne();
+            GetCurrentModel().Operations3D = dy.Operations3DMode.Enabled; GetCurrentModel().ApplyOperationModeOne();
             TrySaveState(localizer.GetState().GetText(28487L), localizer.GetState().GetText(28488L), true);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void SwitchToOperationModeTwo(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            GetCurrentModel().Operations3D = Operations.Operations3DMode.Enabled; GetCurrentModel().ApplyOperationModeTwo();
+            GetCurrentModel().Operations3D = dy.Operations3DMode.Enabled; GetCurrentModel().ApplyOperationModeTwo();
             // Both operation modes report the same detail text (28488) and differ only in the
             // title.
             TrySaveState(localizer.GetState().GetText(28499L), localizer.GetState().GetText(28488L), true);

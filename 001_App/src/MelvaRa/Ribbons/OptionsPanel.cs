@@ -6,6 +6,15 @@ namespace MelvaRa.Ribbons
 {
     public partial class OptionsPanel : DevExpress.XtraEditors.XtraUserControl
     {
+        public enum LicenseFeature
+        {
+            Reporting = 0,
+            Advanced = 1,
+            AboutPage = 2,
+            RecentFiles = 3,
+            Standard = 4,
+        }
+
         private const string ProductName = "MelvaRa";
         private ConfigModel.ConfigSnapshot renderContext;
         private Bitmap previewBitmap;

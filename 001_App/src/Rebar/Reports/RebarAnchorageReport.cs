@@ -6,7 +6,7 @@ namespace Rebar.Reports
     using Anchorage.Design;
     using Anchorage.Splice;
     using BondCondition;
-    using Connections;
+    using KFXuwPqTDFPE3nVpWBB;
     using Control;
     using Html;
     using RebarDesign;

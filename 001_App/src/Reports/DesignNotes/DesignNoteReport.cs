@@ -1,16 +1,16 @@
 using System;
 using System.Linq;
 using Analysis;
-using Anchors;
+using cm;
 using Design2;
 using DevExpress.XtraReports.UI;
-using Errors;
+using sksoSpBnHsFL5YaCd0C;
 using Filtering;
 using Fixings;
 using FlagSets;
 using Html;
 using ModelTypes;
-using Ratings;
+using KqQAjiq2E3815FM15sG;
 using RebarScheduleReports;
 using SeismicOption;
 using Units;
@@ -84,7 +84,7 @@ namespace Reports.DesignNotes
             report.AddItem("");
             report.BoldLabel();
 
-            if (ReportModel().SlottedHoleType != SlottedHoleType.None)
+            if (ReportModel().SlottedHoleType != uxmXGAqnwGj1YNahIkC.SlottedHoleKind.None)
             {
                 // Total slot length is twice the element's minimum limit, e.g. a limit of 3 gives
                 // 6 in the report's length unit.

@@ -24,6 +24,8 @@ namespace App.Connectivity
 
         private bool isEnabled;
 
+        private Records.DataContainer.TestGroup group;
+
         public Records.DataContainer.ProxyStatus Status
         {
             get { return this.status; }
@@ -70,6 +72,12 @@ namespace App.Connectivity
         {
             get { return this.isEnabled; }
             set { this.isEnabled = value; }
+        }
+
+        public Records.DataContainer.TestGroup Group
+        {
+            get { return this.group; }
+            set { this.group = value; }
         }
 
         /// <summary>

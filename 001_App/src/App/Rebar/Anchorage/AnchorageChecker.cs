@@ -9,6 +9,9 @@ using ErrorModel;
 using RebarDesign;
 using RebarDesign2;
 using Units;
+using sksoSpBnHsFL5YaCd0C;
+using XDhV8gBXLleMnj5oDbs;
+using KFXuwPqTDFPE3nVpWBB;
 
 namespace App.Rebar.Anchorage
 {

@@ -17,8 +17,7 @@ namespace MelvaRa.Data.Properties {
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.ConnectionString)]
-        [global::System.Configuration.DefaultSettingValueAttribute("Data Source=\"D:\\Visual Studio 2012\\Projects\\ExampleVendor\\MelvaRa\\MelvaRa-O" +
-            "ffline\\MelvaRa\\Data\\MelvaRa.vdb5\";Open Mode=SharedReadOnly;Password=YOUR_DB_" +
+        [global::System.Configuration.DefaultSettingValueAttribute("Data Source=\"|DataDirectory|Data/MelvaRa.sql\";Open Mode=SharedReadOnly;Password=YOUR_DB_" +
             "PASSWORD")]
         public string ConnectionStringMelvaRa {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -10,6 +10,31 @@ namespace WebFetch
 {
     public static partial class WebRequestHelper
     {
+        public enum UpdateState
+        {
+            Reachable = 0,
+            Unreachable = 1,
+        }
+
+        public enum ConnectionStatus
+        {
+            NO_ERROR = 0,
+            UNKNOWN = 1,
+            HOST_NOT_REACH = 2,
+            TIMEOUT = 3,
+            PROXY_AUTH_REQ = 4,
+            sys = 5,
+            read = 6,
+            write = 7,
+            os = 8,
+            external = 9,
+            Direct = 10,
+            Proxy = 11,
+            Offline = 12,
+            Blocked = 13,
+            Unknown = 1,
+        }
+
         #region RC UPDATE
         public static bool FetchPage(string updateURL, string versionCheckFilename, string versionRequired, string versionStartTag, string versionEndTag, out string oXML, out string err, out string ex, out int state)
         {

@@ -1,0 +1,35 @@
+namespace Curves
+{
+    public enum CleaningPreference
+    {
+        All = 0,
+        Drilled70Percent = 1,
+        Drilled100Percent = 2,
+        Drilled100PercentWithCleaning = 3,
+        Drilled100PercentWithCore = 4,
+        Drilled100PercentRestrainedPlace = 5,
+        Drilled100PercenCoreAgain = 6,
+        Draft = 7,
+        Exported = 8,
+        Pinned = 9,
+        Hidden = 10,
+        Favorite = 11,
+        Selected = 12,
+        None = 13,
+        Standard = 14,
+        Premium = 15,
+        Cac = 16,
+        Mac = 17,
+        Hdb = 18,
+        Blow = 19,
+        Brush = 20,
+        Water = 21,
+        Default = 22,
+        Slab = 23,
+        Beam = 24,
+        Column = 25,
+        Wall = 26,
+        Footing = 27,
+        Pile = 28,
+    }
+}

@@ -1,0 +1,7 @@
+namespace XcADjcqXHWmUJDIZmga
+{
+    public enum LoadCombinationType
+    {
+        Design = 0,
+    }
+}

@@ -1,0 +1,7 @@
+namespace ERaiXrq9qAs1PpfdwEx
+{
+    public enum MetalDeckType
+    {
+        Type1 = 0,
+    }
+}

@@ -1,0 +1,7 @@
+namespace VgSnAbqd6ecuYMN0ufQ
+{
+    public enum ReinforcementConditionKind
+    {
+
+    }
+}

@@ -1,0 +1,24 @@
+namespace DneiLcqZw0Nj6PDRr1j
+{
+    public enum SteelGrade
+    {
+        SteelUser = 0,
+        St235 = 1,
+        St355 = 2,
+        St42 = 3,
+        St52 = 4,
+        SS295 = 5,
+        SS400 = 6,
+        S355 = 7,
+        Grade1 = 8,
+        Grade2 = 9,
+        Grade3 = 10,
+        Grade4 = 11,
+        Grade5 = 12,
+        Custom = 13,
+        S185 = 14,
+        S235 = 15,
+        S275 = 16,
+        S355J2 = 17,
+    }
+}

@@ -1,0 +1,7 @@
+namespace bo
+{
+    public enum qqLd7WqD2QpirpcSPVc
+    {
+
+    }
+}

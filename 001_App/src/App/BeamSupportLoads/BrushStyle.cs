@@ -1,0 +1,37 @@
+namespace DisplayModels
+{
+    public enum BrushStyle
+    {
+        Hatch = 0,
+        Custom = 1,
+        Grade420 = 2,
+        Grade500 = 3,
+        Grade40 = 4,
+        Grade60 = 5,
+        PresetOne = 6,
+        PresetOneAlternate = 7,
+        PresetTwo = 8,
+        PresetTwoAlternate = 9,
+        PresetThree = 10,
+        Standard = 11,
+        ConvertedStandard = 12,
+        Alternate = 13,
+        ConvertedAlternate = 14,
+        Fixed = 15,
+        Metric = 16,
+        Imperial = 17,
+        ONE = 18,
+        FOUR = 19,
+        TWO = 20,
+        FIVE = 21,
+        THREE = 22,
+        flexible = 23,
+        flexible_and_free_layout = 24,
+        planed = 25,
+        Einlagig = 26,
+        DirektSpannt = 27,
+        Doppelt = 28,
+        SchiefAufgebogen = 29,
+        Kreuz = 30,
+    }
+}

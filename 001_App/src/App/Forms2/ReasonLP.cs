@@ -1,0 +1,8 @@
+namespace EntryEditor
+{
+    public enum ReasonLP
+    {
+        Lpo = 0,
+        Pnb = 1,
+    }
+}

@@ -1,0 +1,7 @@
+namespace BandedGridPages
+{
+    public enum BarItemKind
+    {
+        BandToggle = 0,
+    }
+}

@@ -1,0 +1,56 @@
+using System;
+using System.Linq;
+
+namespace ConfigModel
+{
+    /// <summary>
+    /// Seven texts of the report settings (title, author, category, source, destination,
+    /// reference, note). CheckForChanges raises Changed when a text differs from the one held
+    /// since the last ClearOriginals (or since construction).
+    /// </summary>
+    public class ConfigSnapshot
+    {
+        private readonly string[] values;
+
+        private string[] originals;
+
+        public ConfigSnapshot(string title, string author, string category, string source, string destination, string reference, string note)
+        {
+            values = new[] { title, author, category, source, destination, reference, note };
+            ClearOriginals();
+        }
+
+        public event EventHandler Changed;
+
+        /// <summary>Whether the settings dialog opens before a report is shown.</summary>
+        public bool AskForSettings { get; set; }
+
+        public string Title() { return values[0]; }
+        public string Author() { return values[1]; }
+        public string Category() { return values[2]; }
+        public string Source() { return values[3]; }
+        public string Destination() { return values[4]; }
+        public string Reference() { return values[5]; }
+        public string Note() { return values[6]; }
+
+        public void SetTitle(string value) { values[0] = value; }
+        public void SetAuthor(string value) { values[1] = value; }
+        public void SetCategory(string value) { values[2] = value; }
+        public void SetSource(string value) { values[3] = value; }
+        public void SetDestination(string value) { values[4] = value; }
+        public void SetReference(string value) { values[5] = value; }
+
+        public void CheckForChanges()
+        {
+            if (!values.SequenceEqual(originals) && Changed != null)
+            {
+                Changed(this, EventArgs.Empty);
+            }
+        }
+
+        public void ClearOriginals()
+        {
+            originals = (string[])values.Clone();
+        }
+    }
+}

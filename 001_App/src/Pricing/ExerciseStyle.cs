@@ -1,0 +1,13 @@
+namespace SwYnteqobfB2cmgqYlr
+{
+    public enum ExerciseStyle
+    {
+        Secondary = 0,
+        Unrestricted = 1,
+        NotApplicable = 2,
+        RestrictedC1 = 3,
+        RestrictedSeismic = 4,
+        RestrictedC2 = 5,
+        Restricted = 6,
+    }
+}

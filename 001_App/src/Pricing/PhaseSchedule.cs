@@ -1,0 +1,7 @@
+namespace yLNV9of2spOXLUND1AI
+{
+    public enum PhaseSchedule
+    {
+
+    }
+}

@@ -1,0 +1,7 @@
+namespace SensorVectors
+{
+    public enum Level
+    {
+
+    }
+}

@@ -1,0 +1,205 @@
+// Stand-in for DevExpress: DevExpress.Utils menus, flyout panel, colors, behaviors, animation and drawing enums (plain holders on WinForms).
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace DevExpress.Utils
+{
+    /// <summary>A panel that pops up over its owner control.</summary>
+    public class FlyoutPanel : Panel, ISupportInitialize
+    {
+        public FlyoutPanel() { Visible = false; }
+        public Control OwnerControl { get; set; }
+        public FlyoutPanelOptions Options { get; } = new FlyoutPanelOptions();
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public bool IsPopupOpen { get { return Visible; } }
+        public event EventHandler Showing;
+        public event EventHandler Hidden;
+        public void ShowPopup()
+        {
+            var owner = OwnerControl ?? Parent;
+            if (owner != null && Parent != owner) owner.Controls.Add(this);
+            Showing?.Invoke(this, EventArgs.Empty);
+            Visible = true;
+            BringToFront();
+        }
+        public void HidePopup() { Visible = false; Hidden?.Invoke(this, EventArgs.Empty); }
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+
+    public class FlyoutPanelOptions
+    {
+        public Point Location { get; set; }
+        public bool CloseOnOuterClick { get; set; } = true;
+        public int AnchorType { get; set; }
+    }
+}
+
+namespace DevExpress.Utils.Menu
+{
+    public class DXMenuItemImageOptions
+    {
+        public Image Image { get; set; }
+        public int ImageIndex { get; set; } = -1;
+    }
+
+    public class DXMenuItem
+    {
+        public DXMenuItem() { }
+        public DXMenuItem(string caption) { Caption = caption; }
+        public DXMenuItem(string caption, EventHandler click) : this(caption) { Click += click; }
+        public DXMenuItem(string caption, EventHandler click, Image image) : this(caption, click) { ImageOptions.Image = image; }
+        public string Caption { get; set; } = string.Empty;
+        public bool BeginGroup { get; set; }
+        public bool Enabled { get; set; } = true;
+        public bool Visible { get; set; } = true;
+        public object Tag { get; set; }
+        public Keys Shortcut { get; set; }
+        public DXMenuItemImageOptions ImageOptions { get; } = new DXMenuItemImageOptions();
+        public Image Image { get { return ImageOptions.Image; } set { ImageOptions.Image = value; } }
+        public event EventHandler Click;
+        public void GenerateClickEvent() { if (Enabled) Click?.Invoke(this, EventArgs.Empty); }
+
+        /// <summary>The WinForms menu item that stands for this item; a click raises Click.</summary>
+        public virtual ToolStripItem CreateToolStripItem()
+        {
+            var item = new ToolStripMenuItem(Caption, Image) { Enabled = Enabled, Visible = Visible, Tag = this };
+            item.Click += (s, e) => GenerateClickEvent();
+            return item;
+        }
+    }
+
+    public class DXMenuCheckItem : DXMenuItem
+    {
+        public DXMenuCheckItem() { }
+        public DXMenuCheckItem(string caption, bool check) : base(caption) { Checked = check; }
+        public bool Checked { get; set; }
+        public event EventHandler CheckedChanged;
+        public override ToolStripItem CreateToolStripItem()
+        {
+            var item = (ToolStripMenuItem)base.CreateToolStripItem();
+            item.Checked = Checked;
+            item.Click += (s, e) => { Checked = !Checked; CheckedChanged?.Invoke(this, EventArgs.Empty); };
+            return item;
+        }
+    }
+
+    public class DXMenuItemCollection : List<DXMenuItem> { }
+
+    public class DXSubMenuItem : DXMenuItem
+    {
+        public DXSubMenuItem() { }
+        public DXSubMenuItem(string caption) : base(caption) { }
+        public DXMenuItemCollection Items { get; } = new DXMenuItemCollection();
+        public override ToolStripItem CreateToolStripItem()
+        {
+            var item = (ToolStripMenuItem)base.CreateToolStripItem();
+            Fill(item.DropDownItems, Items);
+            return item;
+        }
+        internal static void Fill(ToolStripItemCollection target, IEnumerable<DXMenuItem> items)
+        {
+            foreach (var i in items)
+            {
+                if (i.BeginGroup && target.Count > 0) target.Add(new ToolStripSeparator());
+                target.Add(i.CreateToolStripItem());
+            }
+        }
+    }
+
+    /// <summary>A popup menu shown as a WinForms context menu.</summary>
+    public class DXPopupMenu : DXSubMenuItem
+    {
+        public DXPopupMenu() { }
+        public void ShowPopup(Control control, Point location)
+        {
+            var menu = new ContextMenuStrip();
+            Fill(menu.Items, Items);
+            menu.Show(control, location);
+        }
+    }
+
+    public interface IDXMenuManager { }
+}
+
+namespace DevExpress.Utils.Colors
+{
+    /// <summary>A color as alpha, hue (0..360), saturation and brightness (0..1).</summary>
+    public struct HueSatBright
+    {
+        public HueSatBright(int alpha, float hue, float saturation, float brightness) { Alpha = alpha; Hue = hue; Saturation = saturation; Brightness = brightness; }
+        public int Alpha { get; set; }
+        public float Hue { get; set; }
+        public float Saturation { get; set; }
+        public float Brightness { get; set; }
+        public static HueSatBright FromColor(Color c) { return new HueSatBright(c.A, c.GetHue(), c.GetSaturation(), c.GetBrightness()); }
+    }
+}
+
+namespace DevExpress.Utils.Behaviors
+{
+    public class BehaviorManager : Component, ISupportInitialize
+    {
+        readonly List<object> behaviors = new List<object>();
+        public BehaviorManager() { }
+        public BehaviorManager(IContainer container) : this() { container?.Add(this); }
+        public void Attach<T>(Control control, Action<T> setup) where T : new() { var b = new T(); setup?.Invoke(b); behaviors.Add(b); }
+        public void Detach(Control control) { }
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+}
+
+namespace DevExpress.Utils.Animation
+{
+    public enum WaitingAnimatorType { Default, Ring, Bar, Line }
+    public enum LineAnimationElementType { Default, Circle, Rectangle, Triangle }
+}
+
+namespace DevExpress.Utils.Drawing
+{
+    public enum IndicatorKind { Header, Row, Footer, Band, Group, Filter }
+    public enum ObjectState { Normal = 0, Hot = 1, Pressed = 2, Disabled = 4, Selected = 8 }
+
+    /// <summary>The graphics that custom draw handlers paint on.</summary>
+    public class GraphicsCache : IDisposable
+    {
+        public GraphicsCache(Graphics g) { Graphics = g; }
+        public GraphicsCache(PaintEventArgs e) : this(e.Graphics) { }
+        public Graphics Graphics { get; }
+        public void FillRectangle(Brush brush, Rectangle r) { Graphics.FillRectangle(brush, r); }
+        public void FillRectangle(Color color, Rectangle r) { using (var b = new SolidBrush(color)) Graphics.FillRectangle(b, r); }
+        public void DrawRectangle(Pen pen, Rectangle r) { Graphics.DrawRectangle(pen, r); }
+        public void DrawString(string s, Font font, Brush brush, Rectangle r, StringFormat format) { Graphics.DrawString(s, font, brush, r, format); }
+        public void DrawImage(Image image, Rectangle r) { Graphics.DrawImage(image, r); }
+        public Brush GetSolidBrush(Color color) { return new SolidBrush(color); }
+        public Pen GetPen(Color color) { return new Pen(color); }
+        public void Dispose() { }
+    }
+}
+
+namespace DevExpress.Data
+{
+    public enum CustomSummaryProcess { Start, Calculate, Finalize }
+
+    public class CustomSummaryEventArgs : EventArgs
+    {
+        public CustomSummaryEventArgs() { }
+        public CustomSummaryEventArgs(int rowHandle, object fieldValue, object item, CustomSummaryProcess process) { RowHandle = rowHandle; FieldValue = fieldValue; Item = item; SummaryProcess = process; }
+        public int RowHandle { get; set; }
+        public object FieldValue { get; set; }
+        public object Item { get; set; }
+        public CustomSummaryProcess SummaryProcess { get; set; }
+        public object TotalValue { get; set; }
+        public bool TotalValueReady { get; set; }
+        public bool IsTotalSummary { get; set; } = true;
+        public bool IsGroupSummary { get { return !IsTotalSummary; } }
+        public int GroupRowHandle { get; set; }
+        public int GroupLevel { get; set; }
+        public object GetValue(string fieldName) { return null; }
+    }
+    public delegate void CustomSummaryEventHandler(object sender, CustomSummaryEventArgs e);
+}

@@ -1,0 +1,47 @@
+// Stand-in for DevExpress: DevExpress.Utils image collection, its streamer and image option holders.
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Runtime.Serialization;
+
+namespace DevExpress.Utils
+{
+    [Serializable]
+    public class ImageCollectionStreamer : ISerializable
+    {
+        public ImageCollectionStreamer() { }
+        protected ImageCollectionStreamer(SerializationInfo info, StreamingContext context) { }
+        public void GetObjectData(SerializationInfo info, StreamingContext context) { }
+    }
+
+    public class ImageCollectionImages : List<Image>
+    {
+        readonly Dictionary<int, string> keys = new Dictionary<int, string>();
+        public void SetKeyName(int index, string name) { keys[index] = name; }
+        public string GetKeyName(int index) { string n; return keys.TryGetValue(index, out n) ? n : string.Empty; }
+        public Image this[string key]
+        {
+            get { foreach (var k in keys) if (k.Value == key && k.Key < Count) return this[k.Key]; return null; }
+        }
+        /// <summary>The key names by index (empty where none was set).</summary>
+        public List<string> Keys { get { var l = new List<string>(); for (int i = 0; i < Count; i++) l.Add(GetKeyName(i)); return l; } }
+        public void Add(Image image, string key) { Add(image); SetKeyName(Count - 1, key); }
+    }
+
+    /// <summary>Holds images by index and key.</summary>
+    public class ImageCollection : Component, ISupportInitialize
+    {
+        public ImageCollection() { }
+        public ImageCollection(IContainer container) : this() { container?.Add(this); }
+        public ImageCollectionImages Images { get; } = new ImageCollectionImages();
+        public Size ImageSize { get; set; } = new Size(16, 16);
+        public Color TransparentColor { get; set; }
+        public ImageCollectionStreamer ImageStream { get; set; }
+        public void AddImage(Image image) { Images.Add(image); }
+        public void AddImage(Image image, string key) { Images.Add(image, key); }
+        public void Clear() { Images.Clear(); }
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+}
