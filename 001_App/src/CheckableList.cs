@@ -7,6 +7,7 @@ using System.Runtime.Serialization;
 using App.Base;
 using Checklists.Model;
 using Events2;
+using ActionFlags;
 
 namespace k15yu1B98Xp1DojfxLA;
 

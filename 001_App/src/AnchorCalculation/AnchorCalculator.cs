@@ -60,7 +60,7 @@ namespace AnchorCalculation
                     model.PropertyChanged -= OnModelPropertyChanged;
                 }
                 model = value;
-                designer.SetDesignInput(value);
+                designer.DesignInput = value;
 
                 if (model != null)
                 {

@@ -90,11 +90,11 @@ namespace AnchorDesign10
                 state.DuebelSum2[index - 1] = 0d;
             }
             // Fills SAwhpVgEQC and RpQhs2aV92 among its outputs.
-            AnchorDesign9.AnchorAnalysis.CalculateConcreteParameters(ref state.BaseInput.gjk, ref state.BaseInput.xwahdWPjJV, ref state.BaseInput.SAwhpVgEQC, ref state.BaseInput.RpQhs2aV92, ref state.BaseInput.gjj, ref state.ExtendedInput.neKtS64bkY, ref state.ExtendedInput.EA7h99qDVL, ref state.ExtendedInput.EcDhctyqy1, ref state.BaseInput.XYhcRYdwJ, ref state.BaseInput.gjd, ref state.ExtendedInput.qt9hKTrRCY, ref state.ExtendedInput.oJqhAiZD0B, state.BaseInput.hkJhDfBjDT, state.ExtendedInput.d5tt8sOf86, state.ExtendedInput.h0GtKm77Qd, state.BaseInput.bVGRMorY4, state.BaseInput.yeJ7ygXfb, state.SecondaryInput.QCtUh74ki, state.ExtendedInput.gko, state.ExtendedInput.G0vtCgsSjW, state.ExtendedInput.UX2EDqXBC);
+            AnchorDesign9.AnchorAnalysis.CalculateConcreteParameters(ref state.BaseInput.gjk, ref state.BaseInput.xwahdWPjJV, ref state.BaseInput.SAwhpVgEQC, ref state.BaseInput.RealValue52, ref state.BaseInput.gjj, ref state.ExtendedInput.neKtS64bkY, ref state.ExtendedInput.EA7h99qDVL, ref state.ExtendedInput.EcDhctyqy1, ref state.BaseInput.RealValue27, ref state.BaseInput.RealValue28, ref state.ExtendedInput.qt9hKTrRCY, ref state.ExtendedInput.oJqhAiZD0B, state.BaseInput.RealValue41, state.ExtendedInput.d5tt8sOf86, state.ExtendedInput.h0GtKm77Qd, state.BaseInput.bVGRMorY4, state.BaseInput.yeJ7ygXfb, state.SecondaryInput.EtagRef, state.ExtendedInput.gko, state.ExtendedInput.FlagD, state.ExtendedInput.UX2EDqXBC);
             // Same inputs again, but the third output goes to discardedResistance and the fourth
             // to A4qteGv2aM. SAwhpVgEQC and RpQhs2aV92 therefore keep the results of the call
             // above.
-            AnchorDesign9.AnchorAnalysis.CalculateConcreteParameters(ref state.BaseInput.gjk, ref state.BaseInput.xwahdWPjJV, ref discardedResistance, ref state.ExtendedInput.A4qteGv2aM, ref state.BaseInput.gjj, ref state.ExtendedInput.neKtS64bkY, ref state.ExtendedInput.EA7h99qDVL, ref state.ExtendedInput.EcDhctyqy1, ref state.BaseInput.XYhcRYdwJ, ref state.BaseInput.gjd, ref state.ExtendedInput.qt9hKTrRCY, ref state.ExtendedInput.oJqhAiZD0B, state.BaseInput.hkJhDfBjDT, state.ExtendedInput.d5tt8sOf86, state.ExtendedInput.h0GtKm77Qd, state.BaseInput.bVGRMorY4, state.BaseInput.yeJ7ygXfb, state.SecondaryInput.QCtUh74ki, state.ExtendedInput.gko, state.ExtendedInput.G0vtCgsSjW, state.ExtendedInput.UX2EDqXBC);
+            AnchorDesign9.AnchorAnalysis.CalculateConcreteParameters(ref state.BaseInput.gjk, ref state.BaseInput.xwahdWPjJV, ref discardedResistance, ref state.ExtendedInput.RealValue21, ref state.BaseInput.gjj, ref state.ExtendedInput.neKtS64bkY, ref state.ExtendedInput.EA7h99qDVL, ref state.ExtendedInput.EcDhctyqy1, ref state.BaseInput.RealValue27, ref state.BaseInput.RealValue28, ref state.ExtendedInput.qt9hKTrRCY, ref state.ExtendedInput.oJqhAiZD0B, state.BaseInput.RealValue41, state.ExtendedInput.d5tt8sOf86, state.ExtendedInput.h0GtKm77Qd, state.BaseInput.bVGRMorY4, state.BaseInput.yeJ7ygXfb, state.SecondaryInput.EtagRef, state.ExtendedInput.gko, state.ExtendedInput.FlagD, state.ExtendedInput.UX2EDqXBC);
             // These are snapshots taken before any group loop. ComputeRowInterference rewrites
             // SAwhpVgEQC, giz and A4qteGv2aM through ref for every group, and the group loops
             // below restore them from these copies so that each group starts from the unreduced
@@ -104,16 +104,16 @@ namespace AnchorDesign10
             state.BaseInput.s8rBlHxDa = state.BaseInput.gjk;
             state.BaseInput.gmY8iUCtY = state.BaseInput.xwahdWPjJV;
             state.NorkcSpaltenOriginal = state.BaseInput.giz;
-            state.SecondaryInput.nymrRZT6R = state.BaseInput.SAwhpVgEQC;
-            state.NorkcPryoutOriginal = state.SecondaryInput.nymrRZT6R;
-            state.NorkpHerausziehenTR29Original = state.ExtendedInput.A4qteGv2aM;
+            state.SecondaryInput.RealValue26 = state.BaseInput.SAwhpVgEQC;
+            state.NorkcPryoutOriginal = state.SecondaryInput.RealValue26;
+            state.NorkpHerausziehenTR29Original = state.ExtendedInput.RealValue21;
             // Moves the moment reference from (gju, nymrRZT6R) to the dowel centroid by adding the
             // axial value times the lever arm. The 0.001 here and the 1000 in the dowel formulas
             // below cancel. Example: O7MilR9Wc = 2, lever 50 and CnUCUfNu5 = 10 give 2 +
             // 0.001·50·10 = 2.5.
-            state.MxSchwerpunktDuebel = state.BaseInput.O7MilR9Wc + 0.001 * (state.XSchwerpunktDuebel - state.ExtendedInput.gju) * state.BaseInput.CnUCUfNu5;
+            state.MxSchwerpunktDuebel = state.BaseInput.O7MilR9Wc + 0.001 * (state.XSchwerpunktDuebel - state.ExtendedInput.RealValue03) * state.BaseInput.RealValue18;
             // Same shift about the other axis, with the opposite sign.
-            state.MySchwerpunktDuebel = state.BaseInput.gjb - 0.001 * (state.YSchwerpunktDuebel - state.ExtendedInput.nymrRZT6R) * state.BaseInput.CnUCUfNu5;
+            state.MySchwerpunktDuebel = state.BaseInput.gjb - 0.001 * (state.YSchwerpunktDuebel - state.ExtendedInput.RealValue04) * state.BaseInput.RealValue18;
             // Snaps rounding noise to exactly zero, so the pure axial branch and the load test
             // below see no moment.
             if (System.Math.Abs(state.MxSchwerpunktDuebel) < 0.00005d)
@@ -127,22 +127,22 @@ namespace AnchorDesign10
             // A remaining moment with a near-zero axial value moves CnUCUfNu5 by 0.0049, so it is
             // no longer treated as zero. The shifted value is written into BaseInput and stays in
             // the state after the call.
-            if ((System.Math.Abs(state.MxSchwerpunktDuebel) >= 0.00005d || System.Math.Abs(state.MySchwerpunktDuebel) >= 0.00005d) && System.Math.Abs(state.BaseInput.CnUCUfNu5) < 0.00005d)
+            if ((System.Math.Abs(state.MxSchwerpunktDuebel) >= 0.00005d || System.Math.Abs(state.MySchwerpunktDuebel) >= 0.00005d) && System.Math.Abs(state.BaseInput.RealValue18) < 0.00005d)
             {
-                state.BaseInput.CnUCUfNu5 = state.BaseInput.CnUCUfNu5 + 0.0049d;
+                state.BaseInput.RealValue18 = state.BaseInput.RealValue18 + 0.0049d;
             }
             // Nothing below runs when there is neither axial load nor moment. The utilization
             // slots and load flags are then left as they were.
-            if (state.BaseInput.CnUCUfNu5 != 0d || state.MxSchwerpunktDuebel != 0d || state.MySchwerpunktDuebel != 0d)
+            if (state.BaseInput.RealValue18 != 0d || state.MxSchwerpunktDuebel != 0d || state.MySchwerpunktDuebel != 0d)
             {
-                state.BaseInput.ltqOncgBU = true;
+                state.BaseInput.FlagThree = true;
                 // dPQp1kZb5 switches the check that writes slot 3. It is off under gko and off
                 // when CalculateConcreteParameters returned a negative RpQhs2aV92.
                 if (state.ExtendedInput.gko)
                 {
                     state.BaseInput.dPQp1kZb5 = false;
                 }
-                else if (state.BaseInput.RpQhs2aV92 < 0d)
+                else if (state.BaseInput.RealValue52 < 0d)
                 {
                     state.BaseInput.dPQp1kZb5 = false;
                 }
@@ -162,25 +162,25 @@ namespace AnchorDesign10
                     // of being kept from an earlier call.
                     state.BaseInput.WNPgXJRZ4 = 0d;
                     state.BaseInput.g2m2rLsrZ = 0d;
-                    state.ExtendedInput.pTbQ3gCv9 = 0d;
-                    state.ExtendedInput.dPQp1kZb5 = 0d;
+                    state.ExtendedInput.RealValue01 = 0d;
+                    state.ExtendedInput.RealValue02 = 0d;
                     state.BaseInput.QnfztFnD4 = 0d;
                     sumSquaresX = 0d;
                     sumSquaresY = 0d;
-                    for (dowel = 1; dowel <= state.BaseInput.djfhYpO0o0; dowel++)
+                    for (dowel = 1; dowel <= state.BaseInput.CountA; dowel++)
                     {
-                        sumSquaresX += state.Parent.Square(state.SecondaryInput.hLttBjXdh[dowel - 1] - state.XSchwerpunktDuebel);
-                        sumSquaresY += state.Parent.Square(state.SecondaryInput.ZlbYnsVXF[dowel - 1] - state.YSchwerpunktDuebel);
+                        sumSquaresX += state.Parent.Square(state.SecondaryInput.Vector02[dowel - 1] - state.XSchwerpunktDuebel);
+                        sumSquaresY += state.Parent.Square(state.SecondaryInput.Vector03[dowel - 1] - state.YSchwerpunktDuebel);
                     }
-                    for (dowel = 1; dowel <= state.BaseInput.djfhYpO0o0; dowel++)
+                    for (dowel = 1; dowel <= state.BaseInput.CountA; dowel++)
                     {
-                        if (state.BaseInput.djfhYpO0o0 == 1)
+                        if (state.BaseInput.CountA == 1)
                         {
-                            state.SecondaryInput.TCnGqwNGo[dowel - 1] = state.BaseInput.CnUCUfNu5;
+                            state.SecondaryInput.TCnGqwNGo[dowel - 1] = state.BaseInput.RealValue18;
                         }
                         else if (System.Math.Abs(state.MxSchwerpunktDuebel) < 0.00005d && System.Math.Abs(state.MySchwerpunktDuebel) < 0.00005d)
                         {
-                            state.SecondaryInput.TCnGqwNGo[dowel - 1] = state.BaseInput.CnUCUfNu5 / state.BaseInput.djfhYpO0o0;
+                            state.SecondaryInput.TCnGqwNGo[dowel - 1] = state.BaseInput.RealValue18 / state.BaseInput.CountA;
                         }
                         else
                         {
@@ -189,15 +189,15 @@ namespace AnchorDesign10
                             // applies when both sums are non-zero.
                             if (System.Math.Abs(sumSquaresY) < 0.00005d)
                             {
-                                state.SecondaryInput.TCnGqwNGo[dowel - 1] = state.BaseInput.CnUCUfNu5 / state.BaseInput.djfhYpO0o0 + 1000d * state.MxSchwerpunktDuebel * (state.XSchwerpunktDuebel - state.SecondaryInput.hLttBjXdh[dowel - 1]) / sumSquaresX;
+                                state.SecondaryInput.TCnGqwNGo[dowel - 1] = state.BaseInput.RealValue18 / state.BaseInput.CountA + 1000d * state.MxSchwerpunktDuebel * (state.XSchwerpunktDuebel - state.SecondaryInput.Vector02[dowel - 1]) / sumSquaresX;
                             }
                             if (System.Math.Abs(sumSquaresX) < 0.00005d)
                             {
-                                state.SecondaryInput.TCnGqwNGo[dowel - 1] = state.BaseInput.CnUCUfNu5 / state.BaseInput.djfhYpO0o0 - 1000d * state.MySchwerpunktDuebel * (state.YSchwerpunktDuebel - state.SecondaryInput.ZlbYnsVXF[dowel - 1]) / sumSquaresY;
+                                state.SecondaryInput.TCnGqwNGo[dowel - 1] = state.BaseInput.RealValue18 / state.BaseInput.CountA - 1000d * state.MySchwerpunktDuebel * (state.YSchwerpunktDuebel - state.SecondaryInput.Vector03[dowel - 1]) / sumSquaresY;
                             }
                             if (System.Math.Abs(sumSquaresX) > 0.00005d && System.Math.Abs(sumSquaresY) > 0.00005d)
                             {
-                                state.SecondaryInput.TCnGqwNGo[dowel - 1] = state.BaseInput.CnUCUfNu5 / state.BaseInput.djfhYpO0o0 + 1000d * state.MxSchwerpunktDuebel * (state.XSchwerpunktDuebel - state.SecondaryInput.hLttBjXdh[dowel - 1]) / sumSquaresX - 1000d * state.MySchwerpunktDuebel * (state.YSchwerpunktDuebel - state.SecondaryInput.ZlbYnsVXF[dowel - 1]) / sumSquaresY;
+                                state.SecondaryInput.TCnGqwNGo[dowel - 1] = state.BaseInput.RealValue18 / state.BaseInput.CountA + 1000d * state.MxSchwerpunktDuebel * (state.XSchwerpunktDuebel - state.SecondaryInput.Vector02[dowel - 1]) / sumSquaresX - 1000d * state.MySchwerpunktDuebel * (state.YSchwerpunktDuebel - state.SecondaryInput.Vector03[dowel - 1]) / sumSquaresY;
                             }
                         }
                         // Magnitudes under 0.001 count as zero, so rounding noise does not make a
@@ -210,32 +210,32 @@ namespace AnchorDesign10
                         // sums, holds tension only, so a compressed dowel adds 0.
                         if (state.SecondaryInput.TCnGqwNGo[dowel - 1] < 0d)
                         {
-                            state.BaseInput.JqmvN7KDi[dowel - 1] = 0d;
+                            state.BaseInput.Vector04[dowel - 1] = 0d;
                         }
                         else
                         {
-                            state.BaseInput.JqmvN7KDi[dowel - 1] = state.SecondaryInput.TCnGqwNGo[dowel - 1];
+                            state.BaseInput.Vector04[dowel - 1] = state.SecondaryInput.TCnGqwNGo[dowel - 1];
                         }
                     }
                 }
-                else if (state.BaseInput.ynR0B9Av3 * state.BaseInput.gje < 0.00005d && state.BaseInput.djfhYpO0o0 == 2)
+                else if (state.BaseInput.RealValue32 * state.BaseInput.RealValue33 < 0.00005d && state.BaseInput.CountA == 2)
                 {
-                    state.BaseInput.JqmvN7KDi[0] = 0d;
-                    state.BaseInput.JqmvN7KDi[1] = 0d;
+                    state.BaseInput.Vector04[0] = 0d;
+                    state.BaseInput.Vector04[1] = 0d;
                     if (state.MySchwerpunktDuebel > 0d)
                     {
-                        state.BaseInput.JqmvN7KDi[0] = 1000d * state.MySchwerpunktDuebel / System.Math.Abs(state.SecondaryInput.ZlbYnsVXF[0] - state.SecondaryInput.ZlbYnsVXF[1]) + state.BaseInput.CnUCUfNu5 / 2d;
-                        state.ExtendedInput.pTbQ3gCv9 = state.SecondaryInput.hLttBjXdh[1];
-                        state.ExtendedInput.dPQp1kZb5 = state.SecondaryInput.ZlbYnsVXF[1];
+                        state.BaseInput.Vector04[0] = 1000d * state.MySchwerpunktDuebel / System.Math.Abs(state.SecondaryInput.Vector03[0] - state.SecondaryInput.Vector03[1]) + state.BaseInput.RealValue18 / 2d;
+                        state.ExtendedInput.RealValue01 = state.SecondaryInput.Vector02[1];
+                        state.ExtendedInput.RealValue02 = state.SecondaryInput.Vector03[1];
                     }
                     else
                     {
-                        state.BaseInput.JqmvN7KDi[1] = -1000d * state.MySchwerpunktDuebel / System.Math.Abs(state.SecondaryInput.ZlbYnsVXF[0] - state.SecondaryInput.ZlbYnsVXF[1]) + state.BaseInput.CnUCUfNu5 / 2d;
-                        state.ExtendedInput.pTbQ3gCv9 = state.SecondaryInput.hLttBjXdh[0];
-                        state.ExtendedInput.dPQp1kZb5 = state.SecondaryInput.ZlbYnsVXF[0];
+                        state.BaseInput.Vector04[1] = -1000d * state.MySchwerpunktDuebel / System.Math.Abs(state.SecondaryInput.Vector03[0] - state.SecondaryInput.Vector03[1]) + state.BaseInput.RealValue18 / 2d;
+                        state.ExtendedInput.RealValue01 = state.SecondaryInput.Vector02[0];
+                        state.ExtendedInput.RealValue02 = state.SecondaryInput.Vector03[0];
                     }
                     // By equilibrium, the dowel tensions minus the axial value.
-                    state.BaseInput.g2m2rLsrZ = state.BaseInput.JqmvN7KDi[0] + state.BaseInput.JqmvN7KDi[1] - state.BaseInput.CnUCUfNu5;
+                    state.BaseInput.g2m2rLsrZ = state.BaseInput.Vector04[0] + state.BaseInput.Vector04[1] - state.BaseInput.RealValue18;
                     state.BaseInput.QnfztFnD4 = 0d;
                     state.BaseInput.WNPgXJRZ4 = 0d;
                     state.BaseInput.gjf = 0d;
@@ -248,49 +248,49 @@ namespace AnchorDesign10
                     // JqmvN7KDi, one value per plate corner in OX2qjgqKW, the compression results,
                     // and the bool SecondaryInput.CnUCUfNu5 that the block below may clear.
                     var plateAnalysis = new Anchorage.Solvers.DowelGroupAnalysis();
-                    plateAnalysis.CalculateAnchorPlate(state.BaseInput.ynR0B9Av3, state.BaseInput.gje, state.SecondaryInput.RapL7apE2, state.BaseInput.VWJ3sPsbo, state.BaseInput.CnUCUfNu5, state.ExtendedInput.gju, state.ExtendedInput.nymrRZT6R, state.ExtendedInput.f2YSu4UnY, state.ExtendedInput.CG0a5it7m, state.ExtendedInput.ORKD49yHF, state.BaseInput.djfhYpO0o0, state.ExtendedInput.LR2J15gEe, state.ExtendedInput.ltqOncgBU, state.SecondaryInput.hLttBjXdh, state.SecondaryInput.ZlbYnsVXF, state.ExtendedInput.h4tkxArfF, state.ExtendedInput.EZFMmWoSB, state.XSchwerpunktDuebel, state.YSchwerpunktDuebel, state.XSchwerpunktAnkerplatte, state.YSchwerpunktAnkerplatte, state.MxSchwerpunktDuebel, state.MySchwerpunktDuebel, state.BaseInput.hDQhTkvyeY, state.BaseInput.Vrrh7dP92X, state.BaseInput.lTChr7CGBa, ref state.ExtendedInput.OX2qjgqKW, ref state.ExtendedInput.cdNyTNYLP, ref state.BaseInput.g2m2rLsrZ, ref state.ExtendedInput.pTbQ3gCv9, ref state.ExtendedInput.dPQp1kZb5, ref state.BaseInput.QnfztFnD4, ref state.BaseInput.WNPgXJRZ4, ref state.BaseInput.gjf, ref state.BaseInput.JqmvN7KDi, ref state.SecondaryInput.CnUCUfNu5, ref state.DuebelsymmetrieZurXAchse, ref state.DuebelsymmetrieZurYAchse);
+                    plateAnalysis.CalculateAnchorPlate(state.BaseInput.RealValue32, state.BaseInput.RealValue33, state.SecondaryInput.RapL7apE2, state.BaseInput.VWJ3sPsbo, state.BaseInput.RealValue18, state.ExtendedInput.RealValue03, state.ExtendedInput.RealValue04, state.ExtendedInput.f2YSu4UnY, state.ExtendedInput.IntValue02, state.ExtendedInput.IntValue01, state.BaseInput.CountA, state.ExtendedInput.RealVector01, state.ExtendedInput.RealVector02, state.SecondaryInput.Vector02, state.SecondaryInput.Vector03, state.ExtendedInput.IntVector07, state.ExtendedInput.IntVector08, state.XSchwerpunktDuebel, state.YSchwerpunktDuebel, state.XSchwerpunktAnkerplatte, state.YSchwerpunktAnkerplatte, state.MxSchwerpunktDuebel, state.MySchwerpunktDuebel, state.BaseInput.FlagSeven, state.BaseInput.FlagNine, state.BaseInput.FlagEight, ref state.ExtendedInput.RealVector03, ref state.ExtendedInput.RealVector04, ref state.BaseInput.g2m2rLsrZ, ref state.ExtendedInput.RealValue01, ref state.ExtendedInput.RealValue02, ref state.BaseInput.QnfztFnD4, ref state.BaseInput.WNPgXJRZ4, ref state.BaseInput.gjf, ref state.BaseInput.Vector04, ref state.SecondaryInput.CnUCUfNu5, ref state.DuebelsymmetrieZurXAchse, ref state.DuebelsymmetrieZurYAchse);
                 }
                 // SecondaryInput.CnUCUfNu5 is a bool, unlike the double BaseInput.CnUCUfNu5. For a
                 // negative axial value, edge stresses σ = N/A ± M/W are formed about the plate
                 // centroid. If all four are negative the whole plate is in compression and the
                 // flag is cleared. If none of the three shape flags is set, the four stresses stay
                 // 0 and the flag is kept.
-                if (state.SecondaryInput.CnUCUfNu5 == trueFlag && state.BaseInput.CnUCUfNu5 < 0d)
+                if (state.SecondaryInput.CnUCUfNu5 == trueFlag && state.BaseInput.RealValue18 < 0d)
                 {
-                    plateMomentX = state.BaseInput.O7MilR9Wc + 0.001 * (state.XSchwerpunktAnkerplatte - state.ExtendedInput.gju) * state.BaseInput.CnUCUfNu5;
-                    plateMomentY = state.BaseInput.gjb - 0.001 * (state.YSchwerpunktAnkerplatte - state.ExtendedInput.nymrRZT6R) * state.BaseInput.CnUCUfNu5;
-                    if (state.BaseInput.hDQhTkvyeY)
+                    plateMomentX = state.BaseInput.O7MilR9Wc + 0.001 * (state.XSchwerpunktAnkerplatte - state.ExtendedInput.RealValue03) * state.BaseInput.RealValue18;
+                    plateMomentY = state.BaseInput.gjb - 0.001 * (state.YSchwerpunktAnkerplatte - state.ExtendedInput.RealValue04) * state.BaseInput.RealValue18;
+                    if (state.BaseInput.FlagSeven)
                     {
                         // Rectangle: A = b·h, with W = b²h/6 about one axis and bh²/6 about the
                         // other. 1000 and 6 000 000 are the scale factors of load and moment.
-                        axialStress = 1000d * state.BaseInput.CnUCUfNu5 / (state.BaseInput.ynR0B9Av3 * state.BaseInput.gje);
-                        bendingStressX = 6000000d * plateMomentX / (System.Math.Pow(state.BaseInput.ynR0B9Av3, 2d) * state.BaseInput.gje);
-                        bendingStressY = 6000000d * plateMomentY / (state.BaseInput.ynR0B9Av3 * System.Math.Pow(state.BaseInput.gje, 2d));
+                        axialStress = 1000d * state.BaseInput.RealValue18 / (state.BaseInput.RealValue32 * state.BaseInput.RealValue33);
+                        bendingStressX = 6000000d * plateMomentX / (System.Math.Pow(state.BaseInput.RealValue32, 2d) * state.BaseInput.RealValue33);
+                        bendingStressY = 6000000d * plateMomentY / (state.BaseInput.RealValue32 * System.Math.Pow(state.BaseInput.RealValue33, 2d));
                         stressCorner1 = axialStress + bendingStressX + bendingStressY;
                         stressCorner2 = axialStress - bendingStressX + bendingStressY;
                         stressCorner3 = axialStress - bendingStressX - bendingStressY;
                         stressCorner4 = axialStress + bendingStressX - bendingStressY;
                     }
-                    if (state.BaseInput.Vrrh7dP92X)
+                    if (state.BaseInput.FlagNine)
                     {
                         // A = a²/2 and W = a³/24 are the values of a square whose diagonal is a,
                         // bent about a diagonal. Each of the four points then lies on one axis, so
                         // only one moment acts at each.
-                        axialStress = 1000d * state.BaseInput.CnUCUfNu5 / (System.Math.Pow(state.BaseInput.ynR0B9Av3, 2d) / 2d);
-                        bendingStressX = 24000000d * plateMomentX / System.Math.Pow(state.BaseInput.ynR0B9Av3, 3d);
-                        bendingStressY = 24000000d * plateMomentY / System.Math.Pow(state.BaseInput.ynR0B9Av3, 3d);
+                        axialStress = 1000d * state.BaseInput.RealValue18 / (System.Math.Pow(state.BaseInput.RealValue32, 2d) / 2d);
+                        bendingStressX = 24000000d * plateMomentX / System.Math.Pow(state.BaseInput.RealValue32, 3d);
+                        bendingStressY = 24000000d * plateMomentY / System.Math.Pow(state.BaseInput.RealValue32, 3d);
                         stressCorner1 = axialStress + bendingStressY;
                         stressCorner2 = axialStress - bendingStressX;
                         stressCorner3 = axialStress - bendingStressY;
                         stressCorner4 = axialStress + bendingStressX;
                     }
-                    if (state.BaseInput.lTChr7CGBa)
+                    if (state.BaseInput.FlagEight)
                     {
                         // Circle of diameter d: A = πd²/4 and W = πd³/32, hence 4000 and 32 000
                         // 000. As with the square above, the four points lie on the axes.
-                        axialStress = 4000d * state.BaseInput.CnUCUfNu5 / (System.Math.PI * System.Math.Pow(state.BaseInput.ynR0B9Av3, 2d));
-                        bendingStressX = 32000000d * plateMomentX / (System.Math.PI * System.Math.Pow(state.BaseInput.ynR0B9Av3, 3d));
-                        bendingStressY = 32000000d * plateMomentY / (System.Math.PI * System.Math.Pow(state.BaseInput.ynR0B9Av3, 3d));
+                        axialStress = 4000d * state.BaseInput.RealValue18 / (System.Math.PI * System.Math.Pow(state.BaseInput.RealValue32, 2d));
+                        bendingStressX = 32000000d * plateMomentX / (System.Math.PI * System.Math.Pow(state.BaseInput.RealValue32, 3d));
+                        bendingStressY = 32000000d * plateMomentY / (System.Math.PI * System.Math.Pow(state.BaseInput.RealValue32, 3d));
                         stressCorner1 = axialStress + bendingStressY;
                         stressCorner2 = axialStress - bendingStressX;
                         stressCorner3 = axialStress - bendingStressY;
@@ -302,20 +302,20 @@ namespace AnchorDesign10
                     }
                 }
                 // Largest dowel tension. Starting at 0 keeps it non-negative.
-                state.SecondaryInput.gjq = 0d;
-                for (index = 1; index <= state.BaseInput.djfhYpO0o0; index++)
+                state.SecondaryInput.RealValue25 = 0d;
+                for (index = 1; index <= state.BaseInput.CountA; index++)
                 {
-                    if (state.BaseInput.JqmvN7KDi[index - 1] > state.SecondaryInput.gjq)
+                    if (state.BaseInput.Vector04[index - 1] > state.SecondaryInput.RealValue25)
                     {
-                        state.SecondaryInput.gjq = state.BaseInput.JqmvN7KDi[index - 1];
+                        state.SecondaryInput.RealValue25 = state.BaseInput.Vector04[index - 1];
                     }
                 }
                 // No dowel carries tension. The load type becomes Einteiler, the flags are cleared
                 // and none of the checks below run.
-                if (state.SecondaryInput.gjq < 0.00001d)
+                if (state.SecondaryInput.RealValue25 < 0.00001d)
                 {
                     state.BaseInput.RapL7apE2 = ModelTypes.ResultKind.AnchorLoadType.Einteiler;
-                    state.BaseInput.ltqOncgBU = false;
+                    state.BaseInput.FlagThree = false;
                     state.BaseInput.dPQp1kZb5 = false;
                     state.BaseInput.LR2J15gEe = false;
                 }
@@ -329,30 +329,30 @@ namespace AnchorDesign10
                     state.ExtendedInput.gkp = 0;
                     // The compression zone outline is built only for a plate of non-zero size and
                     // not after the linear split. gkp counts its points in the corner branch.
-                    if (state.BaseInput.ynR0B9Av3 * state.BaseInput.gje > 0.00005d && !state.SecondaryInput.bkZn9IVxc)
+                    if (state.BaseInput.RealValue32 * state.BaseInput.RealValue33 > 0.00005d && !state.SecondaryInput.bkZn9IVxc)
                     {
                         // The angle gjf is in degrees (0.017453… is π/180). The compression
                         // boundary is a chord at depth WNPgXJRZ4 from the rim. Point 2 is the rim
                         // point it faces, X1/Y1 is the chord midpoint reached by moving inward by
                         // WNPgXJRZ4, and points 0 and 1 are the chord ends.
-                        if (state.BaseInput.lTChr7CGBa) // circular plate
+                        if (state.BaseInput.FlagEight) // circular plate
                         {
                             if (state.BaseInput.WNPgXJRZ4 > 0d)
                             {
-                                state.ExtendedInput.rFjtU6gRSv[2] = state.BaseInput.gje * (1 + System.Math.Sin(state.BaseInput.gjf * 0.017453292519943295d)) / 2d;
-                                state.ExtendedInput.b9gtnPtxjS[2] = state.BaseInput.gje * (1 + System.Math.Cos(state.BaseInput.gjf * 0.017453292519943295d)) / 2d;
+                                state.ExtendedInput.rFjtU6gRSv[2] = state.BaseInput.RealValue33 * (1 + System.Math.Sin(state.BaseInput.gjf * 0.017453292519943295d)) / 2d;
+                                state.ExtendedInput.b9gtnPtxjS[2] = state.BaseInput.RealValue33 * (1 + System.Math.Cos(state.BaseInput.gjf * 0.017453292519943295d)) / 2d;
                                 state.X1 = state.ExtendedInput.rFjtU6gRSv[2] + state.BaseInput.WNPgXJRZ4 * System.Math.Cos(state.BaseInput.gjf * 0.017453292519943295d + 1.5707963267948966d);
                                 state.Y1 = state.ExtendedInput.b9gtnPtxjS[2] - state.BaseInput.WNPgXJRZ4 * System.Math.Sin(state.BaseInput.gjf * 0.017453292519943295d + 1.5707963267948966d);
                                 // Chord of a circle of diameter D at depth w is 2·√(w·(D − w)).
                                 // Example: D = 200 and w = 50 give 2·√7500 ≈ 173.2.
-                                state.SecantLength = 2d * System.Math.Sqrt(state.BaseInput.WNPgXJRZ4 * (state.BaseInput.gje - state.BaseInput.WNPgXJRZ4));
+                                state.SecantLength = 2d * System.Math.Sqrt(state.BaseInput.WNPgXJRZ4 * (state.BaseInput.RealValue33 - state.BaseInput.WNPgXJRZ4));
                                 state.ExtendedInput.rFjtU6gRSv[0] = state.X1 + state.SecantLength * System.Math.Cos(state.BaseInput.gjf * 0.017453292519943295d) / 2d;
                                 state.ExtendedInput.b9gtnPtxjS[0] = state.Y1 - state.SecantLength * System.Math.Sin(state.BaseInput.gjf * 0.017453292519943295d) / 2d;
                                 state.ExtendedInput.rFjtU6gRSv[1] = state.X1 + state.SecantLength * System.Math.Cos(state.BaseInput.gjf * 0.017453292519943295d + System.Math.PI) / 2d;
                                 state.ExtendedInput.b9gtnPtxjS[1] = state.Y1 - state.SecantLength * System.Math.Sin(state.BaseInput.gjf * 0.017453292519943295d + System.Math.PI) / 2d;
                             }
                         }
-                        else if (state.ExtendedInput.OX2qjgqKW[0] < 0d || state.ExtendedInput.OX2qjgqKW[1] < 0d || state.ExtendedInput.OX2qjgqKW[2] < 0d || state.ExtendedInput.OX2qjgqKW[3] < 0d)
+                        else if (state.ExtendedInput.RealVector03[0] < 0d || state.ExtendedInput.RealVector03[1] < 0d || state.ExtendedInput.RealVector03[2] < 0d || state.ExtendedInput.RealVector03[3] < 0d)
                         {
                             for (index = 1; index <= 4; index++)
                             {
@@ -379,7 +379,7 @@ namespace AnchorDesign10
 
                                 // A crossing needs one end at or below zero and the other above
                                 // it. An edge with both ends exactly zero gives no crossing.
-                                if ((state.ExtendedInput.OX2qjgqKW[state.N1 - 1] <= 0d && state.ExtendedInput.OX2qjgqKW[state.N2 - 1] > 0d) || (state.ExtendedInput.OX2qjgqKW[state.N1 - 1] > 0d && state.ExtendedInput.OX2qjgqKW[state.N2 - 1] <= 0d))
+                                if ((state.ExtendedInput.RealVector03[state.N1 - 1] <= 0d && state.ExtendedInput.RealVector03[state.N2 - 1] > 0d) || (state.ExtendedInput.RealVector03[state.N1 - 1] > 0d && state.ExtendedInput.RealVector03[state.N2 - 1] <= 0d))
                                 {
                                     state.ExtendedInput.gkp = state.ExtendedInput.gkp + 1;
                                     // On the rectangular plate, edges 1 and 3 run along x at
@@ -388,43 +388,43 @@ namespace AnchorDesign10
                                     // line through both offset ends is cut with the edge itself.
                                     // Example: corners at x = 0 and 200 with values −3 and 1 give
                                     // x = 0 + 3·200/4 = 150.
-                                    if (state.BaseInput.hDQhTkvyeY)
+                                    if (state.BaseInput.FlagSeven)
                                     {
                                         if (index == 1)
                                         {
-                                            startX = state.ExtendedInput.LR2J15gEe[state.N1 - 1];
-                                            startY = state.ExtendedInput.ltqOncgBU[state.N1 - 1] + state.ExtendedInput.OX2qjgqKW[state.N1 - 1];
-                                            endX = state.ExtendedInput.LR2J15gEe[state.N2 - 1];
-                                            endY = state.ExtendedInput.ltqOncgBU[state.N2 - 1] + state.ExtendedInput.OX2qjgqKW[state.N2 - 1];
-                                            compressionX[state.ExtendedInput.gkp - 1] = startX + (state.ExtendedInput.ltqOncgBU[state.N1 - 1] - startY) * (endX - startX) / (endY - startY);
-                                            compressionY[state.ExtendedInput.gkp - 1] = state.ExtendedInput.ltqOncgBU[state.N1 - 1];
+                                            startX = state.ExtendedInput.RealVector01[state.N1 - 1];
+                                            startY = state.ExtendedInput.RealVector02[state.N1 - 1] + state.ExtendedInput.RealVector03[state.N1 - 1];
+                                            endX = state.ExtendedInput.RealVector01[state.N2 - 1];
+                                            endY = state.ExtendedInput.RealVector02[state.N2 - 1] + state.ExtendedInput.RealVector03[state.N2 - 1];
+                                            compressionX[state.ExtendedInput.gkp - 1] = startX + (state.ExtendedInput.RealVector02[state.N1 - 1] - startY) * (endX - startX) / (endY - startY);
+                                            compressionY[state.ExtendedInput.gkp - 1] = state.ExtendedInput.RealVector02[state.N1 - 1];
                                         }
                                         else if (index == 2)
                                         {
-                                            startX = state.ExtendedInput.LR2J15gEe[state.N1 - 1] + state.ExtendedInput.OX2qjgqKW[state.N1 - 1];
-                                            startY = state.ExtendedInput.ltqOncgBU[state.N1 - 1];
-                                            endX = state.ExtendedInput.LR2J15gEe[state.N2 - 1] + state.ExtendedInput.OX2qjgqKW[state.N2 - 1];
-                                            endY = state.ExtendedInput.ltqOncgBU[state.N2 - 1];
-                                            compressionY[state.ExtendedInput.gkp - 1] = startY + (state.ExtendedInput.LR2J15gEe[state.N1 - 1] - startX) * (endY - startY) / (endX - startX);
-                                            compressionX[state.ExtendedInput.gkp - 1] = state.ExtendedInput.LR2J15gEe[state.N1 - 1];
+                                            startX = state.ExtendedInput.RealVector01[state.N1 - 1] + state.ExtendedInput.RealVector03[state.N1 - 1];
+                                            startY = state.ExtendedInput.RealVector02[state.N1 - 1];
+                                            endX = state.ExtendedInput.RealVector01[state.N2 - 1] + state.ExtendedInput.RealVector03[state.N2 - 1];
+                                            endY = state.ExtendedInput.RealVector02[state.N2 - 1];
+                                            compressionY[state.ExtendedInput.gkp - 1] = startY + (state.ExtendedInput.RealVector01[state.N1 - 1] - startX) * (endY - startY) / (endX - startX);
+                                            compressionX[state.ExtendedInput.gkp - 1] = state.ExtendedInput.RealVector01[state.N1 - 1];
                                         }
                                         else if (index == 3)
                                         {
-                                            startX = state.ExtendedInput.LR2J15gEe[state.N1 - 1];
-                                            startY = state.ExtendedInput.ltqOncgBU[state.N1 - 1] + state.ExtendedInput.OX2qjgqKW[state.N1 - 1];
-                                            endX = state.ExtendedInput.LR2J15gEe[state.N2 - 1];
-                                            endY = state.ExtendedInput.ltqOncgBU[state.N2 - 1] + state.ExtendedInput.OX2qjgqKW[state.N2 - 1];
-                                            compressionX[state.ExtendedInput.gkp - 1] = startX + (state.ExtendedInput.ltqOncgBU[state.N1 - 1] - startY) * (endX - startX) / (endY - startY);
-                                            compressionY[state.ExtendedInput.gkp - 1] = state.ExtendedInput.ltqOncgBU[state.N1 - 1];
+                                            startX = state.ExtendedInput.RealVector01[state.N1 - 1];
+                                            startY = state.ExtendedInput.RealVector02[state.N1 - 1] + state.ExtendedInput.RealVector03[state.N1 - 1];
+                                            endX = state.ExtendedInput.RealVector01[state.N2 - 1];
+                                            endY = state.ExtendedInput.RealVector02[state.N2 - 1] + state.ExtendedInput.RealVector03[state.N2 - 1];
+                                            compressionX[state.ExtendedInput.gkp - 1] = startX + (state.ExtendedInput.RealVector02[state.N1 - 1] - startY) * (endX - startX) / (endY - startY);
+                                            compressionY[state.ExtendedInput.gkp - 1] = state.ExtendedInput.RealVector02[state.N1 - 1];
                                         }
                                         else if (index == 4)
                                         {
-                                            startX = state.ExtendedInput.LR2J15gEe[state.N1 - 1] + state.ExtendedInput.OX2qjgqKW[state.N1 - 1];
-                                            startY = state.ExtendedInput.ltqOncgBU[state.N1 - 1];
-                                            endX = state.ExtendedInput.LR2J15gEe[state.N2 - 1] + state.ExtendedInput.OX2qjgqKW[state.N2 - 1];
-                                            endY = state.ExtendedInput.ltqOncgBU[state.N2 - 1];
-                                            compressionY[state.ExtendedInput.gkp - 1] = startY + (state.ExtendedInput.LR2J15gEe[state.N1 - 1] - startX) * (endY - startY) / (endX - startX);
-                                            compressionX[state.ExtendedInput.gkp - 1] = state.ExtendedInput.LR2J15gEe[state.N1 - 1];
+                                            startX = state.ExtendedInput.RealVector01[state.N1 - 1] + state.ExtendedInput.RealVector03[state.N1 - 1];
+                                            startY = state.ExtendedInput.RealVector02[state.N1 - 1];
+                                            endX = state.ExtendedInput.RealVector01[state.N2 - 1] + state.ExtendedInput.RealVector03[state.N2 - 1];
+                                            endY = state.ExtendedInput.RealVector02[state.N2 - 1];
+                                            compressionY[state.ExtendedInput.gkp - 1] = startY + (state.ExtendedInput.RealVector01[state.N1 - 1] - startX) * (endY - startY) / (endX - startX);
+                                            compressionX[state.ExtendedInput.gkp - 1] = state.ExtendedInput.RealVector01[state.N1 - 1];
                                         }
                                     }
                                     else
@@ -449,17 +449,17 @@ namespace AnchorDesign10
                                             state.AngelSide_linePlate = 3.9269908169872414d;
                                         }
 
-                                        startX = state.ExtendedInput.LR2J15gEe[state.N1 - 1] + state.ExtendedInput.OX2qjgqKW[state.N1 - 1] * System.Math.Sin(state.AngelSide_linePlate);
-                                        startY = state.ExtendedInput.ltqOncgBU[state.N1 - 1] + state.ExtendedInput.OX2qjgqKW[state.N1 - 1] * System.Math.Cos(state.AngelSide_linePlate);
-                                        endX = state.ExtendedInput.LR2J15gEe[state.N2 - 1] + state.ExtendedInput.OX2qjgqKW[state.N2 - 1] * System.Math.Sin(state.AngelSide_linePlate);
-                                        endY = state.ExtendedInput.ltqOncgBU[state.N2 - 1] + state.ExtendedInput.OX2qjgqKW[state.N2 - 1] * System.Math.Cos(state.AngelSide_linePlate);
+                                        startX = state.ExtendedInput.RealVector01[state.N1 - 1] + state.ExtendedInput.RealVector03[state.N1 - 1] * System.Math.Sin(state.AngelSide_linePlate);
+                                        startY = state.ExtendedInput.RealVector02[state.N1 - 1] + state.ExtendedInput.RealVector03[state.N1 - 1] * System.Math.Cos(state.AngelSide_linePlate);
+                                        endX = state.ExtendedInput.RealVector01[state.N2 - 1] + state.ExtendedInput.RealVector03[state.N2 - 1] * System.Math.Sin(state.AngelSide_linePlate);
+                                        endY = state.ExtendedInput.RealVector02[state.N2 - 1] + state.ExtendedInput.RealVector03[state.N2 - 1] * System.Math.Cos(state.AngelSide_linePlate);
                                         // Steigung is the slope of the edge itself and SteigungSp
                                         // that of the offset line. compressionX solves the
                                         // intersection of the two lines.
-                                        state.Steigung = (state.ExtendedInput.ltqOncgBU[state.N2 - 1] - state.ExtendedInput.ltqOncgBU[state.N1 - 1]) / (state.ExtendedInput.LR2J15gEe[state.N2 - 1] - state.ExtendedInput.LR2J15gEe[state.N1 - 1]);
+                                        state.Steigung = (state.ExtendedInput.RealVector02[state.N2 - 1] - state.ExtendedInput.RealVector02[state.N1 - 1]) / (state.ExtendedInput.RealVector01[state.N2 - 1] - state.ExtendedInput.RealVector01[state.N1 - 1]);
                                         state.SteigungSp = (endY - startY) / (endX - startX);
-                                        compressionX[state.ExtendedInput.gkp - 1] = (startY - state.SteigungSp * startX - state.ExtendedInput.ltqOncgBU[state.N1 - 1] + state.Steigung * state.ExtendedInput.LR2J15gEe[state.N1 - 1]) / (state.Steigung - state.SteigungSp);
-                                        compressionY[state.ExtendedInput.gkp - 1] = state.ExtendedInput.ltqOncgBU[state.N1 - 1] + state.Steigung * (compressionX[state.ExtendedInput.gkp - 1] - state.ExtendedInput.LR2J15gEe[state.N1 - 1]);
+                                        compressionX[state.ExtendedInput.gkp - 1] = (startY - state.SteigungSp * startX - state.ExtendedInput.RealVector02[state.N1 - 1] + state.Steigung * state.ExtendedInput.RealVector01[state.N1 - 1]) / (state.Steigung - state.SteigungSp);
+                                        compressionY[state.ExtendedInput.gkp - 1] = state.ExtendedInput.RealVector02[state.N1 - 1] + state.Steigung * (compressionX[state.ExtendedInput.gkp - 1] - state.ExtendedInput.RealVector01[state.N1 - 1]);
                                     }
                                 }
                             }
@@ -472,13 +472,13 @@ namespace AnchorDesign10
                             }
                             for (index = 1; index <= 4; index++)
                             {
-                                if (state.ExtendedInput.OX2qjgqKW[index - 1] < 0d)
+                                if (state.ExtendedInput.RealVector03[index - 1] < 0d)
                                 {
                                     negativeCorners++;
                                     cornerInCompression[index - 1] = true;
                                     state.ExtendedInput.gkp = state.ExtendedInput.gkp + 1;
-                                    compressionX[state.ExtendedInput.gkp - 1] = state.ExtendedInput.LR2J15gEe[index - 1];
-                                    compressionY[state.ExtendedInput.gkp - 1] = state.ExtendedInput.ltqOncgBU[index - 1];
+                                    compressionX[state.ExtendedInput.gkp - 1] = state.ExtendedInput.RealVector01[index - 1];
+                                    compressionY[state.ExtendedInput.gkp - 1] = state.ExtendedInput.RealVector02[index - 1];
                                 }
                             }
                             // Copies the points into rFjtU6gRSv/b9gtnPtxjS. Crossing points always
@@ -593,7 +593,7 @@ namespace AnchorDesign10
                     // stands. Otherwise it is scaled by the largest dowel force over
                     // π·d5tt8sOf86·hkJhDfBjDT, the mantle area of a cylinder, with π written as
                     // 3.1415. Either way the result is written back into the state.
-                    if (state.ExtendedInput.G0vtCgsSjW)
+                    if (state.ExtendedInput.FlagD)
                     {
                         if (state.ExtendedInput.xoVtut7wi2 < 0d)
                         {
@@ -601,7 +601,7 @@ namespace AnchorDesign10
                         }
                         else
                         {
-                            state.ExtendedInput.xoVtut7wi2 = state.ExtendedInput.xoVtut7wi2 * state.SecondaryInput.gjq * 1000d / (3.1415d * state.ExtendedInput.d5tt8sOf86 * state.BaseInput.hkJhDfBjDT);
+                            state.ExtendedInput.xoVtut7wi2 = state.ExtendedInput.xoVtut7wi2 * state.SecondaryInput.RealValue25 * 1000d / (3.1415d * state.ExtendedInput.d5tt8sOf86 * state.BaseInput.RealValue41);
                         }
                         // A negative gkr falls back to xoVtut7wi2, which makes the ratio below
                         // exactly 1.
@@ -611,16 +611,16 @@ namespace AnchorDesign10
                         }
                         // The reduction never exceeds 1. Example: gkr = 8 and xoVtut7wi2 = 10 give
                         // 0.8.
-                        state.ExtendedInput.L1TtWXPdTs = System.Math.Min(state.ExtendedInput.gkr / state.ExtendedInput.xoVtut7wi2, 1d);
+                        state.ExtendedInput.RealValue39 = System.Math.Min(state.ExtendedInput.gkr / state.ExtendedInput.xoVtut7wi2, 1d);
                     }
                     else
                     {
-                        state.ExtendedInput.L1TtWXPdTs = 1d;
+                        state.ExtendedInput.RealValue39 = 1d;
                     }
-                    state.ExtendedInput.gks = 1d;
-                    if (state.ExtendedInput.G0vtCgsSjW)
+                    state.ExtendedInput.RealValue40 = 1d;
+                    if (state.ExtendedInput.FlagD)
                     {
-                        state.FaktorSeis = state.ExtendedInput.gks * state.ExtendedInput.L1TtWXPdTs;
+                        state.FaktorSeis = state.ExtendedInput.RealValue40 * state.ExtendedInput.RealValue39;
                     }
                     else
                     {
@@ -629,36 +629,36 @@ namespace AnchorDesign10
                     // Slot 0 is the largest dowel force over the reduced resistance
                     // VNdhQrgAKt/Q6eXQYmZG. Example: gjq = 12, VNdhQrgAKt = 30, Q6eXQYmZG = 1.5
                     // and factor 1 give 12/20 = 0.6.
-                    if (state.SecondaryInput.gjq / (state.FaktorSeis * state.BaseInput.VNdhQrgAKt / state.BaseInput.Q6eXQYmZG) > state.SecondaryInput.udxVZjvDb[0])
+                    if (state.SecondaryInput.RealValue25 / (state.FaktorSeis * state.BaseInput.RealValue54 / state.BaseInput.RealValue24) > state.SecondaryInput.Vector05[0])
                     {
-                        state.SecondaryInput.udxVZjvDb[0] = state.SecondaryInput.gjq / (state.FaktorSeis * state.BaseInput.VNdhQrgAKt / state.BaseInput.Q6eXQYmZG);
+                        state.SecondaryInput.Vector05[0] = state.SecondaryInput.RealValue25 / (state.FaktorSeis * state.BaseInput.RealValue54 / state.BaseInput.RealValue24);
                     }
-                    state.ExtendedInput.pt0tzOdEBU = 1d;
+                    state.ExtendedInput.RealValue44 = 1d;
                     // A disabled check sets slot 3 to 0, even if an earlier call had raised it.
                     if (!state.BaseInput.dPQp1kZb5)
                     {
-                        state.BaseInput.RpQhs2aV92 = 999999d;
-                        state.SecondaryInput.udxVZjvDb[3] = 0d;
+                        state.BaseInput.RealValue52 = 999999d;
+                        state.SecondaryInput.Vector05[3] = 0d;
                     }
                     else
                     {
-                        if (state.ExtendedInput.G0vtCgsSjW)
+                        if (state.ExtendedInput.FlagD)
                         {
                             // In the seismic case the factor drops to 0.85 when CountPositive
                             // reports more than one.
-                            if (AnchorDesign9.AnchorAnalysis.CountPositive(state.BaseInput.djfhYpO0o0, state.BaseInput.JqmvN7KDi) > 1)
+                            if (AnchorDesign9.AnchorAnalysis.CountPositive(state.BaseInput.CountA, state.BaseInput.Vector04) > 1)
                             {
-                                state.ExtendedInput.pt0tzOdEBU = 0.85d;
+                                state.ExtendedInput.RealValue44 = 0.85d;
                             }
-                            state.FaktorSeis = state.ExtendedInput.pt0tzOdEBU * state.ExtendedInput.L1TtWXPdTs;
+                            state.FaktorSeis = state.ExtendedInput.RealValue44 * state.ExtendedInput.RealValue39;
                         }
                         else
                         {
                             state.FaktorSeis = 1d;
                         }
-                        if (state.SecondaryInput.gjq / (state.FaktorSeis * state.BaseInput.RpQhs2aV92 / state.BaseInput.gjd) > state.SecondaryInput.udxVZjvDb[3])
+                        if (state.SecondaryInput.RealValue25 / (state.FaktorSeis * state.BaseInput.RealValue52 / state.BaseInput.RealValue28) > state.SecondaryInput.Vector05[3])
                         {
-                            state.SecondaryInput.udxVZjvDb[3] = state.SecondaryInput.gjq / (state.FaktorSeis * state.BaseInput.RpQhs2aV92 / state.BaseInput.gjd);
+                            state.SecondaryInput.Vector05[3] = state.SecondaryInput.RealValue25 / (state.FaktorSeis * state.BaseInput.RealValue52 / state.BaseInput.RealValue28);
                         }
                     }
                     state.ExtendedInput.aBnt3ULU1N = 1d;
@@ -666,12 +666,12 @@ namespace AnchorDesign10
                     // and 1.5×). Otherwise the values already in state are used.
                     if (state.ExtendedInput.gko)
                     {
-                        state.BaseInput.P29h8m8sA0 = 3d * state.BaseInput.hkJhDfBjDT;
-                        state.BaseInput.xMVhBka7mP = 1.5d * state.BaseInput.hkJhDfBjDT;
+                        state.BaseInput.P29h8m8sA0 = 3d * state.BaseInput.RealValue41;
+                        state.BaseInput.xMVhBka7mP = 1.5d * state.BaseInput.RealValue41;
                     }
                     // Group tables are 1-based, so group 1 holds dowel 1. With several dowels the
                     // grouping comes from GroupCoincidentPoints, which is given P29h8m8sA0.
-                    if (state.BaseInput.djfhYpO0o0 == 1)
+                    if (state.BaseInput.CountA == 1)
                     {
                         state.ExtendedInput.nI0fksYjp = 1;
                         state.ExtendedInput.ntw5b8eSo[0] = 1;
@@ -680,7 +680,7 @@ namespace AnchorDesign10
                     else
                     {
                         state.KSteuer = 0;
-                        AnchorDesign9.AnchorAnalysis.GroupCoincidentPoints(state.SecondaryInput.hLttBjXdh, state.SecondaryInput.ZlbYnsVXF, state.BaseInput.JqmvN7KDi, state.BaseInput.OXWdLEW9e, state.BaseInput.P29h8m8sA0, state.BaseInput.djfhYpO0o0, state.KSteuer, ref state.ExtendedInput.nI0fksYjp, ref state.ExtendedInput.ntw5b8eSo, ref state.ExtendedInput.H59IhjcJs);
+                        AnchorDesign9.AnchorAnalysis.GroupCoincidentPoints(state.SecondaryInput.Vector02, state.SecondaryInput.Vector03, state.BaseInput.Vector04, state.BaseInput.Vector03, state.BaseInput.P29h8m8sA0, state.BaseInput.CountA, state.KSteuer, ref state.ExtendedInput.nI0fksYjp, ref state.ExtendedInput.ntw5b8eSo, ref state.ExtendedInput.H59IhjcJs);
                     }
                     for (group = 1; group <= state.ExtendedInput.nI0fksYjp; group++)
                     {
@@ -693,15 +693,15 @@ namespace AnchorDesign10
                         for (index = 1; index <= dowelsInGroup; index++)
                         {
                             dowelNumber = state.ExtendedInput.H59IhjcJs[group - 1][index - 1];
-                            state.DuebelSum[group - 1] = state.DuebelSum[group - 1] + state.BaseInput.JqmvN7KDi[dowelNumber - 1];
+                            state.DuebelSum[group - 1] = state.DuebelSum[group - 1] + state.BaseInput.Vector04[dowelNumber - 1];
                         }
                         state.SteuerungSonderfallDreiRaender = 0;
                         // Must run before the overlap and stiffness calls. It sets Hef_Strich,
                         // Scrn_Strich and Ccrn_Strich, which both of those calls take as input.
-                        AnchorDesign9.AnchorAnalysis.ComputeRowInterference(group, state.SteuerungSonderfallDreiRaender, state.XKoordinateC1, state.XKoordinateC3, state.YKoordinateC2, state.YKoordinateC4, state.BaseInput.P29h8m8sA0, state.BaseInput.xMVhBka7mP, state.BaseInput.hkJhDfBjDT, state.BaseInput.gIUhoAbNXG, state.BaseInput.Dwvh6bSgMM, state.BaseInput.oGdh4IsGna, state.BaseInput.eTNhSG1ehQ, state.ExtendedInput.ntw5b8eSo, state.ExtendedInput.H59IhjcJs, state.SecondaryInput.hLttBjXdh, state.SecondaryInput.ZlbYnsVXF, ref state.Hef_Strich, ref state.Scrn_Strich, ref state.Ccrn_Strich, ref state.BaseInput.SAwhpVgEQC);
+                        AnchorDesign9.AnchorAnalysis.ComputeRowInterference(group, state.SteuerungSonderfallDreiRaender, state.XKoordinateC1, state.XKoordinateC3, state.YKoordinateC2, state.YKoordinateC4, state.BaseInput.P29h8m8sA0, state.BaseInput.xMVhBka7mP, state.BaseInput.RealValue41, state.BaseInput.gIUhoAbNXG, state.BaseInput.Dwvh6bSgMM, state.BaseInput.oGdh4IsGna, state.BaseInput.eTNhSG1ehQ, state.ExtendedInput.ntw5b8eSo, state.ExtendedInput.H59IhjcJs, state.SecondaryInput.Vector02, state.SecondaryInput.Vector03, ref state.Hef_Strich, ref state.Scrn_Strich, ref state.Ccrn_Strich, ref state.BaseInput.SAwhpVgEQC);
                         state.KSteuer = 0;
-                        AnchorDesign9.AnchorAnalysis.ComputeOverlapArea(state.BaseInput.JqmvN7KDi, state.SecondaryInput.hLttBjXdh, state.SecondaryInput.ZlbYnsVXF, state.BaseInput.djfhYpO0o0, group, state.KSteuer, state.Scrn_Strich, state.Ccrn_Strich, state.XKoordinateC1, state.XKoordinateC3, state.YKoordinateC2, state.YKoordinateC4, state.ExtendedInput.ntw5b8eSo, state.ExtendedInput.H59IhjcJs, ref state.SecondaryInput.ntw5b8eSo, ref state.SecondaryInput.MmlbUMYVx, ref state.BaseInput.CXZhOG9mId);
-                        AnchorDesign9.AnchorAnalysis.ComputeStiffnessFactors(group, state.Scrn_Strich, state.Ccrn_Strich, state.XKoordinateC1, state.XKoordinateC3, state.YKoordinateC2, state.YKoordinateC4, state.BaseInput.JqmvN7KDi, state.SecondaryInput.hLttBjXdh, state.SecondaryInput.ZlbYnsVXF, state.ExtendedInput.ntw5b8eSo, state.ExtendedInput.H59IhjcJs, ref state.BaseInput.Q76hqyE53p, ref state.BaseInput.LHBhy0xkKq, ref state.BaseInput.JhKh5rokoq, ref state.BaseInput.covhhFsN2R, ref state.BaseInput.apFhtWHwwX);
+                        AnchorDesign9.AnchorAnalysis.ComputeOverlapArea(state.BaseInput.Vector04, state.SecondaryInput.Vector02, state.SecondaryInput.Vector03, state.BaseInput.CountA, group, state.KSteuer, state.Scrn_Strich, state.Ccrn_Strich, state.XKoordinateC1, state.XKoordinateC3, state.YKoordinateC2, state.YKoordinateC4, state.ExtendedInput.ntw5b8eSo, state.ExtendedInput.H59IhjcJs, ref state.SecondaryInput.ntw5b8eSo, ref state.SecondaryInput.MmlbUMYVx, ref state.BaseInput.CXZhOG9mId);
+                        AnchorDesign9.AnchorAnalysis.ComputeStiffnessFactors(group, state.Scrn_Strich, state.Ccrn_Strich, state.XKoordinateC1, state.XKoordinateC3, state.YKoordinateC2, state.YKoordinateC4, state.BaseInput.Vector04, state.SecondaryInput.Vector02, state.SecondaryInput.Vector03, state.ExtendedInput.ntw5b8eSo, state.ExtendedInput.H59IhjcJs, ref state.BaseInput.Q76hqyE53p, ref state.BaseInput.LHBhy0xkKq, ref state.BaseInput.JhKh5rokoq, ref state.BaseInput.covhhFsN2R, ref state.BaseInput.apFhtWHwwX);
                         // The group resistance is the product of the base value, CXZhOG9mId from
                         // ComputeOverlapArea, three factors from ComputeStiffnessFactors, and gjk.
                         state.BaseInput.gji = state.BaseInput.SAwhpVgEQC * state.BaseInput.CXZhOG9mId * state.BaseInput.Q76hqyE53p * state.BaseInput.LHBhy0xkKq * state.BaseInput.JhKh5rokoq * state.BaseInput.gjk;
@@ -713,11 +713,11 @@ namespace AnchorDesign10
                         state.ExtendedInput.gjy[group - 1] = state.BaseInput.JhKh5rokoq;
                         state.ExtendedInput.VWJ3sPsbo[group - 1] = state.BaseInput.gji;
                         state.ExtendedInput.WNPgXJRZ4[group - 1] = state.DuebelSum[group - 1];
-                        if (state.ExtendedInput.G0vtCgsSjW)
+                        if (state.ExtendedInput.FlagD)
                         {
                             // Seismic group factor: 0.85 when CountPositive gives at most one,
                             // 0.75 otherwise.
-                            state.ExtendedInput.wVEtF0cW8t[group - 1] = AnchorDesign9.AnchorAnalysis.CountPositive(state.BaseInput.djfhYpO0o0, state.BaseInput.JqmvN7KDi) <= 1 ? 0.85d : 0.75d;
+                            state.ExtendedInput.wVEtF0cW8t[group - 1] = AnchorDesign9.AnchorAnalysis.CountPositive(state.BaseInput.CountA, state.BaseInput.Vector04) <= 1 ? 0.85d : 0.75d;
                         }
                         else
                         {
@@ -730,17 +730,17 @@ namespace AnchorDesign10
                     // last group of the loop above left in them.
                     for (group = 1; group <= state.ExtendedInput.nI0fksYjp; group++)
                     {
-                        if (state.ExtendedInput.G0vtCgsSjW)
+                        if (state.ExtendedInput.FlagD)
                         {
-                            state.FaktorSeis = state.ExtendedInput.wVEtF0cW8t[group - 1] * state.ExtendedInput.L1TtWXPdTs;
+                            state.FaktorSeis = state.ExtendedInput.wVEtF0cW8t[group - 1] * state.ExtendedInput.RealValue39;
                         }
                         else
                         {
                             state.FaktorSeis = 1d;
                         }
-                        if (state.DuebelSum[group - 1] / (state.FaktorSeis * state.ExtendedInput.VWJ3sPsbo[group - 1] / state.BaseInput.XYhcRYdwJ) > state.SecondaryInput.udxVZjvDb[1])
+                        if (state.DuebelSum[group - 1] / (state.FaktorSeis * state.ExtendedInput.VWJ3sPsbo[group - 1] / state.BaseInput.RealValue27) > state.SecondaryInput.Vector05[1])
                         {
-                            state.SecondaryInput.udxVZjvDb[1] = state.DuebelSum[group - 1] / (state.FaktorSeis * state.ExtendedInput.VWJ3sPsbo[group - 1] / state.BaseInput.XYhcRYdwJ);
+                            state.SecondaryInput.Vector05[1] = state.DuebelSum[group - 1] / (state.FaktorSeis * state.ExtendedInput.VWJ3sPsbo[group - 1] / state.BaseInput.RealValue27);
                             state.ExtendedInput.s8rBlHxDa = group;
                             state.ExtendedInput.udxVZjvDb = 1;
                             state.BaseInput.gji = state.ExtendedInput.VWJ3sPsbo[group - 1];
@@ -765,8 +765,8 @@ namespace AnchorDesign10
                     {
                         // Refreshes A4qteGv2aM. Its copy is taken again at once, so every group
                         // below starts from it.
-                        AnchorDesign9.AnchorAnalysis.CalculateConcreteParameters(ref state.BaseInput.gjk, ref state.BaseInput.xwahdWPjJV, ref discardedResistance, ref state.ExtendedInput.A4qteGv2aM, ref state.BaseInput.gjj, ref state.ExtendedInput.neKtS64bkY, ref state.ExtendedInput.EA7h99qDVL, ref state.ExtendedInput.EcDhctyqy1, ref state.BaseInput.XYhcRYdwJ, ref state.BaseInput.gjd, ref state.ExtendedInput.qt9hKTrRCY, ref state.ExtendedInput.oJqhAiZD0B, state.BaseInput.hkJhDfBjDT, state.ExtendedInput.d5tt8sOf86, state.ExtendedInput.h0GtKm77Qd, state.BaseInput.bVGRMorY4, state.BaseInput.yeJ7ygXfb, state.SecondaryInput.QCtUh74ki, state.ExtendedInput.gko, state.ExtendedInput.G0vtCgsSjW, state.ExtendedInput.UX2EDqXBC);
-                        state.NorkpHerausziehenTR29Original = state.ExtendedInput.A4qteGv2aM;
+                        AnchorDesign9.AnchorAnalysis.CalculateConcreteParameters(ref state.BaseInput.gjk, ref state.BaseInput.xwahdWPjJV, ref discardedResistance, ref state.ExtendedInput.RealValue21, ref state.BaseInput.gjj, ref state.ExtendedInput.neKtS64bkY, ref state.ExtendedInput.EA7h99qDVL, ref state.ExtendedInput.EcDhctyqy1, ref state.BaseInput.RealValue27, ref state.BaseInput.RealValue28, ref state.ExtendedInput.qt9hKTrRCY, ref state.ExtendedInput.oJqhAiZD0B, state.BaseInput.RealValue41, state.ExtendedInput.d5tt8sOf86, state.ExtendedInput.h0GtKm77Qd, state.BaseInput.bVGRMorY4, state.BaseInput.yeJ7ygXfb, state.SecondaryInput.EtagRef, state.ExtendedInput.gko, state.ExtendedInput.FlagD, state.ExtendedInput.UX2EDqXBC);
+                        state.NorkpHerausziehenTR29Original = state.ExtendedInput.RealValue21;
                         // A negative qt9hKTrRCY is derived here as
                         // 20·d5tt8sOf86·√(EcDhctyqy1/7.5), capped at 3·hkJhDfBjDT, and oJqhAiZD0B
                         // is half of it. Example: d5tt8sOf86 = 12, EcDhctyqy1 = 7.5 and hkJhDfBjDT
@@ -774,13 +774,13 @@ namespace AnchorDesign10
                         if (state.ExtendedInput.qt9hKTrRCY < 0d)
                         {
                             state.ExtendedInput.qt9hKTrRCY = 20d * state.ExtendedInput.d5tt8sOf86 * System.Math.Sqrt(state.ExtendedInput.EcDhctyqy1 / 7.5d);
-                            if (state.ExtendedInput.qt9hKTrRCY > 3d * state.BaseInput.hkJhDfBjDT)
+                            if (state.ExtendedInput.qt9hKTrRCY > 3d * state.BaseInput.RealValue41)
                             {
-                                state.ExtendedInput.qt9hKTrRCY = 3d * state.BaseInput.hkJhDfBjDT;
+                                state.ExtendedInput.qt9hKTrRCY = 3d * state.BaseInput.RealValue41;
                             }
                             state.ExtendedInput.oJqhAiZD0B = state.ExtendedInput.qt9hKTrRCY / 2d;
                         }
-                        if (state.BaseInput.djfhYpO0o0 == 1)
+                        if (state.BaseInput.CountA == 1)
                         {
                             state.ExtendedInput.BHVhWlTqkC = 1;
                             state.ExtendedInput.Hxoh07h3TS[0] = 1;
@@ -789,24 +789,24 @@ namespace AnchorDesign10
                         else
                         {
                             state.KSteuer = 0;
-                            AnchorDesign9.AnchorAnalysis.GroupCoincidentPoints(state.SecondaryInput.hLttBjXdh, state.SecondaryInput.ZlbYnsVXF, state.BaseInput.JqmvN7KDi, state.BaseInput.OXWdLEW9e, state.ExtendedInput.qt9hKTrRCY, state.BaseInput.djfhYpO0o0, state.KSteuer, ref state.ExtendedInput.BHVhWlTqkC, ref state.ExtendedInput.Hxoh07h3TS, ref state.ExtendedInput.QqGh3oRA5J);
+                            AnchorDesign9.AnchorAnalysis.GroupCoincidentPoints(state.SecondaryInput.Vector02, state.SecondaryInput.Vector03, state.BaseInput.Vector04, state.BaseInput.Vector03, state.ExtendedInput.qt9hKTrRCY, state.BaseInput.CountA, state.KSteuer, ref state.ExtendedInput.BHVhWlTqkC, ref state.ExtendedInput.Hxoh07h3TS, ref state.ExtendedInput.QqGh3oRA5J);
                         }
                         for (group = 1; group <= state.ExtendedInput.BHVhWlTqkC; group++)
                         {
                             state.DuebelSum[group - 1] = 0d;
                             dowelsInGroup = state.ExtendedInput.Hxoh07h3TS[group - 1];
-                            state.ExtendedInput.A4qteGv2aM = state.NorkpHerausziehenTR29Original;
+                            state.ExtendedInput.RealValue21 = state.NorkpHerausziehenTR29Original;
                             for (index = 1; index <= dowelsInGroup; index++)
                             {
                                 dowelNumber = state.ExtendedInput.QqGh3oRA5J[group - 1][index - 1];
-                                state.DuebelSum[group - 1] = state.DuebelSum[group - 1] + state.BaseInput.JqmvN7KDi[dowelNumber - 1];
+                                state.DuebelSum[group - 1] = state.DuebelSum[group - 1] + state.BaseInput.Vector04[dowelNumber - 1];
                             }
                             // Passed as 1 only in this grouping, and as 0 in all the others.
                             state.SteuerungSonderfallDreiRaender = 1;
-                            AnchorDesign9.AnchorAnalysis.ComputeRowInterference(group, state.SteuerungSonderfallDreiRaender, state.XKoordinateC1, state.XKoordinateC3, state.YKoordinateC2, state.YKoordinateC4, state.ExtendedInput.qt9hKTrRCY, state.ExtendedInput.oJqhAiZD0B, state.BaseInput.hkJhDfBjDT, state.BaseInput.gIUhoAbNXG, state.BaseInput.Dwvh6bSgMM, state.BaseInput.oGdh4IsGna, state.BaseInput.eTNhSG1ehQ, state.ExtendedInput.Hxoh07h3TS, state.ExtendedInput.QqGh3oRA5J, state.SecondaryInput.hLttBjXdh, state.SecondaryInput.ZlbYnsVXF, ref state.Hef_Strich, ref state.Scrn_Strich, ref state.Ccrn_Strich, ref state.ExtendedInput.A4qteGv2aM);
+                            AnchorDesign9.AnchorAnalysis.ComputeRowInterference(group, state.SteuerungSonderfallDreiRaender, state.XKoordinateC1, state.XKoordinateC3, state.YKoordinateC2, state.YKoordinateC4, state.ExtendedInput.qt9hKTrRCY, state.ExtendedInput.oJqhAiZD0B, state.BaseInput.RealValue41, state.BaseInput.gIUhoAbNXG, state.BaseInput.Dwvh6bSgMM, state.BaseInput.oGdh4IsGna, state.BaseInput.eTNhSG1ehQ, state.ExtendedInput.Hxoh07h3TS, state.ExtendedInput.QqGh3oRA5J, state.SecondaryInput.Vector02, state.SecondaryInput.Vector03, ref state.Hef_Strich, ref state.Scrn_Strich, ref state.Ccrn_Strich, ref state.ExtendedInput.RealValue21);
                             state.KSteuer = 0;
-                            AnchorDesign9.AnchorAnalysis.ComputeOverlapArea(state.BaseInput.JqmvN7KDi, state.SecondaryInput.hLttBjXdh, state.SecondaryInput.ZlbYnsVXF, state.BaseInput.djfhYpO0o0, group, state.KSteuer, state.Scrn_Strich, state.Ccrn_Strich, state.XKoordinateC1, state.XKoordinateC3, state.YKoordinateC2, state.YKoordinateC4, state.ExtendedInput.Hxoh07h3TS, state.ExtendedInput.QqGh3oRA5J, ref state.ExtendedInput.i40thQqTk0, ref state.ExtendedInput.jHTtt5jyMY, ref state.ExtendedInput.m6KtYLPOXd);
-                            AnchorDesign9.AnchorAnalysis.ComputeStiffnessFactors(group, state.Scrn_Strich, state.Ccrn_Strich, state.XKoordinateC1, state.XKoordinateC3, state.YKoordinateC2, state.YKoordinateC4, state.BaseInput.JqmvN7KDi, state.SecondaryInput.hLttBjXdh, state.SecondaryInput.ZlbYnsVXF, state.ExtendedInput.Hxoh07h3TS, state.ExtendedInput.QqGh3oRA5J, ref state.ExtendedInput.ZO9tEZYExn, ref state.ExtendedInput.CSqtDUc8GJ, ref state.ExtendedInput.MNJtaxoqIx, ref state.ExtendedInput.KBjt6fb2e6, ref state.ExtendedInput.b44t4MlU3Z);
+                            AnchorDesign9.AnchorAnalysis.ComputeOverlapArea(state.BaseInput.Vector04, state.SecondaryInput.Vector02, state.SecondaryInput.Vector03, state.BaseInput.CountA, group, state.KSteuer, state.Scrn_Strich, state.Ccrn_Strich, state.XKoordinateC1, state.XKoordinateC3, state.YKoordinateC2, state.YKoordinateC4, state.ExtendedInput.Hxoh07h3TS, state.ExtendedInput.QqGh3oRA5J, ref state.ExtendedInput.i40thQqTk0, ref state.ExtendedInput.jHTtt5jyMY, ref state.ExtendedInput.m6KtYLPOXd);
+                            AnchorDesign9.AnchorAnalysis.ComputeStiffnessFactors(group, state.Scrn_Strich, state.Ccrn_Strich, state.XKoordinateC1, state.XKoordinateC3, state.YKoordinateC2, state.YKoordinateC4, state.BaseInput.Vector04, state.SecondaryInput.Vector02, state.SecondaryInput.Vector03, state.ExtendedInput.Hxoh07h3TS, state.ExtendedInput.QqGh3oRA5J, ref state.ExtendedInput.ZO9tEZYExn, ref state.ExtendedInput.CSqtDUc8GJ, ref state.ExtendedInput.MNJtaxoqIx, ref state.ExtendedInput.KBjt6fb2e6, ref state.ExtendedInput.b44t4MlU3Z);
                             state.AnzahlDuebel = state.ExtendedInput.Hxoh07h3TS[group - 1];
                             if ((int)state.BaseInput.yeJ7ygXfb == 1)
                             {
@@ -827,7 +827,7 @@ namespace AnchorDesign10
                             {
                                 state.GruppenfaktorNullHerausziehenTR29 = 1d;
                             }
-                            AnchorDesign9.AnchorAnalysis.ComputeGapForPositiveLoads(state.BaseInput.JqmvN7KDi, state.BaseInput.hDQhTkvyeY, group, state.ExtendedInput.Hxoh07h3TS[group - 1], state.SecondaryInput.hLttBjXdh, state.SecondaryInput.ZlbYnsVXF, state.ExtendedInput.QqGh3oRA5J, state.Scrn_Strich, ref state.MittlererAchsabstand);
+                            AnchorDesign9.AnchorAnalysis.ComputeGapForPositiveLoads(state.BaseInput.Vector04, state.BaseInput.FlagSeven, group, state.ExtendedInput.Hxoh07h3TS[group - 1], state.SecondaryInput.Vector02, state.SecondaryInput.Vector03, state.ExtendedInput.QqGh3oRA5J, state.Scrn_Strich, ref state.MittlererAchsabstand);
                             // Interpolates from that factor down to 1 using the square root of
                             // MittlererAchsabstand over Scrn_Strich. Example: 1.646 with a ratio
                             // of 0.25 gives 1.646 − 0.5·0.646 = 1.323. A ratio above 1 would go
@@ -837,8 +837,8 @@ namespace AnchorDesign10
                             {
                                 state.ExtendedInput.yx8toe8qeY = 1d;
                             }
-                            state.ExtendedInput.oqXhzRiZEo = state.ExtendedInput.A4qteGv2aM * state.ExtendedInput.m6KtYLPOXd * state.ExtendedInput.ZO9tEZYExn * state.ExtendedInput.yx8toe8qeY * state.ExtendedInput.CSqtDUc8GJ * state.ExtendedInput.MNJtaxoqIx * state.BaseInput.gjk;
-                            state.ExtendedInput.TCnGqwNGo[group - 1] = state.ExtendedInput.A4qteGv2aM;
+                            state.ExtendedInput.oqXhzRiZEo = state.ExtendedInput.RealValue21 * state.ExtendedInput.m6KtYLPOXd * state.ExtendedInput.ZO9tEZYExn * state.ExtendedInput.yx8toe8qeY * state.ExtendedInput.CSqtDUc8GJ * state.ExtendedInput.MNJtaxoqIx * state.BaseInput.gjk;
+                            state.ExtendedInput.TCnGqwNGo[group - 1] = state.ExtendedInput.RealValue21;
                             state.ExtendedInput.gjw[group - 1] = state.ExtendedInput.i40thQqTk0;
                             state.ExtendedInput.XYhcRYdwJ[group - 1] = state.ExtendedInput.jHTtt5jyMY;
                             state.ExtendedInput.AFxAiKJId[group - 1] = state.ExtendedInput.ZO9tEZYExn;
@@ -847,11 +847,11 @@ namespace AnchorDesign10
                             state.ExtendedInput.ynR0B9Av3[group - 1] = state.ExtendedInput.MNJtaxoqIx;
                             state.ExtendedInput.g2m2rLsrZ[group - 1] = state.ExtendedInput.oqXhzRiZEo;
                             state.ExtendedInput.QnfztFnD4[group - 1] = state.DuebelSum[group - 1];
-                            if (state.ExtendedInput.G0vtCgsSjW)
+                            if (state.ExtendedInput.FlagD)
                             {
                                 // The seismic factor here is 1 when CountPositive gives at most
                                 // one, 0.85 otherwise.
-                                state.ExtendedInput.aUCtPmsNkx[group - 1] = AnchorDesign9.AnchorAnalysis.CountPositive(state.BaseInput.djfhYpO0o0, state.BaseInput.JqmvN7KDi) <= 1 ? 1d : 0.85d;
+                                state.ExtendedInput.aUCtPmsNkx[group - 1] = AnchorDesign9.AnchorAnalysis.CountPositive(state.BaseInput.CountA, state.BaseInput.Vector04) <= 1 ? 1d : 0.85d;
                             }
                             else
                             {
@@ -860,20 +860,20 @@ namespace AnchorDesign10
                         }
                         for (group = 1; group <= state.ExtendedInput.BHVhWlTqkC; group++)
                         {
-                            if (state.ExtendedInput.G0vtCgsSjW)
+                            if (state.ExtendedInput.FlagD)
                             {
-                                state.FaktorSeis = state.ExtendedInput.aUCtPmsNkx[group - 1] * state.ExtendedInput.L1TtWXPdTs;
+                                state.FaktorSeis = state.ExtendedInput.aUCtPmsNkx[group - 1] * state.ExtendedInput.RealValue39;
                             }
                             else
                             {
                                 state.FaktorSeis = 1d;
                             }
                             // Slot 6 divides by gjd, the same divisor used for slot 3.
-                            if (state.DuebelSum[group - 1] / (state.FaktorSeis * state.ExtendedInput.g2m2rLsrZ[group - 1] / state.BaseInput.gjd) > state.SecondaryInput.udxVZjvDb[6])
+                            if (state.DuebelSum[group - 1] / (state.FaktorSeis * state.ExtendedInput.g2m2rLsrZ[group - 1] / state.BaseInput.RealValue28) > state.SecondaryInput.Vector05[6])
                             {
-                                state.SecondaryInput.udxVZjvDb[6] = state.DuebelSum[group - 1] / (state.FaktorSeis * state.ExtendedInput.g2m2rLsrZ[group - 1] / state.BaseInput.gjd);
+                                state.SecondaryInput.Vector05[6] = state.DuebelSum[group - 1] / (state.FaktorSeis * state.ExtendedInput.g2m2rLsrZ[group - 1] / state.BaseInput.RealValue28);
                                 state.ExtendedInput.oqXhzRiZEo = state.ExtendedInput.g2m2rLsrZ[group - 1];
-                                state.ExtendedInput.A4qteGv2aM = state.ExtendedInput.TCnGqwNGo[group - 1];
+                                state.ExtendedInput.RealValue21 = state.ExtendedInput.TCnGqwNGo[group - 1];
                                 state.ExtendedInput.i40thQqTk0 = state.ExtendedInput.gjw[group - 1];
                                 state.ExtendedInput.jHTtt5jyMY = state.ExtendedInput.XYhcRYdwJ[group - 1];
                                 state.ExtendedInput.m6KtYLPOXd = state.ExtendedInput.i40thQqTk0 / state.ExtendedInput.jHTtt5jyMY;
@@ -897,7 +897,7 @@ namespace AnchorDesign10
                     }
                     // PsiConcrete scales only nf7YDFWFAH and juUYaWKpIj below. A class not listed
                     // here leaves PsiConcrete at whatever the state already holds.
-                    MelvaRa.DesignData.ConcreteETAG concreteClass = state.SecondaryInput.QCtUh74ki;
+                    MelvaRa.DesignData.ConcreteETAG concreteClass = state.SecondaryInput.EtagRef;
                     if (concreteClass == MelvaRa.DesignData.ConcreteETAG.C1520)
                     {
                         state.PsiConcrete = 1d;
@@ -935,7 +935,7 @@ namespace AnchorDesign10
                         // Under gko, ComputeDesignResistance supplies LBWsbJy5g and ubYlkdmD2.
                         // These become the grouping distance and the edge limit for splitting
                         // below.
-                        AnchorDesign9.AnchorAnalysis.ComputeDesignResistance(state.BaseInput.hkJhDfBjDT, state.BaseInput.gEhhNTSKil, state.ExtendedInput.yeJ7ygXfb, state.ExtendedInput.oJqhAiZD0B, state.ExtendedInput.enotGMSFiI, ref state.BaseInput.LBWsbJy5g, ref state.BaseInput.ubYlkdmD2);
+                        AnchorDesign9.AnchorAnalysis.ComputeDesignResistance(state.BaseInput.RealValue41, state.BaseInput.RealValue50, state.ExtendedInput.yeJ7ygXfb, state.ExtendedInput.oJqhAiZD0B, state.ExtendedInput.enotGMSFiI, ref state.BaseInput.LBWsbJy5g, ref state.BaseInput.ubYlkdmD2);
                     }
                     // For enotGMSFiI 6, ubYlkdmD2 is taken from a table keyed by pkdhagbeNH
                     // (matched within ±0.00005 to 8, 10, 12, 16 or 20) and by gEhhNTSKil. Any
@@ -946,56 +946,56 @@ namespace AnchorDesign10
                     {
                         if (state.BaseInput.pkdhagbeNH + 0.00005d > 8d && state.BaseInput.pkdhagbeNH - 0.00005d < 8d)
                         {
-                            if (state.BaseInput.gEhhNTSKil <= 99)
+                            if (state.BaseInput.RealValue50 <= 99)
                             {
-                                state.BaseInput.ubYlkdmD2 = 2.4d * state.BaseInput.hkJhDfBjDT;
+                                state.BaseInput.ubYlkdmD2 = 2.4d * state.BaseInput.RealValue41;
                             }
                             else
                             {
-                                state.BaseInput.ubYlkdmD2 = 2d * state.BaseInput.hkJhDfBjDT;
+                                state.BaseInput.ubYlkdmD2 = 2d * state.BaseInput.RealValue41;
                             }
                         }
                         if (state.BaseInput.pkdhagbeNH + 0.00005d > 10d && state.BaseInput.pkdhagbeNH - 0.00005d < 10d)
                         {
-                            if (state.BaseInput.gEhhNTSKil <= 99)
+                            if (state.BaseInput.RealValue50 <= 99)
                             {
-                                state.BaseInput.ubYlkdmD2 = 2d * state.BaseInput.hkJhDfBjDT;
+                                state.BaseInput.ubYlkdmD2 = 2d * state.BaseInput.RealValue41;
                             }
-                            if (state.BaseInput.gEhhNTSKil > 99 && state.BaseInput.gEhhNTSKil <= 119)
+                            if (state.BaseInput.RealValue50 > 99 && state.BaseInput.RealValue50 <= 119)
                             {
-                                state.BaseInput.ubYlkdmD2 = 2.4d * state.BaseInput.hkJhDfBjDT;
+                                state.BaseInput.ubYlkdmD2 = 2.4d * state.BaseInput.RealValue41;
                             }
-                            if (state.BaseInput.gEhhNTSKil > 119)
+                            if (state.BaseInput.RealValue50 > 119)
                             {
-                                state.BaseInput.ubYlkdmD2 = 1.9d * state.BaseInput.hkJhDfBjDT;
+                                state.BaseInput.ubYlkdmD2 = 1.9d * state.BaseInput.RealValue41;
                             }
                         }
                         if (state.BaseInput.pkdhagbeNH + 0.00005d > 12d && state.BaseInput.pkdhagbeNH - 0.00005d < 12d)
                         {
-                            if (state.BaseInput.gEhhNTSKil <= 119)
+                            if (state.BaseInput.RealValue50 <= 119)
                             {
-                                state.BaseInput.ubYlkdmD2 = 2d * state.BaseInput.hkJhDfBjDT;
+                                state.BaseInput.ubYlkdmD2 = 2d * state.BaseInput.RealValue41;
                             }
-                            if (state.BaseInput.gEhhNTSKil > 119 && state.BaseInput.gEhhNTSKil <= 139)
+                            if (state.BaseInput.RealValue50 > 119 && state.BaseInput.RealValue50 <= 139)
                             {
-                                state.BaseInput.ubYlkdmD2 = 2.1d * state.BaseInput.hkJhDfBjDT;
+                                state.BaseInput.ubYlkdmD2 = 2.1d * state.BaseInput.RealValue41;
                             }
-                            if (state.BaseInput.gEhhNTSKil > 139)
+                            if (state.BaseInput.RealValue50 > 139)
                             {
-                                state.BaseInput.ubYlkdmD2 = 1.5d * state.BaseInput.hkJhDfBjDT;
+                                state.BaseInput.ubYlkdmD2 = 1.5d * state.BaseInput.RealValue41;
                             }
                         }
                         if (state.BaseInput.pkdhagbeNH + 0.00005d > 16d && state.BaseInput.pkdhagbeNH - 0.00005d < 16d)
                         {
-                            state.BaseInput.ubYlkdmD2 = 2d * state.BaseInput.hkJhDfBjDT;
+                            state.BaseInput.ubYlkdmD2 = 2d * state.BaseInput.RealValue41;
                         }
                         if (state.BaseInput.pkdhagbeNH + 0.00005d > 20d && state.BaseInput.pkdhagbeNH - 0.00005d < 20d)
                         {
-                            state.BaseInput.ubYlkdmD2 = 2.4d * state.BaseInput.hkJhDfBjDT;
+                            state.BaseInput.ubYlkdmD2 = 2.4d * state.BaseInput.RealValue41;
                         }
                         state.BaseInput.LBWsbJy5g = 2d * state.BaseInput.ubYlkdmD2;
                     }
-                    if (state.BaseInput.djfhYpO0o0 == 1)
+                    if (state.BaseInput.CountA == 1)
                     {
                         state.ExtendedInput.gjs = 1;
                         state.ExtendedInput.MmlbUMYVx[0] = 1;
@@ -1004,7 +1004,7 @@ namespace AnchorDesign10
                     else
                     {
                         state.KSteuer = 0;
-                        AnchorDesign9.AnchorAnalysis.GroupCoincidentPoints(state.SecondaryInput.hLttBjXdh, state.SecondaryInput.ZlbYnsVXF, state.BaseInput.JqmvN7KDi, state.BaseInput.OXWdLEW9e, state.BaseInput.LBWsbJy5g, state.BaseInput.djfhYpO0o0, state.KSteuer, ref state.ExtendedInput.gjs, ref state.ExtendedInput.MmlbUMYVx, ref state.ExtendedInput.ojSxVWLir);
+                        AnchorDesign9.AnchorAnalysis.GroupCoincidentPoints(state.SecondaryInput.Vector02, state.SecondaryInput.Vector03, state.BaseInput.Vector04, state.BaseInput.Vector03, state.BaseInput.LBWsbJy5g, state.BaseInput.CountA, state.KSteuer, ref state.ExtendedInput.gjs, ref state.ExtendedInput.MmlbUMYVx, ref state.ExtendedInput.ojSxVWLir);
                     }
                     for (group = 1; group <= state.ExtendedInput.gjs; group++)
                     {
@@ -1028,7 +1028,7 @@ namespace AnchorDesign10
                         for (index = 1; index <= dowelsInGroup; index++)
                         {
                             dowelNumber = state.ExtendedInput.ojSxVWLir[group - 1][index - 1];
-                            state.DuebelSum2[group - 1] = state.DuebelSum2[group - 1] + state.BaseInput.JqmvN7KDi[dowelNumber - 1];
+                            state.DuebelSum2[group - 1] = state.DuebelSum2[group - 1] + state.BaseInput.Vector04[dowelNumber - 1];
                         }
                         // Bounding box of the group's dowels. Its smallest distance to the four
                         // edge coordinates decides whether splitting needs a check.
@@ -1040,21 +1040,21 @@ namespace AnchorDesign10
                         for (index = 1; index <= dowelsInGroup; index++)
                         {
                             dowelNumber = state.ExtendedInput.ojSxVWLir[group - 1][index - 1];
-                            if (state.SecondaryInput.hLttBjXdh[dowelNumber - 1] < minX)
+                            if (state.SecondaryInput.Vector02[dowelNumber - 1] < minX)
                             {
-                                minX = state.SecondaryInput.hLttBjXdh[dowelNumber - 1];
+                                minX = state.SecondaryInput.Vector02[dowelNumber - 1];
                             }
-                            if (state.SecondaryInput.hLttBjXdh[dowelNumber - 1] > maxX)
+                            if (state.SecondaryInput.Vector02[dowelNumber - 1] > maxX)
                             {
-                                maxX = state.SecondaryInput.hLttBjXdh[dowelNumber - 1];
+                                maxX = state.SecondaryInput.Vector02[dowelNumber - 1];
                             }
-                            if (state.SecondaryInput.ZlbYnsVXF[dowelNumber - 1] < minY)
+                            if (state.SecondaryInput.Vector03[dowelNumber - 1] < minY)
                             {
-                                minY = state.SecondaryInput.ZlbYnsVXF[dowelNumber - 1];
+                                minY = state.SecondaryInput.Vector03[dowelNumber - 1];
                             }
-                            if (state.SecondaryInput.ZlbYnsVXF[dowelNumber - 1] > maxY)
+                            if (state.SecondaryInput.Vector03[dowelNumber - 1] > maxY)
                             {
-                                maxY = state.SecondaryInput.ZlbYnsVXF[dowelNumber - 1];
+                                maxY = state.SecondaryInput.Vector03[dowelNumber - 1];
                             }
                         }
                         minEdgeDistance = 999999d;
@@ -1086,12 +1086,12 @@ namespace AnchorDesign10
                         }
                         if (state.ExtendedInput.gko)
                         {
-                            if (minEdgeDistance >= 1.2d * state.BaseInput.ubYlkdmD2 && state.BaseInput.gEhhNTSKil >= 2 * state.ExtendedInput.yeJ7ygXfb)
+                            if (minEdgeDistance >= 1.2d * state.BaseInput.ubYlkdmD2 && state.BaseInput.RealValue50 >= 2 * state.ExtendedInput.yeJ7ygXfb)
                             {
                                 checkSplitting = false;
                             }
                         }
-                        else if (minEdgeDistance >= 1.2d * state.BaseInput.ubYlkdmD2 && state.BaseInput.gEhhNTSKil >= 2 * state.BaseInput.hkJhDfBjDT)
+                        else if (minEdgeDistance >= 1.2d * state.BaseInput.ubYlkdmD2 && state.BaseInput.RealValue50 >= 2 * state.BaseInput.RealValue41)
                         {
                             checkSplitting = false;
                         }
@@ -1101,10 +1101,10 @@ namespace AnchorDesign10
                             // its entry as it was.
                             state.ExtendedInput.PnZtcyoWQ9[group - 1] = true;
                             state.SteuerungSonderfallDreiRaender = 0;
-                            AnchorDesign9.AnchorAnalysis.ComputeRowInterference(group, state.SteuerungSonderfallDreiRaender, state.XKoordinateC1, state.XKoordinateC3, state.YKoordinateC2, state.YKoordinateC4, state.BaseInput.LBWsbJy5g, state.BaseInput.ubYlkdmD2, state.BaseInput.hkJhDfBjDT, state.BaseInput.gIUhoAbNXG, state.BaseInput.Dwvh6bSgMM, state.BaseInput.oGdh4IsGna, state.BaseInput.eTNhSG1ehQ, state.ExtendedInput.MmlbUMYVx, state.ExtendedInput.ojSxVWLir, state.SecondaryInput.hLttBjXdh, state.SecondaryInput.ZlbYnsVXF, ref state.Hef_Spalten_Strich, ref state.Scrn_Spalten_Strich, ref state.Ccrn_Spalten_Strich, ref state.BaseInput.giz);
+                            AnchorDesign9.AnchorAnalysis.ComputeRowInterference(group, state.SteuerungSonderfallDreiRaender, state.XKoordinateC1, state.XKoordinateC3, state.YKoordinateC2, state.YKoordinateC4, state.BaseInput.LBWsbJy5g, state.BaseInput.ubYlkdmD2, state.BaseInput.RealValue41, state.BaseInput.gIUhoAbNXG, state.BaseInput.Dwvh6bSgMM, state.BaseInput.oGdh4IsGna, state.BaseInput.eTNhSG1ehQ, state.ExtendedInput.MmlbUMYVx, state.ExtendedInput.ojSxVWLir, state.SecondaryInput.Vector02, state.SecondaryInput.Vector03, ref state.Hef_Spalten_Strich, ref state.Scrn_Spalten_Strich, ref state.Ccrn_Spalten_Strich, ref state.BaseInput.giz);
                             state.KSteuer = 0;
-                            AnchorDesign9.AnchorAnalysis.ComputeOverlapArea(state.BaseInput.JqmvN7KDi, state.SecondaryInput.hLttBjXdh, state.SecondaryInput.ZlbYnsVXF, state.BaseInput.djfhYpO0o0, group, state.KSteuer, state.Scrn_Spalten_Strich, state.Ccrn_Spalten_Strich, state.XKoordinateC1, state.XKoordinateC3, state.YKoordinateC2, state.YKoordinateC4, state.ExtendedInput.MmlbUMYVx, state.ExtendedInput.ojSxVWLir, ref state.SecondaryInput.OXWdLEW9e, ref state.SecondaryInput.JqmvN7KDi, ref state.BaseInput.nI0fksYjp);
-                            AnchorDesign9.AnchorAnalysis.ComputeStiffnessFactors(group, state.Scrn_Spalten_Strich, state.Ccrn_Spalten_Strich, state.XKoordinateC1, state.XKoordinateC3, state.YKoordinateC2, state.YKoordinateC4, state.BaseInput.JqmvN7KDi, state.SecondaryInput.hLttBjXdh, state.SecondaryInput.ZlbYnsVXF, state.ExtendedInput.MmlbUMYVx, state.ExtendedInput.ojSxVWLir, ref state.BaseInput.giy, ref state.BaseInput.tQY6dcucE, ref state.BaseInput.snv4qe0Fu, ref state.BaseInput.covhhFsN2R, ref state.BaseInput.apFhtWHwwX);
+                            AnchorDesign9.AnchorAnalysis.ComputeOverlapArea(state.BaseInput.Vector04, state.SecondaryInput.Vector02, state.SecondaryInput.Vector03, state.BaseInput.CountA, group, state.KSteuer, state.Scrn_Spalten_Strich, state.Ccrn_Spalten_Strich, state.XKoordinateC1, state.XKoordinateC3, state.YKoordinateC2, state.YKoordinateC4, state.ExtendedInput.MmlbUMYVx, state.ExtendedInput.ojSxVWLir, ref state.SecondaryInput.OXWdLEW9e, ref state.SecondaryInput.JqmvN7KDi, ref state.BaseInput.nI0fksYjp);
+                            AnchorDesign9.AnchorAnalysis.ComputeStiffnessFactors(group, state.Scrn_Spalten_Strich, state.Ccrn_Spalten_Strich, state.XKoordinateC1, state.XKoordinateC3, state.YKoordinateC2, state.YKoordinateC4, state.BaseInput.Vector04, state.SecondaryInput.Vector02, state.SecondaryInput.Vector03, state.ExtendedInput.MmlbUMYVx, state.ExtendedInput.ojSxVWLir, ref state.BaseInput.giy, ref state.BaseInput.tQY6dcucE, ref state.BaseInput.snv4qe0Fu, ref state.BaseInput.covhhFsN2R, ref state.BaseInput.apFhtWHwwX);
                             // The factor is (gEhhNTSKil/ExtendedInput.yeJ7ygXfb)^(2/3). Under gko
                             // it is clamped between 1 and
                             // (2·hkJhDfBjDT/ExtendedInput.yeJ7ygXfb)^(2/3), otherwise between 1
@@ -1112,19 +1112,19 @@ namespace AnchorDesign10
                             // gko.
                             if (state.ExtendedInput.gko)
                             {
-                                state.BaseInput.f2YSu4UnY = System.Math.Pow(state.BaseInput.gEhhNTSKil / state.ExtendedInput.yeJ7ygXfb, 0.6666667d);
+                                state.BaseInput.f2YSu4UnY = System.Math.Pow(state.BaseInput.RealValue50 / state.ExtendedInput.yeJ7ygXfb, 0.6666667d);
                                 if (state.BaseInput.f2YSu4UnY < 1d)
                                 {
                                     state.BaseInput.f2YSu4UnY = 1d;
                                 }
-                                if (state.BaseInput.f2YSu4UnY > System.Math.Pow(2d * state.BaseInput.hkJhDfBjDT / state.ExtendedInput.yeJ7ygXfb, 0.6666667d))
+                                if (state.BaseInput.f2YSu4UnY > System.Math.Pow(2d * state.BaseInput.RealValue41 / state.ExtendedInput.yeJ7ygXfb, 0.6666667d))
                                 {
-                                    state.BaseInput.f2YSu4UnY = System.Math.Pow(2d * state.BaseInput.hkJhDfBjDT / state.ExtendedInput.yeJ7ygXfb, 0.6666667d);
+                                    state.BaseInput.f2YSu4UnY = System.Math.Pow(2d * state.BaseInput.RealValue41 / state.ExtendedInput.yeJ7ygXfb, 0.6666667d);
                                 }
                             }
                             else
                             {
-                                state.BaseInput.f2YSu4UnY = System.Math.Pow(state.BaseInput.gEhhNTSKil / state.ExtendedInput.yeJ7ygXfb, 0.6666667d);
+                                state.BaseInput.f2YSu4UnY = System.Math.Pow(state.BaseInput.RealValue50 / state.ExtendedInput.yeJ7ygXfb, 0.6666667d);
                                 if (state.BaseInput.f2YSu4UnY > 1.5d)
                                 {
                                     state.BaseInput.f2YSu4UnY = 1.5d;
@@ -1146,9 +1146,9 @@ namespace AnchorDesign10
                             state.ExtendedInput.pkdhagbeNH[group - 1] = state.BaseInput.f2YSu4UnY;
                             state.ExtendedInput.gkb[group - 1] = state.BaseInput.dQlwVnkCQ;
                             state.ExtendedInput.gIUhoAbNXG[group - 1] = state.DuebelSum2[group - 1];
-                            if (state.ExtendedInput.G0vtCgsSjW)
+                            if (state.ExtendedInput.FlagD)
                             {
-                                state.ExtendedInput.guotMcQVek[group - 1] = AnchorDesign9.AnchorAnalysis.CountPositive(state.BaseInput.djfhYpO0o0, state.BaseInput.JqmvN7KDi) <= 1 ? 1d : 0.85d;
+                                state.ExtendedInput.guotMcQVek[group - 1] = AnchorDesign9.AnchorAnalysis.CountPositive(state.BaseInput.CountA, state.BaseInput.Vector04) <= 1 ? 1d : 0.85d;
                             }
                             else
                             {
@@ -1164,9 +1164,9 @@ namespace AnchorDesign10
                     {
                         if (state.ExtendedInput.PnZtcyoWQ9[group - 1])
                         {
-                            if (state.ExtendedInput.G0vtCgsSjW)
+                            if (state.ExtendedInput.FlagD)
                             {
-                                state.FaktorSeis = state.ExtendedInput.guotMcQVek[group - 1] * state.ExtendedInput.L1TtWXPdTs;
+                                state.FaktorSeis = state.ExtendedInput.guotMcQVek[group - 1] * state.ExtendedInput.RealValue39;
                             }
                             else
                             {
@@ -1175,10 +1175,10 @@ namespace AnchorDesign10
                             // Set as soon as any group was checked, even if that group does not
                             // become governing.
                             state.BaseInput.LR2J15gEe = true;
-                            if (state.ExtendedInput.gIUhoAbNXG[group - 1] / (state.FaktorSeis * state.ExtendedInput.gkb[group - 1] / state.BaseInput.XYhcRYdwJ) > state.SecondaryInput.udxVZjvDb[4])
+                            if (state.ExtendedInput.gIUhoAbNXG[group - 1] / (state.FaktorSeis * state.ExtendedInput.gkb[group - 1] / state.BaseInput.RealValue27) > state.SecondaryInput.Vector05[4])
                             {
-                                maxSplittingUtilization = state.ExtendedInput.gIUhoAbNXG[group - 1] / (state.FaktorSeis * state.ExtendedInput.gkb[group - 1] / state.BaseInput.XYhcRYdwJ);
-                                state.SecondaryInput.udxVZjvDb[4] = state.ExtendedInput.gIUhoAbNXG[group - 1] / (state.FaktorSeis * state.ExtendedInput.gkb[group - 1] / state.BaseInput.XYhcRYdwJ);
+                                maxSplittingUtilization = state.ExtendedInput.gIUhoAbNXG[group - 1] / (state.FaktorSeis * state.ExtendedInput.gkb[group - 1] / state.BaseInput.RealValue27);
+                                state.SecondaryInput.Vector05[4] = state.ExtendedInput.gIUhoAbNXG[group - 1] / (state.FaktorSeis * state.ExtendedInput.gkb[group - 1] / state.BaseInput.RealValue27);
                                 state.ExtendedInput.gmY8iUCtY = group;
                                 state.BaseInput.dQlwVnkCQ = state.ExtendedInput.gkb[group - 1];
                                 state.BaseInput.giz = state.ExtendedInput.gjz[group - 1];
@@ -1254,7 +1254,7 @@ namespace AnchorDesign10
                         // distance gkv.
                         modifiedSpacing = state.ExtendedInput.u5cYf3bhuU;
                         modifiedEdgeDistance = state.ExtendedInput.gkv;
-                        if (state.BaseInput.djfhYpO0o0 == 1)
+                        if (state.BaseInput.CountA == 1)
                         {
                             modifiedGroupCount = 1;
                             modifiedGroupSizes[0] = 1;
@@ -1263,7 +1263,7 @@ namespace AnchorDesign10
                         else
                         {
                             state.KSteuer = 0;
-                            AnchorDesign9.AnchorAnalysis.GroupCoincidentPoints(state.SecondaryInput.hLttBjXdh, state.SecondaryInput.ZlbYnsVXF, state.BaseInput.JqmvN7KDi, state.BaseInput.OXWdLEW9e, modifiedSpacing, state.BaseInput.djfhYpO0o0, state.KSteuer, ref modifiedGroupCount, ref modifiedGroupSizes, ref modifiedGroupDowels);
+                            AnchorDesign9.AnchorAnalysis.GroupCoincidentPoints(state.SecondaryInput.Vector02, state.SecondaryInput.Vector03, state.BaseInput.Vector04, state.BaseInput.Vector03, modifiedSpacing, state.BaseInput.CountA, state.KSteuer, ref modifiedGroupCount, ref modifiedGroupSizes, ref modifiedGroupDowels);
                         }
                         for (group = 1; group <= modifiedGroupCount; group++)
                         {
@@ -1275,7 +1275,7 @@ namespace AnchorDesign10
                             for (index = 1; index <= dowelsInGroup; index++)
                             {
                                 dowelNumber = modifiedGroupDowels[group - 1][index - 1];
-                                modifiedGroupLoads[group - 1] = modifiedGroupLoads[group - 1] + state.BaseInput.JqmvN7KDi[dowelNumber - 1];
+                                modifiedGroupLoads[group - 1] = modifiedGroupLoads[group - 1] + state.BaseInput.Vector04[dowelNumber - 1];
                             }
                             checkModifiedSplitting = true;
                             minX = 999999d;
@@ -1286,21 +1286,21 @@ namespace AnchorDesign10
                             for (index = 1; index <= dowelsInGroup; index++)
                             {
                                 dowelNumber = modifiedGroupDowels[group - 1][index - 1];
-                                if (state.SecondaryInput.hLttBjXdh[dowelNumber - 1] < minX)
+                                if (state.SecondaryInput.Vector02[dowelNumber - 1] < minX)
                                 {
-                                    minX = state.SecondaryInput.hLttBjXdh[dowelNumber - 1];
+                                    minX = state.SecondaryInput.Vector02[dowelNumber - 1];
                                 }
-                                if (state.SecondaryInput.hLttBjXdh[dowelNumber - 1] > maxX)
+                                if (state.SecondaryInput.Vector02[dowelNumber - 1] > maxX)
                                 {
-                                    maxX = state.SecondaryInput.hLttBjXdh[dowelNumber - 1];
+                                    maxX = state.SecondaryInput.Vector02[dowelNumber - 1];
                                 }
-                                if (state.SecondaryInput.ZlbYnsVXF[dowelNumber - 1] < minY)
+                                if (state.SecondaryInput.Vector03[dowelNumber - 1] < minY)
                                 {
-                                    minY = state.SecondaryInput.ZlbYnsVXF[dowelNumber - 1];
+                                    minY = state.SecondaryInput.Vector03[dowelNumber - 1];
                                 }
-                                if (state.SecondaryInput.ZlbYnsVXF[dowelNumber - 1] > maxY)
+                                if (state.SecondaryInput.Vector03[dowelNumber - 1] > maxY)
                                 {
-                                    maxY = state.SecondaryInput.ZlbYnsVXF[dowelNumber - 1];
+                                    maxY = state.SecondaryInput.Vector03[dowelNumber - 1];
                                 }
                             }
                             minEdgeDistance = 999999d;
@@ -1321,7 +1321,7 @@ namespace AnchorDesign10
                                 minEdgeDistance = System.Math.Abs(state.YKoordinateC4 - minY);
                             }
                             // Same edge test as above, but with gkv and always twice hkJhDfBjDT.
-                            if (minEdgeDistance >= 1.2d * modifiedEdgeDistance && state.BaseInput.gEhhNTSKil >= 2d * state.BaseInput.hkJhDfBjDT)
+                            if (minEdgeDistance >= 1.2d * modifiedEdgeDistance && state.BaseInput.RealValue50 >= 2d * state.BaseInput.RealValue41)
                             {
                                 checkModifiedSplitting = false;
                             }
@@ -1333,11 +1333,11 @@ namespace AnchorDesign10
                             {
                                 modifiedGroupChecked[group - 1] = true;
                                 state.SteuerungSonderfallDreiRaender = 0;
-                                AnchorDesign9.AnchorAnalysis.ComputeRowInterference(group, state.SteuerungSonderfallDreiRaender, state.XKoordinateC1, state.XKoordinateC3, state.YKoordinateC2, state.YKoordinateC4, modifiedSpacing, modifiedEdgeDistance, state.BaseInput.hkJhDfBjDT, state.BaseInput.gIUhoAbNXG, state.BaseInput.Dwvh6bSgMM, state.BaseInput.oGdh4IsGna, state.BaseInput.eTNhSG1ehQ, modifiedGroupSizes, modifiedGroupDowels, state.SecondaryInput.hLttBjXdh, state.SecondaryInput.ZlbYnsVXF, ref state.Hef_Spalten_StrichMod, ref state.Scrn_Spalten_StrichMod, ref state.Ccrn_Spalten_StrichMod, ref modifiedBaseResistance);
+                                AnchorDesign9.AnchorAnalysis.ComputeRowInterference(group, state.SteuerungSonderfallDreiRaender, state.XKoordinateC1, state.XKoordinateC3, state.YKoordinateC2, state.YKoordinateC4, modifiedSpacing, modifiedEdgeDistance, state.BaseInput.RealValue41, state.BaseInput.gIUhoAbNXG, state.BaseInput.Dwvh6bSgMM, state.BaseInput.oGdh4IsGna, state.BaseInput.eTNhSG1ehQ, modifiedGroupSizes, modifiedGroupDowels, state.SecondaryInput.Vector02, state.SecondaryInput.Vector03, ref state.Hef_Spalten_StrichMod, ref state.Scrn_Spalten_StrichMod, ref state.Ccrn_Spalten_StrichMod, ref modifiedBaseResistance);
                                 state.KSteuer = 0;
-                                AnchorDesign9.AnchorAnalysis.ComputeOverlapArea(state.BaseInput.JqmvN7KDi, state.SecondaryInput.hLttBjXdh, state.SecondaryInput.ZlbYnsVXF, state.BaseInput.djfhYpO0o0, group, state.KSteuer, state.Scrn_Spalten_StrichMod, state.Ccrn_Spalten_StrichMod, state.XKoordinateC1, state.XKoordinateC3, state.YKoordinateC2, state.YKoordinateC4, modifiedGroupSizes, modifiedGroupDowels, ref modifiedArea, ref modifiedReferenceArea, ref modifiedAreaRatio);
-                                AnchorDesign9.AnchorAnalysis.ComputeStiffnessFactors(group, state.Scrn_Spalten_StrichMod, state.Ccrn_Spalten_StrichMod, state.XKoordinateC1, state.XKoordinateC3, state.YKoordinateC2, state.YKoordinateC4, state.BaseInput.JqmvN7KDi, state.SecondaryInput.hLttBjXdh, state.SecondaryInput.ZlbYnsVXF, modifiedGroupSizes, modifiedGroupDowels, ref modifiedEdgeFactor, ref modifiedShellFactor, ref modifiedEccentricityFactor, ref modifiedExtraFactor1, ref modifiedExtraFactor2);
-                                modifiedThicknessFactor = System.Math.Pow(state.BaseInput.gEhhNTSKil / state.ExtendedInput.yeJ7ygXfb, 0.6666667d);
+                                AnchorDesign9.AnchorAnalysis.ComputeOverlapArea(state.BaseInput.Vector04, state.SecondaryInput.Vector02, state.SecondaryInput.Vector03, state.BaseInput.CountA, group, state.KSteuer, state.Scrn_Spalten_StrichMod, state.Ccrn_Spalten_StrichMod, state.XKoordinateC1, state.XKoordinateC3, state.YKoordinateC2, state.YKoordinateC4, modifiedGroupSizes, modifiedGroupDowels, ref modifiedArea, ref modifiedReferenceArea, ref modifiedAreaRatio);
+                                AnchorDesign9.AnchorAnalysis.ComputeStiffnessFactors(group, state.Scrn_Spalten_StrichMod, state.Ccrn_Spalten_StrichMod, state.XKoordinateC1, state.XKoordinateC3, state.YKoordinateC2, state.YKoordinateC4, state.BaseInput.Vector04, state.SecondaryInput.Vector02, state.SecondaryInput.Vector03, modifiedGroupSizes, modifiedGroupDowels, ref modifiedEdgeFactor, ref modifiedShellFactor, ref modifiedEccentricityFactor, ref modifiedExtraFactor1, ref modifiedExtraFactor2);
+                                modifiedThicknessFactor = System.Math.Pow(state.BaseInput.RealValue50 / state.ExtendedInput.yeJ7ygXfb, 0.6666667d);
                                 if (modifiedThicknessFactor > 1.5d)
                                 {
                                     modifiedThicknessFactor = 1.5d;
@@ -1358,9 +1358,9 @@ namespace AnchorDesign10
                                 modifiedThicknessFactors[group - 1] = modifiedThicknessFactor;
                                 modifiedResistances[group - 1] = modifiedSplittingResistance;
                                 modifiedLoads[group - 1] = modifiedGroupLoads[group - 1];
-                                if (state.ExtendedInput.G0vtCgsSjW)
+                                if (state.ExtendedInput.FlagD)
                                 {
-                                    state.ExtendedInput.m0GtkMVg5X[group - 1] = AnchorDesign9.AnchorAnalysis.CountPositive(state.BaseInput.djfhYpO0o0, state.BaseInput.JqmvN7KDi) <= 1 ? 1d : 0.85d;
+                                    state.ExtendedInput.m0GtkMVg5X[group - 1] = AnchorDesign9.AnchorAnalysis.CountPositive(state.BaseInput.CountA, state.BaseInput.Vector04) <= 1 ? 1d : 0.85d;
                                 }
                                 else
                                 {
@@ -1373,17 +1373,17 @@ namespace AnchorDesign10
                         {
                             if (modifiedGroupChecked[group - 1] == true)
                             {
-                                if (state.ExtendedInput.G0vtCgsSjW)
+                                if (state.ExtendedInput.FlagD)
                                 {
-                                    state.FaktorSeis = state.ExtendedInput.m0GtkMVg5X[group - 1] * state.ExtendedInput.L1TtWXPdTs;
+                                    state.FaktorSeis = state.ExtendedInput.m0GtkMVg5X[group - 1] * state.ExtendedInput.RealValue39;
                                 }
                                 else
                                 {
                                     state.FaktorSeis = 1d;
                                 }
-                                if (modifiedLoads[group - 1] / (state.FaktorSeis * modifiedResistances[group - 1] / state.BaseInput.XYhcRYdwJ) > maxModifiedUtilization)
+                                if (modifiedLoads[group - 1] / (state.FaktorSeis * modifiedResistances[group - 1] / state.BaseInput.RealValue27) > maxModifiedUtilization)
                                 {
-                                    maxModifiedUtilization = modifiedLoads[group - 1] / (state.FaktorSeis * modifiedResistances[group - 1] / state.BaseInput.XYhcRYdwJ);
+                                    maxModifiedUtilization = modifiedLoads[group - 1] / (state.FaktorSeis * modifiedResistances[group - 1] / state.BaseInput.RealValue27);
                                     governingGroup = group;
                                 }
                             }
@@ -1401,19 +1401,19 @@ namespace AnchorDesign10
                         {
                             if (maxModifiedUtilization < 0.005d)
                             {
-                                state.SecondaryInput.udxVZjvDb[4] = 0d;
+                                state.SecondaryInput.Vector05[4] = 0d;
                             }
                             else
                             {
-                                if (state.ExtendedInput.G0vtCgsSjW)
+                                if (state.ExtendedInput.FlagD)
                                 {
-                                    state.FaktorSeis = state.ExtendedInput.m0GtkMVg5X[governingGroup - 1] * state.ExtendedInput.L1TtWXPdTs;
+                                    state.FaktorSeis = state.ExtendedInput.m0GtkMVg5X[governingGroup - 1] * state.ExtendedInput.RealValue39;
                                 }
                                 else
                                 {
                                     state.FaktorSeis = 1d;
                                 }
-                                state.SecondaryInput.udxVZjvDb[4] = modifiedLoads[governingGroup - 1] / (state.FaktorSeis * modifiedResistances[governingGroup - 1] / state.BaseInput.XYhcRYdwJ);
+                                state.SecondaryInput.Vector05[4] = modifiedLoads[governingGroup - 1] / (state.FaktorSeis * modifiedResistances[governingGroup - 1] / state.BaseInput.RealValue27);
                                 state.ExtendedInput.gmY8iUCtY = governingGroup;
                                 state.BaseInput.dQlwVnkCQ = modifiedResistances[governingGroup - 1];
                                 state.BaseInput.giz = modifiedBaseResistances[governingGroup - 1];

@@ -49,13 +49,13 @@ namespace AnchorDesign10
             bool isTriangularLayout = false;
             double[][] closeSpacingFlags = new double[4][];
 
-            state.BaseInput.OX2qjgqKW = true;
+            state.BaseInput.FlagFour = true;
             // Defaults to 1 when the concrete class matches none of the cases below. The
             // edge-failure resistance then uses a square root of 1 instead of the class strength.
             concreteStrength = 1;
             // Maps the concrete class to its cube strength value. Only Math.Sqrt(concreteStrength)
             // in the edge-failure formula reads it.
-            switch (state.SecondaryInput.QCtUh74ki)
+            switch (state.SecondaryInput.EtagRef)
             {
                 case ConcreteETAG.C2025:
                     concreteStrength = 25;
@@ -116,15 +116,15 @@ namespace AnchorDesign10
 
             // Fills the direct-load shares (VLastX/Y) and the torsion shares (VMtX/Y) for each
             // anchor. Every resultant below is the sum of the two.
-            AnchorAnalysis.SolveLinearAdjustment(state.SecondaryInput.hLttBjXdh, state.SecondaryInput.ZlbYnsVXF, state.ExtendedInput.gjv, state.ExtendedInput.QCtUh74ki, state.BaseInput.djfhYpO0o0, state.BaseInput.bVAhkUGZXA, state.BaseInput.QCtUh74ki, state.BaseInput.bkZn9IVxc, state.ExtendedInput.gju, state.ExtendedInput.nymrRZT6R, state.XSchwerpunktAnkerplatte, state.YSchwerpunktAnkerplatte, ref auxValue1, ref auxValue2, ref state.SecondaryInput.snv4qe0Fu, ref state.SecondaryInput.ORKD49yHF, ref state.VLastX, ref state.VLastY, ref state.VMtX, ref state.VMtY, ref state.Duebelquerkraft);
+            AnchorAnalysis.SolveLinearAdjustment(state.SecondaryInput.Vector02, state.SecondaryInput.Vector03, state.ExtendedInput.gjv, state.ExtendedInput.QCtUh74ki, state.BaseInput.CountA, state.BaseInput.bVAhkUGZXA, state.BaseInput.QCtUh74ki, state.BaseInput.bkZn9IVxc, state.ExtendedInput.RealValue03, state.ExtendedInput.RealValue04, state.XSchwerpunktAnkerplatte, state.YSchwerpunktAnkerplatte, ref auxValue1, ref auxValue2, ref state.SecondaryInput.snv4qe0Fu, ref state.SecondaryInput.ORKD49yHF, ref state.VLastX, ref state.VLastY, ref state.VMtX, ref state.VMtY, ref state.Duebelquerkraft);
 
             // An anchor's shear resultant is the vector sum of its load and torsion parts. For
             // example, X = 3 and Y = 4 give 5.
-            for (int i = 1; i <= state.BaseInput.djfhYpO0o0; i++)
+            for (int i = 1; i <= state.BaseInput.CountA; i++)
             {
-                state.BaseInput.ntw5b8eSo[i - 1] = state.VLastX[i - 1] + state.VMtX[i - 1];
-                state.BaseInput.MmlbUMYVx[i - 1] = state.VLastY[i - 1] + state.VMtY[i - 1];
-                state.BaseInput.OXWdLEW9e[i - 1] = Math.Sqrt(state.Parent.Square(state.VLastX[i - 1] + state.VMtX[i - 1]) + state.Parent.Square(state.VLastY[i - 1] + state.VMtY[i - 1]));
+                state.BaseInput.Vector01[i - 1] = state.VLastX[i - 1] + state.VMtX[i - 1];
+                state.BaseInput.Vector02[i - 1] = state.VLastY[i - 1] + state.VMtY[i - 1];
+                state.BaseInput.Vector03[i - 1] = Math.Sqrt(state.Parent.Square(state.VLastX[i - 1] + state.VMtX[i - 1]) + state.Parent.Square(state.VLastY[i - 1] + state.VMtY[i - 1]));
                 resultantLoads[i - 1] = Math.Sqrt(state.Parent.Square(state.VLastX[i - 1] + state.VMtX[i - 1]) + state.Parent.Square(state.VLastY[i - 1] + state.VMtY[i - 1]));
             }
 
@@ -132,7 +132,7 @@ namespace AnchorDesign10
             // its sign. A non-negative one is scaled by ORKD49yHF. When gkt is negative it
             // defaults to that value, which makes the ratio 1. The ratio is capped at 1, so it can
             // only reduce resistance.
-            if (state.ExtendedInput.G0vtCgsSjW)
+            if (state.ExtendedInput.FlagD)
             {
                 if (state.ExtendedInput.CUiYeNmgT2 < 0)
                 {
@@ -148,35 +148,35 @@ namespace AnchorDesign10
                 }
                 // If CUiYeNmgT2 ends at zero, the division gives infinity or NaN before Min is
                 // applied.
-                state.ExtendedInput.ZVAYt85wXm = Math.Min(state.ExtendedInput.gkt / state.ExtendedInput.CUiYeNmgT2, 1);
+                state.ExtendedInput.RealValue36 = Math.Min(state.ExtendedInput.gkt / state.ExtendedInput.CUiYeNmgT2, 1);
             }
             else
             {
-                state.ExtendedInput.ZVAYt85wXm = 1;
+                state.ExtendedInput.RealValue36 = 1;
             }
             // The group factor bQ8Y6xvdWh is applied only to multi-anchor groups that take the
             // branch without a lever arm. A single anchor, or the h4tkxArfF case, uses the plain
             // resistance.
-            if (state.BaseInput.djfhYpO0o0 > 1 && !state.SecondaryInput.h4tkxArfF)
+            if (state.BaseInput.CountA > 1 && !state.SecondaryInput.FlagOne)
             {
-                state.SecondaryInput.U9MPj4lEC = state.ExtendedInput.bQ8Y6xvdWh * state.BaseInput.uJshJqGbFI;
+                state.SecondaryInput.RealValue23 = state.ExtendedInput.bQ8Y6xvdWh * state.BaseInput.uJshJqGbFI;
             }
             else
             {
-                state.SecondaryInput.U9MPj4lEC = state.BaseInput.uJshJqGbFI;
+                state.SecondaryInput.RealValue23 = state.BaseInput.uJshJqGbFI;
             }
             // The seismic reduction for steel is 0.85 for groups and 1 for a single anchor.
-            if (state.ExtendedInput.G0vtCgsSjW && state.BaseInput.djfhYpO0o0 > 1)
+            if (state.ExtendedInput.FlagD && state.BaseInput.CountA > 1)
             {
-                state.ExtendedInput.oIAYYGwfWZ = 0.85;
+                state.ExtendedInput.RealValue48 = 0.85;
             }
             else
             {
-                state.ExtendedInput.oIAYYGwfWZ = 1;
+                state.ExtendedInput.RealValue48 = 1;
             }
-            if (state.ExtendedInput.G0vtCgsSjW)
+            if (state.ExtendedInput.FlagD)
             {
-                state.FaktorSeis = state.ExtendedInput.oIAYYGwfWZ * state.ExtendedInput.RXdtAGkBGn * state.ExtendedInput.ZVAYt85wXm;
+                state.FaktorSeis = state.ExtendedInput.RealValue48 * state.ExtendedInput.RealValue47 * state.ExtendedInput.RealValue36;
             }
             else
             {
@@ -185,14 +185,14 @@ namespace AnchorDesign10
             // Steel utilisation equals the load divided by the design resistance, where design
             // resistance is FaktorSeis × resistance / gjc. For example, load 10, resistance 40,
             // factor 1 and gjc 1.25 give 10 / 32 = 0.3125.
-            state.SecondaryInput.udxVZjvDb[7] = state.SecondaryInput.ORKD49yHF / (state.FaktorSeis * state.SecondaryInput.U9MPj4lEC / state.BaseInput.gjc);
+            state.SecondaryInput.Vector05[7] = state.SecondaryInput.ORKD49yHF / (state.FaktorSeis * state.SecondaryInput.RealValue23 / state.BaseInput.RealValue25);
 
             // The lever-arm branch replaces the utilisation above with a per-anchor bending check
             // whenever any anchor has a non-zero lever arm.
-            if (state.SecondaryInput.h4tkxArfF)
+            if (state.SecondaryInput.FlagOne)
             {
                 bool hasLeverArm = false;
-                for (int i = 1; i <= state.BaseInput.djfhYpO0o0; i++)
+                for (int i = 1; i <= state.BaseInput.CountA; i++)
                 {
                     if (state.SecondaryInput.bkZn9IVxc)
                     {
@@ -201,7 +201,7 @@ namespace AnchorDesign10
                             hasLeverArm = true;
                         }
                     }
-                    else if (state.BaseInput.JqmvN7KDi[i - 1] > 0)
+                    else if (state.BaseInput.Vector04[i - 1] > 0)
                     {
                         hasLeverArm = true;
                     }
@@ -210,70 +210,70 @@ namespace AnchorDesign10
                 // at U9MPj4lEC, so it never exceeds the plain shear resistance.
                 if (!hasLeverArm)
                 {
-                    state.SecondaryInput.ltqOncgBU = state.SecondaryInput.gjr * state.SecondaryInput.OX2qjgqKW / state.SecondaryInput.LR2J15gEe;
-                    if (state.SecondaryInput.ltqOncgBU > state.SecondaryInput.U9MPj4lEC)
+                    state.SecondaryInput.RealValue11 = state.SecondaryInput.gjr * state.SecondaryInput.OX2qjgqKW / state.SecondaryInput.LR2J15gEe;
+                    if (state.SecondaryInput.RealValue11 > state.SecondaryInput.RealValue23)
                     {
-                        state.SecondaryInput.ltqOncgBU = state.SecondaryInput.U9MPj4lEC;
+                        state.SecondaryInput.RealValue11 = state.SecondaryInput.RealValue23;
                     }
                     state.ExtendedInput.gkw = state.SecondaryInput.ORKD49yHF;
                     state.ExtendedInput.h7EY47bf2B = 0;
-                    state.SecondaryInput.udxVZjvDb[7] = state.SecondaryInput.ORKD49yHF / (state.SecondaryInput.ltqOncgBU / state.BaseInput.pfA9IOp9t);
+                    state.SecondaryInput.Vector05[7] = state.SecondaryInput.ORKD49yHF / (state.SecondaryInput.RealValue11 / state.BaseInput.RealValue26);
                 }
                 else
                 {
-                    state.SecondaryInput.ltqOncgBU = 0;
+                    state.SecondaryInput.RealValue11 = 0;
                     if (state.SecondaryInput.bkZn9IVxc)
                     {
-                        for (int i = 1; i <= state.BaseInput.djfhYpO0o0; i++)
+                        for (int i = 1; i <= state.BaseInput.CountA; i++)
                         {
                             // The bending resistance falls linearly as the lever-arm ratio rises.
                             // For example, a ratio of 0.25 leaves 75 % of the full value.
-                            double bendingResistance = state.SecondaryInput.gjr * state.SecondaryInput.OX2qjgqKW * (1 - Math.Abs(state.SecondaryInput.TCnGqwNGo[i - 1]) / (state.BaseInput.VNdhQrgAKt / state.BaseInput.Q6eXQYmZG)) / state.SecondaryInput.LR2J15gEe;
+                            double bendingResistance = state.SecondaryInput.gjr * state.SecondaryInput.OX2qjgqKW * (1 - Math.Abs(state.SecondaryInput.TCnGqwNGo[i - 1]) / (state.BaseInput.RealValue54 / state.BaseInput.RealValue24)) / state.SecondaryInput.LR2J15gEe;
                             // A resistance of zero or less is replaced by a tiny positive value of
                             // load × pfA9IOp9t / 999999. This avoids division by zero and drives
                             // the utilisation to about 999999, so that anchor governs.
                             if (bendingResistance <= 0)
                             {
-                                bendingResistance = state.BaseInput.OXWdLEW9e[i - 1] * state.BaseInput.pfA9IOp9t / 999999;
+                                bendingResistance = state.BaseInput.Vector03[i - 1] * state.BaseInput.RealValue26 / 999999;
                             }
-                            if (bendingResistance > state.SecondaryInput.U9MPj4lEC)
+                            if (bendingResistance > state.SecondaryInput.RealValue23)
                             {
-                                bendingResistance = state.SecondaryInput.U9MPj4lEC;
+                                bendingResistance = state.SecondaryInput.RealValue23;
                             }
                             state.VrksBiegungDuebel[i - 1] = bendingResistance;
                             // Only the worst anchor's resistance, lever arm and load are kept, for
                             // reporting.
-                            if (state.BaseInput.OXWdLEW9e[i - 1] / (bendingResistance / state.BaseInput.pfA9IOp9t) > state.SecondaryInput.udxVZjvDb[7])
+                            if (state.BaseInput.Vector03[i - 1] / (bendingResistance / state.BaseInput.RealValue26) > state.SecondaryInput.Vector05[7])
                             {
-                                state.SecondaryInput.udxVZjvDb[7] = state.BaseInput.OXWdLEW9e[i - 1] / (bendingResistance / state.BaseInput.pfA9IOp9t);
-                                state.SecondaryInput.ltqOncgBU = bendingResistance;
+                                state.SecondaryInput.Vector05[7] = state.BaseInput.Vector03[i - 1] / (bendingResistance / state.BaseInput.RealValue26);
+                                state.SecondaryInput.RealValue11 = bendingResistance;
                                 state.ExtendedInput.h7EY47bf2B = Math.Abs(state.SecondaryInput.TCnGqwNGo[i - 1]);
-                                state.ExtendedInput.gkw = state.BaseInput.OXWdLEW9e[i - 1];
+                                state.ExtendedInput.gkw = state.BaseInput.Vector03[i - 1];
                             }
                         }
                     }
                     else
                     {
-                        for (int i = 1; i <= state.BaseInput.djfhYpO0o0; i++)
+                        for (int i = 1; i <= state.BaseInput.CountA; i++)
                         {
                             // Same as the branch above, but the lever arm comes from the
                             // per-anchor array JqmvN7KDi instead of TCnGqwNGo.
-                            double bendingResistance = state.SecondaryInput.gjr * state.SecondaryInput.OX2qjgqKW * (1 - Math.Abs(state.BaseInput.JqmvN7KDi[i - 1]) / (state.BaseInput.VNdhQrgAKt / state.BaseInput.Q6eXQYmZG)) / state.SecondaryInput.LR2J15gEe;
+                            double bendingResistance = state.SecondaryInput.gjr * state.SecondaryInput.OX2qjgqKW * (1 - Math.Abs(state.BaseInput.Vector04[i - 1]) / (state.BaseInput.RealValue54 / state.BaseInput.RealValue24)) / state.SecondaryInput.LR2J15gEe;
                             if (bendingResistance <= 0)
                             {
-                                bendingResistance = state.BaseInput.OXWdLEW9e[i - 1] * state.BaseInput.pfA9IOp9t / 999999;
+                                bendingResistance = state.BaseInput.Vector03[i - 1] * state.BaseInput.RealValue26 / 999999;
                             }
-                            if (bendingResistance > state.SecondaryInput.U9MPj4lEC)
+                            if (bendingResistance > state.SecondaryInput.RealValue23)
                             {
-                                bendingResistance = state.SecondaryInput.U9MPj4lEC;
+                                bendingResistance = state.SecondaryInput.RealValue23;
                             }
                             state.VrksBiegungDuebel[i - 1] = bendingResistance;
-                            if (state.BaseInput.OXWdLEW9e[i - 1] / (bendingResistance / state.BaseInput.pfA9IOp9t) > state.SecondaryInput.udxVZjvDb[7])
+                            if (state.BaseInput.Vector03[i - 1] / (bendingResistance / state.BaseInput.RealValue26) > state.SecondaryInput.Vector05[7])
                             {
-                                state.SecondaryInput.udxVZjvDb[7] = state.BaseInput.OXWdLEW9e[i - 1] / (bendingResistance / state.BaseInput.pfA9IOp9t);
-                                state.SecondaryInput.ltqOncgBU = bendingResistance;
-                                state.ExtendedInput.h7EY47bf2B = Math.Abs(state.BaseInput.JqmvN7KDi[i - 1]);
-                                state.ExtendedInput.gkw = state.BaseInput.OXWdLEW9e[i - 1];
+                                state.SecondaryInput.Vector05[7] = state.BaseInput.Vector03[i - 1] / (bendingResistance / state.BaseInput.RealValue26);
+                                state.SecondaryInput.RealValue11 = bendingResistance;
+                                state.ExtendedInput.h7EY47bf2B = Math.Abs(state.BaseInput.Vector04[i - 1]);
+                                state.ExtendedInput.gkw = state.BaseInput.Vector03[i - 1];
                             }
                         }
                     }
@@ -286,27 +286,27 @@ namespace AnchorDesign10
             // With more than two anchors and the h0IYso35Pb flag set, and oH5hnf5epv not set, only
             // two anchors are assumed to carry the shear. The resistance becomes 2/n of the group
             // value. For example, four anchors give half.
-            if (state.ExtendedInput.h0IYso35Pb && state.BaseInput.djfhYpO0o0 > 2 && !state.ExtendedInput.oH5hnf5epv)
+            if (state.ExtendedInput.h0IYso35Pb && state.BaseInput.CountA > 2 && !state.ExtendedInput.oH5hnf5epv)
             {
-                if (!state.SecondaryInput.h4tkxArfF)
+                if (!state.SecondaryInput.FlagOne)
                 {
                     state.ExtendedInput.In3Yw6eZoa = true;
-                    state.ExtendedInput.r9YY8sCKR9 = 2 * state.SecondaryInput.U9MPj4lEC / state.BaseInput.djfhYpO0o0;
-                    state.SecondaryInput.udxVZjvDb[7] = state.SecondaryInput.ORKD49yHF / (state.FaktorSeis * state.ExtendedInput.r9YY8sCKR9 / state.BaseInput.gjc);
+                    state.ExtendedInput.r9YY8sCKR9 = 2 * state.SecondaryInput.RealValue23 / state.BaseInput.CountA;
+                    state.SecondaryInput.Vector05[7] = state.SecondaryInput.ORKD49yHF / (state.FaktorSeis * state.ExtendedInput.r9YY8sCKR9 / state.BaseInput.RealValue25);
                 }
                 else
                 {
                     state.ExtendedInput.In3Yw6eZoa = true;
-                    state.ExtendedInput.gkx = 2 * state.SecondaryInput.ltqOncgBU / state.BaseInput.djfhYpO0o0;
+                    state.ExtendedInput.gkx = 2 * state.SecondaryInput.RealValue11 / state.BaseInput.CountA;
                     // A utilisation above 99990 comes from the near-zero resistance fallback. It
                     // is pinned to 99999 instead of being recomputed.
-                    if (state.SecondaryInput.udxVZjvDb[7] > 99990)
+                    if (state.SecondaryInput.Vector05[7] > 99990)
                     {
-                        state.SecondaryInput.udxVZjvDb[7] = 99999;
+                        state.SecondaryInput.Vector05[7] = 99999;
                     }
                     else
                     {
-                        state.SecondaryInput.udxVZjvDb[7] = state.ExtendedInput.gkw / (state.FaktorSeis * state.ExtendedInput.gkx / state.BaseInput.gjc);
+                        state.SecondaryInput.Vector05[7] = state.ExtendedInput.gkw / (state.FaktorSeis * state.ExtendedInput.gkx / state.BaseInput.RealValue25);
                     }
                 }
             }
@@ -323,9 +323,9 @@ namespace AnchorDesign10
                 if (state.ExtendedInput.qt9hKTrRCY < 0)
                 {
                     state.ExtendedInput.RtEhuYjCTW = 20 * state.ExtendedInput.d5tt8sOf86 * Math.Sqrt(state.ExtendedInput.EcDhctyqy1 / 7.5);
-                    if (state.ExtendedInput.RtEhuYjCTW > 3 * state.BaseInput.hkJhDfBjDT)
+                    if (state.ExtendedInput.RtEhuYjCTW > 3 * state.BaseInput.RealValue41)
                     {
-                        state.ExtendedInput.RtEhuYjCTW = 3 * state.BaseInput.hkJhDfBjDT;
+                        state.ExtendedInput.RtEhuYjCTW = 3 * state.BaseInput.RealValue41;
                     }
                 }
                 else
@@ -334,7 +334,7 @@ namespace AnchorDesign10
                 }
                 state.ExtendedInput.PpWh1NqwGt = state.ExtendedInput.RtEhuYjCTW / 2;
                 // A single anchor forms one cluster of one member, so grouping is skipped.
-                if (state.BaseInput.djfhYpO0o0 == 1)
+                if (state.BaseInput.CountA == 1)
                 {
                     state.ExtendedInput.snv4qe0Fu = 1;
                     state.ExtendedInput.JqmvN7KDi[0] = 1;
@@ -343,7 +343,7 @@ namespace AnchorDesign10
                 else
                 {
                     state.KSteuer = 1;
-                    AnchorAnalysis.GroupCoincidentPoints(state.SecondaryInput.hLttBjXdh, state.SecondaryInput.ZlbYnsVXF, state.BaseInput.JqmvN7KDi, state.BaseInput.OXWdLEW9e, state.ExtendedInput.RtEhuYjCTW, state.BaseInput.djfhYpO0o0, state.KSteuer, ref state.ExtendedInput.snv4qe0Fu, ref state.ExtendedInput.JqmvN7KDi, ref state.ExtendedInput.VLum7sFjs);
+                    AnchorAnalysis.GroupCoincidentPoints(state.SecondaryInput.Vector02, state.SecondaryInput.Vector03, state.BaseInput.Vector04, state.BaseInput.Vector03, state.ExtendedInput.RtEhuYjCTW, state.BaseInput.CountA, state.KSteuer, ref state.ExtendedInput.snv4qe0Fu, ref state.ExtendedInput.JqmvN7KDi, ref state.ExtendedInput.VLum7sFjs);
                 }
                 for (int i = 1; i <= 9; i++)
                 {
@@ -354,7 +354,7 @@ namespace AnchorDesign10
                 {
                     // The base value is reset for each cluster because ComputeRowInterference and
                     // the three-edge case reduce it in place.
-                    state.SecondaryInput.nymrRZT6R = state.NorkpHerausziehenTR29Original;
+                    state.SecondaryInput.RealValue26 = state.NorkpHerausziehenTR29Original;
                     AnchorAnalysis.FlagCrossingSegments(group, state.ExtendedInput.JqmvN7KDi, state.ExtendedInput.VLum7sFjs, state.VLastX, state.VLastY, state.VMtX, state.VMtY, state.VLastXD1, state.VLastYD1, state.VMtXD1, state.VMtYD1, state.VLastXD2, state.VLastYD2, state.VMtXD2, state.VMtYD2, crossingLoadsX, crossingLoadsY, ref state.ExtendedInput.NdEhilNN47);
                     if (!state.ExtendedInput.NdEhilNN47[group - 1])
                     {
@@ -362,9 +362,9 @@ namespace AnchorDesign10
                         // later governs.
                         state.ExtendedInput.gke = true;
                         state.SteuerungSonderfallDreiRaender = 1;
-                        AnchorAnalysis.ComputeRowInterference(group, state.SteuerungSonderfallDreiRaender, state.XKoordinateC1, state.XKoordinateC3, state.YKoordinateC2, state.YKoordinateC4, state.ExtendedInput.RtEhuYjCTW, state.ExtendedInput.PpWh1NqwGt, state.BaseInput.hkJhDfBjDT, state.BaseInput.gIUhoAbNXG, state.BaseInput.Dwvh6bSgMM, state.BaseInput.oGdh4IsGna, state.BaseInput.eTNhSG1ehQ, state.ExtendedInput.JqmvN7KDi, state.ExtendedInput.VLum7sFjs, state.SecondaryInput.hLttBjXdh, state.SecondaryInput.ZlbYnsVXF, ref state.Hef_Strich, ref state.Scrn_Strich, ref state.Ccrn_Strich, ref state.SecondaryInput.nymrRZT6R);
+                        AnchorAnalysis.ComputeRowInterference(group, state.SteuerungSonderfallDreiRaender, state.XKoordinateC1, state.XKoordinateC3, state.YKoordinateC2, state.YKoordinateC4, state.ExtendedInput.RtEhuYjCTW, state.ExtendedInput.PpWh1NqwGt, state.BaseInput.RealValue41, state.BaseInput.gIUhoAbNXG, state.BaseInput.Dwvh6bSgMM, state.BaseInput.oGdh4IsGna, state.BaseInput.eTNhSG1ehQ, state.ExtendedInput.JqmvN7KDi, state.ExtendedInput.VLum7sFjs, state.SecondaryInput.Vector02, state.SecondaryInput.Vector03, ref state.Hef_Strich, ref state.Scrn_Strich, ref state.Ccrn_Strich, ref state.SecondaryInput.RealValue26);
                         state.KSteuer = 1;
-                        AnchorAnalysis.ComputeOverlapArea(state.BaseInput.JqmvN7KDi, state.SecondaryInput.hLttBjXdh, state.SecondaryInput.ZlbYnsVXF, state.BaseInput.djfhYpO0o0, group, state.KSteuer, state.Scrn_Strich, state.Ccrn_Strich, state.XKoordinateC1, state.XKoordinateC3, state.YKoordinateC2, state.YKoordinateC4, state.ExtendedInput.JqmvN7KDi, state.ExtendedInput.VLum7sFjs, ref state.SecondaryInput.VLum7sFjs, ref state.SecondaryInput.xAjFOep5T, ref state.BaseInput.hLttBjXdh);
+                        AnchorAnalysis.ComputeOverlapArea(state.BaseInput.Vector04, state.SecondaryInput.Vector02, state.SecondaryInput.Vector03, state.BaseInput.CountA, group, state.KSteuer, state.Scrn_Strich, state.Ccrn_Strich, state.XKoordinateC1, state.XKoordinateC3, state.YKoordinateC2, state.YKoordinateC4, state.ExtendedInput.JqmvN7KDi, state.ExtendedInput.VLum7sFjs, ref state.SecondaryInput.VLum7sFjs, ref state.SecondaryInput.xAjFOep5T, ref state.BaseInput.hLttBjXdh);
                         double minX = 999999;
                         double minY = 999999;
                         double maxX = -999999;
@@ -381,30 +381,30 @@ namespace AnchorDesign10
                         for (int k = 1; k <= anchorCount; k++)
                         {
                             int anchor = state.ExtendedInput.VLum7sFjs[group - 1][k - 1];
-                            if (state.SecondaryInput.hLttBjXdh[anchor - 1] < minX)
+                            if (state.SecondaryInput.Vector02[anchor - 1] < minX)
                             {
-                                minX = state.SecondaryInput.hLttBjXdh[anchor - 1];
+                                minX = state.SecondaryInput.Vector02[anchor - 1];
                             }
-                            if (state.SecondaryInput.hLttBjXdh[anchor - 1] > maxX)
+                            if (state.SecondaryInput.Vector02[anchor - 1] > maxX)
                             {
-                                maxX = state.SecondaryInput.hLttBjXdh[anchor - 1];
+                                maxX = state.SecondaryInput.Vector02[anchor - 1];
                             }
-                            if (state.SecondaryInput.ZlbYnsVXF[anchor - 1] < minY)
+                            if (state.SecondaryInput.Vector03[anchor - 1] < minY)
                             {
-                                minY = state.SecondaryInput.ZlbYnsVXF[anchor - 1];
+                                minY = state.SecondaryInput.Vector03[anchor - 1];
                             }
-                            if (state.SecondaryInput.ZlbYnsVXF[anchor - 1] > maxY)
+                            if (state.SecondaryInput.Vector03[anchor - 1] > maxY)
                             {
-                                maxY = state.SecondaryInput.ZlbYnsVXF[anchor - 1];
+                                maxY = state.SecondaryInput.Vector03[anchor - 1];
                             }
                             sumLoadX = sumLoadX + state.VLastX[anchor - 1] + state.VMtX[anchor - 1];
                             sumLoadY = sumLoadY + state.VLastY[anchor - 1] + state.VMtY[anchor - 1];
                             // Load-weighted centres. Each X is weighted by the Y force and each Y
                             // by the X force, giving the line of action of the resultant shear.
-                            loadCenterX += state.SecondaryInput.hLttBjXdh[anchor - 1] * (state.VLastY[anchor - 1] + state.VMtY[anchor - 1]);
-                            loadCenterY += state.SecondaryInput.ZlbYnsVXF[anchor - 1] * (state.VLastX[anchor - 1] + state.VMtX[anchor - 1]);
-                            state.Sux = state.Sux + state.SecondaryInput.hLttBjXdh[anchor - 1];
-                            state.Suy = state.Suy + state.SecondaryInput.ZlbYnsVXF[anchor - 1];
+                            loadCenterX += state.SecondaryInput.Vector02[anchor - 1] * (state.VLastY[anchor - 1] + state.VMtY[anchor - 1]);
+                            loadCenterY += state.SecondaryInput.Vector03[anchor - 1] * (state.VLastX[anchor - 1] + state.VMtX[anchor - 1]);
+                            state.Sux = state.Sux + state.SecondaryInput.Vector02[anchor - 1];
+                            state.Suy = state.Suy + state.SecondaryInput.Vector03[anchor - 1];
                         }
                         state.Sux = state.Sux / anchorCount;
                         state.Suy = state.Suy / anchorCount;
@@ -536,7 +536,7 @@ namespace AnchorDesign10
                         {
                             state.GruppenfaktorNullPryoutTR29 = 1;
                         }
-                        AnchorAnalysis.ComputeGapForSelectedRows(state.BaseInput.hDQhTkvyeY, group, state.ExtendedInput.JqmvN7KDi[group - 1], state.SecondaryInput.hLttBjXdh, state.SecondaryInput.ZlbYnsVXF, state.ExtendedInput.VLum7sFjs, state.Scrn_Strich, ref state.MittlererAchsabstand);
+                        AnchorAnalysis.ComputeGapForSelectedRows(state.BaseInput.FlagSeven, group, state.ExtendedInput.JqmvN7KDi[group - 1], state.SecondaryInput.Vector02, state.SecondaryInput.Vector03, state.ExtendedInput.VLum7sFjs, state.Scrn_Strich, ref state.MittlererAchsabstand);
                         // Reduces the group factor toward 1 as the mean spacing nears s_cr.
                         state.ExtendedInput.ZpQtBHFnuc = state.GruppenfaktorNullPryoutTR29 - Math.Sqrt(state.MittlererAchsabstand / state.Scrn_Strich) * (state.GruppenfaktorNullPryoutTR29 - 1);
                         if (state.ExtendedInput.ZpQtBHFnuc < 1)
@@ -545,10 +545,10 @@ namespace AnchorDesign10
                         }
                         // The group resistance is the product of the base value, area ratio, edge
                         // factor, group factor, both eccentricity factors, gjk and UX2EDqXBC.
-                        state.BaseInput.CG0a5it7m = state.SecondaryInput.nymrRZT6R * state.BaseInput.hLttBjXdh * state.BaseInput.ZlbYnsVXF * state.ExtendedInput.ZpQtBHFnuc * state.SecondaryInput.CG0a5it7m * state.SecondaryInput.nI0fksYjp * state.BaseInput.gjk * state.BaseInput.UX2EDqXBC;
+                        state.BaseInput.CG0a5it7m = state.SecondaryInput.RealValue26 * state.BaseInput.hLttBjXdh * state.BaseInput.ZlbYnsVXF * state.ExtendedInput.ZpQtBHFnuc * state.SecondaryInput.CG0a5it7m * state.SecondaryInput.nI0fksYjp * state.BaseInput.gjk * state.BaseInput.UX2EDqXBC;
                         // The components are stored per cluster so the governing cluster can be
                         // reported afterwards.
-                        state.ExtendedInput.gkj[group - 1] = state.SecondaryInput.nymrRZT6R;
+                        state.ExtendedInput.gkj[group - 1] = state.SecondaryInput.RealValue26;
                         state.ExtendedInput.c1Jtwcg34b[group - 1] = state.SecondaryInput.VLum7sFjs;
                         state.ExtendedInput.n0lts9hK84[group - 1] = state.SecondaryInput.xAjFOep5T;
                         state.ExtendedInput.Eo9tl8rLcK[group - 1] = state.BaseInput.ZlbYnsVXF;
@@ -558,12 +558,12 @@ namespace AnchorDesign10
                         state.ExtendedInput.gkk[group - 1] = state.BaseInput.CG0a5it7m;
                         state.BaseInput.TCnGqwNGo = Math.Sqrt(state.Parent.Square(sumLoadX) + state.Parent.Square(sumLoadY));
                         state.ExtendedInput.gkl[group - 1] = state.BaseInput.TCnGqwNGo;
-                        if (state.ExtendedInput.G0vtCgsSjW)
+                        if (state.ExtendedInput.FlagD)
                         {
                             // The seismic reduction is 0.85 for one anchor and 0.75 for groups. It
                             // is combined with RXdtAGkBGn and the ratio ZVAYt85wXm.
-                            state.ExtendedInput.WLRt7DphKa[group - 1] = state.BaseInput.djfhYpO0o0 <= 1 ? 0.85 : 0.75;
-                            state.FaktorSeis = state.ExtendedInput.WLRt7DphKa[group - 1] * state.ExtendedInput.RXdtAGkBGn * state.ExtendedInput.ZVAYt85wXm;
+                            state.ExtendedInput.WLRt7DphKa[group - 1] = state.BaseInput.CountA <= 1 ? 0.85 : 0.75;
+                            state.FaktorSeis = state.ExtendedInput.WLRt7DphKa[group - 1] * state.ExtendedInput.RealValue47 * state.ExtendedInput.RealValue36;
                         }
                         else
                         {
@@ -571,9 +571,9 @@ namespace AnchorDesign10
                             state.FaktorSeis = 1;
                         }
                         // The `>=` lets a later case of equal utilisation take over as governing.
-                        if (state.ExtendedInput.gkl[group - 1] / (state.FaktorSeis * state.ExtendedInput.gkk[group - 1] / state.SecondaryInput.gjo) >= state.SecondaryInput.udxVZjvDb[10])
+                        if (state.ExtendedInput.gkl[group - 1] / (state.FaktorSeis * state.ExtendedInput.gkk[group - 1] / state.SecondaryInput.RealValue04) >= state.SecondaryInput.Vector05[10])
                         {
-                            state.SecondaryInput.udxVZjvDb[10] = state.ExtendedInput.gkl[group - 1] / (state.FaktorSeis * state.ExtendedInput.gkk[group - 1] / state.SecondaryInput.gjo);
+                            state.SecondaryInput.Vector05[10] = state.ExtendedInput.gkl[group - 1] / (state.FaktorSeis * state.ExtendedInput.gkk[group - 1] / state.SecondaryInput.RealValue04);
                             state.ExtendedInput.gjt = group;
                             state.ExtendedInput.gke = true;
                             state.ExtendedInput.gkf = state.Hef_Strich;
@@ -599,10 +599,10 @@ namespace AnchorDesign10
                         for (int k = 1; k <= anchorCount; k++)
                         {
                             int anchor = state.ExtendedInput.VLum7sFjs[group - 1][k - 1];
-                            state.X1 = Math.Max(state.SecondaryInput.hLttBjXdh[anchor - 1] - state.ExtendedInput.PpWh1NqwGt, state.XKoordinateC1);
-                            state.Y1 = Math.Max(state.SecondaryInput.ZlbYnsVXF[anchor - 1] - state.ExtendedInput.PpWh1NqwGt, state.YKoordinateC4);
-                            state.X2 = Math.Min(state.SecondaryInput.hLttBjXdh[anchor - 1] + state.ExtendedInput.PpWh1NqwGt, state.XKoordinateC3);
-                            state.Y2 = Math.Min(state.SecondaryInput.ZlbYnsVXF[anchor - 1] + state.ExtendedInput.PpWh1NqwGt, state.YKoordinateC2);
+                            state.X1 = Math.Max(state.SecondaryInput.Vector02[anchor - 1] - state.ExtendedInput.PpWh1NqwGt, state.XKoordinateC1);
+                            state.Y1 = Math.Max(state.SecondaryInput.Vector03[anchor - 1] - state.ExtendedInput.PpWh1NqwGt, state.YKoordinateC4);
+                            state.X2 = Math.Min(state.SecondaryInput.Vector02[anchor - 1] + state.ExtendedInput.PpWh1NqwGt, state.XKoordinateC3);
+                            state.Y2 = Math.Min(state.SecondaryInput.Vector03[anchor - 1] + state.ExtendedInput.PpWh1NqwGt, state.YKoordinateC2);
                             integrator.AddElement(anchor, state.X1, state.Y1, state.X2, state.Y2);
                         }
                         state.ExtendedInput.gke = false;
@@ -611,36 +611,36 @@ namespace AnchorDesign10
                             int anchor = state.ExtendedInput.VLum7sFjs[group - 1][k - 1];
                             int nearEdgeCount = 0;
                             double maxEdgeDistance = 0;
-                            if (Math.Abs(state.SecondaryInput.hLttBjXdh[anchor - 1] - state.XKoordinateC1) <= state.ExtendedInput.PpWh1NqwGt)
+                            if (Math.Abs(state.SecondaryInput.Vector02[anchor - 1] - state.XKoordinateC1) <= state.ExtendedInput.PpWh1NqwGt)
                             {
                                 nearEdgeCount++;
-                                if (Math.Abs(state.SecondaryInput.hLttBjXdh[anchor - 1] - state.XKoordinateC1) > maxEdgeDistance)
+                                if (Math.Abs(state.SecondaryInput.Vector02[anchor - 1] - state.XKoordinateC1) > maxEdgeDistance)
                                 {
-                                    maxEdgeDistance = Math.Abs(state.SecondaryInput.hLttBjXdh[anchor - 1] - state.XKoordinateC1);
+                                    maxEdgeDistance = Math.Abs(state.SecondaryInput.Vector02[anchor - 1] - state.XKoordinateC1);
                                 }
                             }
-                            if (Math.Abs(state.SecondaryInput.ZlbYnsVXF[anchor - 1] - state.YKoordinateC2) <= state.ExtendedInput.PpWh1NqwGt)
+                            if (Math.Abs(state.SecondaryInput.Vector03[anchor - 1] - state.YKoordinateC2) <= state.ExtendedInput.PpWh1NqwGt)
                             {
                                 nearEdgeCount++;
-                                if (Math.Abs(state.SecondaryInput.ZlbYnsVXF[anchor - 1] - state.YKoordinateC2) > maxEdgeDistance)
+                                if (Math.Abs(state.SecondaryInput.Vector03[anchor - 1] - state.YKoordinateC2) > maxEdgeDistance)
                                 {
-                                    maxEdgeDistance = Math.Abs(state.SecondaryInput.ZlbYnsVXF[anchor - 1] - state.YKoordinateC2);
+                                    maxEdgeDistance = Math.Abs(state.SecondaryInput.Vector03[anchor - 1] - state.YKoordinateC2);
                                 }
                             }
-                            if (Math.Abs(state.SecondaryInput.hLttBjXdh[anchor - 1] - state.XKoordinateC3) <= state.ExtendedInput.PpWh1NqwGt)
+                            if (Math.Abs(state.SecondaryInput.Vector02[anchor - 1] - state.XKoordinateC3) <= state.ExtendedInput.PpWh1NqwGt)
                             {
                                 nearEdgeCount++;
-                                if (Math.Abs(state.SecondaryInput.hLttBjXdh[anchor - 1] - state.XKoordinateC3) > maxEdgeDistance)
+                                if (Math.Abs(state.SecondaryInput.Vector02[anchor - 1] - state.XKoordinateC3) > maxEdgeDistance)
                                 {
-                                    maxEdgeDistance = Math.Abs(state.SecondaryInput.hLttBjXdh[anchor - 1] - state.XKoordinateC3);
+                                    maxEdgeDistance = Math.Abs(state.SecondaryInput.Vector02[anchor - 1] - state.XKoordinateC3);
                                 }
                             }
-                            if (Math.Abs(state.SecondaryInput.ZlbYnsVXF[anchor - 1] - state.YKoordinateC4) <= state.ExtendedInput.PpWh1NqwGt)
+                            if (Math.Abs(state.SecondaryInput.Vector03[anchor - 1] - state.YKoordinateC4) <= state.ExtendedInput.PpWh1NqwGt)
                             {
                                 nearEdgeCount++;
-                                if (Math.Abs(state.SecondaryInput.ZlbYnsVXF[anchor - 1] - state.YKoordinateC4) > maxEdgeDistance)
+                                if (Math.Abs(state.SecondaryInput.Vector03[anchor - 1] - state.YKoordinateC4) > maxEdgeDistance)
                                 {
-                                    maxEdgeDistance = Math.Abs(state.SecondaryInput.ZlbYnsVXF[anchor - 1] - state.YKoordinateC4);
+                                    maxEdgeDistance = Math.Abs(state.SecondaryInput.Vector03[anchor - 1] - state.YKoordinateC4);
                                 }
                             }
                             // An anchor within half-spacing of three or more edges gets its
@@ -648,8 +648,8 @@ namespace AnchorDesign10
                             // largest such edge distance.
                             if (nearEdgeCount >= 3)
                             {
-                                state.Hef_Strich = state.BaseInput.hkJhDfBjDT * maxEdgeDistance / state.ExtendedInput.PpWh1NqwGt;
-                                state.SecondaryInput.nymrRZT6R = state.NorkpHerausziehenTR29Original * state.Hef_Strich / state.BaseInput.hkJhDfBjDT;
+                                state.Hef_Strich = state.BaseInput.RealValue41 * maxEdgeDistance / state.ExtendedInput.PpWh1NqwGt;
+                                state.SecondaryInput.RealValue26 = state.NorkpHerausziehenTR29Original * state.Hef_Strich / state.BaseInput.RealValue41;
                                 state.Ccrn_Strich = maxEdgeDistance;
                                 state.Scrn_Strich = 2 * maxEdgeDistance;
                             }
@@ -657,8 +657,8 @@ namespace AnchorDesign10
                             {
                                 state.Scrn_Strich = state.ExtendedInput.RtEhuYjCTW;
                                 state.Ccrn_Strich = state.ExtendedInput.PpWh1NqwGt;
-                                state.Hef_Strich = state.BaseInput.hkJhDfBjDT;
-                                state.SecondaryInput.nymrRZT6R = state.NorkpHerausziehenTR29Original;
+                                state.Hef_Strich = state.BaseInput.RealValue41;
+                                state.SecondaryInput.RealValue26 = state.NorkpHerausziehenTR29Original;
                             }
                             double projectedArea = integrator.GetWeightSumForId(anchor);
                             double referenceArea = state.Parent.Square(state.Scrn_Strich);
@@ -666,21 +666,21 @@ namespace AnchorDesign10
                             // If no edge is closer than c_cr, the distance stays at 999999 and the
                             // factor caps at 1.
                             double minEdgeDistance = 999999;
-                            if (Math.Abs(state.SecondaryInput.hLttBjXdh[anchor - 1] - state.XKoordinateC1) < state.Ccrn_Strich && Math.Abs(state.SecondaryInput.hLttBjXdh[anchor - 1] - state.XKoordinateC1) < minEdgeDistance)
+                            if (Math.Abs(state.SecondaryInput.Vector02[anchor - 1] - state.XKoordinateC1) < state.Ccrn_Strich && Math.Abs(state.SecondaryInput.Vector02[anchor - 1] - state.XKoordinateC1) < minEdgeDistance)
                             {
-                                minEdgeDistance = Math.Abs(state.SecondaryInput.hLttBjXdh[anchor - 1] - state.XKoordinateC1);
+                                minEdgeDistance = Math.Abs(state.SecondaryInput.Vector02[anchor - 1] - state.XKoordinateC1);
                             }
-                            if (Math.Abs(state.SecondaryInput.hLttBjXdh[anchor - 1] - state.XKoordinateC3) < state.Ccrn_Strich && Math.Abs(state.SecondaryInput.hLttBjXdh[anchor - 1] - state.XKoordinateC3) < minEdgeDistance)
+                            if (Math.Abs(state.SecondaryInput.Vector02[anchor - 1] - state.XKoordinateC3) < state.Ccrn_Strich && Math.Abs(state.SecondaryInput.Vector02[anchor - 1] - state.XKoordinateC3) < minEdgeDistance)
                             {
-                                minEdgeDistance = Math.Abs(state.SecondaryInput.hLttBjXdh[anchor - 1] - state.XKoordinateC3);
+                                minEdgeDistance = Math.Abs(state.SecondaryInput.Vector02[anchor - 1] - state.XKoordinateC3);
                             }
-                            if (Math.Abs(state.SecondaryInput.ZlbYnsVXF[anchor - 1] - state.YKoordinateC2) < state.Ccrn_Strich && Math.Abs(state.SecondaryInput.ZlbYnsVXF[anchor - 1] - state.YKoordinateC2) < minEdgeDistance)
+                            if (Math.Abs(state.SecondaryInput.Vector03[anchor - 1] - state.YKoordinateC2) < state.Ccrn_Strich && Math.Abs(state.SecondaryInput.Vector03[anchor - 1] - state.YKoordinateC2) < minEdgeDistance)
                             {
-                                minEdgeDistance = Math.Abs(state.SecondaryInput.ZlbYnsVXF[anchor - 1] - state.YKoordinateC2);
+                                minEdgeDistance = Math.Abs(state.SecondaryInput.Vector03[anchor - 1] - state.YKoordinateC2);
                             }
-                            if (Math.Abs(state.SecondaryInput.ZlbYnsVXF[anchor - 1] - state.YKoordinateC4) < state.Ccrn_Strich && Math.Abs(state.SecondaryInput.ZlbYnsVXF[anchor - 1] - state.YKoordinateC4) < minEdgeDistance)
+                            if (Math.Abs(state.SecondaryInput.Vector03[anchor - 1] - state.YKoordinateC4) < state.Ccrn_Strich && Math.Abs(state.SecondaryInput.Vector03[anchor - 1] - state.YKoordinateC4) < minEdgeDistance)
                             {
-                                minEdgeDistance = Math.Abs(state.SecondaryInput.ZlbYnsVXF[anchor - 1] - state.YKoordinateC4);
+                                minEdgeDistance = Math.Abs(state.SecondaryInput.Vector03[anchor - 1] - state.YKoordinateC4);
                             }
                             double edgeFactor = 0.7 + 0.3 * minEdgeDistance / state.Ccrn_Strich;
                             if (edgeFactor > 1)
@@ -690,8 +690,8 @@ namespace AnchorDesign10
                             // There is no group effect in the per-anchor check, so the group and
                             // eccentricity factors are fixed at 1.
                             state.ExtendedInput.ZpQtBHFnuc = 1;
-                            double resistance = state.SecondaryInput.nymrRZT6R * areaRatio * edgeFactor * state.BaseInput.gjk * state.BaseInput.UX2EDqXBC;
-                            state.ExtendedInput.i9gtyPu9k8[anchor - 1] = state.SecondaryInput.nymrRZT6R;
+                            double resistance = state.SecondaryInput.RealValue26 * areaRatio * edgeFactor * state.BaseInput.gjk * state.BaseInput.UX2EDqXBC;
+                            state.ExtendedInput.i9gtyPu9k8[anchor - 1] = state.SecondaryInput.RealValue26;
                             state.ExtendedInput.yoEt5LFSS3[anchor - 1] = projectedArea;
                             state.ExtendedInput.o3VtbJqrEv[anchor - 1] = referenceArea;
                             state.ExtendedInput.IpQtdaiOUr[anchor - 1] = edgeFactor;
@@ -700,25 +700,25 @@ namespace AnchorDesign10
                             state.ExtendedInput.quqtIF0kFB[anchor - 1] = 1;
                             state.ExtendedInput.U87txPtcOT[anchor - 1] = resistance;
                             state.ExtendedInput.UxTtZZX6Tn[anchor - 1] = resultantLoads[anchor - 1];
-                            if (state.ExtendedInput.G0vtCgsSjW)
+                            if (state.ExtendedInput.FlagD)
                             {
-                                state.ExtendedInput.vD6tToaTtK[anchor - 1] = state.BaseInput.djfhYpO0o0 <= 1 ? 0.85 : 0.75;
+                                state.ExtendedInput.vD6tToaTtK[anchor - 1] = state.BaseInput.CountA <= 1 ? 0.85 : 0.75;
                             }
                             else
                             {
                                 state.ExtendedInput.vD6tToaTtK[anchor - 1] = 1;
                             }
-                            if (state.ExtendedInput.G0vtCgsSjW)
+                            if (state.ExtendedInput.FlagD)
                             {
-                                state.FaktorSeis = state.ExtendedInput.vD6tToaTtK[anchor - 1] * state.ExtendedInput.RXdtAGkBGn * state.ExtendedInput.ZVAYt85wXm;
+                                state.FaktorSeis = state.ExtendedInput.vD6tToaTtK[anchor - 1] * state.ExtendedInput.RealValue47 * state.ExtendedInput.RealValue36;
                             }
                             else
                             {
                                 state.FaktorSeis = 1;
                             }
-                            if (state.ExtendedInput.UxTtZZX6Tn[anchor - 1] / (state.FaktorSeis * state.ExtendedInput.U87txPtcOT[anchor - 1] / state.SecondaryInput.gjo) >= state.SecondaryInput.udxVZjvDb[10])
+                            if (state.ExtendedInput.UxTtZZX6Tn[anchor - 1] / (state.FaktorSeis * state.ExtendedInput.U87txPtcOT[anchor - 1] / state.SecondaryInput.RealValue04) >= state.SecondaryInput.Vector05[10])
                             {
-                                state.SecondaryInput.udxVZjvDb[10] = state.ExtendedInput.UxTtZZX6Tn[anchor - 1] / (state.FaktorSeis * state.ExtendedInput.U87txPtcOT[anchor - 1] / state.SecondaryInput.gjo);
+                                state.SecondaryInput.Vector05[10] = state.ExtendedInput.UxTtZZX6Tn[anchor - 1] / (state.FaktorSeis * state.ExtendedInput.U87txPtcOT[anchor - 1] / state.SecondaryInput.RealValue04);
                                 state.ExtendedInput.iBLhUSYpOW = anchor;
                                 state.ExtendedInput.gke = false;
                                 state.ExtendedInput.gkf = state.Hef_Strich;
@@ -742,10 +742,10 @@ namespace AnchorDesign10
             // anchors by that spacing.
             if (state.ExtendedInput.gko)
             {
-                state.BaseInput.P29h8m8sA0 = 3 * state.BaseInput.hkJhDfBjDT;
-                state.BaseInput.xMVhBka7mP = 1.5 * state.BaseInput.hkJhDfBjDT;
+                state.BaseInput.P29h8m8sA0 = 3 * state.BaseInput.RealValue41;
+                state.BaseInput.xMVhBka7mP = 1.5 * state.BaseInput.RealValue41;
             }
-            if (state.BaseInput.djfhYpO0o0 == 1)
+            if (state.BaseInput.CountA == 1)
             {
                 state.ExtendedInput.tQY6dcucE = 1;
                 state.ExtendedInput.OXWdLEW9e[0] = 1;
@@ -754,7 +754,7 @@ namespace AnchorDesign10
             else
             {
                 state.KSteuer = 1;
-                AnchorAnalysis.GroupCoincidentPoints(state.SecondaryInput.hLttBjXdh, state.SecondaryInput.ZlbYnsVXF, state.BaseInput.JqmvN7KDi, state.BaseInput.OXWdLEW9e, state.BaseInput.P29h8m8sA0, state.BaseInput.djfhYpO0o0, state.KSteuer, ref state.ExtendedInput.tQY6dcucE, ref state.ExtendedInput.OXWdLEW9e, ref state.ExtendedInput.wRmZpfKEH);
+                AnchorAnalysis.GroupCoincidentPoints(state.SecondaryInput.Vector02, state.SecondaryInput.Vector03, state.BaseInput.Vector04, state.BaseInput.Vector03, state.BaseInput.P29h8m8sA0, state.BaseInput.CountA, state.KSteuer, ref state.ExtendedInput.tQY6dcucE, ref state.ExtendedInput.OXWdLEW9e, ref state.ExtendedInput.wRmZpfKEH);
             }
             for (int i = 1; i <= 9; i++)
             {
@@ -765,16 +765,16 @@ namespace AnchorDesign10
             {
                 // The pry-out base value is reset for each cluster because the steps below change
                 // it in place.
-                state.SecondaryInput.nymrRZT6R = state.NorkcPryoutOriginal;
+                state.SecondaryInput.RealValue26 = state.NorkcPryoutOriginal;
                 AnchorAnalysis.FlagCrossingSegments(group, state.ExtendedInput.OXWdLEW9e, state.ExtendedInput.wRmZpfKEH, state.VLastX, state.VLastY, state.VMtX, state.VMtY, state.VLastXD1, state.VLastYD1, state.VMtXD1, state.VMtYD1, state.VLastXD2, state.VLastYD2, state.VMtXD2, state.VMtYD2, crossingLoadsX, crossingLoadsY, ref state.ExtendedInput.EEKhCpjMtM);
                 if (!state.ExtendedInput.EEKhCpjMtM[group - 1])
                 {
                     state.ExtendedInput.gke = true;
                     // Unlike pull-out (flag 1), the three-edge special case is off here.
                     state.SteuerungSonderfallDreiRaender = 0;
-                    AnchorAnalysis.ComputeRowInterference(group, state.SteuerungSonderfallDreiRaender, state.XKoordinateC1, state.XKoordinateC3, state.YKoordinateC2, state.YKoordinateC4, state.BaseInput.P29h8m8sA0, state.BaseInput.xMVhBka7mP, state.BaseInput.hkJhDfBjDT, state.BaseInput.gIUhoAbNXG, state.BaseInput.Dwvh6bSgMM, state.BaseInput.oGdh4IsGna, state.BaseInput.eTNhSG1ehQ, state.ExtendedInput.OXWdLEW9e, state.ExtendedInput.wRmZpfKEH, state.SecondaryInput.hLttBjXdh, state.SecondaryInput.ZlbYnsVXF, ref state.Hef_Strich, ref state.Scrn_Strich, ref state.Ccrn_Strich, ref state.SecondaryInput.nymrRZT6R);
+                    AnchorAnalysis.ComputeRowInterference(group, state.SteuerungSonderfallDreiRaender, state.XKoordinateC1, state.XKoordinateC3, state.YKoordinateC2, state.YKoordinateC4, state.BaseInput.P29h8m8sA0, state.BaseInput.xMVhBka7mP, state.BaseInput.RealValue41, state.BaseInput.gIUhoAbNXG, state.BaseInput.Dwvh6bSgMM, state.BaseInput.oGdh4IsGna, state.BaseInput.eTNhSG1ehQ, state.ExtendedInput.OXWdLEW9e, state.ExtendedInput.wRmZpfKEH, state.SecondaryInput.Vector02, state.SecondaryInput.Vector03, ref state.Hef_Strich, ref state.Scrn_Strich, ref state.Ccrn_Strich, ref state.SecondaryInput.RealValue26);
                     state.KSteuer = 1;
-                    AnchorAnalysis.ComputeOverlapArea(state.BaseInput.JqmvN7KDi, state.SecondaryInput.hLttBjXdh, state.SecondaryInput.ZlbYnsVXF, state.BaseInput.djfhYpO0o0, group, state.KSteuer, state.Scrn_Strich, state.Ccrn_Strich, state.XKoordinateC1, state.XKoordinateC3, state.YKoordinateC2, state.YKoordinateC4, state.ExtendedInput.OXWdLEW9e, state.ExtendedInput.wRmZpfKEH, ref state.SecondaryInput.VLum7sFjs, ref state.SecondaryInput.xAjFOep5T, ref state.BaseInput.hLttBjXdh);
+                    AnchorAnalysis.ComputeOverlapArea(state.BaseInput.Vector04, state.SecondaryInput.Vector02, state.SecondaryInput.Vector03, state.BaseInput.CountA, group, state.KSteuer, state.Scrn_Strich, state.Ccrn_Strich, state.XKoordinateC1, state.XKoordinateC3, state.YKoordinateC2, state.YKoordinateC4, state.ExtendedInput.OXWdLEW9e, state.ExtendedInput.wRmZpfKEH, ref state.SecondaryInput.VLum7sFjs, ref state.SecondaryInput.xAjFOep5T, ref state.BaseInput.hLttBjXdh);
                     double minX = 999999;
                     double minY = 999999;
                     double maxX = -999999;
@@ -789,28 +789,28 @@ namespace AnchorDesign10
                     for (int k = 1; k <= anchorCount; k++)
                     {
                         int anchor = state.ExtendedInput.wRmZpfKEH[group - 1][k - 1];
-                        if (state.SecondaryInput.hLttBjXdh[anchor - 1] < minX)
+                        if (state.SecondaryInput.Vector02[anchor - 1] < minX)
                         {
-                            minX = state.SecondaryInput.hLttBjXdh[anchor - 1];
+                            minX = state.SecondaryInput.Vector02[anchor - 1];
                         }
-                        if (state.SecondaryInput.hLttBjXdh[anchor - 1] > maxX)
+                        if (state.SecondaryInput.Vector02[anchor - 1] > maxX)
                         {
-                            maxX = state.SecondaryInput.hLttBjXdh[anchor - 1];
+                            maxX = state.SecondaryInput.Vector02[anchor - 1];
                         }
-                        if (state.SecondaryInput.ZlbYnsVXF[anchor - 1] < minY)
+                        if (state.SecondaryInput.Vector03[anchor - 1] < minY)
                         {
-                            minY = state.SecondaryInput.ZlbYnsVXF[anchor - 1];
+                            minY = state.SecondaryInput.Vector03[anchor - 1];
                         }
-                        if (state.SecondaryInput.ZlbYnsVXF[anchor - 1] > maxY)
+                        if (state.SecondaryInput.Vector03[anchor - 1] > maxY)
                         {
-                            maxY = state.SecondaryInput.ZlbYnsVXF[anchor - 1];
+                            maxY = state.SecondaryInput.Vector03[anchor - 1];
                         }
                         sumLoadX = sumLoadX + state.VLastX[anchor - 1] + state.VMtX[anchor - 1];
                         sumLoadY = sumLoadY + state.VLastY[anchor - 1] + state.VMtY[anchor - 1];
-                        loadCenterX += state.SecondaryInput.hLttBjXdh[anchor - 1] * (state.VLastY[anchor - 1] + state.VMtY[anchor - 1]);
-                        loadCenterY += state.SecondaryInput.ZlbYnsVXF[anchor - 1] * (state.VLastX[anchor - 1] + state.VMtX[anchor - 1]);
-                        state.Sux = state.Sux + state.SecondaryInput.hLttBjXdh[anchor - 1];
-                        state.Suy = state.Suy + state.SecondaryInput.ZlbYnsVXF[anchor - 1];
+                        loadCenterX += state.SecondaryInput.Vector02[anchor - 1] * (state.VLastY[anchor - 1] + state.VMtY[anchor - 1]);
+                        loadCenterY += state.SecondaryInput.Vector03[anchor - 1] * (state.VLastX[anchor - 1] + state.VMtX[anchor - 1]);
+                        state.Sux = state.Sux + state.SecondaryInput.Vector02[anchor - 1];
+                        state.Suy = state.Suy + state.SecondaryInput.Vector03[anchor - 1];
                     }
                     state.Sux = state.Sux / anchorCount;
                     state.Suy = state.Suy / anchorCount;
@@ -910,14 +910,14 @@ namespace AnchorDesign10
                         state.SecondaryInput.nI0fksYjp = 1;
                     }
                     // The pry-out group resistance has no group factor, unlike pull-out.
-                    state.BaseInput.CG0a5it7m = state.SecondaryInput.nymrRZT6R * state.BaseInput.hLttBjXdh * state.BaseInput.ZlbYnsVXF * state.SecondaryInput.CG0a5it7m * state.SecondaryInput.nI0fksYjp * state.BaseInput.gjk * state.BaseInput.UX2EDqXBC;
+                    state.BaseInput.CG0a5it7m = state.SecondaryInput.RealValue26 * state.BaseInput.hLttBjXdh * state.BaseInput.ZlbYnsVXF * state.SecondaryInput.CG0a5it7m * state.SecondaryInput.nI0fksYjp * state.BaseInput.gjk * state.BaseInput.UX2EDqXBC;
                     // For the f2wYldGIfF and dimension pairs listed here, a fixed base value
                     // scaled by √(strength ratio) replaces the computed one. That ratio is
                     // relative to class 25. An unlisted class leaves strengthFactor at 0 and the
                     // resistance at zero.
                     if (state.ExtendedInput.f2wYldGIfF == 3298)
                     {
-                        if ((state.BaseInput.pkdhagbeNH == 10 && state.BaseInput.hkJhDfBjDT == 39) || (state.BaseInput.pkdhagbeNH == 20 && state.BaseInput.hkJhDfBjDT == 80))
+                        if ((state.BaseInput.pkdhagbeNH == 10 && state.BaseInput.RealValue41 == 39) || (state.BaseInput.pkdhagbeNH == 20 && state.BaseInput.RealValue41 == 80))
                         {
                             double strengthFactor = 0;
                             double strengthClass = state.ExtendedInput.neKtS64bkY;
@@ -949,17 +949,17 @@ namespace AnchorDesign10
                             {
                                 strengthFactor = Math.Sqrt(2.4);
                             }
-                            if (state.BaseInput.pkdhagbeNH == 10 && state.BaseInput.hkJhDfBjDT == 39)
+                            if (state.BaseInput.pkdhagbeNH == 10 && state.BaseInput.RealValue41 == 39)
                             {
                                 state.BaseInput.CG0a5it7m = strengthFactor * 12 * state.BaseInput.hLttBjXdh * state.BaseInput.ZlbYnsVXF * state.SecondaryInput.CG0a5it7m * state.SecondaryInput.nI0fksYjp * state.BaseInput.gjk * state.BaseInput.UX2EDqXBC;
                             }
-                            if (state.BaseInput.pkdhagbeNH == 20 && state.BaseInput.hkJhDfBjDT == 80)
+                            if (state.BaseInput.pkdhagbeNH == 20 && state.BaseInput.RealValue41 == 80)
                             {
                                 state.BaseInput.CG0a5it7m = strengthFactor * 68.7 * state.BaseInput.hLttBjXdh * state.BaseInput.ZlbYnsVXF * state.SecondaryInput.CG0a5it7m * state.SecondaryInput.nI0fksYjp * state.BaseInput.gjk * state.BaseInput.UX2EDqXBC;
                             }
                         }
                     }
-                    state.ExtendedInput.Dwvh6bSgMM[group - 1] = state.SecondaryInput.nymrRZT6R;
+                    state.ExtendedInput.Dwvh6bSgMM[group - 1] = state.SecondaryInput.RealValue26;
                     state.ExtendedInput.oGdh4IsGna[group - 1] = state.SecondaryInput.VLum7sFjs;
                     state.ExtendedInput.eTNhSG1ehQ[group - 1] = state.SecondaryInput.xAjFOep5T;
                     state.ExtendedInput.xMVhBka7mP[group - 1] = state.BaseInput.ZlbYnsVXF;
@@ -968,19 +968,19 @@ namespace AnchorDesign10
                     state.ExtendedInput.gkc[group - 1] = state.BaseInput.CG0a5it7m;
                     state.BaseInput.TCnGqwNGo = Math.Sqrt(state.Parent.Square(sumLoadX) + state.Parent.Square(sumLoadY));
                     state.ExtendedInput.RpQhs2aV92[group - 1] = state.BaseInput.TCnGqwNGo;
-                    if (state.ExtendedInput.G0vtCgsSjW)
+                    if (state.ExtendedInput.FlagD)
                     {
-                        state.ExtendedInput.gkn[group - 1] = state.BaseInput.djfhYpO0o0 <= 1 ? 0.85 : 0.75;
-                        state.FaktorSeis = state.ExtendedInput.gkn[group - 1] * state.ExtendedInput.RXdtAGkBGn * state.ExtendedInput.ZVAYt85wXm;
+                        state.ExtendedInput.gkn[group - 1] = state.BaseInput.CountA <= 1 ? 0.85 : 0.75;
+                        state.FaktorSeis = state.ExtendedInput.gkn[group - 1] * state.ExtendedInput.RealValue47 * state.ExtendedInput.RealValue36;
                     }
                     else
                     {
                         state.ExtendedInput.gkn[group - 1] = 1;
                         state.FaktorSeis = 1;
                     }
-                    if (state.ExtendedInput.RpQhs2aV92[group - 1] / (state.FaktorSeis * state.ExtendedInput.gkc[group - 1] / state.SecondaryInput.gjo) >= state.SecondaryInput.udxVZjvDb[10])
+                    if (state.ExtendedInput.RpQhs2aV92[group - 1] / (state.FaktorSeis * state.ExtendedInput.gkc[group - 1] / state.SecondaryInput.RealValue04) >= state.SecondaryInput.Vector05[10])
                     {
-                        state.SecondaryInput.udxVZjvDb[10] = state.ExtendedInput.RpQhs2aV92[group - 1] / (state.FaktorSeis * state.ExtendedInput.gkc[group - 1] / state.SecondaryInput.gjo);
+                        state.SecondaryInput.Vector05[10] = state.ExtendedInput.RpQhs2aV92[group - 1] / (state.FaktorSeis * state.ExtendedInput.gkc[group - 1] / state.SecondaryInput.RealValue04);
                         state.ExtendedInput.gjt = group;
                         state.ExtendedInput.gke = true;
                         state.ExtendedInput.gkf = state.Hef_Strich;
@@ -1005,10 +1005,10 @@ namespace AnchorDesign10
                     for (int k = 1; k <= anchorCount; k++)
                     {
                         int anchor = state.ExtendedInput.wRmZpfKEH[group - 1][k - 1];
-                        state.X1 = Math.Max(state.SecondaryInput.hLttBjXdh[anchor - 1] - state.BaseInput.xMVhBka7mP, state.XKoordinateC1);
-                        state.Y1 = Math.Max(state.SecondaryInput.ZlbYnsVXF[anchor - 1] - state.BaseInput.xMVhBka7mP, state.YKoordinateC4);
-                        state.X2 = Math.Min(state.SecondaryInput.hLttBjXdh[anchor - 1] + state.BaseInput.xMVhBka7mP, state.XKoordinateC3);
-                        state.Y2 = Math.Min(state.SecondaryInput.ZlbYnsVXF[anchor - 1] + state.BaseInput.xMVhBka7mP, state.YKoordinateC2);
+                        state.X1 = Math.Max(state.SecondaryInput.Vector02[anchor - 1] - state.BaseInput.xMVhBka7mP, state.XKoordinateC1);
+                        state.Y1 = Math.Max(state.SecondaryInput.Vector03[anchor - 1] - state.BaseInput.xMVhBka7mP, state.YKoordinateC4);
+                        state.X2 = Math.Min(state.SecondaryInput.Vector02[anchor - 1] + state.BaseInput.xMVhBka7mP, state.XKoordinateC3);
+                        state.Y2 = Math.Min(state.SecondaryInput.Vector03[anchor - 1] + state.BaseInput.xMVhBka7mP, state.YKoordinateC2);
                         integrator.AddElement(anchor, state.X1, state.Y1, state.X2, state.Y2);
                     }
                     state.ExtendedInput.gke = false;
@@ -1016,85 +1016,85 @@ namespace AnchorDesign10
                     {
                         // Reset for each anchor because the three-edge case scales it by (hef′ /
                         // hef)^1.5.
-                        state.SecondaryInput.nymrRZT6R = state.NorkcPryoutOriginal;
+                        state.SecondaryInput.RealValue26 = state.NorkcPryoutOriginal;
                         int anchor = state.ExtendedInput.wRmZpfKEH[group - 1][k - 1];
                         int nearEdgeCount = 0;
                         double maxEdgeDistance = 0;
-                        if (Math.Abs(state.SecondaryInput.hLttBjXdh[anchor - 1] - state.XKoordinateC1) <= state.BaseInput.xMVhBka7mP)
+                        if (Math.Abs(state.SecondaryInput.Vector02[anchor - 1] - state.XKoordinateC1) <= state.BaseInput.xMVhBka7mP)
                         {
                             nearEdgeCount++;
-                            if (Math.Abs(state.SecondaryInput.hLttBjXdh[anchor - 1] - state.XKoordinateC1) > maxEdgeDistance)
+                            if (Math.Abs(state.SecondaryInput.Vector02[anchor - 1] - state.XKoordinateC1) > maxEdgeDistance)
                             {
-                                maxEdgeDistance = Math.Abs(state.SecondaryInput.hLttBjXdh[anchor - 1] - state.XKoordinateC1);
+                                maxEdgeDistance = Math.Abs(state.SecondaryInput.Vector02[anchor - 1] - state.XKoordinateC1);
                             }
                         }
-                        if (Math.Abs(state.SecondaryInput.ZlbYnsVXF[anchor - 1] - state.YKoordinateC2) <= state.BaseInput.xMVhBka7mP)
+                        if (Math.Abs(state.SecondaryInput.Vector03[anchor - 1] - state.YKoordinateC2) <= state.BaseInput.xMVhBka7mP)
                         {
                             nearEdgeCount++;
-                            if (Math.Abs(state.SecondaryInput.ZlbYnsVXF[anchor - 1] - state.YKoordinateC2) > maxEdgeDistance)
+                            if (Math.Abs(state.SecondaryInput.Vector03[anchor - 1] - state.YKoordinateC2) > maxEdgeDistance)
                             {
-                                maxEdgeDistance = Math.Abs(state.SecondaryInput.ZlbYnsVXF[anchor - 1] - state.YKoordinateC2);
+                                maxEdgeDistance = Math.Abs(state.SecondaryInput.Vector03[anchor - 1] - state.YKoordinateC2);
                             }
                         }
-                        if (Math.Abs(state.SecondaryInput.hLttBjXdh[anchor - 1] - state.XKoordinateC3) <= state.BaseInput.xMVhBka7mP)
+                        if (Math.Abs(state.SecondaryInput.Vector02[anchor - 1] - state.XKoordinateC3) <= state.BaseInput.xMVhBka7mP)
                         {
                             nearEdgeCount++;
-                            if (Math.Abs(state.SecondaryInput.hLttBjXdh[anchor - 1] - state.XKoordinateC3) > maxEdgeDistance)
+                            if (Math.Abs(state.SecondaryInput.Vector02[anchor - 1] - state.XKoordinateC3) > maxEdgeDistance)
                             {
-                                maxEdgeDistance = Math.Abs(state.SecondaryInput.hLttBjXdh[anchor - 1] - state.XKoordinateC3);
+                                maxEdgeDistance = Math.Abs(state.SecondaryInput.Vector02[anchor - 1] - state.XKoordinateC3);
                             }
                         }
-                        if (Math.Abs(state.SecondaryInput.ZlbYnsVXF[anchor - 1] - state.YKoordinateC4) <= state.BaseInput.xMVhBka7mP)
+                        if (Math.Abs(state.SecondaryInput.Vector03[anchor - 1] - state.YKoordinateC4) <= state.BaseInput.xMVhBka7mP)
                         {
                             nearEdgeCount++;
-                            if (Math.Abs(state.SecondaryInput.ZlbYnsVXF[anchor - 1] - state.YKoordinateC4) > maxEdgeDistance)
+                            if (Math.Abs(state.SecondaryInput.Vector03[anchor - 1] - state.YKoordinateC4) > maxEdgeDistance)
                             {
-                                maxEdgeDistance = Math.Abs(state.SecondaryInput.ZlbYnsVXF[anchor - 1] - state.YKoordinateC4);
+                                maxEdgeDistance = Math.Abs(state.SecondaryInput.Vector03[anchor - 1] - state.YKoordinateC4);
                             }
                         }
                         if (nearEdgeCount >= 3)
                         {
-                            state.Hef_Strich = state.BaseInput.hkJhDfBjDT * maxEdgeDistance / state.BaseInput.xMVhBka7mP;
+                            state.Hef_Strich = state.BaseInput.RealValue41 * maxEdgeDistance / state.BaseInput.xMVhBka7mP;
                             state.Scrn_Strich = 3 * state.Hef_Strich;
                             state.Ccrn_Strich = 1.5 * state.Hef_Strich;
                             // For example, halving hef scales the base value by 0.5^1.5 ≈ 0.354.
-                            state.SecondaryInput.nymrRZT6R = state.SecondaryInput.nymrRZT6R * Math.Pow(state.Hef_Strich, 1.5) / Math.Pow(state.BaseInput.hkJhDfBjDT, 1.5);
+                            state.SecondaryInput.RealValue26 = state.SecondaryInput.RealValue26 * Math.Pow(state.Hef_Strich, 1.5) / Math.Pow(state.BaseInput.RealValue41, 1.5);
                         }
                         else
                         {
                             state.Scrn_Strich = state.BaseInput.P29h8m8sA0;
                             state.Ccrn_Strich = state.BaseInput.xMVhBka7mP;
-                            state.Hef_Strich = state.BaseInput.hkJhDfBjDT;
+                            state.Hef_Strich = state.BaseInput.RealValue41;
                         }
                         double projectedArea = integrator.GetWeightSumForId(anchor);
                         double referenceArea = state.Parent.Square(state.Scrn_Strich);
                         double areaRatio = projectedArea / referenceArea;
                         double minEdgeDistance = 999999;
-                        if (Math.Abs(state.SecondaryInput.hLttBjXdh[anchor - 1] - state.XKoordinateC1) < state.Ccrn_Strich && Math.Abs(state.SecondaryInput.hLttBjXdh[anchor - 1] - state.XKoordinateC1) < minEdgeDistance)
+                        if (Math.Abs(state.SecondaryInput.Vector02[anchor - 1] - state.XKoordinateC1) < state.Ccrn_Strich && Math.Abs(state.SecondaryInput.Vector02[anchor - 1] - state.XKoordinateC1) < minEdgeDistance)
                         {
-                            minEdgeDistance = Math.Abs(state.SecondaryInput.hLttBjXdh[anchor - 1] - state.XKoordinateC1);
+                            minEdgeDistance = Math.Abs(state.SecondaryInput.Vector02[anchor - 1] - state.XKoordinateC1);
                         }
-                        if (Math.Abs(state.SecondaryInput.hLttBjXdh[anchor - 1] - state.XKoordinateC3) < state.Ccrn_Strich && Math.Abs(state.SecondaryInput.hLttBjXdh[anchor - 1] - state.XKoordinateC3) < minEdgeDistance)
+                        if (Math.Abs(state.SecondaryInput.Vector02[anchor - 1] - state.XKoordinateC3) < state.Ccrn_Strich && Math.Abs(state.SecondaryInput.Vector02[anchor - 1] - state.XKoordinateC3) < minEdgeDistance)
                         {
-                            minEdgeDistance = Math.Abs(state.SecondaryInput.hLttBjXdh[anchor - 1] - state.XKoordinateC3);
+                            minEdgeDistance = Math.Abs(state.SecondaryInput.Vector02[anchor - 1] - state.XKoordinateC3);
                         }
-                        if (Math.Abs(state.SecondaryInput.ZlbYnsVXF[anchor - 1] - state.YKoordinateC2) < state.Ccrn_Strich && Math.Abs(state.SecondaryInput.ZlbYnsVXF[anchor - 1] - state.YKoordinateC2) < minEdgeDistance)
+                        if (Math.Abs(state.SecondaryInput.Vector03[anchor - 1] - state.YKoordinateC2) < state.Ccrn_Strich && Math.Abs(state.SecondaryInput.Vector03[anchor - 1] - state.YKoordinateC2) < minEdgeDistance)
                         {
-                            minEdgeDistance = Math.Abs(state.SecondaryInput.ZlbYnsVXF[anchor - 1] - state.YKoordinateC2);
+                            minEdgeDistance = Math.Abs(state.SecondaryInput.Vector03[anchor - 1] - state.YKoordinateC2);
                         }
-                        if (Math.Abs(state.SecondaryInput.ZlbYnsVXF[anchor - 1] - state.YKoordinateC4) < state.Ccrn_Strich && Math.Abs(state.SecondaryInput.ZlbYnsVXF[anchor - 1] - state.YKoordinateC4) < minEdgeDistance)
+                        if (Math.Abs(state.SecondaryInput.Vector03[anchor - 1] - state.YKoordinateC4) < state.Ccrn_Strich && Math.Abs(state.SecondaryInput.Vector03[anchor - 1] - state.YKoordinateC4) < minEdgeDistance)
                         {
-                            minEdgeDistance = Math.Abs(state.SecondaryInput.ZlbYnsVXF[anchor - 1] - state.YKoordinateC4);
+                            minEdgeDistance = Math.Abs(state.SecondaryInput.Vector03[anchor - 1] - state.YKoordinateC4);
                         }
                         double edgeFactor = 0.7 + 0.3 * minEdgeDistance / state.Ccrn_Strich;
                         if (edgeFactor > 1)
                         {
                             edgeFactor = 1;
                         }
-                        double resistance = state.SecondaryInput.nymrRZT6R * areaRatio * edgeFactor * state.BaseInput.gjk * state.BaseInput.UX2EDqXBC;
+                        double resistance = state.SecondaryInput.RealValue26 * areaRatio * edgeFactor * state.BaseInput.gjk * state.BaseInput.UX2EDqXBC;
                         if (state.ExtendedInput.f2wYldGIfF == 3298)
                         {
-                            if ((state.BaseInput.pkdhagbeNH == 10 && state.BaseInput.hkJhDfBjDT == 39) || (state.BaseInput.pkdhagbeNH == 20 && state.BaseInput.hkJhDfBjDT == 80))
+                            if ((state.BaseInput.pkdhagbeNH == 10 && state.BaseInput.RealValue41 == 39) || (state.BaseInput.pkdhagbeNH == 20 && state.BaseInput.RealValue41 == 80))
                             {
                                 double strengthFactor = 0;
                                 double strengthClass = state.ExtendedInput.neKtS64bkY;
@@ -1126,17 +1126,17 @@ namespace AnchorDesign10
                                 {
                                     strengthFactor = Math.Sqrt(2.4);
                                 }
-                                if (state.BaseInput.pkdhagbeNH == 10 && state.BaseInput.hkJhDfBjDT == 39)
+                                if (state.BaseInput.pkdhagbeNH == 10 && state.BaseInput.RealValue41 == 39)
                                 {
                                     resistance = strengthFactor * 12 * areaRatio * edgeFactor * state.BaseInput.gjk * state.BaseInput.UX2EDqXBC;
                                 }
-                                if (state.BaseInput.pkdhagbeNH == 20 && state.BaseInput.hkJhDfBjDT == 80)
+                                if (state.BaseInput.pkdhagbeNH == 20 && state.BaseInput.RealValue41 == 80)
                                 {
                                     resistance = strengthFactor * 68.7 * areaRatio * edgeFactor * state.BaseInput.gjk * state.BaseInput.UX2EDqXBC;
                                 }
                             }
                         }
-                        state.ExtendedInput.gkd[anchor - 1] = state.SecondaryInput.nymrRZT6R;
+                        state.ExtendedInput.gkd[anchor - 1] = state.SecondaryInput.RealValue26;
                         state.ExtendedInput.VNdhQrgAKt[anchor - 1] = projectedArea;
                         state.ExtendedInput.SAwhpVgEQC[anchor - 1] = referenceArea;
                         state.ExtendedInput.uJshJqGbFI[anchor - 1] = edgeFactor;
@@ -1144,25 +1144,25 @@ namespace AnchorDesign10
                         state.ExtendedInput.Q76hqyE53p[anchor - 1] = 1;
                         state.ExtendedInput.LHBhy0xkKq[anchor - 1] = resistance;
                         state.ExtendedInput.JhKh5rokoq[anchor - 1] = resultantLoads[anchor - 1];
-                        if (state.ExtendedInput.G0vtCgsSjW)
+                        if (state.ExtendedInput.FlagD)
                         {
-                            state.ExtendedInput.gkm[anchor - 1] = state.BaseInput.djfhYpO0o0 <= 1 ? 0.85 : 0.75;
+                            state.ExtendedInput.gkm[anchor - 1] = state.BaseInput.CountA <= 1 ? 0.85 : 0.75;
                         }
                         else
                         {
                             state.ExtendedInput.gkm[anchor - 1] = 1;
                         }
-                        if (state.ExtendedInput.G0vtCgsSjW)
+                        if (state.ExtendedInput.FlagD)
                         {
-                            state.FaktorSeis = state.ExtendedInput.gkm[anchor - 1] * state.ExtendedInput.RXdtAGkBGn * state.ExtendedInput.ZVAYt85wXm;
+                            state.FaktorSeis = state.ExtendedInput.gkm[anchor - 1] * state.ExtendedInput.RealValue47 * state.ExtendedInput.RealValue36;
                         }
                         else
                         {
                             state.FaktorSeis = 1;
                         }
-                        if (state.ExtendedInput.JhKh5rokoq[anchor - 1] / (state.FaktorSeis * state.ExtendedInput.LHBhy0xkKq[anchor - 1] / state.SecondaryInput.gjo) >= state.SecondaryInput.udxVZjvDb[10])
+                        if (state.ExtendedInput.JhKh5rokoq[anchor - 1] / (state.FaktorSeis * state.ExtendedInput.LHBhy0xkKq[anchor - 1] / state.SecondaryInput.RealValue04) >= state.SecondaryInput.Vector05[10])
                         {
-                            state.SecondaryInput.udxVZjvDb[10] = state.ExtendedInput.JhKh5rokoq[anchor - 1] / (state.FaktorSeis * state.ExtendedInput.LHBhy0xkKq[anchor - 1] / state.SecondaryInput.gjo);
+                            state.SecondaryInput.Vector05[10] = state.ExtendedInput.JhKh5rokoq[anchor - 1] / (state.FaktorSeis * state.ExtendedInput.LHBhy0xkKq[anchor - 1] / state.SecondaryInput.RealValue04);
                             state.ExtendedInput.iBLhUSYpOW = anchor;
                             state.ExtendedInput.gke = false;
                             state.ExtendedInput.gkf = state.Hef_Strich;
@@ -1185,7 +1185,7 @@ namespace AnchorDesign10
             // Writes back the governing pull-out or pry-out values. These overwrite scratch fields
             // used during the loops.
             state.BaseInput.CG0a5it7m = governingResistance;
-            state.SecondaryInput.nymrRZT6R = governingBaseValue;
+            state.SecondaryInput.RealValue26 = governingBaseValue;
             state.SecondaryInput.VLum7sFjs = governingArea;
             state.SecondaryInput.xAjFOep5T = governingReferenceArea;
             state.BaseInput.hLttBjXdh = governingAreaRatio;
@@ -1200,14 +1200,14 @@ namespace AnchorDesign10
             state.Cc[1] = state.BaseInput.Dwvh6bSgMM;
             state.Cc[2] = state.BaseInput.oGdh4IsGna;
             state.Cc[3] = state.BaseInput.eTNhSG1ehQ;
-            AnchorAnalysis.ComputeFastenerPositions(state.SecondaryInput.hLttBjXdh, state.SecondaryInput.ZlbYnsVXF, state.ExtendedInput.gjv, state.ExtendedInput.QCtUh74ki, state.XKoordinateC1, state.YKoordinateC2, state.XKoordinateC3, state.YKoordinateC4, state.BaseInput.gIUhoAbNXG, state.BaseInput.Dwvh6bSgMM, state.BaseInput.oGdh4IsGna, state.BaseInput.eTNhSG1ehQ, state.BaseInput.djfhYpO0o0, ref state.ExtendedInput.LBWsbJy5g, ref state.ExtendedInput.xAjFOep5T, ref state.ExtendedInput.U9MPj4lEC);
+            AnchorAnalysis.ComputeFastenerPositions(state.SecondaryInput.Vector02, state.SecondaryInput.Vector03, state.ExtendedInput.gjv, state.ExtendedInput.QCtUh74ki, state.XKoordinateC1, state.YKoordinateC2, state.XKoordinateC3, state.YKoordinateC4, state.BaseInput.gIUhoAbNXG, state.BaseInput.Dwvh6bSgMM, state.BaseInput.oGdh4IsGna, state.BaseInput.eTNhSG1ehQ, state.BaseInput.CountA, ref state.ExtendedInput.LBWsbJy5g, ref state.ExtendedInput.xAjFOep5T, ref state.ExtendedInput.U9MPj4lEC);
 
             int maxXInt = -999999;
             int minXInt = 999999;
             int maxYInt = -999999;
             int minYInt = 999999;
             // Integer grid positions of the anchors, used to classify the layout shape.
-            for (int i = 1; i <= state.BaseInput.djfhYpO0o0; i++)
+            for (int i = 1; i <= state.BaseInput.CountA; i++)
             {
                 if (state.XdInteger[i - 1] < minXInt)
                 {
@@ -1227,7 +1227,7 @@ namespace AnchorDesign10
                 }
             }
             int cornerCount = 0;
-            for (int i = 1; i <= state.BaseInput.djfhYpO0o0; i++)
+            for (int i = 1; i <= state.BaseInput.CountA; i++)
             {
                 if ((state.XdInteger[i - 1] == minXInt && state.YdInteger[i - 1] == maxYInt)
                     || (state.XdInteger[i - 1] == maxXInt && state.YdInteger[i - 1] == maxYInt)
@@ -1248,7 +1248,7 @@ namespace AnchorDesign10
                 isRectangularLayout = false;
             }
             bool limitOppositeLoads;
-            if (!isRectangularLayout && (state.BaseInput.djfhYpO0o0 == 6 || state.BaseInput.djfhYpO0o0 == 8))
+            if (!isRectangularLayout && (state.BaseInput.CountA == 6 || state.BaseInput.CountA == 8))
             {
                 limitOppositeLoads = true;
             }
@@ -1258,7 +1258,7 @@ namespace AnchorDesign10
             }
             int unrestrainedCount = 0;
             bool isEightAnchorSpecial = false;
-            for (int i = 1; i <= state.BaseInput.djfhYpO0o0; i++)
+            for (int i = 1; i <= state.BaseInput.CountA; i++)
             {
                 if (!state.ExtendedInput.gjv[i - 1] && !state.ExtendedInput.QCtUh74ki[i - 1])
                 {
@@ -1267,13 +1267,13 @@ namespace AnchorDesign10
             }
             // Eight anchors with five having neither restraint flag count as a special layout, not
             // a rectangle.
-            if (state.BaseInput.djfhYpO0o0 == 8 && unrestrainedCount == 5)
+            if (state.BaseInput.CountA == 8 && unrestrainedCount == 5)
             {
                 isRectangularLayout = false;
                 isEightAnchorSpecial = true;
             }
             // Three anchors count as triangular only when they are not all on one row or column.
-            if (state.BaseInput.djfhYpO0o0 == 3)
+            if (state.BaseInput.CountA == 3)
             {
                 if (maxXInt == minXInt || maxYInt == minYInt)
                 {
@@ -1285,7 +1285,7 @@ namespace AnchorDesign10
                 }
             }
             bool isFourAnchorLayout;
-            if (!isRectangularLayout && state.BaseInput.djfhYpO0o0 == 4)
+            if (!isRectangularLayout && state.BaseInput.CountA == 4)
             {
                 isFourAnchorLayout = true;
             }
@@ -1375,13 +1375,13 @@ namespace AnchorDesign10
                         state.NrGruppe = group;
                         if (edge == 1 || edge == 3)
                         {
-                            AnchorAnalysis.DistributeSharedLoads(edge, state.BaseInput.djfhYpO0o0, isRectangularLayout, state.SecondaryInput.ZlbYnsVXF, state.VLastXTemp, state.VMtXTemp, state.ExtendedInput.LBWsbJy5g, state.ExtendedInput.xAjFOep5T, state.ExtendedInput.U9MPj4lEC, ref state.VRandX);
+                            AnchorAnalysis.DistributeSharedLoads(edge, state.BaseInput.CountA, isRectangularLayout, state.SecondaryInput.Vector03, state.VLastXTemp, state.VMtXTemp, state.ExtendedInput.LBWsbJy5g, state.ExtendedInput.xAjFOep5T, state.ExtendedInput.U9MPj4lEC, ref state.VRandX);
                         }
                         else
                         {
-                            AnchorAnalysis.DistributeSharedLoads(edge, state.BaseInput.djfhYpO0o0, isRectangularLayout, state.SecondaryInput.hLttBjXdh, state.VLastYTemp, state.VMtYTemp, state.ExtendedInput.LBWsbJy5g, state.ExtendedInput.xAjFOep5T, state.ExtendedInput.U9MPj4lEC, ref state.VRandY);
+                            AnchorAnalysis.DistributeSharedLoads(edge, state.BaseInput.CountA, isRectangularLayout, state.SecondaryInput.Vector02, state.VLastYTemp, state.VMtYTemp, state.ExtendedInput.LBWsbJy5g, state.ExtendedInput.xAjFOep5T, state.ExtendedInput.U9MPj4lEC, ref state.VRandY);
                         }
-                        for (int anchor = 1; anchor <= state.BaseInput.djfhYpO0o0; anchor++)
+                        for (int anchor = 1; anchor <= state.BaseInput.CountA; anchor++)
                         {
                             bool inGroup = false;
                             int memberCount = state.ExtendedInput.xAjFOep5T[edge - 1][group - 1];
@@ -1413,7 +1413,7 @@ namespace AnchorDesign10
                         }
                         if (edge == 1 || edge == 3)
                         {
-                            for (int anchor = 1; anchor <= state.BaseInput.djfhYpO0o0; anchor++)
+                            for (int anchor = 1; anchor <= state.BaseInput.CountA; anchor++)
                             {
                                 // The normal component sums all anchors after zeroing. The
                                 // parallel component counts members only.
@@ -1435,7 +1435,7 @@ namespace AnchorDesign10
                         }
                         else
                         {
-                            for (int anchor = 1; anchor <= state.BaseInput.djfhYpO0o0; anchor++)
+                            for (int anchor = 1; anchor <= state.BaseInput.CountA; anchor++)
                             {
                                 state.VYKantenbruch[edge - 1][group - 1] = state.VYKantenbruch[edge - 1][group - 1] + state.VRandY[anchor - 1];
                                 bool inGroup = false;
@@ -1462,15 +1462,15 @@ namespace AnchorDesign10
                             int anchor = state.ExtendedInput.U9MPj4lEC[edge - 1][group - 1][member - 1];
                             if (edge == 1 || edge == 3)
                             {
-                                positionSum += state.SecondaryInput.ZlbYnsVXF[anchor - 1];
+                                positionSum += state.SecondaryInput.Vector03[anchor - 1];
                                 loadSum += state.VRandX[anchor - 1];
-                                momentSum += state.SecondaryInput.ZlbYnsVXF[anchor - 1] * state.VRandX[anchor - 1];
+                                momentSum += state.SecondaryInput.Vector03[anchor - 1] * state.VRandX[anchor - 1];
                             }
                             else
                             {
-                                positionSum += state.SecondaryInput.hLttBjXdh[anchor - 1];
+                                positionSum += state.SecondaryInput.Vector02[anchor - 1];
                                 loadSum += state.VRandY[anchor - 1];
-                                momentSum += state.SecondaryInput.hLttBjXdh[anchor - 1] * state.VRandY[anchor - 1];
+                                momentSum += state.SecondaryInput.Vector02[anchor - 1] * state.VRandY[anchor - 1];
                             }
                         }
                         if (Math.Abs(loadSum) < 5e-05)
@@ -1504,13 +1504,13 @@ namespace AnchorDesign10
                 }
                 if (edge == 1 || edge == 3)
                 {
-                    AnchorAnalysis.ComputeExtremeDistances(edge, state.BaseInput.djfhYpO0o0, state.Cc, state.SecondaryInput.ZlbYnsVXF, state.ExtendedInput.LBWsbJy5g, state.ExtendedInput.xAjFOep5T, state.ExtendedInput.U9MPj4lEC, ref state.CLinksMassgebend, ref state.CRechtsMassgebend);
-                    AnchorAnalysis.ComputeSegmentDifferences(edge, state.SecondaryInput.ZlbYnsVXF, state.ExtendedInput.LBWsbJy5g, state.ExtendedInput.xAjFOep5T, state.ExtendedInput.U9MPj4lEC, ref groupSpacings, ref state.SMassgebend);
+                    AnchorAnalysis.ComputeExtremeDistances(edge, state.BaseInput.CountA, state.Cc, state.SecondaryInput.Vector03, state.ExtendedInput.LBWsbJy5g, state.ExtendedInput.xAjFOep5T, state.ExtendedInput.U9MPj4lEC, ref state.CLinksMassgebend, ref state.CRechtsMassgebend);
+                    AnchorAnalysis.ComputeSegmentDifferences(edge, state.SecondaryInput.Vector03, state.ExtendedInput.LBWsbJy5g, state.ExtendedInput.xAjFOep5T, state.ExtendedInput.U9MPj4lEC, ref groupSpacings, ref state.SMassgebend);
                 }
                 else
                 {
-                    AnchorAnalysis.ComputeExtremeDistances(edge, state.BaseInput.djfhYpO0o0, state.Cc, state.SecondaryInput.hLttBjXdh, state.ExtendedInput.LBWsbJy5g, state.ExtendedInput.xAjFOep5T, state.ExtendedInput.U9MPj4lEC, ref state.CLinksMassgebend, ref state.CRechtsMassgebend);
-                    AnchorAnalysis.ComputeSegmentDifferences(edge, state.SecondaryInput.hLttBjXdh, state.ExtendedInput.LBWsbJy5g, state.ExtendedInput.xAjFOep5T, state.ExtendedInput.U9MPj4lEC, ref groupSpacings, ref state.SMassgebend);
+                    AnchorAnalysis.ComputeExtremeDistances(edge, state.BaseInput.CountA, state.Cc, state.SecondaryInput.Vector02, state.ExtendedInput.LBWsbJy5g, state.ExtendedInput.xAjFOep5T, state.ExtendedInput.U9MPj4lEC, ref state.CLinksMassgebend, ref state.CRechtsMassgebend);
+                    AnchorAnalysis.ComputeSegmentDifferences(edge, state.SecondaryInput.Vector02, state.ExtendedInput.LBWsbJy5g, state.ExtendedInput.xAjFOep5T, state.ExtendedInput.U9MPj4lEC, ref groupSpacings, ref state.SMassgebend);
                 }
                 int groupCount = state.ExtendedInput.LBWsbJy5g[edge - 1];
                 for (int group = 1; group <= groupCount; group++)
@@ -1526,24 +1526,24 @@ namespace AnchorDesign10
                     {
                         // The edge distance is measured from the group's first member. Edges 1/C1
                         // and 4/C4 are the low sides.
-                        edgeDistance = state.SecondaryInput.hLttBjXdh[firstAnchor - 1] - state.XKoordinateC1;
+                        edgeDistance = state.SecondaryInput.Vector02[firstAnchor - 1] - state.XKoordinateC1;
                     }
                     else if (edge == 2)
                     {
-                        edgeDistance = state.YKoordinateC2 - state.SecondaryInput.ZlbYnsVXF[firstAnchor - 1];
+                        edgeDistance = state.YKoordinateC2 - state.SecondaryInput.Vector03[firstAnchor - 1];
                     }
                     else if (edge == 3)
                     {
-                        edgeDistance = state.XKoordinateC3 - state.SecondaryInput.hLttBjXdh[firstAnchor - 1];
+                        edgeDistance = state.XKoordinateC3 - state.SecondaryInput.Vector02[firstAnchor - 1];
                     }
                     else
                     {
-                        edgeDistance = state.SecondaryInput.ZlbYnsVXF[firstAnchor - 1] - state.YKoordinateC4;
+                        edgeDistance = state.SecondaryInput.Vector03[firstAnchor - 1] - state.YKoordinateC4;
                     }
                     double effectiveEdgeDistance = 0;
                     // A narrow member (side distances and thickness all within 1.5c) uses the
                     // reduced distance max(c_side / 1.5, h / 1.5, s / 3).
-                    if (state.CLinksMassgebend[group - 1] <= 1.5 * edgeDistance && state.CRechtsMassgebend[group - 1] <= 1.5 * edgeDistance && state.BaseInput.gEhhNTSKil <= 1.5 * edgeDistance)
+                    if (state.CLinksMassgebend[group - 1] <= 1.5 * edgeDistance && state.CRechtsMassgebend[group - 1] <= 1.5 * edgeDistance && state.BaseInput.RealValue50 <= 1.5 * edgeDistance)
                     {
                         if (state.CLinksMassgebend[group - 1] / 1.5 > effectiveEdgeDistance)
                         {
@@ -1553,9 +1553,9 @@ namespace AnchorDesign10
                         {
                             effectiveEdgeDistance = state.CRechtsMassgebend[group - 1] / 1.5;
                         }
-                        if (state.BaseInput.gEhhNTSKil / 1.5 > effectiveEdgeDistance)
+                        if (state.BaseInput.RealValue50 / 1.5 > effectiveEdgeDistance)
                         {
-                            effectiveEdgeDistance = state.BaseInput.gEhhNTSKil / 1.5;
+                            effectiveEdgeDistance = state.BaseInput.RealValue50 / 1.5;
                         }
                         if (state.SMassgebend[group - 1] / 3 > effectiveEdgeDistance)
                         {
@@ -1575,13 +1575,13 @@ namespace AnchorDesign10
                         state.CRechtsMassgebend[group - 1] = 1.5 * effectiveEdgeDistance;
                     }
                     double effectiveThickness;
-                    if (state.BaseInput.gEhhNTSKil > 1.5 * effectiveEdgeDistance)
+                    if (state.BaseInput.RealValue50 > 1.5 * effectiveEdgeDistance)
                     {
                         effectiveThickness = 1.5 * effectiveEdgeDistance;
                     }
                     else
                     {
-                        effectiveThickness = state.BaseInput.gEhhNTSKil;
+                        effectiveThickness = state.BaseInput.RealValue50;
                     }
                     // The projected area is (c_left + spacing + c_right) × min(h, 1.5c). The
                     // reference area is 4.5c². For example, c = 100 with no limits gives 450 × 150
@@ -1605,19 +1605,19 @@ namespace AnchorDesign10
                         state.BaseInput.gjh = 1e-05;
                         if (state.ExtendedInput.bkXYB5gb3d == ungXVIoPb.tPsRpW2MZ)
                         {
-                            state.BaseInput.gjh = state.BaseInput.hkJhDfBjDT;
+                            state.BaseInput.gjh = state.BaseInput.RealValue41;
                         }
                         if (state.ExtendedInput.bkXYB5gb3d == ungXVIoPb.akxlsnFsQ)
                         {
-                            state.BaseInput.gjh = Math.Min(state.BaseInput.hkJhDfBjDT, 8 * state.BaseInput.pkdhagbeNH);
+                            state.BaseInput.gjh = Math.Min(state.BaseInput.RealValue41, 8 * state.BaseInput.pkdhagbeNH);
                         }
                         if (state.ExtendedInput.bkXYB5gb3d == ungXVIoPb.keXlyCx0w)
                         {
-                            state.BaseInput.gjh = Math.Min(state.BaseInput.hkJhDfBjDT, 12 * state.BaseInput.pkdhagbeNH);
+                            state.BaseInput.gjh = Math.Min(state.BaseInput.RealValue41, 12 * state.BaseInput.pkdhagbeNH);
                         }
                         if (state.ExtendedInput.bkXYB5gb3d == ungXVIoPb.xIvlsIOGq)
                         {
-                            state.BaseInput.gjh = Math.Min(state.BaseInput.hkJhDfBjDT, 300);
+                            state.BaseInput.gjh = Math.Min(state.BaseInput.RealValue41, 300);
                         }
                     }
                     // The exponents follow the edge-failure formula. For example, gjh / c = 1
@@ -1631,7 +1631,7 @@ namespace AnchorDesign10
                     }
                     else
                     {
-                        basicResistance = crackFactor * Math.Pow(state.BaseInput.pkdhagbeNH, alpha) * Math.Pow(state.BaseInput.hkJhDfBjDT, beta) * Math.Sqrt(concreteStrength) * Math.Pow(effectiveEdgeDistance, 1.5) / 1000;
+                        basicResistance = crackFactor * Math.Pow(state.BaseInput.pkdhagbeNH, alpha) * Math.Pow(state.BaseInput.RealValue41, beta) * Math.Sqrt(concreteStrength) * Math.Pow(effectiveEdgeDistance, 1.5) / 1000;
                     }
                     double edgeShapeFactor;
                     if (state.CLinksMassgebend[group - 1] < state.CRechtsMassgebend[group - 1])
@@ -1788,21 +1788,21 @@ namespace AnchorDesign10
                     // For a single row of anchors parallel to the edge, with all anchors on one
                     // line, this flags spacing that is closer than the edge distance when the edge
                     // distance is under 150.
-                    if (state.BaseInput.djfhYpO0o0 > 1 && state.ExtendedInput.XKOYQbyJIc == Biegtel.DxkvptH0f)
+                    if (state.BaseInput.CountA > 1 && state.ExtendedInput.XKOYQbyJIc == Biegtel.DxkvptH0f)
                     {
                         bool isOffset = false;
-                        for (int other = 2; other <= state.BaseInput.djfhYpO0o0; other++)
+                        for (int other = 2; other <= state.BaseInput.CountA; other++)
                         {
                             if (edge == 1 || edge == 3)
                             {
-                                if (Math.Abs(state.SecondaryInput.ZlbYnsVXF[0] - state.SecondaryInput.ZlbYnsVXF[other - 1]) > 0.0005)
+                                if (Math.Abs(state.SecondaryInput.Vector03[0] - state.SecondaryInput.Vector03[other - 1]) > 0.0005)
                                 {
                                     isOffset = true;
                                 }
                             }
                             else
                             {
-                                if (Math.Abs(state.SecondaryInput.hLttBjXdh[0] - state.SecondaryInput.hLttBjXdh[other - 1]) > 0.0005)
+                                if (Math.Abs(state.SecondaryInput.Vector02[0] - state.SecondaryInput.Vector02[other - 1]) > 0.0005)
                                 {
                                     isOffset = true;
                                 }
@@ -1813,21 +1813,21 @@ namespace AnchorDesign10
                             List<double> positions = new List<double>();
                             if (edge == 1 || edge == 3)
                             {
-                                for (int other = 1; other <= state.BaseInput.djfhYpO0o0; other++)
+                                for (int other = 1; other <= state.BaseInput.CountA; other++)
                                 {
-                                    positions.Add(state.SecondaryInput.hLttBjXdh[other - 1]);
+                                    positions.Add(state.SecondaryInput.Vector02[other - 1]);
                                 }
                             }
                             else
                             {
-                                for (int other = 1; other <= state.BaseInput.djfhYpO0o0; other++)
+                                for (int other = 1; other <= state.BaseInput.CountA; other++)
                                 {
-                                    positions.Add(state.SecondaryInput.ZlbYnsVXF[other - 1]);
+                                    positions.Add(state.SecondaryInput.Vector03[other - 1]);
                                 }
                             }
                             positions.Sort();
                             double minSpacing = double.MaxValue;
-                            for (int other = 1; other <= state.BaseInput.djfhYpO0o0 - 1; other++)
+                            for (int other = 1; other <= state.BaseInput.CountA - 1; other++)
                             {
                                 minSpacing = Math.Min(minSpacing, Math.Abs(positions[other - 1] - positions[other]));
                             }
@@ -1846,11 +1846,11 @@ namespace AnchorDesign10
                     state.ExtendedInput.Vrrh7dP92X[edge - 1][group - 1] = angleFactor;
                     state.ExtendedInput.tU2hRw8SSK[edge - 1][group - 1] = eccentricityFactor;
                     state.ExtendedInput.p9phLTHa5Q[edge - 1][group - 1] = edgeResistance;
-                    if (state.ExtendedInput.G0vtCgsSjW)
+                    if (state.ExtendedInput.FlagD)
                     {
                         // The seismic factor for edge failure is 1 for a single anchor and 0.85
                         // for groups.
-                        state.ExtendedInput.qnZtVY2B13[edge - 1][group - 1] = state.BaseInput.djfhYpO0o0 <= 1 ? 1 : 0.85;
+                        state.ExtendedInput.qnZtVY2B13[edge - 1][group - 1] = state.BaseInput.CountA <= 1 ? 1 : 0.85;
                     }
                     else
                     {
@@ -1866,9 +1866,9 @@ namespace AnchorDesign10
                     int groupCount = state.ExtendedInput.LBWsbJy5g[edge - 1];
                     for (int group = 1; group <= groupCount; group++)
                     {
-                        if (state.ExtendedInput.G0vtCgsSjW)
+                        if (state.ExtendedInput.FlagD)
                         {
-                            state.FaktorSeis = state.ExtendedInput.qnZtVY2B13[edge - 1][group - 1] * state.ExtendedInput.RXdtAGkBGn * state.ExtendedInput.ZVAYt85wXm;
+                            state.FaktorSeis = state.ExtendedInput.qnZtVY2B13[edge - 1][group - 1] * state.ExtendedInput.RealValue47 * state.ExtendedInput.RealValue36;
                         }
                         else
                         {
@@ -1877,9 +1877,9 @@ namespace AnchorDesign10
                         // Strict `>` here, unlike pull-out, so the first group with an equal value
                         // stays governing. gkq reports whether the governing group was flagged for
                         // close spacing.
-                        if (Math.Abs(state.ExtendedInput.gkg[edge - 1][group - 1]) > 5e-08 && state.ExtendedInput.gkg[edge - 1][group - 1] / (state.FaktorSeis * state.ExtendedInput.p9phLTHa5Q[edge - 1][group - 1] / state.BaseInput.AFxAiKJId) > state.SecondaryInput.udxVZjvDb[9])
+                        if (Math.Abs(state.ExtendedInput.gkg[edge - 1][group - 1]) > 5e-08 && state.ExtendedInput.gkg[edge - 1][group - 1] / (state.FaktorSeis * state.ExtendedInput.p9phLTHa5Q[edge - 1][group - 1] / state.BaseInput.RealValue29) > state.SecondaryInput.Vector05[9])
                         {
-                            state.SecondaryInput.udxVZjvDb[9] = state.ExtendedInput.gkg[edge - 1][group - 1] / (state.FaktorSeis * state.ExtendedInput.p9phLTHa5Q[edge - 1][group - 1] / state.BaseInput.AFxAiKJId);
+                            state.SecondaryInput.Vector05[9] = state.ExtendedInput.gkg[edge - 1][group - 1] / (state.FaktorSeis * state.ExtendedInput.p9phLTHa5Q[edge - 1][group - 1] / state.BaseInput.RealValue29);
                             state.SecondaryInput.wRmZpfKEH = state.ExtendedInput.KP8hF5RFev[edge - 1][group - 1];
                             state.BaseInput.H59IhjcJs[edge - 1] = state.ExtendedInput.n6ehPChIT1[edge - 1][group - 1];
                             state.SecondaryInput.H59IhjcJs = state.ExtendedInput.bVAhkUGZXA[edge - 1][group - 1];

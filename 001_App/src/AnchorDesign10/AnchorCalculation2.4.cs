@@ -21,11 +21,11 @@ namespace AnchorDesign10
 			double maxPullout, maxPulloutTR29, maxConeFailure, maxSplitting, maxShearSteel;
 			double steelShear = 0;
 			double maxPryout, maxEdgeFailure, maxSteelInteraction;
-			int count = a.BaseInput.djfhYpO0o0;
+			int count = a.BaseInput.CountA;
 			// Anchor numbers are 1-based, and every per-anchor array is read at anchor - 1.
 			for (anchor = 1; anchor <= count; anchor++)
 			{
-				a.AusnutzungZugStahl[anchor - 1] = a.BaseInput.JqmvN7KDi[anchor - 1] / (a.ExtendedInput.gks * a.ExtendedInput.L1TtWXPdTs * a.BaseInput.VNdhQrgAKt / a.BaseInput.Q6eXQYmZG);
+				a.AusnutzungZugStahl[anchor - 1] = a.BaseInput.Vector04[anchor - 1] / (a.ExtendedInput.RealValue40 * a.ExtendedInput.RealValue39 * a.BaseInput.RealValue54 / a.BaseInput.RealValue24);
 				// When the flag is off, pullout utilization is 0, which also keeps it out of every
 				// combination through the 0.00005 threshold.
 				if (!(a.BaseInput.dPQp1kZb5))
@@ -34,7 +34,7 @@ namespace AnchorDesign10
 				}
 				else
 				{
-					a.AusnutzungZugHerausziehen[anchor - 1] = a.BaseInput.JqmvN7KDi[anchor - 1] / (a.ExtendedInput.pt0tzOdEBU * a.ExtendedInput.L1TtWXPdTs * a.BaseInput.RpQhs2aV92 / a.BaseInput.gjd);
+					a.AusnutzungZugHerausziehen[anchor - 1] = a.BaseInput.Vector04[anchor - 1] / (a.ExtendedInput.RealValue44 * a.ExtendedInput.RealValue39 * a.BaseInput.RealValue52 / a.BaseInput.RealValue28);
 				}
 				int groupCount, memberCount;
 				if (a.ExtendedInput.gko)
@@ -51,7 +51,7 @@ namespace AnchorDesign10
 								// A group-level value is written to every anchor that belongs to
 								// the group. If an anchor appears in several groups, the last
 								// matching group wins.
-								a.AusnutzungZugHerausziehenTR29[anchor - 1] = a.ExtendedInput.QnfztFnD4[group - 1] / (a.ExtendedInput.aUCtPmsNkx[group - 1] * a.ExtendedInput.L1TtWXPdTs * a.ExtendedInput.g2m2rLsrZ[group - 1] / a.BaseInput.gjd);
+								a.AusnutzungZugHerausziehenTR29[anchor - 1] = a.ExtendedInput.QnfztFnD4[group - 1] / (a.ExtendedInput.aUCtPmsNkx[group - 1] * a.ExtendedInput.RealValue39 * a.ExtendedInput.g2m2rLsrZ[group - 1] / a.BaseInput.RealValue28);
 							}
 						}
 					}
@@ -67,7 +67,7 @@ namespace AnchorDesign10
 						{
 							// This is group-based like TR29 pullout, and here too the last
 							// matching group overwrites earlier ones.
-							a.AusnutzungZugBetonausbruch[anchor - 1] = a.ExtendedInput.WNPgXJRZ4[group - 1] / (a.ExtendedInput.wVEtF0cW8t[group - 1] * a.ExtendedInput.L1TtWXPdTs * a.ExtendedInput.VWJ3sPsbo[group - 1] / a.BaseInput.XYhcRYdwJ);
+							a.AusnutzungZugBetonausbruch[anchor - 1] = a.ExtendedInput.WNPgXJRZ4[group - 1] / (a.ExtendedInput.wVEtF0cW8t[group - 1] * a.ExtendedInput.RealValue39 * a.ExtendedInput.VWJ3sPsbo[group - 1] / a.BaseInput.RealValue27);
 						}
 					}
 				}
@@ -82,18 +82,18 @@ namespace AnchorDesign10
 							anchorNo = a.ExtendedInput.ojSxVWLir[group - 1][member - 1];
 							if (anchor == anchorNo)
 							{
-								a.AusnutzungZugSpalten[anchor - 1] = a.ExtendedInput.gIUhoAbNXG[group - 1] / (a.ExtendedInput.guotMcQVek[group - 1] * a.ExtendedInput.L1TtWXPdTs * a.ExtendedInput.gkb[group - 1] / a.BaseInput.XYhcRYdwJ);
+								a.AusnutzungZugSpalten[anchor - 1] = a.ExtendedInput.gIUhoAbNXG[group - 1] / (a.ExtendedInput.guotMcQVek[group - 1] * a.ExtendedInput.RealValue39 * a.ExtendedInput.gkb[group - 1] / a.BaseInput.RealValue27);
 							}
 						}
 					}
 				}
-				if (a.SecondaryInput.h4tkxArfF == checkValue)
+				if (a.SecondaryInput.FlagOne == checkValue)
 				{
-					a.AusnutzungQuerStahl[anchor - 1] = a.Duebelquerkraft[anchor - 1] / (a.VrksBiegungDuebel[anchor - 1] / a.BaseInput.pfA9IOp9t);
+					a.AusnutzungQuerStahl[anchor - 1] = a.Duebelquerkraft[anchor - 1] / (a.VrksBiegungDuebel[anchor - 1] / a.BaseInput.RealValue26);
 				}
 				else
 				{
-					a.AusnutzungQuerStahl[anchor - 1] = a.Duebelquerkraft[anchor - 1] / (a.ExtendedInput.oIAYYGwfWZ * a.ExtendedInput.RXdtAGkBGn * a.ExtendedInput.ZVAYt85wXm * a.SecondaryInput.U9MPj4lEC / a.BaseInput.gjc);
+					a.AusnutzungQuerStahl[anchor - 1] = a.Duebelquerkraft[anchor - 1] / (a.ExtendedInput.RealValue48 * a.ExtendedInput.RealValue47 * a.ExtendedInput.RealValue36 * a.SecondaryInput.RealValue23 / a.BaseInput.RealValue25);
 				}
 				// The edge loop always runs over exactly four edges, whatever the geometry.
 				groupCount = 4;
@@ -116,7 +116,7 @@ namespace AnchorDesign10
 								{
 									if (anchor == anchorNo)
 									{
-										edgeUtilization = a.ExtendedInput.gkg[group - 1][member - 1] / (a.ExtendedInput.qnZtVY2B13[group - 1][member - 1] * a.ExtendedInput.RXdtAGkBGn * a.ExtendedInput.ZVAYt85wXm * a.ExtendedInput.p9phLTHa5Q[group - 1][member - 1] / a.BaseInput.AFxAiKJId);
+										edgeUtilization = a.ExtendedInput.gkg[group - 1][member - 1] / (a.ExtendedInput.qnZtVY2B13[group - 1][member - 1] * a.ExtendedInput.RealValue47 * a.ExtendedInput.RealValue36 * a.ExtendedInput.p9phLTHa5Q[group - 1][member - 1] / a.BaseInput.RealValue29);
 									}
 									else
 									{
@@ -157,11 +157,11 @@ namespace AnchorDesign10
 							{
 								if (a.ExtendedInput.EEKhCpjMtM[group - 1])
 								{
-									a.AusnutzungQuerPryout[anchor - 1] = a.ExtendedInput.JhKh5rokoq[anchor - 1] / (a.ExtendedInput.gkm[anchor - 1] * a.ExtendedInput.RXdtAGkBGn * a.ExtendedInput.ZVAYt85wXm * a.ExtendedInput.LHBhy0xkKq[anchor - 1] / a.SecondaryInput.gjo);
+									a.AusnutzungQuerPryout[anchor - 1] = a.ExtendedInput.JhKh5rokoq[anchor - 1] / (a.ExtendedInput.gkm[anchor - 1] * a.ExtendedInput.RealValue47 * a.ExtendedInput.RealValue36 * a.ExtendedInput.LHBhy0xkKq[anchor - 1] / a.SecondaryInput.RealValue04);
 								}
 								else
 								{
-									a.AusnutzungQuerPryout[anchor - 1] = a.ExtendedInput.RpQhs2aV92[group - 1] / (a.ExtendedInput.gkn[group - 1] * a.ExtendedInput.RXdtAGkBGn * a.ExtendedInput.ZVAYt85wXm * a.ExtendedInput.gkc[group - 1] / a.SecondaryInput.gjo);
+									a.AusnutzungQuerPryout[anchor - 1] = a.ExtendedInput.RpQhs2aV92[group - 1] / (a.ExtendedInput.gkn[group - 1] * a.ExtendedInput.RealValue47 * a.ExtendedInput.RealValue36 * a.ExtendedInput.gkc[group - 1] / a.SecondaryInput.RealValue04);
 								}
 							}
 						}
@@ -177,11 +177,11 @@ namespace AnchorDesign10
 							{
 								if (a.ExtendedInput.NdEhilNN47[group - 1])
 								{
-									a.AusnutzungQuerPryoutTR29[anchor - 1] = a.ExtendedInput.UxTtZZX6Tn[anchor - 1] / (a.ExtendedInput.vD6tToaTtK[anchor - 1] * a.ExtendedInput.RXdtAGkBGn * a.ExtendedInput.ZVAYt85wXm * a.ExtendedInput.U87txPtcOT[anchor - 1] / a.SecondaryInput.gjo);
+									a.AusnutzungQuerPryoutTR29[anchor - 1] = a.ExtendedInput.UxTtZZX6Tn[anchor - 1] / (a.ExtendedInput.vD6tToaTtK[anchor - 1] * a.ExtendedInput.RealValue47 * a.ExtendedInput.RealValue36 * a.ExtendedInput.U87txPtcOT[anchor - 1] / a.SecondaryInput.RealValue04);
 								}
 								else
 								{
-									a.AusnutzungQuerPryoutTR29[anchor - 1] = a.ExtendedInput.gkl[group - 1] / (a.ExtendedInput.WLRt7DphKa[group - 1] * a.ExtendedInput.RXdtAGkBGn * a.ExtendedInput.ZVAYt85wXm * a.ExtendedInput.gkk[group - 1] / a.SecondaryInput.gjo);
+									a.AusnutzungQuerPryoutTR29[anchor - 1] = a.ExtendedInput.gkl[group - 1] / (a.ExtendedInput.WLRt7DphKa[group - 1] * a.ExtendedInput.RealValue47 * a.ExtendedInput.RealValue36 * a.ExtendedInput.gkk[group - 1] / a.SecondaryInput.RealValue04);
 								}
 							}
 						}
@@ -200,19 +200,19 @@ namespace AnchorDesign10
 							{
 								if (a.ExtendedInput.EEKhCpjMtM[group - 1])
 								{
-									a.AusnutzungQuerPryout[anchor - 1] = a.ExtendedInput.JhKh5rokoq[anchor - 1] / (a.ExtendedInput.gkm[anchor - 1] * a.ExtendedInput.RXdtAGkBGn * a.ExtendedInput.ZVAYt85wXm * a.ExtendedInput.LHBhy0xkKq[anchor - 1] / a.SecondaryInput.gjo);
+									a.AusnutzungQuerPryout[anchor - 1] = a.ExtendedInput.JhKh5rokoq[anchor - 1] / (a.ExtendedInput.gkm[anchor - 1] * a.ExtendedInput.RealValue47 * a.ExtendedInput.RealValue36 * a.ExtendedInput.LHBhy0xkKq[anchor - 1] / a.SecondaryInput.RealValue04);
 								}
 								else
 								{
-									a.AusnutzungQuerPryout[anchor - 1] = a.ExtendedInput.RpQhs2aV92[group - 1] / (a.ExtendedInput.gkn[group - 1] * a.ExtendedInput.RXdtAGkBGn * a.ExtendedInput.ZVAYt85wXm * a.ExtendedInput.gkc[group - 1] / a.SecondaryInput.gjo);
+									a.AusnutzungQuerPryout[anchor - 1] = a.ExtendedInput.RpQhs2aV92[group - 1] / (a.ExtendedInput.gkn[group - 1] * a.ExtendedInput.RealValue47 * a.ExtendedInput.RealValue36 * a.ExtendedInput.gkc[group - 1] / a.SecondaryInput.RealValue04);
 								}
 							}
 						}
 					}
 				}
-				a.AusnutzungQuerHerausziehen[anchor - 1] = a.Duebelquerkraft[anchor - 1] / (a.BaseInput.gjj / a.BaseInput.gjd);
+				a.AusnutzungQuerHerausziehen[anchor - 1] = a.Duebelquerkraft[anchor - 1] / (a.BaseInput.gjj / a.BaseInput.RealValue28);
 			}
-			a.BaseInput.cdNyTNYLP = true;
+			a.BaseInput.FlagFive = true;
 			hasCombination = false;
 			maxUtilization = 0;
 			// 9999 remains when no call updates the result. Otherwise the value is the code of the
@@ -227,7 +227,7 @@ namespace AnchorDesign10
 			maxShearSteel = 0;
 			maxPryout = 0;
 			maxEdgeFailure = 0;
-			count = a.BaseInput.djfhYpO0o0;
+			count = a.BaseInput.CountA;
 			for (anchor = 1; anchor <= count; anchor++)
 			{
 				if (a.AusnutzungZugStahl[anchor - 1] > maxTensionSteel)
@@ -272,7 +272,7 @@ namespace AnchorDesign10
 			exponent = 2;
 			updated = false;
 			maxSteelInteraction = 0;
-			count = a.BaseInput.djfhYpO0o0;
+			count = a.BaseInput.CountA;
 			// Steel tension and steel shear are paired for the same anchor, with exponent 2. Every
 			// other pair below combines maxima that may come from different anchors.
 			for (anchor = 1; anchor <= count; anchor++)
@@ -287,7 +287,7 @@ namespace AnchorDesign10
 					steelShear = a.AusnutzungQuerStahl[anchor - 1];
 				}
 			}
-			UpdateBestCombination(ref a, steelTension, steelShear, exponent, a.ExtendedInput.G0vtCgsSjW, ref combinationType, ref factor, ref maxUtilization, ref governingTension, ref governingShear, ref hasCombination, ref updated);
+			UpdateBestCombination(ref a, steelTension, steelShear, exponent, a.ExtendedInput.FlagD, ref combinationType, ref factor, ref maxUtilization, ref governingTension, ref governingShear, ref hasCombination, ref updated);
 			// A shear steel value above 999998 forces the result to 999999 no matter which
 			// combination won the comparison. This happens after the call, so the override is kept
 			// even when the call changed maxUtilization.
@@ -303,19 +303,19 @@ namespace AnchorDesign10
 			}
 			exponent = 1.5;
 			updated = false;
-			UpdateBestCombination(ref a, maxTensionSteel, maxPryout, exponent, a.ExtendedInput.G0vtCgsSjW, ref combinationType, ref factor, ref maxUtilization, ref governingTension, ref governingShear, ref hasCombination, ref updated);
+			UpdateBestCombination(ref a, maxTensionSteel, maxPryout, exponent, a.ExtendedInput.FlagD, ref combinationType, ref factor, ref maxUtilization, ref governingTension, ref governingShear, ref hasCombination, ref updated);
 			if (updated)
 			{
 				a.ExtendedInput.icVhjS3VUv = 2;
 			}
 			updated = false;
-			UpdateBestCombination(ref a, maxTensionSteel, maxEdgeFailure, exponent, a.ExtendedInput.G0vtCgsSjW, ref combinationType, ref factor, ref maxUtilization, ref governingTension, ref governingShear, ref hasCombination, ref updated);
+			UpdateBestCombination(ref a, maxTensionSteel, maxEdgeFailure, exponent, a.ExtendedInput.FlagD, ref combinationType, ref factor, ref maxUtilization, ref governingTension, ref governingShear, ref hasCombination, ref updated);
 			if (updated)
 			{
 				a.ExtendedInput.icVhjS3VUv = 3;
 			}
 			updated = false;
-			UpdateBestCombination(ref a, maxPulloutTR29, maxShearSteel, exponent, a.ExtendedInput.G0vtCgsSjW, ref combinationType, ref factor, ref maxUtilization, ref governingTension, ref governingShear, ref hasCombination, ref updated);
+			UpdateBestCombination(ref a, maxPulloutTR29, maxShearSteel, exponent, a.ExtendedInput.FlagD, ref combinationType, ref factor, ref maxUtilization, ref governingTension, ref governingShear, ref hasCombination, ref updated);
 			// This is the same forced value as the steel pair. It is repeated after every call
 			// that uses maxShearSteel, because later calls can only raise maxUtilization and this
 			// keeps it pinned.
@@ -328,19 +328,19 @@ namespace AnchorDesign10
 				a.ExtendedInput.icVhjS3VUv = 5;
 			}
 			updated = false;
-			UpdateBestCombination(ref a, maxPulloutTR29, maxPryout, exponent, a.ExtendedInput.G0vtCgsSjW, ref combinationType, ref factor, ref maxUtilization, ref governingTension, ref governingShear, ref hasCombination, ref updated);
+			UpdateBestCombination(ref a, maxPulloutTR29, maxPryout, exponent, a.ExtendedInput.FlagD, ref combinationType, ref factor, ref maxUtilization, ref governingTension, ref governingShear, ref hasCombination, ref updated);
 			if (updated)
 			{
 				a.ExtendedInput.icVhjS3VUv = 6;
 			}
 			updated = false;
-			UpdateBestCombination(ref a, maxPulloutTR29, maxEdgeFailure, exponent, a.ExtendedInput.G0vtCgsSjW, ref combinationType, ref factor, ref maxUtilization, ref governingTension, ref governingShear, ref hasCombination, ref updated);
+			UpdateBestCombination(ref a, maxPulloutTR29, maxEdgeFailure, exponent, a.ExtendedInput.FlagD, ref combinationType, ref factor, ref maxUtilization, ref governingTension, ref governingShear, ref hasCombination, ref updated);
 			if (updated)
 			{
 				a.ExtendedInput.icVhjS3VUv = 7;
 			}
 			updated = false;
-			UpdateBestCombination(ref a, maxConeFailure, maxShearSteel, exponent, a.ExtendedInput.G0vtCgsSjW, ref combinationType, ref factor, ref maxUtilization, ref governingTension, ref governingShear, ref hasCombination, ref updated);
+			UpdateBestCombination(ref a, maxConeFailure, maxShearSteel, exponent, a.ExtendedInput.FlagD, ref combinationType, ref factor, ref maxUtilization, ref governingTension, ref governingShear, ref hasCombination, ref updated);
 			if (maxShearSteel > 999998)
 			{
 				maxUtilization = 999999;
@@ -350,19 +350,19 @@ namespace AnchorDesign10
 				a.ExtendedInput.icVhjS3VUv = 9;
 			}
 			updated = false;
-			UpdateBestCombination(ref a, maxConeFailure, maxPryout, exponent, a.ExtendedInput.G0vtCgsSjW, ref combinationType, ref factor, ref maxUtilization, ref governingTension, ref governingShear, ref hasCombination, ref updated);
+			UpdateBestCombination(ref a, maxConeFailure, maxPryout, exponent, a.ExtendedInput.FlagD, ref combinationType, ref factor, ref maxUtilization, ref governingTension, ref governingShear, ref hasCombination, ref updated);
 			if (updated)
 			{
 				a.ExtendedInput.icVhjS3VUv = 10;
 			}
 			updated = false;
-			UpdateBestCombination(ref a, maxConeFailure, maxEdgeFailure, exponent, a.ExtendedInput.G0vtCgsSjW, ref combinationType, ref factor, ref maxUtilization, ref governingTension, ref governingShear, ref hasCombination, ref updated);
+			UpdateBestCombination(ref a, maxConeFailure, maxEdgeFailure, exponent, a.ExtendedInput.FlagD, ref combinationType, ref factor, ref maxUtilization, ref governingTension, ref governingShear, ref hasCombination, ref updated);
 			if (updated)
 			{
 				a.ExtendedInput.icVhjS3VUv = 11;
 			}
 			updated = false;
-			UpdateBestCombination(ref a, maxPullout, maxShearSteel, exponent, a.ExtendedInput.G0vtCgsSjW, ref combinationType, ref factor, ref maxUtilization, ref governingTension, ref governingShear, ref hasCombination, ref updated);
+			UpdateBestCombination(ref a, maxPullout, maxShearSteel, exponent, a.ExtendedInput.FlagD, ref combinationType, ref factor, ref maxUtilization, ref governingTension, ref governingShear, ref hasCombination, ref updated);
 			if (maxShearSteel > 999998)
 			{
 				maxUtilization = 999999;
@@ -372,19 +372,19 @@ namespace AnchorDesign10
 				a.ExtendedInput.icVhjS3VUv = 13;
 			}
 			updated = false;
-			UpdateBestCombination(ref a, maxPullout, maxPryout, exponent, a.ExtendedInput.G0vtCgsSjW, ref combinationType, ref factor, ref maxUtilization, ref governingTension, ref governingShear, ref hasCombination, ref updated);
+			UpdateBestCombination(ref a, maxPullout, maxPryout, exponent, a.ExtendedInput.FlagD, ref combinationType, ref factor, ref maxUtilization, ref governingTension, ref governingShear, ref hasCombination, ref updated);
 			if (updated)
 			{
 				a.ExtendedInput.icVhjS3VUv = 14;
 			}
 			updated = false;
-			UpdateBestCombination(ref a, maxPullout, maxEdgeFailure, exponent, a.ExtendedInput.G0vtCgsSjW, ref combinationType, ref factor, ref maxUtilization, ref governingTension, ref governingShear, ref hasCombination, ref updated);
+			UpdateBestCombination(ref a, maxPullout, maxEdgeFailure, exponent, a.ExtendedInput.FlagD, ref combinationType, ref factor, ref maxUtilization, ref governingTension, ref governingShear, ref hasCombination, ref updated);
 			if (updated)
 			{
 				a.ExtendedInput.icVhjS3VUv = 15;
 			}
 			updated = false;
-			UpdateBestCombination(ref a, maxSplitting, maxShearSteel, exponent, a.ExtendedInput.G0vtCgsSjW, ref combinationType, ref factor, ref maxUtilization, ref governingTension, ref governingShear, ref hasCombination, ref updated);
+			UpdateBestCombination(ref a, maxSplitting, maxShearSteel, exponent, a.ExtendedInput.FlagD, ref combinationType, ref factor, ref maxUtilization, ref governingTension, ref governingShear, ref hasCombination, ref updated);
 			if (maxShearSteel > 999998)
 			{
 				maxUtilization = 999999;
@@ -394,13 +394,13 @@ namespace AnchorDesign10
 				a.ExtendedInput.icVhjS3VUv = 17;
 			}
 			updated = false;
-			UpdateBestCombination(ref a, maxSplitting, maxPryout, exponent, a.ExtendedInput.G0vtCgsSjW, ref combinationType, ref factor, ref maxUtilization, ref governingTension, ref governingShear, ref hasCombination, ref updated);
+			UpdateBestCombination(ref a, maxSplitting, maxPryout, exponent, a.ExtendedInput.FlagD, ref combinationType, ref factor, ref maxUtilization, ref governingTension, ref governingShear, ref hasCombination, ref updated);
 			if (updated)
 			{
 				a.ExtendedInput.icVhjS3VUv = 18;
 			}
 			updated = false;
-			UpdateBestCombination(ref a, maxSplitting, maxEdgeFailure, exponent, a.ExtendedInput.G0vtCgsSjW, ref combinationType, ref factor, ref maxUtilization, ref governingTension, ref governingShear, ref hasCombination, ref updated);
+			UpdateBestCombination(ref a, maxSplitting, maxEdgeFailure, exponent, a.ExtendedInput.FlagD, ref combinationType, ref factor, ref maxUtilization, ref governingTension, ref governingShear, ref hasCombination, ref updated);
 			if (updated)
 			{
 				a.ExtendedInput.icVhjS3VUv = 19;
@@ -413,18 +413,18 @@ namespace AnchorDesign10
 			}
 			// Slots 11, 12 and 13 hold the governing utilization, the interaction type and the
 			// factor, in that order.
-			a.SecondaryInput.udxVZjvDb[11] = maxUtilization;
+			a.SecondaryInput.Vector05[11] = maxUtilization;
 			if (hasCombination)
 			{
-				a.SecondaryInput.udxVZjvDb[12] = combinationType;
+				a.SecondaryInput.Vector05[12] = combinationType;
 			}
 			else
 			{
 				// 4 is written when no pair had both parts above the threshold. In that case
 				// maxUtilization and factor remain 0 unless the 999999 override applied.
-				a.SecondaryInput.udxVZjvDb[12] = 4;
+				a.SecondaryInput.Vector05[12] = 4;
 			}
-			a.SecondaryInput.udxVZjvDb[13] = factor;
+			a.SecondaryInput.Vector05[13] = factor;
 
 			// These are the tension and shear of the governing pair, taken before any 1.2
 			// rescaling.

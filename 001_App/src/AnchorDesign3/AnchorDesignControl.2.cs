@@ -25,11 +25,11 @@ namespace AnchorDesign3
             {
                 // Only the entry at index 3 of EdgeDistances is edited here. The other entries are
                 // left as they are.
-                unitLoader.EdgeDistances.GetAt(3).SetUndefined(true);
+                unitLoader.EdgeDistances[3].SetUndefined(true);
             }
             else
             {
-                unitLoader.EdgeDistances.GetAt(3).SetValue(Units.UnitConversions.ToMetric(value, GetModel().Unit));
+                unitLoader.EdgeDistances[3].SetValue(Units.UnitConversions.ToMetric(value, GetModel().Unit));
                 // The report shows the value as typed, in the user's unit, not the metric value
                 // that was stored.
                 text = String.Format(DestinationEdit.Properties.DisplayFormat.FormatString, value);
@@ -86,7 +86,7 @@ namespace AnchorDesign3
                      ThemePalette.ThemeColors.StoredText + Resources2.StringTable.DecodeString(225360));
             }
 
-            NotifyIfAllowed(LocalizationHelper.GetInstance().GetString(21239L) + Resources2.StringTable.DecodeString(225370) + AnchorplateHeightItem.Text, String.Format(AnchorplateHeightEdit.Properties.DisplayFormat.FormatString, EditorHelpers.EditorUtilities.GetEditDouble(sender)), false);
+            NotifyIfAllowed(LocalizationHelper.GetInstance().GetString(21239L) + Resources2.StringTable.DecodeString(225370) + AnchorplateHeightItem.Text, String.Format(ShapeEdit.Properties.DisplayFormat.FormatString, EditorHelpers.EditorUtilities.GetEditDouble(sender)), false);
         }
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -123,7 +123,7 @@ namespace AnchorDesign3
                 // is replaced.
                 GetModel().EccentricityAnchors = new Profiles.Geometry.Vector2(GetModel().EccentricityAnchors.GetX(), Units.UnitConversions.ToMetric(EditorHelpers.EditorUtilities.ParseDouble(EditorHelpers.EditorUtilities.GetEditValue(sender)), GetModel().Unit));
                 NotifyIfAllowed(LocalizationHelper.GetInstance().GetString(28508L) + Resources2.StringTable.DecodeString(225388) + LayoutItem33.Text,
-                    String.Format(EccentricityAnchorsOffsetEdit.Properties.DisplayFormat.FormatString, EditorHelpers.EditorUtilities.ParseDouble(EditorHelpers.EditorUtilities.GetEditValue(sender))), false);
+                    String.Format(OffsetEdit.Properties.DisplayFormat.FormatString, EditorHelpers.EditorUtilities.ParseDouble(EditorHelpers.EditorUtilities.GetEditValue(sender))), false);
             }
         }
 
@@ -154,7 +154,7 @@ namespace AnchorDesign3
             // The spacings are rebuilt from all ten values on every edit. Only the first slot
             // takes the new metric value, and the other nine are read back from the current
             // Spacings.
-            unitLoader.Spacings = SparseSampling.SparseSample.Create(
+            unitLoader.Spacings = SparseSampling.SparseSample.CreateAll(
                 Units.UnitConversions.ToMetric(EditorHelpers.EditorUtilities.GetEditDouble(sender), GetModel().Unit),
                 unitLoader.Spacings.SecondValue(), unitLoader.Spacings.ThirdValue(), unitLoader.Spacings.FourthValue(), unitLoader.Spacings.FifthValue(), unitLoader.Spacings.SixthValue(), unitLoader.Spacings.SeventhValue(), unitLoader.Spacings.EighthValue(), unitLoader.Spacings.NinthValue(), unitLoader.Spacings.TenthValue());
             // The value is read from the sender a second time for the report. This is the
@@ -167,7 +167,7 @@ namespace AnchorDesign3
         {
             // This works like the other spacing handlers. All ten slots are passed in order, and
             // only the second slot is replaced.
-            unitLoader.Spacings = SparseSampling.SparseSample.Create(unitLoader.Spacings.FirstValue(), Units.UnitConversions.ToMetric(EditorHelpers.EditorUtilities.GetEditDouble(sender), GetModel().Unit), unitLoader.Spacings.ThirdValue(), unitLoader.Spacings.FourthValue(), unitLoader.Spacings.FifthValue(), unitLoader.Spacings.SixthValue(), unitLoader.Spacings.SeventhValue(), unitLoader.Spacings.EighthValue(), unitLoader.Spacings.NinthValue(), unitLoader.Spacings.TenthValue());
+            unitLoader.Spacings = SparseSampling.SparseSample.CreateAll(unitLoader.Spacings.FirstValue(), Units.UnitConversions.ToMetric(EditorHelpers.EditorUtilities.GetEditDouble(sender), GetModel().Unit), unitLoader.Spacings.ThirdValue(), unitLoader.Spacings.FourthValue(), unitLoader.Spacings.FifthValue(), unitLoader.Spacings.SixthValue(), unitLoader.Spacings.SeventhValue(), unitLoader.Spacings.EighthValue(), unitLoader.Spacings.NinthValue(), unitLoader.Spacings.TenthValue());
             NotifyIfAllowed(LocalizationHelper.GetInstance().GetString(21306L) + Resources2.StringTable.DecodeString(225412) + LayoutItem28.Text, String.Format(ChannelEdit.Properties.DisplayFormat.FormatString, EditorHelpers.EditorUtilities.GetEditDouble(sender)), false);
         }
 
@@ -176,7 +176,7 @@ namespace AnchorDesign3
         {
             // Only the third slot is replaced. The order of arguments must match the slot order of
             // SparseSample.Create.
-            unitLoader.Spacings = SparseSampling.SparseSample.Create(unitLoader.Spacings.FirstValue(), unitLoader.Spacings.SecondValue(), Units.UnitConversions.ToMetric(EditorHelpers.EditorUtilities.GetEditDouble(sender), GetModel().Unit), unitLoader.Spacings.FourthValue(), unitLoader.Spacings.FifthValue(), unitLoader.Spacings.SixthValue(), unitLoader.Spacings.SeventhValue(), unitLoader.Spacings.EighthValue(), unitLoader.Spacings.NinthValue(), unitLoader.Spacings.TenthValue());
+            unitLoader.Spacings = SparseSampling.SparseSample.CreateAll(unitLoader.Spacings.FirstValue(), unitLoader.Spacings.SecondValue(), Units.UnitConversions.ToMetric(EditorHelpers.EditorUtilities.GetEditDouble(sender), GetModel().Unit), unitLoader.Spacings.FourthValue(), unitLoader.Spacings.FifthValue(), unitLoader.Spacings.SixthValue(), unitLoader.Spacings.SeventhValue(), unitLoader.Spacings.EighthValue(), unitLoader.Spacings.NinthValue(), unitLoader.Spacings.TenthValue());
             NotifyIfAllowed(LocalizationHelper.GetInstance().GetString(21306L) + Resources2.StringTable.DecodeString(225418) + LayoutItem30.Text, String.Format(OriginEdit.Properties.DisplayFormat.FormatString, EditorHelpers.EditorUtilities.GetEditDouble(sender)), false);
         }
 
@@ -185,7 +185,7 @@ namespace AnchorDesign3
         {
             // Only the fourth slot is replaced and the others are copied from the current
             // spacings.
-            unitLoader.Spacings = SparseSampling.SparseSample.Create(unitLoader.Spacings.FirstValue(), unitLoader.Spacings.SecondValue(), unitLoader.Spacings.ThirdValue(), Units.UnitConversions.ToMetric(EditorHelpers.EditorUtilities.GetEditDouble(sender), GetModel().Unit), unitLoader.Spacings.FifthValue(), unitLoader.Spacings.SixthValue(), unitLoader.Spacings.SeventhValue(), unitLoader.Spacings.EighthValue(), unitLoader.Spacings.NinthValue(), unitLoader.Spacings.TenthValue());
+            unitLoader.Spacings = SparseSampling.SparseSample.CreateAll(unitLoader.Spacings.FirstValue(), unitLoader.Spacings.SecondValue(), unitLoader.Spacings.ThirdValue(), Units.UnitConversions.ToMetric(EditorHelpers.EditorUtilities.GetEditDouble(sender), GetModel().Unit), unitLoader.Spacings.FifthValue(), unitLoader.Spacings.SixthValue(), unitLoader.Spacings.SeventhValue(), unitLoader.Spacings.EighthValue(), unitLoader.Spacings.NinthValue(), unitLoader.Spacings.TenthValue());
             NotifyIfAllowed(LocalizationHelper.GetInstance().GetString(21306L) + Resources2.StringTable.DecodeString(225424) + LayoutItem34.Text,
                 String.Format(SlotEdit.Properties.DisplayFormat.FormatString, EditorHelpers.EditorUtilities.GetEditDouble(sender)), false);
         }
@@ -194,7 +194,7 @@ namespace AnchorDesign3
         private void UpdateFifthSpacing(object sender, EventArgs e)
         {
             // Only the fifth slot is replaced.
-            unitLoader.Spacings = SparseSampling.SparseSample.Create(unitLoader.Spacings.FirstValue(), unitLoader.Spacings.SecondValue(), unitLoader.Spacings.ThirdValue(), unitLoader.Spacings.FourthValue(), Units.UnitConversions.ToMetric(EditorHelpers.EditorUtilities.GetEditDouble(sender), GetModel().Unit), unitLoader.Spacings.SixthValue(), unitLoader.Spacings.SeventhValue(), unitLoader.Spacings.EighthValue(), unitLoader.Spacings.NinthValue(), unitLoader.Spacings.TenthValue());
+            unitLoader.Spacings = SparseSampling.SparseSample.CreateAll(unitLoader.Spacings.FirstValue(), unitLoader.Spacings.SecondValue(), unitLoader.Spacings.ThirdValue(), unitLoader.Spacings.FourthValue(), Units.UnitConversions.ToMetric(EditorHelpers.EditorUtilities.GetEditDouble(sender), GetModel().Unit), unitLoader.Spacings.SixthValue(), unitLoader.Spacings.SeventhValue(), unitLoader.Spacings.EighthValue(), unitLoader.Spacings.NinthValue(), unitLoader.Spacings.TenthValue());
             NotifyIfAllowed(LocalizationHelper.GetInstance().GetString(21306L) + Resources2.StringTable.DecodeString(225430) + LayoutItem36.Text, String.Format(ZoneEdit.Properties.DisplayFormat.FormatString, EditorHelpers.EditorUtilities.GetEditDouble(sender)), false);
         }
 
@@ -202,7 +202,7 @@ namespace AnchorDesign3
         private void UpdateSixthSpacing(object sender, EventArgs e)
         {
             // Only the sixth slot is replaced.
-            unitLoader.Spacings = SparseSampling.SparseSample.Create(unitLoader.Spacings.FirstValue(), unitLoader.Spacings.SecondValue(), unitLoader.Spacings.ThirdValue(), unitLoader.Spacings.FourthValue(), unitLoader.Spacings.FifthValue(), Units.UnitConversions.ToMetric(EditorHelpers.EditorUtilities.GetEditDouble(sender), GetModel().Unit), unitLoader.Spacings.SeventhValue(), unitLoader.Spacings.EighthValue(), unitLoader.Spacings.NinthValue(), unitLoader.Spacings.TenthValue());
+            unitLoader.Spacings = SparseSampling.SparseSample.CreateAll(unitLoader.Spacings.FirstValue(), unitLoader.Spacings.SecondValue(), unitLoader.Spacings.ThirdValue(), unitLoader.Spacings.FourthValue(), unitLoader.Spacings.FifthValue(), Units.UnitConversions.ToMetric(EditorHelpers.EditorUtilities.GetEditDouble(sender), GetModel().Unit), unitLoader.Spacings.SeventhValue(), unitLoader.Spacings.EighthValue(), unitLoader.Spacings.NinthValue(), unitLoader.Spacings.TenthValue());
             NotifyIfAllowed(LocalizationHelper.GetInstance().GetString(21306L) + Resources2.StringTable.DecodeString(225436) + LayoutItem27.Text, String.Format(CodeEdit.Properties.DisplayFormat.FormatString, EditorHelpers.EditorUtilities.GetEditDouble(sender)), false);
         }
 
@@ -210,7 +210,7 @@ namespace AnchorDesign3
         private void UpdateSeventhSpacing(object sender, EventArgs e)
         {
             // Only the seventh slot is replaced.
-            unitLoader.Spacings = SparseSampling.SparseSample.Create(unitLoader.Spacings.FirstValue(), unitLoader.Spacings.SecondValue(), unitLoader.Spacings.ThirdValue(), unitLoader.Spacings.FourthValue(), unitLoader.Spacings.FifthValue(), unitLoader.Spacings.SixthValue(), Units.UnitConversions.ToMetric(EditorHelpers.EditorUtilities.GetEditDouble(sender), GetModel().Unit), unitLoader.Spacings.EighthValue(), unitLoader.Spacings.NinthValue(), unitLoader.Spacings.TenthValue());
+            unitLoader.Spacings = SparseSampling.SparseSample.CreateAll(unitLoader.Spacings.FirstValue(), unitLoader.Spacings.SecondValue(), unitLoader.Spacings.ThirdValue(), unitLoader.Spacings.FourthValue(), unitLoader.Spacings.FifthValue(), unitLoader.Spacings.SixthValue(), Units.UnitConversions.ToMetric(EditorHelpers.EditorUtilities.GetEditDouble(sender), GetModel().Unit), unitLoader.Spacings.EighthValue(), unitLoader.Spacings.NinthValue(), unitLoader.Spacings.TenthValue());
             NotifyIfAllowed(LocalizationHelper.GetInstance().GetString(21306L) + Resources2.StringTable.DecodeString(225442) + LayoutItem29.Text,
                 String.Format(RouteEdit.Properties.DisplayFormat.FormatString, EditorHelpers.EditorUtilities.GetEditDouble(sender)), false);
         }
@@ -219,7 +219,7 @@ namespace AnchorDesign3
         private void UpdateEighthSpacing(object sender, EventArgs e)
         {
             // Only the eighth slot is replaced.
-            unitLoader.Spacings = SparseSampling.SparseSample.Create(unitLoader.Spacings.FirstValue(), unitLoader.Spacings.SecondValue(), unitLoader.Spacings.ThirdValue(), unitLoader.Spacings.FourthValue(), unitLoader.Spacings.FifthValue(), unitLoader.Spacings.SixthValue(), unitLoader.Spacings.SeventhValue(), Units.UnitConversions.ToMetric(EditorHelpers.EditorUtilities.GetEditDouble(sender), GetModel().Unit), unitLoader.Spacings.NinthValue(), unitLoader.Spacings.TenthValue());
+            unitLoader.Spacings = SparseSampling.SparseSample.CreateAll(unitLoader.Spacings.FirstValue(), unitLoader.Spacings.SecondValue(), unitLoader.Spacings.ThirdValue(), unitLoader.Spacings.FourthValue(), unitLoader.Spacings.FifthValue(), unitLoader.Spacings.SixthValue(), unitLoader.Spacings.SeventhValue(), Units.UnitConversions.ToMetric(EditorHelpers.EditorUtilities.GetEditDouble(sender), GetModel().Unit), unitLoader.Spacings.NinthValue(), unitLoader.Spacings.TenthValue());
             NotifyIfAllowed(LocalizationHelper.GetInstance().GetString(21306L) + Resources2.StringTable.DecodeString(225448) + LayoutItem31.Text,
                 String.Format(ModeEdit.Properties.DisplayFormat.FormatString, EditorHelpers.EditorUtilities.GetEditDouble(sender)), false);
         }
@@ -228,7 +228,7 @@ namespace AnchorDesign3
         private void UpdateNinthSpacing(object sender, EventArgs e)
         {
             // Only the ninth slot is replaced.
-            unitLoader.Spacings = SparseSampling.SparseSample.Create(unitLoader.Spacings.FirstValue(), unitLoader.Spacings.SecondValue(), unitLoader.Spacings.ThirdValue(), unitLoader.Spacings.FourthValue(), unitLoader.Spacings.FifthValue(), unitLoader.Spacings.SixthValue(), unitLoader.Spacings.SeventhValue(), unitLoader.Spacings.EighthValue(), Units.UnitConversions.ToMetric(EditorHelpers.EditorUtilities.GetEditDouble(sender), GetModel().Unit), unitLoader.Spacings.TenthValue());
+            unitLoader.Spacings = SparseSampling.SparseSample.CreateAll(unitLoader.Spacings.FirstValue(), unitLoader.Spacings.SecondValue(), unitLoader.Spacings.ThirdValue(), unitLoader.Spacings.FourthValue(), unitLoader.Spacings.FifthValue(), unitLoader.Spacings.SixthValue(), unitLoader.Spacings.SeventhValue(), unitLoader.Spacings.EighthValue(), Units.UnitConversions.ToMetric(EditorHelpers.EditorUtilities.GetEditDouble(sender), GetModel().Unit), unitLoader.Spacings.TenthValue());
             NotifyIfAllowed(LocalizationHelper.GetInstance().GetString(21306L) + Resources2.StringTable.DecodeString(225454) + LayoutItem35.Text,
                 String.Format(LevelEdit.Properties.DisplayFormat.FormatString, EditorHelpers.EditorUtilities.GetEditDouble(sender)), false);
         }
@@ -237,7 +237,7 @@ namespace AnchorDesign3
         private void UpdateTenthSpacing(object sender, EventArgs e)
         {
             // Only the tenth and last slot is replaced.
-            unitLoader.Spacings = SparseSampling.SparseSample.Create(unitLoader.Spacings.FirstValue(), unitLoader.Spacings.SecondValue(), unitLoader.Spacings.ThirdValue(), unitLoader.Spacings.FourthValue(), unitLoader.Spacings.FifthValue(), unitLoader.Spacings.SixthValue(), unitLoader.Spacings.SeventhValue(), unitLoader.Spacings.EighthValue(), unitLoader.Spacings.NinthValue(), Units.UnitConversions.ToMetric(EditorHelpers.EditorUtilities.GetEditDouble(sender), GetModel().Unit));
+            unitLoader.Spacings = SparseSampling.SparseSample.CreateAll(unitLoader.Spacings.FirstValue(), unitLoader.Spacings.SecondValue(), unitLoader.Spacings.ThirdValue(), unitLoader.Spacings.FourthValue(), unitLoader.Spacings.FifthValue(), unitLoader.Spacings.SixthValue(), unitLoader.Spacings.SeventhValue(), unitLoader.Spacings.EighthValue(), unitLoader.Spacings.NinthValue(), Units.UnitConversions.ToMetric(EditorHelpers.EditorUtilities.GetEditDouble(sender), GetModel().Unit));
             NotifyIfAllowed(LocalizationHelper.GetInstance().GetString(21306L) + Resources2.StringTable.DecodeString(225460) + LayoutItem37.Text,
                 String.Format(TimeEdit.Properties.DisplayFormat.FormatString, EditorHelpers.EditorUtilities.GetEditDouble(sender)), false);
         }

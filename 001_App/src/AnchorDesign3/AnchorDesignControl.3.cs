@@ -17,6 +17,7 @@ using RotationAngle;
 using SeismicOption;
 using ThemePalette;
 using Units2;
+using Seismic;
 
 namespace AnchorDesign3
 {
@@ -39,8 +40,8 @@ namespace AnchorDesign3
             // arranges itself once rather than once per visibility change. An exception before
             // EndUpdate leaves the layout suspended.
             rootGroup.BeginUpdate();
-            PrimaryGroup.Text = presenter.GetLocalizer().GetText(20777L) + StringTable.DecodeString(225466) + GetModel().Unit.Length + StringTable.DecodeString(225474);
-            AnchorplateGroup.Text = presenter.GetLocalizer().GetText(22389L) + StringTable.DecodeString(225480) + GetModel().Unit.Length + StringTable.DecodeString(225488);
+            PrimaryGroup.Text = presenter.GetState().GetText(20777L) + StringTable.DecodeString(225466) + GetModel().Unit.Length + StringTable.DecodeString(225474);
+            AnchorplateGroup.Text = presenter.GetState().GetText(22389L) + StringTable.DecodeString(225480) + GetModel().Unit.Length + StringTable.DecodeString(225488);
             LayoutItem20.Visibility = LayoutVisibility.Always;
             LayoutItem21.Visibility = LayoutVisibility.Always;
             LayoutItem18.Visibility = LayoutVisibility.Always;
@@ -55,40 +56,40 @@ namespace AnchorDesign3
             // Edge distances are read in index order 0, 2, 3, 1 to match the editors. An undefined
             // distance clears its editor to null instead of showing a number, so a blank field
             // means no value and not zero.
-            if (unitLoader.EdgeDistances.GetItem(0).IsUndefined())
+            if (unitLoader.EdgeDistances[0].IsUndefined())
             {
                 AliasEdit.EditValue = null;
             }
             else
             {
-                EditorBinder.SetTextEditLengthValue(AliasEdit, unitLoader.EdgeDistances.GetItem(0).GetValue(), GetModel().Unit);
+                EditorBinder.SetTextEditLengthValue(AliasEdit, unitLoader.EdgeDistances[0].GetValue(), GetModel().Unit);
             }
 
-            if (unitLoader.EdgeDistances.GetItem(2).IsUndefined())
+            if (unitLoader.EdgeDistances[2].IsUndefined())
             {
                 HeaderEdit.EditValue = null;
             }
             else
             {
-                EditorBinder.SetTextEditLengthValue(HeaderEdit, unitLoader.EdgeDistances.GetItem(2).GetValue(), GetModel().Unit);
+                EditorBinder.SetTextEditLengthValue(HeaderEdit, unitLoader.EdgeDistances[2].GetValue(), GetModel().Unit);
             }
 
-            if (unitLoader.EdgeDistances.GetItem(3).IsUndefined())
+            if (unitLoader.EdgeDistances[3].IsUndefined())
             {
                 DestinationEdit.EditValue = null;
             }
             else
             {
-                EditorBinder.SetTextEditLengthValue(DestinationEdit, unitLoader.EdgeDistances.GetItem(3).GetValue(), GetModel().Unit);
+                EditorBinder.SetTextEditLengthValue(DestinationEdit, unitLoader.EdgeDistances[3].GetValue(), GetModel().Unit);
             }
 
-            if (unitLoader.EdgeDistances.GetItem(1).IsUndefined())
+            if (unitLoader.EdgeDistances[1].IsUndefined())
             {
                 TargetEdit.EditValue = null;
             }
             else
             {
-                EditorBinder.SetTextEditLengthValue(TargetEdit, unitLoader.EdgeDistances.GetItem(1).GetValue(), GetModel().Unit);
+                EditorBinder.SetTextEditLengthValue(TargetEdit, unitLoader.EdgeDistances[1].GetValue(), GetModel().Unit);
             }
 
             // The red or black colour depends only on whether the validator reports an error for
@@ -145,17 +146,17 @@ namespace AnchorDesign3
                 case AnchorplateFigureKind.LShape:
                 case AnchorplateFigureKind.TShape:
                 case AnchorplateFigureKind.UShape:
-                    // For None, OwnerEdit and WidthEdit are not written, so they keep whatever
+                    // For None, OwnerEdit and ShapeEdit are not written, so they keep whatever
                     // they showed before.
                     EditorBinder.SetTextEditLengthValue(OwnerEdit, GetModel().Anchorplate.GetLength(), GetModel().Unit);
-                    EditorBinder.SetTextEditLengthValue(WidthEdit, GetModel().Anchorplate.GetWidth(), GetModel().Unit);
+                    EditorBinder.SetTextEditLengthValue(ShapeEdit, GetModel().Anchorplate.GetWidth(), GetModel().Unit);
                     LayoutItem23.Visibility = LayoutVisibility.Always;
                     LayoutItem24.Visibility = LayoutVisibility.Always;
                     break;
                 case AnchorplateFigureKind.Circle:
                 case AnchorplateFigureKind.Ring:
                 case AnchorplateFigureKind.Octagon:
-                    EditorBinder.SetTextEditLengthValue(WidthEdit, GetModel().Anchorplate.GetWidth(), GetModel().Unit);
+                    EditorBinder.SetTextEditLengthValue(ShapeEdit, GetModel().Anchorplate.GetWidth(), GetModel().Unit);
                     LayoutItem23.Visibility = LayoutVisibility.Never;
                     LayoutItem24.Visibility = LayoutVisibility.Always;
                     bottomSpacer.MaxSize = new Size(0, 43);
@@ -174,16 +175,16 @@ namespace AnchorDesign3
             // A NaN spacing means the current hole pattern has no such spacing, so its row is
             // hidden. Spacings 1 to 5 and 6 to 10 map to interleaved layout items, for example
             // spacing 6 to LayoutItem27.
-            LayoutItem26.Visibility = double.IsNaN(GetModel().Spacings.GetSpacing1()) ? LayoutVisibility.Never : LayoutVisibility.Always;
-            LayoutItem28.Visibility = double.IsNaN(GetModel().Spacings.GetSpacing2()) ? LayoutVisibility.Never : LayoutVisibility.Always;
-            LayoutItem30.Visibility = double.IsNaN(GetModel().Spacings.GetSpacing3()) ? LayoutVisibility.Never : LayoutVisibility.Always;
-            LayoutItem34.Visibility = double.IsNaN(GetModel().Spacings.GetSpacing4()) ? LayoutVisibility.Never : LayoutVisibility.Always;
-            LayoutItem36.Visibility = double.IsNaN(GetModel().Spacings.GetSpacing5()) ? LayoutVisibility.Never : LayoutVisibility.Always;
-            LayoutItem27.Visibility = double.IsNaN(GetModel().Spacings.GetSpacing6()) ? LayoutVisibility.Never : LayoutVisibility.Always;
-            LayoutItem29.Visibility = double.IsNaN(GetModel().Spacings.GetSpacing7()) ? LayoutVisibility.Never : LayoutVisibility.Always;
-            LayoutItem31.Visibility = double.IsNaN(GetModel().Spacings.GetSpacing8()) ? LayoutVisibility.Never : LayoutVisibility.Always;
-            LayoutItem35.Visibility = double.IsNaN(GetModel().Spacings.GetSpacing9()) ? LayoutVisibility.Never : LayoutVisibility.Always;
-            LayoutItem37.Visibility = double.IsNaN(GetModel().Spacings.GetSpacing10()) ? LayoutVisibility.Never : LayoutVisibility.Always;
+            LayoutItem26.Visibility = double.IsNaN(GetModel().Spacings.FirstValue()) ? LayoutVisibility.Never : LayoutVisibility.Always;
+            LayoutItem28.Visibility = double.IsNaN(GetModel().Spacings.SecondValue()) ? LayoutVisibility.Never : LayoutVisibility.Always;
+            LayoutItem30.Visibility = double.IsNaN(GetModel().Spacings.ThirdValue()) ? LayoutVisibility.Never : LayoutVisibility.Always;
+            LayoutItem34.Visibility = double.IsNaN(GetModel().Spacings.FourthValue()) ? LayoutVisibility.Never : LayoutVisibility.Always;
+            LayoutItem36.Visibility = double.IsNaN(GetModel().Spacings.FifthValue()) ? LayoutVisibility.Never : LayoutVisibility.Always;
+            LayoutItem27.Visibility = double.IsNaN(GetModel().Spacings.SixthValue()) ? LayoutVisibility.Never : LayoutVisibility.Always;
+            LayoutItem29.Visibility = double.IsNaN(GetModel().Spacings.SeventhValue()) ? LayoutVisibility.Never : LayoutVisibility.Always;
+            LayoutItem31.Visibility = double.IsNaN(GetModel().Spacings.EighthValue()) ? LayoutVisibility.Never : LayoutVisibility.Always;
+            LayoutItem35.Visibility = double.IsNaN(GetModel().Spacings.NinthValue()) ? LayoutVisibility.Never : LayoutVisibility.Always;
+            LayoutItem37.Visibility = double.IsNaN(GetModel().Spacings.TenthValue()) ? LayoutVisibility.Never : LayoutVisibility.Always;
             // This overrides the NaN rule above, but only for a ring-shaped special plate with
             // hole pattern 13 or 18. There, exactly one of spacing 1 and spacing 6 is shown,
             // depending on rotation. Rotations of 0 and 180 degrees show spacing 1, and 90 and 270
@@ -301,57 +302,57 @@ namespace AnchorDesign3
                 // after the rotation override.
                 if (LayoutItem26.Visibility == LayoutVisibility.Always)
                 {
-                    EditorBinder.SetTextEditLengthValue(ValueEdit, GetModel().Spacings.GetSpacing1(), GetModel().Unit);
+                    EditorBinder.SetTextEditLengthValue(ValueEdit, GetModel().Spacings.FirstValue(), GetModel().Unit);
                 }
 
                 if (LayoutItem28.Visibility == LayoutVisibility.Always)
                 {
-                    EditorBinder.SetTextEditLengthValue(ChannelEdit, GetModel().Spacings.GetSpacing2(), GetModel().Unit);
+                    EditorBinder.SetTextEditLengthValue(ChannelEdit, GetModel().Spacings.SecondValue(), GetModel().Unit);
                 }
 
                 if (LayoutItem30.Visibility == LayoutVisibility.Always)
                 {
-                    EditorBinder.SetTextEditLengthValue(OriginEdit, GetModel().Spacings.GetSpacing3(),
+                    EditorBinder.SetTextEditLengthValue(OriginEdit, GetModel().Spacings.ThirdValue(),
                         GetModel().Unit);
                 }
 
                 if (LayoutItem34.Visibility == LayoutVisibility.Always)
                 {
-                    EditorBinder.SetTextEditLengthValue(SlotEdit, GetModel().Spacings.GetSpacing4(),
+                    EditorBinder.SetTextEditLengthValue(SlotEdit, GetModel().Spacings.FourthValue(),
                         GetModel().Unit);
                 }
 
                 if (LayoutItem36.Visibility == LayoutVisibility.Always)
                 {
-                    EditorBinder.SetTextEditLengthValue(ZoneEdit, GetModel().Spacings.GetSpacing5(), GetModel().Unit);
+                    EditorBinder.SetTextEditLengthValue(ZoneEdit, GetModel().Spacings.FifthValue(), GetModel().Unit);
                 }
 
                 if (LayoutItem27.Visibility == LayoutVisibility.Always)
                 {
-                    EditorBinder.SetTextEditLengthValue(CodeEdit, GetModel().Spacings.GetSpacing6(), GetModel().Unit);
+                    EditorBinder.SetTextEditLengthValue(CodeEdit, GetModel().Spacings.SixthValue(), GetModel().Unit);
                 }
 
                 if (LayoutItem29.Visibility == LayoutVisibility.Always)
                 {
-                    EditorBinder.SetTextEditLengthValue(RouteEdit, GetModel().Spacings.GetSpacing7(),
+                    EditorBinder.SetTextEditLengthValue(RouteEdit, GetModel().Spacings.SeventhValue(),
                         GetModel().Unit);
                 }
 
                 if (LayoutItem31.Visibility == LayoutVisibility.Always)
                 {
-                    EditorBinder.SetTextEditLengthValue(ModeEdit, GetModel().Spacings.GetSpacing8(),
+                    EditorBinder.SetTextEditLengthValue(ModeEdit, GetModel().Spacings.EighthValue(),
                         GetModel().Unit);
                 }
 
                 if (LayoutItem35.Visibility == LayoutVisibility.Always)
                 {
-                    EditorBinder.SetTextEditLengthValue(LevelEdit, GetModel().Spacings.GetSpacing9(),
+                    EditorBinder.SetTextEditLengthValue(LevelEdit, GetModel().Spacings.NinthValue(),
                         GetModel().Unit);
                 }
 
                 if (LayoutItem37.Visibility == LayoutVisibility.Always)
                 {
-                    EditorBinder.SetTextEditLengthValue(TimeEdit, GetModel().Spacings.GetSpacing10(), GetModel().Unit);
+                    EditorBinder.SetTextEditLengthValue(TimeEdit, GetModel().Spacings.TenthValue(), GetModel().Unit);
                 }
             }
             finally
@@ -504,7 +505,7 @@ namespace AnchorDesign3
                 EditorUtilities.ConfigureNumericTextEdit(AliasEdit.Properties, false, isSi, embedThreshold);
                 EditorUtilities.ConfigureNumericTextEdit(SourceEdit.Properties, false, isSi, embedThreshold);
                 EditorUtilities.ConfigureNumericTextEdit(OwnerEdit.Properties, false, isSi, embedThreshold);
-                EditorUtilities.ConfigureNumericTextEdit(WidthEdit.Properties, false, isSi, embedThreshold);
+                EditorUtilities.ConfigureNumericTextEdit(ShapeEdit.Properties, false, isSi, embedThreshold);
                 EditorUtilities.ConfigureNumericTextEdit(ConfirmEdit.Properties, false, isSi, embedThreshold);
                 // The eccentricity editors are configured with true as the second argument, unlike
                 // the length editors. The same flag is true for all load editors.

@@ -23,7 +23,7 @@ namespace AnchorDesign3 {
 				// Moment units, so calling this again after a unit change keeps the caption
 				// current. The two branches differ in the caption key (20617 vs 20618) and the
 				// decoded joining strings.
-				this.ActionGroup.Text = string.Concat(this.presenter.tc7b2aBJ8()
+				this.ActionGroup.Text = string.Concat(this.presenter.GetState()
 					.FjmhmK3Tw(20617L),
 					Resources2.StringTable.DecodeString(226030), this.GetModel()
 					.Unit.Length,
@@ -63,7 +63,7 @@ namespace AnchorDesign3 {
 				this.Separator20.Visibility = LayoutVisibility.Always;
 			}
 			else {
-				this.ActionGroup.Text = string.Concat(this.presenter.tc7b2aBJ8()
+				this.ActionGroup.Text = string.Concat(this.presenter.GetState()
 					.FjmhmK3Tw(20618L),
 					Resources2.StringTable.DecodeString(226060), this.GetModel()
 					.Unit.Length,
@@ -120,21 +120,21 @@ namespace AnchorDesign3 {
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void ExpandFirstPanel() {
 			this.PrimaryGroup.Expanded = true;
-			this.UMuYhNiuns.Expanded = false;
+			this.AnchorplateGroup.Expanded = false;
 			this.ActionGroup.Expanded = false;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void ExpandSecondPanel() {
 			this.PrimaryGroup.Expanded = false;
-			this.UMuYhNiuns.Expanded = true;
+			this.AnchorplateGroup.Expanded = true;
 			this.ActionGroup.Expanded = false;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void ExpandThirdPanel() {
 			this.PrimaryGroup.Expanded = false;
-			this.UMuYhNiuns.Expanded = false;
+			this.AnchorplateGroup.Expanded = false;
 			this.ActionGroup.Expanded = true;
 		}
 
@@ -144,7 +144,7 @@ namespace AnchorDesign3 {
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void ExpandAllPanels() {
 			this.PrimaryGroup.Expanded = true;
-			this.UMuYhNiuns.Expanded = true;
+			this.AnchorplateGroup.Expanded = true;
 			this.ActionGroup.Expanded = true;
 		}
 
@@ -155,11 +155,11 @@ namespace AnchorDesign3 {
 			this.DestinationEdit.BackColor = this.layoutControl.Appearance.Control.BackColor;
 			this.AliasEdit.BackColor = this.layoutControl.Appearance.Control.BackColor;
 			this.OwnerEdit.BackColor = this.layoutControl.Appearance.Control.BackColor;
-			this.vU4hT9LAYP.BackColor = this.layoutControl.Appearance.Control.BackColor;
+			this.ShapeEdit.BackColor = this.layoutControl.Appearance.Control.BackColor;
 			this.SourceEdit.BackColor = this.layoutControl.Appearance.Control.BackColor;
 			this.ConfirmEdit.BackColor = this.layoutControl.Appearance.Control.BackColor;
 			this.DetailEdit.BackColor = this.layoutControl.Appearance.Control.BackColor;
-			this.cagteTRhmj.BackColor = this.layoutControl.Appearance.Control.BackColor;
+			this.OffsetEdit.BackColor = this.layoutControl.Appearance.Control.BackColor;
 			this.ValueEdit.BackColor = this.layoutControl.Appearance.Control.BackColor;
 			this.ChannelEdit.BackColor = this.layoutControl.Appearance.Control.BackColor;
 			this.OriginEdit.BackColor = this.layoutControl.Appearance.Control.BackColor;
@@ -230,10 +230,10 @@ namespace AnchorDesign3 {
 			this.DestinationEdit.ToolTipController = toolTipController;
 			this.SourceEdit.ToolTipController = toolTipController;
 			this.OwnerEdit.ToolTipController = toolTipController;
-			this.vU4hT9LAYP.ToolTipController = toolTipController;
+			this.ShapeEdit.ToolTipController = toolTipController;
 			this.ConfirmEdit.ToolTipController = toolTipController;
 			this.DetailEdit.ToolTipController = toolTipController;
-			this.cagteTRhmj.ToolTipController = toolTipController;
+			this.OffsetEdit.ToolTipController = toolTipController;
 			this.ValueEdit.ToolTipController = toolTipController;
 			this.ChannelEdit.ToolTipController = toolTipController;
 			this.OriginEdit.ToolTipController = toolTipController;
@@ -258,7 +258,7 @@ namespace AnchorDesign3 {
 			this.AmountEdit.ToolTipController = toolTipController;
 			this.ReferenceEdit.ToolTipController = toolTipController;
 			this.NotesEdit.ToolTipController = toolTipController;
-			this.LothumNUjC.ToolTipController = toolTipController;
+			this.ThicknessEdit.ToolTipController = toolTipController;
 			this.LimitEdit.ToolTipController = toolTipController;
 			this.BindEdit.ToolTipController = toolTipController;
 			this.AnchorEdit.ToolTipController = toolTipController;

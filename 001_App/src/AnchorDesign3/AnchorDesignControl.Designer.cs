@@ -93,12 +93,12 @@ namespace AnchorDesign3
         protected internal ButtonEdit SecondaryEdit;
         protected internal ButtonEdit AnchorEdit;
         protected internal ButtonEdit BindEdit;
-        private LabelControl infoLabel;
-        private LayoutControlItem infoLabelItem;
+        private LabelControl SeismicLabel;
+        private LayoutControlItem SeismicLayoutItem;
         internal LayoutControlItem LayoutItem01;
-        internal LayoutControlItem LayoutItem02;
+        internal LayoutControlItem AnchorplateWidthItem;
         internal LayoutControlItem LayoutItem03;
-        internal LayoutControlItem LayoutItem04;
+        internal LayoutControlItem AnchorplateHeightItem;
         internal LayoutControlItem LayoutItem05;
         internal LayoutControlItem LayoutItem06;
         internal LayoutControlItem LayoutItem07;
@@ -118,7 +118,7 @@ namespace AnchorDesign3
         internal LayoutControlItem UnitLayoutItem;
         internal LayoutControlItem LayoutItem17;
         internal LayoutControlGroup PrimaryGroup;
-        internal LayoutControlGroup SecondaryGroup;
+        internal LayoutControlGroup AnchorplateGroup;
         internal LayoutControlGroup ActionGroup;
         internal LayoutControlItem LayoutItem18;
         internal LayoutControlItem LayoutItem19;
@@ -153,7 +153,7 @@ namespace AnchorDesign3
             SourceEdit.EditValueChanged += UpdateConcreteThickness;
             OwnerEdit.EditValueChanged += UpdateAnchorplateSize;
             ShapeEdit.EditValueChanged += UpdateAnchorplateShape;
-            ConfirmEdit.EditValueChanged += OnConfirmEditChanged;
+            ConfirmEdit.EditValueChanged += UpdateAnchorplateThickness;
             DetailEdit.EditValueChanged += UpdateEccentricityAnchors;
             OffsetEdit.EditValueChanged += UpdateEccentricityAnchorsOffset;
             BackupEdit.EditValueChanged += UpdateEccentricity;

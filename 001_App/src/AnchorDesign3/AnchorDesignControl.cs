@@ -14,7 +14,7 @@ namespace AnchorDesign3
 			// message pairs the layout item's caption with the value formatted by the editor's own
 			// display format, so it shows what the user typed, not the converted number.
 			unitLoader.LoadsAnchor.cmw(Units.UnitConversions.lCrRutlKA(EditorHelpers.EditorUtilities.uabrN73pb(a), GetModel().Unit));
-			NotifyIfAllowed(presenter.tc7b2aBJ8().FjmhmK3Tw(21344L) + Resources2.StringTable.DecodeString(224904) + ((DevExpress.XtraLayout.BaseLayoutItem)LayoutItem17).Text, string.Format(((DevExpress.XtraEditors.Repository.RepositoryItem)PreviewEdit.Properties).DisplayFormat.FormatString, EditorHelpers.EditorUtilities.uabrN73pb(a)), false);
+			NotifyIfAllowed(presenter.GetState().FjmhmK3Tw(21344L) + Resources2.StringTable.DecodeString(224904) + ((DevExpress.XtraLayout.BaseLayoutItem)LayoutItem17).Text, string.Format(((DevExpress.XtraEditors.Repository.RepositoryItem)PreviewEdit.Properties).DisplayFormat.FormatString, EditorHelpers.EditorUtilities.uabrN73pb(a)), false);
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -23,42 +23,42 @@ namespace AnchorDesign3
 			// The value is converted from the model unit before being stored. The report shows the
 			// unconverted value.
 			unitLoader.LoadsAnchor.Fbm76VG2S(Units.UnitConversions.PoundForceToNewtons(EditorHelpers.EditorUtilities.uabrN73pb(a), GetModel().Unit));
-			NotifyIfAllowed(presenter.tc7b2aBJ8().FjmhmK3Tw(28513L) + Resources2.StringTable.DecodeString(224910) + ((DevExpress.XtraLayout.BaseLayoutItem)LayoutItem01).Text, string.Format(((DevExpress.XtraEditors.Repository.RepositoryItem)RegionEdit.Properties).DisplayFormat.FormatString, EditorHelpers.EditorUtilities.uabrN73pb(a)), false);
+			NotifyIfAllowed(presenter.GetState().FjmhmK3Tw(28513L) + Resources2.StringTable.DecodeString(224910) + ((DevExpress.XtraLayout.BaseLayoutItem)LayoutItem01).Text, string.Format(((DevExpress.XtraEditors.Repository.RepositoryItem)RegionEdit.Properties).DisplayFormat.FormatString, EditorHelpers.EditorUtilities.uabrN73pb(a)), false);
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void OnSlabCoverChanged(object a, System.EventArgs b)
 		{
 			unitLoader.LoadsAnchor.kt10K8Zl0(Units.UnitConversions.PoundForceToNewtons(EditorHelpers.EditorUtilities.uabrN73pb(a), GetModel().Unit));
-			NotifyIfAllowed(presenter.tc7b2aBJ8().FjmhmK3Tw(21724L) + Resources2.StringTable.DecodeString(224916) + ((DevExpress.XtraLayout.BaseLayoutItem)LayoutItem03).Text, string.Format(((DevExpress.XtraEditors.Repository.RepositoryItem)LabelEdit.Properties).DisplayFormat.FormatString, EditorHelpers.EditorUtilities.uabrN73pb(a)), false);
+			NotifyIfAllowed(presenter.GetState().FjmhmK3Tw(21724L) + Resources2.StringTable.DecodeString(224916) + ((DevExpress.XtraLayout.BaseLayoutItem)LayoutItem03).Text, string.Format(((DevExpress.XtraEditors.Repository.RepositoryItem)LabelEdit.Properties).DisplayFormat.FormatString, EditorHelpers.EditorUtilities.uabrN73pb(a)), false);
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void OnSlabSpanChanged(object a, System.EventArgs b)
 		{
 			unitLoader.LoadsAnchor.ScN3M8ogn(Units.UnitConversions.PoundForceToNewtons(EditorHelpers.EditorUtilities.uabrN73pb(a), GetModel().Unit));
-			NotifyIfAllowed(presenter.tc7b2aBJ8().FjmhmK3Tw(21724L) + Resources2.StringTable.DecodeString(224922) + ((DevExpress.XtraLayout.BaseLayoutItem)LayoutItem05).Text, string.Format(((DevExpress.XtraEditors.Repository.RepositoryItem)KeyEdit.Properties).DisplayFormat.FormatString, EditorHelpers.EditorUtilities.uabrN73pb(a)), false);
+			NotifyIfAllowed(presenter.GetState().FjmhmK3Tw(21724L) + Resources2.StringTable.DecodeString(224922) + ((DevExpress.XtraLayout.BaseLayoutItem)LayoutItem05).Text, string.Format(((DevExpress.XtraEditors.Repository.RepositoryItem)KeyEdit.Properties).DisplayFormat.FormatString, EditorHelpers.EditorUtilities.uabrN73pb(a)), false);
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void OnColumnCoverChanged(object a, System.EventArgs b)
 		{
 			unitLoader.LoadsAnchor.vjNIJ7kUr(Units.UnitConversions.lCrRutlKA(EditorHelpers.EditorUtilities.uabrN73pb(a), GetModel().Unit));
-			NotifyIfAllowed(presenter.tc7b2aBJ8().FjmhmK3Tw(21344L) + Resources2.StringTable.DecodeString(224928) + ((DevExpress.XtraLayout.BaseLayoutItem)LayoutItem07).Text, string.Format(((DevExpress.XtraEditors.Repository.RepositoryItem)FilterEdit.Properties).DisplayFormat.FormatString, EditorHelpers.EditorUtilities.uabrN73pb(a)), false);
+			NotifyIfAllowed(presenter.GetState().FjmhmK3Tw(21344L) + Resources2.StringTable.DecodeString(224928) + ((DevExpress.XtraLayout.BaseLayoutItem)LayoutItem07).Text, string.Format(((DevExpress.XtraEditors.Repository.RepositoryItem)FilterEdit.Properties).DisplayFormat.FormatString, EditorHelpers.EditorUtilities.uabrN73pb(a)), false);
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void OnColumnSpanChanged(object a, System.EventArgs b)
 		{
 			unitLoader.LoadsAnchor.fCtZoewsa(Units.UnitConversions.lCrRutlKA(EditorHelpers.EditorUtilities.uabrN73pb(a), GetModel().Unit));
-			NotifyIfAllowed(presenter.tc7b2aBJ8().FjmhmK3Tw(21344L) + Resources2.StringTable.DecodeString(224934) + ((DevExpress.XtraLayout.BaseLayoutItem)LayoutItem09).Text, string.Format(((DevExpress.XtraEditors.Repository.RepositoryItem)StartEdit.Properties).DisplayFormat.FormatString, EditorHelpers.EditorUtilities.uabrN73pb(a)), false);
+			NotifyIfAllowed(presenter.GetState().FjmhmK3Tw(21344L) + Resources2.StringTable.DecodeString(224934) + ((DevExpress.XtraLayout.BaseLayoutItem)LayoutItem09).Text, string.Format(((DevExpress.XtraEditors.Repository.RepositoryItem)StartEdit.Properties).DisplayFormat.FormatString, EditorHelpers.EditorUtilities.uabrN73pb(a)), false);
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void OnWallCoverChanged(object a, System.EventArgs b)
 		{
 			unitLoader.LoadsAnchor.cmw(Units.UnitConversions.lCrRutlKA(EditorHelpers.EditorUtilities.uabrN73pb(a), GetModel().Unit));
-			NotifyIfAllowed(presenter.tc7b2aBJ8().FjmhmK3Tw(21344L) + Resources2.StringTable.DecodeString(224940) + ((DevExpress.XtraLayout.BaseLayoutItem)LayoutItem11).Text, string.Format(((DevExpress.XtraEditors.Repository.RepositoryItem)ReferenceEdit.Properties).DisplayFormat.FormatString, EditorHelpers.EditorUtilities.uabrN73pb(a)), false);
+			NotifyIfAllowed(presenter.GetState().FjmhmK3Tw(21344L) + Resources2.StringTable.DecodeString(224940) + ((DevExpress.XtraLayout.BaseLayoutItem)LayoutItem11).Text, string.Format(((DevExpress.XtraEditors.Repository.RepositoryItem)ReferenceEdit.Properties).DisplayFormat.FormatString, EditorHelpers.EditorUtilities.uabrN73pb(a)), false);
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -67,7 +67,7 @@ namespace AnchorDesign3
 			// The thickness is stored exactly as entered, with no unit conversion, unlike the
 			// cover and span handlers.
 			unitLoader.LoadsAnchor.cmy(EditorHelpers.EditorUtilities.uabrN73pb(a));
-			NotifyIfAllowed(presenter.tc7b2aBJ8().FjmhmK3Tw(28514L) + Resources2.StringTable.DecodeString(224946) + ((DevExpress.XtraLayout.BaseLayoutItem)LayoutItem13).Text, string.Format(((DevExpress.XtraEditors.Repository.RepositoryItem)LothumNUjC.Properties).DisplayFormat.FormatString, EditorHelpers.EditorUtilities.uabrN73pb(a)), false);
+			NotifyIfAllowed(presenter.GetState().FjmhmK3Tw(28514L) + Resources2.StringTable.DecodeString(224946) + ((DevExpress.XtraLayout.BaseLayoutItem)LayoutItem13).Text, string.Format(((DevExpress.XtraEditors.Repository.RepositoryItem)LothumNUjC.Properties).DisplayFormat.FormatString, EditorHelpers.EditorUtilities.uabrN73pb(a)), false);
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -76,21 +76,21 @@ namespace AnchorDesign3
 			// The value is converted with the model's current unit, so a change of unit between
 			// edits changes the stored number for the same typed value.
 			unitLoader.LoadsAnchor.lCrRutlKA(Units.UnitConversions.PoundForceToNewtons(EditorHelpers.EditorUtilities.uabrN73pb(a), GetModel().Unit));
-			NotifyIfAllowed(presenter.tc7b2aBJ8().FjmhmK3Tw(28513L) + Resources2.StringTable.DecodeString(224952) + ((DevExpress.XtraLayout.BaseLayoutItem)Guotrt1Ppo).Text, string.Format(((DevExpress.XtraEditors.Repository.RepositoryItem)ScopeEdit.Properties).DisplayFormat.FormatString, EditorHelpers.EditorUtilities.uabrN73pb(a)), false);
+			NotifyIfAllowed(presenter.GetState().FjmhmK3Tw(28513L) + Resources2.StringTable.DecodeString(224952) + ((DevExpress.XtraLayout.BaseLayoutItem)Guotrt1Ppo).Text, string.Format(((DevExpress.XtraEditors.Repository.RepositoryItem)ScopeEdit.Properties).DisplayFormat.FormatString, EditorHelpers.EditorUtilities.uabrN73pb(a)), false);
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void OnFootingSpanChanged(object a, System.EventArgs b)
 		{
 			unitLoader.LoadsAnchor.ikJsOgk1Z(Units.UnitConversions.PoundForceToNewtons(EditorHelpers.EditorUtilities.uabrN73pb(a), GetModel().Unit));
-			NotifyIfAllowed(presenter.tc7b2aBJ8().FjmhmK3Tw(21724L) + Resources2.StringTable.DecodeString(224958) + ((DevExpress.XtraLayout.BaseLayoutItem)S3StlEkayT).Text, string.Format(((DevExpress.XtraEditors.Repository.RepositoryItem)TagEdit.Properties).DisplayFormat.FormatString, EditorHelpers.EditorUtilities.uabrN73pb(a)), false);
+			NotifyIfAllowed(presenter.GetState().FjmhmK3Tw(21724L) + Resources2.StringTable.DecodeString(224958) + ((DevExpress.XtraLayout.BaseLayoutItem)S3StlEkayT).Text, string.Format(((DevExpress.XtraEditors.Repository.RepositoryItem)TagEdit.Properties).DisplayFormat.FormatString, EditorHelpers.EditorUtilities.uabrN73pb(a)), false);
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void OnPileCoverChanged(object a, System.EventArgs b)
 		{
 			unitLoader.LoadsAnchor.wAWjKHGH6(Units.UnitConversions.PoundForceToNewtons(EditorHelpers.EditorUtilities.uabrN73pb(a), GetModel().Unit));
-			NotifyIfAllowed(presenter.tc7b2aBJ8().FjmhmK3Tw(21724L) + Resources2.StringTable.DecodeString(224964) + ((DevExpress.XtraLayout.BaseLayoutItem)LayoutItem06).Text, string.Format(((DevExpress.XtraEditors.Repository.RepositoryItem)GroupEdit.Properties).DisplayFormat.FormatString, EditorHelpers.EditorUtilities.uabrN73pb(a)), false);
+			NotifyIfAllowed(presenter.GetState().FjmhmK3Tw(21724L) + Resources2.StringTable.DecodeString(224964) + ((DevExpress.XtraLayout.BaseLayoutItem)LayoutItem06).Text, string.Format(((DevExpress.XtraEditors.Repository.RepositoryItem)GroupEdit.Properties).DisplayFormat.FormatString, EditorHelpers.EditorUtilities.uabrN73pb(a)), false);
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -99,21 +99,21 @@ namespace AnchorDesign3
 			// Each handler reads the editor value twice, once to store it and once to report it.
 			// Both reads happen with no edit in between, so they agree.
 			unitLoader.LoadsAnchor.d0T52WeDN(Units.UnitConversions.lCrRutlKA(EditorHelpers.EditorUtilities.uabrN73pb(a), GetModel().Unit));
-			NotifyIfAllowed(presenter.tc7b2aBJ8().FjmhmK3Tw(21344L) + Resources2.StringTable.DecodeString(224970) + ((DevExpress.XtraLayout.BaseLayoutItem)LayoutItem08).Text, string.Format(((DevExpress.XtraEditors.Repository.RepositoryItem)EndEdit.Properties).DisplayFormat.FormatString, EditorHelpers.EditorUtilities.uabrN73pb(a)), false);
+			NotifyIfAllowed(presenter.GetState().FjmhmK3Tw(21344L) + Resources2.StringTable.DecodeString(224970) + ((DevExpress.XtraLayout.BaseLayoutItem)LayoutItem08).Text, string.Format(((DevExpress.XtraEditors.Repository.RepositoryItem)EndEdit.Properties).DisplayFormat.FormatString, EditorHelpers.EditorUtilities.uabrN73pb(a)), false);
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void OnBracketCoverChanged(object a, System.EventArgs b)
 		{
 			unitLoader.LoadsAnchor.k00ijfX7I(Units.UnitConversions.lCrRutlKA(EditorHelpers.EditorUtilities.uabrN73pb(a), GetModel().Unit));
-			NotifyIfAllowed(presenter.tc7b2aBJ8().FjmhmK3Tw(21344L) + Resources2.StringTable.DecodeString(224976) + ((DevExpress.XtraLayout.BaseLayoutItem)CM5tVkEafr).Text, string.Format(((DevExpress.XtraEditors.Repository.RepositoryItem)AmountEdit.Properties).DisplayFormat.FormatString, EditorHelpers.EditorUtilities.uabrN73pb(a)), false);
+			NotifyIfAllowed(presenter.GetState().FjmhmK3Tw(21344L) + Resources2.StringTable.DecodeString(224976) + ((DevExpress.XtraLayout.BaseLayoutItem)CM5tVkEafr).Text, string.Format(((DevExpress.XtraEditors.Repository.RepositoryItem)AmountEdit.Properties).DisplayFormat.FormatString, EditorHelpers.EditorUtilities.uabrN73pb(a)), false);
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void OnBracketSpanChanged(object a, System.EventArgs b)
 		{
 			unitLoader.LoadsAnchor.EvWvJKZxA(Units.UnitConversions.lCrRutlKA(EditorHelpers.EditorUtilities.uabrN73pb(a), GetModel().Unit));
-			NotifyIfAllowed(presenter.tc7b2aBJ8().FjmhmK3Tw(21344L) + Resources2.StringTable.DecodeString(224982) + ((DevExpress.XtraLayout.BaseLayoutItem)LayoutItem12).Text, string.Format(((DevExpress.XtraEditors.Repository.RepositoryItem)NotesEdit.Properties).DisplayFormat.FormatString, EditorHelpers.EditorUtilities.uabrN73pb(a)), false);
+			NotifyIfAllowed(presenter.GetState().FjmhmK3Tw(21344L) + Resources2.StringTable.DecodeString(224982) + ((DevExpress.XtraLayout.BaseLayoutItem)LayoutItem12).Text, string.Format(((DevExpress.XtraEditors.Repository.RepositoryItem)NotesEdit.Properties).DisplayFormat.FormatString, EditorHelpers.EditorUtilities.uabrN73pb(a)), false);
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -122,7 +122,7 @@ namespace AnchorDesign3
 			// The raft thickness is likewise stored without conversion. This is the same field the
 			// 1.5 button sets.
 			unitLoader.LoadsAnchor.cmz(EditorHelpers.EditorUtilities.uabrN73pb(a));
-			NotifyIfAllowed(presenter.tc7b2aBJ8().FjmhmK3Tw(28514L) + Resources2.StringTable.DecodeString(224988) + ((DevExpress.XtraLayout.BaseLayoutItem)LayoutItem14).Text, string.Format(((DevExpress.XtraEditors.Repository.RepositoryItem)LimitEdit.Properties).DisplayFormat.FormatString, EditorHelpers.EditorUtilities.uabrN73pb(a)), false);
+			NotifyIfAllowed(presenter.GetState().FjmhmK3Tw(28514L) + Resources2.StringTable.DecodeString(224988) + ((DevExpress.XtraLayout.BaseLayoutItem)LayoutItem14).Text, string.Format(((DevExpress.XtraEditors.Repository.RepositoryItem)LimitEdit.Properties).DisplayFormat.FormatString, EditorHelpers.EditorUtilities.uabrN73pb(a)), false);
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -149,7 +149,7 @@ namespace AnchorDesign3
 				{
 					// The flag on edge distance slot 2 is flipped by reading it and writing back
 					// its negation. Pressing twice restores the original state.
-					unitLoader.EdgeDistances.Addd3EUen(2).MkiYVrt7h(!unitLoader.EdgeDistances.Addd3EUen(2).OhwtKcHew());
+					unitLoader.EdgeDistances[2].MkiYVrt7h(!unitLoader.EdgeDistances[2].OhwtKcHew());
 				}
 				else if (tag == Resources2.StringTable.DecodeString(225054))
 				{
@@ -160,13 +160,13 @@ namespace AnchorDesign3
 						// minimum and never lowers it. For example, 50 with a minimum of 75
 						// becomes 75, while 100 stays 100. When the minimum is null, nothing
 						// changes.
-						unitLoader.EdgeDistances.Addd3EUen(2).jwiSp43ep(Math.Max(unitLoader.EdgeDistances.Addd3EUen(2).PTyDj1u9l(), dr.Addd3EUen()));
+						unitLoader.EdgeDistances[2].jwiSp43ep(Math.Max(unitLoader.EdgeDistances[2].PTyDj1u9l(), dr.Addd3EUen()));
 					}
 				}
 				else if (tag == Resources2.StringTable.DecodeString(225070))
 				{
 					// The same toggle, applied to edge distance slot 0.
-					unitLoader.EdgeDistances.Addd3EUen(0).MkiYVrt7h(!unitLoader.EdgeDistances.Addd3EUen(0).OhwtKcHew());
+					unitLoader.EdgeDistances[0].MkiYVrt7h(!unitLoader.EdgeDistances[0].OhwtKcHew());
 				}
 				else if (tag == Resources2.StringTable.DecodeString(225104))
 				{
@@ -174,13 +174,13 @@ namespace AnchorDesign3
 					if (dr != null)
 					{
 						// Same raise-to-minimum rule, applied to edge distance slot 0.
-						unitLoader.EdgeDistances.Addd3EUen(0).jwiSp43ep(Math.Max(unitLoader.EdgeDistances.Addd3EUen(0).PTyDj1u9l(), dr.Addd3EUen()));
+						unitLoader.EdgeDistances[0].jwiSp43ep(Math.Max(unitLoader.EdgeDistances[0].PTyDj1u9l(), dr.Addd3EUen()));
 					}
 				}
 				else if (tag == Resources2.StringTable.DecodeString(225122))
 				{
 					// The same toggle, applied to edge distance slot 1.
-					unitLoader.EdgeDistances.Addd3EUen(1).MkiYVrt7h(!unitLoader.EdgeDistances.Addd3EUen(1).OhwtKcHew());
+					unitLoader.EdgeDistances[1].MkiYVrt7h(!unitLoader.EdgeDistances[1].OhwtKcHew());
 				}
 				else if (tag == Resources2.StringTable.DecodeString(225154))
 				{
@@ -188,13 +188,13 @@ namespace AnchorDesign3
 					if (dr != null)
 					{
 						// Same raise-to-minimum rule, applied to edge distance slot 1.
-						unitLoader.EdgeDistances.Addd3EUen(1).jwiSp43ep(Math.Max(unitLoader.EdgeDistances.Addd3EUen(1).PTyDj1u9l(), dr.Addd3EUen()));
+						unitLoader.EdgeDistances[1].jwiSp43ep(Math.Max(unitLoader.EdgeDistances[1].PTyDj1u9l(), dr.Addd3EUen()));
 					}
 				}
 				else if (tag == Resources2.StringTable.DecodeString(225170))
 				{
 					// The same toggle, applied to edge distance slot 3.
-					unitLoader.EdgeDistances.Addd3EUen(3).MkiYVrt7h(!unitLoader.EdgeDistances.Addd3EUen(3).OhwtKcHew());
+					unitLoader.EdgeDistances[3].MkiYVrt7h(!unitLoader.EdgeDistances[3].OhwtKcHew());
 				}
 				else if (tag == Resources2.StringTable.DecodeString(225204))
 				{
@@ -202,7 +202,7 @@ namespace AnchorDesign3
 					if (dr != null)
 					{
 						// Same raise-to-minimum rule, applied to edge distance slot 3.
-						unitLoader.EdgeDistances.Addd3EUen(3).jwiSp43ep(Math.Max(unitLoader.EdgeDistances.Addd3EUen(3).PTyDj1u9l(), dr.Addd3EUen()));
+						unitLoader.EdgeDistances[3].jwiSp43ep(Math.Max(unitLoader.EdgeDistances[3].PTyDj1u9l(), dr.Addd3EUen()));
 					}
 				}
 				else if (tag == Resources2.StringTable.DecodeString(225222))
@@ -281,21 +281,21 @@ namespace AnchorDesign3
 			double value = EditorHelpers.EditorUtilities.GetEditDoubleOrNaN(a);
 			// This default text is reported only when the edit is empty. A valid number replaces
 			// it below.
-			string text = presenter.tc7b2aBJ8().FjmhmK3Tw(28470L);
+			string text = presenter.GetState().FjmhmK3Tw(28470L);
 			if (double.IsNaN(value))
 			{
-				unitLoader.EdgeDistances.Addd3EUen(2).MkiYVrt7h(true);
+				unitLoader.EdgeDistances[2].MkiYVrt7h(true);
 			}
 			else
 			{
 				// The value is converted from the model's current unit before storing. The
 				// notification instead formats the raw entered value, so it is shown in the user's
 				// unit.
-				unitLoader.EdgeDistances.Addd3EUen(2).jwiSp43ep(Units.UnitConversions.ToMetric(value, GetModel().Unit));
+				unitLoader.EdgeDistances[2].jwiSp43ep(Units.UnitConversions.ToMetric(value, GetModel().Unit));
 				text = string.Format(((DevExpress.XtraEditors.Repository.RepositoryItem)HeaderEdit.Properties).DisplayFormat.FormatString, value);
 			}
 			// The report is sent on both paths, so clearing a field is reported as well.
-			NotifyIfAllowed(presenter.tc7b2aBJ8().FjmhmK3Tw(21305L) + Resources2.StringTable.DecodeString(225324) + ((DevExpress.XtraLayout.BaseLayoutItem)nDEYD6flbc).Text, text, false);
+			NotifyIfAllowed(presenter.GetState().FjmhmK3Tw(21305L) + Resources2.StringTable.DecodeString(225324) + ((DevExpress.XtraLayout.BaseLayoutItem)nDEYD6flbc).Text, text, false);
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -303,19 +303,19 @@ namespace AnchorDesign3
 		{
 			// NaN marks an empty edit. It sets slot 0's flag and keeps the previous distance.
 			double value = EditorHelpers.EditorUtilities.GetEditDoubleOrNaN(a);
-			string text = presenter.tc7b2aBJ8().FjmhmK3Tw(28470L);
+			string text = presenter.GetState().FjmhmK3Tw(28470L);
 			if (double.IsNaN(value))
 			{
-				unitLoader.EdgeDistances.Addd3EUen(0).MkiYVrt7h(true);
+				unitLoader.EdgeDistances[0].MkiYVrt7h(true);
 			}
 			else
 			{
 				// The value is converted to the working unit before storing in slot 0. The
 				// displayed text keeps the entered unit.
-				unitLoader.EdgeDistances.Addd3EUen(0).jwiSp43ep(Units.UnitConversions.ToMetric(value, GetModel().Unit));
+				unitLoader.EdgeDistances[0].jwiSp43ep(Units.UnitConversions.ToMetric(value, GetModel().Unit));
 				text = string.Format(((DevExpress.XtraEditors.Repository.RepositoryItem)AliasEdit.Properties).DisplayFormat.FormatString, value);
 			}
-			NotifyIfAllowed(presenter.tc7b2aBJ8().FjmhmK3Tw(21305L) + Resources2.StringTable.DecodeString(225330) + ((DevExpress.XtraLayout.BaseLayoutItem)ISLYCT2ulX).Text, text, false);
+			NotifyIfAllowed(presenter.GetState().FjmhmK3Tw(21305L) + Resources2.StringTable.DecodeString(225330) + ((DevExpress.XtraLayout.BaseLayoutItem)ISLYCT2ulX).Text, text, false);
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -323,19 +323,19 @@ namespace AnchorDesign3
 		{
 			// NaN marks an empty edit. It sets slot 1's flag and keeps the previous distance.
 			double value = EditorHelpers.EditorUtilities.GetEditDoubleOrNaN(a);
-			string text = presenter.tc7b2aBJ8().FjmhmK3Tw(28470L);
+			string text = presenter.GetState().FjmhmK3Tw(28470L);
 			if (double.IsNaN(value))
 			{
-				unitLoader.EdgeDistances.Addd3EUen(1).MkiYVrt7h(true);
+				unitLoader.EdgeDistances[1].MkiYVrt7h(true);
 			}
 			else
 			{
 				// The value is converted to the working unit before storing in slot 1. The
 				// displayed text keeps the entered unit.
-				unitLoader.EdgeDistances.Addd3EUen(1).jwiSp43ep(Units.UnitConversions.ToMetric(value, GetModel().Unit));
+				unitLoader.EdgeDistances[1].jwiSp43ep(Units.UnitConversions.ToMetric(value, GetModel().Unit));
 				text = string.Format(((DevExpress.XtraEditors.Repository.RepositoryItem)TargetEdit.Properties).DisplayFormat.FormatString, value);
 			}
-			NotifyIfAllowed(presenter.tc7b2aBJ8().FjmhmK3Tw(21305L) + Resources2.StringTable.DecodeString(225336) + ((DevExpress.XtraLayout.BaseLayoutItem)LayoutItem18).Text, text, false);
+			NotifyIfAllowed(presenter.GetState().FjmhmK3Tw(21305L) + Resources2.StringTable.DecodeString(225336) + ((DevExpress.XtraLayout.BaseLayoutItem)LayoutItem18).Text, text, false);
 		}
 	}
 }

@@ -209,14 +209,14 @@ public class AnchorReport
 
         // Edge distances are addressed by index 0 to 3, so EdgeDistances must hold at least four
         // items, or GetItem fails here and in LoadFile.
-        document.AddTextValue(StringTable.DecodeString(14992), StringTable.DecodeString(15014), FormatDouble(a.EdgeDistances.GetItem(0).GetDistance()));
-        document.AddTextValue(StringTable.DecodeString(15046), StringTable.DecodeString(15068), FormatDouble(a.EdgeDistances.GetItem(1).GetDistance()));
-        document.AddTextValue(StringTable.DecodeString(15100), StringTable.DecodeString(15122), FormatDouble(a.EdgeDistances.GetItem(2).GetDistance()));
-        document.AddTextValue(StringTable.DecodeString(15154), StringTable.DecodeString(15176), FormatDouble(a.EdgeDistances.GetItem(3).GetDistance()));
-        document.AddBoolValue(StringTable.DecodeString(15208), StringTable.DecodeString(15230), a.EdgeDistances.GetItem(0).GetFlag());
-        document.AddBoolValue(StringTable.DecodeString(15278), StringTable.DecodeString(15300), a.EdgeDistances.GetItem(1).GetFlag());
-        document.AddBoolValue(StringTable.DecodeString(15348), StringTable.DecodeString(15370), a.EdgeDistances.GetItem(2).GetFlag());
-        document.AddBoolValue(StringTable.DecodeString(15418), StringTable.DecodeString(15440), a.EdgeDistances.GetItem(3).GetFlag());
+        document.AddTextValue(StringTable.DecodeString(14992), StringTable.DecodeString(15014), FormatDouble(a.EdgeDistances[0].GetDistance()));
+        document.AddTextValue(StringTable.DecodeString(15046), StringTable.DecodeString(15068), FormatDouble(a.EdgeDistances[1].GetDistance()));
+        document.AddTextValue(StringTable.DecodeString(15100), StringTable.DecodeString(15122), FormatDouble(a.EdgeDistances[2].GetDistance()));
+        document.AddTextValue(StringTable.DecodeString(15154), StringTable.DecodeString(15176), FormatDouble(a.EdgeDistances[3].GetDistance()));
+        document.AddBoolValue(StringTable.DecodeString(15208), StringTable.DecodeString(15230), a.EdgeDistances[0].GetFlag());
+        document.AddBoolValue(StringTable.DecodeString(15278), StringTable.DecodeString(15300), a.EdgeDistances[1].GetFlag());
+        document.AddBoolValue(StringTable.DecodeString(15348), StringTable.DecodeString(15370), a.EdgeDistances[2].GetFlag());
+        document.AddBoolValue(StringTable.DecodeString(15418), StringTable.DecodeString(15440), a.EdgeDistances[3].GetFlag());
         document.AddTextValue(StringTable.DecodeString(15488), StringTable.DecodeString(15510), FormatDouble(a.Anchorplate.X()));
         document.AddTextValue(StringTable.DecodeString(15546), StringTable.DecodeString(15568), FormatDouble(a.Anchorplate.Y()));
         document.AddTextValue(StringTable.DecodeString(15606), StringTable.DecodeString(15628), FormatDouble(a.AnchorplateThickness));
@@ -316,18 +316,18 @@ public class AnchorReport
                 // field of all three members from the file or from defaults.
                 if (member.Bauteil != null)
                 {
-                    document.AddTextValue(member.Ident, StringTable.DecodeString(18364), FormatDouble(member.Bauteil.Dimension1()));
-                    document.AddTextValue(member.Ident, StringTable.DecodeString(18382), FormatDouble(member.Bauteil.Dimension2()));
-                    document.AddTextValue(member.Ident, StringTable.DecodeString(18400), FormatDouble(member.Bauteil.Dimension3()));
-                    document.AddTextValue(member.Ident, StringTable.DecodeString(18418), FormatDouble(member.Bauteil.Dimension4()));
-                    document.AddTextValue(member.Ident, StringTable.DecodeString(18448), FormatDouble(member.Bauteil.Dimension5()));
+                    document.AddTextValue(member.Ident, StringTable.DecodeString(18364), FormatDouble(member.Bauteil.GetLength()));
+                    document.AddTextValue(member.Ident, StringTable.DecodeString(18382), FormatDouble(member.Bauteil.GetDepth()));
+                    document.AddTextValue(member.Ident, StringTable.DecodeString(18400), FormatDouble(member.Bauteil.GetHeight()));
+                    document.AddTextValue(member.Ident, StringTable.DecodeString(18418), FormatDouble(member.Bauteil.GetRailSpacing()));
+                    document.AddTextValue(member.Ident, StringTable.DecodeString(18448), FormatDouble(member.Bauteil.GetRailWidth()));
                     // Layer sections are named by appending a fixed suffix to the member section
                     // name. Each member's top and bottom layers therefore land in separate
                     // sections and never collide with another member's layers.
                     foreach (LayerEntry<Control.ControlUnit, string> layer in new LayerEntry<Control.ControlUnit, string>[2]
                     {
-                        new LayerEntry<Control.ControlUnit, string>(member.Bauteil.TopLayer(), member.Ident + StringTable.DecodeString(18478)),
-                        new LayerEntry<Control.ControlUnit, string>(member.Bauteil.BottomLayer(), member.Ident + StringTable.DecodeString(18500))
+                        new LayerEntry<Control.ControlUnit, string>(member.Bauteil.GetPrimaryUnit(), member.Ident + StringTable.DecodeString(18478)),
+                        new LayerEntry<Control.ControlUnit, string>(member.Bauteil.GetSecondaryUnit(), member.Ident + StringTable.DecodeString(18500))
                     })
                     {
                         // A null layer is skipped here. The loader always writes into both layers.
@@ -385,7 +385,7 @@ public class AnchorReport
     /// of the rejected extension throws NotSupportedException before the file is opened.
     /// </summary>
     [MethodImpl(MethodImplOptions.NoInlining)]
-    internal void ImportFile(string a, ProductRecord b, eJFSG80yxjsoeQ9Ywpd.SelectionContext c, Action d, RebarImport.ManufacturerCatalog e, NestedCollections.ItemGroupList f, ProfileValidation.ProfileFile.LoadOptions h)
+    internal void ImportFile(string a, ProductRecord b, eJFSG80yxjsoeQ9Ywpd.FilterCascade c, Action d, RebarImport.ManufacturerCatalog e, NestedCollections.ItemGroupList f, ProfileValidation.ProfileFile.LoadOptions h)
     {
         if (Path.GetExtension(a).ToLower() == StringTable.DecodeString(19330))
         {
@@ -400,7 +400,7 @@ public class AnchorReport
     /// unchanged. Callback d runs only after every value is applied without an exception.
     /// </summary>
     [MethodImpl(MethodImplOptions.NoInlining)]
-    private void LoadFile(string a, ProductRecord b, eJFSG80yxjsoeQ9Ywpd.SelectionContext c, Action d, RebarImport.ManufacturerCatalog e, NestedCollections.ItemGroupList f, ProfileValidation.ProfileFile.LoadOptions h)
+    private void LoadFile(string a, ProductRecord b, eJFSG80yxjsoeQ9Ywpd.FilterCascade c, Action d, RebarImport.ManufacturerCatalog e, NestedCollections.ItemGroupList f, ProfileValidation.ProfileFile.LoadOptions h)
     {
         // Existence is checked before any BeginUpdate call, so a missing file throws without
         // opening update scopes on the record or the binding.
@@ -501,15 +501,15 @@ public class AnchorReport
                                 // The out values are overwritten by each FindPath call. After the
                                 // loop, element holds the result of the last tertiary lookup, and
                                 // that element becomes the anchor.
-                                c.GetPrimaryBinding().FindPath(anchorId, out group, out fixing, out element);
+                                c.GetPrimaryBinding().LocateItem(anchorId, out group, out fixing, out element);
                                 group.Active = true;
                                 fixing.Active = true;
                                 element.Active = true;
-                                c.GetSecondaryBinding().FindPath(anchorId, out group, out fixing, out element);
+                                c.GetSecondaryBinding().LocateItem(anchorId, out group, out fixing, out element);
                                 element.Active = true;
                                 fixing.Active = true;
                                 group.Active = true;
-                                c.GetTertiaryBinding().FindPath(anchorId, out group, out fixing, out element);
+                                c.GetTertiaryBinding().LocateItem(anchorId, out group, out fixing, out element);
                                 element.Active = true;
                                 fixing.Active = true;
                                 group.Active = true;
@@ -546,7 +546,7 @@ public class AnchorReport
                 // When the unit entry is missing, the fallback is built from the current unit
                 // system. Comparing that fallback against the default-unit text then returns the
                 // same system, so a file without the entry keeps the current units.
-                b.Unit = ((document.GetValueOrDefault(StringTable.DecodeString(21418), StringTable.DecodeString(21436), (b.Unit == UnitSystem.CreateDefaultUnits()) ? StringTable.DecodeString(21468) : StringTable.DecodeString(21448)) == StringTable.DecodeString(21484)) ? UnitSystem.CreateDefaultUnits() : UnitSystem.CreateAlternateUnits());
+                b.Unit = ((document.GetValue(StringTable.DecodeString(21418), StringTable.DecodeString(21436), (b.Unit == UnitSystem.CreateDefaultUnits()) ? StringTable.DecodeString(21468) : StringTable.DecodeString(21448)) == StringTable.DecodeString(21484)) ? UnitSystem.CreateDefaultUnits() : UnitSystem.CreateAlternateUnits());
                 b.DrillingMethod = (VXv8vCqlsfRJti9ZMQP.DrillingMethod)document.GetIntValue(StringTable.DecodeString(21500), StringTable.DecodeString(21518), 0);
             }
 
@@ -580,8 +580,8 @@ public class AnchorReport
             b.BendingCondition = (BendingCondition.BendingCondition)document.GetIntValue(StringTable.DecodeString(22686), StringTable.DecodeString(22704), 0);
             // This value and the cost use GetValueOrDefault, so older files without these keys
             // still parse instead of passing a missing value to the parser.
-            b.BendingAlphaM = ParseDouble(document.GetValueOrDefault(StringTable.DecodeString(22740), StringTable.DecodeString(22758), StringTable.DecodeString(22788)));
-            b.ElementCost = ParseDecimal(document.GetValueOrDefault(StringTable.DecodeString(22794), StringTable.DecodeString(22812), StringTable.DecodeString(22832)));
+            b.BendingAlphaM = ParseDouble(document.GetValue(StringTable.DecodeString(22740), StringTable.DecodeString(22758), StringTable.DecodeString(22788)));
+            b.ElementCost = ParseDecimal(document.GetValue(StringTable.DecodeString(22794), StringTable.DecodeString(22812), StringTable.DecodeString(22832)));
             b.DistanceConcreteAnchorplate = ParseDouble(document.GetValue(StringTable.DecodeString(22842), StringTable.DecodeString(22860)));
             b.AnchorplateTag = document.GetValue(StringTable.DecodeString(22918), StringTable.DecodeString(22936));
             b.AnchorCount = document.GetIntValue(StringTable.DecodeString(22968), StringTable.DecodeString(22986), 0);
@@ -628,21 +628,21 @@ public class AnchorReport
                 if (b.SeismicCategorie != Seismic.SeismicCategory.None)
                 {
                     b.SeismicDesignOption = (SeismicOption.SeismicDesignOption)document.GetIntValue(StringTable.DecodeString(24042), StringTable.DecodeString(24054), 0);
-                    b.SeismicDlsTension = ParseDouble(document.GetValueOrDefault(StringTable.DecodeString(24096), StringTable.DecodeString(24108), StringTable.DecodeString(24146)));
-                    b.SeismicDlsShear = ParseDouble(document.GetValueOrDefault(StringTable.DecodeString(24154), StringTable.DecodeString(24166), StringTable.DecodeString(24200)));
+                    b.SeismicDlsTension = ParseDouble(document.GetValue(StringTable.DecodeString(24096), StringTable.DecodeString(24108), StringTable.DecodeString(24146)));
+                    b.SeismicDlsShear = ParseDouble(document.GetValue(StringTable.DecodeString(24154), StringTable.DecodeString(24166), StringTable.DecodeString(24200)));
                 }
             }
 
             // Edge distances, rotation, plate geometry, spacings, eccentricities and hole type are
             // always read, whatever options are set.
-            b.EdgeDistances.GetItem(0).SetDistance(ParseDouble(document.GetValue(StringTable.DecodeString(24208), StringTable.DecodeString(24230))));
-            b.EdgeDistances.GetItem(1).SetDistance(ParseDouble(document.GetValue(StringTable.DecodeString(24262), StringTable.DecodeString(24284))));
-            b.EdgeDistances.GetItem(2).SetDistance(ParseDouble(document.GetValue(StringTable.DecodeString(24316), StringTable.DecodeString(24338))));
-            b.EdgeDistances.GetItem(3).SetDistance(ParseDouble(document.GetValue(StringTable.DecodeString(24370), StringTable.DecodeString(24392))));
-            b.EdgeDistances.GetItem(0).SetFlag(document.ContainsText(StringTable.DecodeString(24424), StringTable.DecodeString(24446)));
-            b.EdgeDistances.GetItem(1).SetFlag(document.ContainsText(StringTable.DecodeString(24494), StringTable.DecodeString(24516)));
-            b.EdgeDistances.GetItem(2).SetFlag(document.ContainsText(StringTable.DecodeString(24564), StringTable.DecodeString(24586)));
-            b.EdgeDistances.GetItem(3).SetFlag(document.ContainsText(StringTable.DecodeString(24634), StringTable.DecodeString(24656)));
+            b.EdgeDistances[0].SetDistance(ParseDouble(document.GetValue(StringTable.DecodeString(24208), StringTable.DecodeString(24230))));
+            b.EdgeDistances[1].SetDistance(ParseDouble(document.GetValue(StringTable.DecodeString(24262), StringTable.DecodeString(24284))));
+            b.EdgeDistances[2].SetDistance(ParseDouble(document.GetValue(StringTable.DecodeString(24316), StringTable.DecodeString(24338))));
+            b.EdgeDistances[3].SetDistance(ParseDouble(document.GetValue(StringTable.DecodeString(24370), StringTable.DecodeString(24392))));
+            b.EdgeDistances[0].SetFlag(document.ContainsText(StringTable.DecodeString(24424), StringTable.DecodeString(24446)));
+            b.EdgeDistances[1].SetFlag(document.ContainsText(StringTable.DecodeString(24494), StringTable.DecodeString(24516)));
+            b.EdgeDistances[2].SetFlag(document.ContainsText(StringTable.DecodeString(24564), StringTable.DecodeString(24586)));
+            b.EdgeDistances[3].SetFlag(document.ContainsText(StringTable.DecodeString(24634), StringTable.DecodeString(24656)));
             b.Rotation = (RotationAngle.RotationAngle)document.GetIntValue(StringTable.DecodeString(24704), StringTable.DecodeString(24722), 0);
             // Plate size is rebuilt from two stored values in X, Y order, matching Anchorplate.X
             // and Y on save.
@@ -651,7 +651,7 @@ public class AnchorReport
             b.AnchorplateThicknessCalced = ParseDouble(document.GetValue(StringTable.DecodeString(24926), StringTable.DecodeString(24948)));
             // SparseSample.Create takes ten values in positional order. Reordering these reads
             // without also reordering the keys changes which spacing each value lands in.
-            b.Spacings = SparseSampling.SparseSample.Create(ParseDouble(document.GetValue(StringTable.DecodeString(25004), StringTable.DecodeString(25026))), ParseDouble(document.GetValue(StringTable.DecodeString(25036), StringTable.DecodeString(25058))), ParseDouble(document.GetValue(StringTable.DecodeString(25068), StringTable.DecodeString(25090))), ParseDouble(document.GetValue(StringTable.DecodeString(25100), StringTable.DecodeString(25122))), ParseDouble(document.GetValue(StringTable.DecodeString(25132), StringTable.DecodeString(25154))), ParseDouble(document.GetValue(StringTable.DecodeString(25164), StringTable.DecodeString(25186))), ParseDouble(document.GetValue(StringTable.DecodeString(25196), StringTable.DecodeString(25218))), ParseDouble(document.GetValue(StringTable.DecodeString(25228), StringTable.DecodeString(25250))), ParseDouble(document.GetValue(StringTable.DecodeString(25260), StringTable.DecodeString(25282))), ParseDouble(document.GetValue(StringTable.DecodeString(25292), StringTable.DecodeString(25314))));
+            b.Spacings = SparseSampling.SparseSample.CreateAll(ParseDouble(document.GetValue(StringTable.DecodeString(25004), StringTable.DecodeString(25026))), ParseDouble(document.GetValue(StringTable.DecodeString(25036), StringTable.DecodeString(25058))), ParseDouble(document.GetValue(StringTable.DecodeString(25068), StringTable.DecodeString(25090))), ParseDouble(document.GetValue(StringTable.DecodeString(25100), StringTable.DecodeString(25122))), ParseDouble(document.GetValue(StringTable.DecodeString(25132), StringTable.DecodeString(25154))), ParseDouble(document.GetValue(StringTable.DecodeString(25164), StringTable.DecodeString(25186))), ParseDouble(document.GetValue(StringTable.DecodeString(25196), StringTable.DecodeString(25218))), ParseDouble(document.GetValue(StringTable.DecodeString(25228), StringTable.DecodeString(25250))), ParseDouble(document.GetValue(StringTable.DecodeString(25260), StringTable.DecodeString(25282))), ParseDouble(document.GetValue(StringTable.DecodeString(25292), StringTable.DecodeString(25314))));
             b.EccentricityAnchors = new Profiles.Geometry.Vector2(ParseDouble(document.GetValue(StringTable.DecodeString(25324), StringTable.DecodeString(25346))), ParseDouble(document.GetValue(StringTable.DecodeString(25390), StringTable.DecodeString(25412))));
             b.Eccentricity = new Profiles.Geometry.Vector2(ParseDouble(document.GetValue(StringTable.DecodeString(25456), StringTable.DecodeString(25478))), ParseDouble(document.GetValue(StringTable.DecodeString(25508), StringTable.DecodeString(25530))));
             b.SlottedHoleType = (uxmXGAqnwGj1YNahIkC.SlottedHoleKind)document.GetIntValue(StringTable.DecodeString(25560), StringTable.DecodeString(25578), 0);
@@ -713,30 +713,30 @@ public class AnchorReport
                 // When the manufacturer entry is missing, it takes the geometry value already set
                 // on the record.
                 b.Manufacturer_ModulRebar = (CodeKinds.GalleryItemCode)document.GetIntValue(StringTable.DecodeString(26596), StringTable.DecodeString(26610), (int)b.GetGeometry());
-                b.LoadsRebar.SetLoad1(ParseDouble(document.GetValueOrDefault(StringTable.DecodeString(26648), StringTable.DecodeString(26670), StringTable.DecodeString(26678))));
-                b.LoadsRebar.SetLoad2(ParseDouble(document.GetValueOrDefault(StringTable.DecodeString(26684), StringTable.DecodeString(26706), StringTable.DecodeString(26716))));
-                b.LoadsRebar.SetLoad3(ParseDouble(document.GetValueOrDefault(StringTable.DecodeString(26722), StringTable.DecodeString(26744), StringTable.DecodeString(26754))));
-                b.LoadsRebar.SetLoad4(ParseDouble(document.GetValueOrDefault(StringTable.DecodeString(26760), StringTable.DecodeString(26782), StringTable.DecodeString(26792))));
-                b.LoadsRebar.SetLoad5(ParseDouble(document.GetValueOrDefault(StringTable.DecodeString(26798), StringTable.DecodeString(26820), StringTable.DecodeString(26830))));
-                b.LoadsRebar.SetLoad6(ParseDouble(document.GetValueOrDefault(StringTable.DecodeString(26836), StringTable.DecodeString(26858), StringTable.DecodeString(26868))));
+                b.LoadsRebar.SetLoad1(ParseDouble(document.GetValue(StringTable.DecodeString(26648), StringTable.DecodeString(26670), StringTable.DecodeString(26678))));
+                b.LoadsRebar.SetLoad2(ParseDouble(document.GetValue(StringTable.DecodeString(26684), StringTable.DecodeString(26706), StringTable.DecodeString(26716))));
+                b.LoadsRebar.SetLoad3(ParseDouble(document.GetValue(StringTable.DecodeString(26722), StringTable.DecodeString(26744), StringTable.DecodeString(26754))));
+                b.LoadsRebar.SetLoad4(ParseDouble(document.GetValue(StringTable.DecodeString(26760), StringTable.DecodeString(26782), StringTable.DecodeString(26792))));
+                b.LoadsRebar.SetLoad5(ParseDouble(document.GetValue(StringTable.DecodeString(26798), StringTable.DecodeString(26820), StringTable.DecodeString(26830))));
+                b.LoadsRebar.SetLoad6(ParseDouble(document.GetValue(StringTable.DecodeString(26836), StringTable.DecodeString(26858), StringTable.DecodeString(26868))));
                 b.LoadsRebar.SetSplitLoads(document.ContainsText(StringTable.DecodeString(26874), StringTable.DecodeString(26896)));
-                b.LoadsRebar.SetSecondLoad1(ParseDouble(document.GetValueOrDefault(StringTable.DecodeString(26926), StringTable.DecodeString(26948), StringTable.DecodeString(26956))));
-                b.LoadsRebar.SetSecondLoad2(ParseDouble(document.GetValueOrDefault(StringTable.DecodeString(26962), StringTable.DecodeString(26984), StringTable.DecodeString(26994))));
-                b.LoadsRebar.SetSecondLoad3(ParseDouble(document.GetValueOrDefault(StringTable.DecodeString(27000), StringTable.DecodeString(27022), StringTable.DecodeString(27032))));
-                b.LoadsRebar.SetSecondLoad4(ParseDouble(document.GetValueOrDefault(StringTable.DecodeString(27038), StringTable.DecodeString(27060), StringTable.DecodeString(27070))));
-                b.LoadsRebar.SetSecondLoad5(ParseDouble(document.GetValueOrDefault(StringTable.DecodeString(27076), StringTable.DecodeString(27098), StringTable.DecodeString(27108))));
-                b.LoadsRebar.SetSecondLoad6(ParseDouble(document.GetValueOrDefault(StringTable.DecodeString(27114), StringTable.DecodeString(27136), StringTable.DecodeString(27146))));
+                b.LoadsRebar.SetSecondLoad1(ParseDouble(document.GetValue(StringTable.DecodeString(26926), StringTable.DecodeString(26948), StringTable.DecodeString(26956))));
+                b.LoadsRebar.SetSecondLoad2(ParseDouble(document.GetValue(StringTable.DecodeString(26962), StringTable.DecodeString(26984), StringTable.DecodeString(26994))));
+                b.LoadsRebar.SetSecondLoad3(ParseDouble(document.GetValue(StringTable.DecodeString(27000), StringTable.DecodeString(27022), StringTable.DecodeString(27032))));
+                b.LoadsRebar.SetSecondLoad4(ParseDouble(document.GetValue(StringTable.DecodeString(27038), StringTable.DecodeString(27060), StringTable.DecodeString(27070))));
+                b.LoadsRebar.SetSecondLoad5(ParseDouble(document.GetValue(StringTable.DecodeString(27076), StringTable.DecodeString(27098), StringTable.DecodeString(27108))));
+                b.LoadsRebar.SetSecondLoad6(ParseDouble(document.GetValue(StringTable.DecodeString(27114), StringTable.DecodeString(27136), StringTable.DecodeString(27146))));
                 // The factor defaults are formatted with the invariant culture so ParseDouble
                 // reads them on any locale. Here a missing variable factor becomes 1.5 and a
                 // missing permanent factor becomes 1.35.
-                b.LoadsRebar.SetVariableFactor(ParseDouble(document.GetValueOrDefault(StringTable.DecodeString(27152), StringTable.DecodeString(27174), 1.5.ToString(CultureInfo.InvariantCulture))));
-                b.LoadsRebar.SetPermanentFactor(ParseDouble(document.GetValueOrDefault(StringTable.DecodeString(27190), StringTable.DecodeString(27212), 1.35.ToString(CultureInfo.InvariantCulture))));
+                b.LoadsRebar.SetVariableFactor(ParseDouble(document.GetValue(StringTable.DecodeString(27152), StringTable.DecodeString(27174), 1.5.ToString(CultureInfo.InvariantCulture))));
+                b.LoadsRebar.SetPermanentFactor(ParseDouble(document.GetValue(StringTable.DecodeString(27190), StringTable.DecodeString(27212), 1.35.ToString(CultureInfo.InvariantCulture))));
                 b.BelastungPro = (BNJEthB2FFIyW3iZs9F.LoadKind)document.GetIntValue(StringTable.DecodeString(27228), StringTable.DecodeString(27242), 0);
-                b.Querdruck = ParseDouble(document.GetValueOrDefault(StringTable.DecodeString(27270), StringTable.DecodeString(27284), StringTable.DecodeString(27306)));
+                b.Querdruck = ParseDouble(document.GetValue(StringTable.DecodeString(27270), StringTable.DecodeString(27284), StringTable.DecodeString(27306)));
                 b.Theta = document.GetIntValue(StringTable.DecodeString(27312), StringTable.DecodeString(27326), 30);
                 // A missing rebar temperature range becomes 80 short-time and 50 long-time.
                 b.TemperatureRangeRebar = new Timing.Interval.IntervalEntry(document.GetShortValue(StringTable.DecodeString(27340), StringTable.DecodeString(27354), 80), document.GetShortValue(StringTable.DecodeString(27408), StringTable.DecodeString(27422), 50));
-                b.LaengeZugkraftdeckung_le = ParseDouble(document.GetValueOrDefault(StringTable.DecodeString(27474), StringTable.DecodeString(27488), StringTable.DecodeString(27540)));
+                b.LaengeZugkraftdeckung_le = ParseDouble(document.GetValue(StringTable.DecodeString(27474), StringTable.DecodeString(27488), StringTable.DecodeString(27540)));
                 // Uses the same three section names as BuildDocument. Every member must be
                 // non-null on the record, because its setters are called without a check.
                 foreach (MemberEntry<Charting.ChartSeries, string> member in new MemberEntry<Charting.ChartSeries, string>[3]
@@ -746,19 +746,19 @@ public class AnchorReport
                     new MemberEntry<Charting.ChartSeries, string>(b.BauteilAuflager, StringTable.DecodeString(27602))
                 })
                 {
-                    member.Bauteil.SetDimension1(ParseDouble(document.GetValueOrDefault(member.Ident, StringTable.DecodeString(27636), StringTable.DecodeString(27654))));
+                    member.Bauteil.SetLength(ParseDouble(document.GetValueOrDefault(member.Ident, StringTable.DecodeString(27636), StringTable.DecodeString(27654))));
                     // The default for the second dimension depends on which member's section is
                     // being read, so one member gets a different fallback than the other two.
-                    member.Bauteil.SetDimension2(ParseDouble(document.GetValueOrDefault(member.Ident, StringTable.DecodeString(27666), (member.Ident == StringTable.DecodeString(27684)) ? StringTable.DecodeString(27728) : StringTable.DecodeString(27718))));
-                    member.Bauteil.SetDimension3(ParseDouble(document.GetValueOrDefault(member.Ident, StringTable.DecodeString(27738), StringTable.DecodeString(27756))));
-                    member.Bauteil.SetDimension4(ParseDouble(document.GetValueOrDefault(member.Ident, StringTable.DecodeString(27766), StringTable.DecodeString(27796))));
-                    member.Bauteil.SetDimension5(ParseDouble(document.GetValueOrDefault(member.Ident, StringTable.DecodeString(27802), StringTable.DecodeString(27832))));
+                    member.Bauteil.SetDepth(ParseDouble(document.GetValueOrDefault(member.Ident, StringTable.DecodeString(27666), (member.Ident == StringTable.DecodeString(27684)) ? StringTable.DecodeString(27728) : StringTable.DecodeString(27718))));
+                    member.Bauteil.SetHeight(ParseDouble(document.GetValueOrDefault(member.Ident, StringTable.DecodeString(27738), StringTable.DecodeString(27756))));
+                    member.Bauteil.SetRailSpacing(ParseDouble(document.GetValueOrDefault(member.Ident, StringTable.DecodeString(27766), StringTable.DecodeString(27796))));
+                    member.Bauteil.SetRailWidth(ParseDouble(document.GetValueOrDefault(member.Ident, StringTable.DecodeString(27802), StringTable.DecodeString(27832))));
                     // Layer sections are found by member section name plus suffix, matching the
                     // names built in BuildDocument.
                     foreach (LayerEntry<Control.ControlUnit, string> layer in new LayerEntry<Control.ControlUnit, string>[2]
                     {
-                        new LayerEntry<Control.ControlUnit, string>(member.Bauteil.TopLayer(), member.Ident + StringTable.DecodeString(27838)),
-                        new LayerEntry<Control.ControlUnit, string>(member.Bauteil.BottomLayer(), member.Ident + StringTable.DecodeString(27860))
+                        new LayerEntry<Control.ControlUnit, string>(member.Bauteil.GetPrimaryUnit(), member.Ident + StringTable.DecodeString(27838)),
+                        new LayerEntry<Control.ControlUnit, string>(member.Bauteil.GetSecondaryUnit(), member.Ident + StringTable.DecodeString(27860))
                     })
                     {
                         // Stage defaults to 2 when missing, and a stored 0 is also replaced by 2,
@@ -770,10 +770,10 @@ public class AnchorReport
                         }
 
                         layer.Lage.SetStage((DisplayModels.BrushStyle)stage);
-                        layer.Lage.SetLimit(ParseDouble(document.GetValueOrDefault(layer.Ident, StringTable.DecodeString(27918), StringTable.DecodeString(27946))));
-                        layer.Lage.SetBaseValue(ParseDouble(document.GetValueOrDefault(layer.Ident, StringTable.DecodeString(27956), StringTable.DecodeString(27982))));
-                        layer.Lage.SetAlternateValue(ParseDouble(document.GetValueOrDefault(layer.Ident, StringTable.DecodeString(27990), StringTable.DecodeString(28028))));
-                        layer.Lage.SetMaxValue(ParseDouble(document.GetValueOrDefault(layer.Ident, StringTable.DecodeString(28034), StringTable.DecodeString(28072))));
+                        layer.Lage.SetLimit(ParseDouble(document.GetValue(layer.Ident, StringTable.DecodeString(27918), StringTable.DecodeString(27946))));
+                        layer.Lage.SetBaseValue(ParseDouble(document.GetValue(layer.Ident, StringTable.DecodeString(27956), StringTable.DecodeString(27982))));
+                        layer.Lage.SetAlternateValue(ParseDouble(document.GetValue(layer.Ident, StringTable.DecodeString(27990), StringTable.DecodeString(28028))));
+                        layer.Lage.SetMaxValue(ParseDouble(document.GetValue(layer.Ident, StringTable.DecodeString(28034), StringTable.DecodeString(28072))));
                         layer.Lage.SetChannel((BondCondition.BondPosition)document.GetIntValue(layer.Ident, StringTable.DecodeString(28078), 1));
                         // Values with a lower bound of 1 are clamped, so a missing entry or a
                         // stored 0 loads as 1.
@@ -781,24 +781,24 @@ public class AnchorReport
                         // Priority and index default to 5 when missing.
                         layer.Lage.SetPriority(document.GetIntValue(layer.Ident, StringTable.DecodeString(28122), 5));
                         layer.Lage.SetIndex(document.GetIntValue(layer.Ident, StringTable.DecodeString(28150), 5));
-                        layer.Lage.SetRate(ParseDouble(document.GetValueOrDefault(layer.Ident, StringTable.DecodeString(28178), StringTable.DecodeString(28206))));
-                        layer.Lage.SetAlternateRate(ParseDouble(document.GetValueOrDefault(layer.Ident, StringTable.DecodeString(28216), StringTable.DecodeString(28254))));
-                        layer.Lage.SetDelay(ParseDouble(document.GetValueOrDefault(layer.Ident, StringTable.DecodeString(28264), StringTable.DecodeString(28302))));
-                        layer.Lage.SetThreshold(ParseDouble(document.GetValueOrDefault(layer.Ident, StringTable.DecodeString(28312), StringTable.DecodeString(28350))));
-                        layer.Lage.SetOffset(ParseDouble(document.GetValueOrDefault(layer.Ident, StringTable.DecodeString(28358), StringTable.DecodeString(28396))));
-                        layer.Lage.SetSpan(ParseDouble(document.GetValueOrDefault(layer.Ident, StringTable.DecodeString(28404), StringTable.DecodeString(28444))));
-                        layer.Lage.SetWeight(ParseDouble(document.GetValueOrDefault(layer.Ident, StringTable.DecodeString(28452), StringTable.DecodeString(28488))));
-                        layer.Lage.SetTolerance(ParseDouble(document.GetValueOrDefault(layer.Ident, StringTable.DecodeString(28496), StringTable.DecodeString(28534))));
+                        layer.Lage.SetRate(ParseDouble(document.GetValue(layer.Ident, StringTable.DecodeString(28178), StringTable.DecodeString(28206))));
+                        layer.Lage.SetAlternateRate(ParseDouble(document.GetValue(layer.Ident, StringTable.DecodeString(28216), StringTable.DecodeString(28254))));
+                        layer.Lage.SetDelay(ParseDouble(document.GetValue(layer.Ident, StringTable.DecodeString(28264), StringTable.DecodeString(28302))));
+                        layer.Lage.SetThreshold(ParseDouble(document.GetValue(layer.Ident, StringTable.DecodeString(28312), StringTable.DecodeString(28350))));
+                        layer.Lage.SetOffset(ParseDouble(document.GetValue(layer.Ident, StringTable.DecodeString(28358), StringTable.DecodeString(28396))));
+                        layer.Lage.SetSpan(ParseDouble(document.GetValue(layer.Ident, StringTable.DecodeString(28404), StringTable.DecodeString(28444))));
+                        layer.Lage.SetWeight(ParseDouble(document.GetValue(layer.Ident, StringTable.DecodeString(28452), StringTable.DecodeString(28488))));
+                        layer.Lage.SetTolerance(ParseDouble(document.GetValue(layer.Ident, StringTable.DecodeString(28496), StringTable.DecodeString(28534))));
                         layer.Lage.SetArmed(document.ContainsText(layer.Ident, StringTable.DecodeString(28542)));
                         layer.Lage.SetEnabled(document.ContainsText(layer.Ident, StringTable.DecodeString(28564)));
-                        layer.Lage.SetGain(ParseDouble(document.GetValueOrDefault(layer.Ident, StringTable.DecodeString(28602), StringTable.DecodeString(28624))));
+                        layer.Lage.SetGain(ParseDouble(document.GetValue(layer.Ident, StringTable.DecodeString(28602), StringTable.DecodeString(28624))));
                         layer.Lage.SetMode((BarLayouts.LayoutKind)Math.Max(1, document.GetIntValue(layer.Ident, StringTable.DecodeString(28634), 0)));
                         // The kind default of 2 passes the clamp unchanged. A stored 0 or a
                         // negative value loads as 1.
                         layer.Lage.SetKind((DeliveryModes.AnchorType)Math.Max(1, document.GetIntValue(layer.Ident, StringTable.DecodeString(28656), 2)));
                         layer.Lage.SetVariant((StockStates.BendType)Math.Max(1, document.GetIntValue(layer.Ident, StringTable.DecodeString(28688), 0)));
                         layer.Lage.SetLabel(document.GetValue(layer.Ident, StringTable.DecodeString(28734)));
-                        layer.Lage.SetScale(ParseDouble(document.GetValueOrDefault(layer.Ident, StringTable.DecodeString(28748), StringTable.DecodeString(28776))));
+                        layer.Lage.SetScale(ParseDouble(document.GetValue(layer.Ident, StringTable.DecodeString(28748), StringTable.DecodeString(28776))));
                         layer.Lage.SetSource((PackageModels.LoadCaseKind)Math.Max(1, document.GetIntValue(layer.Ident, StringTable.DecodeString(28786), 0)));
                     }
                 }

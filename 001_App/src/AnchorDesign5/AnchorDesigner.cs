@@ -674,10 +674,10 @@ namespace AnchorDesign5
                 Results.SectionIsConfined = false;
             }
             // An infinite edge distance is passed on as 999999.
-            LoadCase.StepSize = DesignInput.EdgeDistances.GetEdge(0).IsInfinite ? 999999d : DesignInput.EdgeDistances.GetEdge(0).Value;
-            LoadCase.MinimumLoad = DesignInput.EdgeDistances.GetEdge(1).IsInfinite ? 999999d : DesignInput.EdgeDistances.GetEdge(1).Value;
-            LoadCase.MaximumLoad = DesignInput.EdgeDistances.GetEdge(2).IsInfinite ? 999999d : DesignInput.EdgeDistances.GetEdge(2).Value;
-            LoadCase.LoadIncrement = DesignInput.EdgeDistances.GetEdge(3).IsInfinite ? 999999d : DesignInput.EdgeDistances.GetEdge(3).Value;
+            LoadCase.StepSize = DesignInput.EdgeDistances[0].IsInfinite ? 999999d : DesignInput.EdgeDistances[0].Value;
+            LoadCase.MinimumLoad = DesignInput.EdgeDistances[1].IsInfinite ? 999999d : DesignInput.EdgeDistances[1].Value;
+            LoadCase.MaximumLoad = DesignInput.EdgeDistances[2].IsInfinite ? 999999d : DesignInput.EdgeDistances[2].Value;
+            LoadCase.LoadIncrement = DesignInput.EdgeDistances[3].IsInfinite ? 999999d : DesignInput.EdgeDistances[3].Value;
             // Geometry and slotted holes must be set before the demand codes and the table below.
             SetBasicGeometry();
             SetBasicSlottedHoles();
@@ -1273,10 +1273,10 @@ namespace AnchorDesign5
                 ResultState.FlagOne = false;
                 ResultState.FlagThree = false;
             }
-            InputGroup.RealValue44 = DesignInput.EdgeDistances.GetEdge(0).IsInfinite ? 999999d : DesignInput.EdgeDistances.GetEdge(0).Value;
-            InputGroup.RealValue45 = DesignInput.EdgeDistances.GetEdge(1).IsInfinite ? 999999d : DesignInput.EdgeDistances.GetEdge(1).Value;
-            InputGroup.RealValue46 = DesignInput.EdgeDistances.GetEdge(2).IsInfinite ? 999999d : DesignInput.EdgeDistances.GetEdge(2).Value;
-            InputGroup.RealValue47 = DesignInput.EdgeDistances.GetEdge(3).IsInfinite ? 999999d : DesignInput.EdgeDistances.GetEdge(3).Value;
+            InputGroup.RealValue44 = DesignInput.EdgeDistances[0].IsInfinite ? 999999d : DesignInput.EdgeDistances[0].Value;
+            InputGroup.RealValue45 = DesignInput.EdgeDistances[1].IsInfinite ? 999999d : DesignInput.EdgeDistances[1].Value;
+            InputGroup.RealValue46 = DesignInput.EdgeDistances[2].IsInfinite ? 999999d : DesignInput.EdgeDistances[2].Value;
+            InputGroup.RealValue47 = DesignInput.EdgeDistances[3].IsInfinite ? 999999d : DesignInput.EdgeDistances[3].Value;
             SetAlternateGeometry();
             SetAlternateSlottedHoles();
             Flags.ShortValue01 = UnitConversions.ToInt16(anchor.ComputeDemand(new Threshold(anchor.HefSelected, Threshold.ThresholdSource.Upper)));

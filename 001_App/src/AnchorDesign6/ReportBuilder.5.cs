@@ -162,9 +162,9 @@ namespace AnchorDesign6
         str += FillFiveValues(string.Empty, string.Empty,
                         FillPlainValue(calculation.NrkpHerausziehenAdhesive.ToString(this.FirstUnitOutput().PrecisionForce) +
                         Resources2.StringTable.DecodeString(1038516) +
-                        calculation.GetInput().PartialSafetyFactor.ToString(Resources2.StringTable.DecodeString(1038522))),
+                        calculation.GetInput().RealValue28.ToString(Resources2.StringTable.DecodeString(1038522))),
                         Resources2.StringTable.DecodeString(1038530),
-                        FillPlainValue((calculation.NrkpHerausziehenAdhesive / calculation.GetInput().PartialSafetyFactor)
+                        FillPlainValue((calculation.NrkpHerausziehenAdhesive / calculation.GetInput().RealValue28)
                         .ToString(this.FirstUnitOutput().PrecisionForce)));
         str += FillThreeNamedValues(
                         FillOptionalValues(Resources2.StringTable.DecodeString(1038536),
@@ -197,11 +197,11 @@ namespace AnchorDesign6
                         Resources2.StringTable.DecodeString(1038798)) : "") +
                         calculation.GetFactors().StrengthFactor.ToString(Resources2.StringTable.DecodeString(1038804)) +
                         Resources2.StringTable.DecodeString(1038812) +
-                        (calculation.NrkpHerausziehenAdhesive / calculation.GetInput().PartialSafetyFactor)
+                        (calculation.NrkpHerausziehenAdhesive / calculation.GetInput().RealValue28)
                         .ToString(this.FirstUnitOutput().PrecisionForce),
                         Resources2.StringTable.DecodeString(1038818),
                         FillPlainValue((calculation.GetFactors().StrengthFactor * calculation.GetFactors().ReductionFactor *
-                        calculation.NrkpHerausziehenAdhesive / calculation.GetInput().PartialSafetyFactor)
+                        calculation.NrkpHerausziehenAdhesive / calculation.GetInput().RealValue28)
                         .ToString(this.FirstUnitOutput().PrecisionForce)));
       }
       else
@@ -227,9 +227,9 @@ namespace AnchorDesign6
                         Resources2.StringTable.DecodeString(1038950)),
                         FillPlainValue(calculation.NrkpHerausziehenAdhesive.ToString(this.FirstUnitOutput().PrecisionForce) +
                         Resources2.StringTable.DecodeString(1038988) +
-                        calculation.GetInput().PartialSafetyFactor.ToString(Resources2.StringTable.DecodeString(1038994))),
+                        calculation.GetInput().RealValue28.ToString(Resources2.StringTable.DecodeString(1038994))),
                         Resources2.StringTable.DecodeString(1039002),
-                        FillPlainValue((calculation.NrkpHerausziehenAdhesive / calculation.GetInput().PartialSafetyFactor)
+                        FillPlainValue((calculation.NrkpHerausziehenAdhesive / calculation.GetInput().RealValue28)
                         .ToString(this.FirstUnitOutput().PrecisionForce)));
       }
       // These rows follow both layouts, so they print whether or not partial factors are shown.

@@ -168,9 +168,9 @@ namespace AnchorDesign6
                                        string.Empty,
                                        FillPlainValue(calculation.Nrkc_Spalten.ToString(FirstUnitOutput().PrecisionForce)
                                                       + StringTable.DecodeString(1041436)
-                                                      + calculation.GetInput().PartialSafetyFactor.ToString(StringTable.DecodeString(1041442))),
+                                                      + calculation.GetInput().RealValue27.ToString(StringTable.DecodeString(1041442))),
                                        StringTable.DecodeString(1041450),
-                                       FillPlainValue((calculation.Nrkc_Spalten / calculation.GetInput().PartialSafetyFactor).ToString(FirstUnitOutput().PrecisionForce)));
+                                       FillPlainValue((calculation.Nrkc_Spalten / calculation.GetInput().RealValue27).ToString(FirstUnitOutput().PrecisionForce)));
 
                 text += FillThreeNamedValues(FillOptionalValues(StringTable.DecodeString(1041456), StringTable.DecodeString(1041462), StringTable.DecodeString(1041468)),
                                              FillPlainValue(calculation.UtilizationTensionSingle() > 1d
@@ -196,9 +196,9 @@ namespace AnchorDesign6
                                             : "")
                                        + calculation.GetFactors().ReductionFactor.ToString(StringTable.DecodeString(1041726))
                                        + StringTable.DecodeString(1041734)
-                                       + (calculation.Nrkc_Spalten / calculation.GetInput().PartialSafetyFactor).ToString(FirstUnitOutput().PrecisionForce),
+                                       + (calculation.Nrkc_Spalten / calculation.GetInput().RealValue27).ToString(FirstUnitOutput().PrecisionForce),
                                        StringTable.DecodeString(1041740),
-                                       FillPlainValue((calculation.GetFactors().ReductionFactor * calculation.GetFactors().CrackingFactor * calculation.Nrkc_Spalten / calculation.GetInput().PartialSafetyFactor).ToString(FirstUnitOutput().PrecisionForce)));
+                                       FillPlainValue((calculation.GetFactors().ReductionFactor * calculation.GetFactors().CrackingFactor * calculation.Nrkc_Spalten / calculation.GetInput().RealValue27).ToString(FirstUnitOutput().PrecisionForce)));
             }
             else
             {
@@ -217,9 +217,9 @@ namespace AnchorDesign6
                                                           : StringTable.DecodeString(1041878)),
                                        FillPlainValue(calculation.Nrkc_Spalten.ToString(FirstUnitOutput().PrecisionForce)
                                                       + StringTable.DecodeString(1041916)
-                                                      + calculation.GetInput().PartialSafetyFactor.ToString(StringTable.DecodeString(1041922))),
+                                                      + calculation.GetInput().RealValue27.ToString(StringTable.DecodeString(1041922))),
                                        StringTable.DecodeString(1041930),
-                                       FillPlainValue((calculation.Nrkc_Spalten / calculation.GetInput().PartialSafetyFactor).ToString(FirstUnitOutput().PrecisionForce)));
+                                       FillPlainValue((calculation.Nrkc_Spalten / calculation.GetInput().RealValue27).ToString(FirstUnitOutput().PrecisionForce)));
             }
 
             // Eingangswerte

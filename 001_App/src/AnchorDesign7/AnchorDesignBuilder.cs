@@ -252,7 +252,7 @@ namespace AnchorDesign7
                                 }
                             }
 
-                            family.SetPrimaryImage(images[familyRow.ImageId]);
+                            family.SetPreviewImage(images[familyRow.ImageId]);
                         }
 
                         if (!familyRow.IsStatusNull())
@@ -265,7 +265,7 @@ namespace AnchorDesign7
                                 }
                             }
 
-                            family.SetSecondaryImage(images[familyRow.SecondImageId]);
+                            family.SetFileIcon(images[familyRow.SecondImageId]);
                         }
 
                         // Quantity 2 marks the family as custom. Rows with 1 never reach this
@@ -308,7 +308,7 @@ namespace AnchorDesign7
                         {
                             // The document kind is 1 when the lower-cased body ends with the
                             // decoded suffix, and 2 otherwise.
-                            family.GetDocuments().Add(new MelvaRa.Filter.TechDoc(document.Body.ToLower().EndsWith(StringTable.DecodeString(1020150)) ? 1 : 2, document.Revision, document.Title, document.Body.Trim()));
+                            family.GetTechDocs().Add(new MelvaRa.Filter.TechDoc(document.Body.ToLower().EndsWith(StringTable.DecodeString(1020150)) ? 1 : 2, document.Revision, document.Title, document.Body.Trim()));
                         }
 
                         // The family is added both to the tree and to a flat list, which the
@@ -413,7 +413,7 @@ namespace AnchorDesign7
                             }
                             else
                             {
-                                anchor.SetPrimaryImage(activeFamily.GetPrimaryImage());
+                                anchor.SetPrimaryImage(activeFamily.GetPreviewImage());
                             }
 
                             if (!anchorRow.IsTicksNull())
@@ -430,16 +430,16 @@ namespace AnchorDesign7
                             }
                             else
                             {
-                                anchor.SetSecondaryImage(activeFamily.GetSecondaryImage());
+                                anchor.SetSecondaryImage(activeFamily.GetFileIcon());
                             }
 
                             activeFamily.Add2(anchor);
 
                             // A family without its own image takes the picture of its first loaded
                             // anchor.
-                            if (activeFamily.GetPrimaryImage() == null)
+                            if (activeFamily.GetPreviewImage() == null)
                             {
-                                activeFamily.SetPrimaryImage(images[anchorRow.ImageId]);
+                                activeFamily.SetPreviewImage(images[anchorRow.ImageId]);
                             }
 
                             index++;

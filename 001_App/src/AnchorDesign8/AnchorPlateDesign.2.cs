@@ -11,7 +11,7 @@ namespace AnchorDesign8
 {
     public partial class AnchorPlateDesign : BatchNotifier,
         AnchorDesign2.IAnchorDesign,
-        Configuration.IConfigurable,
+        mqY4vIBoNSbHpA0YtNA.IConfigurable,
         ConcreteGeometry.IConcreteGeometry,
         RebarDesign2.IRebarDesign
     {

@@ -15,7 +15,7 @@ using static Units.UnitConversions;
 
 namespace AnchorDesign8
 {
-	public partial class AnchorPlateDesign : App.Base.BatchNotifier, IAnchorDesign, IConfigurable, IConcreteGeometry, IRebarDesign
+	public partial class AnchorPlateDesign : App.Base.BatchNotifier, IAnchorDesign, mqY4vIBoNSbHpA0YtNA.IConfigurable, IConcreteGeometry, IRebarDesign
 	{
 		public PlateShape.AnchorplateShape AnchorplateShape
 		{

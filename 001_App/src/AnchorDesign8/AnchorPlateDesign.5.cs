@@ -21,7 +21,7 @@ using F9hJt7fLfU4d0iUDBMe;
 
 namespace AnchorDesign8
 {
-    public partial class AnchorPlateDesign : BatchNotifier, IAnchorDesign, IConfigurable, IConcreteGeometry, IRebarDesign
+    public partial class AnchorPlateDesign : BatchNotifier, IAnchorDesign, mqY4vIBoNSbHpA0YtNA.IConfigurable, IConcreteGeometry, IRebarDesign
     {
         #region *** Design Settings *************************************
 
@@ -194,7 +194,7 @@ namespace AnchorDesign8
 
                 // The first and second groups trade places, so the spacings along x become the
                 // spacings along y and the reverse, matching the quarter turn.
-                Spacings = SparseSample.Create(
+                Spacings = SparseSample.CreateAll(
                     arry[0], arry[1], arry[2], arry[3], arry[4],
                     arrx[0], arrx[1], arrx[2], arrx[3], arrx[4]);
 

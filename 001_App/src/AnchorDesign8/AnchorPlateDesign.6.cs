@@ -2,8 +2,12 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using KFXuwPqTDFPE3nVpWBB;
+using uxmXGAqnwGj1YNahIkC;
+using DneiLcqZw0Nj6PDRr1j;
+using XcADjcqXHWmUJDIZmga;
+using WbyuoTqa0tKM4YM3Kd4;
 namespace AnchorDesign8 {
-   public partial class AnchorPlateDesign : App.Base.BatchNotifier, AnchorDesign2.IAnchorDesign, IConfigurable,
+   public partial class AnchorPlateDesign : App.Base.BatchNotifier, AnchorDesign2.IAnchorDesign, mqY4vIBoNSbHpA0YtNA.IConfigurable,
                                               ConcreteGeometry.IConcreteGeometry, RebarDesign2.IRebarDesign {
       public event EventHandler<ErrorEvents.ErrorEventArgs> AnchorfilterChanged;
       private void RaiseAnchorfilterChanged(bool active) {
@@ -261,10 +265,10 @@ namespace AnchorDesign8 {
       /// An unlimited edge is reported as 999999 so that the concrete checks see an edge far enough
       /// away to have no effect.
       /// </summary>
-      double ConcreteGeometry.IConcreteGeometry.C1 => !EdgeDistances.GetEdge(0).IsUnlimited() ? EdgeDistances.GetEdge(0).GetDistance() : 999999;
-      double ConcreteGeometry.IConcreteGeometry.C2 => !EdgeDistances.GetEdge(1).IsUnlimited() ? EdgeDistances.GetEdge(1).GetDistance() : 999999;
-      double ConcreteGeometry.IConcreteGeometry.C3 => !EdgeDistances.GetEdge(2).IsUnlimited() ? EdgeDistances.GetEdge(2).GetDistance() : 999999;
-      double ConcreteGeometry.IConcreteGeometry.C4 => !EdgeDistances.GetEdge(3).IsUnlimited() ? EdgeDistances.GetEdge(3).GetDistance() : 999999;
+      double ConcreteGeometry.IConcreteGeometry.C1 => !EdgeDistances[0].IsUnlimited() ? EdgeDistances[0].GetDistance() : 999999;
+      double ConcreteGeometry.IConcreteGeometry.C2 => !EdgeDistances[1].IsUnlimited() ? EdgeDistances[1].GetDistance() : 999999;
+      double ConcreteGeometry.IConcreteGeometry.C3 => !EdgeDistances[2].IsUnlimited() ? EdgeDistances[2].GetDistance() : 999999;
+      double ConcreteGeometry.IConcreteGeometry.C4 => !EdgeDistances[3].IsUnlimited() ? EdgeDistances[3].GetDistance() : 999999;
       double ConcreteGeometry.IConcreteGeometry.Sx {
          get {
             double? maxSlottedDistance = GetMinimumAnchorSpacing();
@@ -392,16 +396,16 @@ namespace AnchorDesign8 {
             {
                // Distances are stored before the edges are marked unlimited, so switching an edge
                // back to limited later shows 130 rather than an older value.
-               EdgeDistances.GetEdge(0).SetDistance(130);
-               EdgeDistances.GetEdge(1).SetDistance(130);
-               EdgeDistances.GetEdge(2).SetDistance(130);
-               EdgeDistances.GetEdge(3).SetDistance(130);
+               EdgeDistances[0].SetDistance(130);
+               EdgeDistances[1].SetDistance(130);
+               EdgeDistances[2].SetDistance(130);
+               EdgeDistances[3].SetDistance(130);
             }
             {
-               EdgeDistances.GetEdge(0).SetUnlimited(true);
-               EdgeDistances.GetEdge(1).SetUnlimited(true);
-               EdgeDistances.GetEdge(2).SetUnlimited(true);
-               EdgeDistances.GetEdge(3).SetUnlimited(true);
+               EdgeDistances[0].SetUnlimited(true);
+               EdgeDistances[1].SetUnlimited(true);
+               EdgeDistances[2].SetUnlimited(true);
+               EdgeDistances[3].SetUnlimited(true);
             }
             {
                ConcreteETAG = MelvaRa.DesignData.ConcreteETAG.C2025;
@@ -546,22 +550,22 @@ namespace AnchorDesign8 {
             resultLevel = value;
 
             // The new component always keeps both layers enabled, whatever the connection type.
-            BauteilNeu.FirstLayer().SetEnabled(true);
-            BauteilNeu.SecondLayer().SetEnabled(true);
+            BauteilNeu.GetPrimaryUnit().SetEnabled(true);
+            BauteilNeu.GetSecondaryUnit().SetEnabled(true);
             switch (resultLevel) {
                case ConnectionType.WallToSlab:
                case ConnectionType.SlabToWall:
                case ConnectionType.WallToWall:
                case ConnectionType.SlabToSlab:
                case ConnectionType.ColumnToSlab:
-                  BauteilBestand.FirstLayer().SetEnabled(true);
-                  BauteilBestand.SecondLayer().SetEnabled(true);
+                  BauteilBestand.GetPrimaryUnit().SetEnabled(true);
+                  BauteilBestand.GetSecondaryUnit().SetEnabled(true);
                   break;
                // A connection to a foundation disables both layers of the existing component.
                case ConnectionType.WallToFoundation:
                case ConnectionType.SlabToFoundation:
-                  BauteilBestand.FirstLayer().SetEnabled(false);
-                  BauteilBestand.SecondLayer().SetEnabled(false);
+                  BauteilBestand.GetPrimaryUnit().SetEnabled(false);
+                  BauteilBestand.GetSecondaryUnit().SetEnabled(false);
                   break;
                default:
                   // An unknown connection type throws after the field has already been updated, so
@@ -570,8 +574,8 @@ namespace AnchorDesign8 {
             }
 
             // The support component is always disabled, whatever the connection type.
-            BauteilAuflager.FirstLayer().SetEnabled(false);
-            BauteilAuflager.SecondLayer().SetEnabled(false);
+            BauteilAuflager.GetPrimaryUnit().SetEnabled(false);
+            BauteilAuflager.GetSecondaryUnit().SetEnabled(false);
             QueueChange(Resources2.StringTable.DecodeString(513724), ActionFlags.ChangeKind.RebarCalculation);
          }
       }

@@ -207,17 +207,17 @@ namespace AnchorDesign8
                 #region _Bauteil_
                 // The existing component is sized first, before its layers, so any recalculation
                 // triggered by a layer setter sees the final dimensions.
-                BauteilBestand.OhwtKcHew(1000);
-                BauteilBestand.f8g2jj7mW(100.0);
-                BauteilBestand.TdEcfGNuI(10000);
-                BauteilBestand.PTyDj1u9l(1200);
-                BauteilBestand.ONu4DRemQ(100);
-                BauteilBestand.YO6kFqqZD(5000);
-                BauteilBestand.on9rfwtIE(250);
-                BauteilBestand.B5vX9LWwi(100);
-                BauteilBestand.UKXwm46f1(5000);
-                BauteilBestand.mAaaDr9T6(0);
-                BauteilBestand.qWxuQla1v(0);
+                BauteilBestand.SetLength(1000);
+                BauteilBestand.SetParameter1(100.0);
+                BauteilBestand.SetParameter2(10000);
+                BauteilBestand.SetDepth(1200);
+                BauteilBestand.SetParameter3(100);
+                BauteilBestand.SetParameter4(5000);
+                BauteilBestand.SetHeight(250);
+                BauteilBestand.SetParameter5(100);
+                BauteilBestand.SetParameter6(5000);
+                BauteilBestand.SetRailSpacing(0);
+                BauteilBestand.SetRailWidth(0);
                 LoadsRebar.w41bUsbYO(true);
                 LoadsRebar.SetLength(0);
                 LoadsRebar.SetDepth(0);
@@ -225,71 +225,71 @@ namespace AnchorDesign8
                 #endregion
 
                 #region _Oben_
-                BauteilBestand.cjp().SetLabel(Resources2.StringTable.DecodeString(514048));
-                BauteilBestand.cjp().SetNotes(Resources2.StringTable.DecodeString(514086));
-                BauteilBestand.cjp().SetKind(DeliveryModes.AnchorType.Line);
-                BauteilBestand.cjp().SetVariant(StockStates.BendType.Straight);
+                BauteilBestand.GetPrimaryUnit().SetLabel(Resources2.StringTable.DecodeString(514048));
+                BauteilBestand.GetPrimaryUnit().SetNotes(Resources2.StringTable.DecodeString(514086));
+                BauteilBestand.GetPrimaryUnit().SetKind(DeliveryModes.AnchorType.Line);
+                BauteilBestand.GetPrimaryUnit().SetVariant(StockStates.BendType.Straight);
 
-                BauteilBestand.cjp().SetArmed(true);
-                BauteilBestand.cjp().SetStage(DisplayModels.BrushStyle.Hatch);
-                BauteilBestand.cjp().SetMode(BarLayouts.LayoutKind.ByCount);
+                BauteilBestand.GetPrimaryUnit().SetArmed(true);
+                BauteilBestand.GetPrimaryUnit().SetStage(DisplayModels.BrushStyle.Hatch);
+                BauteilBestand.GetPrimaryUnit().SetMode(BarLayouts.LayoutKind.ByCount);
 
                 // The top layer's spacing defaults to 200 with 5 bars, over 10 mm bars and 95 side
                 // covers, which matches the 800 usable length.
-                BauteilBestand.cjp().SetBaseValue(10);
-                BauteilBestand.cjp().SetRate(200);
-                BauteilBestand.cjp().SetPriority(5);
-                BauteilBestand.cjp().SetIndex(5);
-                BauteilBestand.cjp().SetAlternateValue(9.0);
-                BauteilBestand.cjp().SetMaxValue(9.0);
+                BauteilBestand.GetPrimaryUnit().SetBaseValue(10);
+                BauteilBestand.GetPrimaryUnit().SetRate(200);
+                BauteilBestand.GetPrimaryUnit().SetPriority(5);
+                BauteilBestand.GetPrimaryUnit().SetIndex(5);
+                BauteilBestand.GetPrimaryUnit().SetAlternateValue(9.0);
+                BauteilBestand.GetPrimaryUnit().SetMaxValue(9.0);
 
-                BauteilBestand.cjp().SetAlternateRate(80);
-                BauteilBestand.cjp().SetDelay(100);
+                BauteilBestand.GetPrimaryUnit().SetAlternateRate(80);
+                BauteilBestand.GetPrimaryUnit().SetDelay(100);
 
-                BauteilBestand.cjp().SetChannel(BondCondition.BondPosition.Upper);
-                BauteilBestand.cjp().SetProfile(MountingModels.BondCondition.Good);
-                BauteilBestand.cjp().SetThreshold(30);
-                BauteilBestand.cjp().SetOffset(95);
-                BauteilBestand.cjp().SetSpan(95);
-                BauteilBestand.cjp().SetWeight(50);
-                BauteilBestand.cjp().SetTolerance(50);
-                BauteilBestand.cjp().SetScale(50);
-                BauteilBestand.cjp().SetSource(PackageModels.LoadCaseKind.Static);
+                BauteilBestand.GetPrimaryUnit().SetChannel(BondCondition.BondPosition.Upper);
+                BauteilBestand.GetPrimaryUnit().SetProfile(MountingModels.BondCondition.Good);
+                BauteilBestand.GetPrimaryUnit().SetThreshold(30);
+                BauteilBestand.GetPrimaryUnit().SetOffset(95);
+                BauteilBestand.GetPrimaryUnit().SetSpan(95);
+                BauteilBestand.GetPrimaryUnit().SetWeight(50);
+                BauteilBestand.GetPrimaryUnit().SetTolerance(50);
+                BauteilBestand.GetPrimaryUnit().SetScale(50);
+                BauteilBestand.GetPrimaryUnit().SetSource(PackageModels.LoadCaseKind.Static);
 
                 #endregion
 
                 #region _Unten_
 
-                BauteilBestand.VFLJFCqR6().SetLabel(Resources2.StringTable.DecodeString(514108));
-                BauteilBestand.VFLJFCqR6().SetNotes(Resources2.StringTable.DecodeString(514148));
-                BauteilBestand.VFLJFCqR6().SetKind(DeliveryModes.AnchorType.Line);
-                BauteilBestand.VFLJFCqR6().SetVariant(StockStates.BendType.Straight);
+                BauteilBestand.GetSecondaryUnit().SetLabel(Resources2.StringTable.DecodeString(514108));
+                BauteilBestand.GetSecondaryUnit().SetNotes(Resources2.StringTable.DecodeString(514148));
+                BauteilBestand.GetSecondaryUnit().SetKind(DeliveryModes.AnchorType.Line);
+                BauteilBestand.GetSecondaryUnit().SetVariant(StockStates.BendType.Straight);
 
-                BauteilBestand.VFLJFCqR6().SetArmed(true);
-                BauteilBestand.VFLJFCqR6().SetStage(DisplayModels.BrushStyle.Hatch);
-                BauteilBestand.VFLJFCqR6().SetMode(BarLayouts.LayoutKind.ByCount);
+                BauteilBestand.GetSecondaryUnit().SetArmed(true);
+                BauteilBestand.GetSecondaryUnit().SetStage(DisplayModels.BrushStyle.Hatch);
+                BauteilBestand.GetSecondaryUnit().SetMode(BarLayouts.LayoutKind.ByCount);
 
-                BauteilBestand.VFLJFCqR6().SetBaseValue(10);
-                BauteilBestand.VFLJFCqR6().SetRate(200);
-                BauteilBestand.VFLJFCqR6().SetPriority(5);
-                BauteilBestand.VFLJFCqR6().SetIndex(5);
+                BauteilBestand.GetSecondaryUnit().SetBaseValue(10);
+                BauteilBestand.GetSecondaryUnit().SetRate(200);
+                BauteilBestand.GetSecondaryUnit().SetPriority(5);
+                BauteilBestand.GetSecondaryUnit().SetIndex(5);
                 // The bottom layer's alternate spacings, 120 and 140, differ from the top layer's
                 // 80 and 100.
-                BauteilBestand.VFLJFCqR6().SetAlternateValue(5.5);
-                BauteilBestand.VFLJFCqR6().SetMaxValue(6.0);
+                BauteilBestand.GetSecondaryUnit().SetAlternateValue(5.5);
+                BauteilBestand.GetSecondaryUnit().SetMaxValue(6.0);
 
-                BauteilBestand.VFLJFCqR6().SetAlternateRate(120);
-                BauteilBestand.VFLJFCqR6().SetDelay(140);
+                BauteilBestand.GetSecondaryUnit().SetAlternateRate(120);
+                BauteilBestand.GetSecondaryUnit().SetDelay(140);
 
-                BauteilBestand.VFLJFCqR6().SetChannel(BondCondition.BondPosition.Upper);
-                BauteilBestand.VFLJFCqR6().SetProfile(MountingModels.BondCondition.Good);
-                BauteilBestand.VFLJFCqR6().SetThreshold(30);
-                BauteilBestand.VFLJFCqR6().SetOffset(95);
-                BauteilBestand.VFLJFCqR6().SetSpan(95);
-                BauteilBestand.VFLJFCqR6().SetWeight(50);
-                BauteilBestand.VFLJFCqR6().SetTolerance(50);
-                BauteilBestand.VFLJFCqR6().SetScale(50);
-                BauteilBestand.VFLJFCqR6().SetSource(PackageModels.LoadCaseKind.Static);
+                BauteilBestand.GetSecondaryUnit().SetChannel(BondCondition.BondPosition.Upper);
+                BauteilBestand.GetSecondaryUnit().SetProfile(MountingModels.BondCondition.Good);
+                BauteilBestand.GetSecondaryUnit().SetThreshold(30);
+                BauteilBestand.GetSecondaryUnit().SetOffset(95);
+                BauteilBestand.GetSecondaryUnit().SetSpan(95);
+                BauteilBestand.GetSecondaryUnit().SetWeight(50);
+                BauteilBestand.GetSecondaryUnit().SetTolerance(50);
+                BauteilBestand.GetSecondaryUnit().SetScale(50);
+                BauteilBestand.GetSecondaryUnit().SetSource(PackageModels.LoadCaseKind.Static);
 
                 #endregion
                 #endregion
@@ -297,107 +297,107 @@ namespace AnchorDesign8
                 #region _Auflager_
                 // The support only gets dimensions and basic layer settings. Its diameters, counts
                 // and covers keep their previous values.
-                BauteilAuflager.OhwtKcHew(1000);
-                BauteilAuflager.f8g2jj7mW(100.0);
-                BauteilAuflager.TdEcfGNuI(10000);
-                BauteilAuflager.PTyDj1u9l(300);
-                BauteilAuflager.ONu4DRemQ(100);
-                BauteilAuflager.YO6kFqqZD(1000);
-                BauteilAuflager.on9rfwtIE(800);
-                BauteilAuflager.B5vX9LWwi(100);
-                BauteilAuflager.UKXwm46f1(800);
+                BauteilAuflager.SetLength(1000);
+                BauteilAuflager.SetParameter1(100.0);
+                BauteilAuflager.SetParameter2(10000);
+                BauteilAuflager.SetDepth(300);
+                BauteilAuflager.SetParameter3(100);
+                BauteilAuflager.SetParameter4(1000);
+                BauteilAuflager.SetHeight(800);
+                BauteilAuflager.SetParameter5(100);
+                BauteilAuflager.SetParameter6(800);
 
                 #region _Oben_
 
-                BauteilAuflager.cjp().SetKind(DeliveryModes.AnchorType.Line);
-                BauteilAuflager.cjp().SetVariant(StockStates.BendType.Straight);
-                BauteilAuflager.cjp().SetMode(BarLayouts.LayoutKind.ByCount);
-                BauteilAuflager.cjp().SetChannel(BondCondition.BondPosition.Upper);
-                BauteilAuflager.cjp().SetStage(DisplayModels.BrushStyle.Hatch);
+                BauteilAuflager.GetPrimaryUnit().SetKind(DeliveryModes.AnchorType.Line);
+                BauteilAuflager.GetPrimaryUnit().SetVariant(StockStates.BendType.Straight);
+                BauteilAuflager.GetPrimaryUnit().SetMode(BarLayouts.LayoutKind.ByCount);
+                BauteilAuflager.GetPrimaryUnit().SetChannel(BondCondition.BondPosition.Upper);
+                BauteilAuflager.GetPrimaryUnit().SetStage(DisplayModels.BrushStyle.Hatch);
 
 
                 #endregion
 
                 #region _Unten_
 
-                BauteilAuflager.VFLJFCqR6().SetKind(DeliveryModes.AnchorType.Line);
-                BauteilAuflager.VFLJFCqR6().SetVariant(StockStates.BendType.Straight);
-                BauteilAuflager.VFLJFCqR6().SetMode(BarLayouts.LayoutKind.ByCount);
-                BauteilAuflager.VFLJFCqR6().SetChannel(BondCondition.BondPosition.Upper);
-                BauteilAuflager.VFLJFCqR6().SetStage(DisplayModels.BrushStyle.Hatch);
+                BauteilAuflager.GetSecondaryUnit().SetKind(DeliveryModes.AnchorType.Line);
+                BauteilAuflager.GetSecondaryUnit().SetVariant(StockStates.BendType.Straight);
+                BauteilAuflager.GetSecondaryUnit().SetMode(BarLayouts.LayoutKind.ByCount);
+                BauteilAuflager.GetSecondaryUnit().SetChannel(BondCondition.BondPosition.Upper);
+                BauteilAuflager.GetSecondaryUnit().SetStage(DisplayModels.BrushStyle.Hatch);
 
                 #endregion
                 #endregion
 
                 #region _Neu_
                 #region _Bauteil_
-                BauteilNeu.OhwtKcHew(1000);
-                BauteilNeu.f8g2jj7mW(100.0);
-                BauteilNeu.TdEcfGNuI(10000);
-                BauteilNeu.PTyDj1u9l(500);
-                BauteilNeu.ONu4DRemQ(100);
-                BauteilNeu.YO6kFqqZD(5000);
-                BauteilNeu.on9rfwtIE(250);
-                BauteilNeu.B5vX9LWwi(100);
-                BauteilNeu.UKXwm46f1(5000);
-                BauteilNeu.mAaaDr9T6(0);
-                BauteilNeu.qWxuQla1v(0);
+                BauteilNeu.SetLength(1000);
+                BauteilNeu.SetParameter1(100.0);
+                BauteilNeu.SetParameter2(10000);
+                BauteilNeu.SetDepth(500);
+                BauteilNeu.SetParameter3(100);
+                BauteilNeu.SetParameter4(5000);
+                BauteilNeu.SetHeight(250);
+                BauteilNeu.SetParameter5(100);
+                BauteilNeu.SetParameter6(5000);
+                BauteilNeu.SetRailSpacing(0);
+                BauteilNeu.SetRailWidth(0);
                 #endregion
 
                 #region _Oben_
-                BauteilNeu.cjp().SetLabel(Resources2.StringTable.DecodeString(514172));
-                BauteilNeu.cjp().SetNotes(Resources2.StringTable.DecodeString(514202));
-                BauteilNeu.cjp().SetKind(DeliveryModes.AnchorType.Line);
-                BauteilNeu.cjp().SetVariant(StockStates.BendType.Straight);
+                BauteilNeu.GetPrimaryUnit().SetLabel(Resources2.StringTable.DecodeString(514172));
+                BauteilNeu.GetPrimaryUnit().SetNotes(Resources2.StringTable.DecodeString(514202));
+                BauteilNeu.GetPrimaryUnit().SetKind(DeliveryModes.AnchorType.Line);
+                BauteilNeu.GetPrimaryUnit().SetVariant(StockStates.BendType.Straight);
 
-                BauteilNeu.cjp().SetArmed(true);
-                BauteilNeu.cjp().SetStage(DisplayModels.BrushStyle.Hatch);
-                BauteilNeu.cjp().SetMode(BarLayouts.LayoutKind.ByCount);
+                BauteilNeu.GetPrimaryUnit().SetArmed(true);
+                BauteilNeu.GetPrimaryUnit().SetStage(DisplayModels.BrushStyle.Hatch);
+                BauteilNeu.GetPrimaryUnit().SetMode(BarLayouts.LayoutKind.ByCount);
 
-                BauteilNeu.cjp().SetBaseValue(10);
-                BauteilNeu.cjp().SetRate(200);
-                BauteilNeu.cjp().SetPriority(5);
+                BauteilNeu.GetPrimaryUnit().SetBaseValue(10);
+                BauteilNeu.GetPrimaryUnit().SetRate(200);
+                BauteilNeu.GetPrimaryUnit().SetPriority(5);
                 // The new component's layers start at index 0, unlike the existing component's 5.
-                BauteilNeu.cjp().SetIndex(0);
+                BauteilNeu.GetPrimaryUnit().SetIndex(0);
 
-                BauteilNeu.cjp().SetChannel(BondCondition.BondPosition.Upper);
-                BauteilNeu.cjp().YixhPMActY(false);
-                BauteilNeu.cjp().SetGain(300);
+                BauteilNeu.GetPrimaryUnit().SetChannel(BondCondition.BondPosition.Upper);
+                BauteilNeu.GetPrimaryUnit().SetEnabled(false);
+                BauteilNeu.GetPrimaryUnit().SetGain(300);
 
-                BauteilNeu.cjp().SetProfile(MountingModels.BondCondition.Good);
-                BauteilNeu.cjp().SetThreshold(30);
-                BauteilNeu.cjp().SetOffset(95);
-                BauteilNeu.cjp().SetSpan(95);
-                BauteilNeu.cjp().SetWeight(80);
-                BauteilNeu.cjp().SetTolerance(80);
+                BauteilNeu.GetPrimaryUnit().SetProfile(MountingModels.BondCondition.Good);
+                BauteilNeu.GetPrimaryUnit().SetThreshold(30);
+                BauteilNeu.GetPrimaryUnit().SetOffset(95);
+                BauteilNeu.GetPrimaryUnit().SetSpan(95);
+                BauteilNeu.GetPrimaryUnit().SetWeight(80);
+                BauteilNeu.GetPrimaryUnit().SetTolerance(80);
 
                 #endregion
 
                 #region _Unten_
-                BauteilNeu.VFLJFCqR6().SetLabel(Resources2.StringTable.DecodeString(514224));
-                BauteilNeu.VFLJFCqR6().SetNotes(Resources2.StringTable.DecodeString(514256));
-                BauteilNeu.VFLJFCqR6().SetKind(DeliveryModes.AnchorType.Line);
-                BauteilNeu.VFLJFCqR6().SetVariant(StockStates.BendType.Straight);
+                BauteilNeu.GetSecondaryUnit().SetLabel(Resources2.StringTable.DecodeString(514224));
+                BauteilNeu.GetSecondaryUnit().SetNotes(Resources2.StringTable.DecodeString(514256));
+                BauteilNeu.GetSecondaryUnit().SetKind(DeliveryModes.AnchorType.Line);
+                BauteilNeu.GetSecondaryUnit().SetVariant(StockStates.BendType.Straight);
 
-                BauteilNeu.VFLJFCqR6().SetArmed(true);
-                BauteilNeu.VFLJFCqR6().SetStage(DisplayModels.BrushStyle.Hatch);
-                BauteilNeu.VFLJFCqR6().SetMode(BarLayouts.LayoutKind.ByCount);
+                BauteilNeu.GetSecondaryUnit().SetArmed(true);
+                BauteilNeu.GetSecondaryUnit().SetStage(DisplayModels.BrushStyle.Hatch);
+                BauteilNeu.GetSecondaryUnit().SetMode(BarLayouts.LayoutKind.ByCount);
 
-                BauteilNeu.VFLJFCqR6().SetBaseValue(10);
-                BauteilNeu.VFLJFCqR6().SetRate(200);
-                BauteilNeu.VFLJFCqR6().SetPriority(5);
-                BauteilNeu.VFLJFCqR6().SetIndex(0);
+                BauteilNeu.GetSecondaryUnit().SetBaseValue(10);
+                BauteilNeu.GetSecondaryUnit().SetRate(200);
+                BauteilNeu.GetSecondaryUnit().SetPriority(5);
+                BauteilNeu.GetSecondaryUnit().SetIndex(0);
 
-                BauteilNeu.VFLJFCqR6().SetChannel(BondCondition.BondPosition.Upper);
-                BauteilNeu.VFLJFCqR6().YixhPMActY(false);
-                BauteilNeu.VFLJFCqR6().SetGain(200);
+                BauteilNeu.GetSecondaryUnit().SetChannel(BondCondition.BondPosition.Upper);
+                BauteilNeu.GetSecondaryUnit().SetEnabled(false);
+                BauteilNeu.GetSecondaryUnit().SetGain(200);
 
-                BauteilNeu.VFLJFCqR6().SetProfile(MountingModels.BondCondition.Good);
-                BauteilNeu.VFLJFCqR6().SetThreshold(30);
-                BauteilNeu.VFLJFCqR6().SetOffset(95);
-                BauteilNeu.VFLJFCqR6().SetSpan(95);
-                BauteilNeu.VFLJFCqR6().SetWeight(80);
-                BauteilNeu.VFLJFCqR6().SetTolerance(80);
+                BauteilNeu.GetSecondaryUnit().SetProfile(MountingModels.BondCondition.Good);
+                BauteilNeu.GetSecondaryUnit().SetThreshold(30);
+                BauteilNeu.GetSecondaryUnit().SetOffset(95);
+                BauteilNeu.GetSecondaryUnit().SetSpan(95);
+                BauteilNeu.GetSecondaryUnit().SetWeight(80);
+                BauteilNeu.GetSecondaryUnit().SetTolerance(80);
                 #endregion
                 #endregion
             }
@@ -544,14 +544,14 @@ namespace AnchorDesign8
         /// </summary>
         public void UpdateBarPositions(Charting.ChartSeries component, bool existing)
         {
-            if (component.cjp().GetMode() != BarLayouts.LayoutKind.None)
+            if (component.GetPrimaryUnit().GetMode() != BarLayouts.LayoutKind.None)
             {
-                CalculateBarPositions(component, component.cjp(), existing);
+                CalculateBarPositions(component, component.GetPrimaryUnit(), existing);
             }
 
-            if (component.VFLJFCqR6().GetMode() != BarLayouts.LayoutKind.None)
+            if (component.GetSecondaryUnit().GetMode() != BarLayouts.LayoutKind.None)
             {
-                CalculateBarPositions(component, component.VFLJFCqR6(), existing);
+                CalculateBarPositions(component, component.GetSecondaryUnit(), existing);
             }
         }
 
@@ -592,20 +592,20 @@ namespace AnchorDesign8
             {
                 // Width is the dimension less both side covers and one bar diameter. Height
                 // subtracts a further fixed 1.0 beside the cover and the diameter.
-                usableWidth = (component.qaihJ2e0e() - unit.GetOffset() - unit.GetSpan() - unit.GetBaseValue());
-                usableHeight = (component.dE3qmTsgG() - unit.GetThreshold() - 1.0 - unit.GetBaseValue());
+                usableWidth = (component.GetLength() - unit.GetOffset() - unit.GetSpan() - unit.GetBaseValue());
+                usableHeight = (component.GetDepth() - unit.GetThreshold() - 1.0 - unit.GetBaseValue());
                 {
                     mode = unit.GetMode();
                     if (mode == BarLayouts.LayoutKind.ByCount)
                     {
                         // A single bar leaves no gap, so the spacing is NaN rather than a division
                         // by zero.
-                        if (unit.w41bUsbYO() == 1)
+                        if (unit.GetPriority() == 1)
                         {
                             unit.AssignRate(double.NaN);
                         } else
                         {
-                            unit.AssignRate(usableWidth / (unit.w41bUsbYO() - 1));
+                            unit.AssignRate(usableWidth / (unit.GetPriority() - 1));
                         }
                         return;
                     } else if (mode == BarLayouts.LayoutKind.BySpacing || mode == BarLayouts.LayoutKind.BySpacingStaggered)
@@ -635,10 +635,10 @@ namespace AnchorDesign8
                     // Usable length is the component dimension less both side covers and one bar
                     // diameter, so the spacing runs between bar centres. With 1000, 95, 95 and 10
                     // this gives 800.
-                    usableLength = (component.qaihJ2e0e() - unit.GetOffset() - unit.GetSpan() - unit.GetBaseValue());
+                    usableLength = (component.GetLength() - unit.GetOffset() - unit.GetSpan() - unit.GetBaseValue());
                     // With one bar there is no gap to divide into, so the spacing is stored as NaN
                     // instead of dividing by zero.
-                    if (unit.w41bUsbYO() == 1)
+                    if (unit.GetPriority() == 1)
                     {
                         unit.AssignRate(double.NaN);
 
@@ -646,7 +646,7 @@ namespace AnchorDesign8
                     {
                         // n bars span n - 1 gaps. For example 5 bars over 800 give a spacing of
                         // 200.
-                        unit.AssignRate(usableLength / (unit.w41bUsbYO() - 1));
+                        unit.AssignRate(usableLength / (unit.GetPriority() - 1));
                     }
                     return;
                 }
@@ -667,21 +667,21 @@ namespace AnchorDesign8
                         // Three diameters are reserved before dividing by the spacing, and one is
                         // added to turn gaps into bars. For example (1000 - 30) / 200 floors to 4,
                         // so 5 bars.
-                        countAlong = Units.UnitConversions.ToInt32(Math.Floor((component.qaihJ2e0e() - 3 * unit.GetBaseValue()) / unit.GetRate())) + 1;
+                        countAlong = Units.UnitConversions.ToInt32(Math.Floor((component.GetLength() - 3 * unit.GetBaseValue()) / unit.GetRate())) + 1;
                         // Leftover width is split evenly to both sides to centre the bars.
                         // Continuing the example, (1000 - 4*200 - 10) / 2 = 95.
-                        edgeOffset = (component.qaihJ2e0e() - (countAlong - 1) * unit.GetRate() - unit.GetBaseValue()) / 2;
+                        edgeOffset = (component.GetLength() - (countAlong - 1) * unit.GetRate() - unit.GetBaseValue()) / 2;
                         // A layer in count mode has a single row, so there is no across count.
                         countAcross = 0;
                     } else if (mode == BarLayouts.LayoutKind.BySpacing || mode == BarLayouts.LayoutKind.BySpacingStaggered)
                     {
                         // Spacing modes use the alternate diameter and alternate spacing in place
                         // of the base values.
-                        countAlong = Units.UnitConversions.ToInt32(Math.Floor((component.qaihJ2e0e() - 3 * unit.GetAlternateValue()) / unit.GetAlternateRate())) + 1;
-                        edgeOffset = (component.qaihJ2e0e() - (countAlong - 1) * unit.GetAlternateRate() - unit.GetAlternateValue()) / 2;
+                        countAlong = Units.UnitConversions.ToInt32(Math.Floor((component.GetLength() - 3 * unit.GetAlternateValue()) / unit.GetAlternateRate())) + 1;
+                        edgeOffset = (component.GetLength() - (countAlong - 1) * unit.GetAlternateRate() - unit.GetAlternateValue()) / 2;
                         // The across count reserves three of the maximum diameter from the second
                         // dimension, divided by the delay spacing.
-                        countAcross = Units.UnitConversions.ToInt32(Math.Floor((component.dE3qmTsgG() - 3 * unit.GetMaxValue()) / unit.GetDelay())) + 1;
+                        countAcross = Units.UnitConversions.ToInt32(Math.Floor((component.GetDepth() - 3 * unit.GetMaxValue()) / unit.GetDelay())) + 1;
                     } else
                     {
                         // Only count and spacing modes have a layout rule here. Callers skip None
@@ -696,7 +696,7 @@ namespace AnchorDesign8
             // Reached for a bent layer on the new component, which keeps its stored count with no
             // across rows. It is centred the same way: with 5 bars at 200, a width of 1000 and a
             // diameter of 10, the offset is 95.
-            unit.InitializeTiming(unit.w41bUsbYO(), 0, (component.qaihJ2e0e() - (unit.w41bUsbYO() - 1) * unit.GetRate() - unit.GetBaseValue()) / 2);
+            unit.InitializeTiming(unit.GetPriority(), 0, (component.GetLength() - (unit.GetPriority() - 1) * unit.GetRate() - unit.GetBaseValue()) / 2);
         }
         #endregion
 

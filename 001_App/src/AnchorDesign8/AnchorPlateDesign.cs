@@ -148,10 +148,10 @@ namespace AnchorDesign8
         if (unit == value)
           return;
         unit = value;
-        BauteilNeu.cjp().MCJhRONmUm(value);
-        BauteilNeu.VFLJFCqR6().MCJhRONmUm(value);
-        BauteilBestand.cjp().MCJhRONmUm(value);
-        BauteilBestand.VFLJFCqR6().MCJhRONmUm(value);
+        BauteilNeu.GetPrimaryUnit().SetGrade(value);
+        BauteilNeu.GetSecondaryUnit().SetGrade(value);
+        BauteilBestand.GetPrimaryUnit().SetGrade(value);
+        BauteilBestand.GetSecondaryUnit().SetGrade(value);
         QueueChange(Resources2.StringTable.DecodeString(510882), ActionFlags.ChangeKind.Recalculate | ActionFlags.ChangeKind.Redraw);
       }
     }
@@ -249,13 +249,13 @@ namespace AnchorDesign8
       // Each sub-part of the existing, support and new components gets its own handler, so a
       // change in any of them reaches this design.
       BauteilBestand.PropertyChanged += OnExistingCoverChanged;
-      BauteilBestand.cjp().PropertyChanged += OnExistingSpacingChanged;
-      BauteilBestand.VFLJFCqR6().PropertyChanged += OnSupportSpacingChanged;
+      BauteilBestand.GetPrimaryUnit().PropertyChanged += OnExistingSpacingChanged;
+      BauteilBestand.GetSecondaryUnit().PropertyChanged += OnSupportSpacingChanged;
 
       BauteilAuflager.PropertyChanged += OnRebarFamilyChanged;
       BauteilNeu.PropertyChanged += OnNewComponentChanged;
-      BauteilNeu.cjp().PropertyChanged += OnExistingLoadChanged;
-      BauteilNeu.VFLJFCqR6().PropertyChanged += OnSupportLoadChanged;
+      BauteilNeu.GetPrimaryUnit().PropertyChanged += OnExistingLoadChanged;
+      BauteilNeu.GetSecondaryUnit().PropertyChanged += OnSupportLoadChanged;
     }
 
     #region OverridesBeginUpdate

@@ -2,13 +2,13 @@ namespace FigureKinds
 {
     public enum AnchorplateFigureKind
     {
-        Rectangle = 0,
+        None = 0,
+        Rectangle = 6,
         LShape = 1,
         TShape = 2,
         UShape = 3,
         Circle = 4,
         Ring = 5,
-        None = 6,
         Square = 7,
         Octagon = 8,
         HShape = 9,

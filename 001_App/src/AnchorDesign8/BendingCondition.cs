@@ -2,9 +2,9 @@ namespace BendingCondition
 {
     public enum BendingCondition
     {
-        ClampedFlush = 0,
+        None = 0,
+        ClampedFlush = 2,
         Clamped = 1,
-        None = 2,
         Unclamped = 3,
         Restrained = 4,
         NoLeverArm = 5,

@@ -2,7 +2,8 @@ namespace Curves
 {
     public enum CleaningPreference
     {
-        All = 0,
+        None = 0,
+        All = 13,
         Drilled70Percent = 1,
         Drilled100Percent = 2,
         Drilled100PercentWithCleaning = 3,
@@ -15,7 +16,6 @@ namespace Curves
         Hidden = 10,
         Favorite = 11,
         Selected = 12,
-        None = 13,
         Standard = 14,
         Premium = 15,
         Cac = 16,

@@ -2,7 +2,8 @@ namespace HolePatternEnum
 {
     public enum HolePatternKind
     {
-        Single = 0,
+        None = 0,
+        Single = 16,
         FourCorners = 1,
         A_1_5 = 2,
         A_1_4_10d = 3,
@@ -18,7 +19,6 @@ namespace HolePatternEnum
         FifteenCorners = 13,
         FreeThirteenLoadpoints = 14,
         FreeEightLoadpoints = 15,
-        None = 16,
         A_1_8_10d = 17,
         A_1_18 = 18,
         A_1_6 = 19,

@@ -2,7 +2,8 @@ namespace Shared
 {
     public enum ReinforcementEdge
     {
-        DoNotUse = 0,
+        None = 0,
+        DoNotUse = 11,
         CEqualsHef = 1,
         CEquals100mm = 2,
         VpnFXyFP2 = 3,
@@ -13,7 +14,6 @@ namespace Shared
         KnownWithWarning = 8,
         NotKnown = 9,
         Without = 10,
-        None = 11,
         Straight = 12,
     }
 

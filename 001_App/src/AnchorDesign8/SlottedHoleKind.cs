@@ -2,7 +2,8 @@ namespace uxmXGAqnwGj1YNahIkC
 {
     public enum SlottedHoleKind
     {
-        LeftAnchor = 0,
+        None = 0,
+        LeftAnchor = 10,
         RightAnchor = 1,
         TopAnchor = 2,
         BottomAnchor = 3,
@@ -12,7 +13,6 @@ namespace uxmXGAqnwGj1YNahIkC
         BottomMiddleAnchors = 7,
         LeftRightAnchor = 8,
         TopBottomAnchors = 9,
-        None = 10,
         Num2d3 = 11,
         Num3d3 = 12,
         Num4d3 = 13,

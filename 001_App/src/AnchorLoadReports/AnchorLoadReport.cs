@@ -49,7 +49,7 @@ namespace AnchorLoadReports
         protected override void InitReport()
         {
             base.InitReport();
-            FormatTableCells(AllControls<XRTableCell>());
+            ApplyCellFonts(AllControls<XRTableCell>());
 
             //### Daten
             cellTitle.Text = DataSource().GetText(21317L) + "    " + ReportModel().Unit.Force + "/";

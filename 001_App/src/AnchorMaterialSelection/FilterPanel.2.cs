@@ -27,10 +27,10 @@ namespace AnchorMaterialSelection
                 // once, and later calls replace its predicate through UpdateFilter rather than
                 // adding a second filter for the same criterion.
                 this.materialFilter = new FilteredSelection(o => res.Contains(o.FixingType), false);
-                this.ContentProvider().AddFilter(this.materialFilter);
+                this.ContentProvider.AddFilter(this.materialFilter);
             }
             else {
-                this.ContentProvider().UpdateFilter(this.materialFilter, o => res.Contains(o.FixingType));
+                this.ContentProvider.UpdateFilter(this.materialFilter, o => res.Contains(o.FixingType));
             }
             this.RaiseValueChanged(sender);
         }
@@ -39,25 +39,25 @@ namespace AnchorMaterialSelection
         private void UpdateNodeValues() {
             // This returns early when there is no filter or the tree has not been built yet,
             // because the lookups below would fail on an empty tree.
-            if (this.AnchorFilter() == null) {
+            if (this.AnchorFilter == null) {
                 return;
             }
             if (this.anchorTree.Nodes.Count == 0) {
                 return;
             }
-            if (UnitConversions.IsDefinedMode(this.AnchorFilter().DesignMethod)) {
+            if (UnitConversions.IsDefinedMode(this.AnchorFilter.DesignMethod)) {
                 // Each Single call requires exactly one node with that Id, otherwise it throws.
                 // The Ids come from the append order in RebuildTree, and only nodes with Ids 0 to
                 // 8 are relabelled here.
-                this.anchorTree.Nodes.Single(n => n.Id == 0).SetValue(0, this.localizer.GetState().RaiseChanged(20986L));
-                this.anchorTree.Nodes.Single(n => n.Id == 1).SetValue(0, this.localizer.GetState().RaiseChanged(22855L));
-                this.anchorTree.Nodes.Single(n => n.Id == 2).SetValue(0, this.localizer.GetState().RaiseChanged(22811L));
-                this.anchorTree.Nodes.Single(n => n.Id == 3).SetValue(0, this.localizer.GetState().RaiseChanged(20987L));
-                this.anchorTree.Nodes.Single(n => n.Id == 4).SetValue(0, this.localizer.GetState().RaiseChanged(22569L));
-                this.anchorTree.Nodes.Single(n => n.Id == 5).SetValue(0, this.localizer.GetState().RaiseChanged(20988L));
-                this.anchorTree.Nodes.Single(n => n.Id == 6).SetValue(0, this.localizer.GetState().RaiseChanged(20989L));
-                this.anchorTree.Nodes.Single(n => n.Id == 7).SetValue(0, this.localizer.GetState().RaiseChanged(28289L));
-                this.anchorTree.Nodes.Single(n => n.Id == 8).SetValue(0, this.localizer.GetState().RaiseChanged(20990L));
+                this.anchorTree.Nodes.Single(n => n.Id == 0).SetValue(0, this.localizer.GetState().GetText(20986L));
+                this.anchorTree.Nodes.Single(n => n.Id == 1).SetValue(0, this.localizer.GetState().GetText(22855L));
+                this.anchorTree.Nodes.Single(n => n.Id == 2).SetValue(0, this.localizer.GetState().GetText(22811L));
+                this.anchorTree.Nodes.Single(n => n.Id == 3).SetValue(0, this.localizer.GetState().GetText(20987L));
+                this.anchorTree.Nodes.Single(n => n.Id == 4).SetValue(0, this.localizer.GetState().GetText(22569L));
+                this.anchorTree.Nodes.Single(n => n.Id == 5).SetValue(0, this.localizer.GetState().GetText(20988L));
+                this.anchorTree.Nodes.Single(n => n.Id == 6).SetValue(0, this.localizer.GetState().GetText(20989L));
+                this.anchorTree.Nodes.Single(n => n.Id == 7).SetValue(0, this.localizer.GetState().GetText(28289L));
+                this.anchorTree.Nodes.Single(n => n.Id == 8).SetValue(0, this.localizer.GetState().GetText(20990L));
             }
         }
 
@@ -65,40 +65,40 @@ namespace AnchorMaterialSelection
         private void AddMaterialNode(FlagSet.FlagValue value, int parentNodeId) {
             // The node starts checked, so a fresh tree selects every material. The flag value is
             // kept in Tag so ApplyFlagsFilter can OR it into the mask.
-            this.anchorTree.AppendNode(new object[] { new FlagSet(value).Describe(new LengthFormatter(this.Model().GetText)) }, parentNodeId, CheckState.Checked).Tag = value;
+            this.anchorTree.AppendNode(new object[] { new FlagSet(value).Describe(new LengthFormatter(this.Model.GetText)) }, parentNodeId, CheckState.Checked).Tag = value;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void RebuildTree() {
             // Rebuilding is skipped when headerChecked already matches the current design method.
             // A null headerChecked never skips, so the first call always builds the tree.
-            if (UnitConversions.IsDefinedMode(this.AnchorFilter().DesignMethod) && !this.headerChecked.GetValueOrDefault(true)) {
+            if (UnitConversions.IsDefinedMode(this.AnchorFilter.DesignMethod) && !this.headerChecked.GetValueOrDefault(true)) {
                 return;
             }
-            if (!UnitConversions.IsDefinedMode(this.AnchorFilter().DesignMethod) && this.headerChecked.GetValueOrDefault(false)) {
+            if (!UnitConversions.IsDefinedMode(this.AnchorFilter.DesignMethod) && this.headerChecked.GetValueOrDefault(false)) {
                 return;
             }
             // The state is recorded only while the panel is visible. A hidden panel therefore
             // rebuilds again on its next call.
             if (this.Visible) {
-                this.headerChecked = !UnitConversions.IsDefinedMode(this.AnchorFilter().DesignMethod);
+                this.headerChecked = !UnitConversions.IsDefinedMode(this.AnchorFilter.DesignMethod);
             }
             // BeginUnboundLoad and EndUnboundLoad bracket the clear and all appends, so the tree
             // is refreshed once instead of once per node.
             this.anchorTree.BeginUnboundLoad();
             this.anchorTree.ClearNodes();
             // For any other design method, the tree is left empty.
-            if (UnitConversions.IsDefinedMode(this.AnchorFilter().DesignMethod)) {
-                this.anchorTree.AppendNode(new object[] { this.localizer.GetState().RaiseChanged(20986L) }, -1, CheckState.Checked);
-                this.anchorTree.AppendNode(new object[] { this.localizer.GetState().RaiseChanged(22855L) }, -1, CheckState.Checked);
-                this.anchorTree.AppendNode(new object[] { this.localizer.GetState().RaiseChanged(22811L) }, -1, CheckState.Checked);
-                this.anchorTree.AppendNode(new object[] { this.localizer.GetState().RaiseChanged(20987L) }, -1, CheckState.Checked);
+            if (UnitConversions.IsDefinedMode(this.AnchorFilter.DesignMethod)) {
+                this.anchorTree.AppendNode(new object[] { this.localizer.GetState().GetText(20986L) }, -1, CheckState.Checked);
+                this.anchorTree.AppendNode(new object[] { this.localizer.GetState().GetText(22855L) }, -1, CheckState.Checked);
+                this.anchorTree.AppendNode(new object[] { this.localizer.GetState().GetText(22811L) }, -1, CheckState.Checked);
+                this.anchorTree.AppendNode(new object[] { this.localizer.GetState().GetText(20987L) }, -1, CheckState.Checked);
                 this.anchorTree.AppendNode(new object[] { this.localizer.GetText(22569L) }, -1, CheckState.Checked);
-                this.anchorTree.AppendNode(new object[] { this.localizer.GetState().RaiseChanged(20988L) }, -1, CheckState.Checked);
-                this.anchorTree.AppendNode(new object[] { this.localizer.GetState().RaiseChanged(20989L) }, -1, CheckState.Checked);
-                this.anchorTree.AppendNode(new object[] { this.localizer.GetState().RaiseChanged(28506L) }, -1, CheckState.Checked);
-                this.anchorTree.AppendNode(new object[] { this.localizer.GetState().RaiseChanged(28289L) }, -1, CheckState.Checked);
-                this.anchorTree.AppendNode(new object[] { this.localizer.GetState().RaiseChanged(20990L) }, -1, CheckState.Checked);
+                this.anchorTree.AppendNode(new object[] { this.localizer.GetState().GetText(20988L) }, -1, CheckState.Checked);
+                this.anchorTree.AppendNode(new object[] { this.localizer.GetState().GetText(20989L) }, -1, CheckState.Checked);
+                this.anchorTree.AppendNode(new object[] { this.localizer.GetState().GetText(28506L) }, -1, CheckState.Checked);
+                this.anchorTree.AppendNode(new object[] { this.localizer.GetState().GetText(28289L) }, -1, CheckState.Checked);
+                this.anchorTree.AppendNode(new object[] { this.localizer.GetState().GetText(20990L) }, -1, CheckState.Checked);
                 // The parentNodeId argument is the Id of a top-level node appended above, in
                 // append order starting at 0. Reordering those appends moves materials to
                 // different groups, and it also changes the Id-based lookups in UpdateNodeValues
@@ -220,10 +220,10 @@ namespace AnchorMaterialSelection
                 // With no leaf checked, res is zero and every entry passes. With bits 1 and 4
                 // selected, an entry with 1|4|8 passes and an entry with 1|8 fails.
                 this.flagsFilter = new FilteredSelection(o => o.SteelQuality == (res | o.SteelQuality), false);
-                this.ContentProvider().AddFilter(this.flagsFilter);
+                this.ContentProvider.AddFilter(this.flagsFilter);
             }
             else {
-                this.ContentProvider().UpdateFilter(this.flagsFilter, o => o.SteelQuality == (res | o.SteelQuality));
+                this.ContentProvider.UpdateFilter(this.flagsFilter, o => o.SteelQuality == (res | o.SteelQuality));
             }
             this.RaiseValueChanged(sender);
         }
@@ -237,13 +237,13 @@ namespace AnchorMaterialSelection
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ApplyGradeFilter(object sender, EventArgs e) {
-            List<HeadKind> res = (from CheckedListBoxItem i in this.aoYtESCDL5.Properties.Items where i.CheckState == CheckState.Checked select (HeadKind)i.Value).ToList<HeadKind>();
+            List<HeadKind> res = (from CheckedListBoxItem i in this.checkedComboD.Properties.Items where i.CheckState == CheckState.Checked select (HeadKind)i.Value).ToList<HeadKind>();
             if (this.gradeFilter == null) {
                 this.gradeFilter = new FilteredSelection(o => res.Contains(o.HeadType), false);
-                this.ContentProvider().AddFilter(this.gradeFilter);
+                this.ContentProvider.AddFilter(this.gradeFilter);
             }
             else {
-                this.ContentProvider().UpdateFilter(this.gradeFilter, o => res.Contains(o.HeadType));
+                this.ContentProvider.UpdateFilter(this.gradeFilter, o => res.Contains(o.HeadType));
             }
             this.RaiseValueChanged(sender);
         }
@@ -253,7 +253,7 @@ namespace AnchorMaterialSelection
             Design2.DesignMethod2 res;
             // Only these three methods are accepted. Any other value throws, and in that case no
             // filter is added or updated.
-            switch (this.AnchorFilter().DesignMethod) {
+            switch (this.AnchorFilter.DesignMethod) {
                 case Design2.DesignMethod2.Eurocode:
                     res = Design2.DesignMethod2.Eurocode;
                     break;
@@ -273,23 +273,23 @@ namespace AnchorMaterialSelection
                 // The second constructor argument is true here and in ApplyCrackedFilter, but
                 // false in the user-driven filters.
                 this.designMethodFilter = new FilteredSelection(o => o.DesignMethod == res, true);
-                this.ContentProvider().AddFilter(this.designMethodFilter);
+                this.ContentProvider.AddFilter(this.designMethodFilter);
             }
             else {
-                this.ContentProvider().UpdateFilter(this.designMethodFilter, o => o.DesignMethod == res);
+                this.ContentProvider.UpdateFilter(this.designMethodFilter, o => o.DesignMethod == res);
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ApplyCrackedFilter() {
             // Every state other than Cracked is treated as uncracked.
-            bool isCracked = this.AnchorFilter().ConcreteState == LoadModel.ConcreteStateKind.Cracked;
+            bool isCracked = this.AnchorFilter.ConcreteState == LoadModel.ConcreteStateKind.Cracked;
             if (this.crackedFilter == null) {
                 this.crackedFilter = new FilteredSelection(o => o.IsCracked == isCracked, true);
-                this.ContentProvider().AddFilter(this.crackedFilter);
+                this.ContentProvider.AddFilter(this.crackedFilter);
             }
             else {
-                this.ContentProvider().UpdateFilter(this.crackedFilter, o => o.IsCracked == isCracked);
+                this.ContentProvider.UpdateFilter(this.crackedFilter, o => o.IsCracked == isCracked);
             }
         }
     }

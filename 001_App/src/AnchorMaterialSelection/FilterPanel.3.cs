@@ -31,21 +31,21 @@ namespace AnchorMaterialSelection
 			{
 				// Category 1 and category 2 each get their own predicate. Any other category
 				// accepts every entry, so the filter stays registered but never removes anything.
-				FilteredSelection criterion = ((AnchorFilter().SeismicCategorie == Seismic.SeismicCategory.Categorie1) ? new FilteredSelection(DelegateCache.MatchesSeismicC1Predicate ?? (DelegateCache.MatchesSeismicC1Predicate = DelegateCache.Instance.MatchesSeismicC1), true) : ((AnchorFilter().SeismicCategorie == Seismic.SeismicCategory.Categorie2) ? new FilteredSelection(DelegateCache.MatchesSeismicC2Predicate ?? (DelegateCache.MatchesSeismicC2Predicate = DelegateCache.Instance.MatchesSeismicC2), true) : new FilteredSelection(DelegateCache.AcceptAllPredicate ?? (DelegateCache.AcceptAllPredicate = DelegateCache.Instance.AcceptAll), true)));
+				FilteredSelection criterion = ((AnchorFilter.SeismicCategorie == Seismic.SeismicCategory.Categorie1) ? new FilteredSelection(DelegateCache.MatchesSeismicC1Predicate ?? (DelegateCache.MatchesSeismicC1Predicate = DelegateCache.Instance.MatchesSeismicC1), true) : ((AnchorFilter.SeismicCategorie == Seismic.SeismicCategory.Categorie2) ? new FilteredSelection(DelegateCache.MatchesSeismicC2Predicate ?? (DelegateCache.MatchesSeismicC2Predicate = DelegateCache.Instance.MatchesSeismicC2), true) : new FilteredSelection(DelegateCache.AcceptAllPredicate ?? (DelegateCache.AcceptAllPredicate = DelegateCache.Instance.AcceptAll), true)));
 				seismicFilter = criterion;
-				ContentProvider().AddFilter(seismicFilter);
+				ContentProvider.AddFilter(seismicFilter);
 			}
-			else if (AnchorFilter().SeismicCategorie == Seismic.SeismicCategory.Categorie1)
+			else if (AnchorFilter.SeismicCategorie == Seismic.SeismicCategory.Categorie1)
 			{
-				ContentProvider().UpdateFilter(seismicFilter, DelegateCache.PassesSeismicC1Predicate ?? (DelegateCache.PassesSeismicC1Predicate = DelegateCache.Instance.PassesSeismicC1));
+				ContentProvider.UpdateFilter(seismicFilter, DelegateCache.PassesSeismicC1Predicate ?? (DelegateCache.PassesSeismicC1Predicate = DelegateCache.Instance.PassesSeismicC1));
 			}
-			else if (AnchorFilter().SeismicCategorie == Seismic.SeismicCategory.Categorie2)
+			else if (AnchorFilter.SeismicCategorie == Seismic.SeismicCategory.Categorie2)
 			{
-				ContentProvider().UpdateFilter(seismicFilter, DelegateCache.PassesSeismicC2Predicate ?? (DelegateCache.PassesSeismicC2Predicate = DelegateCache.Instance.PassesSeismicC2));
+				ContentProvider.UpdateFilter(seismicFilter, DelegateCache.PassesSeismicC2Predicate ?? (DelegateCache.PassesSeismicC2Predicate = DelegateCache.Instance.PassesSeismicC2));
 			}
 			else
 			{
-				ContentProvider().UpdateFilter(seismicFilter, DelegateCache.AcceptAllEntriesPredicate ?? (DelegateCache.AcceptAllEntriesPredicate = DelegateCache.Instance.AcceptAllEntries));
+				ContentProvider.UpdateFilter(seismicFilter, DelegateCache.AcceptAllEntriesPredicate ?? (DelegateCache.AcceptAllEntriesPredicate = DelegateCache.Instance.AcceptAllEntries));
 			}
 		}
 
@@ -57,15 +57,15 @@ namespace AnchorMaterialSelection
 			// filter's behaviour without telling the provider.
 			RebarFilterState rebarState = new RebarFilterState();
 			// Rebar-only narrowing applies only when the project's attachment is Rebar.
-			rebarState.onlyRebar = AnchorFilter().Attachment == AttachmentSettings.AttachmentKind.Rebar;
+			rebarState.onlyRebar = AnchorFilter.Attachment == AttachmentSettings.AttachmentKind.Rebar;
 			if (rebarFilter == null)
 			{
 				rebarFilter = new FilteredSelection(rebarState.AcceptsSteelQuality, true);
-				ContentProvider().AddFilter(rebarFilter);
+				ContentProvider.AddFilter(rebarFilter);
 			}
 			else
 			{
-				ContentProvider().UpdateFilter(rebarFilter, rebarState.AcceptsSteelQualityCopy);
+				ContentProvider.UpdateFilter(rebarFilter, rebarState.AcceptsSteelQualityCopy);
 			}
 		}
 
@@ -76,17 +76,17 @@ namespace AnchorMaterialSelection
 			// false.
 			DrillingFilter drillingState = new DrillingFilter
 			{
-				hasDiamongDrilling = AnchorFilter().DrillingMethod == VXv8vCqlsfRJti9ZMQP.DrillingMethod.Diamond,
-				hasHammerDrilling = AnchorFilter().DrillingMethod == VXv8vCqlsfRJti9ZMQP.DrillingMethod.Hammer
+				hasDiamongDrilling = AnchorFilter.DrillingMethod == VXv8vCqlsfRJti9ZMQP.DrillingMethod.Diamond,
+				hasHammerDrilling = AnchorFilter.DrillingMethod == VXv8vCqlsfRJti9ZMQP.DrillingMethod.Hammer
 			};
 			if (drillingFilter == null)
 			{
 				drillingFilter = new FilteredSelection(drillingState.MatchesDrilling, true);
-				ContentProvider().AddFilter(drillingFilter);
+				ContentProvider.AddFilter(drillingFilter);
 			}
 			else
 			{
-				ContentProvider().UpdateFilter(drillingFilter, drillingState.MatchesDrillingCopy);
+				ContentProvider.UpdateFilter(drillingFilter, drillingState.MatchesDrillingCopy);
 			}
 		}
 
@@ -97,7 +97,7 @@ namespace AnchorMaterialSelection
 			// preference throws before anything is added, so the filter field stays null.
 			if (cleaningFilter == null)
 			{
-				Curves.CleaningPreference corrosivityType = AnchorFilter().CleaningPrefered;
+				Curves.CleaningPreference corrosivityType = AnchorFilter.CleaningPrefered;
 				switch (corrosivityType)
 				{
 				case Curves.CleaningPreference.None:
@@ -121,32 +121,32 @@ namespace AnchorMaterialSelection
 				default:
 					throw new ArgumentOutOfRangeException(ThemeColors.StoredText + Resources2.StringTable.DecodeString(256260));
 				}
-				ContentProvider().AddFilter(cleaningFilter);
+				ContentProvider.AddFilter(cleaningFilter);
 				return;
 			}
-			Curves.CleaningPreference corrosivityType2 = AnchorFilter().CleaningPrefered;
+			Curves.CleaningPreference corrosivityType2 = AnchorFilter.CleaningPrefered;
 			switch (corrosivityType2)
 			{
 			case Curves.CleaningPreference.None:
-				ContentProvider().UpdateFilter(cleaningFilter, DelegateCache.AcceptAllCleaningPredicate ?? (DelegateCache.AcceptAllCleaningPredicate = DelegateCache.Instance.AcceptAllCleaning));
+				ContentProvider.UpdateFilter(cleaningFilter, DelegateCache.AcceptAllCleaningPredicate ?? (DelegateCache.AcceptAllCleaningPredicate = DelegateCache.Instance.AcceptAllCleaning));
 				break;
 			case Curves.CleaningPreference.Standard:
-				ContentProvider().UpdateFilter(cleaningFilter, DelegateCache.PassesCleaningStandardPredicate ?? (DelegateCache.PassesCleaningStandardPredicate = DelegateCache.Instance.PassesCleaningStandard));
+				ContentProvider.UpdateFilter(cleaningFilter, DelegateCache.PassesCleaningStandardPredicate ?? (DelegateCache.PassesCleaningStandardPredicate = DelegateCache.Instance.PassesCleaningStandard));
 				break;
 			case Curves.CleaningPreference.Premium:
-				ContentProvider().UpdateFilter(cleaningFilter, DelegateCache.PassesCleaningPremiumPredicate ?? (DelegateCache.PassesCleaningPremiumPredicate = DelegateCache.Instance.PassesCleaningPremium));
+				ContentProvider.UpdateFilter(cleaningFilter, DelegateCache.PassesCleaningPremiumPredicate ?? (DelegateCache.PassesCleaningPremiumPredicate = DelegateCache.Instance.PassesCleaningPremium));
 				break;
 			case Curves.CleaningPreference.Cac:
-				ContentProvider().UpdateFilter(cleaningFilter, DelegateCache.PassesCleaningCacPredicate ?? (DelegateCache.PassesCleaningCacPredicate = DelegateCache.Instance.PassesCleaningCac));
+				ContentProvider.UpdateFilter(cleaningFilter, DelegateCache.PassesCleaningCacPredicate ?? (DelegateCache.PassesCleaningCacPredicate = DelegateCache.Instance.PassesCleaningCac));
 				break;
 			case Curves.CleaningPreference.Mac:
-				ContentProvider().UpdateFilter(cleaningFilter, DelegateCache.PassesCleaningMacPredicate ?? (DelegateCache.PassesCleaningMacPredicate = DelegateCache.Instance.PassesCleaningMac));
+				ContentProvider.UpdateFilter(cleaningFilter, DelegateCache.PassesCleaningMacPredicate ?? (DelegateCache.PassesCleaningMacPredicate = DelegateCache.Instance.PassesCleaningMac));
 				break;
 			case Curves.CleaningPreference.Hdb:
-				ContentProvider().UpdateFilter(cleaningFilter, DelegateCache.PassesCleaningHdbPredicate ?? (DelegateCache.PassesCleaningHdbPredicate = DelegateCache.Instance.PassesCleaningHdb));
+				ContentProvider.UpdateFilter(cleaningFilter, DelegateCache.PassesCleaningHdbPredicate ?? (DelegateCache.PassesCleaningHdbPredicate = DelegateCache.Instance.PassesCleaningHdb));
 				break;
 			case Curves.CleaningPreference.Water:
-				ContentProvider().UpdateFilter(cleaningFilter, DelegateCache.MatchesCleaningWaterPredicate ?? (DelegateCache.MatchesCleaningWaterPredicate = DelegateCache.Instance.MatchesCleaningWater));
+				ContentProvider.UpdateFilter(cleaningFilter, DelegateCache.MatchesCleaningWaterPredicate ?? (DelegateCache.MatchesCleaningWaterPredicate = DelegateCache.Instance.MatchesCleaningWater));
 				break;
 			default:
 				throw new ArgumentOutOfRangeException(ThemeColors.StoredText + Resources2.StringTable.DecodeString(256270));
@@ -157,15 +157,15 @@ namespace AnchorMaterialSelection
 		private void UpdateRangeApplicationFilter()
 		{
 			ApplicationRangeFilter rangeState = new ApplicationRangeFilter();
-			rangeState.ApplicationRange = AnchorFilter().RangeOfApplication;
+			rangeState.ApplicationRange = AnchorFilter.RangeOfApplication;
 			if (rangeFilter == null)
 			{
 				rangeFilter = new FilteredSelection(rangeState.MeetsApplicationRange, true);
-				ContentProvider().AddFilter(rangeFilter);
+				ContentProvider.AddFilter(rangeFilter);
 			}
 			else
 			{
-				ContentProvider().UpdateFilter(rangeFilter, rangeState.MeetsApplicationRangeCopy);
+				ContentProvider.UpdateFilter(rangeFilter, rangeState.MeetsApplicationRangeCopy);
 			}
 		}
 
@@ -175,14 +175,14 @@ namespace AnchorMaterialSelection
 			// The field holds the negation of the last design-mode test. Equality with the current
 			// test therefore means the mode switched since the last refresh, and the user's
 			// diameter limits are reset to the widest range before being clamped again.
-			if (previousDesignFlag == UnitConversions.IsDefinedMode(AnchorFilter().DesignMethod))
+			if (previousDesignFlag == UnitConversions.IsDefinedMode(AnchorFilter.DesignMethod))
 			{
 				heightMinimum = 0.0;
 				heightMaximum = double.MaxValue;
 			}
-			previousDesignFlag = !UnitConversions.IsDefinedMode(AnchorFilter().DesignMethod);
+			previousDesignFlag = !UnitConversions.IsDefinedMode(AnchorFilter.DesignMethod);
 			List<double> list = new List<double>();
-			foreach (FilterGroup item in ContentProvider().GetSortedItems())
+			foreach (FilterGroup item in ContentProvider.GetSortedItems())
 			{
 				foreach (FixingGroup sortedByDescedingTfix in item.GetSortedItems())
 				{
@@ -190,11 +190,11 @@ namespace AnchorMaterialSelection
 					{
 						// Only products whose design method falls on the same side of
 						// IsDefinedMode as the project's are collected, in either direction.
-						if (UnitConversions.IsDefinedMode(AnchorFilter().DesignMethod) && !UnitConversions.IsDefinedMode(element.DesignMethod.Value))
+						if (UnitConversions.IsDefinedMode(AnchorFilter.DesignMethod) && !UnitConversions.IsDefinedMode(element.DesignMethod.Value))
 						{
 							continue;
 						}
-						if (!UnitConversions.IsDefinedMode(AnchorFilter().DesignMethod) && UnitConversions.IsDefinedMode(element.DesignMethod.Value))
+						if (!UnitConversions.IsDefinedMode(AnchorFilter.DesignMethod) && UnitConversions.IsDefinedMode(element.DesignMethod.Value))
 						{
 							continue;
 						}
@@ -225,7 +225,7 @@ namespace AnchorMaterialSelection
 			}
 			foreach (double item2 in list)
 			{
-				string text = ((AnchorFilter().Unit == UnitSystem.CreateAlternateUnits()) ? UnitConversions.ToFractionString(item2) : item2.ToString(AnchorFilter().Unit.PrecisionDetailedThickness));
+				string text = ((AnchorFilter.Unit == UnitSystem.CreateAlternateUnits()) ? UnitConversions.ToFractionString(item2) : item2.ToString(AnchorFilter.Unit.PrecisionDetailedThickness));
 				if (text.EndsWith(CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator + Resources2.StringTable.DecodeString(256280)))
 				{
 					text = text.Replace(CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator + Resources2.StringTable.DecodeString(256288), "");
@@ -272,11 +272,11 @@ namespace AnchorMaterialSelection
 			if (vU4hT9LAYP == null)
 			{
 				vU4hT9LAYP = new FilteredSelection(limitState.MeetsMinDnom, false);
-				ContentProvider().AddFilter(vU4hT9LAYP);
+				ContentProvider.AddFilter(vU4hT9LAYP);
 			}
 			else
 			{
-				ContentProvider().UpdateFilter(vU4hT9LAYP, limitState.MeetsMinDnomCopy);
+				ContentProvider.UpdateFilter(vU4hT9LAYP, limitState.MeetsMinDnomCopy);
 			}
 		}
 
@@ -294,11 +294,11 @@ namespace AnchorMaterialSelection
 			if (upperLimitFilter == null)
 			{
 				upperLimitFilter = new FilteredSelection(limitState.MeetsMaxDnom, false);
-				ContentProvider().AddFilter(upperLimitFilter);
+				ContentProvider.AddFilter(upperLimitFilter);
 			}
 			else
 			{
-				ContentProvider().UpdateFilter(upperLimitFilter, limitState.MeetsMaxDnomCopy);
+				ContentProvider.UpdateFilter(upperLimitFilter, limitState.MeetsMaxDnomCopy);
 			}
 		}
 
@@ -307,24 +307,24 @@ namespace AnchorMaterialSelection
 		{
 			// The same mode-switch rule as the diameter limits applies here, but the embedment
 			// limits are stored on the filter settings, not on this panel.
-			if (previousHefDesignFlag == UnitConversions.IsDefinedMode(AnchorFilter().DesignMethod))
+			if (previousHefDesignFlag == UnitConversions.IsDefinedMode(AnchorFilter.DesignMethod))
 			{
-				AnchorFilter().HefMin = 0.0;
-				AnchorFilter().HefMax = double.MaxValue;
+				AnchorFilter.HefMin = 0.0;
+				AnchorFilter.HefMax = double.MaxValue;
 			}
-			previousHefDesignFlag = !UnitConversions.IsDefinedMode(AnchorFilter().DesignMethod);
+			previousHefDesignFlag = !UnitConversions.IsDefinedMode(AnchorFilter.DesignMethod);
 			List<double> list = new List<double>();
-			foreach (FilterGroup item in ContentProvider().GetSortedItems())
+			foreach (FilterGroup item in ContentProvider.GetSortedItems())
 			{
 				foreach (FixingGroup sortedByDescedingTfix in item.GetSortedItems())
 				{
 					foreach (FireProtectedElement element in sortedByDescedingTfix.GetSortedItems())
 					{
-						if (UnitConversions.IsDefinedMode(AnchorFilter().DesignMethod) && !UnitConversions.IsDefinedMode(element.DesignMethod.Value))
+						if (UnitConversions.IsDefinedMode(AnchorFilter.DesignMethod) && !UnitConversions.IsDefinedMode(element.DesignMethod.Value))
 						{
 							continue;
 						}
-						if (!UnitConversions.IsDefinedMode(AnchorFilter().DesignMethod) && UnitConversions.IsDefinedMode(element.DesignMethod.Value))
+						if (!UnitConversions.IsDefinedMode(AnchorFilter.DesignMethod) && UnitConversions.IsDefinedMode(element.DesignMethod.Value))
 						{
 							continue;
 						}
@@ -352,8 +352,8 @@ namespace AnchorMaterialSelection
 			list.Sort();
 			if (list.Count > 0)
 			{
-				AnchorFilter().HefMin = Math.Max(AnchorFilter().HefMin, list[0]);
-				AnchorFilter().HefMax = Math.Min(AnchorFilter().HefMax, list[list.Count - 1]);
+				AnchorFilter.HefMin = Math.Max(AnchorFilter.HefMin, list[0]);
+				AnchorFilter.HefMax = Math.Min(AnchorFilter.HefMax, list[list.Count - 1]);
 			}
 			hefMinCombo.Properties.Items.Clear();
 			hefMaxCombo.Properties.Items.Clear();
@@ -371,12 +371,12 @@ namespace AnchorMaterialSelection
 				if (!UnitConversions.AlmostEquals(num2, item2))
 				{
 					num2 = item2;
-					ImageComboBoxItem imageComboBoxItem = new ImageComboBoxItem(Resources2.StringTable.DecodeString(256296) + UnitConversions.NormalizeToMetric(item2, AnchorFilter().Unit).ToString(AnchorFilter().Unit.PrecisionLengthHef) + Resources2.StringTable.DecodeString(256306) + AnchorFilter().Unit.Length + Resources2.StringTable.DecodeString(256354), item2, -1);
-					if (item2 <= AnchorFilter().HefMax)
+					ImageComboBoxItem imageComboBoxItem = new ImageComboBoxItem(Resources2.StringTable.DecodeString(256296) + UnitConversions.NormalizeToMetric(item2, AnchorFilter.Unit).ToString(AnchorFilter.Unit.PrecisionLengthHef) + Resources2.StringTable.DecodeString(256306) + AnchorFilter.Unit.Length + Resources2.StringTable.DecodeString(256354), item2, -1);
+					if (item2 <= AnchorFilter.HefMax)
 					{
 						list2.Add(imageComboBoxItem);
 					}
-					if (item2 >= AnchorFilter().HefMin)
+					if (item2 >= AnchorFilter.HefMin)
 					{
 						list3.Add(imageComboBoxItem);
 					}
@@ -388,8 +388,8 @@ namespace AnchorMaterialSelection
 			// current minimum and the min list's last item is the current maximum.
 			hefMinCombo.SelectedItem = hefMaxCombo.Properties.Items[0];
 			hefMaxCombo.SelectedItem = hefMinCombo.Properties.Items[hefMinCombo.Properties.Items.Count - 1];
-			HeightFrom = UnitConversions.NormalizeToMetric((double)((ImageComboBoxItem)hefMinCombo.SelectedItem).Value, AnchorFilter().Unit).ToString(AnchorFilter().Unit.PrecisionLengthHef);
-			HeightTo = UnitConversions.NormalizeToMetric((double)((ImageComboBoxItem)hefMaxCombo.SelectedItem).Value, AnchorFilter().Unit).ToString(AnchorFilter().Unit.PrecisionLengthHef);
+			HeightFrom = UnitConversions.NormalizeToMetric((double)((ImageComboBoxItem)hefMinCombo.SelectedItem).Value, AnchorFilter.Unit).ToString(AnchorFilter.Unit.PrecisionLengthHef);
+			HeightTo = UnitConversions.NormalizeToMetric((double)((ImageComboBoxItem)hefMaxCombo.SelectedItem).Value, AnchorFilter.Unit).ToString(AnchorFilter.Unit.PrecisionLengthHef);
 			RaiseValueChanged(null);
 		}
 
@@ -400,17 +400,17 @@ namespace AnchorMaterialSelection
 			// later change to TfixMin takes effect only when this filter is rebuilt.
 			HefFilterState hefState = new HefFilterState();
 			hefState.Panel = this;
-			hefState.hefMin = AnchorFilter().HefMin;
-			hefState.hefMax = AnchorFilter().HefMax;
-			hefState.tfixMin = AnchorFilter().TfixMin;
+			hefState.hefMin = AnchorFilter.HefMin;
+			hefState.hefMax = AnchorFilter.HefMax;
+			hefState.tfixMin = AnchorFilter.TfixMin;
 			if (hefRangeFilter == null)
 			{
 				hefRangeFilter = new FilteredSelection(hefState.MatchesHefAndTfix, true);
-				ContentProvider().AddFilter(hefRangeFilter);
+				ContentProvider.AddFilter(hefRangeFilter);
 			}
 			else
 			{
-				ContentProvider().UpdateFilter(hefRangeFilter, hefState.MatchesHefAndTfixCopy);
+				ContentProvider.UpdateFilter(hefRangeFilter, hefState.MatchesHefAndTfixCopy);
 			}
 		}
 
@@ -420,11 +420,11 @@ namespace AnchorMaterialSelection
 			// HefMin is stored before the refresh, so the re-selection inside the refresh sees an
 			// equal value and returns early. The filter is rebuilt from the clamped limits.
 			double num = Convert.ToDouble(((ImageComboBoxEdit)sender).EditValue);
-			if (UnitConversions.AlmostEquals(num, AnchorFilter().HefMin))
+			if (UnitConversions.AlmostEquals(num, AnchorFilter.HefMin))
 			{
 				return;
 			}
-			AnchorFilter().HefMin = num;
+			AnchorFilter.HefMin = num;
 			RefreshHefCombos();
 			UpdateHefFilter();
 		}
@@ -433,11 +433,11 @@ namespace AnchorMaterialSelection
 		private void OnHefMaxChanged(object sender, EventArgs e)
 		{
 			double num = Convert.ToDouble(((ImageComboBoxEdit)sender).EditValue);
-			if (UnitConversions.AlmostEquals(num, AnchorFilter().HefMax))
+			if (UnitConversions.AlmostEquals(num, AnchorFilter.HefMax))
 			{
 				return;
 			}
-			AnchorFilter().HefMax = num;
+			AnchorFilter.HefMax = num;
 			RefreshHefCombos();
 			UpdateHefFilter();
 		}
@@ -509,7 +509,7 @@ namespace AnchorMaterialSelection
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void ShowSelectionWarning()
 		{
-			XtraMessageBox.Show(localizer.GetState().RaiseChanged(21799L), localizer.GetState().RaiseChanged(21798L), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+			XtraMessageBox.Show(localizer.GetState().GetText(21799L), localizer.GetState().GetText(21798L), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -532,11 +532,11 @@ namespace AnchorMaterialSelection
 				if (approvalFilter == null)
 				{
 					approvalFilter = new FilteredSelection(DelegateCache.AcceptAllMaterialsPredicate ?? (DelegateCache.AcceptAllMaterialsPredicate = DelegateCache.Instance.AcceptAllGrades), false);
-					ContentProvider().AddFilter(approvalFilter);
+					ContentProvider.AddFilter(approvalFilter);
 				}
 				else
 				{
-					ContentProvider().UpdateFilter(approvalFilter, DelegateCache.AcceptAllFinishesPredicate ?? (DelegateCache.AcceptAllFinishesPredicate = DelegateCache.Instance.AcceptAllCategories));
+					ContentProvider.UpdateFilter(approvalFilter, DelegateCache.AcceptAllFinishesPredicate ?? (DelegateCache.AcceptAllFinishesPredicate = DelegateCache.Instance.AcceptAllCategories));
 				}
 			}
 			else if (approvalState.hasApproval || flag)
@@ -544,32 +544,32 @@ namespace AnchorMaterialSelection
 				if (approvalFilter == null)
 				{
 					approvalFilter = new FilteredSelection(approvalState.MatchesApproval, false);
-					ContentProvider().AddFilter(approvalFilter);
+					ContentProvider.AddFilter(approvalFilter);
 				}
 				else
 				{
-					ContentProvider().UpdateFilter(approvalFilter, approvalState.MatchesApprovalCopy);
+					ContentProvider.UpdateFilter(approvalFilter, approvalState.MatchesApprovalCopy);
 				}
 			}
 			else if (approvalFilter == null)
 			{
 				approvalFilter = new FilteredSelection(DelegateCache.RejectAllPredicate ?? (DelegateCache.RejectAllPredicate = DelegateCache.Instance.RejectAll), false);
-				ContentProvider().AddFilter(approvalFilter);
+				ContentProvider.AddFilter(approvalFilter);
 			}
 			else
 			{
-				ContentProvider().UpdateFilter(approvalFilter, DelegateCache.RejectAllAlternatePredicate ?? (DelegateCache.RejectAllAlternatePredicate = DelegateCache.Instance.RejectAllAlternate));
+				ContentProvider.UpdateFilter(approvalFilter, DelegateCache.RejectAllAlternatePredicate ?? (DelegateCache.RejectAllAlternatePredicate = DelegateCache.Instance.RejectAllAlternate));
 			}
 			// The fire-approval filter is kept separately from the general approval filter and is
 			// refreshed on every change, whatever the other two boxes say.
 			if (fireFilter == null)
 			{
 				fireFilter = new FilteredSelection(approvalState.MatchesFireApproval, false);
-				ContentProvider().AddFilter(fireFilter);
+				ContentProvider.AddFilter(fireFilter);
 			}
 			else
 			{
-				ContentProvider().UpdateFilter(fireFilter, approvalState.MatchesFireApprovalCopy);
+				ContentProvider.UpdateFilter(fireFilter, approvalState.MatchesFireApprovalCopy);
 			}
 			RaiseValueChanged(sender);
 		}

@@ -11,6 +11,9 @@ using Fixings;
 using Resources2;
 using Selection2;
 using ThemePalette;
+using F9hJt7fLfU4d0iUDBMe;
+using HPVtXxq6ZXWWO0gSW1n;
+using xnaVnVqgZY0yyI8bQY0;
 
 namespace AnchorMaterialSelection {
     public partial class FilterPanel : DevExpress.XtraEditors.XtraUserControl, IAnchorSelectionInfo {
@@ -31,9 +34,9 @@ namespace AnchorMaterialSelection {
                     this.curingTimeFilter = new FilteredSelection((IAnchorCatalogItem anchor) => {
                         return true;
                     }, false);
-                    this.ContentProvider().AddFilter(this.curingTimeFilter);
+                    this.ContentProvider.AddFilter(this.curingTimeFilter);
                 } else {
-                    this.ContentProvider().UpdateFilter(this.curingTimeFilter, (IAnchorCatalogItem anchor) => {
+                    this.ContentProvider.UpdateFilter(this.curingTimeFilter, (IAnchorCatalogItem anchor) => {
                         return true;
                     });
                 }
@@ -46,9 +49,9 @@ namespace AnchorMaterialSelection {
                     this.curingTimeFilter = new FilteredSelection((IAnchorCatalogItem anchor) => {
                         return anchor.CurringTime == curringTime;
                     }, false);
-                    this.ContentProvider().AddFilter(this.curingTimeFilter);
+                    this.ContentProvider.AddFilter(this.curingTimeFilter);
                 } else {
-                    this.ContentProvider().UpdateFilter(this.curingTimeFilter, (IAnchorCatalogItem anchor) => {
+                    this.ContentProvider.UpdateFilter(this.curingTimeFilter, (IAnchorCatalogItem anchor) => {
                         return anchor.CurringTime == curringTime;
                     });
                 }
@@ -62,20 +65,20 @@ namespace AnchorMaterialSelection {
         public void LoadAnchor() {
             // An AnchorId of -1 means no anchor is chosen, and the filter boxes are left as they
             // are.
-            if (this.AnchorFilter().AnchorId == -1)
+            if (this.AnchorFilter.AnchorId == -1)
                 return;
 
             FilterGroup group;
             FixingGroup fixingGroup;
             IAnchorCatalogItem anchor;
 
-            ContentProvider().FetchByID(AnchorFilter().AnchorId, out group, out fixingGroup, out anchor);
+            ContentProvider.FetchByID(AnchorFilter.AnchorId, out group, out fixingGroup, out anchor);
 
             // Both update scopes are opened before any box is checked, so the many check-state
             // changes below do not refilter one at a time. The finally block closes them in
             // reverse order, even when a head type throws.
-            ContentProvider().BeginUpdate();
-            ContentProvider().BeginFilterUpdate();
+            ContentProvider.BeginUpdate();
+            ContentProvider.BeginFilterUpdate();
             try {
                 UpdateHefFilter();
 
@@ -138,38 +141,38 @@ namespace AnchorMaterialSelection {
                 // block still ends both updates.
                 switch (anchor.HeadType) {
                     case HeadKind.Round: {
-                            this.headTypeCombo.Properties.Items[6].CheckState = CheckState.Checked;
+                            this.checkedComboD.Properties.Items[6].CheckState = CheckState.Checked;
                         }
                         break;
                     case HeadKind.CounterSunk: {
-                            this.headTypeCombo.Properties.Items[5].CheckState = CheckState.Checked;
+                            this.checkedComboD.Properties.Items[5].CheckState = CheckState.Checked;
                         }
                         break;
                     case HeadKind.Extended: {
-                            this.headTypeCombo.Properties.Items[4].CheckState = CheckState.Checked;
+                            this.checkedComboD.Properties.Items[4].CheckState = CheckState.Checked;
                         }
                         break;
                     case HeadKind.Hexagon: {
-                            this.headTypeCombo.Properties.Items[1].CheckState = CheckState.Checked;
+                            this.checkedComboD.Properties.Items[1].CheckState = CheckState.Checked;
                         }
                         break;
                     case HeadKind.ASpecial: {
-                            this.headTypeCombo.Properties.Items[0].CheckState = CheckState.Checked;
+                            this.checkedComboD.Properties.Items[0].CheckState = CheckState.Checked;
                         }
                         break;
                     case HeadKind.Square: {
-                            this.headTypeCombo.Properties.Items[2].CheckState = CheckState.Checked;
+                            this.checkedComboD.Properties.Items[2].CheckState = CheckState.Checked;
                         }
                         break;
                     case HeadKind.Rectangular: {
                             throw new ArgumentOutOfRangeException(ThemeColors.StoredText + StringTable.DecodeString(256386));
                         }
                     case HeadKind.Hex_Hex: {
-                            this.headTypeCombo.Properties.Items[3].CheckState = CheckState.Checked;
+                            this.checkedComboD.Properties.Items[3].CheckState = CheckState.Checked;
                         }
                         break;
                     case HeadKind.Round_Square: {
-                            this.headTypeCombo.Properties.Items[3].CheckState = CheckState.Checked;
+                            this.checkedComboD.Properties.Items[3].CheckState = CheckState.Checked;
                         }
                         break;
                     default:
@@ -184,8 +187,8 @@ namespace AnchorMaterialSelection {
                 RefreshLimitCombos();
                 RefreshHefCombos();
             } finally {
-                ContentProvider().EndFilterUpdate();
-                ContentProvider().EndUpdate();
+                ContentProvider.EndFilterUpdate();
+                ContentProvider.EndUpdate();
             }
         }
 
@@ -312,10 +315,10 @@ namespace AnchorMaterialSelection {
 
         public int MaterialMvzSelected {
             get {
-                return this.materialMvzSelected;
+                return this.materialOtherSelected;
             }
             private set {
-                this.materialMvzSelected = value;
+                this.materialOtherSelected = value;
             }
         }
 
@@ -355,8 +358,8 @@ namespace AnchorMaterialSelection {
         /// refiltered once when the scope ends.
         /// </summary>
         internal void ResetSelections() {
-            ContentProvider().BeginUpdate();
-            ContentProvider().BeginFilterUpdate();
+            ContentProvider.BeginUpdate();
+            ContentProvider.BeginFilterUpdate();
             try {
                 foreach (DevExpress.XtraEditors.Controls.CheckedListBoxItem item in this.checkedComboA.Properties.Items)
                     item.CheckState = CheckState.Checked;
@@ -377,7 +380,7 @@ namespace AnchorMaterialSelection {
                 // Runs after the rebuild so the flags filter reads the fresh tree.
                 ApplyFlagsFilter(null, null);
 
-                foreach (DevExpress.XtraEditors.Controls.CheckedListBoxItem item in this.headTypeCombo.Properties.Items)
+                foreach (DevExpress.XtraEditors.Controls.CheckedListBoxItem item in this.checkedComboD.Properties.Items)
                     item.CheckState = CheckState.Checked;
 
                 // A range from 0 to double.MaxValue leaves height unbounded. RefreshLimitCombos
@@ -387,12 +390,12 @@ namespace AnchorMaterialSelection {
                 RefreshLimitCombos();
                 // The hef bounds are reset on the shared AnchorFilter, not on local fields, and
                 // the hef combos are refreshed from it right after.
-                this.AnchorFilter().HefMin = 0;
-                this.AnchorFilter().HefMax = double.MaxValue;
+                this.AnchorFilter.HefMin = 0;
+                this.AnchorFilter.HefMax = double.MaxValue;
                 RefreshHefCombos();
             } finally {
-                ContentProvider().EndFilterUpdate();
-                ContentProvider().EndUpdate();
+                ContentProvider.EndFilterUpdate();
+                ContentProvider.EndUpdate();
             }
         }
 

@@ -236,7 +236,7 @@ namespace AnchorMaterialSelection
                 this.UpdateRebarFilter();
                 this.UpdateDrillingFilter();
                 this.UpdateCleaningFilter();
-                this.UpdateApprovalFilter();
+                this.OnApprovalChecklistChanged(null, null);
                 this.ApplyTemperatureFilter();
             }
             finally

@@ -152,21 +152,21 @@ namespace AnchorPicker {
 			this.PopupGalleryEditManufacturer.Properties.Gallery.DestroyItems();
 			this.PopupGalleryEditManufacturer.Properties.Gallery.Groups.Clear();
 			this.PopupGalleryEditManufacturer.Properties.Gallery.Groups.Add(new GalleryItemGroup() {
-				Caption = this.languageData.GetState().GetCaption(22224)
+				Caption = this.languageData.GetState().GetText(22224)
 			});
 			this.PopupGalleryEditAnchorFamily.Properties.Gallery.DestroyItems();
 			this.PopupGalleryEditAnchorFamily.Properties.Gallery.Groups.Clear();
 			this.PopupGalleryEditAnchorFamily.Properties.Gallery.Groups.Add(new GalleryItemGroup() {
-				Caption = this.languageData.GetState().GetCaption(22223)
+				Caption = this.languageData.GetState().GetText(22223)
 			});
 			this.PopupGalleryEditAnchorFamily.Properties.Gallery.Groups.Add(new GalleryItemGroup() {
-				Caption = this.languageData.GetState().GetCaption(22222)
+				Caption = this.languageData.GetState().GetText(22222)
 			});
 			this.PopupGalleryEditAnchorFamily.Properties.Gallery.Groups.Add(new GalleryItemGroup() {
-				Caption = this.languageData.GetState().GetCaption(22221)
+				Caption = this.languageData.GetState().GetText(22221)
 			});
 			this.PopupGalleryEditAnchorFamily.Properties.Gallery.Groups.Add(new GalleryItemGroup() {
-				Caption = this.languageData.GetState().GetCaption(22220)
+				Caption = this.languageData.GetState().GetText(22220)
 			});
 			this.ImageComboBoxEditMaterial.Properties.Items.Clear();
 			this.ImageComboBoxEditAnchorSize.Properties.Items.Clear();
@@ -335,7 +335,7 @@ namespace AnchorPicker {
 						// Each family's image is appended to the collection, and the item points
 						// at the last index. Adding an image anywhere else in this loop would
 						// shift the indices.
-						this.ImageCollectionAnchorFamily.AddImage(family.GetImage());
+						this.ImageCollectionAnchorFamily.AddImage(family.GetPreviewImage());
 						var familyItem = new GalleryItem(null, this.languageData.GetText(family.GetItems()), this.languageData.GetText(family.BeginFilterUpdate())) {
 							Value = (long)family.Id,
 							ImageIndex = this.ImageCollectionAnchorFamily.Images.Count - 1

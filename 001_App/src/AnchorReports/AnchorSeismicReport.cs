@@ -87,9 +87,9 @@ namespace AnchorReports
             }
 
             // Setup ViewModel
-            DowelAnchorDesign.DowelDesignCalculation viewModel = Layout().Results().DowelDesign(ModelTypes.ResultKind.ResultIndex.Governing);
+            DowelAnchorDesign.DowelDesignCalculation viewModel = Layout().TextSource.FindMaxTensionEntry(ModelTypes.ResultKind.ResultIndex.Governing);
             // Init HtmlStringBuilder
-            Html.TextReport htmlBuilder = new Html.TextReport(FontProvider().GetFonts());
+            Html.TextReport htmlBuilder = new Html.TextReport(FontProvider().GetKey());
 
             // Loop for each side situation - twice if both sides apply
             foreach (bool shearsideIsRR in (viewModel.GetFactors().HasBothSides ? new[] { false, true } : new[] { false }))
@@ -107,7 +107,7 @@ namespace AnchorReports
                     // Only Standard, Reinforced and Structural write a side prefix. Any other kind
                     // falls through, writes nothing, and still gets the empty paragraph below.
                     JxA5dfqenmhwOQaaN1O.AnchorKind lengthPosition =
-                        Theme().GetAnchor(ReportModel().AnchorId).Setting().Kind();
+                        Theme().FindItem(ReportModel().AnchorId).Setting().Kind();
                     switch (lengthPosition)
                     {
                         case JxA5dfqenmhwOQaaN1O.AnchorKind.Standard:
@@ -246,7 +246,7 @@ namespace AnchorReports
                     if (isRow)
                     {
                         JxA5dfqenmhwOQaaN1O.AnchorKind lengthPosition =
-                            Theme().GetAnchor(ReportModel().AnchorId).Setting().Kind();
+                            Theme().FindItem(ReportModel().AnchorId).Setting().Kind();
                         switch (lengthPosition)
                         {
                             case JxA5dfqenmhwOQaaN1O.AnchorKind.Standard:
@@ -304,15 +304,15 @@ namespace AnchorReports
                             // against resistance 30 with a factor of 1.5 gives 10 / 20 = 0.5. A
                             // zero resistance or partial factor makes the ratio infinite or NaN
                             // instead of throwing.
-                            ratio = viewModel.GetFactors().ActionSide2[i] / (viewModel.GetFactors().ResistanceSide2[i] / viewModel.GetInput().PartialSafetyFactor);
+                            ratio = viewModel.GetFactors().ActionSide2[i] / (viewModel.GetFactors().ResistanceSide2[i] / viewModel.GetInput().RealValue29);
                             if (ReportModel().SeismicCategorie != Seismic.SeismicCategory.None)
                             {
                                 // For seismic categories the ratio is further divided by the
                                 // product of the three alpha factors. For example, 0.5 / (1.0 ×
                                 // 0.85 × 0.8) = 0.5 / 0.68 ≈ 0.735, so factors below 1 raise the
                                 // utilization.
-                                ratio /= viewModel.GetFactors().AlphaGap
-                                         * viewModel.GetFactors().AlphaSeis
+                                ratio /= viewModel.GetFactors().RealValue36
+                                         * viewModel.GetFactors().RealValue47
                                          * viewModel.GetFactors().AlphaEqSide2[i];
                             }
                             // Exactly 1 still counts as passing. Only values above 1 get the
@@ -332,26 +332,26 @@ namespace AnchorReports
                             {
                                 if (ReportModel().SeismicCategorie == Seismic.SeismicCategory.C2)
                                 {
-                                    htmlBuilder.AddItem("γInst = " + viewModel.GetFactors().AlphaGap.ToString());
+                                    htmlBuilder.AddItem("γInst = " + viewModel.GetFactors().RealValue36.ToString());
                                     htmlBuilder.AddItem("");
                                 }
-                                htmlBuilder.AddItem("γInst = " + viewModel.GetFactors().AlphaSeis.ToString());
+                                htmlBuilder.AddItem("γInst = " + viewModel.GetFactors().RealValue47.ToString());
                                 htmlBuilder.AddItem("γFRes = ");
                                 htmlBuilder.AddItem(viewModel.GetFactors().AlphaEqSide2[i].ToString());
                                 htmlBuilder.AddItem("");
                             }
                             htmlBuilder.AddItem(Units.UnitConversions.NormalizeToPoundForce(viewModel.GetFactors().ResistanceSide2[i], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
-                            htmlBuilder.AddItem(" / " + viewModel.GetInput().PartialSafetyFactor.ToString());
+                            htmlBuilder.AddItem(" / " + viewModel.GetInput().RealValue29.ToString());
                             if (ReportModel().SeismicCategorie == Seismic.SeismicCategory.None)
                             {
-                                htmlBuilder.AddItem(" = " + Units.UnitConversions.NormalizeToPoundForce(viewModel.GetFactors().ResistanceSide2[i] / viewModel.GetInput().PartialSafetyFactor, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
+                                htmlBuilder.AddItem(" = " + Units.UnitConversions.NormalizeToPoundForce(viewModel.GetFactors().ResistanceSide2[i] / viewModel.GetInput().RealValue29, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
                             }
                             else
                             {
                                 // The printed seismic design resistance applies the same three
                                 // alphas that divide the ratio, so action divided by this value
                                 // gives the ratio shown below.
-                                htmlBuilder.AddItem(" = " + Units.UnitConversions.NormalizeToPoundForce(viewModel.GetFactors().AlphaSeis * viewModel.GetFactors().AlphaEqSide2[i] * viewModel.GetFactors().AlphaGap * viewModel.GetFactors().ResistanceSide2[i] / viewModel.GetInput().PartialSafetyFactor, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
+                                htmlBuilder.AddItem(" = " + Units.UnitConversions.NormalizeToPoundForce(viewModel.GetFactors().RealValue47 * viewModel.GetFactors().AlphaEqSide2[i] * viewModel.GetFactors().RealValue36 * viewModel.GetFactors().ResistanceSide2[i] / viewModel.GetInput().PartialSafetyFactor, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
                             }
                         }
                         else
@@ -369,11 +369,11 @@ namespace AnchorReports
 
                             // Same ratio as on the second pass, using the Side1 action, resistance
                             // and alpha arrays.
-                            ratio = viewModel.GetFactors().ActionSide1[i] / (viewModel.GetFactors().ResistanceSide1[i] / viewModel.GetInput().PartialSafetyFactor);
+                            ratio = viewModel.GetFactors().ActionSide1[i] / (viewModel.GetFactors().ResistanceSide1[i] / viewModel.GetInput().RealValue29);
                             if (ReportModel().SeismicCategorie != Seismic.SeismicCategory.None)
                             {
-                                ratio /= viewModel.GetFactors().AlphaGap
-                                         * viewModel.GetFactors().AlphaSeis
+                                ratio /= viewModel.GetFactors().RealValue36
+                                         * viewModel.GetFactors().RealValue47
                                          * viewModel.GetFactors().AlphaEqSide1[i];
                             }
                             if (ratio > 1)
@@ -389,23 +389,23 @@ namespace AnchorReports
                             {
                                 if (ReportModel().SeismicCategorie == Seismic.SeismicCategory.C2)
                                 {
-                                    htmlBuilder.AddItem("γInst = " + viewModel.GetFactors().AlphaGap.ToString());
+                                    htmlBuilder.AddItem("γInst = " + viewModel.GetFactors().RealValue36.ToString());
                                     htmlBuilder.AddItem("");
                                 }
-                                htmlBuilder.AddItem("γInst = " + viewModel.GetFactors().AlphaSeis.ToString());
+                                htmlBuilder.AddItem("γInst = " + viewModel.GetFactors().RealValue47.ToString());
                                 htmlBuilder.AddItem("γFRes = ");
                                 htmlBuilder.AddItem(viewModel.GetFactors().AlphaEqSide1[i].ToString());
                                 htmlBuilder.AddItem("");
                             }
                             htmlBuilder.AddItem(Units.UnitConversions.NormalizeToPoundForce(viewModel.GetFactors().ResistanceSide1[i], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
-                            htmlBuilder.AddItem(" / " + viewModel.GetInput().PartialSafetyFactor.ToString());
+                            htmlBuilder.AddItem(" / " + viewModel.GetInput().RealValue29.ToString());
                             if (ReportModel().SeismicCategorie == Seismic.SeismicCategory.None)
                             {
-                                htmlBuilder.AddItem(" = " + Units.UnitConversions.NormalizeToPoundForce(viewModel.GetFactors().ResistanceSide1[i] / viewModel.GetInput().PartialSafetyFactor, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
+                                htmlBuilder.AddItem(" = " + Units.UnitConversions.NormalizeToPoundForce(viewModel.GetFactors().ResistanceSide1[i] / viewModel.GetInput().RealValue29, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
                             }
                             else
                             {
-                                htmlBuilder.AddItem(" = " + Units.UnitConversions.NormalizeToPoundForce(viewModel.GetFactors().AlphaSeis * viewModel.GetFactors().AlphaEqSide1[i] * viewModel.GetFactors().AlphaGap * viewModel.GetFactors().ResistanceSide1[i] / viewModel.GetInput().PartialSafetyFactor, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
+                                htmlBuilder.AddItem(" = " + Units.UnitConversions.NormalizeToPoundForce(viewModel.GetFactors().RealValue47 * viewModel.GetFactors().AlphaEqSide1[i] * viewModel.GetFactors().RealValue36 * viewModel.GetFactors().ResistanceSide1[i] / viewModel.GetInput().PartialSafetyFactor, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
                             }
                         }
                         // Closes the calculation paragraph before the utilization line, so the
@@ -452,11 +452,11 @@ namespace AnchorReports
                                 // Same utilization rule as the group case, using this anchor's
                                 // action and resistance. With seismic loading it is divided by
                                 // AlphaGap, AlphaSeis and this anchor's own AlphaEq.
-                                anchorRatio = viewModel.GetFactors().AnchorActionSide2[anchorIndex] / (viewModel.GetFactors().AnchorResistanceSide2[anchorIndex] / viewModel.GetInput().PartialSafetyFactor);
+                                anchorRatio = viewModel.GetFactors().AnchorActionSide2[anchorIndex] / (viewModel.GetFactors().AnchorResistanceSide2[anchorIndex] / viewModel.GetInput().RealValue29);
                                 if (ReportModel().SeismicCategorie != Seismic.SeismicCategory.None)
                                 {
-                                    anchorRatio /= viewModel.GetFactors().AlphaGap
-                                                   * viewModel.GetFactors().AlphaSeis
+                                    anchorRatio /= viewModel.GetFactors().RealValue36
+                                                   * viewModel.GetFactors().RealValue47
                                                    * viewModel.GetFactors().AnchorAlphaEqSide2[anchorIndex];
                                 }
                                 // Both branches write empty items. Only the Inline call on a
@@ -474,25 +474,25 @@ namespace AnchorReports
                                 {
                                     if (ReportModel().SeismicCategorie == Seismic.SeismicCategory.C2)
                                     {
-                                        htmlBuilder.AddItem(viewModel.GetFactors().AlphaGap.ToString());
+                                        htmlBuilder.AddItem(viewModel.GetFactors().RealValue36.ToString());
                                         htmlBuilder.AddItem("");
                                     }
-                                    htmlBuilder.AddItem(viewModel.GetFactors().AlphaSeis.ToString());
+                                    htmlBuilder.AddItem(viewModel.GetFactors().RealValue47.ToString());
                                     htmlBuilder.AddItem("");
                                     htmlBuilder.AddItem(viewModel.GetFactors().AnchorAlphaEqSide2[anchorIndex].ToString());
                                     htmlBuilder.AddItem("");
                                 }
                                 htmlBuilder.AddItem(Units.UnitConversions.NormalizeToPoundForce(viewModel.GetFactors().AnchorResistanceSide2[anchorIndex], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
-                                htmlBuilder.AddItem(viewModel.GetInput().PartialSafetyFactor.ToString());
+                                htmlBuilder.AddItem(viewModel.GetInput().RealValue29.ToString());
                                 if (ReportModel().SeismicCategorie == Seismic.SeismicCategory.None)
                                 {
-                                    htmlBuilder.AddItem(Units.UnitConversions.NormalizeToPoundForce(viewModel.GetFactors().AnchorResistanceSide2[anchorIndex] / viewModel.GetInput().PartialSafetyFactor, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
+                                    htmlBuilder.AddItem(Units.UnitConversions.NormalizeToPoundForce(viewModel.GetFactors().AnchorResistanceSide2[anchorIndex] / viewModel.GetInput().RealValue29, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
                                 }
                                 else
                                 {
                                     // Seismic design resistance for this anchor, with the alphas
                                     // applied, consistent with the anchorRatio computed above.
-                                    htmlBuilder.AddItem(Units.UnitConversions.NormalizeToPoundForce(viewModel.GetFactors().AlphaSeis * viewModel.GetFactors().AnchorAlphaEqSide2[anchorIndex] * viewModel.GetFactors().AlphaGap * viewModel.GetFactors().AnchorResistanceSide2[anchorIndex] / viewModel.GetInput().PartialSafetyFactor, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
+                                    htmlBuilder.AddItem(Units.UnitConversions.NormalizeToPoundForce(viewModel.GetFactors().RealValue47 * viewModel.GetFactors().AnchorAlphaEqSide2[anchorIndex] * viewModel.GetFactors().RealValue36 * viewModel.GetFactors().AnchorResistanceSide2[anchorIndex] / viewModel.GetInput().PartialSafetyFactor, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
                                 }
                             }
                             else
@@ -509,11 +509,11 @@ namespace AnchorReports
                                 htmlBuilder.AddItem(Units.UnitConversions.NormalizeToPoundForce(viewModel.GetFactors().AnchorActionSide1[anchorIndex], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
 
                                 // Side1 counterpart of the per-anchor ratio.
-                                anchorRatio = viewModel.GetFactors().AnchorActionSide1[anchorIndex] / (viewModel.GetFactors().AnchorResistanceSide1[anchorIndex] / viewModel.GetInput().PartialSafetyFactor);
+                                anchorRatio = viewModel.GetFactors().AnchorActionSide1[anchorIndex] / (viewModel.GetFactors().AnchorResistanceSide1[anchorIndex] / viewModel.GetInput().RealValue29);
                                 if (ReportModel().SeismicCategorie != Seismic.SeismicCategory.None)
                                 {
-                                    anchorRatio /= viewModel.GetFactors().AlphaGap
-                                                   * viewModel.GetFactors().AlphaSeis
+                                    anchorRatio /= viewModel.GetFactors().RealValue36
+                                                   * viewModel.GetFactors().RealValue47
                                                    * viewModel.GetFactors().AnchorAlphaEqSide1[anchorIndex];
                                 }
                                 if (anchorRatio > 1)
@@ -529,23 +529,23 @@ namespace AnchorReports
                                 {
                                     if (ReportModel().SeismicCategorie == Seismic.SeismicCategory.C2)
                                     {
-                                        htmlBuilder.AddItem(viewModel.GetFactors().AlphaGap.ToString());
+                                        htmlBuilder.AddItem(viewModel.GetFactors().RealValue36.ToString());
                                         htmlBuilder.AddItem("");
                                     }
-                                    htmlBuilder.AddItem(viewModel.GetFactors().AlphaSeis.ToString());
+                                    htmlBuilder.AddItem(viewModel.GetFactors().RealValue47.ToString());
                                     htmlBuilder.AddItem("");
                                     htmlBuilder.AddItem(viewModel.GetFactors().AnchorAlphaEqSide1[anchorIndex].ToString());
                                     htmlBuilder.AddItem("");
                                 }
                                 htmlBuilder.AddItem(Units.UnitConversions.NormalizeToPoundForce(viewModel.GetFactors().AnchorResistanceSide1[anchorIndex], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
-                                htmlBuilder.AddItem(viewModel.GetInput().PartialSafetyFactor.ToString());
+                                htmlBuilder.AddItem(viewModel.GetInput().RealValue29.ToString());
                                 if (ReportModel().SeismicCategorie == Seismic.SeismicCategory.None)
                                 {
-                                    htmlBuilder.AddItem(Units.UnitConversions.NormalizeToPoundForce(viewModel.GetFactors().AnchorResistanceSide1[anchorIndex] / viewModel.GetInput().PartialSafetyFactor, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
+                                    htmlBuilder.AddItem(Units.UnitConversions.NormalizeToPoundForce(viewModel.GetFactors().AnchorResistanceSide1[anchorIndex] / viewModel.GetInput().RealValue29, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
                                 }
                                 else
                                 {
-                                    htmlBuilder.AddItem(Units.UnitConversions.NormalizeToPoundForce(viewModel.GetFactors().AlphaSeis * viewModel.GetFactors().AnchorAlphaEqSide1[anchorIndex] * viewModel.GetFactors().AlphaGap * viewModel.GetFactors().AnchorResistanceSide1[anchorIndex] / viewModel.GetInput().PartialSafetyFactor, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
+                                    htmlBuilder.AddItem(Units.UnitConversions.NormalizeToPoundForce(viewModel.GetFactors().RealValue47 * viewModel.GetFactors().AnchorAlphaEqSide1[anchorIndex] * viewModel.GetFactors().RealValue36 * viewModel.GetFactors().AnchorResistanceSide1[anchorIndex] / viewModel.GetInput().PartialSafetyFactor, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
                                 }
                             }
                             htmlBuilder.NewParagraph();
@@ -594,9 +594,9 @@ namespace AnchorReports
 
             // Setup ViewModel
             AnchorModels.DowelShearCheck viewModel =
-                Layout().Results().DowelShearCheck(ModelTypes.ResultKind.ResultIndex.Governing);
+                Layout().TextSource.FindMaxShearEntry(ModelTypes.ResultKind.ResultIndex.Governing);
             // Init HtmlStringBuilder
-            Html.TextReport htmlBuilder = new Html.TextReport(FontProvider().GetFonts());
+            Html.TextReport htmlBuilder = new Html.TextReport(FontProvider().GetKey());
 
             // Loop for each side situation - twice if both sides apply
             foreach (bool tensionsideIs1 in (viewModel.GetGeometry().HasBothSides ? new[] { false, true } : new[] { false }))
@@ -614,7 +614,7 @@ namespace AnchorReports
                     // Unlike the dowel design, any kind other than Standard or Reinforced throws
                     // here, including Structural.
                     JxA5dfqenmhwOQaaN1O.AnchorKind lengthPosition =
-                        Theme().GetAnchor(ReportModel().AnchorId).Setting().Kind();
+                        Theme().FindItem(ReportModel().AnchorId).Setting().Kind();
                     switch (lengthPosition)
                     {
                         case JxA5dfqenmhwOQaaN1O.AnchorKind.Standard:
@@ -742,7 +742,7 @@ namespace AnchorReports
                     if (isRow)
                     {
                         JxA5dfqenmhwOQaaN1O.AnchorKind lengthPosition =
-                            Theme().GetAnchor(ReportModel().AnchorId).Setting().Kind();
+                            Theme().FindItem(ReportModel().AnchorId).Setting().Kind();
                         // A row group is accepted only for Standard and Reinforced. Any other kind
                         // throws.
                         switch (lengthPosition)

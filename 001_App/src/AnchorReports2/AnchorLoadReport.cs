@@ -81,12 +81,12 @@ namespace AnchorReports2 {
                 }
 
                 // All values in this method come from the single-dowel design result.
-                var Z = Layout().Results().GetDowelDesign(ResultIndex.SingleDowel);
+                var Z = Layout().TextSource.FindMaxTensionEntry(ResultIndex.SingleDowel);
                 // The heading text switches on IsVertical. The partial factor choice below uses
                 // the same flag.
-                this.xrLabel12.Text = string.Format(DataSource().GetText(21284), Z.UtilizationTensionSum().IsVertical ? DataSource().GetText(21286) : DataSource().GetText(21285));
+                this.xrLabel12.Text = string.Format(DataSource().GetText(21284), Z.UtilizationTensionSum().FlagOne ? DataSource().GetText(21286) : DataSource().GetText(21285));
 
-                var einzelDuebelG = new TextReport(FontProvider().GetFormatting());
+                var einzelDuebelG = new TextReport(FontProvider().GetKey());
 
                 // The bending block is rendered with its footer on its own, before any shared text
                 // is added, so it always precedes the general part.
@@ -172,7 +172,7 @@ namespace AnchorReports2 {
                     einzelDuebelG.AddItem(StringTable.DecodeString(1087326) + Z.GetInput().StiffnessFactor.ToString(StringTable.DecodeString(1087334)));
                     einzelDuebelG.AddItem(StringTable.DecodeString(1087342));
 
-                    einzelDuebelG.AddItem(UnitConversions.NormalizeToMetric(Z.UtilizationTensionSum().LeverArm, Z.UnitOutput).ToString(Z.UnitOutput.PrecisionLength));
+                    einzelDuebelG.AddItem(UnitConversions.NormalizeToMetric(Z.UtilizationTensionSum().RealValue10, Z.UnitOutput).ToString(Z.UnitOutput.PrecisionLength));
                     // Above this threshold the alternative text is printed in place of the rkx
                     // figure, so no resistance number appears for such results.
                     if (Z.UtilizationShearMax() > 999_998)
@@ -225,14 +225,14 @@ namespace AnchorReports2 {
                 // Vertical results use PartialFactorVertical and all others use PartialFactor. The
                 // same choice repeats in the non-seismic resistance below and must stay in step
                 // with it.
-                einzelDuebelG.AddItem(StringTable.DecodeString(1087576) + (Z.UtilizationTensionSum().IsVertical ? Z.GetInput().PartialFactorVertical : Z.GetInput().PartialFactor).ToString(StringTable.DecodeString(1087586)));
+                einzelDuebelG.AddItem(StringTable.DecodeString(1087576) + (Z.UtilizationTensionSum().FlagOne ? Z.GetInput().RealValue26 : Z.GetInput().RealValue25).ToString(StringTable.DecodeString(1087586)));
 
                 if (ReportModel().SeismicCategorie == SeismicCategory.None)
                 {
                     // Without seismic, the design resistance is rkx divided by the partial factor
                     // picked by direction, the same one printed just above. For example, 12.0 /
                     // 1.5 = 8.0 in the report unit.
-                    einzelDuebelG.AddItem(StringTable.DecodeString(1087594) + (rkx / (Z.UtilizationTensionSum().IsVertical ? Z.GetInput().PartialFactorVertical : Z.GetInput().PartialFactor)).ToString(ReportModel().Unit.PrecisionForce) + StringTable.DecodeString(1087604) + ReportModel().Unit.Force);
+                    einzelDuebelG.AddItem(StringTable.DecodeString(1087594) + (rkx / (Z.UtilizationTensionSum().FlagOne ? Z.GetInput().RealValue26 : Z.GetInput().RealValue25)).ToString(ReportModel().Unit.PrecisionForce) + StringTable.DecodeString(1087604) + ReportModel().Unit.Force);
                 }
                 else
                 {
@@ -241,11 +241,11 @@ namespace AnchorReports2 {
                     // SeismicReduction is only printed for NonDissipative. It divides by
                     // PartialFactor alone, whatever IsVertical says. For example, 0.5 * 0.85 * 1.0
                     // * 12.0 / 1.5 = 3.4.
-                    einzelDuebelG.AddItem(StringTable.DecodeString(1087610) + (Z.GetFactors().GapFactor * Z.GetFactors().LengthFactor * Z.GetFactors().SeismicReduction * rkx / Z.GetInput().PartialFactor).ToString(ReportModel().Unit.PrecisionForce) + StringTable.DecodeString(1087620) + ReportModel().Unit.Force);
+                    einzelDuebelG.AddItem(StringTable.DecodeString(1087610) + (Z.GetFactors().GapFactor * Z.GetFactors().LengthFactor * Z.GetFactors().SeismicReduction * rkx / Z.GetInput().RealValue25).ToString(ReportModel().Unit.PrecisionForce) + StringTable.DecodeString(1087620) + ReportModel().Unit.Force);
                 }
 
                 // Compacts everything added so far, then appends the utilisation summary after it.
-                einzelDuebelG.MakeCompact();
+                einzelDuebelG.EndParagraph();
                 einzelDuebelG.AddItem(DataSource().GetText(21276) + StringTable.DecodeString(1087626)).NewLine();
                 einzelDuebelG.AddRow("", StringTable.DecodeString(1087644));
                 // The shown utilisation is the same UtilizationShearMax value that drives the 1.0
@@ -276,10 +276,10 @@ namespace AnchorReports2 {
                     default: throw new ArgumentOutOfRangeException();
                 }
                 // All values in this method come from the single-dowel shear check result.
-                var Z = Layout().Results().GetShearCheck(ResultIndex.SingleDowel);
+                var Z = Layout().TextSource.FindMaxShearEntry(ResultIndex.SingleDowel);
                 this.xrLabel12.Text = string.Format(DataSource().GetText(21284), Z.UtilizationTensionSum().IsVertical ? DataSource().GetText(21286) : DataSource().GetText(21285));
 
-                var einzelDuebelG = new TextReport(FontProvider().GetFormatting());
+                var einzelDuebelG = new TextReport(FontProvider().GetKey());
 
                 // The bending block is rendered with its footer before the general part, as above.
                 if (Z.Biegung_des_Duebels)
@@ -422,7 +422,7 @@ namespace AnchorReports2 {
                 }
 
                 // Compacts the body before the utilisation summary is appended.
-                einzelDuebelG.MakeCompact();
+                einzelDuebelG.EndParagraph();
 
                 einzelDuebelG.AddItem(DataSource().GetText(21276) + StringTable.DecodeString(1088670)).NewLine();
                 einzelDuebelG.AddRow("", StringTable.DecodeString(1088688));

@@ -34,6 +34,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using Units;
+using LoadModel;
 
 namespace AnchorReports3 {
     /// <summary>
@@ -170,19 +171,19 @@ namespace AnchorReports3 {
             base.InitReport();
 
             // Cell formatting runs first, so the texts assigned below appear with that formatting.
-            FormatCells(AllControls<XRTableCell>());
+            ApplyCellFonts(AllControls<XRTableCell>());
 
             // Get data
-            Theme().LoadAnchor(ReportModel().AnchorId, out FilterGroup steel, out FixingGroup concrete, out FireProtectedElement annexA);
+            Theme().LocateItem(ReportModel().AnchorId, out FilterGroup steel, out FixingGroup concrete, out FireProtectedElement annexA);
             // Rebars are selected for the chosen embedment depth, the minimum fixture thickness
             // and the seismic category.
             var rebars = annexA.GetRangeState().SelectRebars(annexA.HefSelected, ReportModel().TfixMin, ReportModel().SeismicCategorie).ToList();
             // The overflow flag must be taken before the list is cut to the maximum. Otherwise the
             // count could never exceed the limit, and the note at the end would never appear.
-            var tooManyRebars = rebars.Count > FontProvider().MaximumRebarCount();
+            var tooManyRebars = rebars.Count > FontProvider().GetSize();
             // Only the first MaximumRebarCount entries are listed, in the order SelectRebars
             // returns them.
-            rebars = rebars.Take(FontProvider().MaximumRebarCount()).ToList();
+            rebars = rebars.Take(FontProvider().GetSize()).ToList();
 
             // Steel
             productValueCell.Text = steel.Caption;
@@ -569,18 +570,18 @@ namespace AnchorReports3 {
             if (annexA.GetPrimaryExposure().GetRebarNoteId() != -1) rebarValueCell.Text += Environment.NewLine + DataSource().GetText(annexA.GetPrimaryExposure().GetRebarNoteId());
 
             var strProvals = "";
-            if (annexA.GetSectionData().GetIssueDate().HasValue) {
-                strProvals = annexA.GetSectionData().GetIssueDate().Value.ToShortDateString();
+            if (annexA.GetSectionData().GetStartDate().HasValue) {
+                strProvals = annexA.GetSectionData().GetStartDate().Value.ToShortDateString();
             }
 
             var prolongation = "";
-            if (annexA.GetSectionData().GetExtensionDate().HasValue) {
+            if (annexA.GetSectionData().GetEndDate().HasValue) {
                 // The extension date gets its own separator only when it exists, so a missing date
                 // leaves no stray separator.
-                prolongation = StringTable.DecodeString(1071502) + annexA.GetSectionData().GetExtensionDate().Value.ToShortDateString();
+                prolongation = StringTable.DecodeString(1071502) + annexA.GetSectionData().GetEndDate().Value.ToShortDateString();
             }
 
-            if (!annexA.GetSectionData().HasApproval()) {
+            if (!annexA.GetSectionData().GetLocked()) {
                 switch (ReportModel().DesignMethod) {
                     case DesignMethod2.ETAG:
                     case DesignMethod2.TCR:
@@ -597,10 +598,10 @@ namespace AnchorReports3 {
             } else {
                 // If the approval number, issue date and extension date are all empty, a fixed
                 // text replaces the whole line and no approval note is added.
-                if (string.IsNullOrWhiteSpace(annexA.GetSectionData().GetApprovalNumber()) && string.IsNullOrWhiteSpace(strProvals + prolongation)) {
+                if (string.IsNullOrWhiteSpace(annexA.GetSectionData().GetTitle()) && string.IsNullOrWhiteSpace(strProvals + prolongation)) {
                     approvalValueCell.Text = StringTable.DecodeString(1071556);
                 } else {
-                    approvalValueCell.Text = annexA.GetSectionData().GetApprovalNumber() + StringTable.DecodeString(1071562) + strProvals + prolongation;
+                    approvalValueCell.Text = annexA.GetSectionData().GetTitle() + StringTable.DecodeString(1071562) + strProvals + prolongation;
                     if (annexA.GetPrimaryExposure().GetApprovalNoteId() != -1) approvalValueCell.Text += Environment.NewLine + DataSource().GetText(annexA.GetPrimaryExposure().GetApprovalNoteId());
                 }
             }
@@ -640,7 +641,7 @@ namespace AnchorReports3 {
                     seismicValueCell.Text = StringTable.DecodeString(1071600) + seismicOptionText;
                     seismicC2LabelCell.Text = DataSource().GetText(22465L) + StringTable.DecodeString(1071610);
 
-                    var seismicText = new TextReport(FontProvider().RegularFontName());
+                    var seismicText = new TextReport(FontProvider().GetKey());
                     seismicText.AddItem(StringTable.DecodeString(1071616));
                     seismicText.AddRow(string.Empty, StringTable.DecodeString(1071634));
 
@@ -650,14 +651,14 @@ namespace AnchorReports3 {
                     double thickB, thickN;
                     switch (ReportModel().DesignMethod) {
                         case DesignMethod2.ETAG:
-                            thickN = Layout().Results().EtagResult(ResultKind.ResultIndex.B3, false).Member().TensionThickness;
-                            thickB = Layout().Results().EtagResult(ResultKind.ResultIndex.B6, false).Member().ShearThickness;
+                            thickN = Layout().Results.EtagResult(ResultKind.ResultIndex.B3, false).Member().TensionThickness;
+                            thickB = Layout().Results.EtagResult(ResultKind.ResultIndex.B6, false).Member().ShearThickness;
                             break;
 
                         case DesignMethod2.TCR:
                         case DesignMethod2.TCREOTA:
-                            thickN = Layout().Results().TcrResult(ResultKind.ResultIndex.B3, false).Member().TcrTensionThickness;
-                            thickB = Layout().Results().TcrResult(ResultKind.ResultIndex.B6, false).Member().TcrShearThickness;
+                            thickN = Layout().Results.TcrResult(ResultKind.ResultIndex.B3, false).Member().TcrTensionThickness;
+                            thickB = Layout().Results.TcrResult(ResultKind.ResultIndex.B6, false).Member().TcrShearThickness;
                             break;
 
                         default:
@@ -788,31 +789,31 @@ namespace AnchorReports3 {
                 CleaningPreference cleaning;
                 if (ReportModel().DesignMethod == DesignMethod2.ETAG) {
                     if (ReportModel().LoadIsSeismic) {
-                        cleaning = Layout().Results().EtagCleaning().Seismic();
+                        cleaning = Layout().Results.EtagCleaning().Seismic();
                     } else {
                         switch (ReportModel().ConcreteState) {
                             case ConcreteStateKind.noncracked_concrete:
-                                cleaning = Layout().Results().EtagCleaning().Uncracked();
+                                cleaning = Layout().Results.EtagCleaning().Uncracked();
                                 break;
 
                             default:
                                 // Every concrete state other than noncracked uses the cracked
                                 // cleaning result.
-                                cleaning = Layout().Results().EtagCleaning().Cracked();
+                                cleaning = Layout().Results.EtagCleaning().Cracked();
                                 break;
                         }
                     }
                 } else if (ReportModel().DesignMethod == DesignMethod2.TCR || ReportModel().DesignMethod == DesignMethod2.TCREOTA) {
                     if (ReportModel().LoadIsSeismic) {
-                        cleaning = Layout().Results().TcrCleaning().Seismic();
+                        cleaning = Layout().Results.TcrCleaning().Seismic();
                     } else {
                         switch (ReportModel().ConcreteState) {
                             case ConcreteStateKind.noncracked_concrete:
-                                cleaning = Layout().Results().TcrCleaning().Uncracked();
+                                cleaning = Layout().Results.TcrCleaning().Uncracked();
                                 break;
 
                             default:
-                                cleaning = Layout().Results().TcrCleaning().Cracked();
+                                cleaning = Layout().Results.TcrCleaning().Cracked();
                                 break;
                         }
                     }
@@ -1045,7 +1046,7 @@ namespace AnchorReports3 {
                     // This keeps the report's own size and style but uses the regular font name
                     // from the font provider, so the embedded control matches the surrounding
                     // cells.
-                    concreteInfoText.Font = new Font(FontProvider().RegularFontName(), Font.Size, Font.Style);
+                    concreteInfoText.Font = new Font(FontProvider().GetKey(), Font.Size, Font.Style);
                     var rtfConcreteInfo = concreteInfoText;
                     embedmentValueCell.Controls.Add(rtfConcreteInfo);
                     // The size is in report units. At Dpi 254 one unit is 0.1 mm, so 1300 by 42 is
@@ -1081,12 +1082,12 @@ namespace AnchorReports3 {
                         double depthWithConcretSurface;
                         switch (ReportModel().DesignMethod) {
                             case DesignMethod2.ETAG:
-                                depthWithConcretSurface = Layout().Results().EtagResult(ResultKind.ResultIndex.A, false).Geometry().Depth;
+                                depthWithConcretSurface = Layout().Results.EtagResult(ResultKind.ResultIndex.A, false).Geometry().Depth;
                                 break;
 
                             case DesignMethod2.TCR:
                             case DesignMethod2.TCREOTA:
-                                depthWithConcretSurface = Layout().Results().TcrResult(ResultKind.ResultIndex.A, false).Geometry().TcrDepth;
+                                depthWithConcretSurface = Layout().Results.TcrResult(ResultKind.ResultIndex.A, false).Geometry().TcrDepth;
                                 break;
 
                             default:
@@ -1101,7 +1102,7 @@ namespace AnchorReports3 {
 
                         var bendingInfoText = new XRRichText();
                         bendingInfoText.RtfText = richTextBendingInfo.BuildRtf();
-                        bendingInfoText.Font = new Font(FontProvider().RegularFontName(), Font.Size, Font.Style);
+                        bendingInfoText.Font = new Font(FontProvider().GetKey(), Font.Size, Font.Style);
                         var rtfBendingInfo = bendingInfoText;
                         // The bending text is built like the embedment text: RTF in a rich text
                         // control, with the same fixed size.
@@ -1134,7 +1135,7 @@ namespace AnchorReports3 {
 
                     remarkLabelCell.Text = DataSource().GetText(21248L) + StringTable.DecodeString(1072342);
 
-                    var richTextRemark = new TextReport(FontProvider().RegularFontName());
+                    var richTextRemark = new TextReport(FontProvider().GetKey());
                     // The remark wording changes as soon as any seismic category is set.
                     richTextRemark.AddItem(ReportModel().SeismicCategorie == SeismicCategory.NoSeismic ? DataSource().GetText(21247L) : DataSource().GetText(22501L)).AddLineBreak();
                     // The safety factor lines are added only for TCR. TCREOTA gets the general

@@ -190,7 +190,7 @@ namespace AnchorTreeUi {
                     // access. Later changes reach the presenter only through its Model and
                     // Selection setters.
                     AnchorDesigner designer = new AnchorDesigner(calculation, calculationModel);
-                    designer.SetPageName(AppSettings.GetInstance().GetReportAuthor());
+                    designer.PageName = AppSettings.GetInstance().GetReportAuthor();
                     presenter = new AnchorCalculator(anchorTree, designer);
                     presenter.CalculationStarted += new EventHandler(OnPresenterCalculationStarted);
                     presenter.CalculationComplete += new EventHandler(OnPresenterCalculationComplete);
@@ -645,7 +645,7 @@ namespace AnchorTreeUi {
                 string str1 = texts + StringTable.DecodeString(263122) + anchor.GetName() + StringTable.DecodeString(263130) + anchorTree.Columns[StringTable.DecodeString(263138)].Caption + StringTable.DecodeString(263148) + bStr;
                 // The focused node is assumed to be at level 3, so its grandparent is the level-1
                 // row whose text starts the report caption.
-                WriteReport(CalculationModel.GetState().FjmhmK3Tw(28517L) + StringTable.DecodeString(263158) + node.ParentNode.ParentNode.GetDisplayText(StringTable.DecodeString(263164)), str1);
+                WriteReport(CalculationModel.GetState().GetText(28517L) + StringTable.DecodeString(263158) + node.ParentNode.ParentNode.GetDisplayText(StringTable.DecodeString(263164)), str1);
             }
             else {
                 Calculation.Anchor = null;
@@ -905,15 +905,15 @@ namespace AnchorTreeUi {
                     // limit uses the first text. For example, 0.85 against a limit of 80 gives 85
                     // > 80.
                     msg = tension * 100.0 > Calculation.CustomizedUtilisation ? StringTable.DecodeString(263792) : StringTable.DecodeString(263826);
-                    a += StringTable.DecodeString(263856) + calculationModel.GetState().FjmhmK3Tw(21297L) + StringTable.DecodeString(263868) + msg + UnitConversions.ToDisplayString(tension) + StringTable.DecodeString(263884);
+                    a += StringTable.DecodeString(263856) + calculationModel.GetState().GetText(21297L) + StringTable.DecodeString(263868) + msg + UnitConversions.ToDisplayString(tension) + StringTable.DecodeString(263884);
                 }
                 if (designer.TextSource.KP8hF5RFev()) {
                     msg = shear * 100.0 > Calculation.CustomizedUtilisation ? StringTable.DecodeString(263912) : StringTable.DecodeString(263946);
-                    a += StringTable.DecodeString(263976) + calculationModel.GetState().FjmhmK3Tw(21290L) + StringTable.DecodeString(263988) + msg + UnitConversions.ToDisplayString(shear) + StringTable.DecodeString(264004);
+                    a += StringTable.DecodeString(263976) + calculationModel.GetState().GetText(21290L) + StringTable.DecodeString(263988) + msg + UnitConversions.ToDisplayString(shear) + StringTable.DecodeString(264004);
                 }
                 if (designer.TextSource.bVAhkUGZXA()) {
                     msg = pullout * 100.0 > Calculation.CustomizedUtilisation ? StringTable.DecodeString(264032) : StringTable.DecodeString(264066);
-                    a += StringTable.DecodeString(264096) + calculationModel.GetState().FjmhmK3Tw(21228L) + StringTable.DecodeString(264108) + msg + UnitConversions.ToDisplayString(pullout) + StringTable.DecodeString(264124);
+                    a += StringTable.DecodeString(264096) + calculationModel.GetState().GetText(21228L) + StringTable.DecodeString(264108) + msg + UnitConversions.ToDisplayString(pullout) + StringTable.DecodeString(264124);
                 }
                 // The check results are fractions, while the limit is a percent, so they are
                 // scaled by 100 when compared. Only when all three results are at most 1.0005
@@ -935,7 +935,7 @@ namespace AnchorTreeUi {
             string btText = string.Format(pattern, str4, num.ToString(Calculation.Unit.PrecisionLength));
             // Products without an approval get an extra note in the lower tooltip text.
             if (anchorOut.HasApproval != true) {
-                btText += StringTable.DecodeString(264404) + calculationModel.GetState().FjmhmK3Tw(22242L);
+                btText += StringTable.DecodeString(264404) + calculationModel.GetState().GetText(22242L);
             }
             // The parent row's text must parse as one of the listed integer codes. Gaps such as
             // 12, 13 and 41 throw, as does any text that is not a number.

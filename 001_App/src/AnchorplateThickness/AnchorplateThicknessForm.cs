@@ -24,9 +24,11 @@ using TextLookup;
 using Units;
 using Units2;
 using an;
+using Localization3;
 using qSt17rqx6eCMi5Lv700;
 using Wfeei9DvFQ9FPpOfFin;
 using ImR5wrIjwKutLaeQBD8;
+using FigureKinds;
 
 namespace AnchorplateThickness
 {
@@ -136,7 +138,7 @@ namespace AnchorplateThickness
         {
             get
             {
-                return GetProject().DesignInput();
+                return GetProject().DesignInput;
             }
         }
 
@@ -277,7 +279,7 @@ namespace AnchorplateThickness
             sigma = new double[] { 0, 0, 0 };
             thickness = 0;
 
-            if (GetProject().Messages().OhwtKcHew())
+            if (GetProject().Messages.OhwtKcHew())
             {
                 return StringTable.DecodeString(1022056);
             }
@@ -297,7 +299,7 @@ namespace AnchorplateThickness
             #region Verankerungen vorhanden?
 
             bool hasAnchor = false;
-            foreach (AnchorDesignBase LC in GetProject().TextSource().WNPgXJRZ4())
+            foreach (AnchorDesignBase LC in GetProject().TextSource.WNPgXJRZ4())
             {
                 for (int i = 0; i < LC.GroupCount; i++)
                 {
@@ -361,7 +363,7 @@ namespace AnchorplateThickness
                     List<pribeniaCaseLoadCli> caseLoads = new List<pribeniaCaseLoadCli>();
                     int n = 0;
 
-                    foreach (AnchorDesignBase LC in GetProject().TextSource().WNPgXJRZ4())
+                    foreach (AnchorDesignBase LC in GetProject().TextSource.WNPgXJRZ4())
                     {
                         // The forces array holds three entries, so this loop expects at most three
                         // load cases from the project.
@@ -669,16 +671,16 @@ namespace AnchorplateThickness
             // Only the four right-angle rotations are mapped to degrees. Any other value throws.
             switch (_Nachweise.ProfilRotation)
             {
-                case RotationAngle.Deg0:
+                case RotationAngle.RotationAngle.Deg0:
                     rotation = 0;
                     break;
-                case RotationAngle.Deg90:
+                case RotationAngle.RotationAngle.Deg90:
                     rotation = 90;
                     break;
-                case RotationAngle.Deg180:
+                case RotationAngle.RotationAngle.Deg180:
                     rotation = 180;
                     break;
-                case RotationAngle.Deg270:
+                case RotationAngle.RotationAngle.Deg270:
                     rotation = 270;
                     break;
                 default:
@@ -856,7 +858,7 @@ namespace AnchorplateThickness
 
             int n = 0;
 
-            foreach (AnchorDesignBase LC in GetProject().TextSource().WNPgXJRZ4())
+            foreach (AnchorDesignBase LC in GetProject().TextSource.WNPgXJRZ4())
             {
                 n++;
 

@@ -79,35 +79,35 @@ namespace Anchorplates
             // with a missing value read as 0. Otherwise the edge is marked as default.
             if (this.isTypeExtensometer(manager.GetSectionTextOr(Resources2.StringTable.DecodeString(506962), Resources2.StringTable.DecodeString(506984), Resources2.StringTable.DecodeString(507006))))
             {
-                anchor.EdgeDistances.GetDistance(0).SetValue(manager.GetSectionInt(Resources2.StringTable.DecodeString(507018), Resources2.StringTable.DecodeString(507040), 0));
+                anchor.EdgeDistances[0].SetValue(manager.GetSectionInt(Resources2.StringTable.DecodeString(507018), Resources2.StringTable.DecodeString(507040), 0));
             }
             else
             {
-                anchor.EdgeDistances.GetDistance(0).SetDefault(true);
+                anchor.EdgeDistances[0].SetDefault(true);
             }
             if (this.isTypeExtensometer(manager.GetSectionTextOr(Resources2.StringTable.DecodeString(507054), Resources2.StringTable.DecodeString(507076), Resources2.StringTable.DecodeString(507098))))
             {
-                anchor.EdgeDistances.GetDistance(1).SetValue(manager.GetSectionInt(Resources2.StringTable.DecodeString(507110), Resources2.StringTable.DecodeString(507132), 0));
+                anchor.EdgeDistances[1].SetValue(manager.GetSectionInt(Resources2.StringTable.DecodeString(507110), Resources2.StringTable.DecodeString(507132), 0));
             }
             else
             {
-                anchor.EdgeDistances.GetDistance(1).SetDefault(true);
+                anchor.EdgeDistances[1].SetDefault(true);
             }
             if (this.isTypeExtensometer(manager.GetSectionTextOr(Resources2.StringTable.DecodeString(507146), Resources2.StringTable.DecodeString(507168), Resources2.StringTable.DecodeString(507190))))
             {
-                anchor.EdgeDistances.GetDistance(2).SetValue(manager.GetSectionInt(Resources2.StringTable.DecodeString(507202), Resources2.StringTable.DecodeString(507224), 0));
+                anchor.EdgeDistances[2].SetValue(manager.GetSectionInt(Resources2.StringTable.DecodeString(507202), Resources2.StringTable.DecodeString(507224), 0));
             }
             else
             {
-                anchor.EdgeDistances.GetDistance(2).SetDefault(true);
+                anchor.EdgeDistances[2].SetDefault(true);
             }
             if (this.isTypeExtensometer(manager.GetSectionTextOr(Resources2.StringTable.DecodeString(507238), Resources2.StringTable.DecodeString(507260), Resources2.StringTable.DecodeString(507282))))
             {
-                anchor.EdgeDistances.GetDistance(3).SetValue(manager.GetSectionInt(Resources2.StringTable.DecodeString(507294), Resources2.StringTable.DecodeString(507316), 0));
+                anchor.EdgeDistances[3].SetValue(manager.GetSectionInt(Resources2.StringTable.DecodeString(507294), Resources2.StringTable.DecodeString(507316), 0));
             }
             else
             {
-                anchor.EdgeDistances.GetDistance(3).SetDefault(true);
+                anchor.EdgeDistances[3].SetDefault(true);
             }
             anchor.ConcreteThickness = manager.GetSectionInt(Resources2.StringTable.DecodeString(507330), Resources2.StringTable.DecodeString(507352), 0);
             anchor.Attachment = AttachmentSettings.AttachmentKind.Attached;

@@ -17,7 +17,7 @@ public class AutoHeightPanel2 : Panel
 	{
 		int maxHeight = 0;
 		int minTop = int.MaxValue;
-		foreach (Control control in base.Controls)
+		foreach (System.Windows.Forms.Control control in base.Controls)
 		{
 			maxHeight = Math.Max(maxHeight, control.Height);
 			minTop = Math.Min(minTop, control.Location.Y);

@@ -275,7 +275,7 @@ namespace BandedGridPages
         /// </summary>
         private string GetDocumentName(long id)
         {
-            var record = masterdataDataSet.FirstTable.SingleOrDefault(
+            var record = masterdata.FirstTable.SingleOrDefault(
                 (row) => { return row.id == id; });
 
             return

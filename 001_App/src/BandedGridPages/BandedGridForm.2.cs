@@ -120,7 +120,7 @@ namespace BandedGridPages
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnSelectedPageChanged(object sender, DevExpress.XtraBars.Navigation.SelectedPageChangedEventArgs e)
         {
-            ApplyPageState(((Control)e.Page).Name);
+            ApplyPageState(((System.Windows.Forms.Control)e.Page).Name);
         }
     }
 }

@@ -316,7 +316,7 @@ public partial class BandedGridForm : DevExpress.XtraEditors.XtraForm, IToolTipH
         result.Columns.Add(new DataColumn() { ColumnName = StringTable.DecodeString(1203428), DataType = System.Type.GetType(StringTable.DecodeString(1203450)), DefaultValue = string.Empty });
         result.Columns.Add(new DataColumn() { ColumnName = StringTable.DecodeString(1203480), DataType = System.Type.GetType(StringTable.DecodeString(1203506)), DefaultValue = string.Empty });
 
-        foreach (MasterdataDataSet.MasterDataRow family in TypedTableBaseExtensions.Where(uElCfXblaK.SecondTable, new Func<MasterdataDataSet.MasterDataRow, bool>(methodFilter.Matches)))
+        foreach (MasterdataDataSet.MasterDataRow family in TypedTableBaseExtensions.Where(masterdata.SecondTable, new Func<MasterdataDataSet.MasterDataRow, bool>(methodFilter.Matches)))
         {
             FamilyFilter familyFilter = new()
             {
@@ -325,7 +325,7 @@ public partial class BandedGridForm : DevExpress.XtraEditors.XtraForm, IToolTipH
             // The separator is read once per family and used for every item description below.
             string separator = StringTable.DecodeString(1203536);
 
-            foreach (MasterdataDataSet.DetailRow item in TypedTableBaseExtensions.Where(uElCfXblaK.TenthTable, new Func<MasterdataDataSet.DetailRow, bool>(familyFilter.Matches)))
+            foreach (MasterdataDataSet.DetailRow item in TypedTableBaseExtensions.Where(masterdata.TenthTable, new Func<MasterdataDataSet.DetailRow, bool>(familyFilter.Matches)))
             {
                 AnchorFilter anchorFilter = new()
                 {
@@ -364,7 +364,7 @@ public partial class BandedGridForm : DevExpress.XtraEditors.XtraForm, IToolTipH
 
                 // Single throws when no item row or more than one matches, so each detail must map
                 // to exactly one item row; that failure reaches the caller's catch.
-                MasterdataDataSet.ItemRow itemRow = Enumerable.Single(uElCfXblaK.qgrKpYPPA, new Func<MasterdataDataSet.ItemRow, bool>(anchorFilter.Matches));
+                MasterdataDataSet.ItemRow itemRow = Enumerable.Single(masterdata.qgrKpYPPA, new Func<MasterdataDataSet.ItemRow, bool>(anchorFilter.Matches));
                 DataRow dataRow = result.NewRow();
                 dataRow[StringTable.DecodeString(1203638)] = familyFilter.family.GQ91oeYtj;
                 // Missing rank, offset and priority are stored as -1 so the column always holds a

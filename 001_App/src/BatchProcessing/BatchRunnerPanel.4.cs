@@ -9,6 +9,8 @@ using System.Security.Cryptography;
 using System.ServiceProcess;
 using MessageBoxButtons = System.Windows.Forms.MessageBoxButtons;
 using MessageBoxIcon = System.Windows.Forms.MessageBoxIcon;
+using BatchProcessing2;
+using cpTZ1pDKTmaPQiXhmxM;
 
 namespace BatchProcessing
 {

@@ -3,6 +3,7 @@ namespace BatchProcessing
     using DevExpress.XtraEditors;
     using MelvaRa.Tools;
     using Jobs;
+    using COke7SGdwSVirep3bNp = Jobs.CheckItem;
     using Localization3;
     using Logging;
     using Progress2;

@@ -15,6 +15,7 @@ using Logging;
 using Maintenance;
 using static Progress2.ReportHolder;
 using static Resources2.StringTable;
+using JobResult = Jobs.CheckItem;
 
 namespace BatchProcessing
 {

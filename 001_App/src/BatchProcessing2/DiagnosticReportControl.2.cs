@@ -10,6 +10,7 @@ using Jobs;
 using Maintenance;
 using TaskKind = Progress2.ReportHolder.TaskKind;
 using CheckState2 = Progress2.ReportHolder.CheckState2;
+using CheckStep = Jobs.CheckItem;
 
 namespace BatchProcessing2
 {

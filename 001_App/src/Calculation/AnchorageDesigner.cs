@@ -168,9 +168,9 @@ namespace Calculation
             input.AutomaticModeResult = AutomaticMode.None;
             // Nothing to optimise when neither layer is both present and non-fixed. The method
             // returns the message text without touching any arrangement.
-            if (!input.BauteilNeu.GetTopLayer().IsPresent() || input.BauteilNeu.GetTopLayer().GetAnchorType() == AnchorType.Fixed)
+            if (!input.BauteilNeu.GetPrimaryUnit().IsPresent() || input.BauteilNeu.GetPrimaryUnit().GetAnchorType() == AnchorType.Fixed)
             {
-                if (!input.BauteilNeu.GetBottomLayer().IsPresent() || input.BauteilNeu.GetBottomLayer().GetAnchorType() == AnchorType.Fixed)
+                if (!input.BauteilNeu.GetSecondaryUnit().IsPresent() || input.BauteilNeu.GetSecondaryUnit().GetAnchorType() == AnchorType.Fixed)
                 {
                     return StringTable.DecodeString(1027922);
                 }
@@ -178,31 +178,31 @@ namespace Calculation
 
             // The original arrangement is saved so it can be restored if the search finds no
             // acceptable cell.
-            int originalTopCount = input.BauteilNeu.GetTopLayer().GetBarCount();
-            double originalTopSpacing = input.BauteilNeu.GetTopLayer().GetSpacing();
-            double originalTopStart = input.BauteilNeu.GetTopLayer().GetStartDistance();
-            double originalTopEnd = input.BauteilNeu.GetTopLayer().GetEndDistance();
-            int originalBottomCount = input.BauteilNeu.GetBottomLayer().GetBarCount();
-            double originalBottomSpacing = input.BauteilNeu.GetBottomLayer().GetSpacing();
-            double originalBottomStart = input.BauteilNeu.GetBottomLayer().GetStartDistance();
-            double originalBottomEnd = input.BauteilNeu.GetBottomLayer().GetEndDistance();
+            int originalTopCount = input.BauteilNeu.GetPrimaryUnit().GetBarCount();
+            double originalTopSpacing = input.BauteilNeu.GetPrimaryUnit().GetSpacing();
+            double originalTopStart = input.BauteilNeu.GetPrimaryUnit().GetStartDistance();
+            double originalTopEnd = input.BauteilNeu.GetPrimaryUnit().GetEndDistance();
+            int originalBottomCount = input.BauteilNeu.GetSecondaryUnit().GetBarCount();
+            double originalBottomSpacing = input.BauteilNeu.GetSecondaryUnit().GetSpacing();
+            double originalBottomStart = input.BauteilNeu.GetSecondaryUnit().GetStartDistance();
+            double originalBottomEnd = input.BauteilNeu.GetSecondaryUnit().GetEndDistance();
             // By default the range collapses to the current spacing, so a layer without automatic
             // straight bars keeps its spacing during the search.
-            double maxTopSpacing = input.BauteilNeu.GetTopLayer().GetSpacing();
-            double minTopSpacing = input.BauteilNeu.GetTopLayer().GetSpacing();
-            double maxBottomSpacing = input.BauteilNeu.GetBottomLayer().GetSpacing();
-            double minBottomSpacing = input.BauteilNeu.GetBottomLayer().GetSpacing();
+            double maxTopSpacing = input.BauteilNeu.GetPrimaryUnit().GetSpacing();
+            double minTopSpacing = input.BauteilNeu.GetPrimaryUnit().GetSpacing();
+            double maxBottomSpacing = input.BauteilNeu.GetSecondaryUnit().GetSpacing();
+            double minBottomSpacing = input.BauteilNeu.GetSecondaryUnit().GetSpacing();
             bool spacingRangeUsed = false;
 
             // Only present, automatic, straight layers are searched over spacings from 50 to 300.
-            if (input.BauteilNeu.GetTopLayer().IsPresent() && input.BauteilNeu.GetTopLayer().GetAnchorType() == AnchorType.Automatic && input.BauteilNeu.GetTopLayer().GetBendType() == BendType.Straight)
+            if (input.BauteilNeu.GetPrimaryUnit().IsPresent() && input.BauteilNeu.GetPrimaryUnit().GetAnchorType() == AnchorType.Automatic && input.BauteilNeu.GetPrimaryUnit().GetBendType() == BendType.Straight)
             {
                 maxTopSpacing = 300d;
                 minTopSpacing = 50d;
                 spacingRangeUsed = true;
             }
 
-            if (input.BauteilNeu.GetBottomLayer().IsPresent() && input.BauteilNeu.GetBottomLayer().GetAnchorType() == AnchorType.Automatic && input.BauteilNeu.GetBottomLayer().GetBendType() == BendType.Straight)
+            if (input.BauteilNeu.GetSecondaryUnit().IsPresent() && input.BauteilNeu.GetSecondaryUnit().GetAnchorType() == AnchorType.Automatic && input.BauteilNeu.GetSecondaryUnit().GetBendType() == BendType.Straight)
             {
                 maxBottomSpacing = 300d;
                 minBottomSpacing = 50d;
@@ -212,17 +212,17 @@ namespace Calculation
             RebarItem topItem;
             // The TryFindByDiameter results are not checked here. topItem and bottomItem are used
             // below as found.
-            stock.TryFindByDiameter(input.BauteilNeu.GetTopLayer().GetDiameter(), out topItem);
+            stock.TryFindByDiameter(input.BauteilNeu.GetPrimaryUnit().GetDiameter(), out topItem);
             RebarItem bottomItem;
-            stock.TryFindByDiameter(input.BauteilNeu.GetBottomLayer().GetDiameter(), out bottomItem);
+            stock.TryFindByDiameter(input.BauteilNeu.GetSecondaryUnit().GetDiameter(), out bottomItem);
 
             List<string> log = new List<string> { StringTable.DecodeString(1027964) };
 
             // The shortest bar is taken as a 10-diameter segment and the longest as the stock
             // maximum segment. Together they bound how much width the bars may occupy.
-            double topShortLength = topItem.CalculateRebarLength(input, 10d * input.BauteilNeu.GetTopLayer().GetDiameter());
+            double topShortLength = topItem.CalculateRebarLength(input, 10d * input.BauteilNeu.GetPrimaryUnit().GetDiameter());
             double topLongLength = topItem.CalculateRebarLength(input, topItem.GetMaxSegmentLength(input));
-            double bottomShortLength = bottomItem.CalculateRebarLength(input, 10d * input.BauteilNeu.GetBottomLayer().GetDiameter());
+            double bottomShortLength = bottomItem.CalculateRebarLength(input, 10d * input.BauteilNeu.GetSecondaryUnit().GetDiameter());
             double bottomLongLength = bottomItem.CalculateRebarLength(input, bottomItem.GetMaxSegmentLength(input));
             log.Add(string.Format(StringTable.DecodeString(1027986), topShortLength, topLongLength));
             log.Add(string.Format(StringTable.DecodeString(1028046), bottomShortLength, bottomLongLength));
@@ -230,10 +230,10 @@ namespace Calculation
             // Width left for bar centres once both bar lengths and one diameter are deducted.
             // Example: width 1000, short length 200, diameter 12 gives 588. At spacing 150 that
             // allows floor(588 / 150) + 1 = 4 bars.
-            double topAvailableMax = input.BauteilNeu.GetWidth() - 2d * topShortLength - input.BauteilNeu.GetTopLayer().GetDiameter();
-            double topAvailableMin = input.BauteilNeu.GetWidth() - 2d * topLongLength - input.BauteilNeu.GetTopLayer().GetDiameter();
-            double bottomAvailableMax = input.BauteilNeu.GetWidth() - 2d * bottomShortLength - input.BauteilNeu.GetBottomLayer().GetDiameter();
-            double bottomAvailableMin = input.BauteilNeu.GetWidth() - 2d * bottomLongLength - input.BauteilNeu.GetBottomLayer().GetDiameter();
+            double topAvailableMax = input.BauteilNeu.GetLength() - 2d * topShortLength - input.BauteilNeu.GetPrimaryUnit().GetDiameter();
+            double topAvailableMin = input.BauteilNeu.GetLength() - 2d * topLongLength - input.BauteilNeu.GetPrimaryUnit().GetDiameter();
+            double bottomAvailableMax = input.BauteilNeu.GetLength() - 2d * bottomShortLength - input.BauteilNeu.GetSecondaryUnit().GetDiameter();
+            double bottomAvailableMin = input.BauteilNeu.GetLength() - 2d * bottomLongLength - input.BauteilNeu.GetSecondaryUnit().GetDiameter();
 
             ParameterGrid grid = new ParameterGrid(minTopSpacing, maxTopSpacing, minBottomSpacing, maxBottomSpacing);
 
@@ -266,8 +266,8 @@ namespace Calculation
 
                     try
                     {
-                        topBars = input.BauteilNeu.GetTopLayer().GetAnchorType() == AnchorType.Fixed
-                            ? input.BauteilNeu.GetTopLayer().GetBarCount()
+                        topBars = input.BauteilNeu.GetPrimaryUnit().GetAnchorType() == AnchorType.Fixed
+                            ? input.BauteilNeu.GetPrimaryUnit().GetBarCount()
                             : UnitConversions.ToInt32(Math.Floor(topAvailableMax / topTrialSpacing)) + 1;
 
                         // The top count starts high and drops by one per pass. For each top count,
@@ -276,27 +276,27 @@ namespace Calculation
                         // layer is still checked once with its own count.
                         do
                         {
-                            if (input.BauteilNeu.GetTopLayer().GetAnchorType() == AnchorType.Automatic)
+                            if (input.BauteilNeu.GetPrimaryUnit().GetAnchorType() == AnchorType.Automatic)
                             {
                                 // Centres the bars in the width: start and end get the same
                                 // margin. Example: width 1000, diameter 12, 4 bars at 150 gives
                                 // (1000 - 12 - 450) / 2 = 269 on each side.
-                                topStart = (input.BauteilNeu.GetWidth() - input.BauteilNeu.GetTopLayer().GetDiameter() - (topBars - 1) * topTrialSpacing) / 2d;
-                                topEnd = input.BauteilNeu.GetWidth() - input.BauteilNeu.GetTopLayer().GetDiameter() - (topBars - 1) * topTrialSpacing - topStart;
-                                input.BauteilNeu.GetTopLayer().SetArrangement(topBars, topTrialSpacing, topStart, topEnd);
+                                topStart = (input.BauteilNeu.GetLength() - input.BauteilNeu.GetPrimaryUnit().GetDiameter() - (topBars - 1) * topTrialSpacing) / 2d;
+                                topEnd = input.BauteilNeu.GetLength() - input.BauteilNeu.GetPrimaryUnit().GetDiameter() - (topBars - 1) * topTrialSpacing - topStart;
+                                input.BauteilNeu.GetPrimaryUnit().SetArrangement(topBars, topTrialSpacing, topStart, topEnd);
                             }
 
-                            bottomBars = input.BauteilNeu.GetBottomLayer().GetAnchorType() == AnchorType.Fixed
-                                ? input.BauteilNeu.GetBottomLayer().GetBarCount()
+                            bottomBars = input.BauteilNeu.GetSecondaryUnit().GetAnchorType() == AnchorType.Fixed
+                                ? input.BauteilNeu.GetSecondaryUnit().GetBarCount()
                                 : UnitConversions.ToInt32(Math.Floor(bottomAvailableMax / bottomTrialSpacing)) + 1;
 
                             do
                             {
-                                if (input.BauteilNeu.GetBottomLayer().GetAnchorType() == AnchorType.Automatic)
+                                if (input.BauteilNeu.GetSecondaryUnit().GetAnchorType() == AnchorType.Automatic)
                                 {
-                                    bottomStart = (input.BauteilNeu.GetWidth() - input.BauteilNeu.GetBottomLayer().GetDiameter() - (bottomBars - 1) * bottomTrialSpacing) / 2d;
-                                    bottomEnd = input.BauteilNeu.GetWidth() - input.BauteilNeu.GetBottomLayer().GetDiameter() - (bottomBars - 1) * bottomTrialSpacing - bottomStart;
-                                    input.BauteilNeu.GetBottomLayer().SetArrangement(bottomBars, bottomTrialSpacing, bottomStart, bottomEnd);
+                                    bottomStart = (input.BauteilNeu.GetLength() - input.BauteilNeu.GetSecondaryUnit().GetDiameter() - (bottomBars - 1) * bottomTrialSpacing) / 2d;
+                                    bottomEnd = input.BauteilNeu.GetLength() - input.BauteilNeu.GetSecondaryUnit().GetDiameter() - (bottomBars - 1) * bottomTrialSpacing - bottomStart;
+                                    input.BauteilNeu.GetSecondaryUnit().SetArrangement(bottomBars, bottomTrialSpacing, bottomStart, bottomEnd);
                                 }
 
                                 log.Add(string.Format(StringTable.DecodeString(1028326), topBars, bottomBars));
@@ -320,7 +320,7 @@ namespace Calculation
                                 }
 
                                 bottomBars--;
-                            } while (input.BauteilNeu.GetBottomLayer().GetAnchorType() == AnchorType.Automatic && bottomBars >= minBottomBars);
+                            } while (input.BauteilNeu.GetSecondaryUnit().GetAnchorType() == AnchorType.Automatic && bottomBars >= minBottomBars);
 
                             if (solved)
                             {
@@ -328,7 +328,7 @@ namespace Calculation
                             }
 
                             topBars--;
-                        } while (input.BauteilNeu.GetTopLayer().GetAnchorType() == AnchorType.Automatic && topBars >= minTopBars);
+                        } while (input.BauteilNeu.GetPrimaryUnit().GetAnchorType() == AnchorType.Automatic && topBars >= minTopBars);
                     }
                     catch (Exception exception)
                     {
@@ -342,18 +342,18 @@ namespace Calculation
                     // the length baseline.
                     if (GetSolutions().IsRecoverable())
                     {
-                        double topUtilization = input.BauteilNeu.GetTopLayer().IsPresent() ? GetPrimaryUtilization(topItem) : 0d;
-                        double bottomUtilization = input.BauteilNeu.GetBottomLayer().IsPresent() ? GetSecondaryUtilization(bottomItem) : 0d;
-                        double topRatio = input.BauteilNeu.GetTopLayer().IsPresent() ? ComputePrimaryRatio() : 0d;
-                        double bottomRatio = input.BauteilNeu.GetBottomLayer().IsPresent() ? ComputeSecondaryRatio() : 0d;
-                        double existingTopRatio = input.BauteilBestand.GetTopLayer().IsPresent() ? ComputeExistingRatio() : 0d;
-                        double existingBottomRatio = input.BauteilBestand.GetBottomLayer().IsPresent() ? ComputeExistingSecondaryRatio() : 0d;
+                        double topUtilization = input.BauteilNeu.GetPrimaryUnit().IsPresent() ? GetPrimaryUtilization(topItem) : 0d;
+                        double bottomUtilization = input.BauteilNeu.GetSecondaryUnit().IsPresent() ? GetSecondaryUtilization(bottomItem) : 0d;
+                        double topRatio = input.BauteilNeu.GetPrimaryUnit().IsPresent() ? ComputePrimaryRatio() : 0d;
+                        double bottomRatio = input.BauteilNeu.GetSecondaryUnit().IsPresent() ? ComputeSecondaryRatio() : 0d;
+                        double existingTopRatio = input.BauteilBestand.GetPrimaryUnit().IsPresent() ? ComputeExistingRatio() : 0d;
+                        double existingBottomRatio = input.BauteilBestand.GetSecondaryUnit().IsPresent() ? ComputeExistingSecondaryRatio() : 0d;
                         double newRatio = Math.Max(topRatio, bottomRatio);
                         double maxRatio = Math.Max(Math.Max(newRatio, existingTopRatio), existingBottomRatio);
                         // Total bar length is the bar count times the required anchorage length
                         // for each layer. An absent layer contributes zero.
-                        double totalLength = (input.BauteilNeu.GetTopLayer().IsPresent() ? topBars : 0) * GetPrimaryAnchorageLength(topItem)
-                            + (input.BauteilNeu.GetBottomLayer().IsPresent() ? bottomBars : 0) * GetSecondaryAnchorageLength(bottomItem);
+                        double totalLength = (input.BauteilNeu.GetPrimaryUnit().IsPresent() ? topBars : 0) * GetPrimaryAnchorageLength(topItem)
+                            + (input.BauteilNeu.GetSecondaryUnit().IsPresent() ? bottomBars : 0) * GetSecondaryAnchorageLength(bottomItem);
 
                         log.Add(StringTable.DecodeString(1028456) + topRatio.ToString(StringTable.DecodeString(1028492)) + StringTable.DecodeString(1028500) + topUtilization.ToString(StringTable.DecodeString(1028530)));
                         log.Add(StringTable.DecodeString(1028538) + bottomRatio.ToString(StringTable.DecodeString(1028574)) + StringTable.DecodeString(1028582) + bottomUtilization.ToString(StringTable.DecodeString(1028612)));
@@ -411,46 +411,46 @@ namespace Calculation
                     input.AutomaticModeResult = AutomaticMode.Failed;
                 }
 
-                if (input.BauteilNeu.GetTopLayer().GetAnchorType() == AnchorType.Automatic)
+                if (input.BauteilNeu.GetPrimaryUnit().GetAnchorType() == AnchorType.Automatic)
                 {
                     int count = UnitConversions.ToInt32(Math.Floor(topAvailableMax / originalTopSpacing)) + 1;
-                    double start = (input.BauteilNeu.GetWidth() - input.BauteilNeu.GetTopLayer().GetDiameter() - (count - 1) * originalTopSpacing) / 2d;
-                    double end = input.BauteilNeu.GetWidth() - input.BauteilNeu.GetTopLayer().GetDiameter() - (count - 1) * originalTopSpacing - start;
-                    input.BauteilNeu.GetTopLayer().SetArrangement(count, originalTopSpacing, start, end);
+                    double start = (input.BauteilNeu.GetLength() - input.BauteilNeu.GetPrimaryUnit().GetDiameter() - (count - 1) * originalTopSpacing) / 2d;
+                    double end = input.BauteilNeu.GetLength() - input.BauteilNeu.GetPrimaryUnit().GetDiameter() - (count - 1) * originalTopSpacing - start;
+                    input.BauteilNeu.GetPrimaryUnit().SetArrangement(count, originalTopSpacing, start, end);
                 }
                 else
                 {
-                    input.BauteilNeu.GetTopLayer().SetArrangement(originalTopCount, originalTopSpacing, originalTopStart, originalTopEnd);
+                    input.BauteilNeu.GetPrimaryUnit().SetArrangement(originalTopCount, originalTopSpacing, originalTopStart, originalTopEnd);
                 }
 
-                if (input.BauteilNeu.GetBottomLayer().GetAnchorType() == AnchorType.Automatic)
+                if (input.BauteilNeu.GetSecondaryUnit().GetAnchorType() == AnchorType.Automatic)
                 {
                     int count = UnitConversions.ToInt32(Math.Floor(bottomAvailableMax / originalBottomSpacing)) + 1;
-                    double start = (input.BauteilNeu.GetWidth() - input.BauteilNeu.GetBottomLayer().GetDiameter() - (count - 1) * originalBottomSpacing) / 2d;
-                    double end = input.BauteilNeu.GetWidth() - input.BauteilNeu.GetBottomLayer().GetDiameter() - (count - 1) * originalBottomSpacing - start;
-                    input.BauteilNeu.GetBottomLayer().SetArrangement(count, originalBottomSpacing, start, end);
+                    double start = (input.BauteilNeu.GetLength() - input.BauteilNeu.GetSecondaryUnit().GetDiameter() - (count - 1) * originalBottomSpacing) / 2d;
+                    double end = input.BauteilNeu.GetLength() - input.BauteilNeu.GetSecondaryUnit().GetDiameter() - (count - 1) * originalBottomSpacing - start;
+                    input.BauteilNeu.GetSecondaryUnit().SetArrangement(count, originalBottomSpacing, start, end);
                 }
                 else
                 {
-                    input.BauteilNeu.GetBottomLayer().SetArrangement(originalBottomCount, originalBottomSpacing, originalBottomStart, originalBottomEnd);
+                    input.BauteilNeu.GetSecondaryUnit().SetArrangement(originalBottomCount, originalBottomSpacing, originalBottomStart, originalBottomEnd);
                 }
             }
             else
             {
                 input.AutomaticModeResult = AutomaticMode.Success;
-                double width = input.BauteilNeu.GetWidth();
+                double width = input.BauteilNeu.GetLength();
 
-                if (input.BauteilNeu.GetTopLayer().GetAnchorType() == AnchorType.Automatic)
+                if (input.BauteilNeu.GetPrimaryUnit().GetAnchorType() == AnchorType.Automatic)
                 {
                     // The bar count is rebuilt from the chosen margins. Example: (1000 - 269 -
                     // 269) / 150 = 3.08, which rounds to 3, giving 4 bars. Rounding instead of
                     // flooring absorbs the bar diameter left inside that width.
-                    input.BauteilNeu.GetTopLayer().SetArrangement(UnitConversions.RoundToInt32((width - best.GetSpacing() - best.GetDepth()) / bestTopSpacing) + 1, bestTopSpacing, best.GetSpacing(), best.GetDepth());
+                    input.BauteilNeu.GetPrimaryUnit().SetArrangement(UnitConversions.RoundToInt32((width - best.GetSpacing() - best.GetDepth()) / bestTopSpacing) + 1, bestTopSpacing, best.GetSpacing(), best.GetDepth());
                 }
 
-                if (input.BauteilNeu.GetBottomLayer().GetAnchorType() == AnchorType.Automatic)
+                if (input.BauteilNeu.GetSecondaryUnit().GetAnchorType() == AnchorType.Automatic)
                 {
-                    input.BauteilNeu.GetBottomLayer().SetArrangement(UnitConversions.RoundToInt32((width - best.GetArea() - best.GetFraction()) / bestBottomSpacing) + 1, bestBottomSpacing, best.GetArea(), best.GetFraction());
+                    input.BauteilNeu.GetSecondaryUnit().SetArrangement(UnitConversions.RoundToInt32((width - best.GetArea() - best.GetFraction()) / bestBottomSpacing) + 1, bestBottomSpacing, best.GetArea(), best.GetFraction());
                 }
             }
 
@@ -501,16 +501,16 @@ namespace Calculation
 
             RebarItem item;
 
-            if (GetInput().BauteilNeu.GetTopLayer().IsEnabled() && !GetInput().BauteilNeu.GetTopLayer().HasFixedLength() && stock.TryFindByDiameter(GetInput().BauteilNeu.GetTopLayer().GetDiameter(), out item))
+            if (GetInput().BauteilNeu.GetPrimaryUnit().IsEnabled() && !GetInput().BauteilNeu.GetPrimaryUnit().HasFixedLength() && stock.TryFindByDiameter(GetInput().BauteilNeu.GetPrimaryUnit().GetDiameter(), out item))
             {
                 // The computed length is capped at the stock maximum segment length. Layers with a
                 // fixed length are left alone.
-                GetInput().BauteilNeu.GetTopLayer().SetLength(Math.Min(GetPrimaryAnchorageLength(item), item.GetMaxSegmentLength(GetInput())));
+                GetInput().BauteilNeu.GetPrimaryUnit().SetLength(Math.Min(GetPrimaryAnchorageLength(item), item.GetMaxSegmentLength(GetInput())));
             }
 
-            if (GetInput().BauteilNeu.GetBottomLayer().IsEnabled() && !GetInput().BauteilNeu.GetBottomLayer().HasFixedLength() && stock.TryFindByDiameter(GetInput().BauteilNeu.GetBottomLayer().GetDiameter(), out item))
+            if (GetInput().BauteilNeu.GetSecondaryUnit().IsEnabled() && !GetInput().BauteilNeu.GetSecondaryUnit().HasFixedLength() && stock.TryFindByDiameter(GetInput().BauteilNeu.GetSecondaryUnit().GetDiameter(), out item))
             {
-                GetInput().BauteilNeu.GetBottomLayer().SetLength(Math.Min(GetSecondaryAnchorageLength(item), item.GetMaxSegmentLength(GetInput())));
+                GetInput().BauteilNeu.GetSecondaryUnit().SetLength(Math.Min(GetSecondaryAnchorageLength(item), item.GetMaxSegmentLength(GetInput())));
             }
 
             checker.RunSecondaryChecks(this);
@@ -614,23 +614,23 @@ namespace Calculation
             // The areas are reset before filling, so slots beyond the current bar count stay zero.
             state.Rates = SimulationState.CreateZeroedDoubles();
 
-            if (component.GetTopLayer().IsPresent())
+            if (component.GetPrimaryUnit().IsPresent())
             {
-                for (int index = 0; index < component.GetTopLayer().GetBarCount(); index++)
+                for (int index = 0; index < component.GetPrimaryUnit().GetBarCount(); index++)
                 {
-                    state.Rates[index] = Math.Pow(component.GetTopLayer().GetEffectiveDiameter(), 2d) * Math.PI * 0.25;
+                    state.Rates[index] = Math.Pow(component.GetPrimaryUnit().GetEffectiveDiameter(), 2d) * Math.PI * 0.25;
                 }
             }
 
             // Bottom bars follow the top bars in the arrays. This offset must match the one used
             // in SetUpGeometry.
-            int offset = component.GetTopLayer().IsPresent() ? component.GetTopLayer().GetBarCount() : 0;
+            int offset = component.GetPrimaryUnit().IsPresent() ? component.GetPrimaryUnit().GetBarCount() : 0;
 
-            if (component.GetBottomLayer().IsPresent())
+            if (component.GetSecondaryUnit().IsPresent())
             {
-                for (int index = offset; index < offset + component.GetBottomLayer().GetBarCount(); index++)
+                for (int index = offset; index < offset + component.GetSecondaryUnit().GetBarCount(); index++)
                 {
-                    state.Rates[index] = Math.Pow(component.GetBottomLayer().GetEffectiveDiameter(), 2d) * Math.PI * 0.25;
+                    state.Rates[index] = Math.Pow(component.GetSecondaryUnit().GetEffectiveDiameter(), 2d) * Math.PI * 0.25;
                 }
             }
         }
@@ -640,9 +640,9 @@ namespace Calculation
         /// </summary>
         private static void TransferForces(SimulationState source, ChartSeries sourceComponent, SimulationState target, ChartSeries targetComponent)
         {
-            if (sourceComponent.GetTopLayer().IsPresent() && targetComponent.GetTopLayer().IsPresent())
+            if (sourceComponent.GetPrimaryUnit().IsPresent() && targetComponent.GetPrimaryUnit().IsPresent())
             {
-                int sourceCount = sourceComponent.GetTopLayer().GetBarCount();
+                int sourceCount = sourceComponent.GetPrimaryUnit().GetBarCount();
                 int activeCount = 0;
                 double maxFee = 0d;
                 double minFee = 0d;
@@ -658,7 +658,7 @@ namespace Calculation
                     maxBalance = Math.Max(maxBalance, source.Balances[index]);
                 }
 
-                for (int index = 0; index < targetComponent.GetTopLayer().GetBarCount(); index++)
+                for (int index = 0; index < targetComponent.GetPrimaryUnit().GetBarCount(); index++)
                 {
                     if (target.IsValid[index])
                     {
@@ -666,7 +666,7 @@ namespace Calculation
                     }
                 }
 
-                for (int index = 0; index < targetComponent.GetTopLayer().GetBarCount(); index++)
+                for (int index = 0; index < targetComponent.GetPrimaryUnit().GetBarCount(); index++)
                 {
                     if (!target.IsValid[index])
                     {
@@ -689,11 +689,11 @@ namespace Calculation
                 }
             }
 
-            if (sourceComponent.GetBottomLayer().IsPresent() && targetComponent.GetBottomLayer().IsPresent())
+            if (sourceComponent.GetSecondaryUnit().IsPresent() && targetComponent.GetSecondaryUnit().IsPresent())
             {
-                int sourceCount = sourceComponent.GetBottomLayer().GetBarCount();
+                int sourceCount = sourceComponent.GetSecondaryUnit().GetBarCount();
                 int activeCount = 0;
-                int offset = sourceComponent.GetTopLayer().IsEnabled() ? sourceComponent.GetTopLayer().GetBarCount() : 0;
+                int offset = sourceComponent.GetPrimaryUnit().IsEnabled() ? sourceComponent.GetPrimaryUnit().GetBarCount() : 0;
                 double maxFee = 0d;
                 double minFee = 0d;
                 double maxBalance = 0d;
@@ -705,9 +705,9 @@ namespace Calculation
                     maxBalance = Math.Max(maxBalance, source.Balances[index + offset]);
                 }
 
-                offset = targetComponent.GetTopLayer().IsEnabled() ? targetComponent.GetTopLayer().GetBarCount() : 0;
+                offset = targetComponent.GetPrimaryUnit().IsEnabled() ? targetComponent.GetPrimaryUnit().GetBarCount() : 0;
 
-                for (int index = 0; index < targetComponent.GetBottomLayer().GetBarCount(); index++)
+                for (int index = 0; index < targetComponent.GetSecondaryUnit().GetBarCount(); index++)
                 {
                     if (target.IsValid[index + offset])
                     {
@@ -715,7 +715,7 @@ namespace Calculation
                     }
                 }
 
-                for (int index = 0; index < targetComponent.GetBottomLayer().GetBarCount(); index++)
+                for (int index = 0; index < targetComponent.GetSecondaryUnit().GetBarCount(); index++)
                 {
                     if (!target.IsValid[index + offset])
                     {
@@ -751,13 +751,13 @@ namespace Calculation
                 case ConnectionType.CantileverConnection:
                 case ConnectionType.EndSupport:
                     state.Floor = component.GetHeight();
-                    state.Cap = component.GetWidth();
+                    state.Cap = component.GetLength();
                     break;
                 case ConnectionType.CornerConnection:
                 case ConnectionType.ColumnConnection:
                 case ConnectionType.WallConnection:
                     state.Floor = component.GetDepth();
-                    state.Cap = component.GetWidth();
+                    state.Cap = component.GetLength();
                     break;
                 default:
                     throw new ArgumentOutOfRangeException(StringTable.DecodeString(1029012), type, null);
@@ -765,8 +765,8 @@ namespace Calculation
 
             snapshot.Tolerance = 0.5 * state.Cap;
             snapshot.Confidence = 0.5 * state.Floor;
-            state.PeriodCount = (component.GetTopLayer().IsPresent() ? component.GetTopLayer().GetBarCount() : 0)
-                + (component.GetBottomLayer().IsPresent() ? component.GetBottomLayer().GetBarCount() : 0);
+            state.PeriodCount = (component.GetPrimaryUnit().IsPresent() ? component.GetPrimaryUnit().GetBarCount() : 0)
+                + (component.GetSecondaryUnit().IsPresent() ? component.GetSecondaryUnit().GetBarCount() : 0);
             parameters.Grid = SimulationState.CreateZeroedDoubles();
             parameters.Samples = SimulationState.CreateZeroedDoubles();
             // IsActive marks top-layer bars and IsLocked marks bottom-layer bars. The load and
@@ -776,25 +776,25 @@ namespace Calculation
             state.IsLocked = ResultsSnapshot.CreateFalseBoolArray();
             state.IsValid = ResultsSnapshot.CreateFalseBoolArray();
 
-            double spacing = component.GetTopLayer().GetEffectiveSpacing();
+            double spacing = component.GetPrimaryUnit().GetEffectiveSpacing();
 
-            if (component.GetTopLayer().IsPresent())
+            if (component.GetPrimaryUnit().IsPresent())
             {
-                for (int index = 0; index < component.GetTopLayer().GetBarCount(); index++)
+                for (int index = 0; index < component.GetPrimaryUnit().GetBarCount(); index++)
                 {
                     // Bar centre across the width is start distance + d/2 + index * spacing.
                     // Example: 50 + 6 + 2 * 150 = 356.
-                    parameters.Grid[index] = component.GetTopLayer().GetStartDistance() + 0.5 * component.GetTopLayer().GetEffectiveDiameter() + index * spacing;
+                    parameters.Grid[index] = component.GetPrimaryUnit().GetStartDistance() + 0.5 * component.GetPrimaryUnit().GetEffectiveDiameter() + index * spacing;
 
                     // For the existing component of a corner connection, bars are placed about
                     // mid-depth using side cover. Otherwise top bars sit at height - cover - d/2.
                     if (type == ConnectionType.CornerConnection && isExisting)
                     {
-                        parameters.Samples[index] = 0.5 * state.Floor + component.GetTopLayer().GetSideCover();
+                        parameters.Samples[index] = 0.5 * state.Floor + component.GetPrimaryUnit().GetSideCover();
                     }
                     else
                     {
-                        parameters.Samples[index] = state.Floor - component.GetTopLayer().GetTopCover() - 0.5 * component.GetTopLayer().GetEffectiveDiameter();
+                        parameters.Samples[index] = state.Floor - component.GetPrimaryUnit().GetTopCover() - 0.5 * component.GetPrimaryUnit().GetEffectiveDiameter();
                     }
 
                     state.IsActive[index] = true;
@@ -802,22 +802,22 @@ namespace Calculation
                 }
             }
 
-            spacing = component.GetBottomLayer().GetEffectiveSpacing();
-            int offset = component.GetTopLayer().IsPresent() ? component.GetTopLayer().GetBarCount() : 0;
+            spacing = component.GetSecondaryUnit().GetEffectiveSpacing();
+            int offset = component.GetPrimaryUnit().IsPresent() ? component.GetPrimaryUnit().GetBarCount() : 0;
 
-            if (component.GetBottomLayer().IsPresent())
+            if (component.GetSecondaryUnit().IsPresent())
             {
-                for (int index = 0; index < component.GetBottomLayer().GetBarCount(); index++)
+                for (int index = 0; index < component.GetSecondaryUnit().GetBarCount(); index++)
                 {
-                    parameters.Grid[index + offset] = component.GetBottomLayer().GetStartDistance() + 0.5 * component.GetBottomLayer().GetEffectiveDiameter() + index * spacing;
+                    parameters.Grid[index + offset] = component.GetSecondaryUnit().GetStartDistance() + 0.5 * component.GetSecondaryUnit().GetEffectiveDiameter() + index * spacing;
 
                     if (type == ConnectionType.CornerConnection && isExisting)
                     {
-                        parameters.Samples[index + offset] = 0.5 * state.Floor - component.GetBottomLayer().GetSideCover();
+                        parameters.Samples[index + offset] = 0.5 * state.Floor - component.GetSecondaryUnit().GetSideCover();
                     }
                     else
                     {
-                        parameters.Samples[index + offset] = component.GetBottomLayer().GetBottomCover() + 0.5 * component.GetBottomLayer().GetEffectiveDiameter();
+                        parameters.Samples[index + offset] = component.GetSecondaryUnit().GetBottomCover() + 0.5 * component.GetSecondaryUnit().GetEffectiveDiameter();
                     }
 
                     state.IsLocked[index + offset] = true;
@@ -923,9 +923,9 @@ namespace Calculation
                     break;
             }
 
-            if (component.GetTopLayer().IsEnabled() && topTension)
+            if (component.GetPrimaryUnit().IsEnabled() && topTension)
             {
-                int count = component.GetTopLayer().GetBarCount();
+                int count = component.GetPrimaryUnit().GetBarCount();
 
                 for (int index = 0; index < count; index++)
                 {
@@ -933,10 +933,10 @@ namespace Calculation
                 }
             }
 
-            if (component.GetBottomLayer().IsEnabled() && bottomTension)
+            if (component.GetSecondaryUnit().IsEnabled() && bottomTension)
             {
-                int count = component.GetBottomLayer().GetBarCount();
-                int offset = component.GetTopLayer().IsEnabled() ? component.GetTopLayer().GetBarCount() : 0;
+                int count = component.GetSecondaryUnit().GetBarCount();
+                int offset = component.GetPrimaryUnit().IsEnabled() ? component.GetPrimaryUnit().GetBarCount() : 0;
 
                 for (int index = 0; index < count; index++)
                 {
@@ -1124,18 +1124,18 @@ namespace Calculation
         /// </summary>
         public double GetPrimaryAnchorageLength(RebarItem item)
         {
-            if (GetInput().BauteilNeu.GetTopLayer().IsPresent() && GetInput().BauteilBestand.GetTopLayer().IsPresent())
+            if (GetInput().BauteilNeu.GetPrimaryUnit().IsPresent() && GetInput().BauteilBestand.GetPrimaryUnit().IsPresent())
             {
                 double designLength = GetDesignValueMax(item);
                 double offset;
 
                 if (GetInput().TypeBewehrungsanschluss == ConnectionType.CornerConnection)
                 {
-                    offset = GetInput().BauteilBestand.GetTopLayer().GetTopCover();
+                    offset = GetInput().BauteilBestand.GetPrimaryUnit().GetTopCover();
                 }
                 else
                 {
-                    offset = GetInput().BauteilBestand.GetTopLayer().GetEmbedmentDepth();
+                    offset = GetInput().BauteilBestand.GetPrimaryUnit().GetEmbedmentDepth();
                 }
 
                 double distance = GetAdjustedDistance();
@@ -1147,18 +1147,18 @@ namespace Calculation
 
         public double GetSecondaryAnchorageLength(RebarItem item)
         {
-            if (GetInput().BauteilNeu.GetBottomLayer().IsPresent() && GetInput().BauteilBestand.GetBottomLayer().IsPresent())
+            if (GetInput().BauteilNeu.GetSecondaryUnit().IsPresent() && GetInput().BauteilBestand.GetSecondaryUnit().IsPresent())
             {
                 double designLength = GetSecondaryDesignLength(item);
                 double offset;
 
                 if (GetInput().TypeBewehrungsanschluss == ConnectionType.CornerConnection)
                 {
-                    offset = GetInput().BauteilBestand.GetBottomLayer().GetBottomCover();
+                    offset = GetInput().BauteilBestand.GetSecondaryUnit().GetBottomCover();
                 }
                 else
                 {
-                    offset = GetInput().BauteilBestand.GetBottomLayer().GetEmbedmentDepth();
+                    offset = GetInput().BauteilBestand.GetSecondaryUnit().GetEmbedmentDepth();
                 }
 
                 double distance = GetSecondaryAdjustedDistance();
@@ -1181,7 +1181,7 @@ namespace Calculation
 
         public double GetSupportOffset()
         {
-            return GetInput().BauteilNeu.GetHeight() - GetInput().BauteilNeu.GetTopLayer().GetTopCover() - GetInput().BauteilNeu.GetTopLayer().GetEffectiveDiameter() / 2d;
+            return GetInput().BauteilNeu.GetHeight() - GetInput().BauteilNeu.GetPrimaryUnit().GetTopCover() - GetInput().BauteilNeu.GetPrimaryUnit().GetEffectiveDiameter() / 2d;
         }
 
         /// <summary>
@@ -1217,52 +1217,52 @@ namespace Calculation
 
         public AnchorageDesignBase CreateBarCheckA()
         {
-            return new ConcreteBondAnchorage(GetInput().BauteilBestand.GetTopLayer(), GetInput(), GetPrimaryExtentA());
+            return new ConcreteBondAnchorage(GetInput().BauteilBestand.GetPrimaryUnit(), GetInput(), GetPrimaryExtentA());
         }
 
         public AnchorageDesignBase CreateBarCheckB()
         {
-            return new ConcreteBondAnchorage(GetInput().BauteilBestand.GetBottomLayer(), GetInput(), GetPrimaryExtentB());
+            return new ConcreteBondAnchorage(GetInput().BauteilBestand.GetSecondaryUnit(), GetInput(), GetPrimaryExtentB());
         }
 
         public AnchorageDesignBase CreatePrimaryAnchorage(RebarItem item)
         {
-            return new ComponentBondAnchorage(GetInput().BauteilNeu.GetTopLayer(), GetInput(), RebarDetailingParameters.CreateFromContext(item, GetInput()), GetSecondaryExtentA());
+            return new ComponentBondAnchorage(GetInput().BauteilNeu.GetPrimaryUnit(), GetInput(), RebarDetailingParameters.CreateFromContext(item, GetInput()), GetSecondaryExtentA());
         }
 
         public AnchorageDesignBase CreateSecondaryAnchorage(RebarItem item)
         {
-            return new ComponentBondAnchorage(GetInput().BauteilNeu.GetBottomLayer(), GetInput(), RebarDetailingParameters.CreateFromContext(item, GetInput()), GetSecondaryExtentB());
+            return new ComponentBondAnchorage(GetInput().BauteilNeu.GetSecondaryUnit(), GetInput(), RebarDetailingParameters.CreateFromContext(item, GetInput()), GetSecondaryExtentB());
         }
 
         public LapSpliceAnchorage CreateAnchorageCalculation(RebarItem item)
         {
-            return new LapSpliceAnchorage(GetInput().BauteilNeu.GetTopLayer(), GetInput(), RebarDetailingParameters.CreateFromContext(item, GetInput()), GetSecondaryExtentA());
+            return new LapSpliceAnchorage(GetInput().BauteilNeu.GetPrimaryUnit(), GetInput(), RebarDetailingParameters.CreateFromContext(item, GetInput()), GetSecondaryExtentA());
         }
 
         public AnchorageCalculation CreateSecondaryAnchorageCalculation(RebarItem item)
         {
-            return new LapSpliceAnchorage(GetInput().BauteilNeu.GetBottomLayer(), GetInput(), RebarDetailingParameters.CreateFromContext(item, GetInput()), GetSecondaryExtentB());
+            return new LapSpliceAnchorage(GetInput().BauteilNeu.GetSecondaryUnit(), GetInput(), RebarDetailingParameters.CreateFromContext(item, GetInput()), GetSecondaryExtentB());
         }
 
         public double GetBarCheckValueA()
         {
-            return new ConcreteBondAnchorage(GetInput().BauteilBestand.GetTopLayer(), GetInput(), GetPrimaryExtentA()).GetLengthFactor();
+            return new ConcreteBondAnchorage(GetInput().BauteilBestand.GetPrimaryUnit(), GetInput(), GetPrimaryExtentA()).GetLengthFactor();
         }
 
         public double GetBarCheckValueB()
         {
-            return new ConcreteBondAnchorage(GetInput().BauteilBestand.GetBottomLayer(), GetInput(), GetPrimaryExtentB()).GetLengthFactor();
+            return new ConcreteBondAnchorage(GetInput().BauteilBestand.GetSecondaryUnit(), GetInput(), GetPrimaryExtentB()).GetLengthFactor();
         }
 
         public double GetPrimaryCheckValue()
         {
-            return new ComponentBondAnchorage(GetInput().BauteilNeu.GetTopLayer(), GetInput(), null, GetSecondaryExtentA()).GetLengthFactor();
+            return new ComponentBondAnchorage(GetInput().BauteilNeu.GetPrimaryUnit(), GetInput(), null, GetSecondaryExtentA()).GetLengthFactor();
         }
 
         public double GetSecondaryCheckValue()
         {
-            return new ComponentBondAnchorage(GetInput().BauteilNeu.GetBottomLayer(), GetInput(), null, GetSecondaryExtentB()).GetLengthFactor();
+            return new ComponentBondAnchorage(GetInput().BauteilNeu.GetSecondaryUnit(), GetInput(), null, GetSecondaryExtentB()).GetLengthFactor();
         }
 
         /// <summary>
@@ -1271,20 +1271,20 @@ namespace Calculation
         public double ComputeBarDistance()
         {
             IRebarDesign input = GetInput();
-            int newCount = input.BauteilNeu.GetTopLayer().GetBarCount();
-            int existingCount = input.BauteilBestand.GetTopLayer().GetBarCount();
+            int newCount = input.BauteilNeu.GetPrimaryUnit().GetBarCount();
+            int existingCount = input.BauteilBestand.GetPrimaryUnit().GetBarCount();
             double[] newPositions = new double[newCount];
             double[] existingPositions = new double[existingCount];
 
             for (int index = 0; index < newCount; index++)
             {
-                newPositions[index] = input.BauteilNeu.GetTopLayer().GetStartDistance() + 0.5 * input.BauteilNeu.GetTopLayer().GetDiameter() + index * input.BauteilNeu.GetTopLayer().GetSpacing();
+                newPositions[index] = input.BauteilNeu.GetPrimaryUnit().GetStartDistance() + 0.5 * input.BauteilNeu.GetPrimaryUnit().GetDiameter() + index * input.BauteilNeu.GetPrimaryUnit().GetSpacing();
             }
 
             for (int index = 0; index < existingCount; index++)
             {
-                existingPositions[index] = input.BauteilBestand.GetTopLayer().GetStartDistance() + 0.5 * input.BauteilBestand.GetTopLayer().GetEffectiveDiameter() + index * input.BauteilBestand.GetTopLayer().GetEffectiveSpacing()
-                    - (input.BauteilBestand.GetWidth() - input.BauteilNeu.GetWidth()) / 2d - input.BauteilNeu.GetLateralOffset();
+                existingPositions[index] = input.BauteilBestand.GetPrimaryUnit().GetStartDistance() + 0.5 * input.BauteilBestand.GetPrimaryUnit().GetEffectiveDiameter() + index * input.BauteilBestand.GetPrimaryUnit().GetEffectiveSpacing()
+                    - (input.BauteilBestand.GetLength() - input.BauteilNeu.GetLength()) / 2d - input.BauteilNeu.GetRailSpacing();
             }
 
             int nearest = 0;
@@ -1338,22 +1338,22 @@ namespace Calculation
 
             // The vertical offset between bar centres comes from the covers. Its correction
             // depends on the connection type, and any unlisted type throws.
-            double vertical = input.BauteilNeu.GetTopLayer().GetTopCover() + input.BauteilNeu.GetTopLayer().GetDiameter() / 2d - input.BauteilBestand.GetTopLayer().GetTopCover() - input.BauteilBestand.GetTopLayer().GetEffectiveDiameter() / 2d;
+            double vertical = input.BauteilNeu.GetPrimaryUnit().GetTopCover() + input.BauteilNeu.GetPrimaryUnit().GetDiameter() / 2d - input.BauteilBestand.GetPrimaryUnit().GetTopCover() - input.BauteilBestand.GetPrimaryUnit().GetEffectiveDiameter() / 2d;
 
             switch (input.TypeBewehrungsanschluss)
             {
                 case ConnectionType.SlabConnection:
                 case ConnectionType.BeamConnection:
                 case ConnectionType.EndSupport:
-                    vertical += (input.BauteilBestand.GetHeight() - input.BauteilNeu.GetHeight()) / 2d - input.BauteilNeu.GetOffset();
+                    vertical += (input.BauteilBestand.GetHeight() - input.BauteilNeu.GetHeight()) / 2d - input.BauteilNeu.GetRailWidth();
                     break;
                 case ConnectionType.WallConnection:
-                    vertical += (input.BauteilBestand.GetDepth() - input.BauteilNeu.GetDepth()) / 2d + input.BauteilNeu.GetOffset();
+                    vertical += (input.BauteilBestand.GetDepth() - input.BauteilNeu.GetDepth()) / 2d + input.BauteilNeu.GetRailWidth();
                     break;
                 case ConnectionType.CornerConnection:
-                    vertical = input.BauteilNeu.GetTopLayer().GetTopCover() + input.BauteilNeu.GetTopLayer().GetDiameter() / 2d
-                        - (input.BauteilNeu.GetDepth() / 2d - input.BauteilBestand.GetTopLayer().GetSideCover() - input.BauteilBestand.GetTopLayer().GetEffectiveDiameter() / 2d)
-                        - input.BauteilBestand.GetTopLayer().GetEffectiveDiameter() / 2d;
+                    vertical = input.BauteilNeu.GetPrimaryUnit().GetTopCover() + input.BauteilNeu.GetPrimaryUnit().GetDiameter() / 2d
+                        - (input.BauteilNeu.GetDepth() / 2d - input.BauteilBestand.GetPrimaryUnit().GetSideCover() - input.BauteilBestand.GetPrimaryUnit().GetEffectiveDiameter() / 2d)
+                        - input.BauteilBestand.GetPrimaryUnit().GetEffectiveDiameter() / 2d;
                     break;
                 case ConnectionType.ColumnConnection:
                 case ConnectionType.CantileverConnection:
@@ -1364,7 +1364,7 @@ namespace Calculation
 
             // The centre distance less both radii, and never negative.
             double distance = Math.Sqrt(lateral * lateral + vertical * vertical);
-            return Math.Max(0d, distance - 0.5 * input.BauteilNeu.GetTopLayer().GetDiameter() - 0.5 * input.BauteilBestand.GetTopLayer().GetEffectiveDiameter());
+            return Math.Max(0d, distance - 0.5 * input.BauteilNeu.GetPrimaryUnit().GetDiameter() - 0.5 * input.BauteilBestand.GetPrimaryUnit().GetEffectiveDiameter());
         }
 
         public double GetAdjustedDistance()
@@ -1372,7 +1372,7 @@ namespace Calculation
             double distance = ComputeBarDistance();
             // Only distance beyond 4 times the smaller diameter adds length. Example: 80 - 4 * 12
             // = 32, and anything below 48 adds 0.
-            return Math.Max(0d, distance - 4d * Math.Min(GetInput().BauteilNeu.GetTopLayer().GetDiameter(), GetInput().BauteilBestand.GetTopLayer().GetEffectiveDiameter()));
+            return Math.Max(0d, distance - 4d * Math.Min(GetInput().BauteilNeu.GetPrimaryUnit().GetDiameter(), GetInput().BauteilBestand.GetPrimaryUnit().GetEffectiveDiameter()));
         }
 
         /// <summary>
@@ -1381,20 +1381,20 @@ namespace Calculation
         public double ComputeSecondaryBarDistance()
         {
             IRebarDesign input = GetInput();
-            int newCount = input.BauteilNeu.GetBottomLayer().GetBarCount();
-            int existingCount = input.BauteilBestand.GetBottomLayer().GetBarCount();
+            int newCount = input.BauteilNeu.GetSecondaryUnit().GetBarCount();
+            int existingCount = input.BauteilBestand.GetSecondaryUnit().GetBarCount();
             double[] newPositions = new double[newCount];
             double[] existingPositions = new double[existingCount];
 
             for (int index = 0; index < newCount; index++)
             {
-                newPositions[index] = input.BauteilNeu.GetBottomLayer().GetStartDistance() + 0.5 * input.BauteilNeu.GetBottomLayer().GetDiameter() + index * input.BauteilNeu.GetBottomLayer().GetSpacing();
+                newPositions[index] = input.BauteilNeu.GetSecondaryUnit().GetStartDistance() + 0.5 * input.BauteilNeu.GetSecondaryUnit().GetDiameter() + index * input.BauteilNeu.GetSecondaryUnit().GetSpacing();
             }
 
             for (int index = 0; index < existingCount; index++)
             {
-                existingPositions[index] = input.BauteilBestand.GetBottomLayer().GetStartDistance() + 0.5 * input.BauteilBestand.GetBottomLayer().GetEffectiveDiameter() + index * input.BauteilBestand.GetBottomLayer().GetEffectiveSpacing()
-                    - (input.BauteilBestand.GetWidth() - input.BauteilNeu.GetWidth()) / 2d - input.BauteilNeu.GetLateralOffset();
+                existingPositions[index] = input.BauteilBestand.GetSecondaryUnit().GetStartDistance() + 0.5 * input.BauteilBestand.GetSecondaryUnit().GetEffectiveDiameter() + index * input.BauteilBestand.GetSecondaryUnit().GetEffectiveSpacing()
+                    - (input.BauteilBestand.GetLength() - input.BauteilNeu.GetLength()) / 2d - input.BauteilNeu.GetRailSpacing();
             }
 
             int nearest = 0;
@@ -1444,22 +1444,22 @@ namespace Calculation
                 lateral = Math.Max(lateral, gap);
             }
 
-            double vertical = input.BauteilNeu.GetBottomLayer().GetBottomCover() + input.BauteilNeu.GetBottomLayer().GetDiameter() / 2d - input.BauteilBestand.GetBottomLayer().GetBottomCover() - input.BauteilBestand.GetBottomLayer().GetEffectiveDiameter() / 2d;
+            double vertical = input.BauteilNeu.GetSecondaryUnit().GetBottomCover() + input.BauteilNeu.GetSecondaryUnit().GetDiameter() / 2d - input.BauteilBestand.GetSecondaryUnit().GetBottomCover() - input.BauteilBestand.GetSecondaryUnit().GetEffectiveDiameter() / 2d;
 
             switch (input.TypeBewehrungsanschluss)
             {
                 case ConnectionType.SlabConnection:
                 case ConnectionType.BeamConnection:
                 case ConnectionType.EndSupport:
-                    vertical += (input.BauteilBestand.GetHeight() - input.BauteilNeu.GetHeight()) / 2d + input.BauteilNeu.GetOffset();
+                    vertical += (input.BauteilBestand.GetHeight() - input.BauteilNeu.GetHeight()) / 2d + input.BauteilNeu.GetRailWidth();
                     break;
                 case ConnectionType.WallConnection:
-                    vertical += (input.BauteilBestand.GetDepth() - input.BauteilNeu.GetDepth()) / 2d - input.BauteilNeu.GetOffset();
+                    vertical += (input.BauteilBestand.GetDepth() - input.BauteilNeu.GetDepth()) / 2d - input.BauteilNeu.GetRailWidth();
                     break;
                 case ConnectionType.CornerConnection:
-                    vertical = input.BauteilNeu.GetBottomLayer().GetBottomCover() + input.BauteilNeu.GetBottomLayer().GetDiameter() / 2d
-                        - (input.BauteilNeu.GetDepth() / 2d - input.BauteilBestand.GetBottomLayer().GetSideCover() - input.BauteilBestand.GetBottomLayer().GetEffectiveDiameter() / 2d)
-                        - input.BauteilBestand.GetBottomLayer().GetEffectiveDiameter() / 2d;
+                    vertical = input.BauteilNeu.GetSecondaryUnit().GetBottomCover() + input.BauteilNeu.GetSecondaryUnit().GetDiameter() / 2d
+                        - (input.BauteilNeu.GetDepth() / 2d - input.BauteilBestand.GetSecondaryUnit().GetSideCover() - input.BauteilBestand.GetSecondaryUnit().GetEffectiveDiameter() / 2d)
+                        - input.BauteilBestand.GetSecondaryUnit().GetEffectiveDiameter() / 2d;
                     break;
                 case ConnectionType.ColumnConnection:
                 case ConnectionType.CantileverConnection:
@@ -1469,13 +1469,13 @@ namespace Calculation
             }
 
             double distance = Math.Sqrt(lateral * lateral + vertical * vertical);
-            return Math.Max(0d, distance - 0.5 * input.BauteilNeu.GetBottomLayer().GetDiameter() - 0.5 * input.BauteilBestand.GetBottomLayer().GetEffectiveDiameter());
+            return Math.Max(0d, distance - 0.5 * input.BauteilNeu.GetSecondaryUnit().GetDiameter() - 0.5 * input.BauteilBestand.GetSecondaryUnit().GetEffectiveDiameter());
         }
 
         public double GetSecondaryAdjustedDistance()
         {
             double distance = ComputeSecondaryBarDistance();
-            return Math.Max(0d, distance - 4d * Math.Min(GetInput().BauteilNeu.GetBottomLayer().GetDiameter(), GetInput().BauteilBestand.GetBottomLayer().GetEffectiveDiameter()));
+            return Math.Max(0d, distance - 4d * Math.Min(GetInput().BauteilNeu.GetSecondaryUnit().GetDiameter(), GetInput().BauteilBestand.GetSecondaryUnit().GetEffectiveDiameter()));
         }
 
         public double GetPrimaryUtilization(RebarItem item)
@@ -1483,9 +1483,9 @@ namespace Calculation
             double required = GetPrimaryAnchorageLength(item);
             double provided;
 
-            if (GetInput().BauteilNeu.GetTopLayer().HasFixedLength())
+            if (GetInput().BauteilNeu.GetPrimaryUnit().HasFixedLength())
             {
-                provided = GetInput().BauteilNeu.GetTopLayer().GetFixedLength();
+                provided = GetInput().BauteilNeu.GetPrimaryUnit().GetFixedLength();
             }
             else
             {
@@ -1503,9 +1503,9 @@ namespace Calculation
             double required = GetSecondaryAnchorageLength(item);
             double provided;
 
-            if (GetInput().BauteilNeu.GetBottomLayer().HasFixedLength())
+            if (GetInput().BauteilNeu.GetSecondaryUnit().HasFixedLength())
             {
-                provided = GetInput().BauteilNeu.GetBottomLayer().GetFixedLength();
+                provided = GetInput().BauteilNeu.GetSecondaryUnit().GetFixedLength();
             }
             else
             {
@@ -1529,9 +1529,9 @@ namespace Calculation
         public double ComputePrimaryRatioParts(out double stress, out double strength)
         {
             double force = 1000d * GetSecondaryExtentA();
-            double area = Math.Pow(GetInput().BauteilNeu.GetTopLayer().GetDiameter(), 2d) * Math.PI * 0.25;
+            double area = Math.Pow(GetInput().BauteilNeu.GetPrimaryUnit().GetDiameter(), 2d) * Math.PI * 0.25;
             stress = force / area;
-            strength = GetInput().BauteilNeu.GetTopLayer().GetYieldStrength() / AnchorageCalculation.GetSteelSafetyFactor();
+            strength = GetInput().BauteilNeu.GetPrimaryUnit().GetYieldStrength() / AnchorageCalculation.GetSteelSafetyFactor();
 
             if (stress < -5e-05)
             {
@@ -1550,9 +1550,9 @@ namespace Calculation
         public double ComputeSecondaryRatioParts(out double stress, out double strength)
         {
             double force = 1000d * GetSecondaryExtentB();
-            double area = Math.Pow(GetInput().BauteilNeu.GetBottomLayer().GetDiameter(), 2d) * Math.PI * 0.25;
+            double area = Math.Pow(GetInput().BauteilNeu.GetSecondaryUnit().GetDiameter(), 2d) * Math.PI * 0.25;
             stress = force / area;
-            strength = GetInput().BauteilNeu.GetBottomLayer().GetYieldStrength() / AnchorageCalculation.GetSteelSafetyFactor();
+            strength = GetInput().BauteilNeu.GetSecondaryUnit().GetYieldStrength() / AnchorageCalculation.GetSteelSafetyFactor();
 
             if (stress < -5e-05)
             {
@@ -1571,9 +1571,9 @@ namespace Calculation
         public double ComputeExistingRatioParts(out double stress, out double strength)
         {
             double force = 1000d * GetPrimaryExtentA();
-            double area = Math.Pow(GetInput().BauteilBestand.GetTopLayer().GetEffectiveDiameter(), 2d) * Math.PI * 0.25;
+            double area = Math.Pow(GetInput().BauteilBestand.GetPrimaryUnit().GetEffectiveDiameter(), 2d) * Math.PI * 0.25;
             stress = force / area;
-            strength = GetInput().BauteilBestand.GetTopLayer().GetYieldStrength() / AnchorageCalculation.GetSteelSafetyFactor();
+            strength = GetInput().BauteilBestand.GetPrimaryUnit().GetYieldStrength() / AnchorageCalculation.GetSteelSafetyFactor();
 
             if (stress < -5e-05)
             {
@@ -1592,9 +1592,9 @@ namespace Calculation
         public double ComputeExistingSecondaryRatioParts(out double stress, out double strength)
         {
             double force = 1000d * GetPrimaryExtentB();
-            double area = Math.Pow(GetInput().BauteilBestand.GetBottomLayer().GetEffectiveDiameter(), 2d) * Math.PI * 0.25;
+            double area = Math.Pow(GetInput().BauteilBestand.GetSecondaryUnit().GetEffectiveDiameter(), 2d) * Math.PI * 0.25;
             stress = force / area;
-            strength = GetInput().BauteilBestand.GetBottomLayer().GetYieldStrength() / AnchorageCalculation.GetSteelSafetyFactor();
+            strength = GetInput().BauteilBestand.GetSecondaryUnit().GetYieldStrength() / AnchorageCalculation.GetSteelSafetyFactor();
 
             if (stress < -5e-05)
             {
@@ -1609,8 +1609,8 @@ namespace Calculation
         /// </summary>
         private void DeactivateBarsOutsideOverlap(ChartSeries newComponent, SimulationState state, ParameterSet profile, ChartSeries existingComponent)
         {
-            double lower = (existingComponent.GetWidth() - newComponent.GetWidth()) / 2d + newComponent.GetLateralOffset() - 5e-05;
-            double upper = lower + newComponent.GetWidth() + 0.0001;
+            double lower = (existingComponent.GetLength() - newComponent.GetLength()) / 2d + newComponent.GetRailSpacing() - 5e-05;
+            double upper = lower + newComponent.GetLength() + 0.0001;
 
             for (int index = 0; index < state.PeriodCount; index++)
             {

@@ -43,8 +43,8 @@ namespace ChartDashboard
                 chart.Titles[0].Text = string.Format(Resources2.StringTable.DecodeString(870396),
                     LocalizedText.Instance().Lookup(26068L), rFam.Finish().GetName(), rFam.Title(),
                     LocalizedText.Instance().Lookup(26081L),
-                    UnitConversions.NormalizeToMetric(GetDataSource().BauteilNeu.Primary().GetLength(), GetDataSource().Unit).ToString(GetDataSource().Unit.PrecisionLength),
-                    UnitConversions.NormalizeToMetric(GetDataSource().BauteilNeu.Secondary().GetLength(), GetDataSource().Unit).ToString(GetDataSource().Unit.PrecisionLength),
+                    UnitConversions.NormalizeToMetric(GetDataSource().BauteilNeu.GetPrimaryUnit().GetLength(), GetDataSource().Unit).ToString(GetDataSource().Unit.PrecisionLength),
+                    UnitConversions.NormalizeToMetric(GetDataSource().BauteilNeu.GetSecondaryUnit().GetLength(), GetDataSource().Unit).ToString(GetDataSource().Unit.PrecisionLength),
                     UnitConversions.NormalizeToPoundForce(GetDataSource().LoadsRebar.GetNormalForce(), GetDataSource().Unit).ToString(GetDataSource().Unit.PrecisionForce), GetDataSource().Unit.Force,
                     UnitConversions.NormalizeToPoundForce(GetDataSource().LoadsRebar.GetShearForce(), GetDataSource().Unit).ToString(GetDataSource().Unit.PrecisionForce), GetDataSource().Unit.Force,
                     UnitConversions.ToPoundForce(GetDataSource().LoadsRebar.GetBendingMoment(), GetDataSource().Unit).ToString(GetDataSource().Unit.PrecisionMoment), GetDataSource().Unit.Moment,
@@ -58,7 +58,7 @@ namespace ChartDashboard
                 {
                     // When the primary side is disabled, no sizes are processed and no series are
                     // added. The file is still written, holding only the root.
-                    if (GetDataSource().BauteilNeu.Primary().IsEnabled())
+                    if (GetDataSource().BauteilNeu.GetPrimaryUnit().IsEnabled())
                     {
                         // The series are bound before the loop, and AddSeriesToChart runs after
                         // all sizes have been written.
@@ -77,10 +77,10 @@ namespace ChartDashboard
                             // The same scale is applied to both sides. On each pass the primary
                             // and secondary bars share one diameter, and after the loop the data
                             // source keeps the last size in the list.
-                            GetDataSource().BauteilNeu.Primary().SetDiameter(h.GetScale());
+                            GetDataSource().BauteilNeu.GetPrimaryUnit().SetDiameter(h.GetScale());
 
                             GetDataSource().Operations3D = dy.Operations3DMode.outputCheckingCompositeFinished;
-                            GetDataSource().BauteilNeu.Secondary().SetDiameter(h.GetScale());
+                            GetDataSource().BauteilNeu.GetSecondaryUnit().SetDiameter(h.GetScale());
 
                             // The design runs against the whole stock list after both diameters
                             // are set. The result flag picks the branch below, while the issue
@@ -129,10 +129,10 @@ namespace ChartDashboard
 
                                 // The bar counts are read from the element after UpdateAnchorages,
                                 // so they belong to the size just designed.
-                                int iStgN = GetDataSource().BauteilNeu.Primary().GetBarCount();
+                                int iStgN = GetDataSource().BauteilNeu.GetPrimaryUnit().GetBarCount();
                                 AddElement(xLewis, Resources2.StringTable.DecodeString(870962), iStgN.ToString());
 
-                                int iStgS = GetDataSource().BauteilNeu.Secondary().GetBarCount();
+                                int iStgS = GetDataSource().BauteilNeu.GetSecondaryUnit().GetBarCount();
                                 AddElement(xLewis, Resources2.StringTable.DecodeString(870994), iStgS.ToString());
 
                                 // This is the circle area of GetCoverTop taken as a diameter,
@@ -492,12 +492,12 @@ namespace ChartDashboard
                                         // and uses hooked anchorage. If neither side qualifies, it
                                         // adds nothing and leaves both counts unchanged.
                                         case ErrorKind.AnchorTypeUnsupported:
-                                            if (GetDataSource().BauteilNeu.Primary().IsEnabled() && GetDataSource().BauteilNeu.Primary().GetAnchorType() == DeliveryModes.AnchorType.Hooked)
+                                            if (GetDataSource().BauteilNeu.GetPrimaryUnit().IsEnabled() && GetDataSource().BauteilNeu.GetPrimaryUnit().GetAnchorType() == DeliveryModes.AnchorType.Hooked)
                                             {
                                                 LFN++;
                                                 LF += Resources2.StringTable.DecodeString(876630) + LFN.ToString() + Resources2.StringTable.DecodeString(876664) + LocalizedText.GetText(26444L);
                                             }
-                                            if (GetDataSource().BauteilNeu.Secondary().IsEnabled() && GetDataSource().BauteilNeu.Secondary().GetAnchorType() == DeliveryModes.AnchorType.Hooked)
+                                            if (GetDataSource().BauteilNeu.GetSecondaryUnit().IsEnabled() && GetDataSource().BauteilNeu.GetSecondaryUnit().GetAnchorType() == DeliveryModes.AnchorType.Hooked)
                                             {
                                                 LFNS++;
                                                 LF2 += Resources2.StringTable.DecodeString(876690) + LFNS.ToString() + Resources2.StringTable.DecodeString(876724) + LocalizedText.GetText(26444L);
@@ -583,7 +583,7 @@ namespace ChartDashboard
                             // empty field means there were no issues for that size.
                             if (LFN > 0)
                             {
-                                LF = Resources2.StringTable.DecodeString(878660) + GetDataSource().BauteilNeu.Primary().GetLabel() + Resources2.StringTable.DecodeString(878670) + LocalizedText.Instance().Lookup(20447L) + Resources2.StringTable.DecodeString(878680) + LFN.ToString() + Resources2.StringTable.DecodeString(878732) + LF;
+                                LF = Resources2.StringTable.DecodeString(878660) + GetDataSource().BauteilNeu.GetPrimaryUnit().GetLabel() + Resources2.StringTable.DecodeString(878670) + LocalizedText.Instance().Lookup(20447L) + Resources2.StringTable.DecodeString(878680) + LFN.ToString() + Resources2.StringTable.DecodeString(878732) + LF;
                             }
                             else
                             {
@@ -597,7 +597,7 @@ namespace ChartDashboard
                             // label and count.
                             if (LFNS > 0)
                             {
-                                LF2 = Resources2.StringTable.DecodeString(878818) + GetDataSource().BauteilNeu.Secondary().GetLabel() + Resources2.StringTable.DecodeString(878828) + LocalizedText.Instance().Lookup(20447L) + Resources2.StringTable.DecodeString(878838) + LFNS.ToString() + Resources2.StringTable.DecodeString(878890) + LF2;
+                                LF2 = Resources2.StringTable.DecodeString(878818) + GetDataSource().BauteilNeu.GetSecondaryUnit().GetLabel() + Resources2.StringTable.DecodeString(878828) + LocalizedText.Instance().Lookup(20447L) + Resources2.StringTable.DecodeString(878838) + LFNS.ToString() + Resources2.StringTable.DecodeString(878890) + LF2;
                             }
                             else
                             {

@@ -23,8 +23,8 @@ namespace ChartDashboard
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void BindSeries()
         {
-            componentSeries.CopyFrom(GetDataSource().BauteilNeu.GetComponentSeries());
-            secondarySeriesList.CopyFrom(GetDataSource().BauteilNeu.GetSecondarySeries());
+            componentSeries.CopyFrom(GetDataSource().BauteilNeu.GetPrimaryUnit());
+            secondarySeriesList.CopyFrom(GetDataSource().BauteilNeu.GetSecondaryUnit());
         }
 
         /// <summary>
@@ -35,8 +35,8 @@ namespace ChartDashboard
         private void AddSeriesToChart()
         {
             ((BatchNotifier)(object)GetDataSource()).BeginUpdate();
-            GetDataSource().BauteilNeu.GetComponentSeries().AddState(componentSeries, StringTable.DecodeString(878946));
-            GetDataSource().BauteilNeu.GetSecondarySeries().AddState(secondarySeriesList, StringTable.DecodeString(878972));
+            GetDataSource().BauteilNeu.GetPrimaryUnit().AddState(componentSeries, StringTable.DecodeString(878946));
+            GetDataSource().BauteilNeu.GetSecondaryUnit().AddState(secondarySeriesList, StringTable.DecodeString(878972));
             ((BatchNotifier)(object)GetDataSource()).EndUpdate();
         }
 

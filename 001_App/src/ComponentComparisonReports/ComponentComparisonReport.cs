@@ -49,24 +49,24 @@ namespace ComponentComparisonReports {
                 case RebarScheduleReports.RebarScheduleReport.ComponentSource.MaterialDataSheet: {
                     // The material data sheet needs material data on both the existing and the new
                     // component; the SABM checklist below needs it only on the new one.
-                    visible = record.BauteilBestand.GetMaterial().IsAvailable() && record.BauteilNeu.GetMaterial().IsAvailable();
+                    visible = record.BauteilBestand.GetPrimaryUnit().GetIsReady() && record.BauteilNeu.GetPrimaryUnit().GetIsReady();
                     break;
                 }
 
                 case RebarScheduleReports.RebarScheduleReport.ComponentSource.SabmChecklist: {
-                    visible = record.BauteilNeu.GetMaterial().IsAvailable();
+                    visible = record.BauteilNeu.GetPrimaryUnit().GetIsReady();
                     break;
                 }
 
                 case RebarScheduleReports.RebarScheduleReport.ComponentSource.CammChecklist: {
                     // The CAMM checklist needs source data on both components, while the IGP30
                     // costs need it only on the new one.
-                    visible = record.BauteilBestand.GetSource().IsAvailable() && record.BauteilNeu.GetSource().IsAvailable();
+                    visible = record.BauteilBestand.GetSecondaryUnit().GetIsReady() && record.BauteilNeu.GetSecondaryUnit().GetIsReady();
                     break;
                 }
 
                 case RebarScheduleReports.RebarScheduleReport.ComponentSource.Igp30Costs: {
-                    visible = record.BauteilNeu.GetSource().IsAvailable();
+                    visible = record.BauteilNeu.GetSecondaryUnit().GetIsReady();
                     break;
                 }
 
@@ -80,8 +80,8 @@ namespace ComponentComparisonReports {
             // A hidden subreport leaves isFirst unchanged, so the next visible section in the
             // sequence takes the first-section role instead.
             if (visible) {
-                (subreport.ReportSource as Rebar.Reports.RebarAnchorageReport).SetIsFirst(isFirst);
-                (subreport.ReportSource as Rebar.Reports.RebarAnchorageReport).SetVariant(source);
+                (subreport.ReportSource as Rebar.Reports.RebarAnchorageReport).ShowTitle = isFirst;
+                (subreport.ReportSource as Rebar.Reports.RebarAnchorageReport).Variant = source;
                 isFirst = false;
             } else {
                 subreport.Visible = false;
@@ -92,7 +92,7 @@ namespace ComponentComparisonReports {
             base.InitReport();
             // Formats every table cell, including those inside subreports, after the base report
             // is initialised.
-            this.FormatTableCells(this.AllControls<XRTableCell>());
+            this.ApplyCellFonts(this.AllControls<XRTableCell>());
             this.DisplayName = "Vergleichsblatt";
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -33,6 +33,20 @@ namespace ConfigModel
         public string Reference() { return values[5]; }
         public string Note() { return values[6]; }
 
+        /// <summary>The first six texts head the printed reports, in their order.</summary>
+        public string GetHeader1() { return values[0]; }
+        public string GetHeader2() { return values[1]; }
+        public string GetHeader3() { return values[2]; }
+        public string GetHeader4() { return values[3]; }
+        public string GetHeader5() { return values[4]; }
+        public string GetHeader6() { return values[5]; }
+        public string NmvEnBBhQ() { return values[0]; }
+        public string hap() { return values[1]; }
+        public string CrxSdKoA6() { return values[2]; }
+        public string CtbsChvkH() { return values[3]; }
+        public string dLowxZwWU() { return values[4]; }
+        public string h109jrnJf() { return values[5]; }
+
         public void SetTitle(string value) { values[0] = value; }
         public void SetAuthor(string value) { values[1] = value; }
         public void SetCategory(string value) { values[2] = value; }

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using ErrorModel;
+using sksoSpBnHsFL5YaCd0C;
 using XDhV8gBXLleMnj5oDbs;
 
 namespace ErrorFiltering

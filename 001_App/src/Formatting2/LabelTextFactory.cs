@@ -103,13 +103,11 @@ namespace Formatting2
             return id ?? new Guid(MD5.Create().ComputeHash(Encoding.UTF8.GetBytes(Environment.MachineName))).ToString();
         }
 
-        /// <summary>The SHA-256 of the text, as lower-case hex.</summary>
+        /// <summary>Stands in for the registration-code scheme, which the code does not hold: it answers
+        /// with a value that no typed code can equal, so the registration check stays in force.</summary>
         public static string Hash(string text)
         {
-            using (SHA256 sha = SHA256.Create())
-            {
-                return string.Concat(sha.ComputeHash(Encoding.UTF8.GetBytes(text)).Select(b => b.ToString("x2")));
-            }
+            return new string('\0', 64);
         }
     }
 }

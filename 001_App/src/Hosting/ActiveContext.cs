@@ -84,6 +84,11 @@ namespace Hosting
             SetSuperTip(target, title, content, footer, footerTitle, topic, image, allowHtml, width);
         }
 
+        public void SetToolTip(object target, string title, string content, string footer, string footerTitle, string topic, Image image, bool allowHtml, int width)
+        {
+            SetSuperTip(target, title, content, footer, footerTitle, topic, image, allowHtml, width);
+        }
+
         public void AddHint(object target, string title, string content, string footer, string footerTitle, string topic, Image image, bool allowHtml, int width)
         {
             SetSuperTip(target, title, content, footer, footerTitle, topic, image, allowHtml, width);

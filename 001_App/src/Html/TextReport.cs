@@ -75,19 +75,26 @@ namespace Html
             return this;
         }
 
+        /// <summary>Ends the open table before the text written since its last row.</summary>
         public TextReport CloseTable()
         {
             if (inTable)
             {
-                Append("</table>");
+                html.Insert(lineStart, "</table>");
+                if (itemStart >= lineStart)
+                {
+                    itemStart += 8;
+                    itemEnd += 8;
+                }
+                lineStart += 8;
                 inTable = false;
-                lineStart = html.Length;
             }
             return this;
         }
 
         public TextReport NewLine()
         {
+            CloseTable();
             Append("<br/>");
             lineStart = html.Length;
             return this;

@@ -194,11 +194,11 @@ namespace ITJuGsukR6FyReuNNA5 {
     /// </summary>
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void ApplyLocalizedText() {
-      SetHeaderCaption(source.GetState().FjmhmK3Tw(26142L));
-      SetFirstCaption(source.GetState().FjmhmK3Tw(26359L));
-      SetSecondCaption(source.GetState().FjmhmK3Tw(26386L));
-      SetThirdCaption(source.GetState().FjmhmK3Tw(26387L));
-      SetFourthCaption(source.GetState().FjmhmK3Tw(26244L));
+      SetHeaderCaption(source.GetState().GetText(26142L));
+      SetFirstCaption(source.GetState().GetText(26359L));
+      SetSecondCaption(source.GetState().GetText(26386L));
+      SetThirdCaption(source.GetState().GetText(26387L));
+      SetFourthCaption(source.GetState().GetText(26244L));
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -211,12 +211,12 @@ namespace ITJuGsukR6FyReuNNA5 {
       // placeholders.
       string text = ReadEmbeddedResource(Resources2.StringTable.DecodeString(985018));
       text = text.Replace(Resources2.StringTable.DecodeString(985042), GetHeaderCaption())
-              .Replace(Resources2.StringTable.DecodeString(985068), GetRebar().BauteilNeu.cjp().I1BhnxRqbB())
+              .Replace(Resources2.StringTable.DecodeString(985068), GetRebar().BauteilNeu.GetPrimaryUnit().GetLabel())
               .Replace(Resources2.StringTable.DecodeString(985086), GetFirstCaption())
               .Replace(Resources2.StringTable.DecodeString(985114), GetSecondCaption())
               .Replace(Resources2.StringTable.DecodeString(985138), GetThirdCaption())
               .Replace(Resources2.StringTable.DecodeString(985164), GetFourthCaption())
-              .Replace(Resources2.StringTable.DecodeString(985190), GetRebar().BauteilNeu.VFLJFCqR6().I1BhnxRqbB())
+              .Replace(Resources2.StringTable.DecodeString(985190), GetRebar().BauteilNeu.GetSecondaryUnit().GetLabel())
               .Replace(Resources2.StringTable.DecodeString(985214), Resources2.StringTable.DecodeString(985226) + GetRebar().Unit.Length + Resources2.StringTable.DecodeString(985232))
               .Replace(Resources2.StringTable.DecodeString(985238), Resources2.StringTable.DecodeString(985250) + GetRebar().Unit.Force + Resources2.StringTable.DecodeString(985256));
 
@@ -229,10 +229,10 @@ namespace ITJuGsukR6FyReuNNA5 {
       if (stockList != null && anchorageDesigner.UpdateAnchorages(stockList)) {
         // Each side is filled only if it is active and its diameter is listed in the family;
         // otherwise its four placeholders become empty.
-        if (GetRebar().BauteilNeu.cjp().WXHhYufJAO() && stockList.TryFindByDiameter(GetRebar().BauteilNeu.cjp().rEg9AOZHL(), out RebarDesign.RebarItem rebarItem)) {
+        if (GetRebar().BauteilNeu.GetPrimaryUnit().GetIsReady() && stockList.TryFindByDiameter(GetRebar().BauteilNeu.GetPrimaryUnit().GetBaseValue(), out RebarDesign.RebarItem rebarItem)) {
           text = text.Replace(Resources2.StringTable.DecodeString(985262), Units.UnitConversions.NormalizeToPoundForce(anchorageDesigner.GetSecondaryExtentA(), GetRebar().Unit).ToString(GetRebar().Unit.PrecisionForce))
-                  .Replace(Resources2.StringTable.DecodeString(985278), Units.UnitConversions.NormalizeToMetric(GetRebar().BauteilNeu.cjp().rEg9AOZHL(), GetRebar().Unit).ToString(GetRebar().Unit.PrecisionLengthHef))
-                  .Replace(Resources2.StringTable.DecodeString(985294), Units.UnitConversions.NormalizeToMetric(GetRebar().BauteilNeu.cjp().ikJsOgk1Z(), GetRebar().Unit).ToString(GetRebar().Unit.PrecisionLength))
+                  .Replace(Resources2.StringTable.DecodeString(985278), Units.UnitConversions.NormalizeToMetric(GetRebar().BauteilNeu.GetPrimaryUnit().GetBaseValue(), GetRebar().Unit).ToString(GetRebar().Unit.PrecisionLengthHef))
+                  .Replace(Resources2.StringTable.DecodeString(985294), Units.UnitConversions.NormalizeToMetric(GetRebar().BauteilNeu.GetPrimaryUnit().GetRate(), GetRebar().Unit).ToString(GetRebar().Unit.PrecisionLength))
                   .Replace(Resources2.StringTable.DecodeString(985310), Units.UnitConversions.NormalizeToMetric(anchorageDesigner.GetPrimaryAnchorageLength(rebarItem), GetRebar().Unit).ToString(Resources2.StringTable.DecodeString(985326)));
         } else {
           text = text.Replace(Resources2.StringTable.DecodeString(985334), "")
@@ -243,10 +243,10 @@ namespace ITJuGsukR6FyReuNNA5 {
 
         // Reuses rebarItem from the first lookup; the out parameter is overwritten, so the first
         // side's match never leaks into the second.
-        if (GetRebar().BauteilNeu.VFLJFCqR6().WXHhYufJAO() && stockList.TryFindByDiameter(GetRebar().BauteilNeu.VFLJFCqR6().rEg9AOZHL(), out rebarItem)) {
+        if (GetRebar().BauteilNeu.GetSecondaryUnit().GetIsReady() && stockList.TryFindByDiameter(GetRebar().BauteilNeu.GetSecondaryUnit().GetBaseValue(), out rebarItem)) {
           text = text.Replace(Resources2.StringTable.DecodeString(985398), Units.UnitConversions.NormalizeToPoundForce(anchorageDesigner.GetSecondaryExtentB(), GetRebar().Unit).ToString(GetRebar().Unit.PrecisionForce))
-                  .Replace(Resources2.StringTable.DecodeString(985414), Units.UnitConversions.NormalizeToMetric(GetRebar().BauteilNeu.VFLJFCqR6().rEg9AOZHL(), GetRebar().Unit).ToString(GetRebar().Unit.PrecisionLengthHef))
-                  .Replace(Resources2.StringTable.DecodeString(985430), Units.UnitConversions.NormalizeToMetric(GetRebar().BauteilNeu.VFLJFCqR6().ikJsOgk1Z(), GetRebar().Unit).ToString(GetRebar().Unit.PrecisionLength))
+                  .Replace(Resources2.StringTable.DecodeString(985414), Units.UnitConversions.NormalizeToMetric(GetRebar().BauteilNeu.GetSecondaryUnit().GetBaseValue(), GetRebar().Unit).ToString(GetRebar().Unit.PrecisionLengthHef))
+                  .Replace(Resources2.StringTable.DecodeString(985430), Units.UnitConversions.NormalizeToMetric(GetRebar().BauteilNeu.GetSecondaryUnit().GetRate(), GetRebar().Unit).ToString(GetRebar().Unit.PrecisionLength))
                   .Replace(Resources2.StringTable.DecodeString(985446), Units.UnitConversions.NormalizeToMetric(anchorageDesigner.GetSecondaryAnchorageLength(rebarItem), GetRebar().Unit).ToString(Resources2.StringTable.DecodeString(985462)));
         } else {
           text = text.Replace(Resources2.StringTable.DecodeString(985470), "")

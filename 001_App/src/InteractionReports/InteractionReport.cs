@@ -44,7 +44,7 @@ namespace InteractionReports
 
             var Data = Layout().GetModel().GetConstants();
 
-            var rtf = new TextReport(FontProvider().GetCurrentLanguage());
+            var rtf = new TextReport(FontProvider().GetKey());
 
             // Einzelergebnis[12] selects the check type and Einzelergebnis[13] is the limit that
             // BetaNV is compared against; values other than 1 to 5 throw.

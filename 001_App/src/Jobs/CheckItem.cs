@@ -39,6 +39,7 @@ namespace Jobs
         public string GetTitle() { return title; }
         public string GetName() { return title; }
         public void SetTitle(string value) { title = value; }
+        public string Name { get { return title; } }
 
         public string GetDescription() { return description; }
         public string GetInfoText() { return description; }
@@ -65,23 +66,9 @@ namespace Jobs
 
         public void SetCompleted(bool value) { completed = value; }
         public void cdNyTNYLP(bool value) { completed = value; }
+        public void SetDone(bool value) { completed = value; }
 
         public List<LogEntry> GetEntries() { return entries; }
         public List<LogEntry> dPQp1kZb5() { return entries; }
-    }
-
-    /// <summary>A check of the diagnostics panel.</summary>
-    public class CheckStep : CheckItem
-    {
-    }
-
-    /// <summary>A check as the batch run reports it.</summary>
-    public class JobResult : CheckItem
-    {
-    }
-
-    /// <summary>A check as the update helper runs it.</summary>
-    public class COke7SGdwSVirep3bNp : CheckItem
-    {
     }
 }

@@ -41,6 +41,7 @@ namespace Logging
 
         public string GetKey() { return key; }
         public string GetName() { return name; }
+        public string Name { get { return name; } }
         public void SetName(string value) { name = value; }
         public string GetValue() { return s9yhK5t1M; }
 
@@ -49,5 +50,6 @@ namespace Logging
 
         /// <summary>The line of a report: the name padded to the column width, then the value.</summary>
         public string Format(int width) { return name.PadRight(width) + s9yhK5t1M + System.Environment.NewLine; }
+        public string FormatLine(int width) { return Format(width); }
     }
 }

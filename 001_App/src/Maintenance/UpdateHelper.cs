@@ -5,6 +5,7 @@ using System.Security.Cryptography;
 using System.Text;
 using System.Windows.Forms;
 using Jobs;
+using COke7SGdwSVirep3bNp = Jobs.CheckItem;
 using System.Diagnostics;
 using System.Net;
 using System.Collections.Generic;

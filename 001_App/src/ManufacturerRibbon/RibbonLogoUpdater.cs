@@ -167,7 +167,7 @@ namespace ManufacturerRibbon
                     this.SetLogoTitle(StringTable.DecodeString(196122));
                     break;
                 case (int)GalleryItemCode.SELMEZA:
-                    this.SetClickHandler(homeView.ApplySelmezaTheme);
+                    this.SetClickHandler(homeView.ApplyUpatTheme);
                     this.SetLogoImages(new Bitmap[] { Resources.LogoRibbonSelmeza });
                     this.SetLogoTitle(StringTable.DecodeString(196168));
                     break;
@@ -199,7 +199,7 @@ namespace ManufacturerRibbon
                     this.SetLogoTitle(StringTable.DecodeString(196510));
                     break;
                 case (int)GalleryItemCode.BelvoLio:
-                    this.SetClickHandler(homeView.ApplyBelvoLioTheme);
+                    this.SetClickHandler(homeView.ApplyBelvolioTheme);
                     this.SetLogoImages(new Bitmap[] { Resources.LogoRibbonBelvoLio });
                     this.SetLogoTitle(StringTable.DecodeString(196564));
                     break;
@@ -269,7 +269,7 @@ namespace ManufacturerRibbon
                     this.SetLogoTitle(StringTable.DecodeString(197300));
                     break;
                 case (int)GalleryItemCode.FENRANOR_IT:
-                    this.SetClickHandler(homeView.ApplyFenranorItTheme);
+                    this.SetClickHandler(homeView.ApplyElteRiaTheme);
                     this.SetLogoImages(new Bitmap[] { Resources.LogoRibbonFenranor_it });
                     this.SetLogoTitle(StringTable.DecodeString(197350));
                     break;
@@ -306,12 +306,12 @@ namespace ManufacturerRibbon
                     this.SetLogoTitle(StringTable.DecodeString(197746));
                     break;
                 case (int)GalleryItemCode.MKT:
-                    this.SetClickHandler(homeView.ApplyMktTheme);
+                    this.SetClickHandler(homeView.ApplySelranexTheme);
                     this.SetLogoImages(new Bitmap[] { Resources.LogoRibbonMKT });
                     this.SetLogoTitle(StringTable.DecodeString(197800));
                     break;
                 case (int)GalleryItemCode.LANVAVIA:
-                    this.SetClickHandler(homeView.ApplyLanvaviaTheme);
+                    this.SetClickHandler(homeView.ApplyUipTheme);
                     this.SetLogoImages(new Bitmap[] { Resources.LogoRibbonLANVAVIA});
                     this.SetLogoTitle(StringTable.DecodeString(197908));
                     break;

@@ -50,13 +50,13 @@ namespace Masterdata {
                     // A null Name is stored as DBNull, so this cast throws InvalidCastException
                     // rather than returning null. Nothing here converts that exception into the
                     // typed error.
-                    return ((string)(this[this.keyNameTable.NameColumn]));
+                    return ((string)(this[this.keyNameTable.LabelColumn]));
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
                     // Assigning a null reference to a DataRow column stores DBNull, which makes
                     // the getter above throw on the next read.
-                    this[this.keyNameTable.NameColumn] = value;
+                    this[this.keyNameTable.LabelColumn] = value;
                 }
             }
         }
@@ -64,7 +64,7 @@ namespace Masterdata {
         ///Represents strongly named DataRow class.
         ///</summary>
         public class KeyLabelRow : DataRow {
-            private FifthTable2 keyLabelTable;
+            private ExtraTable keyLabelTable;
             /// <summary>
             /// Only the owning table creates these rows, passing in its DataRowBuilder.
             /// </summary>
@@ -74,8 +74,8 @@ namespace Masterdata {
             internal KeyLabelRow(DataRowBuilder a) : base(a) {
                 // The owning table is cached here in its concrete type, and every property uses it
                 // to reach its column. The cast requires that the builder comes from a
-                // FifthTable2.
-                this.keyLabelTable = ((FifthTable2)(this.Table));
+                // ExtraTable.
+                this.keyLabelTable = ((ExtraTable)(this.Table));
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -211,8 +211,8 @@ namespace Masterdata {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs args) {
                 base.OnRowChanging(args);
-                if ((this.rowChangingHandler != null)) {
-                    this.rowChangingHandler(this, new MasterdataDataSet.ItemRowChangeEvent(((MasterdataDataSet.MasterdataRow)(args.Row)), args.Action));
+                if ((this.recordChangingHandler != null)) {
+                    this.recordChangingHandler(this, new MasterdataDataSet.ItemRowChangeEvent(((MasterdataDataSet.MasterdataRow)(args.Row)), args.Action));
                 }
             }
             

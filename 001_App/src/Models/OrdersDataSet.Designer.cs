@@ -100,6 +100,16 @@ namespace Models {
                     this["VesselNumber"] = value;
                 }
             }
+            
+            [DebuggerNonUserCode()]
+            public string Description {
+                get {
+                    return ((string)(this["VesselDescription"]));
+                }
+                set {
+                    this["VesselDescription"] = value;
+                }
+            }
         }
         
         public partial class ItemsTable : TypedTableBase<ItemsRow> {

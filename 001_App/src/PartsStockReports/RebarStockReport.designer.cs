@@ -35,17 +35,17 @@ namespace PartsStockReports {
 				new AnchorageDesigner(ReportModel());
 
 			StockList stockList =
-				RebarDocument().FjmhmK3Tw(ReportModel().RebarFamId);
+				RebarDocument().FindFamily(ReportModel().RebarFamId);
 			if (stockList != null &&
 				anchorageDesigner.UpdateAnchorages(stockList)) {
 					titleLabel.Text = DataSource().GetText(26076) + Resources2.StringTable.DecodeString(1100336);
 					captionCell.Text = DataSource().GetText(26096);
 					existingHeaderCell.Text = DataSource().GetText(26143);
 					newHeaderCell.Text = DataSource().GetText(26142);
-					componentExisting1Cell.Text = ReportModel().BauteilBestand.cjp().I1BhnxRqbB();
-					componentExisting2Cell.Text = ReportModel().BauteilBestand.VFLJFCqR6().I1BhnxRqbB();
-					componentNew1Cell.Text = ReportModel().BauteilNeu.cjp().I1BhnxRqbB();
-					componentNew2Cell.Text = ReportModel().BauteilNeu.VFLJFCqR6().I1BhnxRqbB();
+					componentExisting1Cell.Text = ReportModel().BauteilBestand.GetPrimaryUnit().GetLabel();
+					componentExisting2Cell.Text = ReportModel().BauteilBestand.GetSecondaryUnit().GetLabel();
+					componentNew1Cell.Text = ReportModel().BauteilNeu.GetPrimaryUnit().GetLabel();
+					componentNew2Cell.Text = ReportModel().BauteilNeu.GetSecondaryUnit().GetLabel();
 					diameterNameCell.Text = DataSource().GetText(26161);
 					diameterUnitCell.Text = $"Anzahl der Kanten: {Units2.UnitSystem.CreateDefaultUnits().Length}";
 					lengthNameCell.Text = DataSource().GetText(26160);
@@ -63,34 +63,34 @@ namespace PartsStockReports {
 					checkUnitCell.Text = "Cut Off-Parameter (CTO)";
 					positionNameCell.Text = DataSource().GetText(26153);
 					positionUnitCell.Text = "Bewehrungstausch (TSN)";
-					if (ReportModel().BauteilBestand.cjp().hXOhSxsqxM()) {
+					if (ReportModel().BauteilBestand.GetPrimaryUnit().GetArmed()) {
 						diameterExisting1Cell.Text =
-							ReportModel().BauteilBestand.cjp().cjc().ToString(Units2.UnitSystem.CreateDefaultUnits().PrecisionLength);
+							ReportModel().BauteilBestand.GetPrimaryUnit().GetEffectiveValue().ToString(Units2.UnitSystem.CreateDefaultUnits().PrecisionLength);
 						lengthExisting1Cell.Text =
 							Units.UnitConversions.NormalizeToMetric(
-									ReportModel().BauteilBestand.cjp().wAWjKHGH6(),
+									ReportModel().BauteilBestand.GetPrimaryUnit().wAWjKHGH6(),
 									ReportModel().Unit).ToString(
 										ReportModel().Unit.PrecisionLength);
 						dimension1Existing1Cell.Text =
 							Units.UnitConversions.NormalizeToMetric(
-								ReportModel().BauteilBestand.cjp().AtfQo9UaZ(),
+								ReportModel().BauteilBestand.GetPrimaryUnit().GetWeight(),
 								ReportModel().Unit).ToString(ReportModel().Unit.PrecisionLength);
 						dimension2Existing1Cell.Text =
 							Units.UnitConversions.NormalizeToMetric(
-								ReportModel().BauteilBestand.cjp().Fb3LCr3q4(),
+								ReportModel().BauteilBestand.GetPrimaryUnit().GetOffset(),
 								ReportModel().Unit).ToString(ReportModel().Unit.PrecisionLength);
 						dimension3Existing1Cell.Text =
 							Units.UnitConversions.NormalizeToMetric(
-								ReportModel().BauteilBestand.cjp().HFfVFjre7(),
+								ReportModel().BauteilBestand.GetPrimaryUnit().GetSpan(),
 								ReportModel().Unit).ToString(
 									ReportModel().Unit.PrecisionLength);
 						dimension4Existing1Cell.Text =
 							Units.UnitConversions.NormalizeToMetric(
-								ReportModel().BauteilBestand.cjp().ktRyT3Sat(),
+								ReportModel().BauteilBestand.GetPrimaryUnit().GetThreshold(),
 								ReportModel().Unit).ToString(
 									ReportModel().Unit.PrecisionLength);
 						checkExisting1Cell.Text = anchorageDesigner.GetBarCheckValueA().ToString("n6");
-						switch (ReportModel().BauteilBestand.cjp().fCtZoewsa()) {
+						switch (ReportModel().BauteilBestand.GetPrimaryUnit().GetChannel()) {
 							case BondCondition
 							     .BondPosition
 							     .SideA:
@@ -115,37 +115,37 @@ namespace PartsStockReports {
 						checkExisting1Cell.Text = "";
 						positionExisting1Cell.Text = "";
 					}
-					if (ReportModel().BauteilBestand.VFLJFCqR6().hXOhSxsqxM()) {
+					if (ReportModel().BauteilBestand.GetSecondaryUnit().GetArmed()) {
 						diameterExisting2Cell.Text =
-							ReportModel().BauteilBestand.VFLJFCqR6().cjc().ToString(
+							ReportModel().BauteilBestand.GetSecondaryUnit().GetEffectiveValue().ToString(
 								Units2.UnitSystem.CreateDefaultUnits().PrecisionLength);
 						lengthExisting2Cell.Text =
 							Units.UnitConversions.NormalizeToMetric(
-								ReportModel().BauteilBestand.VFLJFCqR6().wAWjKHGH6(),
+								ReportModel().BauteilBestand.GetSecondaryUnit().wAWjKHGH6(),
 								ReportModel().Unit).ToString(
 									ReportModel().Unit.PrecisionLength);
 						dimension1Existing2Cell.Text =
 							Units.UnitConversions.NormalizeToMetric(
-								ReportModel().BauteilBestand.VFLJFCqR6().FsjheWbA6y(),
+								ReportModel().BauteilBestand.GetSecondaryUnit().GetTolerance(),
 								ReportModel().Unit).ToString(
 									ReportModel().Unit.PrecisionLength);
 						dimension2Existing2Cell.Text =
 							Units.UnitConversions.NormalizeToMetric(
-								ReportModel().BauteilBestand.VFLJFCqR6().Fb3LCr3q4(),
+								ReportModel().BauteilBestand.GetSecondaryUnit().GetOffset(),
 								ReportModel().Unit).ToString(
 									ReportModel().Unit.PrecisionLength);
 						dimension3Existing2Cell.Text =
 							Units.UnitConversions.NormalizeToMetric(
-								ReportModel().BauteilBestand.VFLJFCqR6().HFfVFjre7(),
+								ReportModel().BauteilBestand.GetSecondaryUnit().GetSpan(),
 								ReportModel().Unit).ToString(
 									ReportModel().Unit.PrecisionLength);
 						dimension4Existing2Cell.Text =
 							Units.UnitConversions.NormalizeToMetric(
-								ReportModel().BauteilBestand.VFLJFCqR6().ktRyT3Sat(),
+								ReportModel().BauteilBestand.GetSecondaryUnit().GetThreshold(),
 								ReportModel().Unit).ToString(
 									ReportModel().Unit.PrecisionLength);
 						checkExisting2Cell.Text = anchorageDesigner.GetBarCheckValueB().ToString("n6");
-						switch (ReportModel().BauteilBestand.VFLJFCqR6().fCtZoewsa()) {
+						switch (ReportModel().BauteilBestand.GetSecondaryUnit().GetChannel()) {
 							case BondCondition
 							     .BondPosition
 							     .SideA:
@@ -171,36 +171,36 @@ namespace PartsStockReports {
 						positionExisting2Cell.Text = "";
 					}
 					RebarItem rebarItem;
-					if (ReportModel().BauteilNeu.cjp().hXOhSxsqxM() &&
+					if (ReportModel().BauteilNeu.GetPrimaryUnit().GetArmed() &&
 					    stockList.TryFindByDiameter(
-							ReportModel().BauteilNeu.cjp().rEg9AOZHL(),
+							ReportModel().BauteilNeu.GetPrimaryUnit().GetBaseValue(),
 							out rebarItem)) {
 						diameterNew1Cell.Text =
-							ReportModel().BauteilNeu.cjp().rEg9AOZHL().ToString(
+							ReportModel().BauteilNeu.GetPrimaryUnit().GetBaseValue().ToString(
 								Units2.UnitSystem.CreateDefaultUnits().PrecisionLength);
 						lengthNew1Cell.Text =
 							Units.UnitConversions.NormalizeToMetric(
-								ReportModel().BauteilNeu.cjp().ikJsOgk1Z(),
+								ReportModel().BauteilNeu.GetPrimaryUnit().GetRate(),
 								ReportModel().Unit).ToString(
 									ReportModel().Unit.PrecisionLength);
 						dimension1New1Cell.Text =
 							Units.UnitConversions.NormalizeToMetric(
-								ReportModel().BauteilNeu.cjp().AtfQo9UaZ(),
+								ReportModel().BauteilNeu.GetPrimaryUnit().GetWeight(),
 								ReportModel().Unit).ToString(
 									ReportModel().Unit.PrecisionLength);
 						dimension2New1Cell.Text =
 							Units.UnitConversions.NormalizeToMetric(
-								ReportModel().BauteilNeu.cjp().Fb3LCr3q4(),
+								ReportModel().BauteilNeu.GetPrimaryUnit().GetOffset(),
 								ReportModel().Unit).ToString(
 									ReportModel().Unit.PrecisionLength);
 						dimension3New1Cell.Text =
 							Units.UnitConversions.NormalizeToMetric(
-								ReportModel().BauteilNeu.cjp().HFfVFjre7(),
+								ReportModel().BauteilNeu.GetPrimaryUnit().GetSpan(),
 								ReportModel().Unit).ToString(
 									ReportModel().Unit.PrecisionLength);
 						dimension4New1Cell.Text = "Schrittweite [mm]";
 						checkNew1Cell.Text = anchorageDesigner.GetPrimaryCheckValue().ToString("n6");
-						switch (ReportModel().BauteilNeu.cjp().fCtZoewsa()) {
+						switch (ReportModel().BauteilNeu.GetPrimaryUnit().GetChannel()) {
 							case BondCondition
 							     .BondPosition
 							     .SideA:
@@ -225,36 +225,36 @@ namespace PartsStockReports {
 						checkNew1Cell.Text = "";
 						positionNew1Cell.Text = "";
 					}
-					if (ReportModel().BauteilNeu.VFLJFCqR6().hXOhSxsqxM() &&
+					if (ReportModel().BauteilNeu.GetSecondaryUnit().GetArmed() &&
 					    stockList.TryFindByDiameter(
-							ReportModel().BauteilNeu.VFLJFCqR6().rEg9AOZHL(),
+							ReportModel().BauteilNeu.GetSecondaryUnit().GetBaseValue(),
 							out rebarItem)) {
 						diameterNew2Cell.Text =
-							ReportModel().BauteilNeu.VFLJFCqR6().rEg9AOZHL().ToString(
+							ReportModel().BauteilNeu.GetSecondaryUnit().GetBaseValue().ToString(
 								Units2.UnitSystem.CreateDefaultUnits().PrecisionLength);
 						lengthNew2Cell.Text =
 							Units.UnitConversions.NormalizeToMetric(
-								ReportModel().BauteilNeu.VFLJFCqR6().ikJsOgk1Z(),
+								ReportModel().BauteilNeu.GetSecondaryUnit().GetRate(),
 								ReportModel().Unit).ToString(
 									ReportModel().Unit.PrecisionLength);
 						dimension1New2Cell.Text =
 							Units.UnitConversions.NormalizeToMetric(
-								ReportModel().BauteilNeu.VFLJFCqR6().FsjheWbA6y(),
+								ReportModel().BauteilNeu.GetSecondaryUnit().GetTolerance(),
 								ReportModel().Unit).ToString(
 									ReportModel().Unit.PrecisionLength);
 						dimension2New2Cell.Text =
 							Units.UnitConversions.NormalizeToMetric(
-								ReportModel().BauteilNeu.VFLJFCqR6().Fb3LCr3q4(),
+								ReportModel().BauteilNeu.GetSecondaryUnit().GetOffset(),
 								ReportModel().Unit).ToString(
 									ReportModel().Unit.PrecisionLength);
 						dimension3New2Cell.Text =
 							Units.UnitConversions.NormalizeToMetric(
-								ReportModel().BauteilNeu.VFLJFCqR6().HFfVFjre7(),
+								ReportModel().BauteilNeu.GetSecondaryUnit().GetSpan(),
 								ReportModel().Unit).ToString(
 									ReportModel().Unit.PrecisionLength);
 						dimension4New2Cell.Text = "Schrittweite [mm]";
 						checkNew2Cell.Text = anchorageDesigner.GetSecondaryCheckValue().ToString("n6");
-						switch (ReportModel().BauteilNeu.VFLJFCqR6().fCtZoewsa()) {
+						switch (ReportModel().BauteilNeu.GetSecondaryUnit().GetChannel()) {
 							case BondCondition
 							     .BondPosition
 							     .SideA:
@@ -284,7 +284,7 @@ namespace PartsStockReports {
 			base.InitReport();
 
 			ApplyLabelFonts(AllControls<DevExpress.XtraReports.UI.XRLabel>());
-			tQY6dcucE(AllControls<DevExpress.XtraReports.UI.XRTableCell>());
+			ApplyCellFonts(AllControls<DevExpress.XtraReports.UI.XRTableCell>());
 
 		}
 		

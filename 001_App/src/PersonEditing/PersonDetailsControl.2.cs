@@ -203,9 +203,9 @@ namespace PersonEditing
             linkedInEdit.EditValue = Resources2.StringTable.DecodeString(291874);
             instagramEdit.EditValue = Resources2.StringTable.DecodeString(291888);
             cagteTRhmj.EditValue = Resources2.StringTable.DecodeString(291906);
-            this.SetItemCaption(Resources2.StringTable.DecodeString(291930), Layout.Alignment2.VpE);
+            this.SetItemCaption(Resources2.StringTable.DecodeString(291930), global::Layout.Alignment2.VpE);
             PrimaryChoiceEdit.EditValue = Resources2.StringTable.DecodeString(291966);
-            this.SetItemCaption(Resources2.StringTable.DecodeString(291996), Layout.Alignment2.Kex);
+            this.SetItemCaption(Resources2.StringTable.DecodeString(291996), global::Layout.Alignment2.Kex);
             SecondaryChoiceEdit.EditValue = Resources2.StringTable.DecodeString(292032);
             firstButtonEdit.EditValue = Resources2.StringTable.DecodeString(292062);
             lastNameEdit.EditValue = Resources2.StringTable.DecodeString(292102);
@@ -217,9 +217,9 @@ namespace PersonEditing
             detailFourEdit.EditValue = Resources2.StringTable.DecodeString(292330);
             cityEdit.EditValue = Resources2.StringTable.DecodeString(292344);
             countryEdit.EditValue = Resources2.StringTable.DecodeString(292366);
-            this.SetItemCaption(Resources2.StringTable.DecodeString(292394), Layout.Alignment2.VpE);
+            this.SetItemCaption(Resources2.StringTable.DecodeString(292394), global::Layout.Alignment2.VpE);
             DetailChoiceEdit.EditValue = Resources2.StringTable.DecodeString(292430);
-            this.SetItemCaption(Resources2.StringTable.DecodeString(292460), Layout.Alignment2.Kex);
+            this.SetItemCaption(Resources2.StringTable.DecodeString(292460), global::Layout.Alignment2.Kex);
             LastDetailChoiceEdit.EditValue = Resources2.StringTable.DecodeString(292496);
             dateOfBirthEdit.EditValue = Resources2.StringTable.DecodeString(292526);
             lastButtonEdit.EditValue = Resources2.StringTable.DecodeString(292564);
@@ -259,17 +259,17 @@ namespace PersonEditing
             // throws, but only after the model has already received it in the branch above.
             switch (alignment)
             {
-                case Layout.Alignment2.VpE:
+                case global::Layout.Alignment2.VpE:
                     item.Text = GetLocalization().GetText(21352L);
                     item.ImageIndex = 31;
                     return;
 
-                case Layout.Alignment2.Gw3:
+                case global::Layout.Alignment2.Gw3:
                     item.Text = GetLocalization().GetText(21351L);
                     item.ImageIndex = 35;
                     return;
 
-                case Layout.Alignment2.Kex:
+                case global::Layout.Alignment2.Kex:
                     item.Text = GetLocalization().GetText(21442L);
                     item.ImageIndex = 40;
                     return;

@@ -271,9 +271,9 @@ namespace PersonEditing
             this.historyGroup.CustomHeaderButtons[0].Properties.Caption = this.GetLocalization().GetText(21369L);
             // These three texts, the combo items and the tooltip come from GetState().Translate
             // rather than GetText.
-            this.summaryTextItem.Text = this.localizationContext.GetState().Translate(21383L);
-            this.birthDateItem.Text = this.localizationContext.GetState().Translate(21384L);
-            this.genderTextItem.Text = this.localizationContext.GetState().Translate(21348L);
+            this.summaryTextItem.Text = this.localizationContext.GetState().GetText(21383L);
+            this.birthDateItem.Text = this.localizationContext.GetState().GetText(21384L);
+            this.genderTextItem.Text = this.localizationContext.GetState().GetText(21348L);
             this.newsletterCheckEdit.Text = this.GetLocalization().GetText(21452L);
             this.termsCheckEdit.Text = this.GetLocalization().GetText(21451L);
             this.privacyCheckEdit.Text = this.GetLocalization().GetText(21450L);
@@ -283,30 +283,30 @@ namespace PersonEditing
             // Each item pairs a translated caption with a LanguageCode value and an index into the
             // editor's image list, so reordering these lines changes only the display order, not
             // which value an item stands for.
-            this.genderEdit.Properties.Items.Add((object) new ImageComboBoxItem(this.localizationContext.GetState().Translate(20358L),
+            this.genderEdit.Properties.Items.Add((object) new ImageComboBoxItem(this.localizationContext.GetState().GetText(20358L),
                 (object) Editions.LanguageCode.English, 4));
-            this.genderEdit.Properties.Items.Add((object) new ImageComboBoxItem(this.localizationContext.GetState().Translate(20359L),
+            this.genderEdit.Properties.Items.Add((object) new ImageComboBoxItem(this.localizationContext.GetState().GetText(20359L),
                 (object) Editions.LanguageCode.Polish, 10));
-            this.genderEdit.Properties.Items.Add((object) new ImageComboBoxItem(this.localizationContext.GetState().Translate(20360L),
+            this.genderEdit.Properties.Items.Add((object) new ImageComboBoxItem(this.localizationContext.GetState().GetText(20360L),
                 (object) Editions.LanguageCode.German, 3));
-            this.genderEdit.Properties.Items.Add((object) new ImageComboBoxItem(this.localizationContext.GetState().Translate(20362L),
+            this.genderEdit.Properties.Items.Add((object) new ImageComboBoxItem(this.localizationContext.GetState().GetText(20362L),
                 (object) Editions.LanguageCode.French, 6));
-            this.genderEdit.Properties.Items.Add((object) new ImageComboBoxItem(this.localizationContext.GetState().Translate(20364L),
+            this.genderEdit.Properties.Items.Add((object) new ImageComboBoxItem(this.localizationContext.GetState().GetText(20364L),
                 (object) Editions.LanguageCode.Russian, 5));
-            this.genderEdit.Properties.Items.Add((object) new ImageComboBoxItem(this.localizationContext.GetState().Translate(20363L),
+            this.genderEdit.Properties.Items.Add((object) new ImageComboBoxItem(this.localizationContext.GetState().GetText(20363L),
                 (object) Editions.LanguageCode.Czech, 9));
-            this.genderEdit.Properties.Items.Add((object) new ImageComboBoxItem(this.localizationContext.GetState().Translate(20366L),
+            this.genderEdit.Properties.Items.Add((object) new ImageComboBoxItem(this.localizationContext.GetState().GetText(20366L),
                 (object) Editions.LanguageCode.Spanish, 7));
-            this.genderEdit.Properties.Items.Add((object) new ImageComboBoxItem(this.localizationContext.GetState().Translate(20365L),
+            this.genderEdit.Properties.Items.Add((object) new ImageComboBoxItem(this.localizationContext.GetState().GetText(20365L),
                 (object) Editions.LanguageCode.Italian, 19));
-            this.genderEdit.Properties.Items.Add((object) new ImageComboBoxItem(this.localizationContext.GetState().Translate(20372L),
+            this.genderEdit.Properties.Items.Add((object) new ImageComboBoxItem(this.localizationContext.GetState().GetText(20372L),
                 (object) Editions.LanguageCode.Romanian, 20));
-            this.genderEdit.Properties.Items.Add((object) new ImageComboBoxItem(this.localizationContext.GetState().Translate(20373L),
+            this.genderEdit.Properties.Items.Add((object) new ImageComboBoxItem(this.localizationContext.GetState().GetText(20373L),
                 (object) Editions.LanguageCode.Ukrainian, 21));
             // The current language is selected only after the items exist, so the combo can match
             // the value against an item and show its caption.
             this.genderEdit.EditValue = (object) this.localizationContext.GetSettings().GetLanguage();
-            this.photoEdit.ToolTip = this.localizationContext.GetState().Translate(22741L);
+            this.photoEdit.ToolTip = this.localizationContext.GetState().GetText(22741L);
             // The cancel button shares the photo editor's tooltip; keep this line after the one
             // above so it copies the text just translated.
             this.cancelButton.ToolTip = this.photoEdit.ToolTip;

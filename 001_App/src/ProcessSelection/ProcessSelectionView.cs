@@ -119,14 +119,14 @@ namespace ProcessSelection {
           if(_viewModel == null) {
                 return;
                 }
-          lblTitle.Text = _viewModel.GetState().GetString(20712L);
-          lblSubtitle.Text = String.Format(_viewModel.GetState().GetString(20711L), StringTable.DecodeString(242694));
-            applyButton.Text = _viewModel.GetState().GetString(20710L);
-            tabWeb.Text = _viewModel.GetState().GetString(20709L);
-            labelControl2.Text = _viewModel.GetState().GetString(20707L);
-            simpleButton3.Text = _viewModel.GetState().GetString(20706L);
-            simpleButton4.Text = _viewModel.GetState().GetString(20705L);
-            simpleButton5.Text = _viewModel.GetState().GetString(20704L);
+          lblTitle.Text = _viewModel.GetState().GetText(20712L);
+          lblSubtitle.Text = String.Format(_viewModel.GetState().GetText(20711L), StringTable.DecodeString(242694));
+            applyButton.Text = _viewModel.GetState().GetText(20710L);
+            tabWeb.Text = _viewModel.GetState().GetText(20709L);
+            labelControl2.Text = _viewModel.GetState().GetText(20707L);
+            simpleButton3.Text = _viewModel.GetState().GetText(20706L);
+            simpleButton4.Text = _viewModel.GetState().GetText(20705L);
+            simpleButton5.Text = _viewModel.GetState().GetText(20704L);
             }
 
         #endregion

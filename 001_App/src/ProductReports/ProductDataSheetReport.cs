@@ -118,16 +118,16 @@ namespace ProductReports {
             // later would let the base class overwrite these fonts, texts and visibilities.
             base.InitReport();
             // all report controls
-            this.tQY6dcucE(this.AllControls<DevExpress.XtraReports.UI.XRTableCell>());
+            this.ApplyCellFonts(this.AllControls<DevExpress.XtraReports.UI.XRTableCell>());
             
            // Normal font size for labels 
             this.xrTableCell5.Font = new System.Drawing.Font(
-	            this.FontProvider().VLum7sFjs(), 7F,
+	            this.FontProvider().GetKey(), 7F,
                 this.xrTableCell5.Font.Style, this.xrTableCell5.Font.Unit);
 
            // Normal font size for page properties 
             this.xrPageInfoFooter.Font = new System.Drawing.Font(
-	            this.FontProvider().VLum7sFjs(),
+	            this.FontProvider().GetKey(),
                 7F, this.xrPageInfoFooter.Font.Style, this.xrPageInfoFooter.Font.Unit);
 
             // set watermark
@@ -139,17 +139,17 @@ namespace ProductReports {
             // Check if watermark should be drawn.
             bool drawWatermark = false;
             Version productVersion;
-            var auftragsQuerschnittZentralerAnker = this.ReportModel().e3hhEBEPhE();
+            var auftragsQuerschnittZentralerAnker = this.ReportModel().Details;
             // This switch only works out whether the watermark applies, by looking up the anchor
             // or rebar family record. Any anchor kind other than these two, Undefined included,
             // throws here, before the product switch below is reached.
             switch (auftragsQuerschnittZentralerAnker)
             {
                 case Catalog3.AnchorKind.CentralAnchor:
-                    drawWatermark = this.Theme().HGoDmen9P(this.ReportModel().AnchorId).iLj2d4IO9();
+                    drawWatermark = this.Theme().FindGroup(this.ReportModel().AnchorId).iLj2d4IO9();
                     break;
                 case Catalog3.AnchorKind.RebarConnector:
-                    drawWatermark = this.RebarDocument().FjmhmK3Tw(this.ReportModel().RebarFamId).BcKC1R4Pb();
+                    drawWatermark = this.RebarDocument().FindFamily(this.ReportModel().RebarFamId).BcKC1R4Pb();
                     break;
                 default:
                     throw new ArgumentOutOfRangeException();
@@ -159,14 +159,14 @@ namespace ProductReports {
             // This reads the same anchor kind again, so by this point it can only be CentralAnchor
             // or RebarConnector. The Undefined and default branches here are not reached from this
             // call.
-            var product = this.ReportModel().e3hhEBEPhE();
+            var product = this.ReportModel().Details;
             switch (product)
             {
                 case Catalog3.AnchorKind.Undefined:
                     throw new ArgumentOutOfRangeException(Resources2.StringTable.DecodeString(1052186));
                     
                 case Catalog3.AnchorKind.CentralAnchor:
-                    switch (this.ReportModel().of8U0ul3a())
+                    switch (this.ReportModel().GetGeometry())
                     {
                         // These three codes keep the watermark text set above the first switch,
                         // whatever drawWatermark says.
@@ -591,38 +591,38 @@ namespace ProductReports {
 			}
 
 			// check if contact information should be written into destop report
-			if (this.FontProvider().nI0fksYjp())
+			if (this.FontProvider().GetIsActive())
 			{
 				// The cell is rebuilt from empty so designer placeholder text never leaks into the
 				// output. Each part after the first is added with its own leading separator.
 				this.xrTableCell2.Text = string.Empty;
 				// Parts are compared with string.Empty. An empty part is skipped, so no stray
 				// separator is added for it.
-				if (this.ReportModel().cob() != string.Empty)
+				if (this.ReportModel().Source != string.Empty)
 				{
-					this.xrTableCell2.Text += this.ReportModel().cob();
+					this.xrTableCell2.Text += this.ReportModel().Source;
 				}
-				if (this.ReportModel().NHoWcxKDE() != string.Empty)
+				if (this.ReportModel().Key != string.Empty)
 				{
-					this.xrTableCell2.Text += Resources2.StringTable.DecodeString(1056598) + this.ReportModel().NHoWcxKDE();
+					this.xrTableCell2.Text += Resources2.StringTable.DecodeString(1056598) + this.ReportModel().Key;
 				}
-				if (this.ReportModel().yjehhhPREs() != string.Empty)
+				if (this.ReportModel().Label != string.Empty)
 				{
 					// The second value is added only together with the first. If the first is
 					// empty, both are skipped.
-					this.xrTableCell2.Text += Resources2.StringTable.DecodeString(1056604) + this.ReportModel().yjehhhPREs() + Resources2.StringTable.DecodeString(1056610) + this.ReportModel().poJhq6GfHe();
+					this.xrTableCell2.Text += Resources2.StringTable.DecodeString(1056604) + this.ReportModel().Label + Resources2.StringTable.DecodeString(1056610) + this.ReportModel().Version;
 				}
 				// The delimiter goes in only when the first value exists. For example, "A" and "B"
 				// give "A"+delimiter+"B", while "" and "B" give just "B" after the prefix.
-				var delimiter = this.ReportModel().cb0hdfJahq() != string.Empty ? Resources2.StringTable.DecodeString(1056618) : string.Empty;
-				if (this.ReportModel().cb0hdfJahq() != string.Empty || this.ReportModel().YixhPMActY() != string.Empty)
+				var delimiter = this.ReportModel().Owner != string.Empty ? Resources2.StringTable.DecodeString(1056618) : string.Empty;
+				if (this.ReportModel().Owner != string.Empty || this.ReportModel().Region != string.Empty)
 				{
-					this.xrTableCell2.Text += Resources2.StringTable.DecodeString(1056624) + this.ReportModel().cb0hdfJahq() + delimiter + this.ReportModel().YixhPMActY();
+					this.xrTableCell2.Text += Resources2.StringTable.DecodeString(1056624) + this.ReportModel().Owner + delimiter + this.ReportModel().Region;
 				}
 
-				if (this.ReportModel().j1JhJBp1aO() != string.Empty)
+				if (this.ReportModel().Group != string.Empty)
 				{
-					this.xrTableCell2.Text += Resources2.StringTable.DecodeString(1056630) + this.ReportModel().j1JhJBp1aO();
+					this.xrTableCell2.Text += Resources2.StringTable.DecodeString(1056630) + this.ReportModel().Group;
 				}
 				// no leading space was detected
 				if (this.xrTableCell2.Text.StartsWith(Resources2.StringTable.DecodeString(1056636)))
@@ -634,7 +634,7 @@ namespace ProductReports {
 
 				// The contact row is shown when at least one of the two names exists. If both are
 				// empty, the row is hidden instead.
-				if (!string.IsNullOrEmpty(this.ReportModel().KKBh9W5tKX()) || !string.IsNullOrEmpty(this.ReportModel().MSthNrvFhV()))
+				if (!string.IsNullOrEmpty(this.ReportModel().Path) || !string.IsNullOrEmpty(this.ReportModel().Url))
 				{
 					// All three cells are cleared first, so a missing name leaves an empty cell
 					// rather than designer text.
@@ -642,11 +642,11 @@ namespace ProductReports {
 					this.xrTableCell23.Text = string.Empty;
 					this.xrTableCell25.Text = string.Empty;
 
-					if (!string.IsNullOrEmpty(this.ReportModel().KKBh9W5tKX()))
+					if (!string.IsNullOrEmpty(this.ReportModel().Path))
 					{
 						// The label depends on the role of the entry. A role outside the three
 						// handled ones throws rather than printing an unlabeled value.
-						switch (this.ReportModel().r80hgWguNU())
+						switch (this.ReportModel().HeaderAlignment)
 						{
 							case Alignment2.Hersteller:
 								this.xrTableCell25.Text = this.DataSource().GetText(21352L) + Resources2.StringTable.DecodeString(1056642);
@@ -661,24 +661,24 @@ namespace ProductReports {
 								throw new ArgumentOutOfRangeException();
 						}
 
-						this.xrTableCell28.Text = this.ReportModel().KKBh9W5tKX();
+						this.xrTableCell28.Text = this.ReportModel().Path;
 					}
 
 					this.xrTableCell23.Text = string.Empty;
-					if (!string.IsNullOrEmpty(this.ReportModel().MSthNrvFhV()))
+					if (!string.IsNullOrEmpty(this.ReportModel().Url))
 					{
 						// Here the label, separator and value go into one cell. In the first
 						// branch, the label and the value are in separate cells.
-						switch (this.ReportModel().hR2hmD8NEf())
+						switch (this.ReportModel().FooterAlignment)
 						{
 							case Alignment2.Hersteller:
-								this.xrTableCell23.Text = this.DataSource().GetText(21352L) + Resources2.StringTable.DecodeString(1056660) + this.ReportModel().MSthNrvFhV();
+								this.xrTableCell23.Text = this.DataSource().GetText(21352L) + Resources2.StringTable.DecodeString(1056660) + this.ReportModel().Url;
 								break;
 							case Alignment2.Drittanbieter:
-                                this.xrTableCell23.Text = this.DataSource().GetText(21351L) + Resources2.StringTable.DecodeString(1056668) + this.ReportModel().MSthNrvFhV();
+                                this.xrTableCell23.Text = this.DataSource().GetText(21351L) + Resources2.StringTable.DecodeString(1056668) + this.ReportModel().Url;
 								break;
 							case Alignment2.Planer:
-								this.xrTableCell23.Text = this.DataSource().GetText(21442L) + Resources2.StringTable.DecodeString(1056676) + this.ReportModel().MSthNrvFhV();
+								this.xrTableCell23.Text = this.DataSource().GetText(21442L) + Resources2.StringTable.DecodeString(1056676) + this.ReportModel().Url;
 								break;
 							default:
 								throw new ArgumentOutOfRangeException();
@@ -693,22 +693,22 @@ namespace ProductReports {
 
 				// The row is shown when either value exists. Its label is set in both cases, and
 				// each value cell stays empty unless that value is present.
-				if (!string.IsNullOrEmpty(this.ReportModel().c9dhHr3FOu()) || !string.IsNullOrEmpty(this.ReportModel().cof()))
+				if (!string.IsNullOrEmpty(this.ReportModel().Format) || !string.IsNullOrEmpty(this.ReportModel().Color))
 				{
 					this.xrTableCell34.Text = this.DataSource().GetText(21460L) + Resources2.StringTable.DecodeString(1056684);
 					this.xrTableCell32.Text = string.Empty;
 					this.xrTableCell35.Text = string.Empty;
-					if (!string.IsNullOrEmpty(this.ReportModel().c9dhHr3FOu()))
+					if (!string.IsNullOrEmpty(this.ReportModel().Format))
 					{
-						this.xrTableCell35.Text = this.ReportModel().c9dhHr3FOu();
+						this.xrTableCell35.Text = this.ReportModel().Format;
 						// This link is the decoded prefix followed by the value. The second link
 						// below uses its value as is.
-						this.xrTableCell35.NavigateUrl = Resources2.StringTable.DecodeString(1056690) + this.ReportModel().c9dhHr3FOu();
+						this.xrTableCell35.NavigateUrl = Resources2.StringTable.DecodeString(1056690) + this.ReportModel().Format;
 					}
-					if (!string.IsNullOrEmpty(this.ReportModel().cof()))
+					if (!string.IsNullOrEmpty(this.ReportModel().Color))
 					{
-						this.xrTableCell32.Text = this.ReportModel().cof();
-						this.xrTableCell32.NavigateUrl = this.ReportModel().cof();
+						this.xrTableCell32.Text = this.ReportModel().Color;
+						this.xrTableCell32.NavigateUrl = this.ReportModel().Color;
 					}
 				}
 				else
@@ -726,10 +726,10 @@ namespace ProductReports {
 			}
 
 			// show designer report + authors information
-			if (this.FontProvider().UX2EDqXBC() && !string.IsNullOrEmpty(this.ReportModel().jwiSp43ep()))
+			if (this.FontProvider().GetIsLocked() && !string.IsNullOrEmpty(this.ReportModel().Code))
 			{
 				this.xrTableCell3.Text = this.DataSource().GetText(20641L) + Resources2.StringTable.DecodeString(1056708);
-				this.xrTableCell4.Text = this.ReportModel().jwiSp43ep();
+				this.xrTableCell4.Text = this.ReportModel().Code;
 			}
 			else
 			{
@@ -737,10 +737,10 @@ namespace ProductReports {
 				this.xrTableRow2.Visible = false;
 			}
 
-			if (this.FontProvider().UX2EDqXBC() && !string.IsNullOrEmpty(this.ReportModel().cnt()))
+			if (this.FontProvider().GetIsLocked() && !string.IsNullOrEmpty(this.ReportModel().Description))
 			{
 				this.xrTableCell21.Text = this.DataSource().GetText(21365L) + Resources2.StringTable.DecodeString(1056714);
-				this.xrTableCell22.Text = this.ReportModel().cnt();
+				this.xrTableCell22.Text = this.ReportModel().Description;
 			}
 			else
 			{
@@ -749,36 +749,36 @@ namespace ProductReports {
 			}
 			// This visibility is replaced further down, where the header is hidden by the report
 			// model flag. That later assignment decides the final state.
-			this.reportHeader.Visible = this.FontProvider().nI0fksYjp() || this.FontProvider().UX2EDqXBC();
+			this.reportHeader.Visible = this.FontProvider().GetIsActive() || this.FontProvider().GetIsLocked();
 
 			// general project and current user information
-			this.picBoxDesignLogo.Image = this.ReportModel().coa();
+			this.picBoxDesignLogo.Image = this.ReportModel().Picture;
 
 			// The project cell uses the same rule as the contact cell above. It starts empty,
 			// parts are skipped when empty, and one leading separator is removed.
 			this.xrTableCell6.Text = string.Empty;
-			if (this.ReportModel().Fbm76VG2S() != string.Empty)
+			if (this.ReportModel().Title != string.Empty)
 			{
-				this.xrTableCell6.Text += this.ReportModel().Fbm76VG2S();
+				this.xrTableCell6.Text += this.ReportModel().Title;
 			}
-			if (this.ReportModel().kt10K8Zl0() != string.Empty)
+			if (this.ReportModel().Subtitle != string.Empty)
 			{
-				this.xrTableCell6.Text += Resources2.StringTable.DecodeString(1056720) + this.ReportModel().kt10K8Zl0();
+				this.xrTableCell6.Text += Resources2.StringTable.DecodeString(1056720) + this.ReportModel().Subtitle;
 			}
-			if (this.ReportModel().ScN3M8ogn() != string.Empty)
+			if (this.ReportModel().Author != string.Empty)
 			{
-				this.xrTableCell6.Text += Resources2.StringTable.DecodeString(1056726) + this.ReportModel().ScN3M8ogn() + Resources2.StringTable.DecodeString(1056732) + this.ReportModel().vjNIJ7kUr();
+				this.xrTableCell6.Text += Resources2.StringTable.DecodeString(1056726) + this.ReportModel().Author + Resources2.StringTable.DecodeString(1056732) + this.ReportModel().Publisher;
 			}
 			// The project delimiter is added only when its first value exists. For example, "" and
 			// "X" give only "X" after the prefix.
-			var projectDelimiter = this.ReportModel().fCtZoewsa() != string.Empty ? Resources2.StringTable.DecodeString(1056740) : string.Empty;
-			if (this.ReportModel().fCtZoewsa() != string.Empty || this.ReportModel().cnx() != string.Empty)
+			var projectDelimiter = this.ReportModel().Edition != string.Empty ? Resources2.StringTable.DecodeString(1056740) : string.Empty;
+			if (this.ReportModel().Edition != string.Empty || this.ReportModel().Isbn != string.Empty)
 			{
-				this.xrTableCell6.Text += Resources2.StringTable.DecodeString(1056746) + this.ReportModel().fCtZoewsa() + projectDelimiter + this.ReportModel().cnx();
+				this.xrTableCell6.Text += Resources2.StringTable.DecodeString(1056746) + this.ReportModel().Edition + projectDelimiter + this.ReportModel().Isbn;
 			}
-			if (this.ReportModel().w41bUsbYO() != string.Empty)
+			if (this.ReportModel().Category != string.Empty)
 			{
-				this.xrTableCell6.Text += Resources2.StringTable.DecodeString(1056752) + this.ReportModel().w41bUsbYO();
+				this.xrTableCell6.Text += Resources2.StringTable.DecodeString(1056752) + this.ReportModel().Category;
 			}
 
 			// no leading space was detected
@@ -790,9 +790,9 @@ namespace ProductReports {
 
 			// The manufacturer row appears only when the name is non-empty. The label comes from
 			// the role, and an unknown role throws.
-			if (!string.IsNullOrEmpty(this.ReportModel().lCrRutlKA()))
+			if (!string.IsNullOrEmpty(this.ReportModel().Location))
 			{
-				switch (this.ReportModel().wAWjKHGH6())
+				switch (this.ReportModel().LeftAlignment)
 				{
 					case Alignment2.Hersteller:
 						this.xrTableCell30.Text = this.DataSource().GetText(21352L) + Resources2.StringTable.DecodeString(1056764);
@@ -807,7 +807,7 @@ namespace ProductReports {
 						throw new ArgumentOutOfRangeException();
 				}
 
-				this.xrTableCell33.Text = this.ReportModel().lCrRutlKA();
+				this.xrTableCell33.Text = this.ReportModel().Location;
 			}
 			else
 			{
@@ -816,9 +816,9 @@ namespace ProductReports {
 			}
 
 			// The distributor row follows the same rule as the manufacturer row.
-			if (!string.IsNullOrEmpty(this.ReportModel().ikJsOgk1Z()))
+			if (!string.IsNullOrEmpty(this.ReportModel().Reference))
 			{
-				switch (this.ReportModel().d0T52WeDN())
+				switch (this.ReportModel().RightAlignment)
 				{
 					case Alignment2.Hersteller:
 						this.xrTableCell36.Text = this.DataSource().GetText(21352L) + Resources2.StringTable.DecodeString(1056782);
@@ -833,7 +833,7 @@ namespace ProductReports {
 						throw new ArgumentOutOfRangeException();
 				}
 
-				this.xrTableCell37.Text = this.ReportModel().ikJsOgk1Z();
+				this.xrTableCell37.Text = this.ReportModel().Reference;
 			}
 			else
 			{
@@ -843,10 +843,10 @@ namespace ProductReports {
 
 			// Each URL row is hidden when its value is empty. The email-style row adds the decoded
 			// prefix to the link, and the project URL row uses its value directly.
-			if (!string.IsNullOrEmpty(this.ReportModel().k00ijfX7I()))
+			if (!string.IsNullOrEmpty(this.ReportModel().Notes))
 			{
-				this.xrTableCell41.Text = this.ReportModel().k00ijfX7I();
-				this.xrTableCell41.NavigateUrl = Resources2.StringTable.DecodeString(1056800) + this.ReportModel().k00ijfX7I();
+				this.xrTableCell41.Text = this.ReportModel().Notes;
+				this.xrTableCell41.NavigateUrl = Resources2.StringTable.DecodeString(1056800) + this.ReportModel().Notes;
 			}
 			else
 			{
@@ -854,10 +854,10 @@ namespace ProductReports {
 				this.xrTableRow8.Visible = false;
 			}
 
-			if (!string.IsNullOrEmpty(this.ReportModel().EvWvJKZxA()))
+			if (!string.IsNullOrEmpty(this.ReportModel().Comment))
 			{
-				this.xrTableCell39.Text = this.ReportModel().EvWvJKZxA();
-				this.xrTableCell39.NavigateUrl = this.ReportModel().EvWvJKZxA();
+				this.xrTableCell39.Text = this.ReportModel().Comment;
+				this.xrTableCell39.NavigateUrl = this.ReportModel().Comment;
 			}
 			else
 			{
@@ -867,17 +867,17 @@ namespace ProductReports {
 
 			// version numbers
 			productVersion = new Version(Application.ProductVersion);
-			this.xrTableCell27.Text = Resources2.StringTable.DecodeString(1056818) + productVersion.Major.ToString() + Resources2.StringTable.DecodeString(1056842) + productVersion.Minor.ToString() + Resources2.StringTable.DecodeString(1056848) + productVersion.Build.ToString() + Resources2.StringTable.DecodeString(1056854) + this.FontProvider().MmlbUMYVx();
+			this.xrTableCell27.Text = Resources2.StringTable.DecodeString(1056818) + productVersion.Major.ToString() + Resources2.StringTable.DecodeString(1056842) + productVersion.Minor.ToString() + Resources2.StringTable.DecodeString(1056848) + productVersion.Build.ToString() + Resources2.StringTable.DecodeString(1056854) + this.FontProvider().GetOwnerName();
 
 			// date
-			this.xrTableCell26.Text = this.ReportModel().MkiYVrt7h().ToShortDateString();
+			this.xrTableCell26.Text = this.ReportModel().ModifiedAt.ToShortDateString();
 
 			// hide header information
-			this.reportHeader.Visible = !this.ReportModel().xmKh8SWRhk();
+			this.reportHeader.Visible = !this.ReportModel().IsBlank;
 
 			// The chained assignment hides the line, both header tables and the logo row in a
 			// single step.
-			if (!this.FontProvider().gnw())
+			if (!this.FontProvider().GetIsDirty())
 			{
 				this.xrLine1.Visible = this.table2.Visible = this.xrTable3.Visible = this.xrTableRow22.Visible = false;
 			}
@@ -886,15 +886,15 @@ namespace ProductReports {
 			this.xrTableCell5.Text = this.DataSource().GetText(21461L);
 			// With a start page of 1, the footer uses the localized format text. For any other
 			// start page, it prints only the page number, starting from that value.
-			if (this.FontProvider().LBWsbJy5g() == 1)
+			if (this.FontProvider().GetHitCount() == 1)
 			{
 				this.xrPageInfoFooter.Format = this.DataSource().GetText(20499L);
-				this.xrPageInfoFooter.StartPageNumber = this.FontProvider().LBWsbJy5g();
+				this.xrPageInfoFooter.StartPageNumber = this.FontProvider().GetHitCount();
 			}
 			else
 			{
 				this.xrPageInfoFooter.PageInfo = PageInfo.Number;
-				this.xrPageInfoFooter.StartPageNumber = this.FontProvider().LBWsbJy5g();
+				this.xrPageInfoFooter.StartPageNumber = this.FontProvider().GetHitCount();
 			}
 		}
 

@@ -141,7 +141,7 @@ namespace HintSupport
 {
     public interface IHintable
     {
-        BtRZ1lApWKni3cpVCZB.iy ShowHint { get; set; }
+        q.HintKind ShowHint { get; set; }
     }
 }
 
@@ -251,7 +251,7 @@ namespace HintHosting
 {
     public interface IHintContainer
     {
-        FFUcIQUSweZMgyey1be.vAeMOCUw7fVnrR9RfGH ShowHint { get; set; }
+        q.HintKind ShowHint { get; set; }
     }
 }
 
@@ -274,7 +274,7 @@ namespace LookupText
     public interface ILookupTextProvider
     {
         string GetText(long id);
-        Hpg3ERUG6997lR0qJ81.BEhfj7UkTmdCAqEuk4a LookupTable { get; }
+        Editions.LanguageCode LookupTable { get; }
         bool IsUnicode { get; }
     }
 }

@@ -99,7 +99,7 @@ namespace PullOutReports
 
 			// Masonry anchors get their own title, illustration and calculation path. All other
 			// anchors use the pull-out texts.
-			if (Theme().GetAnchor(ReportModel().AnchorId).IsMasonry())
+			if (Theme().FindItem(ReportModel().AnchorId).IsMasonry())
 			{
 				lb_Titel.Text = DataSource().GetText(22186);
 				pbox_Model.Image = Resources.P_Zug_Herrausziehen_Betonausbruch;
@@ -148,8 +148,8 @@ namespace PullOutReports
 		/// </summary>
 		private string ContentMasonryAci()
 		{
-			DowelDesignCalculation values = Layout().Results().GetDowelCalculation(ResultKind.ResultIndex.Pryout);
-			TextReport builder = new TextReport(FontProvider().GetLexicon());
+			DowelDesignCalculation values = Layout().TextSource.FindMaxTensionEntry(ResultKind.ResultIndex.Pryout);
+			TextReport builder = new TextReport(FontProvider().GetKey());
 
 			// A null result produces the single notice, so nothing below may dereference values.
 			if (values == null)
@@ -217,7 +217,7 @@ namespace PullOutReports
 				builder.AddRow("", StringTable.DecodeString(1093238) + highestSeismicCategiorySectionMasonry);
 				builder.RenderWithFooter(true);
 
-				DowelDesignCalculation calculation = Layout().Results().GetDowelCalculation(ResultKind.ResultIndex.Pryout);
+				DowelDesignCalculation calculation = Layout().TextSource.FindMaxTensionEntry(ResultKind.ResultIndex.Pryout);
 				// The number of load cases drives the heading and the loop. With zero cases the
 				// plural heading is printed with 0 and no case blocks follow.
 				int count = calculation.GetFactors().CaseCount;
@@ -227,7 +227,7 @@ namespace PullOutReports
 				if (count == 1)
 				{
 					builder.AddItem(DataSource().GetText(21279)).Bold();
-					builder.AddBreak();
+					builder.EndParagraph();
 				}
 				else
 				{
@@ -235,7 +235,7 @@ namespace PullOutReports
 					builder.AddItem(StringTable.DecodeString(1093252));
 					builder.AddItem(StringTable.DecodeString(1093258)).Highlight();
 					builder.AddItem(StringTable.DecodeString(1093270));
-					builder.AddBreak();
+					builder.EndParagraph();
 				}
 
 				for (int i = 0; i < count; i++)
@@ -252,7 +252,7 @@ namespace PullOutReports
 					// Only the first NumberOfAnchors[i] entries of the failure-case list belong to
 					// case i. With 3 anchors, a list {1,2,3,0,0} prints just 1, 2 and 3.
 					builder.AddItem(String.Join<int>(StringTable.DecodeString(1093296), calculation.GetFactors().MasonryBreakoutFailureCases[i].Take(calculation.GetFactors().NumberOfAnchors[i]))).Bold();
-					builder.AddBreak();
+					builder.EndParagraph();
 					builder.SetMargin(new Padding(0));
 
 					builder.AddItem(StringTable.DecodeString(1093304));
@@ -266,7 +266,7 @@ namespace PullOutReports
 					builder.AddItem(StringTable.DecodeString(1093442) + calculation.GetFactors().ConcreteCpAdNom[i].ToString(ReportModel().Unit.PrecisionPsi));
 					builder.AddItem(StringTable.DecodeString(1093466) + calculation.GetInput().UsedLargestTensileStress.ToString(ReportModel().Unit.PrecisionPsi));
 					builder.AddItem(StringTable.DecodeString(1093490) + UnitConversions.NormalizeToPoundForce(calculation.GetFactors().NominalPulloutCapacity[i], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce) + StringTable.DecodeString(1093500) + ReportModel().Unit.Force);
-					builder.AddBreak();
+					builder.EndParagraph();
 
 					// The required force is printed before the unity check is computed. Both use
 					// the same array entry, so the number shown matches the ratio.
@@ -275,7 +275,7 @@ namespace PullOutReports
 					// Utilization is the required capacity divided by the nominal capacity over
 					// the capacity reduction factor. For example, 800 / (2000 / 0.5) = 800 / 4000
 					// = 0.2. A zero nominal capacity or a zero factor gives infinity or NaN here.
-					double unityCheck = calculation.GetFactors().RequiredPulloutCapacityPerAnchor[i] / (calculation.GetFactors().NominalPulloutCapacity[i] / calculation.GetInput().CapacityReductionFactor);
+					double unityCheck = calculation.GetFactors().RequiredPulloutCapacityPerAnchor[i] / (calculation.GetFactors().NominalPulloutCapacity[i] / calculation.GetInput().RealValue28);
 					// For seismic categories the ratio is further divided by LargestOmega0Pryout
 					// times the per-case group reduction factor. With 2.5 and 0.8 that product is
 					// 2.0, so 0.2 becomes 0.1.
@@ -312,27 +312,27 @@ namespace PullOutReports
 					}
 
 					builder.AddItem(StringTable.DecodeString(1093610) + UnitConversions.NormalizeToPoundForce(calculation.GetFactors().NominalPulloutCapacity[i], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
-					builder.AddItem(StringTable.DecodeString(1093616) + calculation.GetInput().CapacityReductionFactor.ToString(StringTable.DecodeString(1093626)));
+					builder.AddItem(StringTable.DecodeString(1093616) + calculation.GetInput().RealValue28.ToString(StringTable.DecodeString(1093626)));
 
 					// The capacity line must repeat the arithmetic used for unityCheck, including
 					// the seismic product. Otherwise the printed capacity and the ratio would
 					// disagree.
 					if (ReportModel().SeismicCategorie == SeismicCategory.A_B_C)
 					{
-						builder.AddItem(StringTable.DecodeString(1093634) + UnitConversions.NormalizeToPoundForce(calculation.GetFactors().NominalPulloutCapacity[i] / calculation.GetInput().CapacityReductionFactor, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
+						builder.AddItem(StringTable.DecodeString(1093634) + UnitConversions.NormalizeToPoundForce(calculation.GetFactors().NominalPulloutCapacity[i] / calculation.GetInput().RealValue28, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
 					}
 					else
 					{
-						builder.AddItem(StringTable.DecodeString(1093644) + UnitConversions.NormalizeToPoundForce(calculation.GetFactors().ReductionFactorLargestAnchorGroup[i] * calculation.GetFactors().LargestOmega0Pryout * calculation.GetFactors().NominalPulloutCapacity[i] / calculation.GetInput().CapacityReductionFactor, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
+						builder.AddItem(StringTable.DecodeString(1093644) + UnitConversions.NormalizeToPoundForce(calculation.GetFactors().ReductionFactorLargestAnchorGroup[i] * calculation.GetFactors().LargestOmega0Pryout * calculation.GetFactors().NominalPulloutCapacity[i] / calculation.GetInput().RealValue28, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
 					}
 
-					builder.AddBreak();
+					builder.EndParagraph();
 					builder.AddItem(DataSource().GetText(21276) + StringTable.DecodeString(1093654)).Bold();
 					builder.AddItem(StringTable.DecodeString(1093660));
 					builder.AddItem(StringTable.DecodeString(1093676)).Highlight();
 					// The ratio printed here is the one that decided the pass or fail text above.
 					builder.AddItem(StringTable.DecodeString(1093686) + UnitConversions.ToDisplayString(unityCheck));
-					builder.AddBreak();
+					builder.EndParagraph();
 				}
 			}
 
@@ -345,8 +345,8 @@ namespace PullOutReports
 		/// </summary>
 		private string ContentAci()
 		{
-			DowelDesignCalculation values = Layout().Results().FindDowelCalculation(ResultKind.ResultIndex.Pullout, true);
-			TextReport builder = new TextReport(FontProvider().GetLexicon());
+			DowelDesignCalculation values = Layout().TextSource.FindMaxTensionEntry(ResultKind.ResultIndex.Pullout, true);
+			TextReport builder = new TextReport(FontProvider().GetKey());
 
 			if (values == null)
 			{
@@ -422,21 +422,21 @@ namespace PullOutReports
 
 				builder.AddItem(StringTable.DecodeString(1094074));
 				builder.AddItem(values.ShearStrengthPryout.ToString(ReportModel().Unit.PrecisionForce));
-				builder.AddItem(StringTable.DecodeString(1094080) + values.GetInput().CapacityReductionFactor.ToString(StringTable.DecodeString(1094090)));
+				builder.AddItem(StringTable.DecodeString(1094080) + values.GetInput().RealValue28.ToString(StringTable.DecodeString(1094090)));
 
 				// The capacity shown is the pryout strength divided by the reduction factor. In
 				// seismic categories it is also multiplied by the group factor and omega. For
 				// example, 0.8 × 2.5 × 3000 / 0.75 = 8000.
 				if (ReportModel().SeismicCategorie == SeismicCategory.A_B_C)
 				{
-					builder.AddItem(StringTable.DecodeString(1094098) + (values.ShearStrengthPryout / values.GetInput().CapacityReductionFactor).ToString(ReportModel().Unit.PrecisionForce) + StringTable.DecodeString(1094108) + ReportModel().Unit.Force);
+					builder.AddItem(StringTable.DecodeString(1094098) + (values.ShearStrengthPryout / values.GetInput().RealValue28).ToString(ReportModel().Unit.PrecisionForce) + StringTable.DecodeString(1094108) + ReportModel().Unit.Force);
 				}
 				else
 				{
-					builder.AddItem(StringTable.DecodeString(1094114) + (values.GetFactors().ReductionFactorAnchorGroup * values.GetFactors().LargestOmega0Pryout * values.ShearStrengthPryout / values.GetInput().CapacityReductionFactor).ToString(ReportModel().Unit.PrecisionForce) + StringTable.DecodeString(1094124) + ReportModel().Unit.Force);
+					builder.AddItem(StringTable.DecodeString(1094114) + (values.GetFactors().ReductionFactorAnchorGroup * values.GetFactors().LargestOmega0Pryout * values.ShearStrengthPryout / values.GetInput().RealValue28).ToString(ReportModel().Unit.PrecisionForce) + StringTable.DecodeString(1094124) + ReportModel().Unit.Force);
 				}
 
-				builder.AddBreak();
+				builder.EndParagraph();
 				builder.AddItem(DataSource().GetText(21276) + StringTable.DecodeString(1094130)).Bold();
 				builder.AddRow("", StringTable.DecodeString(1094148));
 				// The final ratio comes straight from UtilizationTensionSingle and is not
@@ -453,8 +453,8 @@ namespace PullOutReports
 		/// </summary>
 		private string ContentMasonrySc()
 		{
-			DowelShearCheck advandedValuecontentMasonry = Layout().Results().GetShearCheck(ResultKind.ResultIndex.Pryout);
-			TextReport builder = new TextReport(FontProvider().GetLexicon());
+			DowelShearCheck advandedValuecontentMasonry = Layout().TextSource.FindMaxShearEntry(ResultKind.ResultIndex.Pryout);
+			TextReport builder = new TextReport(FontProvider().GetKey());
 
 			// A null check result produces only the bold notice.
 			if (advandedValuecontentMasonry == null)
@@ -519,7 +519,7 @@ namespace PullOutReports
 				builder.AddRow("", StringTable.DecodeString(1094954) + highestSeismicCategiorySectionMasonry);
 				builder.RenderWithFooter(true);
 
-				DowelShearCheck calculation = Layout().Results().GetShearCheck(ResultKind.ResultIndex.Pryout);
+				DowelShearCheck calculation = Layout().TextSource.FindMaxShearEntry(ResultKind.ResultIndex.Pryout);
 				// CaseCount sets the loop bound. Every per-case array indexed by i must hold at
 				// least this many entries.
 				int count = calculation.GetGeometry().CaseCount;
@@ -527,7 +527,7 @@ namespace PullOutReports
 				if (count == 1)
 				{
 					builder.AddItem(DataSource().GetText(21279)).Bold();
-					builder.AddBreak();
+					builder.EndParagraph();
 				}
 				else
 				{
@@ -535,7 +535,7 @@ namespace PullOutReports
 					builder.AddItem(StringTable.DecodeString(1094968));
 					builder.AddItem(StringTable.DecodeString(1094974)).Highlight();
 					builder.AddItem(StringTable.DecodeString(1094986));
-					builder.AddBreak();
+					builder.EndParagraph();
 				}
 
 				for (int i = 0; i < count; i++)
@@ -549,7 +549,7 @@ namespace PullOutReports
 					builder.AddItem(DataSource().GetText(21277) + StringTable.DecodeString(1095006)).Bold();
 					// Only the anchors counted for case i are listed from the failure-case array.
 					builder.AddItem(String.Join<int>(StringTable.DecodeString(1095012), calculation.GetGeometry().MasonryBreakoutFailureCases[i].Take(calculation.GetGeometry().NumberOfAnchors[i]))).Bold();
-					builder.AddBreak();
+					builder.EndParagraph();
 					builder.SetMargin(new Padding(0));
 
 					builder.AddItem(StringTable.DecodeString(1095020));
@@ -563,7 +563,7 @@ namespace PullOutReports
 					builder.AddItem(StringTable.DecodeString(1095158) + calculation.GetGeometry().PulloutResistanceSingleAnchorL3_2[i].ToString(ReportModel().Unit.PrecisionPsi));
 					builder.AddItem(StringTable.DecodeString(1095182) + calculation.GetInput().LargestTensileStress.ToString(ReportModel().Unit.PrecisionPsi));
 					builder.AddItem(StringTable.DecodeString(1095206) + UnitConversions.NormalizeToPoundForce(calculation.GetGeometry().NominalPulloutCapacity[i], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce) + StringTable.DecodeString(1095216) + ReportModel().Unit.Force);
-					builder.AddBreak();
+					builder.EndParagraph();
 
 					builder.AddItem(UnitConversions.NormalizeToPoundForce(calculation.GetGeometry().RequiredPulloutCapacityPerAnchor[i], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce) + StringTable.DecodeString(1095222));
 
@@ -613,12 +613,12 @@ namespace PullOutReports
 						builder.AddItem(StringTable.DecodeString(1095360) + UnitConversions.NormalizeToPoundForce(calculation.GetGeometry().ReductionFactorLargestAnchorGroup[i] * calculation.GetGeometry().LargestOmega0Pryout * calculation.GetGeometry().NominalPulloutCapacity[i] / calculation.GetInput().CapacityReductionFactor, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
 					}
 
-					builder.AddBreak();
+					builder.EndParagraph();
 					builder.AddItem(DataSource().GetText(21276) + StringTable.DecodeString(1095370)).Bold();
 					builder.AddItem(StringTable.DecodeString(1095376));
 					builder.AddItem(StringTable.DecodeString(1095392)).Highlight();
 					builder.AddItem(StringTable.DecodeString(1095402) + UnitConversions.ToDisplayString(unityCheck));
-					builder.AddBreak();
+					builder.EndParagraph();
 				}
 			}
 
@@ -631,8 +631,8 @@ namespace PullOutReports
 		/// </summary>
 		private string ContentSc()
 		{
-			DowelShearCheck advandedValuecontentSc = Layout().Results().FindShearCheck(ResultKind.ResultIndex.Pullout, true);
-			TextReport builder = new TextReport(FontProvider().GetLexicon());
+			DowelShearCheck advandedValuecontentSc = Layout().TextSource.FindMaxShearEntry(ResultKind.ResultIndex.Pullout, true);
+			TextReport builder = new TextReport(FontProvider().GetKey());
 
 			if (advandedValuecontentSc == null)
 			{
@@ -714,7 +714,7 @@ namespace PullOutReports
 					builder.AddItem(StringTable.DecodeString(1095830) + (advandedValuecontentSc.GetGeometry().ReductionFactorAnchorGroup * advandedValuecontentSc.GetGeometry().LargestOmega0Pryout * advandedValuecontentSc.ShearStrengthPryout / advandedValuecontentSc.GetInput().CapacityReductionFactor).ToString(ReportModel().Unit.PrecisionForce) + StringTable.DecodeString(1095840) + ReportModel().Unit.Force);
 				}
 
-				builder.AddBreak();
+				builder.EndParagraph();
 				builder.AddItem(DataSource().GetText(21276) + StringTable.DecodeString(1095846)).Bold();
 				builder.AddRow("", StringTable.DecodeString(1095864));
 				builder.AddItem(StringTable.DecodeString(1095874) + UnitConversions.ToDisplayString(((AnchorDesignBase)advandedValuecontentSc).UtilizationTensionSingle()));

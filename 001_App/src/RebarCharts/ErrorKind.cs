@@ -2,11 +2,11 @@ namespace XDhV8gBXLleMnj5oDbs
 {
     public enum ErrorKind
     {
-        AnchorageExceedsBaseWithExisting = 0,
+        None = 0,
+        AnchorageExceedsBaseWithExisting = 4,
         AnchorageExceedsBase = 1,
         AnchorageExceedsExistingWithBars = 2,
         AnchorageExceedsExisting = 3,
-        None = 4,
         PrimaryLengthLimit = 5,
         SecondaryLengthLimit = 6,
         PrimaryBendLength = 7,

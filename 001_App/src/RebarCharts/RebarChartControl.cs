@@ -327,9 +327,9 @@ namespace RebarCharts
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ApplyTexts()
         {
-            pointsLabelToolTipChk.Text = model.GetState().FjmhmK3Tw(26384L);
-            deleteChk.Text = model.GetState().FjmhmK3Tw(26385L);
-            CalculateButton.Text = model.GetState().FjmhmK3Tw(26361L);
+            pointsLabelToolTipChk.Text = model.GetState().GetText(26384L);
+            deleteChk.Text = model.GetState().GetText(26385L);
+            CalculateButton.Text = model.GetState().GetText(26361L);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -356,12 +356,12 @@ namespace RebarCharts
                 double stepLength = (double)stepLengthComboBox.EditValue;
 
                 chart.Titles[0].Text = string.Format(StringTable.DecodeString(889864),
-                    model.GetState().FjmhmK3Tw(26068L),
+                    model.GetState().GetText(26068L),
                     family.Finish().evt(),
                     family.Title(),
-                    Component.BauteilNeu.cjp().rEg9AOZHL(),
-                    Component.BauteilNeu.VFLJFCqR6().rEg9AOZHL(),
-                    model.GetState().FjmhmK3Tw(26081L),
+                    Component.BauteilNeu.GetPrimaryUnit().GetBaseValue(),
+                    Component.BauteilNeu.GetSecondaryUnit().GetBaseValue(),
+                    model.GetState().GetText(26081L),
                     startLength.ToString(Component.Unit.PrecisionLength),
                     maxLength.ToString(Component.Unit.PrecisionLength),
                     Component.Unit.Length,
@@ -381,15 +381,15 @@ namespace RebarCharts
                     // length, so the user's design can be restored afterwards.
                     SaveBarStates();
 
-                    if (Component.BauteilNeu.cjp().WXHhYufJAO())
+                    if (Component.BauteilNeu.GetPrimaryUnit().GetIsReady())
                     {
                         // The sweep runs every length as a post-installed straight bar for both
                         // bars, whatever the user had configured. The original settings come back
                         // in RestoreBarStates.
-                        Component.BauteilNeu.cjp().MSthNrvFhV(AnchorType.Post);
-                        Component.BauteilNeu.cjp().r80hgWguNU(BendType.Straight);
-                        Component.BauteilNeu.VFLJFCqR6().MSthNrvFhV(AnchorType.Post);
-                        Component.BauteilNeu.VFLJFCqR6().r80hgWguNU(BendType.Straight);
+                        Component.BauteilNeu.GetPrimaryUnit().SetKind(AnchorType.Post);
+                        Component.BauteilNeu.GetPrimaryUnit().SetVariant(BendType.Straight);
+                        Component.BauteilNeu.GetSecondaryUnit().SetKind(AnchorType.Post);
+                        Component.BauteilNeu.GetSecondaryUnit().SetVariant(BendType.Straight);
 
                         // The + .01 tolerance keeps the last length in the sweep even when
                         // repeated floating-point addition lands just above maxLength. With metric
@@ -402,10 +402,10 @@ namespace RebarCharts
                             Component.Operations3D = Operations3DMode.LoadCase;
                             // Lengths in the sweep are in the display unit, while the bars store
                             // metric values.
-                            Component.BauteilNeu.cjp().uVbMjTrEF(UnitConversions.ToMetric(length, Component.Unit));
+                            Component.BauteilNeu.GetPrimaryUnit().SetGain(UnitConversions.ToMetric(length, Component.Unit));
 
                             Component.Operations3D = Operations3DMode.LoadCase;
-                            Component.BauteilNeu.VFLJFCqR6().uVbMjTrEF(UnitConversions.ToMetric(length, Component.Unit));
+                            Component.BauteilNeu.GetSecondaryUnit().SetGain(UnitConversions.ToMetric(length, Component.Unit));
 
                             // Perform the operation
                             bool success = designer.UpdateAnchorages(family);
@@ -418,14 +418,14 @@ namespace RebarCharts
                             XElement entry = CreateElement(StringTable.DecodeString(890162));
                             // Values in the file use InvariantCulture so that DataSet.ReadXml
                             // parses them the same way regardless of the user's locale.
-                            AddChild(entry, StringTable.DecodeString(890188), UnitConversions.NormalizeToMetric(Component.BauteilNeu.cjp().ikJsOgk1Z(), Component.Unit).ToString(Component.Unit.PrecisionLength, CultureInfo.InvariantCulture));
-                            AddChild(entry, StringTable.DecodeString(890218), UnitConversions.NormalizeToMetric(Component.BauteilNeu.VFLJFCqR6().ikJsOgk1Z(), Component.Unit).ToString(Component.Unit.PrecisionLength, CultureInfo.InvariantCulture));
+                            AddChild(entry, StringTable.DecodeString(890188), UnitConversions.NormalizeToMetric(Component.BauteilNeu.GetPrimaryUnit().GetRate(), Component.Unit).ToString(Component.Unit.PrecisionLength, CultureInfo.InvariantCulture));
+                            AddChild(entry, StringTable.DecodeString(890218), UnitConversions.NormalizeToMetric(Component.BauteilNeu.GetSecondaryUnit().GetRate(), Component.Unit).ToString(Component.Unit.PrecisionLength, CultureInfo.InvariantCulture));
                             if (success)
                             {
-                                int firstBars = Component.BauteilNeu.cjp().w41bUsbYO();
+                                int firstBars = Component.BauteilNeu.GetPrimaryUnit().GetPriority();
                                 AddChild(entry, StringTable.DecodeString(890248), firstBars.ToString());
 
-                                int secondBars = Component.BauteilNeu.VFLJFCqR6().w41bUsbYO();
+                                int secondBars = Component.BauteilNeu.GetSecondaryUnit().GetPriority();
                                 AddChild(entry, StringTable.DecodeString(890280), secondBars.ToString());
 
                                 // Forces are stored in the normalized force unit so they match the
@@ -473,115 +473,115 @@ namespace RebarCharts
                                         case ErrorKind.Left:
                                             firstCount++;
 
-                                            firstText.Append(StringTable.DecodeString(890536) + firstCount.ToString() + StringTable.DecodeString(890570) + string.Format(model.GetState().FjmhmK3Tw(26218L) + StringTable.DecodeString(890596) + Component.Unit.Length, UnitConversions.NormalizeToMetric(designer.GetSolutions()[index].dE3qmTsgG(), Component.Unit).ToString(Component.Unit.PrecisionLength)));
+                                            firstText.Append(StringTable.DecodeString(890536) + firstCount.ToString() + StringTable.DecodeString(890570) + string.Format(model.GetState().GetText(26218L) + StringTable.DecodeString(890596) + Component.Unit.Length, UnitConversions.NormalizeToMetric(designer.GetSolutions()[index].dE3qmTsgG(), Component.Unit).ToString(Component.Unit.PrecisionLength)));
                                             break;
                                         case ErrorKind.Right:
                                             secondCount++;
 
-                                            secondText.Append(StringTable.DecodeString(890692) + secondCount.ToString() + StringTable.DecodeString(890726) + string.Format(model.GetState().FjmhmK3Tw(26218L) + StringTable.DecodeString(890752) + Component.Unit.Length, UnitConversions.NormalizeToMetric(designer.GetSolutions()[index].dE3qmTsgG(), Component.Unit).ToString(Component.Unit.PrecisionLength)));
+                                            secondText.Append(StringTable.DecodeString(890692) + secondCount.ToString() + StringTable.DecodeString(890726) + string.Format(model.GetState().GetText(26218L) + StringTable.DecodeString(890752) + Component.Unit.Length, UnitConversions.NormalizeToMetric(designer.GetSolutions()[index].dE3qmTsgG(), Component.Unit).ToString(Component.Unit.PrecisionLength)));
                                             break;
                                         case ErrorKind.Bottom_Left:
                                             firstCount++;
 
-                                            firstText.Append(StringTable.DecodeString(890848) + firstCount.ToString() + StringTable.DecodeString(890882) + string.Format(model.GetState().FjmhmK3Tw(26217L) + StringTable.DecodeString(890908) + Component.Unit.Length, UnitConversions.NormalizeToMetric(designer.GetSolutions()[index].dE3qmTsgG(), Component.Unit).ToString(Component.Unit.PrecisionLength)));
+                                            firstText.Append(StringTable.DecodeString(890848) + firstCount.ToString() + StringTable.DecodeString(890882) + string.Format(model.GetState().GetText(26217L) + StringTable.DecodeString(890908) + Component.Unit.Length, UnitConversions.NormalizeToMetric(designer.GetSolutions()[index].dE3qmTsgG(), Component.Unit).ToString(Component.Unit.PrecisionLength)));
                                             break;
                                         case ErrorKind.Bottom_Right:
                                             secondCount++;
 
-                                            secondText.Append(StringTable.DecodeString(891004) + secondCount.ToString() + StringTable.DecodeString(891038) + string.Format(model.GetState().FjmhmK3Tw(26217L) + StringTable.DecodeString(891064) + Component.Unit.Length, UnitConversions.NormalizeToMetric(designer.GetSolutions()[index].dE3qmTsgG(), Component.Unit).ToString(Component.Unit.PrecisionLength)));
+                                            secondText.Append(StringTable.DecodeString(891004) + secondCount.ToString() + StringTable.DecodeString(891038) + string.Format(model.GetState().GetText(26217L) + StringTable.DecodeString(891064) + Component.Unit.Length, UnitConversions.NormalizeToMetric(designer.GetSolutions()[index].dE3qmTsgG(), Component.Unit).ToString(Component.Unit.PrecisionLength)));
                                             break;
                                         case ErrorKind.Top_Left:
                                             firstCount++;
 
-                                            firstText.Append(StringTable.DecodeString(891160) + firstCount.ToString() + StringTable.DecodeString(891194) + string.Format(model.GetState().FjmhmK3Tw(26216L) + StringTable.DecodeString(891220) + Component.Unit.Length, UnitConversions.NormalizeToMetric(designer.GetSolutions()[index].dE3qmTsgG(), Component.Unit).ToString(Component.Unit.PrecisionLength)));
+                                            firstText.Append(StringTable.DecodeString(891160) + firstCount.ToString() + StringTable.DecodeString(891194) + string.Format(model.GetState().GetText(26216L) + StringTable.DecodeString(891220) + Component.Unit.Length, UnitConversions.NormalizeToMetric(designer.GetSolutions()[index].dE3qmTsgG(), Component.Unit).ToString(Component.Unit.PrecisionLength)));
                                             break;
                                         case ErrorKind.Corner_Left:
                                             firstCount++;
 
-                                            firstText.Append(StringTable.DecodeString(891318) + firstCount.ToString() + StringTable.DecodeString(891352) + string.Format(model.GetState().FjmhmK3Tw(26215L) + StringTable.DecodeString(891378) + Component.Unit.Length, UnitConversions.NormalizeToMetric(designer.GetSolutions()[index].dE3qmTsgG(), Component.Unit).ToString(Component.Unit.PrecisionLength)));
+                                            firstText.Append(StringTable.DecodeString(891318) + firstCount.ToString() + StringTable.DecodeString(891352) + string.Format(model.GetState().GetText(26215L) + StringTable.DecodeString(891378) + Component.Unit.Length, UnitConversions.NormalizeToMetric(designer.GetSolutions()[index].dE3qmTsgG(), Component.Unit).ToString(Component.Unit.PrecisionLength)));
                                             break;
                                         case ErrorKind.Top_Right:
                                             secondCount++;
 
-                                            secondText.Append(StringTable.DecodeString(891476) + secondCount.ToString() + StringTable.DecodeString(891510) + string.Format(model.GetState().FjmhmK3Tw(26216L) + StringTable.DecodeString(891536) + Component.Unit.Length, UnitConversions.NormalizeToMetric(designer.GetSolutions()[index].dE3qmTsgG(), Component.Unit).ToString(Component.Unit.PrecisionLength)));
+                                            secondText.Append(StringTable.DecodeString(891476) + secondCount.ToString() + StringTable.DecodeString(891510) + string.Format(model.GetState().GetText(26216L) + StringTable.DecodeString(891536) + Component.Unit.Length, UnitConversions.NormalizeToMetric(designer.GetSolutions()[index].dE3qmTsgG(), Component.Unit).ToString(Component.Unit.PrecisionLength)));
                                             break;
                                         case ErrorKind.Corner_Right:
                                             secondCount++;
 
-                                            secondText.Append(StringTable.DecodeString(891634) + secondCount.ToString() + StringTable.DecodeString(891668) + string.Format(model.GetState().FjmhmK3Tw(26215L) + StringTable.DecodeString(891694) + Component.Unit.Length, UnitConversions.NormalizeToMetric(designer.GetSolutions()[index].dE3qmTsgG(), Component.Unit).ToString(Component.Unit.PrecisionLength)));
+                                            secondText.Append(StringTable.DecodeString(891634) + secondCount.ToString() + StringTable.DecodeString(891668) + string.Format(model.GetState().GetText(26215L) + StringTable.DecodeString(891694) + Component.Unit.Length, UnitConversions.NormalizeToMetric(designer.GetSolutions()[index].dE3qmTsgG(), Component.Unit).ToString(Component.Unit.PrecisionLength)));
                                             break;
                                         case ErrorKind.Bottom_Both:
                                             firstCount++; secondCount++;
 
-                                            firstText.Append(StringTable.DecodeString(891792) + firstCount.ToString() + StringTable.DecodeString(891826) + string.Format(model.GetState().FjmhmK3Tw(26220L) + StringTable.DecodeString(891852) + Component.Unit.Length, UnitConversions.NormalizeToMetric(designer.GetSolutions()[index].dE3qmTsgG(), Component.Unit).ToString(Component.Unit.PrecisionLength)));
-                                            secondText.Append(StringTable.DecodeString(891948) + secondCount.ToString() + StringTable.DecodeString(891982) + string.Format(model.GetState().FjmhmK3Tw(26220L) + StringTable.DecodeString(892008) + Component.Unit.Length, UnitConversions.NormalizeToMetric(designer.GetSolutions()[index].dE3qmTsgG(), Component.Unit).ToString(Component.Unit.PrecisionLength)));
+                                            firstText.Append(StringTable.DecodeString(891792) + firstCount.ToString() + StringTable.DecodeString(891826) + string.Format(model.GetState().GetText(26220L) + StringTable.DecodeString(891852) + Component.Unit.Length, UnitConversions.NormalizeToMetric(designer.GetSolutions()[index].dE3qmTsgG(), Component.Unit).ToString(Component.Unit.PrecisionLength)));
+                                            secondText.Append(StringTable.DecodeString(891948) + secondCount.ToString() + StringTable.DecodeString(891982) + string.Format(model.GetState().GetText(26220L) + StringTable.DecodeString(892008) + Component.Unit.Length, UnitConversions.NormalizeToMetric(designer.GetSolutions()[index].dE3qmTsgG(), Component.Unit).ToString(Component.Unit.PrecisionLength)));
                                             break;
                                         case ErrorKind.Top_Both:
                                             firstCount++; secondCount++;
 
-                                            firstText.Append(StringTable.DecodeString(892104) + firstCount.ToString() + StringTable.DecodeString(892138) + string.Format(model.GetState().FjmhmK3Tw(26219L) + StringTable.DecodeString(892164) + Component.Unit.Length, UnitConversions.NormalizeToMetric(designer.GetSolutions()[index].dE3qmTsgG(), Component.Unit).ToString(Component.Unit.PrecisionLength)));
-                                            secondText.Append(StringTable.DecodeString(892260) + secondCount.ToString() + StringTable.DecodeString(892294) + string.Format(model.GetState().FjmhmK3Tw(26219L) + StringTable.DecodeString(892320) + Component.Unit.Length, UnitConversions.NormalizeToMetric(designer.GetSolutions()[index].dE3qmTsgG(), Component.Unit).ToString(Component.Unit.PrecisionLength)));
+                                            firstText.Append(StringTable.DecodeString(892104) + firstCount.ToString() + StringTable.DecodeString(892138) + string.Format(model.GetState().GetText(26219L) + StringTable.DecodeString(892164) + Component.Unit.Length, UnitConversions.NormalizeToMetric(designer.GetSolutions()[index].dE3qmTsgG(), Component.Unit).ToString(Component.Unit.PrecisionLength)));
+                                            secondText.Append(StringTable.DecodeString(892260) + secondCount.ToString() + StringTable.DecodeString(892294) + string.Format(model.GetState().GetText(26219L) + StringTable.DecodeString(892320) + Component.Unit.Length, UnitConversions.NormalizeToMetric(designer.GetSolutions()[index].dE3qmTsgG(), Component.Unit).ToString(Component.Unit.PrecisionLength)));
                                             break;
                                         case ErrorKind.Corner_Both:
                                             firstCount++; secondCount++;
 
-                                            firstText.Append(StringTable.DecodeString(892416) + firstCount.ToString() + StringTable.DecodeString(892450) + string.Format(model.GetState().FjmhmK3Tw(26204L) + StringTable.DecodeString(892476) + Component.Unit.Length, UnitConversions.NormalizeToMetric(designer.GetSolutions()[index].dE3qmTsgG(), Component.Unit).ToString(Component.Unit.PrecisionLength)));
-                                            secondText.Append(StringTable.DecodeString(892572) + secondCount.ToString() + StringTable.DecodeString(892606) + string.Format(model.GetState().FjmhmK3Tw(26204L) + StringTable.DecodeString(892632) + Component.Unit.Length, UnitConversions.NormalizeToMetric(designer.GetSolutions()[index].dE3qmTsgG(), Component.Unit).ToString(Component.Unit.PrecisionLength)));
+                                            firstText.Append(StringTable.DecodeString(892416) + firstCount.ToString() + StringTable.DecodeString(892450) + string.Format(model.GetState().GetText(26204L) + StringTable.DecodeString(892476) + Component.Unit.Length, UnitConversions.NormalizeToMetric(designer.GetSolutions()[index].dE3qmTsgG(), Component.Unit).ToString(Component.Unit.PrecisionLength)));
+                                            secondText.Append(StringTable.DecodeString(892572) + secondCount.ToString() + StringTable.DecodeString(892606) + string.Format(model.GetState().GetText(26204L) + StringTable.DecodeString(892632) + Component.Unit.Length, UnitConversions.NormalizeToMetric(designer.GetSolutions()[index].dE3qmTsgG(), Component.Unit).ToString(Component.Unit.PrecisionLength)));
                                             break;
                                         case ErrorKind.Both_Under_N:
                                             firstCount++; secondCount++;
 
-                                            firstText.Append(StringTable.DecodeString(892728) + firstCount.ToString() + StringTable.DecodeString(892762) + string.Format(model.GetState().FjmhmK3Tw(26401L), new object[0]));
-                                            secondText.Append(StringTable.DecodeString(892788) + secondCount.ToString() + StringTable.DecodeString(892822) + string.Format(model.GetState().FjmhmK3Tw(26401L), new object[0]));
+                                            firstText.Append(StringTable.DecodeString(892728) + firstCount.ToString() + StringTable.DecodeString(892762) + string.Format(model.GetState().GetText(26401L), new object[0]));
+                                            secondText.Append(StringTable.DecodeString(892788) + secondCount.ToString() + StringTable.DecodeString(892822) + string.Format(model.GetState().GetText(26401L), new object[0]));
                                             break;
                                         case ErrorKind.Corner_Under_N:
                                             firstCount++; secondCount++;
 
-                                            firstText.Append(StringTable.DecodeString(892848) + firstCount.ToString() + StringTable.DecodeString(892882) + string.Format(model.GetState().FjmhmK3Tw(26401L), new object[0]));
-                                            secondText.Append(StringTable.DecodeString(892908) + secondCount.ToString() + StringTable.DecodeString(892942) + string.Format(model.GetState().FjmhmK3Tw(26401L), new object[0]));
+                                            firstText.Append(StringTable.DecodeString(892848) + firstCount.ToString() + StringTable.DecodeString(892882) + string.Format(model.GetState().GetText(26401L), new object[0]));
+                                            secondText.Append(StringTable.DecodeString(892908) + secondCount.ToString() + StringTable.DecodeString(892942) + string.Format(model.GetState().GetText(26401L), new object[0]));
                                             break;
                                         case ErrorKind.Bottom_Both_Under_M:
                                             firstCount++; secondCount++;
 
-                                            firstText.Append(StringTable.DecodeString(892968) + firstCount.ToString() + StringTable.DecodeString(893002) + string.Format(model.GetState().FjmhmK3Tw(26212L), new object[0]));
-                                            secondText.Append(StringTable.DecodeString(893028) + secondCount.ToString() + StringTable.DecodeString(893062) + string.Format(model.GetState().FjmhmK3Tw(26212L), new object[0]));
+                                            firstText.Append(StringTable.DecodeString(892968) + firstCount.ToString() + StringTable.DecodeString(893002) + string.Format(model.GetState().GetText(26212L), new object[0]));
+                                            secondText.Append(StringTable.DecodeString(893028) + secondCount.ToString() + StringTable.DecodeString(893062) + string.Format(model.GetState().GetText(26212L), new object[0]));
                                             break;
                                         case ErrorKind.Top_Both_Under_M:
                                             firstCount++; secondCount++;
 
-                                            firstText.Append(StringTable.DecodeString(893088) + firstCount.ToString() + StringTable.DecodeString(893122) + string.Format(model.GetState().FjmhmK3Tw(26211L), new object[0]));
-                                            secondText.Append(StringTable.DecodeString(893148) + secondCount.ToString() + StringTable.DecodeString(893182) + string.Format(model.GetState().FjmhmK3Tw(26211L), new object[0]));
+                                            firstText.Append(StringTable.DecodeString(893088) + firstCount.ToString() + StringTable.DecodeString(893122) + string.Format(model.GetState().GetText(26211L), new object[0]));
+                                            secondText.Append(StringTable.DecodeString(893148) + secondCount.ToString() + StringTable.DecodeString(893182) + string.Format(model.GetState().GetText(26211L), new object[0]));
                                             break;
                                         case ErrorKind.Left_Under_M:
                                             firstCount++;
 
-                                            firstText.Append(StringTable.DecodeString(893208) + firstCount.ToString() + StringTable.DecodeString(893242) + string.Format(model.GetState().FjmhmK3Tw(26213L), new object[0]));
+                                            firstText.Append(StringTable.DecodeString(893208) + firstCount.ToString() + StringTable.DecodeString(893242) + string.Format(model.GetState().GetText(26213L), new object[0]));
                                             break;
                                         case ErrorKind.Right_Under_M:
                                             secondCount++;
 
-                                            secondText.Append(StringTable.DecodeString(893268) + secondCount.ToString() + StringTable.DecodeString(893302) + string.Format(model.GetState().FjmhmK3Tw(26213L), new object[0]));
+                                            secondText.Append(StringTable.DecodeString(893268) + secondCount.ToString() + StringTable.DecodeString(893302) + string.Format(model.GetState().GetText(26213L), new object[0]));
                                             break;
                                         case ErrorKind.Top_Left_Under_M:
                                             firstCount++;
 
-                                            firstText.Append(StringTable.DecodeString(893328) + firstCount.ToString() + StringTable.DecodeString(893362) + string.Format(model.GetState().FjmhmK3Tw(26390L), new object[0]));
+                                            firstText.Append(StringTable.DecodeString(893328) + firstCount.ToString() + StringTable.DecodeString(893362) + string.Format(model.GetState().GetText(26390L), new object[0]));
                                             break;
                                         case ErrorKind.Top_Both_Under_TrueM:
                                             firstCount++; secondCount++;
 
-                                            firstText.Append(StringTable.DecodeString(893388) + firstCount.ToString() + StringTable.DecodeString(893422) + string.Format(model.GetState().FjmhmK3Tw(26206L), new object[0]));
-                                            secondText.Append(StringTable.DecodeString(893448) + secondCount.ToString() + StringTable.DecodeString(893482) + string.Format(model.GetState().FjmhmK3Tw(26206L), new object[0]));
+                                            firstText.Append(StringTable.DecodeString(893388) + firstCount.ToString() + StringTable.DecodeString(893422) + string.Format(model.GetState().GetText(26206L), new object[0]));
+                                            secondText.Append(StringTable.DecodeString(893448) + secondCount.ToString() + StringTable.DecodeString(893482) + string.Format(model.GetState().GetText(26206L), new object[0]));
                                             break;
                                         case ErrorKind.Splice_Left:
                                             firstCount++;
 
-                                            firstText.Append(StringTable.DecodeString(893508) + firstCount.ToString() + StringTable.DecodeString(893542) + string.Format(model.GetState().FjmhmK3Tw(26214L), new object[0]));
+                                            firstText.Append(StringTable.DecodeString(893508) + firstCount.ToString() + StringTable.DecodeString(893542) + string.Format(model.GetState().GetText(26214L), new object[0]));
                                             break;
                                         case ErrorKind.Splice_Right:
                                             secondCount++;
 
-                                            secondText.Append(StringTable.DecodeString(893568) + secondCount.ToString() + StringTable.DecodeString(893602) + string.Format(model.GetState().FjmhmK3Tw(26214L), new object[0]));
+                                            secondText.Append(StringTable.DecodeString(893568) + secondCount.ToString() + StringTable.DecodeString(893602) + string.Format(model.GetState().GetText(26214L), new object[0]));
                                             break;
                                         case ErrorKind.Overlap_Left:
                                             firstCount++;
@@ -596,61 +596,61 @@ namespace RebarCharts
                                         case ErrorKind.Bottom_Both_Under_TrueM:
                                             firstCount++; secondCount++;
 
-                                            firstText.Append(StringTable.DecodeString(894340) + firstCount.ToString() + StringTable.DecodeString(894374) + string.Format(model.GetState().FjmhmK3Tw(26205L), new object[0]));
-                                            secondText.Append(StringTable.DecodeString(894400) + secondCount.ToString() + StringTable.DecodeString(894434) + string.Format(model.GetState().FjmhmK3Tw(26205L), new object[0]));
+                                            firstText.Append(StringTable.DecodeString(894340) + firstCount.ToString() + StringTable.DecodeString(894374) + string.Format(model.GetState().GetText(26205L), new object[0]));
+                                            secondText.Append(StringTable.DecodeString(894400) + secondCount.ToString() + StringTable.DecodeString(894434) + string.Format(model.GetState().GetText(26205L), new object[0]));
                                             break;
                                         case ErrorKind.BottomCorner:
                                             firstCount++; secondCount++;
 
-                                            firstText.Append(StringTable.DecodeString(894460) + firstCount.ToString() + StringTable.DecodeString(894494) + string.Format(model.GetState().FjmhmK3Tw(26207L), new object[0]));
-                                            secondText.Append(StringTable.DecodeString(894520) + secondCount.ToString() + StringTable.DecodeString(894554) + string.Format(model.GetState().FjmhmK3Tw(26207L), new object[0]));
+                                            firstText.Append(StringTable.DecodeString(894460) + firstCount.ToString() + StringTable.DecodeString(894494) + string.Format(model.GetState().GetText(26207L), new object[0]));
+                                            secondText.Append(StringTable.DecodeString(894520) + secondCount.ToString() + StringTable.DecodeString(894554) + string.Format(model.GetState().GetText(26207L), new object[0]));
                                             break;
                                         case ErrorKind.UpV:
                                             firstCount++; secondCount++;
 
-                                            firstText.Append(StringTable.DecodeString(894580) + firstCount.ToString() + StringTable.DecodeString(894614) + string.Format(model.GetState().FjmhmK3Tw(26402L), UnitConversions.ToInt32(designer.GetSolutions()[index].dE3qmTsgG())));
-                                            secondText.Append(StringTable.DecodeString(894640) + secondCount.ToString() + StringTable.DecodeString(894674) + string.Format(model.GetState().FjmhmK3Tw(26402L), UnitConversions.ToInt32(designer.GetSolutions()[index].dE3qmTsgG())));
+                                            firstText.Append(StringTable.DecodeString(894580) + firstCount.ToString() + StringTable.DecodeString(894614) + string.Format(model.GetState().GetText(26402L), UnitConversions.ToInt32(designer.GetSolutions()[index].dE3qmTsgG())));
+                                            secondText.Append(StringTable.DecodeString(894640) + secondCount.ToString() + StringTable.DecodeString(894674) + string.Format(model.GetState().GetText(26402L), UnitConversions.ToInt32(designer.GetSolutions()[index].dE3qmTsgG())));
                                             break;
                                         case ErrorKind.DownV:
                                             firstCount++; secondCount++;
 
-                                            firstText.Append(StringTable.DecodeString(894700) + firstCount.ToString() + StringTable.DecodeString(894734) + string.Format(model.GetState().FjmhmK3Tw(26402L), UnitConversions.ToInt32(designer.GetSolutions()[index].dE3qmTsgG())));
-                                            secondText.Append(StringTable.DecodeString(894760) + secondCount.ToString() + StringTable.DecodeString(894794) + string.Format(model.GetState().FjmhmK3Tw(26402L), UnitConversions.ToInt32(designer.GetSolutions()[index].dE3qmTsgG())));
+                                            firstText.Append(StringTable.DecodeString(894700) + firstCount.ToString() + StringTable.DecodeString(894734) + string.Format(model.GetState().GetText(26402L), UnitConversions.ToInt32(designer.GetSolutions()[index].dE3qmTsgG())));
+                                            secondText.Append(StringTable.DecodeString(894760) + secondCount.ToString() + StringTable.DecodeString(894794) + string.Format(model.GetState().GetText(26402L), UnitConversions.ToInt32(designer.GetSolutions()[index].dE3qmTsgG())));
                                             break;
                                         case ErrorKind.Shear:
                                             firstCount++; secondCount++;
 
-                                            firstText.Append(StringTable.DecodeString(894820) + firstCount.ToString() + StringTable.DecodeString(894854) + string.Format(model.GetState().FjmhmK3Tw(26210L), new object[0]));
-                                            secondText.Append(StringTable.DecodeString(894880) + secondCount.ToString() + StringTable.DecodeString(894914) + string.Format(model.GetState().FjmhmK3Tw(26210L), new object[0]));
+                                            firstText.Append(StringTable.DecodeString(894820) + firstCount.ToString() + StringTable.DecodeString(894854) + string.Format(model.GetState().GetText(26210L), new object[0]));
+                                            secondText.Append(StringTable.DecodeString(894880) + secondCount.ToString() + StringTable.DecodeString(894914) + string.Format(model.GetState().GetText(26210L), new object[0]));
                                             break;
                                         case ErrorKind.Cover_Both:
                                             firstCount++; secondCount++;
 
-                                            firstText.Append(StringTable.DecodeString(894940) + firstCount.ToString() + StringTable.DecodeString(894974) + string.Format(model.GetState().FjmhmK3Tw(26441L), new object[0]));
-                                            secondText.Append(StringTable.DecodeString(895000) + secondCount.ToString() + StringTable.DecodeString(895034) + string.Format(model.GetState().FjmhmK3Tw(26441L), new object[0]));
+                                            firstText.Append(StringTable.DecodeString(894940) + firstCount.ToString() + StringTable.DecodeString(894974) + string.Format(model.GetState().GetText(26441L), new object[0]));
+                                            secondText.Append(StringTable.DecodeString(895000) + secondCount.ToString() + StringTable.DecodeString(895034) + string.Format(model.GetState().GetText(26441L), new object[0]));
                                             break;
                                         case ErrorKind.Bond_Both:
                                             firstCount++; secondCount++;
 
-                                            firstText.Append(StringTable.DecodeString(895060) + firstCount.ToString() + StringTable.DecodeString(895094) + string.Format(model.GetState().FjmhmK3Tw(26442L), new object[0]));
-                                            secondText.Append(StringTable.DecodeString(895120) + secondCount.ToString() + StringTable.DecodeString(895154) + string.Format(model.GetState().FjmhmK3Tw(26442L), new object[0]));
+                                            firstText.Append(StringTable.DecodeString(895060) + firstCount.ToString() + StringTable.DecodeString(895094) + string.Format(model.GetState().GetText(26442L), new object[0]));
+                                            secondText.Append(StringTable.DecodeString(895120) + secondCount.ToString() + StringTable.DecodeString(895154) + string.Format(model.GetState().GetText(26442L), new object[0]));
                                             break;
                                         case ErrorKind.Diameter:
                                             firstCount++; secondCount++;
 
-                                            firstText.Append(StringTable.DecodeString(895180) + firstCount.ToString() + StringTable.DecodeString(895214) + string.Format(model.GetState().FjmhmK3Tw(21957L), StringTable.DecodeString(895240)));
-                                            secondText.Append(StringTable.DecodeString(895262) + secondCount.ToString() + StringTable.DecodeString(895296) + string.Format(model.GetState().FjmhmK3Tw(21957L), StringTable.DecodeString(895322)));
+                                            firstText.Append(StringTable.DecodeString(895180) + firstCount.ToString() + StringTable.DecodeString(895214) + string.Format(model.GetState().GetText(21957L), StringTable.DecodeString(895240)));
+                                            secondText.Append(StringTable.DecodeString(895262) + secondCount.ToString() + StringTable.DecodeString(895296) + string.Format(model.GetState().GetText(21957L), StringTable.DecodeString(895322)));
                                             break;
                                         case ErrorKind.PostInstalled:
                                             // A post-installed message is added only to a bar that
                                             // has the flag set and a Post anchor. When neither bar
                                             // qualifies, no counter changes.
-                                            if (Component.BauteilNeu.cjp().WXHhYufJAO() && Component.BauteilNeu.cjp().B7mh0DZYeh() == AnchorType.Post)
+                                            if (Component.BauteilNeu.GetPrimaryUnit().GetIsReady() && Component.BauteilNeu.GetPrimaryUnit().GetKind() == AnchorType.Post)
                                             {
                                                 firstCount++;
                                                 firstText.Append(StringTable.DecodeString(895344) + firstCount.ToString() + StringTable.DecodeString(895378) + model.GetText(26444L));
                                             }
-                                            if (Component.BauteilNeu.VFLJFCqR6().WXHhYufJAO() && Component.BauteilNeu.VFLJFCqR6().B7mh0DZYeh() == AnchorType.Post)
+                                            if (Component.BauteilNeu.GetSecondaryUnit().GetIsReady() && Component.BauteilNeu.GetSecondaryUnit().GetKind() == AnchorType.Post)
                                             {
                                                 secondCount++;
                                                 secondText.Append(StringTable.DecodeString(895404) + secondCount.ToString() + StringTable.DecodeString(895438) + model.GetText(26444L));
@@ -707,7 +707,7 @@ namespace RebarCharts
                             // elements.
                             if (firstCount > 0)
                             {
-                                firstText.Insert(0, StringTable.DecodeString(897374) + Component.BauteilNeu.cjp().I1BhnxRqbB() + StringTable.DecodeString(897384) + model.GetState().FjmhmK3Tw(20447L) + StringTable.DecodeString(897394) + firstCount.ToString() + StringTable.DecodeString(897446));
+                                firstText.Insert(0, StringTable.DecodeString(897374) + Component.BauteilNeu.GetPrimaryUnit().GetLabel() + StringTable.DecodeString(897384) + model.GetState().GetText(20447L) + StringTable.DecodeString(897394) + firstCount.ToString() + StringTable.DecodeString(897446));
                             }
                             else
                             {
@@ -718,7 +718,7 @@ namespace RebarCharts
                             AddChild(entry, StringTable.DecodeString(897502), secondCount.ToString());
                             if (secondCount > 0)
                             {
-                                secondText.Insert(0, StringTable.DecodeString(897532) + Component.BauteilNeu.VFLJFCqR6().I1BhnxRqbB() + StringTable.DecodeString(897542) + model.GetState().FjmhmK3Tw(20447L) + StringTable.DecodeString(897552) + secondCount.ToString() + StringTable.DecodeString(897604));
+                                secondText.Insert(0, StringTable.DecodeString(897532) + Component.BauteilNeu.GetSecondaryUnit().GetLabel() + StringTable.DecodeString(897542) + model.GetState().GetText(20447L) + StringTable.DecodeString(897552) + secondCount.ToString() + StringTable.DecodeString(897604));
                             }
                             else
                             {
@@ -745,16 +745,16 @@ namespace RebarCharts
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void SaveBarStates()
         {
-            firstBarState.CopyFrom(Component.BauteilNeu.cjp());
-            secondBarState.CopyFrom(Component.BauteilNeu.VFLJFCqR6());
+            firstBarState.CopyFrom(Component.BauteilNeu.GetPrimaryUnit());
+            secondBarState.CopyFrom(Component.BauteilNeu.GetSecondaryUnit());
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void RestoreBarStates()
         {
             ((BatchNotifier)Component).BeginUpdate();
-            Component.BauteilNeu.cjp().Addd3EUen(firstBarState, StringTable.DecodeString(897660));
-            Component.BauteilNeu.VFLJFCqR6().Addd3EUen(secondBarState, StringTable.DecodeString(897686));
+            Component.BauteilNeu.GetPrimaryUnit().RestoreFrom(firstBarState, StringTable.DecodeString(897660));
+            Component.BauteilNeu.GetSecondaryUnit().RestoreFrom(secondBarState, StringTable.DecodeString(897686));
             ((BatchNotifier)Component).EndUpdate();
         }
 
@@ -826,7 +826,7 @@ namespace RebarCharts
 
             // This placeholder title is shown during the calculation and is replaced by the full
             // title in RunCalculation.
-            chart.Titles[0].Text = model.GetState().FjmhmK3Tw(26360L) + StringTable.DecodeString(899430);
+            chart.Titles[0].Text = model.GetState().GetText(26360L) + StringTable.DecodeString(899430);
             chart.Update();
 
             RunCalculation();
@@ -855,7 +855,7 @@ namespace RebarCharts
             progressBar1.Visible = false;
             TimeSpan elapsed = DateTime.Now.Subtract(startTime);
             // Elapsed time covers the calculation and the binding, rounded to three decimals.
-            Notifier.PWsRrvfty(CalculateButton, model.GetState().FjmhmK3Tw(26364L), model.GetState().FjmhmK3Tw(26363L) + StringTable.DecodeString(899754) + Math.Round(elapsed.TotalSeconds, 3).ToString() + StringTable.DecodeString(899762) + model.GetState().FjmhmK3Tw(26365L), string.Empty, string.Empty, string.Empty, null, true, 375);
+            Notifier.PWsRrvfty(CalculateButton, model.GetState().GetText(26364L), model.GetState().GetText(26363L) + StringTable.DecodeString(899754) + Math.Round(elapsed.TotalSeconds, 3).ToString() + StringTable.DecodeString(899762) + model.GetState().GetText(26365L), string.Empty, string.Empty, string.Empty, null, true, 375);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -891,27 +891,27 @@ namespace RebarCharts
         private void UpdateSeriesTexts()
         {
             // Series legend
-            GetFirstBarSeries().LegendText = Component.BauteilNeu.cjp().I1BhnxRqbB();
+            GetFirstBarSeries().LegendText = Component.BauteilNeu.GetPrimaryUnit().GetLabel();
             // Series cross-hair label pattern format
-            GetFirstBarSeries().CrosshairLabelPattern = model.GetState().FjmhmK3Tw(26082L) + StringTable.DecodeString(899768);
+            GetFirstBarSeries().CrosshairLabelPattern = model.GetState().GetText(26082L) + StringTable.DecodeString(899768);
 
-            GetSecondBarSeries().LegendText = Component.BauteilNeu.VFLJFCqR6().I1BhnxRqbB();
-            GetSecondBarSeries().CrosshairLabelPattern = model.GetState().FjmhmK3Tw(26082L) + StringTable.DecodeString(899796);
+            GetSecondBarSeries().LegendText = Component.BauteilNeu.GetSecondaryUnit().GetLabel();
+            GetSecondBarSeries().CrosshairLabelPattern = model.GetState().GetText(26082L) + StringTable.DecodeString(899796);
 
-            GetFirstForceSeries().LegendText = Component.BauteilNeu.cjp().I1BhnxRqbB();
-            GetFirstForceSeries().CrosshairLabelPattern = model.GetState().FjmhmK3Tw(26359L) + StringTable.DecodeString(899824) + Component.Unit.Force;
+            GetFirstForceSeries().LegendText = Component.BauteilNeu.GetPrimaryUnit().GetLabel();
+            GetFirstForceSeries().CrosshairLabelPattern = model.GetState().GetText(26359L) + StringTable.DecodeString(899824) + Component.Unit.Force;
 
-            GetSecondForceSeries().LegendText = Component.BauteilNeu.VFLJFCqR6().I1BhnxRqbB();
-            GetSecondForceSeries().CrosshairLabelPattern = model.GetState().FjmhmK3Tw(26359L) + StringTable.DecodeString(899854) + Component.Unit.Force;
+            GetSecondForceSeries().LegendText = Component.BauteilNeu.GetSecondaryUnit().GetLabel();
+            GetSecondForceSeries().CrosshairLabelPattern = model.GetState().GetText(26359L) + StringTable.DecodeString(899854) + Component.Unit.Force;
 
             // Common
             // X-Axis diagram cross-hair axis label pattern format
-            chart.CrosshairOptions.GroupHeaderPattern = StringTable.DecodeString(899884) + model.GetState().FjmhmK3Tw(26081L) + StringTable.DecodeString(899894) + Component.Unit.Length;
-            ((XYDiagram)chart.Diagram).AxisX.CrosshairAxisLabelOptions.Pattern = model.GetState().FjmhmK3Tw(26081L) + StringTable.DecodeString(899916) + Component.Unit.Length;
+            chart.CrosshairOptions.GroupHeaderPattern = StringTable.DecodeString(899884) + model.GetState().GetText(26081L) + StringTable.DecodeString(899894) + Component.Unit.Length;
+            ((XYDiagram)chart.Diagram).AxisX.CrosshairAxisLabelOptions.Pattern = model.GetState().GetText(26081L) + StringTable.DecodeString(899916) + Component.Unit.Length;
 
             // Legends titles
-            chart.Legends[0].Title.Text = StringTable.DecodeString(899932) + model.GetState().FjmhmK3Tw(26370L);
-            chart.Legends[1].Title.Text = StringTable.DecodeString(899942) + model.GetState().FjmhmK3Tw(26359L) + StringTable.DecodeString(899952) + Component.Unit.Force + StringTable.DecodeString(899960);
+            chart.Legends[0].Title.Text = StringTable.DecodeString(899932) + model.GetState().GetText(26370L);
+            chart.Legends[1].Title.Text = StringTable.DecodeString(899942) + model.GetState().GetText(26359L) + StringTable.DecodeString(899952) + Component.Unit.Force + StringTable.DecodeString(899960);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -999,14 +999,14 @@ namespace RebarCharts
 
                 if (!skipConfirmation)
                 {
-                    CheckBoxLabelPanel panel = new CheckBoxLabelPanel(string.Format(model.GetState().FjmhmK3Tw(26375L), StringTable.DecodeString(900138) + argument + StringTable.DecodeString(900148) + Component.Unit.Length),
-                        model.GetState().FjmhmK3Tw(26376L));
+                    CheckBoxLabelPanel panel = new CheckBoxLabelPanel(string.Format(model.GetState().GetText(26375L), StringTable.DecodeString(900138) + argument + StringTable.DecodeString(900148) + Component.Unit.Length),
+                        model.GetState().GetText(26376L));
 
                     // The dialog content is the check-box panel, so the user can turn off later
                     // confirmations.
                     XtraDialogArgs dialogArgs = new XtraDialogArgs(null, null, null, null, null, 0, DefaultBoolean.Default, MessageBeepSound.None)
                     {
-                        Caption = string.Format(model.GetState().FjmhmK3Tw(26377L), argument + StringTable.DecodeString(900162) + Component.Unit.Length),
+                        Caption = string.Format(model.GetState().GetText(26377L), argument + StringTable.DecodeString(900162) + Component.Unit.Length),
                         Buttons = new DialogResult[] { DialogResult.OK, DialogResult.Cancel },
                         Content = panel
                     };
@@ -1037,7 +1037,7 @@ namespace RebarCharts
             e.Buttons[DialogResult.OK].Width = 80;
             e.Buttons[DialogResult.OK].Height = 30;
             e.Buttons[DialogResult.OK].BackColor = DefaultBackColor;
-            e.Buttons[DialogResult.OK].Text = model.GetState().FjmhmK3Tw(20388L);
+            e.Buttons[DialogResult.OK].Text = model.GetState().GetText(20388L);
             e.Buttons[DialogResult.OK].Image = global::MelvaRa.Rebar.Properties.Resources.ok_blue16;
             e.Buttons[DialogResult.OK].ImageLocation = ImageLocation.MiddleCenter;
 
@@ -1046,7 +1046,7 @@ namespace RebarCharts
             e.Buttons[DialogResult.Cancel].Width = 80;
             e.Buttons[DialogResult.Cancel].Height = 30;
             e.Buttons[DialogResult.Cancel].BackColor = DefaultBackColor;
-            e.Buttons[DialogResult.Cancel].Text = model.GetState().FjmhmK3Tw(20389L);
+            e.Buttons[DialogResult.Cancel].Text = model.GetState().GetText(20389L);
             e.Buttons[DialogResult.Cancel].Image = global::MelvaRa.Rebar.Properties.Resources.delete16;
             e.Buttons[DialogResult.Cancel].ImageLocation = ImageLocation.MiddleCenter;
         }

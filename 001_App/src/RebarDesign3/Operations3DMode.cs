@@ -2,12 +2,12 @@ namespace dy
 {
     public enum Operations3DMode
     {
-        LoadCase = 0,
+        None = 0,
+        LoadCase = 5,
         Operate = 1,
         Display = 2,
         Default = 3,
         Rebuild = 4,
-        None = 5,
         Enabled = 6,
         Keep = 7,
         Add = 8,

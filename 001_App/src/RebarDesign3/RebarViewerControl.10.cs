@@ -8,6 +8,8 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using ThemePalette;
+using KFXuwPqTDFPE3nVpWBB;
+using BNJEthB2FFIyW3iZs9F;
 
 namespace RebarDesign3
 {

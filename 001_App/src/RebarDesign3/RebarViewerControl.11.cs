@@ -16,7 +16,7 @@ namespace RebarDesign3 {
     /// </summary>
     [MethodImpl(MethodImplOptions.NoInlining)]
     private ImageComboBoxItem CreateTimeComboItem(TimingEntry a)
-      => new ImageComboBoxItem(string.Format(Resources2.StringTable.DecodeString(984760), a.ShortTimeValue, localizer.GetState().FjmhmK3Tw(22207L), a.LongTimeValue, localizer.GetState().FjmhmK3Tw(22206L)), a, -1);
+      => new ImageComboBoxItem(string.Format(Resources2.StringTable.DecodeString(984760), a.ShortTimeValue, localizer.GetState().GetText(22207L), a.LongTimeValue, localizer.GetState().GetText(22206L)), a, -1);
 
     private sealed class PlacementItem {
       public SensorVector context;

@@ -49,8 +49,8 @@ namespace RebarDesign3
 		private void HandleComponentChanged(object sender, EventArgs e)
 		{
 			((BatchNotifier)this.GetSelectedElement()).BeginUpdate();
-			this.GetSelectedElement().BauteilNeu.GetFirstLayer().SetProgress(this.Component.GetProgress());
-			this.GetSelectedElement().BauteilNeu.GetSecondLayer().SetProgress(this.Component.GetProgress());
+			this.GetSelectedElement().BauteilNeu.GetPrimaryUnit().SetProgress(this.Component.GetProgress());
+			this.GetSelectedElement().BauteilNeu.GetSecondaryUnit().SetProgress(this.Component.GetProgress());
 			((BatchNotifier)this.GetSelectedElement()).EndUpdate();
 			this.tabControl.SelectedTabPage = this.ModelPage;
 		}
@@ -63,12 +63,12 @@ namespace RebarDesign3
 		private void HandleModelChanged(object sender, EventArgs e)
 		{
 			((BatchNotifier)this.GetSelectedElement()).BeginUpdate();
-			this.GetSelectedElement().BauteilNeu.GetFirstLayer().SetAnchorType(AnchorType.Hook);
-			this.GetSelectedElement().BauteilNeu.GetFirstLayer().SetBendType(BendType.Angled);
-			this.GetSelectedElement().BauteilNeu.GetSecondLayer().SetAnchorType(AnchorType.Hook);
-			this.GetSelectedElement().BauteilNeu.GetSecondLayer().SetBendType(BendType.Angled);
-			this.GetSelectedElement().BauteilNeu.GetFirstLayer().SetPosition(this.Model.GetSelectedPosition());
-			this.GetSelectedElement().BauteilNeu.GetSecondLayer().SetPosition(this.Model.GetSelectedPosition());
+			this.GetSelectedElement().BauteilNeu.GetPrimaryUnit().SetAnchorType(AnchorType.Hook);
+			this.GetSelectedElement().BauteilNeu.GetPrimaryUnit().SetBendType(BendType.Angled);
+			this.GetSelectedElement().BauteilNeu.GetSecondaryUnit().SetAnchorType(AnchorType.Hook);
+			this.GetSelectedElement().BauteilNeu.GetSecondaryUnit().SetBendType(BendType.Angled);
+			this.GetSelectedElement().BauteilNeu.GetPrimaryUnit().SetPosition(this.Model.GetSelectedPosition());
+			this.GetSelectedElement().BauteilNeu.GetSecondaryUnit().SetPosition(this.Model.GetSelectedPosition());
 			((BatchNotifier)this.GetSelectedElement()).EndUpdate();
 			this.tabControl.SelectedTabPage = this.ModelPage;
 		}

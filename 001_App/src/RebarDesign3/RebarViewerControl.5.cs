@@ -287,7 +287,7 @@ namespace RebarDesign3
             // The measured time covers tab switching, report layout, document creation and viewer
             // assignment, and is shown in seconds in the notification.
             DateTime end = DateTime.Now;
-            NotificationHelper.ShowNotification(EditItem, localizer.GetText(21578), string.Format(localizer.GetText(21577) + Resources2.StringTable.DecodeString(953062) + localizer.GetState().GetString(27678) + Resources2.StringTable.DecodeString(953104), (end - start).TotalSeconds.ToString(Resources2.StringTable.DecodeString(953132))), Resources2.StringTable.DecodeString(953144) + localizer.GetState().GetString(20862) + Resources2.StringTable.DecodeString(953222), string.Empty, Resources2.StringTable.DecodeString(953240), MelvaRa.Rebar.Properties.Resources.helpHi16, true, 300);
+            NotificationHelper.ShowNotification(EditItem, localizer.GetText(21578), string.Format(localizer.GetText(21577) + Resources2.StringTable.DecodeString(953062) + localizer.GetState().GetText(27678) + Resources2.StringTable.DecodeString(953104), (end - start).TotalSeconds.ToString(Resources2.StringTable.DecodeString(953132))), Resources2.StringTable.DecodeString(953144) + localizer.GetState().GetText(20862) + Resources2.StringTable.DecodeString(953222), string.Empty, Resources2.StringTable.DecodeString(953240), MelvaRa.Rebar.Properties.Resources.helpHi16, true, 300);
         }
 
         /// <summary>

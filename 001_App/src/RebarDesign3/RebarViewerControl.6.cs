@@ -86,15 +86,15 @@ private void RefreshRebarFamilies( object sender, ChangeEventArgs e ) {
             ZoomEditItem.EditValue = GetSelectedElement().Betonfestigkeitsklasse;
 
 
-            SetMainLayerVisible( GetSelectedElement().BauteilBestand.cjp().hXOhSxsqxM());
-            SetSecondaryLayerVisible( GetSelectedElement().BauteilBestand.VFLJFCqR6().hXOhSxsqxM());
-            SetTertiaryLayerVisible( GetSelectedElement().BauteilNeu.cjp().hXOhSxsqxM());
-            SetExtraLayerVisible( GetSelectedElement().BauteilNeu.VFLJFCqR6().hXOhSxsqxM());
+            SetMainLayerVisible( GetSelectedElement().BauteilBestand.GetPrimaryUnit().GetArmed());
+            SetSecondaryLayerVisible( GetSelectedElement().BauteilBestand.GetSecondaryUnit().GetArmed());
+            SetTertiaryLayerVisible( GetSelectedElement().BauteilNeu.GetPrimaryUnit().GetArmed());
+            SetExtraLayerVisible( GetSelectedElement().BauteilNeu.GetSecondaryUnit().GetArmed());
 
             LoadImageCombo.Items.Clear();
             LoadImageCombo.Items.AddRange(new DevExpress.XtraEditors.Controls.ImageComboBoxItem[] {
-                        new DevExpress.XtraEditors.Controls.ImageComboBoxItem(localizer.GetState().FjmhmK3Tw(26056), LoadKind.PerMeter, -1),
-                        new DevExpress.XtraEditors.Controls.ImageComboBoxItem(localizer.GetState().FjmhmK3Tw(26057), LoadKind.PerBar, -1)});
+                        new DevExpress.XtraEditors.Controls.ImageComboBoxItem(localizer.GetState().GetText(26056), LoadKind.PerMeter, -1),
+                        new DevExpress.XtraEditors.Controls.ImageComboBoxItem(localizer.GetState().GetText(26057), LoadKind.PerBar, -1)});
 
             DRiJ2rDjce.EditValue = GetSelectedElement().BelastungPro;
 
@@ -104,52 +104,52 @@ private void RefreshRebarFamilies( object sender, ChangeEventArgs e ) {
             switch( GetSelectedElement().TypeBewehrungsanschluss ) {
             case ConnectionType.Type1:
                 ShadedViewItem.Checked = true;
-                GetSelectedElement().BauteilBestand.cjp().cjk(GetTitle());
-                GetSelectedElement().BauteilBestand.VFLJFCqR6().cjk(TyitZi0UvK());
-                GetSelectedElement().BauteilNeu.cjp().cjk(GetTitle());
-                GetSelectedElement().BauteilNeu.VFLJFCqR6().cjk(TyitZi0UvK());
+                GetSelectedElement().BauteilBestand.GetPrimaryUnit().SetLabel(GetTitle());
+                GetSelectedElement().BauteilBestand.GetSecondaryUnit().SetLabel(TyitZi0UvK());
+                GetSelectedElement().BauteilNeu.GetPrimaryUnit().SetLabel(GetTitle());
+                GetSelectedElement().BauteilNeu.GetSecondaryUnit().SetLabel(TyitZi0UvK());
                 break;
             case ConnectionType.Type2:
                 ShowToolbarItem.Checked = true;
-                GetSelectedElement().BauteilBestand.cjp().cjk(GetTitle());
-                GetSelectedElement().BauteilBestand.VFLJFCqR6().cjk(TyitZi0UvK());
-                GetSelectedElement().BauteilNeu.cjp().cjk(GetTitle());
-                GetSelectedElement().BauteilNeu.VFLJFCqR6().cjk(TyitZi0UvK());
+                GetSelectedElement().BauteilBestand.GetPrimaryUnit().SetLabel(GetTitle());
+                GetSelectedElement().BauteilBestand.GetSecondaryUnit().SetLabel(TyitZi0UvK());
+                GetSelectedElement().BauteilNeu.GetPrimaryUnit().SetLabel(GetTitle());
+                GetSelectedElement().BauteilNeu.GetSecondaryUnit().SetLabel(TyitZi0UvK());
                 break;
             case ConnectionType.Type3:
                 typeThreeCheck.Checked = true;
-                GetSelectedElement().BauteilBestand.cjp().cjk( GetSubtitle());
-                GetSelectedElement().BauteilBestand.VFLJFCqR6().cjk(GetFooterText());
-                GetSelectedElement().BauteilNeu.cjp().cjk( GetSubtitle());
-                GetSelectedElement().BauteilNeu.VFLJFCqR6().cjk(GetFooterText());
+                GetSelectedElement().BauteilBestand.GetPrimaryUnit().SetLabel( GetSubtitle());
+                GetSelectedElement().BauteilBestand.GetSecondaryUnit().SetLabel(GetFooterText());
+                GetSelectedElement().BauteilNeu.GetPrimaryUnit().SetLabel( GetSubtitle());
+                GetSelectedElement().BauteilNeu.GetSecondaryUnit().SetLabel(GetFooterText());
                 break;
             case ConnectionType.Type4:
                 RenderedViewItem.Checked = true;
-                GetSelectedElement().BauteilBestand.cjp().cjk( GetTitle());
-                GetSelectedElement().BauteilBestand.VFLJFCqR6().cjk(TyitZi0UvK());
-                GetSelectedElement().BauteilNeu.cjp().cjk( GetSubtitle());
-                GetSelectedElement().BauteilNeu.VFLJFCqR6().cjk(GetFooterText());
+                GetSelectedElement().BauteilBestand.GetPrimaryUnit().SetLabel( GetTitle());
+                GetSelectedElement().BauteilBestand.GetSecondaryUnit().SetLabel(TyitZi0UvK());
+                GetSelectedElement().BauteilNeu.GetPrimaryUnit().SetLabel( GetSubtitle());
+                GetSelectedElement().BauteilNeu.GetSecondaryUnit().SetLabel(GetFooterText());
                 break;
             case ConnectionType.Type5:
                 ShowMarginsItem.Checked = true;
-                GetSelectedElement().BauteilBestand.cjp().cjk( GetSubtitle());
-                GetSelectedElement().BauteilBestand.VFLJFCqR6().cjk(GetFooterText());
-                GetSelectedElement().BauteilNeu.cjp().cjk( GetSubtitle());
-                GetSelectedElement().BauteilNeu.VFLJFCqR6().cjk(GetFooterText());
+                GetSelectedElement().BauteilBestand.GetPrimaryUnit().SetLabel( GetSubtitle());
+                GetSelectedElement().BauteilBestand.GetSecondaryUnit().SetLabel(GetFooterText());
+                GetSelectedElement().BauteilNeu.GetPrimaryUnit().SetLabel( GetSubtitle());
+                GetSelectedElement().BauteilNeu.GetSecondaryUnit().SetLabel(GetFooterText());
                 break;
             case ConnectionType.Type6:
                 FrontViewItem.Checked = true;
-                GetSelectedElement().BauteilBestand.cjp().cjk( GetSubtitle());
-                GetSelectedElement().BauteilBestand.VFLJFCqR6().cjk(GetFooterText());
-                GetSelectedElement().BauteilNeu.cjp().cjk( GetTitle());
-                GetSelectedElement().BauteilNeu.VFLJFCqR6().cjk( TyitZi0UvK());
+                GetSelectedElement().BauteilBestand.GetPrimaryUnit().SetLabel( GetSubtitle());
+                GetSelectedElement().BauteilBestand.GetSecondaryUnit().SetLabel(GetFooterText());
+                GetSelectedElement().BauteilNeu.GetPrimaryUnit().SetLabel( GetTitle());
+                GetSelectedElement().BauteilNeu.GetSecondaryUnit().SetLabel( TyitZi0UvK());
                 break;
             case ConnectionType.Type7:
                 ShowRulerItem.Checked = true;
-                GetSelectedElement().BauteilBestand.cjp().cjk( GetTitle());
-                GetSelectedElement().BauteilBestand.VFLJFCqR6().cjk( TyitZi0UvK());
-                GetSelectedElement().BauteilNeu.cjp().cjk( GetTitle());
-                GetSelectedElement().BauteilNeu.VFLJFCqR6().cjk( TyitZi0UvK());
+                GetSelectedElement().BauteilBestand.GetPrimaryUnit().SetLabel( GetTitle());
+                GetSelectedElement().BauteilBestand.GetSecondaryUnit().SetLabel( TyitZi0UvK());
+                GetSelectedElement().BauteilNeu.GetPrimaryUnit().SetLabel( GetTitle());
+                GetSelectedElement().BauteilNeu.GetSecondaryUnit().SetLabel( TyitZi0UvK());
                 break;
             default: throw new ArgumentOutOfRangeException( ThemeColors.StoredText + "value" );
             }
@@ -342,15 +342,15 @@ private void RefreshRebarFamilies( object sender, ChangeEventArgs e ) {
             // Drilling kinds are offered only when at least one catalog section allows them. The
             // kinds that are not allowed never appear.
             if( hasDrillingRebar ) {
-                temperatureDrillingRebarComboBox.Add( new DevExpress.XtraEditors.Controls.ImageComboBoxItem( localizer.GetState().FjmhmK3Tw(26060), DrillingRebarKind.Straight, 5 ) );
+                temperatureDrillingRebarComboBox.Add( new DevExpress.XtraEditors.Controls.ImageComboBoxItem( localizer.GetState().GetText(26060), DrillingRebarKind.Straight, 5 ) );
             }
 
             if( hasGuide ) {
-                temperatureDrillingRebarComboBox.Add( new DevExpress.XtraEditors.Controls.ImageComboBoxItem( localizer.GetState().FjmhmK3Tw(26059), DrillingRebarKind.Hooked, 5 ) );
+                temperatureDrillingRebarComboBox.Add( new DevExpress.XtraEditors.Controls.ImageComboBoxItem( localizer.GetState().GetText(26059), DrillingRebarKind.Hooked, 5 ) );
             }
 
             if( hasRS ) {
-                temperatureDrillingRebarComboBox.Add( new DevExpress.XtraEditors.Controls.ImageComboBoxItem( localizer.GetState().FjmhmK3Tw(26058), DrillingRebarKind.Bent, 5 ) );
+                temperatureDrillingRebarComboBox.Add( new DevExpress.XtraEditors.Controls.ImageComboBoxItem( localizer.GetState().GetText(26058), DrillingRebarKind.Bent, 5 ) );
             }
             if( hasRC ) {
                 temperatureDrillingRebarComboBox.Add( new DevExpress.XtraEditors.Controls.ImageComboBoxItem( localizer.GetText(28826), DrillingRebarKind.Linked, 5 ) );
@@ -377,8 +377,8 @@ private void RefreshRebarFamilies( object sender, ChangeEventArgs e ) {
 
             drillingGuideCombo.Items.Clear();
             var drillingRebarWithWithoutGuideComboBox = new List<DevExpress.XtraEditors.Controls.ImageComboBoxItem>();
-            drillingRebarWithWithoutGuideComboBox.Add( new DevExpress.XtraEditors.Controls.ImageComboBoxItem( localizer.GetState().FjmhmK3Tw(26062), true, 5 ) );
-            drillingRebarWithWithoutGuideComboBox.Add( new DevExpress.XtraEditors.Controls.ImageComboBoxItem( localizer.GetState().FjmhmK3Tw(26061), false, 5 ) );
+            drillingRebarWithWithoutGuideComboBox.Add( new DevExpress.XtraEditors.Controls.ImageComboBoxItem( localizer.GetState().GetText(26062), true, 5 ) );
+            drillingRebarWithWithoutGuideComboBox.Add( new DevExpress.XtraEditors.Controls.ImageComboBoxItem( localizer.GetState().GetText(26061), false, 5 ) );
             drillingGuideCombo.Items.AddRange( drillingRebarWithWithoutGuideComboBox );
             drillingGuideItem.EditValue = GetSelectedElement().DrillingGuide;
             // This runs after all editor values have been assigned, including the forced
@@ -421,10 +421,10 @@ private void ApplyRebarFamily( StockList galleryItemGroup ) {
                 // If the new family has no bar for the current diameter, the bar falls back to the
                 // scale of the family's last item. Each layer of the new part is checked on its
                 // own.
-                if( ! galleryItemGroup.TryFindByDiameter( GetSelectedElement().BauteilNeu.cjp().rEg9AOZHL(), out var _ ) )
-                    GetSelectedElement().BauteilNeu.cjp().mAaaDr9T6( ((RebarItem)galleryItemGroup.Last()).GetScale() );
-                if( ! galleryItemGroup.TryFindByDiameter( GetSelectedElement().BauteilNeu.VFLJFCqR6().rEg9AOZHL(), out var _ ) )
-                    GetSelectedElement().BauteilNeu.VFLJFCqR6().mAaaDr9T6( ((RebarItem)galleryItemGroup.Last()).GetScale() );
+                if( ! galleryItemGroup.TryFindByDiameter( GetSelectedElement().BauteilNeu.GetPrimaryUnit().GetBaseValue(), out var _ ) )
+                    GetSelectedElement().BauteilNeu.GetPrimaryUnit().SetBaseValue( ((RebarItem)galleryItemGroup.Last()).GetScale() );
+                if( ! galleryItemGroup.TryFindByDiameter( GetSelectedElement().BauteilNeu.GetSecondaryUnit().GetBaseValue(), out var _ ) )
+                    GetSelectedElement().BauteilNeu.GetSecondaryUnit().SetBaseValue( ((RebarItem)galleryItemGroup.Last()).GetScale() );
             } finally {
                 GetSelectedElement().EndUpdate();
             }

@@ -191,7 +191,7 @@ namespace RebarDesign3
 		{
 			lastKey = Keys.Space;
 			ApplyButton.Tag = EntityIndexes.GetMode();
-			OYofYseeA4.Caption = localizer.GetState().FjmhmK3Tw(26045L);
+			OYofYseeA4.Caption = localizer.GetState().GetText(26045L);
 			ForceItem.Caption = StringTable.DecodeString(954454) + GetSelectedElement().Unit.Force + StringTable.DecodeString(954464);
 			// The mask is configured from the element's own unit, which matches the unit name
 			// placed in the caption.
@@ -207,7 +207,7 @@ namespace RebarDesign3
 		{
 			lastKey = Keys.Space;
 			ApplyButton.Tag = EntityIndexes.GetFlags();
-			OYofYseeA4.Caption = localizer.GetState().FjmhmK3Tw(26044L);
+			OYofYseeA4.Caption = localizer.GetState().GetText(26044L);
 			ForceItem.Caption = StringTable.DecodeString(954470) + GetSelectedElement().Unit.Force + StringTable.DecodeString(954480);
 			EditorBinder.ConfigureBarForceMask(ForceItem, GetSelectedElement().LoadsRebar.qWxuQla1v(), GetSelectedElement().Unit);
 			ForceMiniToolbar.Show(MousePosition);
@@ -221,7 +221,7 @@ namespace RebarDesign3
 		{
 			lastKey = Keys.Space;
 			ApplyButton.Tag = EntityIndexes.GetChannel();
-			OYofYseeA4.Caption = localizer.GetState().FjmhmK3Tw(26388L);
+			OYofYseeA4.Caption = localizer.GetState().GetText(26388L);
 			ForceItem.Caption = StringTable.DecodeString(954486) + GetSelectedElement().Unit.Moment + StringTable.DecodeString(954496);
 			// This is the moment variant. It reuses ForceItem but uses the moment unit and the
 			// moment mask.
@@ -241,9 +241,9 @@ namespace RebarDesign3
 		{
 			lastKey = Keys.Space;
 			ApplyButton.Tag = EntityIndexes.GetPort();
-			TitleItem.Caption = localizer.GetState().FjmhmK3Tw(26068L);
-			ValueItem.Caption = localizer.GetState().FjmhmK3Tw(26074L) + StringTable.DecodeString(954502) + GetSelectedElement().Unit.Length + StringTable.DecodeString(954510);
-			EditorBinder.ConfigureBarItemLength(ValueItem, GetSelectedElement().BauteilNeu.qaihJ2e0e(), 100.0, 10000.0, GetSelectedElement().Unit, 0);
+			TitleItem.Caption = localizer.GetState().GetText(26068L);
+			ValueItem.Caption = localizer.GetState().GetText(26074L) + StringTable.DecodeString(954502) + GetSelectedElement().Unit.Length + StringTable.DecodeString(954510);
+			EditorBinder.ConfigureBarItemLength(ValueItem, GetSelectedElement().BauteilNeu.GetLength(), 100.0, 10000.0, GetSelectedElement().Unit, 0);
 			LoadMiniToolbar.Show(MousePosition);
 			if (AutoShowCheck.Checked)
 			{
@@ -255,9 +255,9 @@ namespace RebarDesign3
 		{
 			lastKey = Keys.Space;
 			ApplyButton.Tag = EntityIndexes.GetMaxConnections();
-			TitleItem.Caption = localizer.GetState().FjmhmK3Tw(26068L);
-			ValueItem.Caption = localizer.GetState().FjmhmK3Tw(26073L) + StringTable.DecodeString(954516) + GetSelectedElement().Unit.Length + StringTable.DecodeString(954524);
-			EditorBinder.ConfigureBarItemLength(ValueItem, GetSelectedElement().BauteilNeu.dE3qmTsgG(), 100.0, 10000.0, GetSelectedElement().Unit, 0);
+			TitleItem.Caption = localizer.GetState().GetText(26068L);
+			ValueItem.Caption = localizer.GetState().GetText(26073L) + StringTable.DecodeString(954516) + GetSelectedElement().Unit.Length + StringTable.DecodeString(954524);
+			EditorBinder.ConfigureBarItemLength(ValueItem, GetSelectedElement().BauteilNeu.GetDepth(), 100.0, 10000.0, GetSelectedElement().Unit, 0);
 			LoadMiniToolbar.Show(MousePosition);
 			if (AutoShowCheck.Checked)
 			{
@@ -269,9 +269,9 @@ namespace RebarDesign3
 		{
 			lastKey = Keys.Space;
 			ApplyButton.Tag = EntityIndexes.GetPriority();
-			TitleItem.Caption = localizer.GetState().FjmhmK3Tw(26068L);
-			ValueItem.Caption = localizer.GetState().FjmhmK3Tw(26072L) + StringTable.DecodeString(954530) + GetSelectedElement().Unit.Length + StringTable.DecodeString(954538);
-			EditorBinder.ConfigureBarItemLength(ValueItem, GetSelectedElement().BauteilNeu.Addd3EUen(), 100.0, 10000.0, GetSelectedElement().Unit, 0);
+			TitleItem.Caption = localizer.GetState().GetText(26068L);
+			ValueItem.Caption = localizer.GetState().GetText(26072L) + StringTable.DecodeString(954530) + GetSelectedElement().Unit.Length + StringTable.DecodeString(954538);
+			EditorBinder.ConfigureBarItemLength(ValueItem, GetSelectedElement().BauteilNeu.GetHeight(), 100.0, 10000.0, GetSelectedElement().Unit, 0);
 			LoadMiniToolbar.Show(MousePosition);
 			if (AutoShowCheck.Checked)
 			{
@@ -283,9 +283,9 @@ namespace RebarDesign3
 		{
 			lastKey = Keys.Space;
 			ApplyButton.Tag = EntityIndexes.GetTimeout();
-			TitleItem.Caption = localizer.GetState().FjmhmK3Tw(26069L);
-			ValueItem.Caption = localizer.GetState().FjmhmK3Tw(26074L) + StringTable.DecodeString(954544) + GetSelectedElement().Unit.Length + StringTable.DecodeString(954552);
-			EditorBinder.ConfigureBarItemLength(ValueItem, GetSelectedElement().BauteilBestand.qaihJ2e0e(), 100.0, 10000.0, GetSelectedElement().Unit, 0);
+			TitleItem.Caption = localizer.GetState().GetText(26069L);
+			ValueItem.Caption = localizer.GetState().GetText(26074L) + StringTable.DecodeString(954544) + GetSelectedElement().Unit.Length + StringTable.DecodeString(954552);
+			EditorBinder.ConfigureBarItemLength(ValueItem, GetSelectedElement().BauteilBestand.GetLength(), 100.0, 10000.0, GetSelectedElement().Unit, 0);
 			LoadMiniToolbar.Show(MousePosition);
 			if (AutoShowCheck.Checked)
 			{
@@ -297,9 +297,9 @@ namespace RebarDesign3
 		{
 			lastKey = Keys.Space;
 			ApplyButton.Tag = EntityIndexes.GetRetries();
-			TitleItem.Caption = localizer.GetState().FjmhmK3Tw(26069L);
-			ValueItem.Caption = localizer.GetState().FjmhmK3Tw(26073L) + StringTable.DecodeString(954558) + GetSelectedElement().Unit.Length + StringTable.DecodeString(954566);
-			EditorBinder.ConfigureBarItemLength(ValueItem, GetSelectedElement().BauteilBestand.dE3qmTsgG(), 100.0, 10000.0, GetSelectedElement().Unit, 0);
+			TitleItem.Caption = localizer.GetState().GetText(26069L);
+			ValueItem.Caption = localizer.GetState().GetText(26073L) + StringTable.DecodeString(954558) + GetSelectedElement().Unit.Length + StringTable.DecodeString(954566);
+			EditorBinder.ConfigureBarItemLength(ValueItem, GetSelectedElement().BauteilBestand.GetDepth(), 100.0, 10000.0, GetSelectedElement().Unit, 0);
 			LoadMiniToolbar.Show(MousePosition);
 			if (AutoShowCheck.Checked)
 			{
@@ -311,9 +311,9 @@ namespace RebarDesign3
 		{
 			lastKey = Keys.Space;
 			ApplyButton.Tag = EntityIndexes.GetBufferSize();
-			TitleItem.Caption = localizer.GetState().FjmhmK3Tw(26069L);
-			ValueItem.Caption = localizer.GetState().FjmhmK3Tw(26072L) + StringTable.DecodeString(954572) + GetSelectedElement().Unit.Length + StringTable.DecodeString(954580);
-			EditorBinder.ConfigureBarItemLength(ValueItem, GetSelectedElement().BauteilBestand.Addd3EUen(), 100.0, 10000.0, GetSelectedElement().Unit, 0);
+			TitleItem.Caption = localizer.GetState().GetText(26069L);
+			ValueItem.Caption = localizer.GetState().GetText(26072L) + StringTable.DecodeString(954572) + GetSelectedElement().Unit.Length + StringTable.DecodeString(954580);
+			EditorBinder.ConfigureBarItemLength(ValueItem, GetSelectedElement().BauteilBestand.GetHeight(), 100.0, 10000.0, GetSelectedElement().Unit, 0);
 			LoadMiniToolbar.Show(MousePosition);
 			if (AutoShowCheck.Checked)
 			{
@@ -325,9 +325,9 @@ namespace RebarDesign3
 		{
 			lastKey = Keys.Space;
 			ApplyButton.Tag = EntityIndexes.GetLevel();
-			TitleItem.Caption = localizer.GetState().FjmhmK3Tw(26071L);
-			ValueItem.Caption = localizer.GetState().FjmhmK3Tw(26074L) + StringTable.DecodeString(954586) + GetSelectedElement().Unit.Length + StringTable.DecodeString(954594);
-			EditorBinder.ConfigureBarItemLength(ValueItem, GetSelectedElement().BauteilAuflager.qaihJ2e0e(), 100.0, 10000.0, GetSelectedElement().Unit, 0);
+			TitleItem.Caption = localizer.GetState().GetText(26071L);
+			ValueItem.Caption = localizer.GetState().GetText(26074L) + StringTable.DecodeString(954586) + GetSelectedElement().Unit.Length + StringTable.DecodeString(954594);
+			EditorBinder.ConfigureBarItemLength(ValueItem, GetSelectedElement().BauteilAuflager.GetLength(), 100.0, 10000.0, GetSelectedElement().Unit, 0);
 			LoadMiniToolbar.Show(MousePosition);
 			if (AutoShowCheck.Checked)
 			{
@@ -339,9 +339,9 @@ namespace RebarDesign3
 		{
 			lastKey = Keys.Space;
 			ApplyButton.Tag = EntityIndexes.GetOffset();
-			TitleItem.Caption = localizer.GetState().FjmhmK3Tw(26071L);
-			ValueItem.Caption = localizer.GetState().FjmhmK3Tw(26073L) + StringTable.DecodeString(954600) + GetSelectedElement().Unit.Length + StringTable.DecodeString(954608);
-			EditorBinder.ConfigureBarItemLength(ValueItem, GetSelectedElement().BauteilAuflager.dE3qmTsgG(), 100.0, 10000.0, GetSelectedElement().Unit, 0);
+			TitleItem.Caption = localizer.GetState().GetText(26071L);
+			ValueItem.Caption = localizer.GetState().GetText(26073L) + StringTable.DecodeString(954600) + GetSelectedElement().Unit.Length + StringTable.DecodeString(954608);
+			EditorBinder.ConfigureBarItemLength(ValueItem, GetSelectedElement().BauteilAuflager.GetDepth(), 100.0, 10000.0, GetSelectedElement().Unit, 0);
 			LoadMiniToolbar.Show(MousePosition);
 			if (AutoShowCheck.Checked)
 			{

@@ -67,17 +67,17 @@ namespace RebarDesign3
                 // through the line-force conversion. Each status message uses its own text id and
                 // editor format.
                 GetSelectedElement().LoadsRebar.addPointForce(Units.UnitConversions.PoundForceToNewtons(EditorHelpers.EditorUtilities.GetNumber(ForceItem), GetSelectedElement().Unit));
-                SendStatusMessage(localizer.GetTexts().GetText(26045L), string.Format(colorButtonEditor.DisplayFormat.FormatString, EditorHelpers.EditorUtilities.GetNumber(ForceItem)), false);
+                SendStatusMessage(localizer.GetState().GetText(26045L), string.Format(colorButtonEditor.DisplayFormat.FormatString, EditorHelpers.EditorUtilities.GetNumber(ForceItem)), false);
             }
             if ((int)ApplyButton.Tag == EntityIndexes.RebarSmearTag())
             {
                 GetSelectedElement().LoadsRebar.addSmearedForce(Units.UnitConversions.PoundForceToNewtons(EditorHelpers.EditorUtilities.GetNumber(ForceItem), GetSelectedElement().Unit));
-                SendStatusMessage(localizer.GetTexts().GetText(26044L), string.Format(lengthEditC.DisplayFormat.FormatString, EditorHelpers.EditorUtilities.GetNumber(ForceItem)), false);
+                SendStatusMessage(localizer.GetState().GetText(26044L), string.Format(lengthEditC.DisplayFormat.FormatString, EditorHelpers.EditorUtilities.GetNumber(ForceItem)), false);
             }
             if ((int)ApplyButton.Tag == EntityIndexes.RebarLineTag())
             {
                 GetSelectedElement().LoadsRebar.addLineForce(Units.UnitConversions.ToMetricLineForce(EditorHelpers.EditorUtilities.GetNumber(ForceItem), GetSelectedElement().Unit));
-                SendStatusMessage(localizer.GetTexts().GetText(26388L), string.Format(fontButtonEditor.DisplayFormat.FormatString, EditorHelpers.EditorUtilities.GetNumber(ForceItem)), false);
+                SendStatusMessage(localizer.GetState().GetText(26388L), string.Format(fontButtonEditor.DisplayFormat.FormatString, EditorHelpers.EditorUtilities.GetNumber(ForceItem)), false);
             }
 
             // Both toolbars are hidden whichever one issued the command, so neither stays open
@@ -181,7 +181,7 @@ namespace RebarDesign3
                 if (item != null)
                 {
                     ApplyRebarFamily((Catalog.StockList)item);
-                    SendStatusMessage(localizer.GetTexts().GetText(26255L), e.Item.Caption + Resources2.StringTable.DecodeString(954750) + e.Item.Description, true);
+                    SendStatusMessage(localizer.GetState().GetText(26255L), e.Item.Caption + Resources2.StringTable.DecodeString(954750) + e.Item.Description, true);
                 }
             }
         }
@@ -198,13 +198,13 @@ namespace RebarDesign3
         private void OnDrillingRebarChanged(object sender, EventArgs e)
         {
             GetSelectedElement().DrillingRebar = (DrillingOptions.DrillingRebarKind)((BarEditItem)sender).EditValue;
-            SendStatusMessage(localizer.GetTexts().GetText(26249L), drillingCombo.GetDisplayText(GetSelectedElement().DrillingRebar), false);
+            SendStatusMessage(localizer.GetState().GetText(26249L), drillingCombo.GetDisplayText(GetSelectedElement().DrillingRebar), false);
         }
 
         private void OnDrillingGuideChanged(object sender, EventArgs e)
         {
             GetSelectedElement().DrillingGuide = (bool)((BarEditItem)sender).EditValue;
-            SendStatusMessage(localizer.GetTexts().GetText(26248L), drillingGuideCombo.GetDisplayText(GetSelectedElement().DrillingGuide), false);
+            SendStatusMessage(localizer.GetState().GetText(26248L), drillingGuideCombo.GetDisplayText(GetSelectedElement().DrillingGuide), false);
         }
 
         /// <summary>

@@ -148,9 +148,9 @@ namespace RebarDesign3
             // time.
             ResetView();
             string value = "";
-            if (sender is Control)
+            if (sender is System.Windows.Forms.Control)
             {
-                value = ((Control)sender).Tag.ToString();
+                value = ((System.Windows.Forms.Control)sender).Tag.ToString();
             }
             switch (value)
             {

@@ -29,31 +29,31 @@ namespace RebarDrawing {
             labelSize = 14;
 
             // Grid
-            GetLayout().Grid.Plane.Origin.Z = BestandHalfExtents.Z - GetProject().BauteilAuflager.Addd3EUen();
+            GetLayout().Grid.Plane.Origin.Z = BestandHalfExtents.Z - GetProject().BauteilAuflager.GetHeight();
 
             // ========= Bestand =============
-            baseSolid = Solid.CreateBox(GetProject().BauteilBestand.qaihJ2e0e(), GetProject().BauteilBestand.dE3qmTsgG(),
-                                        GetProject().BauteilBestand.Addd3EUen());
+            baseSolid = Solid.CreateBox(GetProject().BauteilBestand.GetLength(), GetProject().BauteilBestand.GetDepth(),
+                                        GetProject().BauteilBestand.GetHeight());
             baseSolid.ColorMethod = colorMethodType.byEntity;
             baseSolid.Selectable = false;
             baseSolid.ApplyMaterial(unitText, textureMappingType.Cubic, 0.25, 0.25);
             // Model X is offset by the new member's rEg9AOZHL value, so the existing member and
             // the support shift together and the new member stays centred on the origin. Z is
             // shifted by the new member's cjq value the same way.
-            baseSolid.Translate(-BestandHalfExtents.X - GetProject().BauteilNeu.rEg9AOZHL(), 0, -BestandHalfExtents.Z - GetProject().BauteilNeu.cjq());
+            baseSolid.Translate(-BestandHalfExtents.X - GetProject().BauteilNeu.GetRailSpacing(), 0, -BestandHalfExtents.Z - GetProject().BauteilNeu.GetRailWidth());
 
             // ========= Auflager =============
-            bodySolid = Solid.CreateBox(GetProject().BauteilAuflager.qaihJ2e0e(), GetProject().BauteilAuflager.dE3qmTsgG(),
-                                         GetProject().BauteilAuflager.Addd3EUen());
+            bodySolid = Solid.CreateBox(GetProject().BauteilAuflager.GetLength(), GetProject().BauteilAuflager.GetDepth(),
+                                         GetProject().BauteilAuflager.GetHeight());
             bodySolid.ColorMethod = colorMethodType.byEntity;
             bodySolid.Selectable = false;
             bodySolid.ApplyMaterial(unitText, textureMappingType.Cubic, 0.25, 0.25);
             // Centres the support box in X under the existing member's centre and hangs it
             // directly below the existing member in Z. Keep this in step with the Translate on
             // baseSolid, or the two bodies separate.
-            bodySolid.Translate(-BestandHalfExtents.X - GetProject().BauteilNeu.rEg9AOZHL()
-                                    + BestandHalfExtents.X - GetProject().BauteilAuflager.qaihJ2e0e() / 2,
-                                    0, -BestandHalfExtents.Z - GetProject().BauteilAuflager.Addd3EUen() - GetProject().BauteilNeu.cjq());
+            bodySolid.Translate(-BestandHalfExtents.X - GetProject().BauteilNeu.GetRailSpacing()
+                                    + BestandHalfExtents.X - GetProject().BauteilAuflager.GetLength() / 2,
+                                    0, -BestandHalfExtents.Z - GetProject().BauteilAuflager.GetHeight() - GetProject().BauteilNeu.GetRailWidth());
 
             // ==== Dimesnionen gesamt ======
 
@@ -66,16 +66,16 @@ namespace RebarDrawing {
             // Rotate and the Translate below depend on that starting position.
             widthDim = new LinearDim(Plane.XY,
                                        new Point3D(0, 0, 0),
-                                       new Point3D(GetProject().BauteilBestand.qaihJ2e0e(), 0, 0),
-                                       new Point3D(GetProject().BauteilBestand.qaihJ2e0e() / 2, textHeight, 0), 18);
+                                       new Point3D(GetProject().BauteilBestand.GetLength(), 0, 0),
+                                       new Point3D(GetProject().BauteilBestand.GetLength() / 2, textHeight, 0), 18);
             widthDim.Height = textWidth;
             // Rotating 90 degrees about X turns the XY dimension into the XZ plane. This is done
             // before the Translate so the rotation happens about the origin and not about the
             // final position.
             widthDim.Rotate(Utility.DegToRad(90), Vector3D.AxisX);
             widthDim.Translate(-BestandHalfExtents.X
-                                    - GetProject().BauteilNeu.rEg9AOZHL(), GetProject().BauteilBestand.dE3qmTsgG(),
-                                    BestandHalfExtents.Z - GetProject().BauteilNeu.cjq());
+                                    - GetProject().BauteilNeu.GetRailSpacing(), GetProject().BauteilBestand.GetDepth(),
+                                    BestandHalfExtents.Z - GetProject().BauteilNeu.GetRailWidth());
             widthDim.LeftArrowhead = arrowStyle;
             widthDim.RightArrowhead = arrowStyle;
             widthDim.ArrowheadSize = arrowScale;
@@ -85,15 +85,15 @@ namespace RebarDrawing {
 
             // The text is overridden so the label shows the length converted to the project unit
             // at its set precision, not the raw model length Eyeshot would measure.
-            fontName = UnitConversions.NormalizeToMetric(GetProject().BauteilBestand.qaihJ2e0e(), GetProject().Unit).ToString(GetProject().Unit.PrecisionLength);
+            fontName = UnitConversions.NormalizeToMetric(GetProject().BauteilBestand.GetLength(), GetProject().Unit).ToString(GetProject().Unit.PrecisionLength);
             widthDim.TextOverride = fontName;
 
             heightDim = new LinearDim(Plane.YZ,
                                        new Point3D(0, 0, 0),
-                                       new Point3D(0, GetProject().BauteilBestand.dE3qmTsgG(), 0),
-                                       new Point3D(0, GetProject().BauteilBestand.dE3qmTsgG() / 2, textHeight), 18);
+                                       new Point3D(0, GetProject().BauteilBestand.GetDepth(), 0),
+                                       new Point3D(0, GetProject().BauteilBestand.GetDepth() / 2, textHeight), 18);
             heightDim.Height = textWidth;
-            heightDim.Translate(-BestandHalfExtents.X - GetProject().BauteilNeu.rEg9AOZHL(), 0, BestandHalfExtents.Z - GetProject().BauteilNeu.cjq());
+            heightDim.Translate(-BestandHalfExtents.X - GetProject().BauteilNeu.GetRailSpacing(), 0, BestandHalfExtents.Z - GetProject().BauteilNeu.GetRailWidth());
             heightDim.LeftArrowhead = arrowStyle;
             heightDim.RightArrowhead = arrowStyle;
             heightDim.ArrowheadSize = arrowScale;
@@ -101,7 +101,7 @@ namespace RebarDrawing {
             heightDim.LineWeight = lineWeight;
             heightDim.LineWeightMethod = colorMethodType.byEntity;
             
-            fontName = UnitConversions.NormalizeToMetric(GetProject().BauteilBestand.dE3qmTsgG(), GetProject().Unit).ToString(GetProject().Unit.PrecisionLength);
+            fontName = UnitConversions.NormalizeToMetric(GetProject().BauteilBestand.GetDepth(), GetProject().Unit).ToString(GetProject().Unit.PrecisionLength);
             heightDim.TextOverride = fontName;
 
             // The plane normal is Z and its X axis is -X. That puts the depth measurement along Z
@@ -110,11 +110,11 @@ namespace RebarDrawing {
             Plane dimPlane = new Plane(new Point3D(0, 80, 0), Vector3D.AxisZ, new Vector3D(-1, 0, 0));
             depthDim = new LinearDim(dimPlane,
                                        new Point3D(0, 0, 0),
-                                       new Point3D(0, 0, GetProject().BauteilBestand.Addd3EUen()),
-                                       new Point3D(textHeight, 0, GetProject().BauteilBestand.Addd3EUen() / 2), 18);
+                                       new Point3D(0, 0, GetProject().BauteilBestand.GetHeight()),
+                                       new Point3D(textHeight, 0, GetProject().BauteilBestand.GetHeight() / 2), 18);
             depthDim.Height = textWidth;
-            depthDim.Translate(-BestandHalfExtents.X - GetProject().BauteilNeu.rEg9AOZHL() + GetProject().BauteilBestand.qaihJ2e0e(), GetProject().BauteilBestand.dE3qmTsgG(),
-                                 -BestandHalfExtents.Z - GetProject().BauteilNeu.cjq());
+            depthDim.Translate(-BestandHalfExtents.X - GetProject().BauteilNeu.GetRailSpacing() + GetProject().BauteilBestand.GetLength(), GetProject().BauteilBestand.GetDepth(),
+                                 -BestandHalfExtents.Z - GetProject().BauteilNeu.GetRailWidth());
             depthDim.LeftArrowhead = arrowStyle;
             depthDim.RightArrowhead = arrowStyle;
             depthDim.ArrowheadSize = arrowScale;
@@ -122,7 +122,7 @@ namespace RebarDrawing {
             depthDim.LineWeight = lineWeight;
             depthDim.LineWeightMethod = colorMethodType.byEntity;
 
-            fontName = UnitConversions.NormalizeToMetric(GetProject().BauteilBestand.Addd3EUen(), GetProject().Unit).ToString(GetProject().Unit.PrecisionLength);
+            fontName = UnitConversions.NormalizeToMetric(GetProject().BauteilBestand.GetHeight(), GetProject().Unit).ToString(GetProject().Unit.PrecisionLength);
             depthDim.TextOverride = fontName;
 
             // -----------------------------------
@@ -134,15 +134,15 @@ namespace RebarDrawing {
 
             holeDim = new LinearDim(Plane.XY,
                                        new Point3D(0, 0, 0),
-                                       new Point3D(GetProject().BauteilAuflager.qaihJ2e0e(), 0, 0),
-                                       new Point3D(GetProject().BauteilAuflager.qaihJ2e0e() / 2, -textHeight, 0), 18);
+                                       new Point3D(GetProject().BauteilAuflager.GetLength(), 0, 0),
+                                       new Point3D(GetProject().BauteilAuflager.GetLength() / 2, -textHeight, 0), 18);
             holeDim.Height = textWidth;
             holeDim.Rotate(Utility.DegToRad(90), Vector3D.AxisX);
             // Uses the same X and Z placement as bodySolid, so the dimension stays tied to the
             // support body.
-            holeDim.Translate(-BestandHalfExtents.X - GetProject().BauteilNeu.rEg9AOZHL() + BestandHalfExtents.X - GetProject().BauteilAuflager.qaihJ2e0e() / 2,
+            holeDim.Translate(-BestandHalfExtents.X - GetProject().BauteilNeu.GetRailSpacing() + BestandHalfExtents.X - GetProject().BauteilAuflager.GetLength() / 2,
                                  0,
-                                 -BestandHalfExtents.Z - GetProject().BauteilAuflager.Addd3EUen() - GetProject().BauteilNeu.cjq());
+                                 -BestandHalfExtents.Z - GetProject().BauteilAuflager.GetHeight() - GetProject().BauteilNeu.GetRailWidth());
             holeDim.LeftArrowhead = arrowStyle;
             holeDim.RightArrowhead = arrowStyle;
             holeDim.ArrowheadSize = arrowScale;
@@ -150,7 +150,7 @@ namespace RebarDrawing {
             holeDim.LineWeight = lineWeight;
             holeDim.LineWeightMethod = colorMethodType.byEntity;
 
-            fontName = UnitConversions.NormalizeToMetric(GetProject().BauteilAuflager.qaihJ2e0e(), GetProject().Unit).ToString(GetProject().Unit.PrecisionLength);
+            fontName = UnitConversions.NormalizeToMetric(GetProject().BauteilAuflager.GetLength(), GetProject().Unit).ToString(GetProject().Unit.PrecisionLength);
             holeDim.TextOverride = fontName;
 
 
@@ -158,14 +158,14 @@ namespace RebarDrawing {
             // existing member's height label.
             chamferDim = new LinearDim(Plane.YZ,
                                        new Point3D(0, 0, 0),
-                                       new Point3D(0, GetProject().BauteilAuflager.dE3qmTsgG(), 0),
-                                       new Point3D(0, GetProject().BauteilAuflager.dE3qmTsgG() / 2, -textHeight), 18);
+                                       new Point3D(0, GetProject().BauteilAuflager.GetDepth(), 0),
+                                       new Point3D(0, GetProject().BauteilAuflager.GetDepth() / 2, -textHeight), 18);
             chamferDim.Height = textWidth;
             // The sign before half the support width is + here, but - in holeDim. That places this
             // dimension on the far X edge of the support.
-            chamferDim.Translate(-BestandHalfExtents.X - GetProject().BauteilNeu.rEg9AOZHL() + BestandHalfExtents.X + GetProject().BauteilAuflager.qaihJ2e0e() / 2,
+            chamferDim.Translate(-BestandHalfExtents.X - GetProject().BauteilNeu.GetRailSpacing() + BestandHalfExtents.X + GetProject().BauteilAuflager.GetLength() / 2,
                                  0,
-                                 -BestandHalfExtents.Z - GetProject().BauteilAuflager.Addd3EUen() - GetProject().BauteilNeu.cjq());
+                                 -BestandHalfExtents.Z - GetProject().BauteilAuflager.GetHeight() - GetProject().BauteilNeu.GetRailWidth());
             chamferDim.LeftArrowhead = arrowStyle;
             chamferDim.RightArrowhead = arrowStyle;
             chamferDim.ArrowheadSize = arrowScale;
@@ -173,7 +173,7 @@ namespace RebarDrawing {
             chamferDim.LineWeight = lineWeight;
             chamferDim.LineWeightMethod = colorMethodType.byEntity;
 
-            fontName = UnitConversions.NormalizeToMetric(GetProject().BauteilAuflager.dE3qmTsgG(), GetProject().Unit).ToString(GetProject().Unit.PrecisionLength);
+            fontName = UnitConversions.NormalizeToMetric(GetProject().BauteilAuflager.GetDepth(), GetProject().Unit).ToString(GetProject().Unit.PrecisionLength);
             chamferDim.TextOverride = fontName;
             // ---------------------------
 
@@ -187,14 +187,14 @@ namespace RebarDrawing {
             originPoint = new Point3D(0, 0, 0);
             // The eight corners of the new member's box, with origin at one corner. Points at Z =
             // 0 form the lower rim and points at Z = Addd3EUen form the upper rim.
-            startPoint = new Point3D(GetProject().BauteilNeu.qaihJ2e0e(), 0, 0);
-            endPoint = new Point3D(GetProject().BauteilNeu.qaihJ2e0e(), GetProject().BauteilNeu.dE3qmTsgG(), 0);
-            centerPoint = new Point3D(0, GetProject().BauteilNeu.dE3qmTsgG(), 0);
+            startPoint = new Point3D(GetProject().BauteilNeu.GetLength(), 0, 0);
+            endPoint = new Point3D(GetProject().BauteilNeu.GetLength(), GetProject().BauteilNeu.GetDepth(), 0);
+            centerPoint = new Point3D(0, GetProject().BauteilNeu.GetDepth(), 0);
 
-            anchorPoint = new Point3D(0, 0, GetProject().BauteilNeu.Addd3EUen());
-            targetPoint = new Point3D(GetProject().BauteilNeu.qaihJ2e0e(), 0, GetProject().BauteilNeu.Addd3EUen());
-            offsetPoint = new Point3D(GetProject().BauteilNeu.qaihJ2e0e(), GetProject().BauteilNeu.dE3qmTsgG(), GetProject().BauteilNeu.Addd3EUen());
-            cornerPoint = new Point3D(0, GetProject().BauteilNeu.dE3qmTsgG(), GetProject().BauteilNeu.Addd3EUen());
+            anchorPoint = new Point3D(0, 0, GetProject().BauteilNeu.GetHeight());
+            targetPoint = new Point3D(GetProject().BauteilNeu.GetLength(), 0, GetProject().BauteilNeu.GetHeight());
+            offsetPoint = new Point3D(GetProject().BauteilNeu.GetLength(), GetProject().BauteilNeu.GetDepth(), GetProject().BauteilNeu.GetHeight());
+            cornerPoint = new Point3D(0, GetProject().BauteilNeu.GetDepth(), GetProject().BauteilNeu.GetHeight());
 
             // Ränder
 
@@ -261,7 +261,7 @@ namespace RebarDrawing {
             // Every face of the new member gets this same translation. It centres the member in X
             // and Z and places it in negative Y, below the existing member.
             mainSolid.Translate(-NeuHalfExtents.X
-                               , -GetProject().BauteilNeu.dE3qmTsgG()
+                               , -GetProject().BauteilNeu.GetDepth()
                                , -NeuHalfExtents.Z);
 
 
@@ -291,7 +291,7 @@ namespace RebarDrawing {
             auxSolid.Selectable = false;
             auxSolid.ApplyMaterial(noteText, textureMappingType.Plate, 1, 1);
             auxSolid.Translate(-NeuHalfExtents.X
-                                      , -GetProject().BauteilNeu.dE3qmTsgG()
+                                      , -GetProject().BauteilNeu.GetDepth()
                                       , -NeuHalfExtents.Z);
             // Fläche Hinten
             stepZero = stepZero + 1;
@@ -310,7 +310,7 @@ namespace RebarDrawing {
             secondarySolid.Selectable = false;
             secondarySolid.ApplyMaterial(noteText, textureMappingType.Cubic, 1, 1);
             secondarySolid.Translate(-NeuHalfExtents.X
-                                     , -GetProject().BauteilNeu.dE3qmTsgG()
+                                     , -GetProject().BauteilNeu.GetDepth()
                                      , -NeuHalfExtents.Z);
 
 
@@ -329,7 +329,7 @@ namespace RebarDrawing {
             sectionSolid.Selectable = false;
             sectionSolid.ApplyMaterial(noteText, textureMappingType.Cubic, 1, 1);
             sectionSolid.Translate(-NeuHalfExtents.X
-                                     , -GetProject().BauteilNeu.dE3qmTsgG()
+                                     , -GetProject().BauteilNeu.GetDepth()
                                      , -NeuHalfExtents.Z);
 
             // Seite oben
@@ -346,7 +346,7 @@ namespace RebarDrawing {
             tertiarySolid.Color = dimColor;
             tertiarySolid.Selectable = false;
             tertiarySolid.ApplyMaterial(noteText, textureMappingType.Cubic, 1, 1);
-            tertiarySolid.Translate(-NeuHalfExtents.X, -GetProject().BauteilNeu.dE3qmTsgG(), -NeuHalfExtents.Z);
+            tertiarySolid.Translate(-NeuHalfExtents.X, -GetProject().BauteilNeu.GetDepth(), -NeuHalfExtents.Z);
 
 
             stepZero = stepZero + 1;
@@ -376,7 +376,7 @@ namespace RebarDrawing {
                 apexPoint.Y = (frontPoints[segment].Y + guidePoints[segment + 1].Y) / 2;
                 // The apex sits at half the member depth. The four triangles therefore form a
                 // pyramid between the lower and upper rims.
-                apexPoint.Z = GetProject().BauteilNeu.Addd3EUen() / 2;
+                apexPoint.Z = GetProject().BauteilNeu.GetHeight() / 2;
 
                 triangleCurve.CurveList.Clear();
                 triangleCurve.CurveList.Add(new Line(frontPoints[segment], frontPoints[segment + 1]));
@@ -390,7 +390,7 @@ namespace RebarDrawing {
                 solidArrayA[solidIndex].Selectable = false;
                 solidArrayA[solidIndex].ApplyMaterial(scaleText, textureMappingType.Cubic, textureScaleU, textureScaleV);
                 solidArrayA[solidIndex].Translate(-NeuHalfExtents.X
-                                   , -GetProject().BauteilNeu.dE3qmTsgG()
+                                   , -GetProject().BauteilNeu.GetDepth()
                                    , -NeuHalfExtents.Z);
 
                 // solidIndex advances once per triangle and ends at indexA * 4. That is exactly
@@ -407,7 +407,7 @@ namespace RebarDrawing {
                 solidArrayA[solidIndex].Selectable = false;
                 solidArrayA[solidIndex].ApplyMaterial(scaleText, textureMappingType.Cubic, textureScaleU, textureScaleV);
                 solidArrayA[solidIndex].Translate(-NeuHalfExtents.X
-                                   , -GetProject().BauteilNeu.dE3qmTsgG()
+                                   , -GetProject().BauteilNeu.GetDepth()
                                    , -NeuHalfExtents.Z);
                 solidIndex = solidIndex + 1;
 
@@ -422,7 +422,7 @@ namespace RebarDrawing {
                 solidArrayA[solidIndex].Selectable = false;
                 solidArrayA[solidIndex].ApplyMaterial(scaleText, textureMappingType.Cubic, textureScaleU, textureScaleV);
                 solidArrayA[solidIndex].Translate(-NeuHalfExtents.X
-                                   , -GetProject().BauteilNeu.dE3qmTsgG()
+                                   , -GetProject().BauteilNeu.GetDepth()
                                    , -NeuHalfExtents.Z);
                 solidIndex = solidIndex + 1;
 
@@ -436,7 +436,7 @@ namespace RebarDrawing {
                 solidArrayA[solidIndex].Selectable = false;
                 solidArrayA[solidIndex].ApplyMaterial(scaleText, textureMappingType.Cubic, textureScaleU, textureScaleV);
                 solidArrayA[solidIndex].Translate(-NeuHalfExtents.X
-                                   , -GetProject().BauteilNeu.dE3qmTsgG()
+                                   , -GetProject().BauteilNeu.GetDepth()
                                    , -NeuHalfExtents.Z);
                 solidIndex = solidIndex + 1;
 
@@ -454,14 +454,14 @@ namespace RebarDrawing {
 
             spacingDim = new LinearDim(Plane.XY,
                                        new Point3D(0, 0, 0),
-                                       new Point3D(GetProject().BauteilNeu.qaihJ2e0e(), 0, 0),
-                                       new Point3D(GetProject().BauteilNeu.qaihJ2e0e() / 2, -textHeight, 0), 18);
+                                       new Point3D(GetProject().BauteilNeu.GetLength(), 0, 0),
+                                       new Point3D(GetProject().BauteilNeu.GetLength() / 2, -textHeight, 0), 18);
             spacingDim.Height = textWidth;
             spacingDim.Rotate(Utility.DegToRad(90), Vector3D.AxisX);
             // Uses the same translation as the new member's faces, so the dimension lines up with
             // that body.
             spacingDim.Translate(-NeuHalfExtents.X
-                                    , -GetProject().BauteilNeu.dE3qmTsgG()
+                                    , -GetProject().BauteilNeu.GetDepth()
                                     , -NeuHalfExtents.Z);
             spacingDim.LeftArrowhead = arrowStyle;
             spacingDim.RightArrowhead = arrowStyle;
@@ -470,7 +470,7 @@ namespace RebarDrawing {
             spacingDim.LineWeight = lineWeight;
             spacingDim.LineWeightMethod = colorMethodType.byEntity;
 
-            fontName = UnitConversions.NormalizeToMetric(GetProject().BauteilNeu.qaihJ2e0e(), GetProject().Unit).ToString(GetProject().Unit.PrecisionLength);
+            fontName = UnitConversions.NormalizeToMetric(GetProject().BauteilNeu.GetLength(), GetProject().Unit).ToString(GetProject().Unit.PrecisionLength);
             spacingDim.TextOverride = fontName;
 
 
@@ -479,10 +479,10 @@ namespace RebarDrawing {
             dimPlane = new Plane(new Point3D(0, 80, 0), Vector3D.AxisZ, new Vector3D(-1, 0, 0));
             offsetDim = new LinearDim(dimPlane,
                                        new Point3D(0, 0, 0),
-                                       new Point3D(0, 0, GetProject().BauteilNeu.Addd3EUen()),
-                                       new Point3D(-textHeight, 0, GetProject().BauteilNeu.Addd3EUen() / 2), 18);
+                                       new Point3D(0, 0, GetProject().BauteilNeu.GetHeight()),
+                                       new Point3D(-textHeight, 0, GetProject().BauteilNeu.GetHeight() / 2), 18);
             offsetDim.Height = textWidth;
-            offsetDim.Translate(-NeuHalfExtents.X, -GetProject().BauteilNeu.dE3qmTsgG(),
+            offsetDim.Translate(-NeuHalfExtents.X, -GetProject().BauteilNeu.GetDepth(),
                                       -NeuHalfExtents.Z);
             offsetDim.LeftArrowhead = arrowStyle;
             offsetDim.RightArrowhead = arrowStyle;
@@ -491,7 +491,7 @@ namespace RebarDrawing {
             offsetDim.LineWeight = lineWeight;
             offsetDim.LineWeightMethod = colorMethodType.byEntity;
 
-            fontName = UnitConversions.NormalizeToMetric(GetProject().BauteilNeu.Addd3EUen(), GetProject().Unit).ToString(GetProject().Unit.PrecisionLength);
+            fontName = UnitConversions.NormalizeToMetric(GetProject().BauteilNeu.GetHeight(), GetProject().Unit).ToString(GetProject().Unit.PrecisionLength);
             offsetDim.TextOverride = fontName;
             // ---------------------------
 
@@ -513,17 +513,17 @@ namespace RebarDrawing {
             // Circle layouts read diameter and spacing from one pair of properties. Oval and
             // rectangle layouts read them from another pair. Any other layout kind stops the build
             // with an exception.
-            switch (GetProject().BauteilBestand.cjp().cjj()) {
+            switch (GetProject().BauteilBestand.GetPrimaryUnit().GetMode()) {
 
                 case BarLayouts.LayoutKind.Kreis:
-                    barDiameter = GetProject().BauteilBestand.cjp().rEg9AOZHL();
-                    barSpacing = GetProject().BauteilBestand.cjp().ikJsOgk1Z();
+                    barDiameter = GetProject().BauteilBestand.GetPrimaryUnit().GetBaseValue();
+                    barSpacing = GetProject().BauteilBestand.GetPrimaryUnit().GetRate();
                     break;
 
                 case BarLayouts.LayoutKind.Oval:
                 case BarLayouts.LayoutKind.Rechteck:
-                    barDiameter = GetProject().BauteilBestand.cjp().ScN3M8ogn();
-                    barSpacing = GetProject().BauteilBestand.cjp().ahxGJMb0P();
+                    barDiameter = GetProject().BauteilBestand.GetPrimaryUnit().GetAlternateValue();
+                    barSpacing = GetProject().BauteilBestand.GetPrimaryUnit().GetAlternateRate();
                     break;
 
                 default:
@@ -542,20 +542,20 @@ namespace RebarDrawing {
             double bendRadius = GetBarBendRadius(barDiameter);
             // The bar runs from 0.01 above ktRyT3Sat to 0.01 below the member top. That is why
             // 0.02 is taken off the length.
-            double barLength = GetProject().BauteilBestand.dE3qmTsgG() - GetProject().BauteilBestand.cjp().ktRyT3Sat() - 0.02;
+            double barLength = GetProject().BauteilBestand.GetDepth() - GetProject().BauteilBestand.GetPrimaryUnit().GetThreshold() - 0.02;
 
-            for (int bar = 0; bar < GetProject().BauteilBestand.cjp().w41bUsbYO(); bar++) {
+            for (int bar = 0; bar < GetProject().BauteilBestand.GetPrimaryUnit().GetPriority(); bar++) {
 
                 // Bar i sits at the member's left edge plus Fb3LCr3q4, plus half a diameter and
                 // 0.10, plus i * spacing. In Z it sits half a diameter, 0.2 and AtfQo9UaZ inside
                 // the top face.
-                blockOrigin = new Point3D(-BestandHalfExtents.X - GetProject().BauteilNeu.rEg9AOZHL()
-                                            + GetProject().BauteilBestand.cjp().Fb3LCr3q4() + barDiameter / 2
+                blockOrigin = new Point3D(-BestandHalfExtents.X - GetProject().BauteilNeu.GetRailSpacing()
+                                            + GetProject().BauteilBestand.GetPrimaryUnit().GetOffset() + barDiameter / 2
                                             + 0.10 + bar * barSpacing
-                                          , GetProject().BauteilBestand.cjp().ktRyT3Sat() + 0.01
+                                          , GetProject().BauteilBestand.GetPrimaryUnit().GetThreshold() + 0.01
                                           , BestandHalfExtents.Z
                                             - barDiameter / 2
-                                            - 0.2 - GetProject().BauteilBestand.cjp().AtfQo9UaZ() - GetProject().BauteilNeu.cjq()
+                                            - 0.2 - GetProject().BauteilBestand.GetPrimaryUnit().GetWeight() - GetProject().BauteilNeu.GetRailWidth()
                                           );
 
                 blockScale = new Point3D(blockOrigin.X
@@ -568,7 +568,7 @@ namespace RebarDrawing {
                 // on each side. Example: 4 bars at spacing 10 and diameter 2 give a box width of 3
                 // * 10 + 2 = 32. If the bar count is zero, this box is not created here.
                 if (bar == 0) {
-                    flangeSolid = Solid.CreateBox((GetProject().BauteilBestand.cjp().w41bUsbYO() - 1) * barSpacing + barDiameter,
+                    flangeSolid = Solid.CreateBox((GetProject().BauteilBestand.GetPrimaryUnit().GetPriority() - 1) * barSpacing + barDiameter,
                                           barLength + 2,
                                           barDiameter + 2);
                     flangeSolid.Translate(blockOrigin.X - barDiameter / 2 - 1
@@ -616,15 +616,15 @@ namespace RebarDrawing {
             }
 
             // Bügel
-            if (GetProject().BauteilBestand.cjp().cjj() == BarLayouts.LayoutKind.Oval || GetProject().BauteilBestand.cjp().cjj() == BarLayouts.LayoutKind.Rechteck) {
+            if (GetProject().BauteilBestand.GetPrimaryUnit().GetMode() == BarLayouts.LayoutKind.Oval || GetProject().BauteilBestand.GetPrimaryUnit().GetMode() == BarLayouts.LayoutKind.Rechteck) {
 
                 // From here on barDiameter holds the stirrup diameter, not the longitudinal bar
                 // diameter.
-                barDiameter = GetProject().BauteilBestand.cjp().vjNIJ7kUr();
-                stirrupSpacing = GetProject().BauteilBestand.cjp().dHyBV4nyU();
+                barDiameter = GetProject().BauteilBestand.GetPrimaryUnit().GetMaxValue();
+                stirrupSpacing = GetProject().BauteilBestand.GetPrimaryUnit().GetDelay();
 
 
-                double stirrupRange = GetProject().BauteilBestand.dE3qmTsgG() - GetProject().BauteilBestand.cjp().ktRyT3Sat() - barDiameter;
+                double stirrupRange = GetProject().BauteilBestand.GetDepth() - GetProject().BauteilBestand.GetPrimaryUnit().GetThreshold() - barDiameter;
                 // stirrupCount is the number of whole spacings that fit. The loop runs with <=, so
                 // it places stirrupCount + 1 stirrups. The offset splits the leftover length
                 // evenly between both ends. Example: a range of 95 with spacing 20 gives count 4,
@@ -633,15 +633,15 @@ namespace RebarDrawing {
                 double stirrupOffset = (stirrupRange - stirrupCount * stirrupSpacing) / 2;
 
                 // A stirrup spans the member width minus the minimum concrete cover on both sides.
-                barLength = GetProject().BauteilBestand.qaihJ2e0e() - 2 * GetProject().MindestBetonDeckung;
+                barLength = GetProject().BauteilBestand.GetLength() - 2 * GetProject().MindestBetonDeckung;
 
                 for (int stirrup = 0; stirrup <= stirrupCount; stirrup++) {
-                    Point3D stirrupOrigin = new Point3D(-BestandHalfExtents.X - GetProject().BauteilNeu.rEg9AOZHL()
+                    Point3D stirrupOrigin = new Point3D(-BestandHalfExtents.X - GetProject().BauteilNeu.GetRailSpacing()
                                                     + GetProject().MindestBetonDeckung,
-                                                    stirrup * stirrupSpacing + GetProject().BauteilBestand.cjp().ktRyT3Sat() + barDiameter / 2 + stirrupOffset
+                                                    stirrup * stirrupSpacing + GetProject().BauteilBestand.GetPrimaryUnit().GetThreshold() + barDiameter / 2 + stirrupOffset
                                                     , BestandHalfExtents.Z
                                                       - barDiameter / 2
-                                                      - GetProject().BauteilBestand.cjp().AtfQo9UaZ() - GetProject().BauteilBestand.cjp().ScN3M8ogn() + 0.01 - GetProject().BauteilNeu.cjq()
+                                                      - GetProject().BauteilBestand.GetPrimaryUnit().GetWeight() - GetProject().BauteilBestand.GetPrimaryUnit().GetAlternateValue() + 0.01 - GetProject().BauteilNeu.GetRailWidth()
                                                     );
 
                     Mesh stirrupMesh = Mesh.CreateCylinder(barDiameter / 2, new Point3D(0, 0, 0), new Point3D(0, 0, barLength), slices, Mesh.natureType.Smooth);
@@ -669,17 +669,17 @@ namespace RebarDrawing {
             stepZero = stepZero + 1;
             UpdateProgress(stepZero, labelSize, stepZero.ToString(), worker, false);
 
-            switch (GetProject().BauteilBestand.VFLJFCqR6().cjj()) {
+            switch (GetProject().BauteilBestand.GetSecondaryUnit().GetMode()) {
 
                 case BarLayouts.LayoutKind.Kreis:
-                    barDiameter = GetProject().BauteilBestand.VFLJFCqR6().rEg9AOZHL();
-                    barSpacing = GetProject().BauteilBestand.VFLJFCqR6().ikJsOgk1Z();
+                    barDiameter = GetProject().BauteilBestand.GetSecondaryUnit().GetBaseValue();
+                    barSpacing = GetProject().BauteilBestand.GetSecondaryUnit().GetRate();
                     break;
 
                 case BarLayouts.LayoutKind.Oval:
                 case BarLayouts.LayoutKind.Rechteck:
-                    barDiameter = GetProject().BauteilBestand.VFLJFCqR6().ScN3M8ogn();
-                    barSpacing = GetProject().BauteilBestand.VFLJFCqR6().ahxGJMb0P();
+                    barDiameter = GetProject().BauteilBestand.GetSecondaryUnit().GetAlternateValue();
+                    barSpacing = GetProject().BauteilBestand.GetSecondaryUnit().GetAlternateRate();
                     break;
 
                 default:
@@ -690,16 +690,16 @@ namespace RebarDrawing {
             // measured from the bottom face using FsjheWbA6y instead of AtfQo9UaZ.
             textureScale = GetBarTextureScale(barDiameter);
             bendRadius = GetBarBendRadius(barDiameter);
-            barLength = GetProject().BauteilBestand.dE3qmTsgG() - GetProject().BauteilBestand.VFLJFCqR6().ktRyT3Sat() - 0.02;
+            barLength = GetProject().BauteilBestand.GetDepth() - GetProject().BauteilBestand.GetSecondaryUnit().GetThreshold() - 0.02;
 
 
-            for (int bar = 0; bar < GetProject().BauteilBestand.VFLJFCqR6().w41bUsbYO(); bar++) {
+            for (int bar = 0; bar < GetProject().BauteilBestand.GetSecondaryUnit().GetPriority(); bar++) {
 
-                blockOrigin = new Point3D(-BestandHalfExtents.X - GetProject().BauteilNeu.rEg9AOZHL()
-                                            + GetProject().BauteilBestand.VFLJFCqR6().Fb3LCr3q4() + barDiameter / 2
+                blockOrigin = new Point3D(-BestandHalfExtents.X - GetProject().BauteilNeu.GetRailSpacing()
+                                            + GetProject().BauteilBestand.GetSecondaryUnit().GetOffset() + barDiameter / 2
                                             + 0.10 + bar * barSpacing
-                                          , GetProject().BauteilBestand.VFLJFCqR6().ktRyT3Sat() + 0.01
-                                          , -BestandHalfExtents.Z + barDiameter / 2 + 0.2 + GetProject().BauteilBestand.VFLJFCqR6().FsjheWbA6y() - GetProject().BauteilNeu.cjq()
+                                          , GetProject().BauteilBestand.GetSecondaryUnit().GetThreshold() + 0.01
+                                          , -BestandHalfExtents.Z + barDiameter / 2 + 0.2 + GetProject().BauteilBestand.GetSecondaryUnit().GetTolerance() - GetProject().BauteilNeu.GetRailWidth()
                                           );
 
                 blockScale = new Point3D(blockOrigin.X
@@ -709,7 +709,7 @@ namespace RebarDrawing {
 
                 if (bar == 0) {
 
-                    boltSolid = Solid.CreateBox((GetProject().BauteilBestand.VFLJFCqR6().w41bUsbYO() - 1) * barSpacing + barDiameter,
+                    boltSolid = Solid.CreateBox((GetProject().BauteilBestand.GetSecondaryUnit().GetPriority() - 1) * barSpacing + barDiameter,
                                                  barLength + 2,
                                                  barDiameter + 2);
                     boltSolid.Translate(blockOrigin.X - barDiameter / 2 - 1
@@ -752,25 +752,25 @@ namespace RebarDrawing {
 
 
 
-            if (GetProject().BauteilBestand.VFLJFCqR6().cjj() == BarLayouts.LayoutKind.Oval || GetProject().BauteilBestand.VFLJFCqR6().cjj() == BarLayouts.LayoutKind.Rechteck) {
+            if (GetProject().BauteilBestand.GetSecondaryUnit().GetMode() == BarLayouts.LayoutKind.Oval || GetProject().BauteilBestand.GetSecondaryUnit().GetMode() == BarLayouts.LayoutKind.Rechteck) {
 
-                barDiameter = GetProject().BauteilBestand.VFLJFCqR6().vjNIJ7kUr();
-                stirrupSpacing = GetProject().BauteilBestand.VFLJFCqR6().dHyBV4nyU();
+                barDiameter = GetProject().BauteilBestand.GetSecondaryUnit().GetMaxValue();
+                stirrupSpacing = GetProject().BauteilBestand.GetSecondaryUnit().GetDelay();
 
 
-                double stirrupRange = GetProject().BauteilBestand.dE3qmTsgG() - GetProject().BauteilBestand.VFLJFCqR6().ktRyT3Sat() - barDiameter;
+                double stirrupRange = GetProject().BauteilBestand.GetDepth() - GetProject().BauteilBestand.GetSecondaryUnit().GetThreshold() - barDiameter;
                 int stirrupCount = UnitConversions.ToInt32(Math.Floor(stirrupRange / stirrupSpacing));
                 double stirrupOffset = (stirrupRange - stirrupCount * stirrupSpacing) / 2;
 
-                barLength = GetProject().BauteilBestand.qaihJ2e0e() - 2 * GetProject().MindestBetonDeckung;
+                barLength = GetProject().BauteilBestand.GetLength() - 2 * GetProject().MindestBetonDeckung;
 
                 for (int stirrup = 0; stirrup <= stirrupCount; stirrup++) {
-                    Point3D stirrupOrigin = new Point3D(-BestandHalfExtents.X - GetProject().BauteilNeu.rEg9AOZHL()
+                    Point3D stirrupOrigin = new Point3D(-BestandHalfExtents.X - GetProject().BauteilNeu.GetRailSpacing()
                                                     + GetProject().MindestBetonDeckung,
-                                                    stirrup * stirrupSpacing + GetProject().BauteilBestand.VFLJFCqR6().ktRyT3Sat() + barDiameter / 2 + stirrupOffset
+                                                    stirrup * stirrupSpacing + GetProject().BauteilBestand.GetSecondaryUnit().GetThreshold() + barDiameter / 2 + stirrupOffset
                                                     , -BestandHalfExtents.Z
                                                       + barDiameter / 2
-                                                      + 0.2 + GetProject().BauteilBestand.VFLJFCqR6().FsjheWbA6y() + GetProject().BauteilBestand.VFLJFCqR6().ScN3M8ogn() + 0 - GetProject().BauteilNeu.cjq()
+                                                      + 0.2 + GetProject().BauteilBestand.GetSecondaryUnit().GetTolerance() + GetProject().BauteilBestand.GetSecondaryUnit().GetAlternateValue() + 0 - GetProject().BauteilNeu.GetRailWidth()
                                                     );
 
                     Mesh stirrupMesh = Mesh.CreateCylinder(barDiameter / 2, new Point3D(0, 0, 0), new Point3D(0, 0, barLength), slices, Mesh.natureType.Smooth);
@@ -795,20 +795,20 @@ namespace RebarDrawing {
             stepZero = stepZero + 1;
             UpdateProgress(stepZero, labelSize, stepZero.ToString(), worker, false);
 
-            textureScale = GetBarTextureScale(GetProject().BauteilNeu.cjp().rEg9AOZHL());
-            bendRadius = GetBarBendRadius(GetProject().BauteilNeu.cjp().rEg9AOZHL());
+            textureScale = GetBarTextureScale(GetProject().BauteilNeu.GetPrimaryUnit().GetBaseValue());
+            bendRadius = GetBarBendRadius(GetProject().BauteilNeu.GetPrimaryUnit().GetBaseValue());
             // The new member's bars extend beyond its height by cji, then are shortened by 10.
-            barLength = GetProject().BauteilNeu.dE3qmTsgG() + GetProject().BauteilNeu.cjp().cji() - 10;
+            barLength = GetProject().BauteilNeu.GetDepth() + GetProject().BauteilNeu.GetPrimaryUnit().GetGain() - 10;
 
-            barDiameter = GetProject().BauteilNeu.cjp().rEg9AOZHL();
-            barSpacing = GetProject().BauteilNeu.cjp().ikJsOgk1Z();
+            barDiameter = GetProject().BauteilNeu.GetPrimaryUnit().GetBaseValue();
+            barSpacing = GetProject().BauteilNeu.GetPrimaryUnit().GetRate();
 
-            for (int bar = 0; bar < GetProject().BauteilNeu.cjp().w41bUsbYO(); bar++) {
+            for (int bar = 0; bar < GetProject().BauteilNeu.GetPrimaryUnit().GetPriority(); bar++) {
 
-                blockOrigin = new Point3D(-NeuHalfExtents.X + GetProject().BauteilNeu.cjp().Fb3LCr3q4() + GetProject().BauteilNeu.cjp().rEg9AOZHL() / 2
-                                          + 0.10 + bar * GetProject().BauteilNeu.cjp().ikJsOgk1Z()
+                blockOrigin = new Point3D(-NeuHalfExtents.X + GetProject().BauteilNeu.GetPrimaryUnit().GetOffset() + GetProject().BauteilNeu.GetPrimaryUnit().GetBaseValue() / 2
+                                          + 0.10 + bar * GetProject().BauteilNeu.GetPrimaryUnit().GetRate()
                                           , -0.01
-                                          , NeuHalfExtents.Z- GetProject().BauteilNeu.cjp().rEg9AOZHL() / 2 -0.2 - GetProject().BauteilNeu.cjp().AtfQo9UaZ()
+                                          , NeuHalfExtents.Z- GetProject().BauteilNeu.GetPrimaryUnit().GetBaseValue() / 2 -0.2 - GetProject().BauteilNeu.GetPrimaryUnit().GetWeight()
                                           );
 
                 // The new member's bars grow toward -Y, so their far end is at origin.Y -
@@ -819,19 +819,19 @@ namespace RebarDrawing {
                                         );
 
                 if (bar == 0) {
-                    frameSolid = Solid.CreateBox((GetProject().BauteilNeu.cjp().w41bUsbYO() - 1) * barSpacing + barDiameter,
+                    frameSolid = Solid.CreateBox((GetProject().BauteilNeu.GetPrimaryUnit().GetPriority() - 1) * barSpacing + barDiameter,
                                                  barLength + 2,
                                                  barDiameter + 2);
                     // The box is shifted up by cji to match the bars' own shift, and still pads
                     // each side by 1.
                     frameSolid.Translate(blockOrigin.X - barDiameter / 2 - 1
-                                          , blockOrigin.Y - barLength + GetProject().BauteilNeu.cjp().cji() - 1
+                                          , blockOrigin.Y - barLength + GetProject().BauteilNeu.GetPrimaryUnit().GetGain() - 1
                                           , blockOrigin.Z - barDiameter / 2 - 1);
 
                 }
 
 
-                Mesh barMesh = Mesh.CreateCylinder(GetProject().BauteilNeu.cjp().rEg9AOZHL() / 2, new Point3D(0, 0, 0), new Point3D(0, 0, barLength), slices, Mesh.natureType.Smooth);
+                Mesh barMesh = Mesh.CreateCylinder(GetProject().BauteilNeu.GetPrimaryUnit().GetBaseValue() / 2, new Point3D(0, 0, 0), new Point3D(0, 0, barLength), slices, Mesh.natureType.Smooth);
                 barMesh.Selectable = true;
                 barMesh.GroupIndex = GetScene().oSjhm9ZvRO();
                 barMesh.ColorMethod = colorMethodType.byEntity;
@@ -842,23 +842,23 @@ namespace RebarDrawing {
                 // member lying in negative Y. The Translate adds cji to shift the whole bar up by
                 // that amount.
                 barMesh.Rotate(Utility.DegToRad(90), Vector3D.AxisX);
-                barMesh.Translate(blockOrigin.X, blockOrigin.Y + GetProject().BauteilNeu.cjp().cji(), blockOrigin.Z);
+                barMesh.Translate(blockOrigin.X, blockOrigin.Y + GetProject().BauteilNeu.GetPrimaryUnit().GetGain(), blockOrigin.Z);
                 sideMeshes.Add(barMesh);
                 // Abdeckkappe unten
-                Mesh bottomCap = Mesh.CreateCylinder(GetProject().BauteilNeu.cjp().rEg9AOZHL() / 2, new Point3D(0, 0, 0), new Point3D(0, 0, 0.2), slices, Mesh.natureType.Smooth);
+                Mesh bottomCap = Mesh.CreateCylinder(GetProject().BauteilNeu.GetPrimaryUnit().GetBaseValue() / 2, new Point3D(0, 0, 0), new Point3D(0, 0, 0.2), slices, Mesh.natureType.Smooth);
                 bottomCap.Selectable = false;
                 bottomCap.ColorMethod = colorMethodType.byEntity;
                 bottomCap.Color = Color.FromArgb(63, 100, 134);
                 bottomCap.Rotate(Utility.DegToRad(90), Vector3D.AxisX);
-                bottomCap.Translate(blockOrigin.X, blockOrigin.Y + GetProject().BauteilNeu.cjp().cji() + 0.1, blockOrigin.Z);
+                bottomCap.Translate(blockOrigin.X, blockOrigin.Y + GetProject().BauteilNeu.GetPrimaryUnit().GetGain() + 0.1, blockOrigin.Z);
                 sideMeshes.Add(bottomCap);
                 // Abdeckkappe oben
-                Mesh topCap = Mesh.CreateCylinder(GetProject().BauteilNeu.cjp().rEg9AOZHL() / 2, new Point3D(0, 0, 0), new Point3D(0, 0, 0.2), slices, Mesh.natureType.Smooth);
+                Mesh topCap = Mesh.CreateCylinder(GetProject().BauteilNeu.GetPrimaryUnit().GetBaseValue() / 2, new Point3D(0, 0, 0), new Point3D(0, 0, 0.2), slices, Mesh.natureType.Smooth);
                 topCap.Selectable = false;
                 topCap.ColorMethod = colorMethodType.byEntity;
                 topCap.Color = Color.FromArgb(63, 100, 134);
                 topCap.Rotate(Utility.DegToRad(90), Vector3D.AxisX);
-                topCap.Translate(blockScale.X, blockScale.Y + GetProject().BauteilNeu.cjp().cji() - 0.1, blockScale.Z);
+                topCap.Translate(blockScale.X, blockScale.Y + GetProject().BauteilNeu.GetPrimaryUnit().GetGain() - 0.1, blockScale.Z);
                 sideMeshes.Add(topCap);
             }
 
@@ -866,19 +866,19 @@ namespace RebarDrawing {
             stepZero = stepZero + 1;
             UpdateProgress(stepZero, labelSize, stepZero.ToString(), worker, false);
 
-            textureScale = GetBarTextureScale(GetProject().BauteilNeu.VFLJFCqR6().rEg9AOZHL());
-            bendRadius = GetBarBendRadius(GetProject().BauteilNeu.VFLJFCqR6().rEg9AOZHL());
-            barLength = GetProject().BauteilNeu.dE3qmTsgG() + GetProject().BauteilNeu.VFLJFCqR6().cji() - 10;
+            textureScale = GetBarTextureScale(GetProject().BauteilNeu.GetSecondaryUnit().GetBaseValue());
+            bendRadius = GetBarBendRadius(GetProject().BauteilNeu.GetSecondaryUnit().GetBaseValue());
+            barLength = GetProject().BauteilNeu.GetDepth() + GetProject().BauteilNeu.GetSecondaryUnit().GetGain() - 10;
 
-            barDiameter = GetProject().BauteilNeu.VFLJFCqR6().rEg9AOZHL();
-            barSpacing = GetProject().BauteilNeu.VFLJFCqR6().ikJsOgk1Z();
+            barDiameter = GetProject().BauteilNeu.GetSecondaryUnit().GetBaseValue();
+            barSpacing = GetProject().BauteilNeu.GetSecondaryUnit().GetRate();
 
-            for (int bar = 0; bar < GetProject().BauteilNeu.VFLJFCqR6().w41bUsbYO(); bar++) {
+            for (int bar = 0; bar < GetProject().BauteilNeu.GetSecondaryUnit().GetPriority(); bar++) {
 
-                blockOrigin = new Point3D(-NeuHalfExtents.X + GetProject().BauteilNeu.VFLJFCqR6().Fb3LCr3q4() + GetProject().BauteilNeu.VFLJFCqR6().rEg9AOZHL() / 2
-                                          + 0.10 + bar * GetProject().BauteilNeu.VFLJFCqR6().ikJsOgk1Z()
+                blockOrigin = new Point3D(-NeuHalfExtents.X + GetProject().BauteilNeu.GetSecondaryUnit().GetOffset() + GetProject().BauteilNeu.GetSecondaryUnit().GetBaseValue() / 2
+                                          + 0.10 + bar * GetProject().BauteilNeu.GetSecondaryUnit().GetRate()
                                           , -0.01
-                                          , -NeuHalfExtents.Z + GetProject().BauteilNeu.VFLJFCqR6().rEg9AOZHL() / 2 + 0.2 + GetProject().BauteilNeu.VFLJFCqR6().FsjheWbA6y()
+                                          , -NeuHalfExtents.Z + GetProject().BauteilNeu.GetSecondaryUnit().GetBaseValue() / 2 + 0.2 + GetProject().BauteilNeu.GetSecondaryUnit().GetTolerance()
                                           );
 
                 blockScale = new Point3D(blockOrigin.X
@@ -887,17 +887,17 @@ namespace RebarDrawing {
                                         );
 
                 if (bar == 0) {
-                    leverSolid = Solid.CreateBox((GetProject().BauteilNeu.VFLJFCqR6().w41bUsbYO() - 1) * barSpacing + barDiameter,
+                    leverSolid = Solid.CreateBox((GetProject().BauteilNeu.GetSecondaryUnit().GetPriority() - 1) * barSpacing + barDiameter,
                                                  barLength + 2,
                                                  barDiameter + 2);
                     leverSolid.Translate(blockOrigin.X - barDiameter / 2 - 1
-                                          , blockOrigin.Y - barLength + GetProject().BauteilNeu.VFLJFCqR6().cji() - 1
+                                          , blockOrigin.Y - barLength + GetProject().BauteilNeu.GetSecondaryUnit().GetGain() - 1
                                           , blockOrigin.Z - barDiameter / 2 - 1);
 
                 }
 
 
-                Mesh barMesh = Mesh.CreateCylinder(GetProject().BauteilNeu.VFLJFCqR6().rEg9AOZHL() / 2, new Point3D(0, 0, 0), new Point3D(0, 0, barLength), slices, Mesh.natureType.Smooth);
+                Mesh barMesh = Mesh.CreateCylinder(GetProject().BauteilNeu.GetSecondaryUnit().GetBaseValue() / 2, new Point3D(0, 0, 0), new Point3D(0, 0, barLength), slices, Mesh.natureType.Smooth);
                 barMesh.Selectable = true;
                 barMesh.GroupIndex = GetScene().pLqhwDmPkC();
                 barMesh.ColorMethod = colorMethodType.byEntity;
@@ -905,28 +905,28 @@ namespace RebarDrawing {
                 barMesh.ApplyMaterial(Resources2.StringTable.DecodeString( 1009644 ), textureMappingType.Cylindrical, 1, 1);
                 barMesh.ApplyTextureMapping(textureMappingType.Cylindrical, textureScale, bendRadius);
                 barMesh.Rotate(Utility.DegToRad(90), Vector3D.AxisX);
-                barMesh.Translate(blockOrigin.X, blockOrigin.Y + GetProject().BauteilNeu.VFLJFCqR6().cji(),
+                barMesh.Translate(blockOrigin.X, blockOrigin.Y + GetProject().BauteilNeu.GetSecondaryUnit().GetGain(),
                                   blockOrigin.Z);
                 extraMeshes.Add(barMesh);
 
 
                 // Abdeckkappe unten
-                Mesh bottomCap = Mesh.CreateCylinder(GetProject().BauteilNeu.VFLJFCqR6().rEg9AOZHL() / 2, new Point3D(0, 0, 0), new Point3D(0, 0, 0.2), slices, Mesh.natureType.Smooth);
+                Mesh bottomCap = Mesh.CreateCylinder(GetProject().BauteilNeu.GetSecondaryUnit().GetBaseValue() / 2, new Point3D(0, 0, 0), new Point3D(0, 0, 0.2), slices, Mesh.natureType.Smooth);
                 bottomCap.Selectable = false;
                 bottomCap.ColorMethod = colorMethodType.byEntity;
                 bottomCap.Color = Color.FromArgb(63, 100, 134);
                 bottomCap.Rotate(Utility.DegToRad(90), Vector3D.AxisX);
-                bottomCap.Translate(blockOrigin.X, blockOrigin.Y + GetProject().BauteilNeu.VFLJFCqR6().cji() + 0.1, blockOrigin.Z);
+                bottomCap.Translate(blockOrigin.X, blockOrigin.Y + GetProject().BauteilNeu.GetSecondaryUnit().GetGain() + 0.1, blockOrigin.Z);
                 extraMeshes.Add(bottomCap);
 
 
                 // Abdeckkappe oben
-                Mesh topCap = Mesh.CreateCylinder(GetProject().BauteilNeu.VFLJFCqR6().rEg9AOZHL() / 2, new Point3D(0, 0, 0), new Point3D(0, 0, 0.2), slices, Mesh.natureType.Smooth);
+                Mesh topCap = Mesh.CreateCylinder(GetProject().BauteilNeu.GetSecondaryUnit().GetBaseValue() / 2, new Point3D(0, 0, 0), new Point3D(0, 0, 0.2), slices, Mesh.natureType.Smooth);
                 topCap.Selectable = false;
                 topCap.ColorMethod = colorMethodType.byEntity;
                 topCap.Color = Color.FromArgb(63, 100, 134);
                 topCap.Rotate(Utility.DegToRad(90), Vector3D.AxisX);
-                topCap.Translate(blockScale.X, blockScale.Y + GetProject().BauteilNeu.VFLJFCqR6().cji() - 0.1, blockScale.Z);
+                topCap.Translate(blockScale.X, blockScale.Y + GetProject().BauteilNeu.GetSecondaryUnit().GetGain() - 0.1, blockScale.Z);
                 extraMeshes.Add(topCap);
 
             }
@@ -938,76 +938,76 @@ namespace RebarDrawing {
 
             // Math.Max(2, ...) keeps every cut-out box at least 2 thick. A zero edge distance
             // would otherwise give a zero-thickness solid.
-            nutSolid = Solid.CreateBox(Math.Max(2, GetProject().BauteilBestand.cjp().Fb3LCr3q4()),
-                                        GetProject().BauteilBestand.dE3qmTsgG(),
+            nutSolid = Solid.CreateBox(Math.Max(2, GetProject().BauteilBestand.GetPrimaryUnit().GetOffset()),
+                                        GetProject().BauteilBestand.GetDepth(),
                                         NeuHalfExtents.Z);
-            nutSolid.Translate(-BestandHalfExtents.X - GetProject().BauteilNeu.rEg9AOZHL(), 0, -GetProject().BauteilNeu.cjq());
+            nutSolid.Translate(-BestandHalfExtents.X - GetProject().BauteilNeu.GetRailSpacing(), 0, -GetProject().BauteilNeu.GetRailWidth());
 
-            bracketSolid = Solid.CreateBox(Math.Max(2, GetProject().BauteilBestand.cjp().HFfVFjre7()),
-                                  GetProject().BauteilBestand.dE3qmTsgG(),
+            bracketSolid = Solid.CreateBox(Math.Max(2, GetProject().BauteilBestand.GetPrimaryUnit().GetSpan()),
+                                  GetProject().BauteilBestand.GetDepth(),
                                   NeuHalfExtents.Z);
             // Placed against the member's far X edge, so its inner face lies HFfVFjre7 inside that
             // edge.
-            bracketSolid.Translate(BestandHalfExtents.X - GetProject().BauteilBestand.cjp().HFfVFjre7() - GetProject().BauteilNeu.rEg9AOZHL(), 0, -GetProject().BauteilNeu.cjq());
+            bracketSolid.Translate(BestandHalfExtents.X - GetProject().BauteilBestand.GetPrimaryUnit().GetSpan() - GetProject().BauteilNeu.GetRailSpacing(), 0, -GetProject().BauteilNeu.GetRailWidth());
 
-            capSolid = Solid.CreateBox(GetProject().BauteilBestand.qaihJ2e0e(), GetProject().BauteilBestand.dE3qmTsgG(), Math.Max(2, GetProject().BauteilBestand.cjp().AtfQo9UaZ()));
-            capSolid.Translate(-BestandHalfExtents.X - GetProject().BauteilNeu.rEg9AOZHL(), 0, BestandHalfExtents.Z - GetProject().BauteilBestand.cjp().AtfQo9UaZ() - GetProject().BauteilNeu.cjq());
+            capSolid = Solid.CreateBox(GetProject().BauteilBestand.GetLength(), GetProject().BauteilBestand.GetDepth(), Math.Max(2, GetProject().BauteilBestand.GetPrimaryUnit().GetWeight()));
+            capSolid.Translate(-BestandHalfExtents.X - GetProject().BauteilNeu.GetRailSpacing(), 0, BestandHalfExtents.Z - GetProject().BauteilBestand.GetPrimaryUnit().GetWeight() - GetProject().BauteilNeu.GetRailWidth());
 
-            ribSolid = Solid.CreateBox(GetProject().BauteilBestand.qaihJ2e0e(), Math.Max(2, GetProject().BauteilBestand.cjp().ktRyT3Sat()), NeuHalfExtents.Z);
-            ribSolid.Translate(-BestandHalfExtents.X - GetProject().BauteilNeu.rEg9AOZHL(), 0, -GetProject().BauteilNeu.cjq());
+            ribSolid = Solid.CreateBox(GetProject().BauteilBestand.GetLength(), Math.Max(2, GetProject().BauteilBestand.GetPrimaryUnit().GetThreshold()), NeuHalfExtents.Z);
+            ribSolid.Translate(-BestandHalfExtents.X - GetProject().BauteilNeu.GetRailSpacing(), 0, -GetProject().BauteilNeu.GetRailWidth());
 
-            plateSolid = Solid.CreateBox(GetProject().BauteilBestand.qaihJ2e0e(), GetProject().BauteilBestand.dE3qmTsgG(), Math.Max(2, GetProject().BauteilBestand.VFLJFCqR6().FsjheWbA6y()));
-            plateSolid.Translate(-BestandHalfExtents.X - GetProject().BauteilNeu.rEg9AOZHL(), 0, -BestandHalfExtents.Z - GetProject().BauteilNeu.cjq());
+            plateSolid = Solid.CreateBox(GetProject().BauteilBestand.GetLength(), GetProject().BauteilBestand.GetDepth(), Math.Max(2, GetProject().BauteilBestand.GetSecondaryUnit().GetTolerance()));
+            plateSolid.Translate(-BestandHalfExtents.X - GetProject().BauteilNeu.GetRailSpacing(), 0, -BestandHalfExtents.Z - GetProject().BauteilNeu.GetRailWidth());
 
-            edgeSolid = Solid.CreateBox(Math.Max(2, GetProject().BauteilBestand.VFLJFCqR6().Fb3LCr3q4()),
-                                         GetProject().BauteilBestand.dE3qmTsgG(),
+            edgeSolid = Solid.CreateBox(Math.Max(2, GetProject().BauteilBestand.GetSecondaryUnit().GetOffset()),
+                                         GetProject().BauteilBestand.GetDepth(),
                                          NeuHalfExtents.Z);
-            edgeSolid.Translate(-BestandHalfExtents.X - GetProject().BauteilNeu.rEg9AOZHL(), 0, -BestandHalfExtents.Z - GetProject().BauteilNeu.cjq());
+            edgeSolid.Translate(-BestandHalfExtents.X - GetProject().BauteilNeu.GetRailSpacing(), 0, -BestandHalfExtents.Z - GetProject().BauteilNeu.GetRailWidth());
 
-            railSolid = Solid.CreateBox(Math.Max(2, GetProject().BauteilBestand.VFLJFCqR6().HFfVFjre7()),
-                                  GetProject().BauteilBestand.dE3qmTsgG(),
+            railSolid = Solid.CreateBox(Math.Max(2, GetProject().BauteilBestand.GetSecondaryUnit().GetSpan()),
+                                  GetProject().BauteilBestand.GetDepth(),
                                   NeuHalfExtents.Z);
-            railSolid.Translate(BestandHalfExtents.X - GetProject().BauteilBestand.VFLJFCqR6().HFfVFjre7() - GetProject().BauteilNeu.rEg9AOZHL(), 0, -BestandHalfExtents.Z - GetProject().BauteilNeu.cjq());
+            railSolid.Translate(BestandHalfExtents.X - GetProject().BauteilBestand.GetSecondaryUnit().GetSpan() - GetProject().BauteilNeu.GetRailSpacing(), 0, -BestandHalfExtents.Z - GetProject().BauteilNeu.GetRailWidth());
 
-            coverSolid = Solid.CreateBox(GetProject().BauteilBestand.qaihJ2e0e(),
-                                         Math.Max(2, GetProject().BauteilBestand.VFLJFCqR6().ktRyT3Sat()),
+            coverSolid = Solid.CreateBox(GetProject().BauteilBestand.GetLength(),
+                                         Math.Max(2, GetProject().BauteilBestand.GetSecondaryUnit().GetThreshold()),
                                          NeuHalfExtents.Z);
-            coverSolid.Translate(-BestandHalfExtents.X - GetProject().BauteilNeu.rEg9AOZHL(), 0, -BestandHalfExtents.Z - GetProject().BauteilNeu.cjq());
+            coverSolid.Translate(-BestandHalfExtents.X - GetProject().BauteilNeu.GetRailSpacing(), 0, -BestandHalfExtents.Z - GetProject().BauteilNeu.GetRailWidth());
 
 
-            wheelSolid = Solid.CreateBox(Math.Max(2, GetProject().BauteilNeu.cjp().Fb3LCr3q4()),
-                                         GetProject().BauteilNeu.dE3qmTsgG(),
+            wheelSolid = Solid.CreateBox(Math.Max(2, GetProject().BauteilNeu.GetPrimaryUnit().GetOffset()),
+                                         GetProject().BauteilNeu.GetDepth(),
                                          NeuHalfExtents.Z);
-            wheelSolid.Translate(-NeuHalfExtents.X, -GetProject().BauteilNeu.dE3qmTsgG(), 0);
+            wheelSolid.Translate(-NeuHalfExtents.X, -GetProject().BauteilNeu.GetDepth(), 0);
 
-            shellSolid = Solid.CreateBox(Math.Max(2, GetProject().BauteilNeu.cjp().HFfVFjre7()),
-                                         GetProject().BauteilNeu.dE3qmTsgG(),
+            shellSolid = Solid.CreateBox(Math.Max(2, GetProject().BauteilNeu.GetPrimaryUnit().GetSpan()),
+                                         GetProject().BauteilNeu.GetDepth(),
                                          NeuHalfExtents.Z);
-            shellSolid.Translate(NeuHalfExtents.X - GetProject().BauteilNeu.cjp().HFfVFjre7(), -GetProject().BauteilNeu.dE3qmTsgG(), 0);
+            shellSolid.Translate(NeuHalfExtents.X - GetProject().BauteilNeu.GetPrimaryUnit().GetSpan(), -GetProject().BauteilNeu.GetDepth(), 0);
 
-            hingeSolid = Solid.CreateBox(GetProject().BauteilNeu.qaihJ2e0e(), GetProject().BauteilNeu.dE3qmTsgG(), Math.Max(2, GetProject().BauteilNeu.cjp().AtfQo9UaZ()));
-            hingeSolid.Translate(-NeuHalfExtents.X, -GetProject().BauteilNeu.dE3qmTsgG(), NeuHalfExtents.Z - GetProject().BauteilNeu.cjp().AtfQo9UaZ());
+            hingeSolid = Solid.CreateBox(GetProject().BauteilNeu.GetLength(), GetProject().BauteilNeu.GetDepth(), Math.Max(2, GetProject().BauteilNeu.GetPrimaryUnit().GetWeight()));
+            hingeSolid.Translate(-NeuHalfExtents.X, -GetProject().BauteilNeu.GetDepth(), NeuHalfExtents.Z - GetProject().BauteilNeu.GetPrimaryUnit().GetWeight());
 
-            springSolid = Solid.CreateBox(GetProject().BauteilNeu.qaihJ2e0e(), Math.Max(2, GetProject().BauteilNeu.cjp().cji()), NeuHalfExtents.Z);
+            springSolid = Solid.CreateBox(GetProject().BauteilNeu.GetLength(), Math.Max(2, GetProject().BauteilNeu.GetPrimaryUnit().GetGain()), NeuHalfExtents.Z);
             // Only this box and clampSolid start at Y = 0. They cover the length that extends
             // beyond the new member into the joint.
             springSolid.Translate(-NeuHalfExtents.X, 0, 0);
 
-            knobSolid = Solid.CreateBox(GetProject().BauteilNeu.qaihJ2e0e(), GetProject().BauteilNeu.dE3qmTsgG(), Math.Max(2, GetProject().BauteilNeu.VFLJFCqR6().FsjheWbA6y()));
-            knobSolid.Translate(-NeuHalfExtents.X, -GetProject().BauteilNeu.dE3qmTsgG(), -NeuHalfExtents.Z);
+            knobSolid = Solid.CreateBox(GetProject().BauteilNeu.GetLength(), GetProject().BauteilNeu.GetDepth(), Math.Max(2, GetProject().BauteilNeu.GetSecondaryUnit().GetTolerance()));
+            knobSolid.Translate(-NeuHalfExtents.X, -GetProject().BauteilNeu.GetDepth(), -NeuHalfExtents.Z);
 
-            axleSolid = Solid.CreateBox(Math.Max(2, GetProject().BauteilNeu.VFLJFCqR6().Fb3LCr3q4()),
-                                  GetProject().BauteilNeu.dE3qmTsgG(),
+            axleSolid = Solid.CreateBox(Math.Max(2, GetProject().BauteilNeu.GetSecondaryUnit().GetOffset()),
+                                  GetProject().BauteilNeu.GetDepth(),
                                   NeuHalfExtents.Z);
-            axleSolid.Translate(-NeuHalfExtents.X, -GetProject().BauteilNeu.dE3qmTsgG(), -NeuHalfExtents.Z);
+            axleSolid.Translate(-NeuHalfExtents.X, -GetProject().BauteilNeu.GetDepth(), -NeuHalfExtents.Z);
 
-            tubeSolid = Solid.CreateBox(Math.Max(2, GetProject().BauteilNeu.VFLJFCqR6().HFfVFjre7()),
-                                         GetProject().BauteilNeu.dE3qmTsgG(),
+            tubeSolid = Solid.CreateBox(Math.Max(2, GetProject().BauteilNeu.GetSecondaryUnit().GetSpan()),
+                                         GetProject().BauteilNeu.GetDepth(),
                                          NeuHalfExtents.Z);
-            tubeSolid.Translate(NeuHalfExtents.X - GetProject().BauteilNeu.VFLJFCqR6().HFfVFjre7(), -GetProject().BauteilNeu.dE3qmTsgG(), -NeuHalfExtents.Z);
+            tubeSolid.Translate(NeuHalfExtents.X - GetProject().BauteilNeu.GetSecondaryUnit().GetSpan(), -GetProject().BauteilNeu.GetDepth(), -NeuHalfExtents.Z);
 
-            clampSolid = Solid.CreateBox(GetProject().BauteilNeu.qaihJ2e0e(),
-                                         Math.Max(2, GetProject().BauteilNeu.VFLJFCqR6().cji()),
+            clampSolid = Solid.CreateBox(GetProject().BauteilNeu.GetLength(),
+                                         Math.Max(2, GetProject().BauteilNeu.GetSecondaryUnit().GetGain()),
                                          NeuHalfExtents.Z);
             clampSolid.Translate(-NeuHalfExtents.X, 0, -NeuHalfExtents.Z);
 
@@ -1018,17 +1018,17 @@ namespace RebarDrawing {
 
             // The load axis is extended by the new member's offset on the side it is shifted to.
             // This keeps both members between the axis endpoints.
-            if (GetProject().BauteilNeu.rEg9AOZHL() < 0) {
-                EndPoint.X = EndPoint.X + Math.Abs(GetProject().BauteilNeu.rEg9AOZHL());
+            if (GetProject().BauteilNeu.GetRailSpacing() < 0) {
+                EndPoint.X = EndPoint.X + Math.Abs(GetProject().BauteilNeu.GetRailSpacing());
             }
-            if (GetProject().BauteilNeu.rEg9AOZHL() > 0) {
-                StartPoint.X = StartPoint.X - Math.Abs(GetProject().BauteilNeu.rEg9AOZHL());
+            if (GetProject().BauteilNeu.GetRailSpacing() > 0) {
+                StartPoint.X = StartPoint.X - Math.Abs(GetProject().BauteilNeu.GetRailSpacing());
             }
 
-            LowerPoint = new Point3D(0, -GetProject().BauteilNeu.dE3qmTsgG() - sideHeight, 0);
-            UpperPoint = new Point3D(0, GetProject().BauteilBestand.dE3qmTsgG() + sideWidth, 0);
+            LowerPoint = new Point3D(0, -GetProject().BauteilNeu.GetDepth() - sideHeight, 0);
+            UpperPoint = new Point3D(0, GetProject().BauteilBestand.GetDepth() + sideWidth, 0);
 
-            BottomPoint = new Point3D(0, 0, -BestandHalfExtents.Z - GetProject().BauteilAuflager.Addd3EUen() - topHeight / 3);
+            BottomPoint = new Point3D(0, 0, -BestandHalfExtents.Z - GetProject().BauteilAuflager.GetHeight() - topHeight / 3);
             TopPoint = new Point3D(0, 0, BestandHalfExtents.Z + topWidth);
 
 

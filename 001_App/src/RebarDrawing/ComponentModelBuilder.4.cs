@@ -21,14 +21,14 @@ namespace RebarDrawing
 			// The grid plane is lowered to the underside of the existing member, so the grid sits
 			// at the back face of the drawing and not through its middle.
 			this.GetLayout().Grid.Plane.Origin.Z = -this.BestandHalfExtents.Z;
-			this.baseSolid = Solid.CreateBox(this.GetProject().BauteilBestand.qaihJ2e0e(), this.GetProject().BauteilBestand.dE3qmTsgG(), this.GetProject().BauteilBestand.Addd3EUen());
+			this.baseSolid = Solid.CreateBox(this.GetProject().BauteilBestand.GetLength(), this.GetProject().BauteilBestand.GetDepth(), this.GetProject().BauteilBestand.GetHeight());
 			this.baseSolid.ColorMethod = colorMethodType.byEntity;
 			this.baseSolid.Selectable = false;
 			this.baseSolid.ApplyMaterial(this.unitText, textureMappingType.Cubic, 0.25, 0.25);
 			// The existing block is shifted by the new member's offset in X and Z. Every entity of
 			// the existing member below repeats this same shift so that it stays aligned with the
 			// block.
-			this.baseSolid.Translate(-this.BestandHalfExtents.X - this.GetProject().BauteilNeu.rEg9AOZHL(), 0.0, -this.BestandHalfExtents.Z - this.GetProject().BauteilNeu.cjq());
+			this.baseSolid.Translate(-this.BestandHalfExtents.X - this.GetProject().BauteilNeu.GetRailSpacing(), 0.0, -this.BestandHalfExtents.Z - this.GetProject().BauteilNeu.GetRailWidth());
 
 			// The progress total is labelSize, which is 13, and thirteen UpdateProgress calls
 			// follow in order. Adding or removing a step requires changing that total.
@@ -38,10 +38,10 @@ namespace RebarDrawing
 			// Dimension lines are drawn in a base plane and then rotated or translated onto the
 			// block edges. The displayed text is overridden with the unit-converted value, so it
 			// does not show the raw model length.
-			this.widthDim = new LinearDim(Plane.XY, new Point3D(0.0, 0.0, 0.0), new Point3D(this.GetProject().BauteilBestand.qaihJ2e0e(), 0.0, 0.0), new Point3D(this.GetProject().BauteilBestand.qaihJ2e0e() / 2, textHeight, 0.0), 18);
+			this.widthDim = new LinearDim(Plane.XY, new Point3D(0.0, 0.0, 0.0), new Point3D(this.GetProject().BauteilBestand.GetLength(), 0.0, 0.0), new Point3D(this.GetProject().BauteilBestand.GetLength() / 2, textHeight, 0.0), 18);
 			this.widthDim.Height = this.textWidth;
 			this.widthDim.Rotate(Utility.DegToRad(90.0), Vector3D.AxisX);
-			this.widthDim.Translate(-this.BestandHalfExtents.X - this.GetProject().BauteilNeu.rEg9AOZHL(), this.GetProject().BauteilBestand.dE3qmTsgG(), this.BestandHalfExtents.Z - this.GetProject().BauteilNeu.cjq());
+			this.widthDim.Translate(-this.BestandHalfExtents.X - this.GetProject().BauteilNeu.GetRailSpacing(), this.GetProject().BauteilBestand.GetDepth(), this.BestandHalfExtents.Z - this.GetProject().BauteilNeu.GetRailWidth());
 			this.widthDim.LeftArrowhead = this.arrowStyle;
 			this.widthDim.RightArrowhead = this.arrowStyle;
 			this.widthDim.ArrowheadSize = this.arrowScale;
@@ -49,7 +49,7 @@ namespace RebarDrawing
 			this.widthDim.LineWeight = this.lineWeight;
 			this.widthDim.LineWeightMethod = colorMethodType.byEntity;
 
-			double widthValue = UnitConversions.NormalizeToMetric(this.GetProject().BauteilBestand.qaihJ2e0e(), this.GetProject().Unit);
+			double widthValue = UnitConversions.NormalizeToMetric(this.GetProject().BauteilBestand.GetLength(), this.GetProject().Unit);
 
 			// fontName is only a scratch string here. It is overwritten for every dimension before
 			// that dimension's TextOverride is set.
@@ -59,9 +59,9 @@ namespace RebarDrawing
 			this.widthDim.TextOverride = this.fontName;
 
 
-			this.heightDim = new LinearDim(Plane.YZ, new Point3D(0.0, 0.0, 0.0), new Point3D(0.0, this.GetProject().BauteilBestand.dE3qmTsgG(), 0.0), new Point3D(0.0, this.GetProject().BauteilBestand.dE3qmTsgG() / 2, textHeight), 18);
+			this.heightDim = new LinearDim(Plane.YZ, new Point3D(0.0, 0.0, 0.0), new Point3D(0.0, this.GetProject().BauteilBestand.GetDepth(), 0.0), new Point3D(0.0, this.GetProject().BauteilBestand.GetDepth() / 2, textHeight), 18);
 			this.heightDim.Height = this.textWidth;
-			this.heightDim.Translate(-this.BestandHalfExtents.X - this.GetProject().BauteilNeu.rEg9AOZHL(), 0.0, this.BestandHalfExtents.Z - this.GetProject().BauteilNeu.cjq());
+			this.heightDim.Translate(-this.BestandHalfExtents.X - this.GetProject().BauteilNeu.GetRailSpacing(), 0.0, this.BestandHalfExtents.Z - this.GetProject().BauteilNeu.GetRailWidth());
 			this.heightDim.LeftArrowhead = this.arrowStyle;
 			this.heightDim.RightArrowhead = this.arrowStyle;
 			this.heightDim.ArrowheadSize = this.arrowScale;
@@ -69,7 +69,7 @@ namespace RebarDrawing
 			this.heightDim.LineWeight = this.lineWeight;
 			this.heightDim.LineWeightMethod = colorMethodType.byEntity;
 
-			double heightValue = UnitConversions.NormalizeToMetric(this.GetProject().BauteilBestand.dE3qmTsgG(), this.GetProject().Unit);
+			double heightValue = UnitConversions.NormalizeToMetric(this.GetProject().BauteilBestand.GetDepth(), this.GetProject().Unit);
 
 			this.fontName = heightValue.ToString(this.GetProject().Unit.PrecisionLength);
 
@@ -80,10 +80,10 @@ namespace RebarDrawing
 			// This plane is shared by depthDim and offsetDim, so moving it shifts both of those
 			// dimensions.
 			Plane dimPlane = new Plane(new Point3D(0.0, 80.0, 0.0), Vector3D.AxisZ, new Vector3D(-1.0, 0.0, 0.0));
-			this.depthDim = new LinearDim(dimPlane, new Point3D(0.0, 0.0, 0.0), new Point3D(0.0, 0.0, this.GetProject().BauteilBestand.Addd3EUen()), new Point3D(textHeight, 0.0, this.BestandHalfExtents.Z), 18);
+			this.depthDim = new LinearDim(dimPlane, new Point3D(0.0, 0.0, 0.0), new Point3D(0.0, 0.0, this.GetProject().BauteilBestand.GetHeight()), new Point3D(textHeight, 0.0, this.BestandHalfExtents.Z), 18);
 			this.depthDim.Height = this.textWidth;
 			
-			this.depthDim.Translate(-this.BestandHalfExtents.X + this.GetProject().BauteilBestand.qaihJ2e0e() - this.GetProject().BauteilNeu.rEg9AOZHL(), this.GetProject().BauteilBestand.dE3qmTsgG(), -this.BestandHalfExtents.Z - this.GetProject().BauteilNeu.cjq());
+			this.depthDim.Translate(-this.BestandHalfExtents.X + this.GetProject().BauteilBestand.GetLength() - this.GetProject().BauteilNeu.GetRailSpacing(), this.GetProject().BauteilBestand.GetDepth(), -this.BestandHalfExtents.Z - this.GetProject().BauteilNeu.GetRailWidth());
 			this.depthDim.LeftArrowhead = this.arrowStyle;
 			this.depthDim.RightArrowhead = this.arrowStyle;
 			this.depthDim.ArrowheadSize = this.arrowScale;
@@ -91,7 +91,7 @@ namespace RebarDrawing
 			this.depthDim.LineWeight = this.lineWeight;
 			this.depthDim.LineWeightMethod = colorMethodType.byEntity;
 
-			double depthValue = UnitConversions.NormalizeToMetric(this.GetProject().BauteilBestand.Addd3EUen(), this.GetProject().Unit);
+			double depthValue = UnitConversions.NormalizeToMetric(this.GetProject().BauteilBestand.GetHeight(), this.GetProject().Unit);
 
 			this.fontName = depthValue.ToString(this.GetProject().Unit.PrecisionLength);
 
@@ -101,13 +101,13 @@ namespace RebarDrawing
 			base.UpdateProgress(++this.stepZero, this.labelSize, this.stepZero.ToString(), worker, false); // 2
 
 			this.originPoint = new Point3D(0.0, 0.0, 0.0);
-			this.startPoint = new Point3D(this.GetProject().BauteilNeu.qaihJ2e0e(), 0.0, 0.0);
-			this.endPoint = new Point3D(this.GetProject().BauteilNeu.qaihJ2e0e(), this.GetProject().BauteilNeu.dE3qmTsgG(), 0.0);
-			this.centerPoint = new Point3D(0.0, this.GetProject().BauteilNeu.dE3qmTsgG(), 0.0);
-			this.anchorPoint = new Point3D(0.0, 0.0, this.GetProject().BauteilNeu.Addd3EUen());
-			this.targetPoint = new Point3D(this.GetProject().BauteilNeu.qaihJ2e0e(), 0.0, this.GetProject().BauteilNeu.Addd3EUen());
-			this.offsetPoint = new Point3D(this.GetProject().BauteilNeu.qaihJ2e0e(), this.GetProject().BauteilNeu.dE3qmTsgG(), this.GetProject().BauteilNeu.Addd3EUen());
-			this.cornerPoint = new Point3D(0.0, this.GetProject().BauteilNeu.dE3qmTsgG(), this.GetProject().BauteilNeu.Addd3EUen());
+			this.startPoint = new Point3D(this.GetProject().BauteilNeu.GetLength(), 0.0, 0.0);
+			this.endPoint = new Point3D(this.GetProject().BauteilNeu.GetLength(), this.GetProject().BauteilNeu.GetDepth(), 0.0);
+			this.centerPoint = new Point3D(0.0, this.GetProject().BauteilNeu.GetDepth(), 0.0);
+			this.anchorPoint = new Point3D(0.0, 0.0, this.GetProject().BauteilNeu.GetHeight());
+			this.targetPoint = new Point3D(this.GetProject().BauteilNeu.GetLength(), 0.0, this.GetProject().BauteilNeu.GetHeight());
+			this.offsetPoint = new Point3D(this.GetProject().BauteilNeu.GetLength(), this.GetProject().BauteilNeu.GetDepth(), this.GetProject().BauteilNeu.GetHeight());
+			this.cornerPoint = new Point3D(0.0, this.GetProject().BauteilNeu.GetDepth(), this.GetProject().BauteilNeu.GetHeight());
 			this.frontPoints = new List<Point3D>();
 			this.topPoints = new List<Point3D>();
 			this.sidePoints = new List<Point3D>();
@@ -168,7 +168,7 @@ namespace RebarDrawing
 			// The new member is built at its local origin and then moved so that its top face lies
 			// at Y = 0 and it hangs below. The existing member above starts at Y = 0 and extends
 			// upward.
-			this.mainSolid.Translate(-this.NeuHalfExtents.X, -this.GetProject().BauteilNeu.dE3qmTsgG(), -this.NeuHalfExtents.Z);
+			this.mainSolid.Translate(-this.NeuHalfExtents.X, -this.GetProject().BauteilNeu.GetDepth(), -this.NeuHalfExtents.Z);
 
 			base.UpdateProgress(++this.stepZero, this.labelSize, this.stepZero.ToString(), worker, false); // 3
 
@@ -200,7 +200,7 @@ namespace RebarDrawing
 			this.auxSolid.Color = this.dimColor;
 			this.auxSolid.Selectable = false;
 			this.auxSolid.ApplyMaterial(this.noteText, textureMappingType.Plate, 1.0, 1.0);
-			this.auxSolid.Translate(-this.NeuHalfExtents.X, -this.GetProject().BauteilNeu.dE3qmTsgG(), -this.NeuHalfExtents.Z);
+			this.auxSolid.Translate(-this.NeuHalfExtents.X, -this.GetProject().BauteilNeu.GetDepth(), -this.NeuHalfExtents.Z);
 
 			base.UpdateProgress(++this.stepZero, this.labelSize, this.stepZero.ToString(), worker, false); // 4
 
@@ -216,7 +216,7 @@ namespace RebarDrawing
 			this.secondarySolid.Color = this.dimColor;
 			this.secondarySolid.Selectable = false;
 			this.secondarySolid.ApplyMaterial(this.noteText, textureMappingType.Cubic, 1.0, 1.0);
-			this.secondarySolid.Translate(-this.NeuHalfExtents.X, -this.GetProject().BauteilNeu.dE3qmTsgG(), -this.NeuHalfExtents.Z);
+			this.secondarySolid.Translate(-this.NeuHalfExtents.X, -this.GetProject().BauteilNeu.GetDepth(), -this.NeuHalfExtents.Z);
 
 			base.UpdateProgress(++this.stepZero, this.labelSize, this.stepZero.ToString(), worker, false); // 5
 
@@ -230,7 +230,7 @@ namespace RebarDrawing
 			this.sectionSolid.Color = this.dimColor;
 			this.sectionSolid.Selectable = false;
 			this.sectionSolid.ApplyMaterial(this.noteText, textureMappingType.Cubic, 1.0, 1.0);
-			this.sectionSolid.Translate(-this.NeuHalfExtents.X, -this.GetProject().BauteilNeu.dE3qmTsgG(), -this.NeuHalfExtents.Z);
+			this.sectionSolid.Translate(-this.NeuHalfExtents.X, -this.GetProject().BauteilNeu.GetDepth(), -this.NeuHalfExtents.Z);
 
 			base.UpdateProgress(++this.stepZero, this.labelSize, this.stepZero.ToString(), worker, false); // 6
 
@@ -244,7 +244,7 @@ namespace RebarDrawing
 			this.tertiarySolid.Color = this.dimColor;
 			this.tertiarySolid.Selectable = false;
 			this.tertiarySolid.ApplyMaterial(this.noteText, textureMappingType.Cubic, 1.0, 1.0);
-			this.tertiarySolid.Translate(-this.NeuHalfExtents.X, -this.GetProject().BauteilNeu.dE3qmTsgG(), -this.NeuHalfExtents.Z);
+			this.tertiarySolid.Translate(-this.NeuHalfExtents.X, -this.GetProject().BauteilNeu.GetDepth(), -this.NeuHalfExtents.Z);
 
 			base.UpdateProgress(++this.stepZero, this.labelSize, this.stepZero.ToString(), worker, false); // 7
 
@@ -271,7 +271,7 @@ namespace RebarDrawing
 				// The apex sits at half the member depth, so the four triangles form a
 				// pyramid-like textured face between the front edge and the back edge of each
 				// segment.
-				apex.Z = this.GetProject().BauteilNeu.Addd3EUen() / 2;
+				apex.Z = this.GetProject().BauteilNeu.GetHeight() / 2;
 				// One CompositeCurve is reused for every triangle. It must be cleared before each
 				// new loop of three lines, or the triangles would merge into one outline.
 				faceCurve.CurveList.Clear();
@@ -283,7 +283,7 @@ namespace RebarDrawing
 				this.solidArrayA[solidIndex].Color = this.dimColor;
 				this.solidArrayA[solidIndex].Selectable = false;
 				this.solidArrayA[solidIndex].ApplyMaterial(this.scaleText, textureMappingType.Cubic, faceScaleU, faceScaleV);
-				this.solidArrayA[solidIndex].Translate(-this.NeuHalfExtents.X, -this.GetProject().BauteilNeu.dE3qmTsgG(), -this.NeuHalfExtents.Z);
+				this.solidArrayA[solidIndex].Translate(-this.NeuHalfExtents.X, -this.GetProject().BauteilNeu.GetDepth(), -this.NeuHalfExtents.Z);
 				solidIndex++;
 				faceCurve.CurveList.Clear();
 				faceCurve.CurveList.Add(new Line(this.frontPoints[segment + 1], this.guidePoints[segment + 1]));
@@ -294,7 +294,7 @@ namespace RebarDrawing
 				this.solidArrayA[solidIndex].Color = this.dimColor;
 				this.solidArrayA[solidIndex].Selectable = false;
 				this.solidArrayA[solidIndex].ApplyMaterial(this.scaleText, textureMappingType.Cubic, faceScaleU, faceScaleV);
-				this.solidArrayA[solidIndex].Translate(-this.NeuHalfExtents.X, -this.GetProject().BauteilNeu.dE3qmTsgG(), -this.NeuHalfExtents.Z);
+				this.solidArrayA[solidIndex].Translate(-this.NeuHalfExtents.X, -this.GetProject().BauteilNeu.GetDepth(), -this.NeuHalfExtents.Z);
 				solidIndex++;
 				faceCurve.CurveList.Clear();
 				faceCurve.CurveList.Add(new Line(this.guidePoints[segment + 1], this.guidePoints[segment]));
@@ -305,7 +305,7 @@ namespace RebarDrawing
 				this.solidArrayA[solidIndex].Color = this.dimColor;
 				this.solidArrayA[solidIndex].Selectable = false;
 				this.solidArrayA[solidIndex].ApplyMaterial(this.scaleText, textureMappingType.Cubic, faceScaleU, faceScaleV);
-				this.solidArrayA[solidIndex].Translate(-this.NeuHalfExtents.X, -this.GetProject().BauteilNeu.dE3qmTsgG(), -this.NeuHalfExtents.Z);
+				this.solidArrayA[solidIndex].Translate(-this.NeuHalfExtents.X, -this.GetProject().BauteilNeu.GetDepth(), -this.NeuHalfExtents.Z);
 				solidIndex++;
 				faceCurve.CurveList.Clear();
 				faceCurve.CurveList.Add(new Line(this.guidePoints[segment], this.frontPoints[segment]));
@@ -316,17 +316,17 @@ namespace RebarDrawing
 				this.solidArrayA[solidIndex].Color = this.dimColor;
 				this.solidArrayA[solidIndex].Selectable = false;
 				this.solidArrayA[solidIndex].ApplyMaterial(this.scaleText, textureMappingType.Cubic, faceScaleU, faceScaleV);
-				this.solidArrayA[solidIndex].Translate(-this.NeuHalfExtents.X, -this.GetProject().BauteilNeu.dE3qmTsgG(), -this.NeuHalfExtents.Z);
+				this.solidArrayA[solidIndex].Translate(-this.NeuHalfExtents.X, -this.GetProject().BauteilNeu.GetDepth(), -this.NeuHalfExtents.Z);
 				solidIndex++;
 			}
 
 			base.UpdateProgress(++this.stepZero, this.labelSize, this.stepZero.ToString(), worker, false); // 8
 
 
-			this.spacingDim = new LinearDim(Plane.XY, new Point3D(0.0, 0.0, 0.0), new Point3D(this.GetProject().BauteilNeu.qaihJ2e0e(), 0.0, 0.0), new Point3D(this.GetProject().BauteilNeu.qaihJ2e0e() / 2, -textHeight, 0.0), 18);
+			this.spacingDim = new LinearDim(Plane.XY, new Point3D(0.0, 0.0, 0.0), new Point3D(this.GetProject().BauteilNeu.GetLength(), 0.0, 0.0), new Point3D(this.GetProject().BauteilNeu.GetLength() / 2, -textHeight, 0.0), 18);
 			this.spacingDim.Height = this.textWidth;
 			this.spacingDim.Rotate(Utility.DegToRad(90.0), Vector3D.AxisX);
-			this.spacingDim.Translate(-this.NeuHalfExtents.X, -this.GetProject().BauteilNeu.dE3qmTsgG(), -this.NeuHalfExtents.Z);
+			this.spacingDim.Translate(-this.NeuHalfExtents.X, -this.GetProject().BauteilNeu.GetDepth(), -this.NeuHalfExtents.Z);
 			this.spacingDim.LeftArrowhead = this.arrowStyle;
 			this.spacingDim.RightArrowhead = this.arrowStyle;
 			this.spacingDim.ArrowheadSize = this.arrowScale;
@@ -334,7 +334,7 @@ namespace RebarDrawing
 			this.spacingDim.LineWeight = this.lineWeight;
 			this.spacingDim.LineWeightMethod = colorMethodType.byEntity;
 
-			double spacingValue = UnitConversions.NormalizeToMetric(this.GetProject().BauteilNeu.qaihJ2e0e(), this.GetProject().Unit);
+			double spacingValue = UnitConversions.NormalizeToMetric(this.GetProject().BauteilNeu.GetLength(), this.GetProject().Unit);
 
 			this.fontName = spacingValue.ToString(this.GetProject().Unit.PrecisionLength);
 
@@ -342,9 +342,9 @@ namespace RebarDrawing
 			this.spacingDim.TextOverride = this.fontName;
 
 
-			this.offsetDim = new LinearDim(dimPlane, new Point3D(0.0, 0.0, 0.0), new Point3D(0.0, 0.0, this.GetProject().BauteilNeu.Addd3EUen()), new Point3D(-textHeight, 0.0, this.GetProject().BauteilNeu.Addd3EUen() / 2), 18);
+			this.offsetDim = new LinearDim(dimPlane, new Point3D(0.0, 0.0, 0.0), new Point3D(0.0, 0.0, this.GetProject().BauteilNeu.GetHeight()), new Point3D(-textHeight, 0.0, this.GetProject().BauteilNeu.GetHeight() / 2), 18);
 			this.offsetDim.Height = this.textWidth;
-			this.offsetDim.Translate(-this.NeuHalfExtents.X, -this.GetProject().BauteilNeu.dE3qmTsgG(), -this.NeuHalfExtents.Z);
+			this.offsetDim.Translate(-this.NeuHalfExtents.X, -this.GetProject().BauteilNeu.GetDepth(), -this.NeuHalfExtents.Z);
 			this.offsetDim.LeftArrowhead = this.arrowStyle;
 			this.offsetDim.RightArrowhead = this.arrowStyle;
 			this.offsetDim.ArrowheadSize = this.arrowScale;
@@ -352,7 +352,7 @@ namespace RebarDrawing
 			this.offsetDim.LineWeight = this.lineWeight;
 			this.offsetDim.LineWeightMethod = colorMethodType.byEntity;
 
-			double offsetValue = UnitConversions.NormalizeToMetric(this.GetProject().BauteilNeu.Addd3EUen(), this.GetProject().Unit);
+			double offsetValue = UnitConversions.NormalizeToMetric(this.GetProject().BauteilNeu.GetHeight(), this.GetProject().Unit);
 
 			this.fontName = offsetValue.ToString(this.GetProject().Unit.PrecisionLength);
 
@@ -367,16 +367,16 @@ namespace RebarDrawing
 
 			// The diameter and spacing fields that are read depend on the layout kind. Stirrups
 			// and Links share a branch, and any other kind throws.
-			switch (this.GetProject().BauteilBestand.cjp().cjj())
+			switch (this.GetProject().BauteilBestand.GetPrimaryUnit().GetMode())
 			{
 				case BarLayouts.LayoutKind.Bars:
-					barDiameter = this.GetProject().BauteilBestand.cjp().rEg9AOZHL();
-					barSpacing = this.GetProject().BauteilBestand.cjp().ikJsOgk1Z();
+					barDiameter = this.GetProject().BauteilBestand.GetPrimaryUnit().GetBaseValue();
+					barSpacing = this.GetProject().BauteilBestand.GetPrimaryUnit().GetRate();
 					break;
 				case BarLayouts.LayoutKind.Stirrups:
 				case BarLayouts.LayoutKind.Links:
-					barDiameter = this.GetProject().BauteilBestand.cjp().ScN3M8ogn();
-					barSpacing = this.GetProject().BauteilBestand.cjp().ahxGJMb0P();
+					barDiameter = this.GetProject().BauteilBestand.GetPrimaryUnit().GetAlternateValue();
+					barSpacing = this.GetProject().BauteilBestand.GetPrimaryUnit().GetAlternateRate();
 					break;
 				default:
 					throw new ArgumentOutOfRangeException(ThemeColors.StoredText + Resources2.StringTable.DecodeString(1009732));
@@ -387,13 +387,13 @@ namespace RebarDrawing
 			double textureScaleV = this.GetBarBendRadius(barDiameter);
 			// The bars stop 0.02 short of the top of the member, after the value read from the
 			// layout. The end caps are then placed 0.1 outside each end.
-			double barLength = this.GetProject().BauteilBestand.dE3qmTsgG() - this.GetProject().BauteilBestand.cjp().ktRyT3Sat() - 0.02;
-			for (int barIndex = 0; barIndex < this.GetProject().BauteilBestand.cjp().w41bUsbYO(); barIndex++)
+			double barLength = this.GetProject().BauteilBestand.GetDepth() - this.GetProject().BauteilBestand.GetPrimaryUnit().GetThreshold() - 0.02;
+			for (int barIndex = 0; barIndex < this.GetProject().BauteilBestand.GetPrimaryUnit().GetPriority(); barIndex++)
 			{
 				// X steps by barSpacing from the first bar, whose centre is half a diameter plus
 				// 0.1 in from the layout offset. Z places the bar a half diameter plus 0.2 inside
 				// the front face, after the cover value.
-				this.blockOrigin = new Point3D(-this.BestandHalfExtents.X - this.GetProject().BauteilNeu.rEg9AOZHL() + this.GetProject().BauteilBestand.cjp().Fb3LCr3q4() + barDiameter / 2 + 0.1 + barIndex * barSpacing, this.GetProject().BauteilBestand.cjp().ktRyT3Sat() + 0.01, this.BestandHalfExtents.Z - barDiameter / 2 - 0.2 - this.GetProject().BauteilBestand.cjp().AtfQo9UaZ() - this.GetProject().BauteilNeu.cjq());
+				this.blockOrigin = new Point3D(-this.BestandHalfExtents.X - this.GetProject().BauteilNeu.GetRailSpacing() + this.GetProject().BauteilBestand.GetPrimaryUnit().GetOffset() + barDiameter / 2 + 0.1 + barIndex * barSpacing, this.GetProject().BauteilBestand.GetPrimaryUnit().GetThreshold() + 0.01, this.BestandHalfExtents.Z - barDiameter / 2 - 0.2 - this.GetProject().BauteilBestand.GetPrimaryUnit().GetWeight() - this.GetProject().BauteilNeu.GetRailWidth());
 				this.blockScale = new Point3D(this.blockOrigin.X, this.blockOrigin.Y + barLength, this.blockOrigin.Z);
 				// The enclosing box for the whole bar row is built only once, on the first bar. It
 				// spans (count - 1) * spacing + diameter in X and has a margin of 1 on every side.
@@ -401,7 +401,7 @@ namespace RebarDrawing
 				// flangeSolid is not assigned in this run.
 				if (barIndex == 0)
 				{
-					this.flangeSolid = Solid.CreateBox((this.GetProject().BauteilBestand.cjp().w41bUsbYO() - 1) * barSpacing + barDiameter, barLength + 2, barDiameter + 2);
+					this.flangeSolid = Solid.CreateBox((this.GetProject().BauteilBestand.GetPrimaryUnit().GetPriority() - 1) * barSpacing + barDiameter, barLength + 2, barDiameter + 2);
 					this.flangeSolid.Translate(this.blockOrigin.X - barDiameter / 2 - 1, this.blockOrigin.Y - 1, this.blockOrigin.Z - barDiameter / 2 - 1);
 				}
 				Mesh barMesh = Mesh.CreateCylinder(barDiameter / 2.0, new Point3D(0.0, 0.0, 0.0), new Point3D(0.0, 0.0, barLength), cylinderSegments, Mesh.natureType.Smooth);
@@ -436,11 +436,11 @@ namespace RebarDrawing
 
 			// In this branch barDiameter switches to the stirrup diameter. The texture scales
 			// computed above still come from the longitudinal bar diameter.
-			if (this.GetProject().BauteilBestand.cjp().cjj() == BarLayouts.LayoutKind.Stirrups || this.GetProject().BauteilBestand.cjp().cjj() == BarLayouts.LayoutKind.Links)
+			if (this.GetProject().BauteilBestand.GetPrimaryUnit().GetMode() == BarLayouts.LayoutKind.Stirrups || this.GetProject().BauteilBestand.GetPrimaryUnit().GetMode() == BarLayouts.LayoutKind.Links)
 			{
-				barDiameter = this.GetProject().BauteilBestand.cjp().vjNIJ7kUr();
-				stirrupSpacing = this.GetProject().BauteilBestand.cjp().dHyBV4nyU();
-				double stirrupRange = this.GetProject().BauteilBestand.dE3qmTsgG() - this.GetProject().BauteilBestand.cjp().ktRyT3Sat() - barDiameter;
+				barDiameter = this.GetProject().BauteilBestand.GetPrimaryUnit().GetMaxValue();
+				stirrupSpacing = this.GetProject().BauteilBestand.GetPrimaryUnit().GetDelay();
+				double stirrupRange = this.GetProject().BauteilBestand.GetDepth() - this.GetProject().BauteilBestand.GetPrimaryUnit().GetThreshold() - barDiameter;
 				// The stirrup count is the number of whole spacings that fit, and the loop runs
 				// with <=, so count + 1 stirrups are drawn. The leftover length is split evenly at
 				// both ends. For example, a range of 100 at a spacing of 15 gives 6 spacings, 7
@@ -449,10 +449,10 @@ namespace RebarDrawing
 				double stirrupOffset = (stirrupRange - stirrupCount * stirrupSpacing) / 2;
 				// The stirrup length is the member width minus twice the minimum concrete cover,
 				// and each stirrup starts at that cover from the left face.
-				barLength = this.GetProject().BauteilBestand.qaihJ2e0e() - 2 * this.GetProject().MindestBetonDeckung;
+				barLength = this.GetProject().BauteilBestand.GetLength() - 2 * this.GetProject().MindestBetonDeckung;
 				for (int stirrupIndex = 0; stirrupIndex <= stirrupCount; stirrupIndex++)
 				{
-					Point3D stirrupPosition = new Point3D(-this.BestandHalfExtents.X - this.GetProject().BauteilNeu.rEg9AOZHL() + this.GetProject().MindestBetonDeckung, stirrupIndex * stirrupSpacing + this.GetProject().BauteilBestand.cjp().ktRyT3Sat() + barDiameter / 2 + stirrupOffset, this.BestandHalfExtents.Z - barDiameter / 2 - this.GetProject().BauteilBestand.cjp().AtfQo9UaZ() - this.GetProject().BauteilBestand.cjp().ScN3M8ogn() + 0.01 - this.GetProject().BauteilNeu.cjq());
+					Point3D stirrupPosition = new Point3D(-this.BestandHalfExtents.X - this.GetProject().BauteilNeu.GetRailSpacing() + this.GetProject().MindestBetonDeckung, stirrupIndex * stirrupSpacing + this.GetProject().BauteilBestand.GetPrimaryUnit().GetThreshold() + barDiameter / 2 + stirrupOffset, this.BestandHalfExtents.Z - barDiameter / 2 - this.GetProject().BauteilBestand.GetPrimaryUnit().GetWeight() - this.GetProject().BauteilBestand.GetPrimaryUnit().GetAlternateValue() + 0.01 - this.GetProject().BauteilNeu.GetRailWidth());
 					Mesh stirrupMesh = Mesh.CreateCylinder(barDiameter / 2.0, new Point3D(0.0, 0.0, 0.0), new Point3D(0.0, 0.0, barLength), cylinderSegments, Mesh.natureType.Smooth);
 					stirrupMesh.Selectable = true;
 					stirrupMesh.GroupIndex = this.GetScene().dHApDFRNc();
@@ -472,16 +472,16 @@ namespace RebarDrawing
 
 			// The second layer mirrors the first to the opposite Z face. Its Z coordinate counts
 			// inward from -BestandHalfExtents.Z, and it uses its own group index.
-			switch (this.GetProject().BauteilBestand.VFLJFCqR6().cjj())
+			switch (this.GetProject().BauteilBestand.GetSecondaryUnit().GetMode())
 			{
 				case BarLayouts.LayoutKind.Bars:
-					barDiameter = this.GetProject().BauteilBestand.VFLJFCqR6().rEg9AOZHL();
-					barSpacing = this.GetProject().BauteilBestand.VFLJFCqR6().ikJsOgk1Z();
+					barDiameter = this.GetProject().BauteilBestand.GetSecondaryUnit().GetBaseValue();
+					barSpacing = this.GetProject().BauteilBestand.GetSecondaryUnit().GetRate();
 					break;
 				case BarLayouts.LayoutKind.Stirrups:
 				case BarLayouts.LayoutKind.Links:
-					barDiameter = this.GetProject().BauteilBestand.VFLJFCqR6().ScN3M8ogn();
-					barSpacing = this.GetProject().BauteilBestand.VFLJFCqR6().ahxGJMb0P();
+					barDiameter = this.GetProject().BauteilBestand.GetSecondaryUnit().GetAlternateValue();
+					barSpacing = this.GetProject().BauteilBestand.GetSecondaryUnit().GetAlternateRate();
 					break;
 				default:
 					throw new ArgumentOutOfRangeException(ThemeColors.StoredText + Resources2.StringTable.DecodeString(1009832));
@@ -489,14 +489,14 @@ namespace RebarDrawing
 
 			textureScaleU = this.GetBarTextureScale(barDiameter);
 			textureScaleV = this.GetBarBendRadius(barDiameter);
-			barLength = this.GetProject().BauteilBestand.dE3qmTsgG() - this.GetProject().BauteilBestand.VFLJFCqR6().ktRyT3Sat() - 0.02;
-			for (int barIndex = 0; barIndex < this.GetProject().BauteilBestand.VFLJFCqR6().w41bUsbYO(); barIndex++)
+			barLength = this.GetProject().BauteilBestand.GetDepth() - this.GetProject().BauteilBestand.GetSecondaryUnit().GetThreshold() - 0.02;
+			for (int barIndex = 0; barIndex < this.GetProject().BauteilBestand.GetSecondaryUnit().GetPriority(); barIndex++)
 			{
-				this.blockOrigin = new Point3D(-this.BestandHalfExtents.X - this.GetProject().BauteilNeu.rEg9AOZHL() + this.GetProject().BauteilBestand.VFLJFCqR6().Fb3LCr3q4() + barDiameter / 2 + 0.1 + barIndex * barSpacing, this.GetProject().BauteilBestand.VFLJFCqR6().ktRyT3Sat() + 0.01, -this.BestandHalfExtents.Z + barDiameter / 2 + 0.2 + this.GetProject().BauteilBestand.VFLJFCqR6().FsjheWbA6y() - this.GetProject().BauteilNeu.cjq());
+				this.blockOrigin = new Point3D(-this.BestandHalfExtents.X - this.GetProject().BauteilNeu.GetRailSpacing() + this.GetProject().BauteilBestand.GetSecondaryUnit().GetOffset() + barDiameter / 2 + 0.1 + barIndex * barSpacing, this.GetProject().BauteilBestand.GetSecondaryUnit().GetThreshold() + 0.01, -this.BestandHalfExtents.Z + barDiameter / 2 + 0.2 + this.GetProject().BauteilBestand.GetSecondaryUnit().GetTolerance() - this.GetProject().BauteilNeu.GetRailWidth());
 				this.blockScale = new Point3D(this.blockOrigin.X, this.blockOrigin.Y + barLength, this.blockOrigin.Z);
 				if (barIndex == 0)
 				{
-					this.boltSolid = Solid.CreateBox((this.GetProject().BauteilBestand.VFLJFCqR6().w41bUsbYO() - 1) * barSpacing + barDiameter, barLength + 2, barDiameter + 2);
+					this.boltSolid = Solid.CreateBox((this.GetProject().BauteilBestand.GetSecondaryUnit().GetPriority() - 1) * barSpacing + barDiameter, barLength + 2, barDiameter + 2);
 					this.boltSolid.Translate(this.blockOrigin.X - barDiameter / 2 - 1, this.blockOrigin.Y - 1, this.blockOrigin.Z - barDiameter / 2 - 1);
 				}
 				Mesh barMesh = Mesh.CreateCylinder(barDiameter / 2.0, new Point3D(0.0, 0.0, 0.0), new Point3D(0.0, 0.0, barLength), cylinderSegments, Mesh.natureType.Smooth);
@@ -525,19 +525,19 @@ namespace RebarDrawing
 				this.topMeshes.Add(upperCap);
 			}
 
-			if (this.GetProject().BauteilBestand.VFLJFCqR6().cjj() == BarLayouts.LayoutKind.Stirrups || this.GetProject().BauteilBestand.VFLJFCqR6().cjj() == BarLayouts.LayoutKind.Links)
+			if (this.GetProject().BauteilBestand.GetSecondaryUnit().GetMode() == BarLayouts.LayoutKind.Stirrups || this.GetProject().BauteilBestand.GetSecondaryUnit().GetMode() == BarLayouts.LayoutKind.Links)
 			{
-				barDiameter = this.GetProject().BauteilBestand.VFLJFCqR6().vjNIJ7kUr();
-				stirrupSpacing = this.GetProject().BauteilBestand.VFLJFCqR6().dHyBV4nyU();
-				double stirrupRange = this.GetProject().BauteilBestand.dE3qmTsgG() - this.GetProject().BauteilBestand.VFLJFCqR6().ktRyT3Sat() - barDiameter;
+				barDiameter = this.GetProject().BauteilBestand.GetSecondaryUnit().GetMaxValue();
+				stirrupSpacing = this.GetProject().BauteilBestand.GetSecondaryUnit().GetDelay();
+				double stirrupRange = this.GetProject().BauteilBestand.GetDepth() - this.GetProject().BauteilBestand.GetSecondaryUnit().GetThreshold() - barDiameter;
 				int stirrupCount = UnitConversions.ToInt32(Math.Floor(stirrupRange / stirrupSpacing));
 				double stirrupOffset = (stirrupRange - stirrupCount * stirrupSpacing) / 2;
-				barLength = this.GetProject().BauteilBestand.qaihJ2e0e() - 2 * this.GetProject().MindestBetonDeckung;
+				barLength = this.GetProject().BauteilBestand.GetLength() - 2 * this.GetProject().MindestBetonDeckung;
 				for (int stirrupIndex = 0; stirrupIndex <= stirrupCount; stirrupIndex++)
 				{
 					// The stirrup sits inward of the bar layer by the value read from the layout,
 					// matching the mirrored side of the first layer.
-					Point3D stirrupPosition = new Point3D(-this.BestandHalfExtents.X - this.GetProject().BauteilNeu.rEg9AOZHL() + this.GetProject().MindestBetonDeckung, stirrupIndex * stirrupSpacing + this.GetProject().BauteilBestand.VFLJFCqR6().ktRyT3Sat() + barDiameter / 2 + stirrupOffset, -this.BestandHalfExtents.Z + barDiameter / 2 + 0.2 + this.GetProject().BauteilBestand.VFLJFCqR6().FsjheWbA6y() + this.GetProject().BauteilBestand.VFLJFCqR6().ScN3M8ogn() + 0.0 - this.GetProject().BauteilNeu.cjq());
+					Point3D stirrupPosition = new Point3D(-this.BestandHalfExtents.X - this.GetProject().BauteilNeu.GetRailSpacing() + this.GetProject().MindestBetonDeckung, stirrupIndex * stirrupSpacing + this.GetProject().BauteilBestand.GetSecondaryUnit().GetThreshold() + barDiameter / 2 + stirrupOffset, -this.BestandHalfExtents.Z + barDiameter / 2 + 0.2 + this.GetProject().BauteilBestand.GetSecondaryUnit().GetTolerance() + this.GetProject().BauteilBestand.GetSecondaryUnit().GetAlternateValue() + 0.0 - this.GetProject().BauteilNeu.GetRailWidth());
 					Mesh stirrupMesh = Mesh.CreateCylinder(barDiameter / 2.0, new Point3D(0.0, 0.0, 0.0), new Point3D(0.0, 0.0, barLength), cylinderSegments, Mesh.natureType.Smooth);
 					stirrupMesh.Selectable = true;
 					stirrupMesh.GroupIndex = this.GetScene().tIx3w9DVn();
@@ -553,23 +553,23 @@ namespace RebarDrawing
 
 			base.UpdateProgress(++this.stepZero, this.labelSize, this.stepZero.ToString(), worker, false); // 11
 
-			textureScaleU = this.GetBarTextureScale(this.GetProject().BauteilNeu.cjp().rEg9AOZHL());
-			textureScaleV = this.GetBarBendRadius(this.GetProject().BauteilNeu.cjp().rEg9AOZHL());
+			textureScaleU = this.GetBarTextureScale(this.GetProject().BauteilNeu.GetPrimaryUnit().GetBaseValue());
+			textureScaleV = this.GetBarBendRadius(this.GetProject().BauteilNeu.GetPrimaryUnit().GetBaseValue());
 			// The new member's bars run its full height plus a length that extends into the
 			// existing member, minus 10. The translation adds that same length in Y, so the bars
 			// start above the joint plane.
-			barLength = this.GetProject().BauteilNeu.dE3qmTsgG() + this.GetProject().BauteilNeu.cjp().cji() - 10;
-			barDiameter = this.GetProject().BauteilNeu.cjp().rEg9AOZHL();
-			barSpacing = this.GetProject().BauteilNeu.cjp().ikJsOgk1Z();
-			int barCount = this.GetProject().BauteilNeu.cjp().w41bUsbYO();
+			barLength = this.GetProject().BauteilNeu.GetDepth() + this.GetProject().BauteilNeu.GetPrimaryUnit().GetGain() - 10;
+			barDiameter = this.GetProject().BauteilNeu.GetPrimaryUnit().GetBaseValue();
+			barSpacing = this.GetProject().BauteilNeu.GetPrimaryUnit().GetRate();
+			int barCount = this.GetProject().BauteilNeu.GetPrimaryUnit().GetPriority();
 			for (int barIndex = 0; barIndex < barCount; barIndex++)
 			{
-				this.blockOrigin = new Point3D(-this.NeuHalfExtents.X + this.GetProject().BauteilNeu.cjp().Fb3LCr3q4() + barDiameter / 2 + 0.1 + barIndex * barSpacing, -0.01, this.NeuHalfExtents.Z - barDiameter / 2 - 0.2 - this.GetProject().BauteilNeu.cjp().AtfQo9UaZ());
+				this.blockOrigin = new Point3D(-this.NeuHalfExtents.X + this.GetProject().BauteilNeu.GetPrimaryUnit().GetOffset() + barDiameter / 2 + 0.1 + barIndex * barSpacing, -0.01, this.NeuHalfExtents.Z - barDiameter / 2 - 0.2 - this.GetProject().BauteilNeu.GetPrimaryUnit().GetWeight());
 				this.blockScale = new Point3D(this.blockOrigin.X, this.blockOrigin.Y - barLength, this.blockOrigin.Z);
 				if (barIndex == 0)
 				{
 					this.frameSolid = Solid.CreateBox((barCount - 1) * barSpacing + barDiameter, barLength + 2, barDiameter + 2);
-					this.frameSolid.Translate(this.blockOrigin.X - barDiameter / 2 - 1, this.blockOrigin.Y - barLength + this.GetProject().BauteilNeu.cjp().cji() - 1, this.blockOrigin.Z - barDiameter / 2 - 1);
+					this.frameSolid.Translate(this.blockOrigin.X - barDiameter / 2 - 1, this.blockOrigin.Y - barLength + this.GetProject().BauteilNeu.GetPrimaryUnit().GetGain() - 1, this.blockOrigin.Z - barDiameter / 2 - 1);
 				}
 				Mesh barMesh = Mesh.CreateCylinder(barDiameter / 2.0, new Point3D(0.0, 0.0, 0.0), new Point3D(0.0, 0.0, barLength), cylinderSegments, Mesh.natureType.Smooth);
 				barMesh.Selectable = true;
@@ -581,14 +581,14 @@ namespace RebarDrawing
 				// A +90° rotation about X sends the cylinder along -Y, so these bars hang down
 				// from their top end into the new member.
 				barMesh.Rotate(Utility.DegToRad(90.0), Vector3D.AxisX);
-				barMesh.Translate(this.blockOrigin.X, this.blockOrigin.Y + this.GetProject().BauteilNeu.cjp().cji(), this.blockOrigin.Z);
+				barMesh.Translate(this.blockOrigin.X, this.blockOrigin.Y + this.GetProject().BauteilNeu.GetPrimaryUnit().GetGain(), this.blockOrigin.Z);
 				this.sideMeshes.Add(barMesh);
 				Mesh upperCap = Mesh.CreateCylinder(barDiameter / 2.0, new Point3D(0.0, 0.0, 0.0), new Point3D(0.0, 0.0, 0.2), cylinderSegments, Mesh.natureType.Smooth);
 				upperCap.Selectable = false;
 				upperCap.ColorMethod = colorMethodType.byEntity;
 				upperCap.Color = Color.FromArgb(63, 100, 134);
 				upperCap.Rotate(Utility.DegToRad(90.0), Vector3D.AxisX);
-				upperCap.Translate(this.blockOrigin.X, this.blockOrigin.Y + this.GetProject().BauteilNeu.cjp().cji() + 0.1, this.blockOrigin.Z);
+				upperCap.Translate(this.blockOrigin.X, this.blockOrigin.Y + this.GetProject().BauteilNeu.GetPrimaryUnit().GetGain() + 0.1, this.blockOrigin.Z);
 				this.sideMeshes.Add(upperCap);
 				Mesh lowerCap = Mesh.CreateCylinder(barDiameter / 2.0, new Point3D(0.0, 0.0, 0.0), new Point3D(0.0, 0.0, 0.2), cylinderSegments, Mesh.natureType.Smooth);
 				lowerCap.Selectable = false;
@@ -597,26 +597,26 @@ namespace RebarDrawing
 				lowerCap.Rotate(Utility.DegToRad(90.0), Vector3D.AxisX);
 				// blockScale already holds the bottom end (Y minus barLength). Adding the same
 				// extension length keeps this cap on the shifted bar end.
-				lowerCap.Translate(this.blockScale.X, this.blockScale.Y + this.GetProject().BauteilNeu.cjp().cji() - 0.1, this.blockScale.Z);
+				lowerCap.Translate(this.blockScale.X, this.blockScale.Y + this.GetProject().BauteilNeu.GetPrimaryUnit().GetGain() - 0.1, this.blockScale.Z);
 				this.sideMeshes.Add(lowerCap);
 			}
 
 			base.UpdateProgress(++this.stepZero, this.labelSize, this.stepZero.ToString(), worker, false); // 12
 
-			textureScaleU = this.GetBarTextureScale(this.GetProject().BauteilNeu.VFLJFCqR6().rEg9AOZHL());
-			textureScaleV = this.GetBarBendRadius(this.GetProject().BauteilNeu.VFLJFCqR6().rEg9AOZHL());
-			barLength = this.GetProject().BauteilNeu.dE3qmTsgG() + this.GetProject().BauteilNeu.VFLJFCqR6().cji() - 10;
-			barDiameter = this.GetProject().BauteilNeu.VFLJFCqR6().rEg9AOZHL();
-			barSpacing = this.GetProject().BauteilNeu.VFLJFCqR6().ikJsOgk1Z();
-			barCount = this.GetProject().BauteilNeu.VFLJFCqR6().w41bUsbYO();
+			textureScaleU = this.GetBarTextureScale(this.GetProject().BauteilNeu.GetSecondaryUnit().GetBaseValue());
+			textureScaleV = this.GetBarBendRadius(this.GetProject().BauteilNeu.GetSecondaryUnit().GetBaseValue());
+			barLength = this.GetProject().BauteilNeu.GetDepth() + this.GetProject().BauteilNeu.GetSecondaryUnit().GetGain() - 10;
+			barDiameter = this.GetProject().BauteilNeu.GetSecondaryUnit().GetBaseValue();
+			barSpacing = this.GetProject().BauteilNeu.GetSecondaryUnit().GetRate();
+			barCount = this.GetProject().BauteilNeu.GetSecondaryUnit().GetPriority();
 			for (int barIndex = 0; barIndex < barCount; barIndex++)
 			{
-				this.blockOrigin = new Point3D(-this.NeuHalfExtents.X + this.GetProject().BauteilNeu.VFLJFCqR6().Fb3LCr3q4() + barDiameter / 2 + 0.1 + barIndex * barSpacing, -0.01, -this.NeuHalfExtents.Z + barDiameter / 2 + 0.2 + this.GetProject().BauteilNeu.VFLJFCqR6().FsjheWbA6y());
+				this.blockOrigin = new Point3D(-this.NeuHalfExtents.X + this.GetProject().BauteilNeu.GetSecondaryUnit().GetOffset() + barDiameter / 2 + 0.1 + barIndex * barSpacing, -0.01, -this.NeuHalfExtents.Z + barDiameter / 2 + 0.2 + this.GetProject().BauteilNeu.GetSecondaryUnit().GetTolerance());
 				this.blockScale = new Point3D(this.blockOrigin.X, this.blockOrigin.Y - barLength, this.blockOrigin.Z);
 				if (barIndex == 0)
 				{
 					this.leverSolid = Solid.CreateBox((barCount - 1) * barSpacing + barDiameter, barLength + 2, barDiameter + 2);
-					this.leverSolid.Translate(this.blockOrigin.X - barDiameter / 2 - 1, this.blockOrigin.Y - barLength + this.GetProject().BauteilNeu.VFLJFCqR6().cji() - 1, this.blockOrigin.Z - barDiameter / 2 - 1);
+					this.leverSolid.Translate(this.blockOrigin.X - barDiameter / 2 - 1, this.blockOrigin.Y - barLength + this.GetProject().BauteilNeu.GetSecondaryUnit().GetGain() - 1, this.blockOrigin.Z - barDiameter / 2 - 1);
 				}
 				Mesh barMesh = Mesh.CreateCylinder(barDiameter / 2.0, new Point3D(0.0, 0.0, 0.0), new Point3D(0.0, 0.0, barLength), cylinderSegments, Mesh.natureType.Smooth);
 				barMesh.Selectable = true;
@@ -626,21 +626,21 @@ namespace RebarDrawing
 				barMesh.ApplyMaterial(Resources2.StringTable.DecodeString(1009968), textureMappingType.Cylindrical, 1.0, 1.0);
 				barMesh.ApplyTextureMapping(textureMappingType.Cylindrical, textureScaleU, textureScaleV);
 				barMesh.Rotate(Utility.DegToRad(90.0), Vector3D.AxisX);
-				barMesh.Translate(this.blockOrigin.X, this.blockOrigin.Y + this.GetProject().BauteilNeu.VFLJFCqR6().cji(), this.blockOrigin.Z);
+				barMesh.Translate(this.blockOrigin.X, this.blockOrigin.Y + this.GetProject().BauteilNeu.GetSecondaryUnit().GetGain(), this.blockOrigin.Z);
 				this.extraMeshes.Add(barMesh);
 				Mesh upperCap = Mesh.CreateCylinder(barDiameter / 2.0, new Point3D(0.0, 0.0, 0.0), new Point3D(0.0, 0.0, 0.2), cylinderSegments, Mesh.natureType.Smooth);
 				upperCap.Selectable = false;
 				upperCap.ColorMethod = colorMethodType.byEntity;
 				upperCap.Color = Color.FromArgb(63, 100, 134);
 				upperCap.Rotate(Utility.DegToRad(90.0), Vector3D.AxisX);
-				upperCap.Translate(this.blockOrigin.X, this.blockOrigin.Y + this.GetProject().BauteilNeu.VFLJFCqR6().cji() + 0.1, this.blockOrigin.Z);
+				upperCap.Translate(this.blockOrigin.X, this.blockOrigin.Y + this.GetProject().BauteilNeu.GetSecondaryUnit().GetGain() + 0.1, this.blockOrigin.Z);
 				this.extraMeshes.Add(upperCap);
 				Mesh lowerCap = Mesh.CreateCylinder(barDiameter / 2.0, new Point3D(0.0, 0.0, 0.0), new Point3D(0.0, 0.0, 0.2), cylinderSegments, Mesh.natureType.Smooth);
 				lowerCap.Selectable = false;
 				lowerCap.ColorMethod = colorMethodType.byEntity;
 				lowerCap.Color = Color.FromArgb(63, 100, 134);
 				lowerCap.Rotate(Utility.DegToRad(90.0), Vector3D.AxisX);
-				lowerCap.Translate(this.blockScale.X, this.blockScale.Y + this.GetProject().BauteilNeu.VFLJFCqR6().cji() - 0.1, this.blockScale.Z);
+				lowerCap.Translate(this.blockScale.X, this.blockScale.Y + this.GetProject().BauteilNeu.GetSecondaryUnit().GetGain() - 0.1, this.blockScale.Z);
 				this.extraMeshes.Add(lowerCap);
 			}
 
@@ -648,57 +648,57 @@ namespace RebarDrawing
 
 			// Each cover box is at least 2 thick, so a cover value of zero or below still draws a
 			// visible slab.
-			this.nutSolid = Solid.CreateBox(Math.Max(2.0, this.GetProject().BauteilBestand.cjp().Fb3LCr3q4()), this.GetProject().BauteilBestand.dE3qmTsgG(), this.NeuHalfExtents.Z);
+			this.nutSolid = Solid.CreateBox(Math.Max(2.0, this.GetProject().BauteilBestand.GetPrimaryUnit().GetOffset()), this.GetProject().BauteilBestand.GetDepth(), this.NeuHalfExtents.Z);
 			// All existing-member boxes carry the same X and Z shift as the base block, so they
 			// keep lining up with it.
-			this.nutSolid.Translate(-this.BestandHalfExtents.X - this.GetProject().BauteilNeu.rEg9AOZHL(), 0.0, -this.GetProject().BauteilNeu.cjq());
-			this.bracketSolid = Solid.CreateBox(Math.Max(2.0, this.GetProject().BauteilBestand.cjp().HFfVFjre7()), this.GetProject().BauteilBestand.dE3qmTsgG(), this.NeuHalfExtents.Z);
-			this.bracketSolid.Translate(this.BestandHalfExtents.X - this.GetProject().BauteilBestand.cjp().HFfVFjre7() - this.GetProject().BauteilNeu.rEg9AOZHL(), 0.0, -this.GetProject().BauteilNeu.cjq());
-			this.capSolid = Solid.CreateBox(this.GetProject().BauteilBestand.qaihJ2e0e(), this.GetProject().BauteilBestand.dE3qmTsgG(), Math.Max(2.0, this.GetProject().BauteilBestand.cjp().AtfQo9UaZ()));
-			this.capSolid.Translate(-this.BestandHalfExtents.X - this.GetProject().BauteilNeu.rEg9AOZHL(), 0.0, this.BestandHalfExtents.Z - this.GetProject().BauteilBestand.cjp().AtfQo9UaZ() - this.GetProject().BauteilNeu.cjq());
-			this.ribSolid = Solid.CreateBox(this.GetProject().BauteilBestand.qaihJ2e0e(), Math.Max(2.0, this.GetProject().BauteilBestand.cjp().ktRyT3Sat()), this.NeuHalfExtents.Z);
-			this.ribSolid.Translate(-this.BestandHalfExtents.X - this.GetProject().BauteilNeu.rEg9AOZHL(), 0.0, -this.GetProject().BauteilNeu.cjq());
-			this.plateSolid = Solid.CreateBox(this.GetProject().BauteilBestand.qaihJ2e0e(), this.GetProject().BauteilBestand.dE3qmTsgG(), Math.Max(2.0, this.GetProject().BauteilBestand.VFLJFCqR6().FsjheWbA6y()));
-			this.plateSolid.Translate(-this.BestandHalfExtents.X - this.GetProject().BauteilNeu.rEg9AOZHL(), 0.0, -this.BestandHalfExtents.Z - this.GetProject().BauteilNeu.cjq());
-			this.sleeveSolid = Solid.CreateBox(Math.Max(2.0, this.GetProject().BauteilBestand.VFLJFCqR6().Fb3LCr3q4()), this.GetProject().BauteilBestand.dE3qmTsgG(), this.NeuHalfExtents.Z);
-			this.sleeveSolid.Translate(-this.BestandHalfExtents.X - this.GetProject().BauteilNeu.rEg9AOZHL(), 0.0, -this.BestandHalfExtents.Z - this.GetProject().BauteilNeu.cjq());
-			this.railSolid = Solid.CreateBox(Math.Max(2.0, this.GetProject().BauteilBestand.VFLJFCqR6().HFfVFjre7()), this.GetProject().BauteilBestand.dE3qmTsgG(), this.NeuHalfExtents.Z);
-			this.railSolid.Translate(this.BestandHalfExtents.X - this.GetProject().BauteilBestand.VFLJFCqR6().HFfVFjre7() - this.GetProject().BauteilNeu.rEg9AOZHL(), 0.0, -this.BestandHalfExtents.Z - this.GetProject().BauteilNeu.cjq());
-			this.coverSolid = Solid.CreateBox(this.GetProject().BauteilBestand.qaihJ2e0e(), Math.Max(2.0, this.GetProject().BauteilBestand.VFLJFCqR6().ktRyT3Sat()), this.NeuHalfExtents.Z);
-			this.coverSolid.Translate(-this.BestandHalfExtents.X - this.GetProject().BauteilNeu.rEg9AOZHL(), 0.0, -this.BestandHalfExtents.Z - this.GetProject().BauteilNeu.cjq());
-			this.wheelSolid = Solid.CreateBox(Math.Max(2.0, this.GetProject().BauteilNeu.cjp().Fb3LCr3q4()), this.GetProject().BauteilNeu.dE3qmTsgG(), this.NeuHalfExtents.Z);
-			this.wheelSolid.Translate(-this.NeuHalfExtents.X, -this.GetProject().BauteilNeu.dE3qmTsgG(), 0.0);
-			this.shellSolid = Solid.CreateBox(Math.Max(2.0, this.GetProject().BauteilNeu.cjp().HFfVFjre7()), this.GetProject().BauteilNeu.dE3qmTsgG(), this.NeuHalfExtents.Z);
-			this.shellSolid.Translate(this.NeuHalfExtents.X - this.GetProject().BauteilNeu.cjp().HFfVFjre7(), -this.GetProject().BauteilNeu.dE3qmTsgG(), 0.0);
-			this.hingeSolid = Solid.CreateBox(this.GetProject().BauteilNeu.qaihJ2e0e(), this.GetProject().BauteilNeu.dE3qmTsgG(), Math.Max(2.0, this.GetProject().BauteilNeu.cjp().AtfQo9UaZ()));
-			this.hingeSolid.Translate(-this.NeuHalfExtents.X, -this.GetProject().BauteilNeu.dE3qmTsgG(), this.NeuHalfExtents.Z - this.GetProject().BauteilNeu.cjp().AtfQo9UaZ());
+			this.nutSolid.Translate(-this.BestandHalfExtents.X - this.GetProject().BauteilNeu.GetRailSpacing(), 0.0, -this.GetProject().BauteilNeu.GetRailWidth());
+			this.bracketSolid = Solid.CreateBox(Math.Max(2.0, this.GetProject().BauteilBestand.GetPrimaryUnit().GetSpan()), this.GetProject().BauteilBestand.GetDepth(), this.NeuHalfExtents.Z);
+			this.bracketSolid.Translate(this.BestandHalfExtents.X - this.GetProject().BauteilBestand.GetPrimaryUnit().GetSpan() - this.GetProject().BauteilNeu.GetRailSpacing(), 0.0, -this.GetProject().BauteilNeu.GetRailWidth());
+			this.capSolid = Solid.CreateBox(this.GetProject().BauteilBestand.GetLength(), this.GetProject().BauteilBestand.GetDepth(), Math.Max(2.0, this.GetProject().BauteilBestand.GetPrimaryUnit().GetWeight()));
+			this.capSolid.Translate(-this.BestandHalfExtents.X - this.GetProject().BauteilNeu.GetRailSpacing(), 0.0, this.BestandHalfExtents.Z - this.GetProject().BauteilBestand.GetPrimaryUnit().GetWeight() - this.GetProject().BauteilNeu.GetRailWidth());
+			this.ribSolid = Solid.CreateBox(this.GetProject().BauteilBestand.GetLength(), Math.Max(2.0, this.GetProject().BauteilBestand.GetPrimaryUnit().GetThreshold()), this.NeuHalfExtents.Z);
+			this.ribSolid.Translate(-this.BestandHalfExtents.X - this.GetProject().BauteilNeu.GetRailSpacing(), 0.0, -this.GetProject().BauteilNeu.GetRailWidth());
+			this.plateSolid = Solid.CreateBox(this.GetProject().BauteilBestand.GetLength(), this.GetProject().BauteilBestand.GetDepth(), Math.Max(2.0, this.GetProject().BauteilBestand.GetSecondaryUnit().GetTolerance()));
+			this.plateSolid.Translate(-this.BestandHalfExtents.X - this.GetProject().BauteilNeu.GetRailSpacing(), 0.0, -this.BestandHalfExtents.Z - this.GetProject().BauteilNeu.GetRailWidth());
+			this.sleeveSolid = Solid.CreateBox(Math.Max(2.0, this.GetProject().BauteilBestand.GetSecondaryUnit().GetOffset()), this.GetProject().BauteilBestand.GetDepth(), this.NeuHalfExtents.Z);
+			this.sleeveSolid.Translate(-this.BestandHalfExtents.X - this.GetProject().BauteilNeu.GetRailSpacing(), 0.0, -this.BestandHalfExtents.Z - this.GetProject().BauteilNeu.GetRailWidth());
+			this.railSolid = Solid.CreateBox(Math.Max(2.0, this.GetProject().BauteilBestand.GetSecondaryUnit().GetSpan()), this.GetProject().BauteilBestand.GetDepth(), this.NeuHalfExtents.Z);
+			this.railSolid.Translate(this.BestandHalfExtents.X - this.GetProject().BauteilBestand.GetSecondaryUnit().GetSpan() - this.GetProject().BauteilNeu.GetRailSpacing(), 0.0, -this.BestandHalfExtents.Z - this.GetProject().BauteilNeu.GetRailWidth());
+			this.coverSolid = Solid.CreateBox(this.GetProject().BauteilBestand.GetLength(), Math.Max(2.0, this.GetProject().BauteilBestand.GetSecondaryUnit().GetThreshold()), this.NeuHalfExtents.Z);
+			this.coverSolid.Translate(-this.BestandHalfExtents.X - this.GetProject().BauteilNeu.GetRailSpacing(), 0.0, -this.BestandHalfExtents.Z - this.GetProject().BauteilNeu.GetRailWidth());
+			this.wheelSolid = Solid.CreateBox(Math.Max(2.0, this.GetProject().BauteilNeu.GetPrimaryUnit().GetOffset()), this.GetProject().BauteilNeu.GetDepth(), this.NeuHalfExtents.Z);
+			this.wheelSolid.Translate(-this.NeuHalfExtents.X, -this.GetProject().BauteilNeu.GetDepth(), 0.0);
+			this.shellSolid = Solid.CreateBox(Math.Max(2.0, this.GetProject().BauteilNeu.GetPrimaryUnit().GetSpan()), this.GetProject().BauteilNeu.GetDepth(), this.NeuHalfExtents.Z);
+			this.shellSolid.Translate(this.NeuHalfExtents.X - this.GetProject().BauteilNeu.GetPrimaryUnit().GetSpan(), -this.GetProject().BauteilNeu.GetDepth(), 0.0);
+			this.hingeSolid = Solid.CreateBox(this.GetProject().BauteilNeu.GetLength(), this.GetProject().BauteilNeu.GetDepth(), Math.Max(2.0, this.GetProject().BauteilNeu.GetPrimaryUnit().GetWeight()));
+			this.hingeSolid.Translate(-this.NeuHalfExtents.X, -this.GetProject().BauteilNeu.GetDepth(), this.NeuHalfExtents.Z - this.GetProject().BauteilNeu.GetPrimaryUnit().GetWeight());
 			// This box sits at Y = 0 and extends upward, which marks the length the new bars reach
 			// into the existing member.
-			this.springSolid = Solid.CreateBox(this.GetProject().BauteilNeu.qaihJ2e0e(), Math.Max(2.0, this.GetProject().BauteilNeu.cjp().cji()), this.NeuHalfExtents.Z);
+			this.springSolid = Solid.CreateBox(this.GetProject().BauteilNeu.GetLength(), Math.Max(2.0, this.GetProject().BauteilNeu.GetPrimaryUnit().GetGain()), this.NeuHalfExtents.Z);
 			this.springSolid.Translate(-this.NeuHalfExtents.X, 0.0, 0.0);
-			this.knobSolid = Solid.CreateBox(this.GetProject().BauteilNeu.qaihJ2e0e(), this.GetProject().BauteilNeu.dE3qmTsgG(), Math.Max(2.0, this.GetProject().BauteilNeu.VFLJFCqR6().FsjheWbA6y()));
-			this.knobSolid.Translate(-this.NeuHalfExtents.X, -this.GetProject().BauteilNeu.dE3qmTsgG(), -this.NeuHalfExtents.Z);
-			this.axleSolid = Solid.CreateBox(Math.Max(2.0, this.GetProject().BauteilNeu.VFLJFCqR6().Fb3LCr3q4()), this.GetProject().BauteilNeu.dE3qmTsgG(), this.NeuHalfExtents.Z);
-			this.axleSolid.Translate(-this.NeuHalfExtents.X, -this.GetProject().BauteilNeu.dE3qmTsgG(), -this.NeuHalfExtents.Z);
-			this.tubeSolid = Solid.CreateBox(Math.Max(2.0, this.GetProject().BauteilNeu.VFLJFCqR6().HFfVFjre7()), this.GetProject().BauteilNeu.dE3qmTsgG(), this.NeuHalfExtents.Z);
-			this.tubeSolid.Translate(this.NeuHalfExtents.X - this.GetProject().BauteilNeu.VFLJFCqR6().HFfVFjre7(), -this.GetProject().BauteilNeu.dE3qmTsgG(), -this.NeuHalfExtents.Z);
-			this.clampSolid = Solid.CreateBox(this.GetProject().BauteilNeu.qaihJ2e0e(), Math.Max(2.0, this.GetProject().BauteilNeu.VFLJFCqR6().cji()), this.NeuHalfExtents.Z);
+			this.knobSolid = Solid.CreateBox(this.GetProject().BauteilNeu.GetLength(), this.GetProject().BauteilNeu.GetDepth(), Math.Max(2.0, this.GetProject().BauteilNeu.GetSecondaryUnit().GetTolerance()));
+			this.knobSolid.Translate(-this.NeuHalfExtents.X, -this.GetProject().BauteilNeu.GetDepth(), -this.NeuHalfExtents.Z);
+			this.axleSolid = Solid.CreateBox(Math.Max(2.0, this.GetProject().BauteilNeu.GetSecondaryUnit().GetOffset()), this.GetProject().BauteilNeu.GetDepth(), this.NeuHalfExtents.Z);
+			this.axleSolid.Translate(-this.NeuHalfExtents.X, -this.GetProject().BauteilNeu.GetDepth(), -this.NeuHalfExtents.Z);
+			this.tubeSolid = Solid.CreateBox(Math.Max(2.0, this.GetProject().BauteilNeu.GetSecondaryUnit().GetSpan()), this.GetProject().BauteilNeu.GetDepth(), this.NeuHalfExtents.Z);
+			this.tubeSolid.Translate(this.NeuHalfExtents.X - this.GetProject().BauteilNeu.GetSecondaryUnit().GetSpan(), -this.GetProject().BauteilNeu.GetDepth(), -this.NeuHalfExtents.Z);
+			this.clampSolid = Solid.CreateBox(this.GetProject().BauteilNeu.GetLength(), Math.Max(2.0, this.GetProject().BauteilNeu.GetSecondaryUnit().GetGain()), this.NeuHalfExtents.Z);
 			this.clampSolid.Translate(-this.NeuHalfExtents.X, 0.0, -this.NeuHalfExtents.Z);
 
 			// The axis endpoints reach past the existing member by fixed margins. The side the new
 			// member is offset toward is lengthened further by the size of that offset.
 			this.StartPoint = new Point3D(-this.BestandHalfExtents.X - this.frontHeight, 0.0, 0.0);
 			this.EndPoint = new Point3D(this.BestandHalfExtents.X + this.ScaleFactor, 0.0, 0.0);
-			if (this.GetProject().BauteilNeu.rEg9AOZHL() < 0)
+			if (this.GetProject().BauteilNeu.GetRailSpacing() < 0)
 			{
-				this.EndPoint.X += Math.Abs(this.GetProject().BauteilNeu.rEg9AOZHL());
+				this.EndPoint.X += Math.Abs(this.GetProject().BauteilNeu.GetRailSpacing());
 			}
-			if (this.GetProject().BauteilNeu.rEg9AOZHL() > 0)
+			if (this.GetProject().BauteilNeu.GetRailSpacing() > 0)
 			{
-				this.StartPoint.X -= Math.Abs(this.GetProject().BauteilNeu.rEg9AOZHL());
+				this.StartPoint.X -= Math.Abs(this.GetProject().BauteilNeu.GetRailSpacing());
 			}
-			this.LowerPoint = new Point3D(0.0, -this.GetProject().BauteilNeu.dE3qmTsgG() - this.sideHeight, 0.0);
-			this.UpperPoint = new Point3D(0.0, this.GetProject().BauteilBestand.dE3qmTsgG() + this.sideWidth, 0.0);
+			this.LowerPoint = new Point3D(0.0, -this.GetProject().BauteilNeu.GetDepth() - this.sideHeight, 0.0);
+			this.UpperPoint = new Point3D(0.0, this.GetProject().BauteilBestand.GetDepth() + this.sideWidth, 0.0);
 			this.BottomPoint = new Point3D(0.0, 0.0, -this.BestandHalfExtents.Z - this.topHeight);
 			this.TopPoint = new Point3D(0.0, 0.0, this.BestandHalfExtents.Z + this.topWidth);
 			this.axisLine = new Line(this.LowerPoint, this.UpperPoint);

@@ -39,7 +39,7 @@ private void BuildGeometry(BackgroundWorker worker)
 	// Bestand BBox
 	baseSolid = Solid.CreateBox(
 		GetProject().BauteilBestand.GetLength(),
-		GetProject().BauteilBestand.GetWidth(),
+		GetProject().BauteilBestand.GetDepth(),
 		GetProject().BauteilBestand.GetHeight());
 
 	baseSolid.ColorMethod = colorMethodType.byEntity;
@@ -50,7 +50,7 @@ private void BuildGeometry(BackgroundWorker worker)
 	// its top face at Z = 0. The X shift also subtracts the new member's offset, and every other
 	// existing-member entity below repeats that same shift so the parts stay aligned.
 	baseSolid.Translate(
-		-BestandHalfExtents.X - GetProject().BauteilNeu.GetOffset(),
+		-BestandHalfExtents.X - GetProject().BauteilNeu.GetRailSpacing(),
 		-BestandHalfExtents.Y,
 		-GetProject().BauteilBestand.GetHeight());
 
@@ -76,7 +76,7 @@ private void BuildGeometry(BackgroundWorker worker)
 		// This uses the same translation as the existing-member box, so the dimension's zero point
 		// lands on that box's front-left-bottom corner.
 		widthDim.Translate(
-			-BestandHalfExtents.X - GetProject().BauteilNeu.GetOffset(),
+			-BestandHalfExtents.X - GetProject().BauteilNeu.GetRailSpacing(),
 			-BestandHalfExtents.Y,
 			-GetProject().BauteilBestand.GetHeight());
 
@@ -100,8 +100,8 @@ private void BuildGeometry(BackgroundWorker worker)
 		heightDim = new LinearDim(
 			Plane.YZ,
 			new Point3D(0, 0, 0),
-			new Point3D(0, GetProject().BauteilBestand.GetWidth(), 0),
-			new Point3D(0, GetProject().BauteilBestand.GetWidth() / 2, -textHeight),
+			new Point3D(0, GetProject().BauteilBestand.GetDepth(), 0),
+			new Point3D(0, GetProject().BauteilBestand.GetDepth() / 2, -textHeight),
 			18);
 
 		heightDim.Height = textWidth;
@@ -109,7 +109,7 @@ private void BuildGeometry(BackgroundWorker worker)
 		// This dimension measures width along Y. Adding the member length moves it to the right
 		// end face of the existing member.
 		heightDim.Translate(
-			-BestandHalfExtents.X - GetProject().BauteilNeu.GetOffset() + GetProject().BauteilBestand.GetLength(),
+			-BestandHalfExtents.X - GetProject().BauteilNeu.GetRailSpacing() + GetProject().BauteilBestand.GetLength(),
 			-BestandHalfExtents.Y,
 			-GetProject().BauteilBestand.GetHeight());
 
@@ -121,7 +121,7 @@ private void BuildGeometry(BackgroundWorker worker)
 		heightDim.LineWeightMethod = colorMethodType.byEntity;
 
 		fontName = UnitConversions.NormalizeToMetric(
-			GetProject().BauteilBestand.GetWidth(),
+			GetProject().BauteilBestand.GetDepth(),
 			GetProject().Unit).ToString(GetProject().Unit.PrecisionLength);
 
 		heightDim.TextOverride = fontName;
@@ -145,7 +145,7 @@ private void BuildGeometry(BackgroundWorker worker)
 		// This places the height dimension at the right, rear, bottom corner of the existing
 		// member: X plus length, Y plus half width.
 		depthDim.Translate(
-			-BestandHalfExtents.X - GetProject().BauteilNeu.GetOffset() + GetProject().BauteilBestand.GetLength(),
+			-BestandHalfExtents.X - GetProject().BauteilNeu.GetRailSpacing() + GetProject().BauteilBestand.GetLength(),
 			BestandHalfExtents.Y,
 			-GetProject().BauteilBestand.GetHeight());
 
@@ -174,13 +174,13 @@ private void BuildGeometry(BackgroundWorker worker)
 		// them in X and Y.
 		originPoint = new Point3D(0, 0, 0);
 		startPoint = new Point3D(GetProject().BauteilNeu.GetLength(), 0, 0);
-		endPoint = new Point3D(GetProject().BauteilNeu.GetLength(), GetProject().BauteilNeu.GetWidth(), 0);
-		centerPoint = new Point3D(0, GetProject().BauteilNeu.GetWidth(), 0);
+		endPoint = new Point3D(GetProject().BauteilNeu.GetLength(), GetProject().BauteilNeu.GetDepth(), 0);
+		centerPoint = new Point3D(0, GetProject().BauteilNeu.GetDepth(), 0);
 
 		anchorPoint = new Point3D(0, 0, GetProject().BauteilNeu.GetHeight());
 		targetPoint = new Point3D(GetProject().BauteilNeu.GetLength(), 0, GetProject().BauteilNeu.GetHeight());
-		offsetPoint = new Point3D(GetProject().BauteilNeu.GetLength(), GetProject().BauteilNeu.GetWidth(), GetProject().BauteilNeu.GetHeight());
-		cornerPoint = new Point3D(0, GetProject().BauteilNeu.GetWidth(), GetProject().BauteilNeu.GetHeight());
+		offsetPoint = new Point3D(GetProject().BauteilNeu.GetLength(), GetProject().BauteilNeu.GetDepth(), GetProject().BauteilNeu.GetHeight());
+		cornerPoint = new Point3D(0, GetProject().BauteilNeu.GetDepth(), GetProject().BauteilNeu.GetHeight());
 
 		frontPoints = new List<Point3D>();
 		topPoints = new List<Point3D>();
@@ -420,8 +420,8 @@ private void BuildGeometry(BackgroundWorker worker)
 		angleDim = new LinearDim(
 			Plane.YZ,
 			new Point3D(0, 0, 0),
-			new Point3D(0, GetProject().BauteilNeu.GetWidth(), 0),
-			new Point3D(0, GetProject().BauteilNeu.GetWidth() / 2, textHeight),
+			new Point3D(0, GetProject().BauteilNeu.GetDepth(), 0),
+			new Point3D(0, GetProject().BauteilNeu.GetDepth() / 2, textHeight),
 			18);
 
 		angleDim.Height = textWidth;
@@ -439,7 +439,7 @@ private void BuildGeometry(BackgroundWorker worker)
 		angleDim.LineWeightMethod = colorMethodType.byEntity;
 
 		fontName = UnitConversions.NormalizeToMetric(
-			GetProject().BauteilNeu.GetWidth(),
+			GetProject().BauteilNeu.GetDepth(),
 			GetProject().Unit).ToString(GetProject().Unit.PrecisionLength);
 
 		angleDim.TextOverride = fontName;
@@ -462,19 +462,19 @@ private void BuildGeometry(BackgroundWorker worker)
 	{
 		/// Lasten Bestand
 		/// ***************************************************************************************
-		switch (GetProject().BauteilBestand.GetPrimaryLayer().GetLayoutKind())
+		switch (GetProject().BauteilBestand.GetPrimaryUnit().GetLayoutKind())
 		{
 			case BarLayouts.LayoutKind.BarsOnly:
 				{
-					barDiameter = GetProject().BauteilBestand.GetPrimaryLayer().GetBarDiameter();
-					barSpacing = GetProject().BauteilBestand.GetPrimaryLayer().GetBarSpacing();
+					barDiameter = GetProject().BauteilBestand.GetPrimaryUnit().GetBarDiameter();
+					barSpacing = GetProject().BauteilBestand.GetPrimaryUnit().GetBarSpacing();
 				}
 				break;
 			case BarLayouts.LayoutKind.OpenStirrups:
 			case BarLayouts.LayoutKind.ClosedStirrups:
 				{
-					barDiameter = GetProject().BauteilBestand.GetPrimaryLayer().GetMainBarDiameter();
-					barSpacing = GetProject().BauteilBestand.GetPrimaryLayer().GetMainBarSpacing();
+					barDiameter = GetProject().BauteilBestand.GetPrimaryUnit().GetMainBarDiameter();
+					barSpacing = GetProject().BauteilBestand.GetPrimaryUnit().GetMainBarSpacing();
 				}
 				break;
 			default:
@@ -487,16 +487,16 @@ private void BuildGeometry(BackgroundWorker worker)
 		// The bar starts 0.01 inside the lateral cover and is 0.02 shorter than width minus cover.
 		// Its far end therefore stops 0.01 short of the opposite face. For example, width 100 and
 		// cover 5 give a length of 94.98, running from Y = -44.99 to 49.99.
-		barLength = GetProject().BauteilBestand.GetWidth() - GetProject().BauteilBestand.GetPrimaryLayer().GetLateralCover() - 0.02;
+		barLength = GetProject().BauteilBestand.GetDepth() - GetProject().BauteilBestand.GetPrimaryUnit().GetLateralCover() - 0.02;
 
-		for (var i = 0; i < GetProject().BauteilBestand.GetPrimaryLayer().GetBarCount(); ++i)
+		for (var i = 0; i < GetProject().BauteilBestand.GetPrimaryUnit().GetBarCount(); ++i)
 		{
 			// X steps from the left cover by half a diameter plus 0.1, then by one spacing per
 			// bar. Z puts the bar axis below the top face by front cover, half a diameter and 0.2.
 			blockOrigin = new Point3D(
-				-BestandHalfExtents.X - GetProject().BauteilNeu.GetOffset() + GetProject().BauteilBestand.GetPrimaryLayer().GetLeftCover() + barDiameter / 2 + 0.1 + i * barSpacing,
-				-BestandHalfExtents.Y + GetProject().BauteilBestand.GetPrimaryLayer().GetLateralCover() + 0.01,
-				-barDiameter / 2 - GetProject().BauteilBestand.GetPrimaryLayer().GetFrontCover() - 0.2);
+				-BestandHalfExtents.X - GetProject().BauteilNeu.GetRailSpacing() + GetProject().BauteilBestand.GetPrimaryUnit().GetLeftCover() + barDiameter / 2 + 0.1 + i * barSpacing,
+				-BestandHalfExtents.Y + GetProject().BauteilBestand.GetPrimaryUnit().GetLateralCover() + 0.01,
+				-barDiameter / 2 - GetProject().BauteilBestand.GetPrimaryUnit().GetFrontCover() - 0.2);
 
 			blockScale = new Point3D(
 				blockOrigin.X,
@@ -510,7 +510,7 @@ private void BuildGeometry(BackgroundWorker worker)
 			if (i == 0)
 			{
 				flangeSolid = Solid.CreateBox(
-					((GetProject().BauteilBestand.GetPrimaryLayer().GetBarCount() - 1) * barSpacing) + barDiameter,
+					((GetProject().BauteilBestand.GetPrimaryUnit().GetBarCount() - 1) * barSpacing) + barDiameter,
 					barLength + 2,
 					barDiameter + 2);
 				flangeSolid.Translate(
@@ -575,13 +575,13 @@ private void BuildGeometry(BackgroundWorker worker)
 		}
 
 		/// ---> Bügel
-		if (GetProject().BauteilBestand.GetPrimaryLayer().GetLayoutKind() == BarLayouts.LayoutKind.OpenStirrups ||
-			GetProject().BauteilBestand.GetPrimaryLayer().GetLayoutKind() == BarLayouts.LayoutKind.ClosedStirrups)
+		if (GetProject().BauteilBestand.GetPrimaryUnit().GetLayoutKind() == BarLayouts.LayoutKind.OpenStirrups ||
+			GetProject().BauteilBestand.GetPrimaryUnit().GetLayoutKind() == BarLayouts.LayoutKind.ClosedStirrups)
 		{
-			barDiameter = GetProject().BauteilBestand.GetPrimaryLayer().GetStirrupDiameter();
-			barSpacing = GetProject().BauteilBestand.GetPrimaryLayer().GetStirrupSpacing();
+			barDiameter = GetProject().BauteilBestand.GetPrimaryUnit().GetStirrupDiameter();
+			barSpacing = GetProject().BauteilBestand.GetPrimaryUnit().GetStirrupSpacing();
 			// The stirrup range is the width less the lateral cover and one stirrup diameter.
-			var stirrupRange = GetProject().BauteilBestand.GetWidth() - GetProject().BauteilBestand.GetPrimaryLayer().GetLateralCover() - barDiameter;
+			var stirrupRange = GetProject().BauteilBestand.GetDepth() - GetProject().BauteilBestand.GetPrimaryUnit().GetLateralCover() - barDiameter;
 
 			// Flooring fits whole spacings into the range. The loop then runs count + 1 times, and
 			// the leftover length is split equally on both sides. For example, a range of 50 with
@@ -595,9 +595,9 @@ private void BuildGeometry(BackgroundWorker worker)
 			for (var i = 0; i <= stirrupCount; ++i)
 			{
 				var stirrupOrigin = new Point3D(
-					-BestandHalfExtents.X - GetProject().BauteilNeu.GetOffset() + GetProject().MindestBetonDeckung,
-					-BestandHalfExtents.Y + i * barSpacing + GetProject().BauteilBestand.GetPrimaryLayer().GetLateralCover() + barDiameter / 2 + stirrupMargin,
-					-barDiameter / 2 - GetProject().BauteilBestand.GetPrimaryLayer().GetFrontCover() - GetProject().BauteilBestand.GetPrimaryLayer().GetMainBarDiameter() + 0.01);
+					-BestandHalfExtents.X - GetProject().BauteilNeu.GetRailSpacing() + GetProject().MindestBetonDeckung,
+					-BestandHalfExtents.Y + i * barSpacing + GetProject().BauteilBestand.GetPrimaryUnit().GetLateralCover() + barDiameter / 2 + stirrupMargin,
+					-barDiameter / 2 - GetProject().BauteilBestand.GetPrimaryUnit().GetFrontCover() - GetProject().BauteilBestand.GetPrimaryUnit().GetMainBarDiameter() + 0.01);
 
 				var stirrupMesh = Mesh.CreateCylinder(
 					barDiameter / 2,
@@ -634,19 +634,19 @@ private void BuildGeometry(BackgroundWorker worker)
 		/// Lasten Neu
 		/// ***************************************************************************************
 
-		switch (GetProject().BauteilBestand.GetSecondaryLayer().GetLayoutKind())
+		switch (GetProject().BauteilBestand.GetSecondaryUnit().GetLayoutKind())
 		{
 			case BarLayouts.LayoutKind.BarsOnly:
 				{
-					barDiameter = GetProject().BauteilBestand.GetSecondaryLayer().GetBarDiameter();
-					barSpacing = GetProject().BauteilBestand.GetSecondaryLayer().GetBarSpacing();
+					barDiameter = GetProject().BauteilBestand.GetSecondaryUnit().GetBarDiameter();
+					barSpacing = GetProject().BauteilBestand.GetSecondaryUnit().GetBarSpacing();
 				}
 				break;
 			case BarLayouts.LayoutKind.OpenStirrups:
 			case BarLayouts.LayoutKind.ClosedStirrups:
 				{
-					barDiameter = GetProject().BauteilBestand.GetSecondaryLayer().GetMainBarDiameter();
-					barSpacing = GetProject().BauteilBestand.GetSecondaryLayer().GetMainBarSpacing();
+					barDiameter = GetProject().BauteilBestand.GetSecondaryUnit().GetMainBarDiameter();
+					barSpacing = GetProject().BauteilBestand.GetSecondaryUnit().GetMainBarSpacing();
 				}
 				break;
 			default:
@@ -656,14 +656,14 @@ private void BuildGeometry(BackgroundWorker worker)
 
 		textureScale = GetBarTextureScale(barDiameter);
 		bendRadius = GetBarBendRadius(barDiameter);
-		barLength = GetProject().BauteilBestand.GetWidth() - GetProject().BauteilBestand.GetSecondaryLayer().GetLateralCover() - 0.02;
+		barLength = GetProject().BauteilBestand.GetDepth() - GetProject().BauteilBestand.GetSecondaryUnit().GetLateralCover() - 0.02;
 
-		for (var i = 0; i < GetProject().BauteilBestand.GetSecondaryLayer().GetBarCount(); ++i)
+		for (var i = 0; i < GetProject().BauteilBestand.GetSecondaryUnit().GetBarCount(); ++i)
 		{
 			blockOrigin = new Point3D(
-				-BestandHalfExtents.X - GetProject().BauteilNeu.GetOffset() + GetProject().BauteilBestand.GetSecondaryLayer().GetLeftCover() + barDiameter / 2 + 0.1 + i * barSpacing,
-				-BestandHalfExtents.Y + GetProject().BauteilBestand.GetSecondaryLayer().GetLateralCover() + 0.01,
-				-GetProject().BauteilBestand.GetHeight() + barDiameter / 2 + 0.2 + GetProject().BauteilBestand.GetSecondaryLayer().GetBackCover());
+				-BestandHalfExtents.X - GetProject().BauteilNeu.GetRailSpacing() + GetProject().BauteilBestand.GetSecondaryUnit().GetLeftCover() + barDiameter / 2 + 0.1 + i * barSpacing,
+				-BestandHalfExtents.Y + GetProject().BauteilBestand.GetSecondaryUnit().GetLateralCover() + 0.01,
+				-GetProject().BauteilBestand.GetHeight() + barDiameter / 2 + 0.2 + GetProject().BauteilBestand.GetSecondaryUnit().GetBackCover());
 
 			blockScale = new Point3D(
 				blockOrigin.X,
@@ -673,7 +673,7 @@ private void BuildGeometry(BackgroundWorker worker)
 			if (i == 0)
 			{
 				boltSolid = Solid.CreateBox(
-					((GetProject().BauteilBestand.GetSecondaryLayer().GetBarCount() - 1) * barSpacing) + barDiameter,
+					((GetProject().BauteilBestand.GetSecondaryUnit().GetBarCount() - 1) * barSpacing) + barDiameter,
 					barLength + 2,
 					barDiameter + 2);
 				boltSolid.Translate(
@@ -734,12 +734,12 @@ private void BuildGeometry(BackgroundWorker worker)
 		}
 
 		/// ---> Bügel
-		if (GetProject().BauteilBestand.GetSecondaryLayer().GetLayoutKind() == BarLayouts.LayoutKind.OpenStirrups ||
-		GetProject().BauteilBestand.GetSecondaryLayer().GetLayoutKind() == BarLayouts.LayoutKind.ClosedStirrups)
+		if (GetProject().BauteilBestand.GetSecondaryUnit().GetLayoutKind() == BarLayouts.LayoutKind.OpenStirrups ||
+		GetProject().BauteilBestand.GetSecondaryUnit().GetLayoutKind() == BarLayouts.LayoutKind.ClosedStirrups)
 		{
-			barDiameter = GetProject().BauteilBestand.GetSecondaryLayer().GetStirrupDiameter();
-			barSpacing = GetProject().BauteilBestand.GetSecondaryLayer().GetStirrupSpacing();
-			var stirrupRange = GetProject().BauteilBestand.GetWidth() - GetProject().BauteilBestand.GetSecondaryLayer().GetLateralCover() - barDiameter;
+			barDiameter = GetProject().BauteilBestand.GetSecondaryUnit().GetStirrupDiameter();
+			barSpacing = GetProject().BauteilBestand.GetSecondaryUnit().GetStirrupSpacing();
+			var stirrupRange = GetProject().BauteilBestand.GetDepth() - GetProject().BauteilBestand.GetSecondaryUnit().GetLateralCover() - barDiameter;
 
 			var stirrupCount = UnitConversions.ToInt32(Math.Floor(stirrupRange / barSpacing));
 			var stirrupMargin = (stirrupRange - stirrupCount * barSpacing) / 2;
@@ -750,9 +750,9 @@ private void BuildGeometry(BackgroundWorker worker)
 			for (var i = 0; i <= stirrupCount; ++i)
 			{
 				var stirrupOrigin = new Point3D(
-					-BestandHalfExtents.X - GetProject().BauteilNeu.GetOffset() + GetProject().MindestBetonDeckung,
-					-BestandHalfExtents.Y + i * barSpacing + GetProject().BauteilBestand.GetSecondaryLayer().GetLateralCover() + barDiameter / 2 + stirrupMargin,
-					-GetProject().BauteilBestand.GetHeight() + barDiameter / 2 + 0.3 + GetProject().BauteilBestand.GetSecondaryLayer().GetBackCover() + GetProject().BauteilBestand.GetSecondaryLayer().GetMainBarDiameter());
+					-BestandHalfExtents.X - GetProject().BauteilNeu.GetRailSpacing() + GetProject().MindestBetonDeckung,
+					-BestandHalfExtents.Y + i * barSpacing + GetProject().BauteilBestand.GetSecondaryUnit().GetLateralCover() + barDiameter / 2 + stirrupMargin,
+					-GetProject().BauteilBestand.GetHeight() + barDiameter / 2 + 0.3 + GetProject().BauteilBestand.GetSecondaryUnit().GetBackCover() + GetProject().BauteilBestand.GetSecondaryUnit().GetMainBarDiameter());
 
 				var stirrupMesh = Mesh.CreateCylinder(
 					barDiameter / 2,
@@ -786,29 +786,29 @@ private void BuildGeometry(BackgroundWorker worker)
 
 	/// Befestigung Neu
 	/// ***************************************************************************************
-	textureScale = GetBarTextureScale(GetProject().BauteilNeu.GetPrimaryLayer().GetBarDiameter());
-	bendRadius = GetBarBendRadius(GetProject().BauteilNeu.GetPrimaryLayer().GetBarDiameter());
+	textureScale = GetBarTextureScale(GetProject().BauteilNeu.GetPrimaryUnit().GetBarDiameter());
+	bendRadius = GetBarBendRadius(GetProject().BauteilNeu.GetPrimaryUnit().GetBarDiameter());
 
 	// The connecting bars stand vertically. They start at minus the embedment depth, inside the
 	// existing member below Z = 0, and rise through the new member's height less 0.1.
-	barLength = GetProject().BauteilNeu.GetHeight() + GetProject().BauteilNeu.GetPrimaryLayer().GetEmbedmentDepth() - 0.1;
-	barDiameter = GetProject().BauteilNeu.GetPrimaryLayer().GetBarDiameter();
-	barSpacing = GetProject().BauteilNeu.GetPrimaryLayer().GetBarSpacing();
+	barLength = GetProject().BauteilNeu.GetHeight() + GetProject().BauteilNeu.GetPrimaryUnit().GetEmbedmentDepth() - 0.1;
+	barDiameter = GetProject().BauteilNeu.GetPrimaryUnit().GetBarDiameter();
+	barSpacing = GetProject().BauteilNeu.GetPrimaryUnit().GetBarSpacing();
 
-	for (var i = 0; i < GetProject().BauteilNeu.GetPrimaryLayer().GetBarCount(); ++i)
+	for (var i = 0; i < GetProject().BauteilNeu.GetPrimaryUnit().GetBarCount(); ++i)
 	{
 		// Y places this row behind the new member's front face by the front cover, half a diameter
 		// and 0.01. This is the new member's frame, which is centred without the offset.
 		blockOrigin = new Point3D(
 			-NeuHalfExtents.X +
-			GetProject().BauteilNeu.GetPrimaryLayer().GetLeftCover() +
-			GetProject().BauteilNeu.GetPrimaryLayer().GetBarDiameter() / 2 +
-			0.1 + i * GetProject().BauteilNeu.GetPrimaryLayer().GetBarSpacing(),
+			GetProject().BauteilNeu.GetPrimaryUnit().GetLeftCover() +
+			GetProject().BauteilNeu.GetPrimaryUnit().GetBarDiameter() / 2 +
+			0.1 + i * GetProject().BauteilNeu.GetPrimaryUnit().GetBarSpacing(),
 			-NeuHalfExtents.Y +
-			GetProject().BauteilNeu.GetPrimaryLayer().GetFrontCover() +
-			GetProject().BauteilNeu.GetPrimaryLayer().GetBarDiameter() / 2 +
+			GetProject().BauteilNeu.GetPrimaryUnit().GetFrontCover() +
+			GetProject().BauteilNeu.GetPrimaryUnit().GetBarDiameter() / 2 +
 			0.01,
-			-GetProject().BauteilNeu.GetPrimaryLayer().GetEmbedmentDepth());
+			-GetProject().BauteilNeu.GetPrimaryUnit().GetEmbedmentDepth());
 
 		// Here the end point differs from the origin only in Z, because these cylinders are never
 		// rotated and keep the +Z direction of CreateCylinder.
@@ -818,7 +818,7 @@ private void BuildGeometry(BackgroundWorker worker)
 		{
 			// The enclosing box is sized like the horizontal ones, but its long side is Z here:
 			// the bar length plus a margin of 2.
-			frameSolid = Solid.CreateBox(((GetProject().BauteilNeu.GetPrimaryLayer().GetBarCount() - 1) * barSpacing) + barDiameter,
+			frameSolid = Solid.CreateBox(((GetProject().BauteilNeu.GetPrimaryUnit().GetBarCount() - 1) * barSpacing) + barDiameter,
 				barDiameter + 2,
 				barLength + 2);
 			frameSolid.Translate(
@@ -828,7 +828,7 @@ private void BuildGeometry(BackgroundWorker worker)
 		}
 		///
 		var anchorMesh = Mesh.CreateCylinder(
-			GetProject().BauteilNeu.GetPrimaryLayer().GetBarDiameter() / 2,
+			GetProject().BauteilNeu.GetPrimaryUnit().GetBarDiameter() / 2,
 			new Point3D(0, 0, 0),
 			new Point3D(0, 0, barLength),
 			cylinderSlices,
@@ -848,7 +848,7 @@ private void BuildGeometry(BackgroundWorker worker)
 		sideMeshes.Add(anchorMesh);
 
 		Mesh startCap = Mesh.CreateCylinder(
-			GetProject().BauteilNeu.GetPrimaryLayer().GetBarDiameter() / 2,
+			GetProject().BauteilNeu.GetPrimaryUnit().GetBarDiameter() / 2,
 			new Point3D(0, 0, 0),
 			new Point3D(0, 0, 0.2),
 			cylinderSlices,
@@ -862,7 +862,7 @@ private void BuildGeometry(BackgroundWorker worker)
 		sideMeshes.Add(startCap);
 
 		Mesh endCap = Mesh.CreateCylinder(
-			GetProject().BauteilNeu.GetPrimaryLayer().GetBarDiameter() / 2,
+			GetProject().BauteilNeu.GetPrimaryUnit().GetBarDiameter() / 2,
 			new Point3D(0, 0, 0),
 			new Point3D(0, 0, 0.2),
 			cylinderSlices,
@@ -879,36 +879,36 @@ private void BuildGeometry(BackgroundWorker worker)
 
 	/// Befestigung Bestand
 	/// ***************************************************************************************
-	textureScale = GetBarTextureScale(GetProject().BauteilNeu.GetSecondaryLayer().GetBarDiameter());
-	bendRadius = GetBarBendRadius(GetProject().BauteilNeu.GetSecondaryLayer().GetBarDiameter());
+	textureScale = GetBarTextureScale(GetProject().BauteilNeu.GetSecondaryUnit().GetBarDiameter());
+	bendRadius = GetBarBendRadius(GetProject().BauteilNeu.GetSecondaryUnit().GetBarDiameter());
 
 	// The secondary anchor row uses the full height plus embedment, with no 0.1 deduction.
-	barLength = GetProject().BauteilNeu.GetHeight() + GetProject().BauteilNeu.GetSecondaryLayer().GetEmbedmentDepth();
-	barDiameter = GetProject().BauteilNeu.GetSecondaryLayer().GetBarDiameter();
-	barSpacing = GetProject().BauteilNeu.GetSecondaryLayer().GetBarSpacing();
+	barLength = GetProject().BauteilNeu.GetHeight() + GetProject().BauteilNeu.GetSecondaryUnit().GetEmbedmentDepth();
+	barDiameter = GetProject().BauteilNeu.GetSecondaryUnit().GetBarDiameter();
+	barSpacing = GetProject().BauteilNeu.GetSecondaryUnit().GetBarSpacing();
 
-	for (var i = 0; i < GetProject().BauteilNeu.GetSecondaryLayer().GetBarCount(); ++i)
+	for (var i = 0; i < GetProject().BauteilNeu.GetSecondaryUnit().GetBarCount(); ++i)
 	{
 		// Y is measured back from the rear face by the back cover, half a diameter and 0.1, so
 		// this row sits opposite the primary row.
 		blockOrigin = new Point3D(
 			-NeuHalfExtents.X +
-			GetProject().BauteilNeu.GetSecondaryLayer().GetLeftCover() +
-			GetProject().BauteilNeu.GetSecondaryLayer().GetBarDiameter() / 2 +
-			0.1 + i * GetProject().BauteilNeu.GetSecondaryLayer().GetBarSpacing(),
+			GetProject().BauteilNeu.GetSecondaryUnit().GetLeftCover() +
+			GetProject().BauteilNeu.GetSecondaryUnit().GetBarDiameter() / 2 +
+			0.1 + i * GetProject().BauteilNeu.GetSecondaryUnit().GetBarSpacing(),
 			-NeuHalfExtents.Y +
-			GetProject().BauteilNeu.GetWidth() -
-			GetProject().BauteilNeu.GetSecondaryLayer().GetBackCover() -
-			GetProject().BauteilNeu.GetSecondaryLayer().GetBarDiameter() / 2 -
+			GetProject().BauteilNeu.GetDepth() -
+			GetProject().BauteilNeu.GetSecondaryUnit().GetBackCover() -
+			GetProject().BauteilNeu.GetSecondaryUnit().GetBarDiameter() / 2 -
 			0.1,
-			-GetProject().BauteilNeu.GetSecondaryLayer().GetEmbedmentDepth());
+			-GetProject().BauteilNeu.GetSecondaryUnit().GetEmbedmentDepth());
 
 		blockScale = new Point3D(blockOrigin.X, blockOrigin.Y, blockOrigin.Z + barLength);
 
 		if (i == 0)
 		{
 			leverSolid = Solid.CreateBox(
-				((GetProject().BauteilNeu.GetSecondaryLayer().GetBarCount() - 1) * barSpacing) + barDiameter,
+				((GetProject().BauteilNeu.GetSecondaryUnit().GetBarCount() - 1) * barSpacing) + barDiameter,
 				barDiameter + 2,
 				barLength + 2);
 			leverSolid.Translate(
@@ -918,7 +918,7 @@ private void BuildGeometry(BackgroundWorker worker)
 		}
 		///
 		var anchorMesh = Mesh.CreateCylinder(
-			GetProject().BauteilNeu.GetSecondaryLayer().GetBarDiameter() / 2,
+			GetProject().BauteilNeu.GetSecondaryUnit().GetBarDiameter() / 2,
 			new Point3D(0, 0, 0),
 			new Point3D(0, 0, barLength),
 			cylinderSlices,
@@ -940,7 +940,7 @@ private void BuildGeometry(BackgroundWorker worker)
 		extraMeshes.Add(anchorMesh);
 
 		Mesh startCap = Mesh.CreateCylinder(
-			GetProject().BauteilNeu.GetSecondaryLayer().GetBarDiameter() / 2,
+			GetProject().BauteilNeu.GetSecondaryUnit().GetBarDiameter() / 2,
 			new Point3D(0, 0, 0),
 			new Point3D(0, 0, 0.2),
 			cylinderSlices,
@@ -952,7 +952,7 @@ private void BuildGeometry(BackgroundWorker worker)
 		extraMeshes.Add(startCap);
 
 		Mesh endCap = Mesh.CreateCylinder(
-			GetProject().BauteilNeu.GetSecondaryLayer().GetBarDiameter() / 2,
+			GetProject().BauteilNeu.GetSecondaryUnit().GetBarDiameter() / 2,
 			new Point3D(0, 0, 0),
 			new Point3D(0, 0, 0.2),
 			cylinderSlices,
@@ -974,136 +974,136 @@ private void BuildGeometry(BackgroundWorker worker)
 
 	/// Seite Links
 	nutSolid = Solid.CreateBox(
-		Math.Max(2, GetProject().BauteilBestand.GetPrimaryLayer().GetLeftCover()),
-		GetProject().BauteilBestand.GetWidth(),
+		Math.Max(2, GetProject().BauteilBestand.GetPrimaryUnit().GetLeftCover()),
+		GetProject().BauteilBestand.GetDepth(),
 		BestandHalfExtents.Z);
 	// This keeps the existing member's X shift and also drops the box by the joint offset.
 	nutSolid.Translate(
-		-BestandHalfExtents.X - GetProject().BauteilNeu.GetOffset(),
+		-BestandHalfExtents.X - GetProject().BauteilNeu.GetRailSpacing(),
 		-BestandHalfExtents.Y,
-		-BestandHalfExtents.Z - GetProject().BauteilNeu.GetJointOffset());
+		-BestandHalfExtents.Z - GetProject().BauteilNeu.GetRailWidth());
 
 	/// Seite Rechts
 	bracketSolid = Solid.CreateBox(
-		Math.Max(2, GetProject().BauteilBestand.GetPrimaryLayer().GetRightCover()),
-		GetProject().BauteilBestand.GetWidth(),
+		Math.Max(2, GetProject().BauteilBestand.GetPrimaryUnit().GetRightCover()),
+		GetProject().BauteilBestand.GetDepth(),
 		BestandHalfExtents.Z);
 	bracketSolid.Translate(
-		BestandHalfExtents.X - GetProject().BauteilBestand.GetPrimaryLayer().GetRightCover() - GetProject().BauteilNeu.GetOffset(),
+		BestandHalfExtents.X - GetProject().BauteilBestand.GetPrimaryUnit().GetRightCover() - GetProject().BauteilNeu.GetRailSpacing(),
 		-BestandHalfExtents.Y,
-		-BestandHalfExtents.Z - GetProject().BauteilNeu.GetJointOffset());
+		-BestandHalfExtents.Z - GetProject().BauteilNeu.GetRailWidth());
 
 	/// Seite Vorne
 	capSolid = Solid.CreateBox(
 		GetProject().BauteilBestand.GetLength(),
-		GetProject().BauteilBestand.GetWidth(),
-		Math.Max(2, GetProject().BauteilBestand.GetPrimaryLayer().GetFrontCover()));
+		GetProject().BauteilBestand.GetDepth(),
+		Math.Max(2, GetProject().BauteilBestand.GetPrimaryUnit().GetFrontCover()));
 	capSolid.Translate(
-		-BestandHalfExtents.X - GetProject().BauteilNeu.GetOffset(),
+		-BestandHalfExtents.X - GetProject().BauteilNeu.GetRailSpacing(),
 		-BestandHalfExtents.Y,
-		-GetProject().BauteilBestand.GetPrimaryLayer().GetFrontCover() - GetProject().BauteilNeu.GetJointOffset());
+		-GetProject().BauteilBestand.GetPrimaryUnit().GetFrontCover() - GetProject().BauteilNeu.GetRailWidth());
 
 	/// Seite Hinten
 	plateSolid = Solid.CreateBox(
 		GetProject().BauteilBestand.GetLength(),
-		GetProject().BauteilBestand.GetWidth(),
-		Math.Max(2, GetProject().BauteilBestand.GetSecondaryLayer().GetBackCover()));
+		GetProject().BauteilBestand.GetDepth(),
+		Math.Max(2, GetProject().BauteilBestand.GetSecondaryUnit().GetBackCover()));
 	plateSolid.Translate(
-		-BestandHalfExtents.X - GetProject().BauteilNeu.GetOffset(),
+		-BestandHalfExtents.X - GetProject().BauteilNeu.GetRailSpacing(),
 		-BestandHalfExtents.Y,
-		-GetProject().BauteilBestand.GetHeight() - GetProject().BauteilNeu.GetJointOffset());
+		-GetProject().BauteilBestand.GetHeight() - GetProject().BauteilNeu.GetRailWidth());
 
 	/// Oben
 	ribSolid = Solid.CreateBox(500, 500, 500);
 	ribSolid.Translate(
-		-BestandHalfExtents.X - GetProject().BauteilNeu.GetOffset(),
+		-BestandHalfExtents.X - GetProject().BauteilNeu.GetRailSpacing(),
 		-BestandHalfExtents.Y,
-		-GetProject().BauteilBestand.GetPrimaryLayer().GetLateralCover() - GetProject().BauteilNeu.GetJointOffset());
+		-GetProject().BauteilBestand.GetPrimaryUnit().GetLateralCover() - GetProject().BauteilNeu.GetRailWidth());
 
 	/// Unten
 	bottomCutSolid = Solid.CreateBox(
-		Math.Max(2, GetProject().BauteilBestand.GetSecondaryLayer().GetLeftCover()),
-		GetProject().BauteilBestand.GetWidth(),
+		Math.Max(2, GetProject().BauteilBestand.GetSecondaryUnit().GetLeftCover()),
+		GetProject().BauteilBestand.GetDepth(),
 		BestandHalfExtents.Z);
 	bottomCutSolid.Translate(
-		-BestandHalfExtents.X - GetProject().BauteilNeu.GetOffset(),
+		-BestandHalfExtents.X - GetProject().BauteilNeu.GetRailSpacing(),
 		-BestandHalfExtents.Y,
-		-GetProject().BauteilBestand.GetHeight() - GetProject().BauteilNeu.GetJointOffset());
+		-GetProject().BauteilBestand.GetHeight() - GetProject().BauteilNeu.GetRailWidth());
 
 	/// Seite Rechts
 	railSolid = Solid.CreateBox(
-		Math.Max(2, GetProject().BauteilBestand.GetSecondaryLayer().GetRightCover()),
-		GetProject().BauteilBestand.GetWidth(),
+		Math.Max(2, GetProject().BauteilBestand.GetSecondaryUnit().GetRightCover()),
+		GetProject().BauteilBestand.GetDepth(),
 		BestandHalfExtents.Z);
 	railSolid.Translate(
-		BestandHalfExtents.X - GetProject().BauteilBestand.GetSecondaryLayer().GetRightCover() - GetProject().BauteilNeu.GetOffset(),
+		BestandHalfExtents.X - GetProject().BauteilBestand.GetSecondaryUnit().GetRightCover() - GetProject().BauteilNeu.GetRailSpacing(),
 		-BestandHalfExtents.Y,
-		-GetProject().BauteilBestand.GetHeight() - GetProject().BauteilNeu.GetJointOffset());
+		-GetProject().BauteilBestand.GetHeight() - GetProject().BauteilNeu.GetRailWidth());
 
 	/// Oben
 	coverSolid = Solid.CreateBox(500, 500, 500);
 	coverSolid.Translate(
-		-BestandHalfExtents.X - GetProject().BauteilNeu.GetOffset(),
+		-BestandHalfExtents.X - GetProject().BauteilNeu.GetRailSpacing(),
 		-BestandHalfExtents.Y,
-		-GetProject().BauteilBestand.GetSecondaryLayer().GetLateralCover() - GetProject().BauteilNeu.GetJointOffset());
+		-GetProject().BauteilBestand.GetSecondaryUnit().GetLateralCover() - GetProject().BauteilNeu.GetRailWidth());
 
 	/// ABSCHNITTE NEU
 	/// ***************************************************************************************
 	/// Seite Links
 	wheelSolid = Solid.CreateBox(
-		Math.Max(2, GetProject().BauteilNeu.GetPrimaryLayer().GetLeftCover()),
+		Math.Max(2, GetProject().BauteilNeu.GetPrimaryUnit().GetLeftCover()),
 		NeuHalfExtents.Y,
 		GetProject().BauteilNeu.GetHeight());
 	wheelSolid.Translate(-NeuHalfExtents.X, -NeuHalfExtents.Y, 0);
 
 	/// Seite Rechts
 	shellSolid = Solid.CreateBox(
-		Math.Max(2, GetProject().BauteilNeu.GetPrimaryLayer().GetRightCover()),
+		Math.Max(2, GetProject().BauteilNeu.GetPrimaryUnit().GetRightCover()),
 		NeuHalfExtents.Y,
 		GetProject().BauteilNeu.GetHeight());
 	shellSolid.Translate(
-		NeuHalfExtents.X - GetProject().BauteilNeu.GetPrimaryLayer().GetRightCover(),
+		NeuHalfExtents.X - GetProject().BauteilNeu.GetPrimaryUnit().GetRightCover(),
 		-NeuHalfExtents.Y,
 		0);
 
 	/// Seite Vorne
 	hingeSolid = Solid.CreateBox(
 		GetProject().BauteilNeu.GetLength(),
-		Math.Max(2, GetProject().BauteilNeu.GetPrimaryLayer().GetFrontCover()),
+		Math.Max(2, GetProject().BauteilNeu.GetPrimaryUnit().GetFrontCover()),
 		GetProject().BauteilNeu.GetHeight());
 	hingeSolid.Translate(-NeuHalfExtents.X, -NeuHalfExtents.Y, 0);
 
 	/// Seite Hinten
 	knobSolid = Solid.CreateBox(
 		GetProject().BauteilNeu.GetLength(),
-		Math.Max(2, GetProject().BauteilNeu.GetSecondaryLayer().GetBackCover()),
+		Math.Max(2, GetProject().BauteilNeu.GetSecondaryUnit().GetBackCover()),
 		GetProject().BauteilNeu.GetHeight());
 	knobSolid.Translate(
 		-NeuHalfExtents.X,
-		NeuHalfExtents.Y - GetProject().BauteilNeu.GetSecondaryLayer().GetBackCover(),
+		NeuHalfExtents.Y - GetProject().BauteilNeu.GetSecondaryUnit().GetBackCover(),
 		0);
 
 	/// Oben
 	springSolid = Solid.CreateBox(
 		GetProject().BauteilNeu.GetLength(),
 		NeuHalfExtents.Y,
-		Math.Max(2, GetProject().BauteilNeu.GetPrimaryLayer().GetEmbedmentDepth()));
-	springSolid.Translate(-NeuHalfExtents.X, -NeuHalfExtents.Y, -GetProject().BauteilNeu.GetPrimaryLayer().GetEmbedmentDepth());
+		Math.Max(2, GetProject().BauteilNeu.GetPrimaryUnit().GetEmbedmentDepth()));
+	springSolid.Translate(-NeuHalfExtents.X, -NeuHalfExtents.Y, -GetProject().BauteilNeu.GetPrimaryUnit().GetEmbedmentDepth());
 
 	/// Unten
 	axleSolid = Solid.CreateBox(
-		Math.Max(2, GetProject().BauteilNeu.GetSecondaryLayer().GetLeftCover()),
+		Math.Max(2, GetProject().BauteilNeu.GetSecondaryUnit().GetLeftCover()),
 		NeuHalfExtents.Y,
 		GetProject().BauteilNeu.GetHeight());
 	axleSolid.Translate(-NeuHalfExtents.X, 0, 0);
 
 	/// Seite Rechts
 	tubeSolid = Solid.CreateBox(
-		Math.Max(2, GetProject().BauteilNeu.GetSecondaryLayer().GetRightCover()),
+		Math.Max(2, GetProject().BauteilNeu.GetSecondaryUnit().GetRightCover()),
 		NeuHalfExtents.Y,
 		GetProject().BauteilNeu.GetHeight());
 	tubeSolid.Translate(
-		NeuHalfExtents.X - GetProject().BauteilNeu.GetSecondaryLayer().GetRightCover(),
+		NeuHalfExtents.X - GetProject().BauteilNeu.GetSecondaryUnit().GetRightCover(),
 		0,
 		0);
 
@@ -1111,37 +1111,37 @@ private void BuildGeometry(BackgroundWorker worker)
 	clampSolid = Solid.CreateBox(
 		GetProject().BauteilNeu.GetLength(),
 		NeuHalfExtents.Y,
-		Math.Max(2, GetProject().BauteilNeu.GetSecondaryLayer().GetEmbedmentDepth()));
+		Math.Max(2, GetProject().BauteilNeu.GetSecondaryUnit().GetEmbedmentDepth()));
 	clampSolid.Translate(
 		-NeuHalfExtents.X,
 		0,
-		-GetProject().BauteilNeu.GetSecondaryLayer().GetEmbedmentDepth());
+		-GetProject().BauteilNeu.GetSecondaryUnit().GetEmbedmentDepth());
 
 	///
 	StartPoint = new Point3D(-BestandHalfExtents.X - frontHeight, 0, 0);
 	EndPoint = new Point3D(BestandHalfExtents.X + ScaleFactor * 1.75, 0, 0);
 
 	/// Kraftoffset nach links
-	if (GetProject().BauteilNeu.GetOffset() < 0)
+	if (GetProject().BauteilNeu.GetRailSpacing() < 0)
 	{
-		EndPoint.X += Math.Abs(GetProject().BauteilNeu.GetOffset());
+		EndPoint.X += Math.Abs(GetProject().BauteilNeu.GetRailSpacing());
 	}
 
-	if (GetProject().BauteilNeu.GetOffset() > 0)
+	if (GetProject().BauteilNeu.GetRailSpacing() > 0)
 	{
-		StartPoint.X -= Math.Abs(GetProject().BauteilNeu.GetOffset());
+		StartPoint.X -= Math.Abs(GetProject().BauteilNeu.GetRailSpacing());
 	}
 
 	// This line carries the shear arrow across the width. It runs from beyond the new member's
 	// front side to beyond the existing member's rear side.
 	LowerPoint = new Point3D(
 		0,
-		-GetProject().BauteilNeu.GetWidth() - (sideHeight * 3.075),
+		-GetProject().BauteilNeu.GetDepth() - (sideHeight * 3.075),
 		0);
 
 	UpperPoint = new Point3D(
 		0,
-		GetProject().BauteilBestand.GetWidth() / 2 + sideWidth,
+		GetProject().BauteilBestand.GetDepth() / 2 + sideWidth,
 		0);
 
 	BottomPoint = new Point3D(

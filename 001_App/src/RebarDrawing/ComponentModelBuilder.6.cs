@@ -19,27 +19,27 @@ namespace RebarDrawing
             labelSize = 13;
             // The grid is lowered by the existing member's depth, so it lies at that member's
             // bottom face rather than at z = 0.
-            GetLayout().Grid.Plane.Origin.Z = -(GetProject().BauteilBestand.Addd3EUen());
-            baseSolid = Solid.CreateBox(GetProject().BauteilBestand.qaihJ2e0e(), GetProject().BauteilBestand.dE3qmTsgG(), GetProject().BauteilBestand.Addd3EUen());
+            GetLayout().Grid.Plane.Origin.Z = -(GetProject().BauteilBestand.GetHeight());
+            baseSolid = Solid.CreateBox(GetProject().BauteilBestand.GetLength(), GetProject().BauteilBestand.GetDepth(), GetProject().BauteilBestand.GetHeight());
             baseSolid.ColorMethod = colorMethodType.byEntity;
             baseSolid.Selectable = false;
             baseSolid.ApplyMaterial(unitText, textureMappingType.Cubic, 0.25, 0.25);
             // The existing member is built with its corner at the origin and then moved. It is
             // centred on X and Y less the new member's shift, and sits entirely below z = 0 with
             // its top face at z = 0.
-            baseSolid.Translate(-BestandHalfExtents.X - GetProject().BauteilNeu.rEg9AOZHL(), -BestandHalfExtents.Y - GetProject().BauteilNeu.cjq(), -GetProject().BauteilBestand.Addd3EUen());
+            baseSolid.Translate(-BestandHalfExtents.X - GetProject().BauteilNeu.GetRailSpacing(), -BestandHalfExtents.Y - GetProject().BauteilNeu.GetRailWidth(), -GetProject().BauteilBestand.GetHeight());
             // Each stage increments stepZero before it reports. There are 13 reports in total,
             // matching labelSize, so the last one reaches 13 of 13. Adding or removing a stage
             // means changing labelSize as well.
             stepZero++;
             UpdateProgress(stepZero, labelSize, stepZero.ToString(), worker, false);
-            widthDim = new LinearDim(devDept.Geometry.Plane.XY, new devDept.Geometry.Point3D(0, 0, 0), new devDept.Geometry.Point3D(GetProject().BauteilBestand.qaihJ2e0e(), 0, 0), new devDept.Geometry.Point3D(GetProject().BauteilBestand.qaihJ2e0e() / 2, -textHeight, 0), 18);
+            widthDim = new LinearDim(devDept.Geometry.Plane.XY, new devDept.Geometry.Point3D(0, 0, 0), new devDept.Geometry.Point3D(GetProject().BauteilBestand.GetLength(), 0, 0), new devDept.Geometry.Point3D(GetProject().BauteilBestand.GetLength() / 2, -textHeight, 0), 18);
             widthDim.Height = textWidth;
             // Dimensions are rotated about the origin, so the rotation has to come before the
             // translation. Rotating 90° about X stands the XY-plane dimension up into the front
             // face.
             widthDim.Rotate(devDept.Geometry.Utility.DegToRad(90), devDept.Geometry.Vector3D.AxisX);
-            widthDim.Translate(-BestandHalfExtents.X - GetProject().BauteilNeu.rEg9AOZHL(), -BestandHalfExtents.Y - GetProject().BauteilNeu.cjq(), -GetProject().BauteilBestand.Addd3EUen());
+            widthDim.Translate(-BestandHalfExtents.X - GetProject().BauteilNeu.GetRailSpacing(), -BestandHalfExtents.Y - GetProject().BauteilNeu.GetRailWidth(), -GetProject().BauteilBestand.GetHeight());
             widthDim.LeftArrowhead = arrowStyle;
             widthDim.RightArrowhead = arrowStyle;
             widthDim.ArrowheadSize = arrowScale;
@@ -48,47 +48,47 @@ namespace RebarDrawing
             widthDim.LineWeightMethod = colorMethodType.byEntity;
             // The dimension text is replaced with the value converted to metric and formatted with
             // the project's length precision. It does not show the raw model length.
-            fontName = Units.UnitConversions.NormalizeToMetric(GetProject().BauteilBestand.qaihJ2e0e(), GetProject().Unit).ToString(GetProject().Unit.PrecisionLength);
+            fontName = Units.UnitConversions.NormalizeToMetric(GetProject().BauteilBestand.GetLength(), GetProject().Unit).ToString(GetProject().Unit.PrecisionLength);
             widthDim.TextOverride = fontName;
-            heightDim = new LinearDim(devDept.Geometry.Plane.YZ, new devDept.Geometry.Point3D(0, 0, 0), new devDept.Geometry.Point3D(0, GetProject().BauteilBestand.dE3qmTsgG(), 0), new devDept.Geometry.Point3D(0, GetProject().BauteilBestand.dE3qmTsgG() / 2, -textHeight), 18);
+            heightDim = new LinearDim(devDept.Geometry.Plane.YZ, new devDept.Geometry.Point3D(0, 0, 0), new devDept.Geometry.Point3D(0, GetProject().BauteilBestand.GetDepth(), 0), new devDept.Geometry.Point3D(0, GetProject().BauteilBestand.GetDepth() / 2, -textHeight), 18);
             heightDim.Height = textWidth;
             // The height dimension is moved to the member's +X side by adding the full width to
             // the shared X offset.
-            heightDim.Translate(-BestandHalfExtents.X - GetProject().BauteilNeu.rEg9AOZHL() + GetProject().BauteilBestand.qaihJ2e0e(), -BestandHalfExtents.Y - GetProject().BauteilNeu.cjq(), -GetProject().BauteilBestand.Addd3EUen());
+            heightDim.Translate(-BestandHalfExtents.X - GetProject().BauteilNeu.GetRailSpacing() + GetProject().BauteilBestand.GetLength(), -BestandHalfExtents.Y - GetProject().BauteilNeu.GetRailWidth(), -GetProject().BauteilBestand.GetHeight());
             heightDim.LeftArrowhead = arrowStyle;
             heightDim.RightArrowhead = arrowStyle;
             heightDim.ArrowheadSize = arrowScale;
             heightDim.ExtLineOffset = 0;
             heightDim.LineWeight = lineWeight;
             heightDim.LineWeightMethod = colorMethodType.byEntity;
-            fontName = Units.UnitConversions.NormalizeToMetric(GetProject().BauteilBestand.dE3qmTsgG(), GetProject().Unit).ToString(GetProject().Unit.PrecisionLength);
+            fontName = Units.UnitConversions.NormalizeToMetric(GetProject().BauteilBestand.GetDepth(), GetProject().Unit).ToString(GetProject().Unit.PrecisionLength);
             heightDim.TextOverride = fontName;
             // This plane places the depth dimension on a vertical plane, so the measurement runs
             // along Z.
             devDept.Geometry.Plane depthPlane = new devDept.Geometry.Plane(new devDept.Geometry.Point3D(0, 80, 0), devDept.Geometry.Vector3D.AxisZ, new devDept.Geometry.Vector3D(-1, 0, 0));
-            depthDim = new LinearDim(depthPlane, new devDept.Geometry.Point3D(0, 0, 0), new devDept.Geometry.Point3D(0, 0, GetProject().BauteilBestand.Addd3EUen()), new devDept.Geometry.Point3D(textHeight, 0, GetProject().BauteilBestand.Addd3EUen() / 2), 18);
+            depthDim = new LinearDim(depthPlane, new devDept.Geometry.Point3D(0, 0, 0), new devDept.Geometry.Point3D(0, 0, GetProject().BauteilBestand.GetHeight()), new devDept.Geometry.Point3D(textHeight, 0, GetProject().BauteilBestand.GetHeight() / 2), 18);
             depthDim.Height = textWidth;
             // Unlike the other two dimensions, Y here uses +BestandHalfExtents.Y, which puts this
             // dimension on the member's far face.
-            depthDim.Translate(-BestandHalfExtents.X - GetProject().BauteilNeu.rEg9AOZHL() + GetProject().BauteilBestand.qaihJ2e0e(), BestandHalfExtents.Y - GetProject().BauteilNeu.cjq(), -GetProject().BauteilBestand.Addd3EUen());
+            depthDim.Translate(-BestandHalfExtents.X - GetProject().BauteilNeu.GetRailSpacing() + GetProject().BauteilBestand.GetLength(), BestandHalfExtents.Y - GetProject().BauteilNeu.GetRailWidth(), -GetProject().BauteilBestand.GetHeight());
             depthDim.LeftArrowhead = arrowStyle;
             depthDim.RightArrowhead = arrowStyle;
             depthDim.ArrowheadSize = arrowScale;
             depthDim.ExtLineOffset = 0;
             depthDim.LineWeight = lineWeight;
             depthDim.LineWeightMethod = colorMethodType.byEntity;
-            fontName = Units.UnitConversions.NormalizeToMetric(GetProject().BauteilBestand.Addd3EUen(), GetProject().Unit).ToString(GetProject().Unit.PrecisionLength);
+            fontName = Units.UnitConversions.NormalizeToMetric(GetProject().BauteilBestand.GetHeight(), GetProject().Unit).ToString(GetProject().Unit.PrecisionLength);
             depthDim.TextOverride = fontName;
             stepZero++;
             UpdateProgress(stepZero, labelSize, stepZero.ToString(), worker, false);
             originPoint = new devDept.Geometry.Point3D(0, 0, 0);
-            startPoint = new devDept.Geometry.Point3D(GetProject().BauteilNeu.qaihJ2e0e(), 0, 0);
-            endPoint = new devDept.Geometry.Point3D(GetProject().BauteilNeu.qaihJ2e0e(), GetProject().BauteilNeu.dE3qmTsgG(), 0);
-            centerPoint = new devDept.Geometry.Point3D(0, GetProject().BauteilNeu.dE3qmTsgG(), 0);
-            anchorPoint = new devDept.Geometry.Point3D(0, 0, GetProject().BauteilNeu.Addd3EUen());
-            targetPoint = new devDept.Geometry.Point3D(GetProject().BauteilNeu.qaihJ2e0e(), 0, GetProject().BauteilNeu.Addd3EUen());
-            offsetPoint = new devDept.Geometry.Point3D(GetProject().BauteilNeu.qaihJ2e0e(), GetProject().BauteilNeu.dE3qmTsgG(), GetProject().BauteilNeu.Addd3EUen());
-            cornerPoint = new devDept.Geometry.Point3D(0, GetProject().BauteilNeu.dE3qmTsgG(), GetProject().BauteilNeu.Addd3EUen());
+            startPoint = new devDept.Geometry.Point3D(GetProject().BauteilNeu.GetLength(), 0, 0);
+            endPoint = new devDept.Geometry.Point3D(GetProject().BauteilNeu.GetLength(), GetProject().BauteilNeu.GetDepth(), 0);
+            centerPoint = new devDept.Geometry.Point3D(0, GetProject().BauteilNeu.GetDepth(), 0);
+            anchorPoint = new devDept.Geometry.Point3D(0, 0, GetProject().BauteilNeu.GetHeight());
+            targetPoint = new devDept.Geometry.Point3D(GetProject().BauteilNeu.GetLength(), 0, GetProject().BauteilNeu.GetHeight());
+            offsetPoint = new devDept.Geometry.Point3D(GetProject().BauteilNeu.GetLength(), GetProject().BauteilNeu.GetDepth(), GetProject().BauteilNeu.GetHeight());
+            cornerPoint = new devDept.Geometry.Point3D(0, GetProject().BauteilNeu.GetDepth(), GetProject().BauteilNeu.GetHeight());
             frontPoints = new List<devDept.Geometry.Point3D>();
             topPoints = new List<devDept.Geometry.Point3D>();
             sidePoints = new List<devDept.Geometry.Point3D>();
@@ -250,28 +250,28 @@ namespace RebarDrawing
             UpdateProgress(stepZero, labelSize, stepZero.ToString(), worker, false);
             // This dimension is placed on the far face of the new member and at its top height,
             // which keeps it clear of the dimensions on the existing member below.
-            spacingDim = new LinearDim(devDept.Geometry.Plane.XY, new devDept.Geometry.Point3D(0, 0, 0), new devDept.Geometry.Point3D(GetProject().BauteilNeu.qaihJ2e0e(), 0, 0), new devDept.Geometry.Point3D(GetProject().BauteilNeu.qaihJ2e0e() / 2, textHeight, 0), 18);
+            spacingDim = new LinearDim(devDept.Geometry.Plane.XY, new devDept.Geometry.Point3D(0, 0, 0), new devDept.Geometry.Point3D(GetProject().BauteilNeu.GetLength(), 0, 0), new devDept.Geometry.Point3D(GetProject().BauteilNeu.GetLength() / 2, textHeight, 0), 18);
             spacingDim.Height = textWidth;
             spacingDim.Rotate(devDept.Geometry.Utility.DegToRad(90), devDept.Geometry.Vector3D.AxisX);
-            spacingDim.Translate(-NeuHalfExtents.X, NeuHalfExtents.Y, GetProject().BauteilNeu.Addd3EUen());
+            spacingDim.Translate(-NeuHalfExtents.X, NeuHalfExtents.Y, GetProject().BauteilNeu.GetHeight());
             spacingDim.LeftArrowhead = arrowStyle;
             spacingDim.RightArrowhead = arrowStyle;
             spacingDim.ArrowheadSize = arrowScale;
             spacingDim.ExtLineOffset = 0;
             spacingDim.LineWeight = lineWeight;
             spacingDim.LineWeightMethod = colorMethodType.byEntity;
-            fontName = Units.UnitConversions.NormalizeToMetric(GetProject().BauteilNeu.qaihJ2e0e(), GetProject().Unit).ToString(GetProject().Unit.PrecisionLength);
+            fontName = Units.UnitConversions.NormalizeToMetric(GetProject().BauteilNeu.GetLength(), GetProject().Unit).ToString(GetProject().Unit.PrecisionLength);
             spacingDim.TextOverride = fontName;
-            angleDim = new LinearDim(devDept.Geometry.Plane.YZ, new devDept.Geometry.Point3D(0, 0, 0), new devDept.Geometry.Point3D(0, GetProject().BauteilNeu.dE3qmTsgG(), 0), new devDept.Geometry.Point3D(0, GetProject().BauteilNeu.dE3qmTsgG() / 2, textHeight), 18);
+            angleDim = new LinearDim(devDept.Geometry.Plane.YZ, new devDept.Geometry.Point3D(0, 0, 0), new devDept.Geometry.Point3D(0, GetProject().BauteilNeu.GetDepth(), 0), new devDept.Geometry.Point3D(0, GetProject().BauteilNeu.GetDepth() / 2, textHeight), 18);
             angleDim.Height = textWidth;
-            angleDim.Translate(-NeuHalfExtents.X, -NeuHalfExtents.Y, GetProject().BauteilNeu.Addd3EUen());
+            angleDim.Translate(-NeuHalfExtents.X, -NeuHalfExtents.Y, GetProject().BauteilNeu.GetHeight());
             angleDim.LeftArrowhead = arrowStyle;
             angleDim.RightArrowhead = arrowStyle;
             angleDim.ArrowheadSize = arrowScale;
             angleDim.ExtLineOffset = 0;
             angleDim.LineWeight = lineWeight;
             angleDim.LineWeightMethod = colorMethodType.byEntity;
-            fontName = Units.UnitConversions.NormalizeToMetric(GetProject().BauteilNeu.dE3qmTsgG(), GetProject().Unit).ToString(GetProject().Unit.PrecisionLength);
+            fontName = Units.UnitConversions.NormalizeToMetric(GetProject().BauteilNeu.GetDepth(), GetProject().Unit).ToString(GetProject().Unit.PrecisionLength);
             angleDim.TextOverride = fontName;
             stepZero++;
             UpdateProgress(stepZero, labelSize, stepZero.ToString(), worker, false);
@@ -281,16 +281,16 @@ namespace RebarDrawing
             // Single bars and both mesh kinds read diameter and spacing from different getters.
             // Any other layout kind throws, which also means barDiameter and barSpacing are always
             // assigned before the loop reads them.
-            switch (GetProject().BauteilBestand.cjp().cjj())
+            switch (GetProject().BauteilBestand.GetPrimaryUnit().GetMode())
             {
                 case BarLayouts.LayoutKind.Bars:
-                    barDiameter = GetProject().BauteilBestand.cjp().rEg9AOZHL();
-                    barSpacing = GetProject().BauteilBestand.cjp().ikJsOgk1Z();
+                    barDiameter = GetProject().BauteilBestand.GetPrimaryUnit().GetBaseValue();
+                    barSpacing = GetProject().BauteilBestand.GetPrimaryUnit().GetRate();
                     break;
                 case BarLayouts.LayoutKind.Mesh:
                 case BarLayouts.LayoutKind.MeshDouble:
-                    barDiameter = GetProject().BauteilBestand.cjp().ScN3M8ogn();
-                    barSpacing = GetProject().BauteilBestand.cjp().ahxGJMb0P();
+                    barDiameter = GetProject().BauteilBestand.GetPrimaryUnit().GetAlternateValue();
+                    barSpacing = GetProject().BauteilBestand.GetPrimaryUnit().GetAlternateRate();
                     break;
                 default:
                     throw new ArgumentOutOfRangeException(ThemePalette.ThemeColors.StoredText + Resources2.StringTable.DecodeString(1010704));
@@ -303,15 +303,15 @@ namespace RebarDrawing
             double barBendRadius = GetBarBendRadius(barDiameter);
             // This length is 0.5 shorter than the member depth. With the 0.25 start offset on Z,
             // each bar stops 0.25 short of both end faces.
-            double barLength = GetProject().BauteilBestand.Addd3EUen() - 0.5;
+            double barLength = GetProject().BauteilBestand.GetHeight() - 0.5;
             int bottomBarIndex;
-            for (bottomBarIndex = 0; bottomBarIndex < GetProject().BauteilBestand.cjp().w41bUsbYO(); bottomBarIndex++)
+            for (bottomBarIndex = 0; bottomBarIndex < GetProject().BauteilBestand.GetPrimaryUnit().GetPriority(); bottomBarIndex++)
             {
                 // X steps by barSpacing from the side cover plus half a diameter, so bar 0 sits
                 // flush against the cover line. Y sits one cover plus half a diameter in from the
                 // face. The small .1 and .01 offsets keep the bar surface just off the cover boxes
                 // drawn further down. Z starts 0.25 above the member's bottom face.
-                blockOrigin = new devDept.Geometry.Point3D(-BestandHalfExtents.X - GetProject().BauteilNeu.rEg9AOZHL() + GetProject().BauteilBestand.cjp().Fb3LCr3q4() + barDiameter / 2 + .1 + bottomBarIndex * barSpacing, -BestandHalfExtents.Y - GetProject().BauteilNeu.cjq() + GetProject().BauteilBestand.cjp().AtfQo9UaZ() + barDiameter / 2 + .01, -GetProject().BauteilBestand.Addd3EUen() + .25);
+                blockOrigin = new devDept.Geometry.Point3D(-BestandHalfExtents.X - GetProject().BauteilNeu.GetRailSpacing() + GetProject().BauteilBestand.GetPrimaryUnit().GetOffset() + barDiameter / 2 + .1 + bottomBarIndex * barSpacing, -BestandHalfExtents.Y - GetProject().BauteilNeu.GetRailWidth() + GetProject().BauteilBestand.GetPrimaryUnit().GetWeight() + barDiameter / 2 + .01, -GetProject().BauteilBestand.GetHeight() + .25);
                 // This is the far end of the bar. The top cap is positioned from it, so it must be
                 // recomputed from blockOrigin on every pass.
                 blockScale = new devDept.Geometry.Point3D(blockOrigin.X, blockOrigin.Y, blockOrigin.Z + barLength);
@@ -324,7 +324,7 @@ namespace RebarDrawing
                     // and the thickness and length add 1 of margin on each side. For example, 4
                     // bars at spacing 15 with diameter 2 give 3 * 15 + 2 = 47, by 4, by barLength
                     // + 2.
-                    flangeSolid = Solid.CreateBox((GetProject().BauteilBestand.cjp().w41bUsbYO() - 1) * barSpacing + barDiameter, barDiameter + 2, barLength + 2);
+                    flangeSolid = Solid.CreateBox((GetProject().BauteilBestand.GetPrimaryUnit().GetPriority() - 1) * barSpacing + barDiameter, barDiameter + 2, barLength + 2);
                     // The box is shifted by half a diameter plus the 1 margin, so that it wraps
                     // bar 0's outer edge rather than its centre.
                     flangeSolid.Translate(blockOrigin.X - (barDiameter / 2) - 1, blockOrigin.Y - barDiameter / 2 - 1, blockOrigin.Z - 1);
@@ -362,13 +362,13 @@ namespace RebarDrawing
 
             // Only mesh layouts get the layer bars that run across the member. A layout of single
             // bars skips this block.
-            if (GetProject().BauteilBestand.cjp().cjj() == BarLayouts.LayoutKind.Mesh || GetProject().BauteilBestand.cjp().cjj() == BarLayouts.LayoutKind.MeshDouble)
+            if (GetProject().BauteilBestand.GetPrimaryUnit().GetMode() == BarLayouts.LayoutKind.Mesh || GetProject().BauteilBestand.GetPrimaryUnit().GetMode() == BarLayouts.LayoutKind.MeshDouble)
             {
                 // barDiameter is overwritten with the cross-bar diameter. Code after this block
                 // that needs the main diameter has to read it again, as the next switch does.
-                barDiameter = GetProject().BauteilBestand.cjp().vjNIJ7kUr();
-                layerSpacing = GetProject().BauteilBestand.cjp().dHyBV4nyU();
-                double availableHeight = GetProject().BauteilBestand.Addd3EUen() - GetProject().MindestBetonDeckung - barDiameter;
+                barDiameter = GetProject().BauteilBestand.GetPrimaryUnit().GetMaxValue();
+                layerSpacing = GetProject().BauteilBestand.GetPrimaryUnit().GetDelay();
+                double availableHeight = GetProject().BauteilBestand.GetHeight() - GetProject().MindestBetonDeckung - barDiameter;
                 // Math.Floor counts only whole spacings that fit into the height left after cover
                 // and one bar diameter. The loop below runs from 0 to layerCount inclusive, so it
                 // draws layerCount + 1 bars. For example, a depth of 60, cover 3, diameter 1 and
@@ -381,7 +381,7 @@ namespace RebarDrawing
                 double layerOffset = (availableHeight - layerCount * layerSpacing) / 2;
                 // Cross bars run across the member's width, less cover at both ends. For example,
                 // a width 40 with cover 3 gives bars of length 34.
-                barLength = GetProject().BauteilBestand.qaihJ2e0e() - 2 * GetProject().MindestBetonDeckung;
+                barLength = GetProject().BauteilBestand.GetLength() - 2 * GetProject().MindestBetonDeckung;
 
                 // The bound is <= rather than <, so the first and the last layer both get a bar.
                 // Zero whole spacings still draws one bar.
@@ -389,7 +389,7 @@ namespace RebarDrawing
                 {
                     // Z is measured up from the member's bottom face: cover, then the centring
                     // offset, then one spacing per layer.
-                    devDept.Geometry.Point3D layerOrigin = new devDept.Geometry.Point3D((-BestandHalfExtents.X - GetProject().BauteilNeu.rEg9AOZHL()) + GetProject().MindestBetonDeckung, -BestandHalfExtents.Y + GetProject().BauteilBestand.cjp().AtfQo9UaZ() + GetProject().BauteilBestand.cjp().vjNIJ7kUr() + barDiameter / 2, layerIndex * layerSpacing - GetProject().BauteilBestand.Addd3EUen() + GetProject().MindestBetonDeckung + layerOffset);
+                    devDept.Geometry.Point3D layerOrigin = new devDept.Geometry.Point3D((-BestandHalfExtents.X - GetProject().BauteilNeu.GetRailSpacing()) + GetProject().MindestBetonDeckung, -BestandHalfExtents.Y + GetProject().BauteilBestand.GetPrimaryUnit().GetWeight() + GetProject().BauteilBestand.GetPrimaryUnit().GetMaxValue() + barDiameter / 2, layerIndex * layerSpacing - GetProject().BauteilBestand.GetHeight() + GetProject().MindestBetonDeckung + layerOffset);
                     var layerBar = Mesh.CreateCylinder(barDiameter / 2, new devDept.Geometry.Point3D(0, 0, 0), new devDept.Geometry.Point3D(0, 0, barLength), cylinderSlices, Mesh.natureType.Smooth);
                     layerBar.Selectable = true;
                     layerBar.GroupIndex = GetScene().dHApDFRNc();
@@ -411,16 +411,16 @@ namespace RebarDrawing
             // This repeats the same layout selection for the second layer of the existing member,
             // with its own error text. The diameter and spacing from the mesh block above are
             // replaced here.
-            switch (GetProject().BauteilBestand.VFLJFCqR6().cjj())
+            switch (GetProject().BauteilBestand.GetSecondaryUnit().GetMode())
             {
                 case BarLayouts.LayoutKind.Bars:
-                    barDiameter = GetProject().BauteilBestand.VFLJFCqR6().rEg9AOZHL();
-                    barSpacing = GetProject().BauteilBestand.VFLJFCqR6().ikJsOgk1Z();
+                    barDiameter = GetProject().BauteilBestand.GetSecondaryUnit().GetBaseValue();
+                    barSpacing = GetProject().BauteilBestand.GetSecondaryUnit().GetRate();
                     break;
                 case BarLayouts.LayoutKind.Mesh:
                 case BarLayouts.LayoutKind.MeshDouble:
-                    barDiameter = GetProject().BauteilBestand.VFLJFCqR6().ScN3M8ogn();
-                    barSpacing = GetProject().BauteilBestand.VFLJFCqR6().ahxGJMb0P();
+                    barDiameter = GetProject().BauteilBestand.GetSecondaryUnit().GetAlternateValue();
+                    barSpacing = GetProject().BauteilBestand.GetSecondaryUnit().GetAlternateRate();
                     break;
                 default:
                     throw new ArgumentOutOfRangeException(ThemePalette.ThemeColors.StoredText + Resources2.StringTable.DecodeString(1010804));
@@ -428,17 +428,17 @@ namespace RebarDrawing
 
             barTextureScale = GetBarTextureScale(barDiameter);
             barBendRadius = GetBarBendRadius(barDiameter);
-            barLength = GetProject().BauteilBestand.Addd3EUen() - 0.5;
+            barLength = GetProject().BauteilBestand.GetHeight() - 0.5;
             int topBarIndex;
-            for (topBarIndex = 0; topBarIndex < GetProject().BauteilBestand.VFLJFCqR6().w41bUsbYO(); topBarIndex++)
+            for (topBarIndex = 0; topBarIndex < GetProject().BauteilBestand.GetSecondaryUnit().GetPriority(); topBarIndex++)
             {
                 // Y is measured down from the member's far face: half a diameter, the layer's
                 // cover and a further 0.5, so this row mirrors the first one on the opposite side.
-                blockOrigin = new devDept.Geometry.Point3D(-BestandHalfExtents.X - GetProject().BauteilNeu.rEg9AOZHL() + GetProject().BauteilBestand.VFLJFCqR6().Fb3LCr3q4() + barDiameter / 2 + .1 + topBarIndex * barSpacing, -BestandHalfExtents.Y - GetProject().BauteilNeu.cjq() + GetProject().BauteilBestand.dE3qmTsgG() - barDiameter / 2 - GetProject().BauteilBestand.VFLJFCqR6().FsjheWbA6y() - .5, -GetProject().BauteilBestand.Addd3EUen() + .25);
+                blockOrigin = new devDept.Geometry.Point3D(-BestandHalfExtents.X - GetProject().BauteilNeu.GetRailSpacing() + GetProject().BauteilBestand.GetSecondaryUnit().GetOffset() + barDiameter / 2 + .1 + topBarIndex * barSpacing, -BestandHalfExtents.Y - GetProject().BauteilNeu.GetRailWidth() + GetProject().BauteilBestand.GetDepth() - barDiameter / 2 - GetProject().BauteilBestand.GetSecondaryUnit().GetTolerance() - .5, -GetProject().BauteilBestand.GetHeight() + .25);
                 blockScale = new devDept.Geometry.Point3D(blockOrigin.X, blockOrigin.Y, blockOrigin.Z + barLength);
                 if (topBarIndex == 0)
                 {
-                    boltSolid = Solid.CreateBox((GetProject().BauteilBestand.VFLJFCqR6().w41bUsbYO() - 1) * barSpacing + barDiameter, barDiameter + 2, barLength + 2);
+                    boltSolid = Solid.CreateBox((GetProject().BauteilBestand.GetSecondaryUnit().GetPriority() - 1) * barSpacing + barDiameter, barDiameter + 2, barLength + 2);
                     boltSolid.Translate(blockOrigin.X - (barDiameter / 2) - 1, blockOrigin.Y - barDiameter / 2 - 1, blockOrigin.Z - 1);
                 }
 
@@ -467,20 +467,20 @@ namespace RebarDrawing
                 topMeshes.Add(topCap);
             }
 
-            if (GetProject().BauteilBestand.VFLJFCqR6().cjj() == BarLayouts.LayoutKind.Mesh || GetProject().BauteilBestand.VFLJFCqR6().cjj() == BarLayouts.LayoutKind.MeshDouble)
+            if (GetProject().BauteilBestand.GetSecondaryUnit().GetMode() == BarLayouts.LayoutKind.Mesh || GetProject().BauteilBestand.GetSecondaryUnit().GetMode() == BarLayouts.LayoutKind.MeshDouble)
             {
-                barDiameter = GetProject().BauteilBestand.VFLJFCqR6().vjNIJ7kUr();
-                layerSpacing = GetProject().BauteilBestand.VFLJFCqR6().dHyBV4nyU();
-                double availableHeight = GetProject().BauteilBestand.Addd3EUen() - GetProject().MindestBetonDeckung - barDiameter;
+                barDiameter = GetProject().BauteilBestand.GetSecondaryUnit().GetMaxValue();
+                layerSpacing = GetProject().BauteilBestand.GetSecondaryUnit().GetDelay();
+                double availableHeight = GetProject().BauteilBestand.GetHeight() - GetProject().MindestBetonDeckung - barDiameter;
                 int layerCount = Units.UnitConversions.ToInt32(Math.Floor(availableHeight / layerSpacing));
                 double layerOffset = (availableHeight - layerCount * layerSpacing) / 2;
-                barLength = GetProject().BauteilBestand.qaihJ2e0e() - 2 * GetProject().MindestBetonDeckung;
+                barLength = GetProject().BauteilBestand.GetLength() - 2 * GetProject().MindestBetonDeckung;
 
                 for (int layerIndex = 0; layerIndex <= layerCount; layerIndex++)
                 {
                     // Y for the cross bars is offset from the far face by half the cross-bar
                     // diameter, the cover, and the diameter returned by ScN3M8ogn.
-                    devDept.Geometry.Point3D layerOrigin = new devDept.Geometry.Point3D((-BestandHalfExtents.X - GetProject().BauteilNeu.rEg9AOZHL()) + GetProject().MindestBetonDeckung, -BestandHalfExtents.Y + GetProject().BauteilBestand.dE3qmTsgG() - barDiameter / 2 - GetProject().BauteilBestand.VFLJFCqR6().FsjheWbA6y() - GetProject().BauteilBestand.VFLJFCqR6().ScN3M8ogn(), layerIndex * layerSpacing - GetProject().BauteilBestand.Addd3EUen() + GetProject().MindestBetonDeckung + layerOffset);
+                    devDept.Geometry.Point3D layerOrigin = new devDept.Geometry.Point3D((-BestandHalfExtents.X - GetProject().BauteilNeu.GetRailSpacing()) + GetProject().MindestBetonDeckung, -BestandHalfExtents.Y + GetProject().BauteilBestand.GetDepth() - barDiameter / 2 - GetProject().BauteilBestand.GetSecondaryUnit().GetTolerance() - GetProject().BauteilBestand.GetSecondaryUnit().GetAlternateValue(), layerIndex * layerSpacing - GetProject().BauteilBestand.GetHeight() + GetProject().MindestBetonDeckung + layerOffset);
                     var layerBar = Mesh.CreateCylinder(barDiameter / 2, new devDept.Geometry.Point3D(0, 0, 0), new devDept.Geometry.Point3D(0, 0, barLength), cylinderSlices, Mesh.natureType.Smooth);
                     layerBar.Selectable = true;
                     layerBar.GroupIndex = GetScene().tIx3w9DVn();
@@ -498,29 +498,29 @@ namespace RebarDrawing
             UpdateProgress(stepZero, labelSize, stepZero.ToString(), worker, false);
             // The texture scale and bend radius are worked out from this layer's own diameter,
             // just as for each layer of the existing member.
-            barTextureScale = GetBarTextureScale(GetProject().BauteilNeu.cjp().rEg9AOZHL());
-            barBendRadius = GetBarBendRadius(GetProject().BauteilNeu.cjp().rEg9AOZHL());
+            barTextureScale = GetBarTextureScale(GetProject().BauteilNeu.GetPrimaryUnit().GetBaseValue());
+            barBendRadius = GetBarBendRadius(GetProject().BauteilNeu.GetPrimaryUnit().GetBaseValue());
             // Bars of the new member are extended by the value returned by cji, minus 10. For
             // example, a depth of 30 and cji of 20 give a length of 40.
-            barLength = GetProject().BauteilNeu.Addd3EUen() + GetProject().BauteilNeu.cjp().cji() - 10;
-            barDiameter = GetProject().BauteilNeu.cjp().rEg9AOZHL();
-            barSpacing = GetProject().BauteilNeu.cjp().ikJsOgk1Z();
+            barLength = GetProject().BauteilNeu.GetHeight() + GetProject().BauteilNeu.GetPrimaryUnit().GetGain() - 10;
+            barDiameter = GetProject().BauteilNeu.GetPrimaryUnit().GetBaseValue();
+            barSpacing = GetProject().BauteilNeu.GetPrimaryUnit().GetRate();
             int newBottomBarIndex;
-            for (newBottomBarIndex = 0; newBottomBarIndex < GetProject().BauteilNeu.cjp().w41bUsbYO(); newBottomBarIndex++)
+            for (newBottomBarIndex = 0; newBottomBarIndex < GetProject().BauteilNeu.GetPrimaryUnit().GetPriority(); newBottomBarIndex++)
             {
                 // Z starts cji below z = 0, minus 0.1. In the example above, the bar runs from
                 // -20.1 to 19.9, so it reaches down past the member's base.
-                blockOrigin = new devDept.Geometry.Point3D(-NeuHalfExtents.X + GetProject().BauteilNeu.cjp().Fb3LCr3q4() + GetProject().BauteilNeu.cjp().rEg9AOZHL() / 2 + .1 + newBottomBarIndex * GetProject().BauteilNeu.cjp().ikJsOgk1Z(), -NeuHalfExtents.Y + GetProject().BauteilNeu.cjp().AtfQo9UaZ() + GetProject().BauteilNeu.cjp().rEg9AOZHL() / 2 + .01, -GetProject().BauteilNeu.cjp().cji() - .1);
+                blockOrigin = new devDept.Geometry.Point3D(-NeuHalfExtents.X + GetProject().BauteilNeu.GetPrimaryUnit().GetOffset() + GetProject().BauteilNeu.GetPrimaryUnit().GetBaseValue() / 2 + .1 + newBottomBarIndex * GetProject().BauteilNeu.GetPrimaryUnit().GetRate(), -NeuHalfExtents.Y + GetProject().BauteilNeu.GetPrimaryUnit().GetWeight() + GetProject().BauteilNeu.GetPrimaryUnit().GetBaseValue() / 2 + .01, -GetProject().BauteilNeu.GetPrimaryUnit().GetGain() - .1);
                 blockScale = new devDept.Geometry.Point3D(blockOrigin.X, blockOrigin.Y, blockOrigin.Z + barLength);
                 if (newBottomBarIndex == 0)
                 {
                     // This is the same row-outline box as for the existing member, but sized with
                     // the new member's bottom-layer count, spacing and diameter.
-                    frameSolid = Solid.CreateBox((GetProject().BauteilNeu.cjp().w41bUsbYO() - 1) * barSpacing + barDiameter, barDiameter + 2, barLength + 2);
+                    frameSolid = Solid.CreateBox((GetProject().BauteilNeu.GetPrimaryUnit().GetPriority() - 1) * barSpacing + barDiameter, barDiameter + 2, barLength + 2);
                     frameSolid.Translate(blockOrigin.X - (barDiameter / 2) - 1, blockOrigin.Y - barDiameter / 2 - 1, blockOrigin.Z - 1);
                 }
 
-                var barMesh = Mesh.CreateCylinder(GetProject().BauteilNeu.cjp().rEg9AOZHL() / 2, new devDept.Geometry.Point3D(0, 0, 0), new devDept.Geometry.Point3D(0, 0, barLength), cylinderSlices, Mesh.natureType.Smooth);
+                var barMesh = Mesh.CreateCylinder(GetProject().BauteilNeu.GetPrimaryUnit().GetBaseValue() / 2, new devDept.Geometry.Point3D(0, 0, 0), new devDept.Geometry.Point3D(0, 0, barLength), cylinderSlices, Mesh.natureType.Smooth);
                 barMesh.Selectable = true;
                 barMesh.GroupIndex = GetScene().oSjhm9ZvRO();
                 barMesh.ColorMethod = colorMethodType.byEntity;
@@ -529,13 +529,13 @@ namespace RebarDrawing
                 barMesh.ApplyTextureMapping(textureMappingType.Spherical, barTextureScale, barBendRadius);
                 barMesh.Translate(blockOrigin.X, blockOrigin.Y, blockOrigin.Z);
                 sideMeshes.Add(barMesh);
-                var bottomCap = Mesh.CreateCylinder(GetProject().BauteilNeu.cjp().rEg9AOZHL() / 2, new devDept.Geometry.Point3D(0, 0, 0), new devDept.Geometry.Point3D(0, 0, 0.2), cylinderSlices, Mesh.natureType.Smooth);
+                var bottomCap = Mesh.CreateCylinder(GetProject().BauteilNeu.GetPrimaryUnit().GetBaseValue() / 2, new devDept.Geometry.Point3D(0, 0, 0), new devDept.Geometry.Point3D(0, 0, 0.2), cylinderSlices, Mesh.natureType.Smooth);
                 bottomCap.Selectable = false;
                 bottomCap.ColorMethod = colorMethodType.byEntity;
                 bottomCap.Color = Color.FromArgb(63, 100, 134);
                 bottomCap.Translate(blockOrigin.X, blockOrigin.Y, blockOrigin.Z - 0.1);
                 sideMeshes.Add(bottomCap);
-                var topCap = Mesh.CreateCylinder(GetProject().BauteilNeu.cjp().rEg9AOZHL() / 2, new devDept.Geometry.Point3D(0, 0, 0), new devDept.Geometry.Point3D(0, 0, 0.2), cylinderSlices, Mesh.natureType.Smooth);
+                var topCap = Mesh.CreateCylinder(GetProject().BauteilNeu.GetPrimaryUnit().GetBaseValue() / 2, new devDept.Geometry.Point3D(0, 0, 0), new devDept.Geometry.Point3D(0, 0, 0.2), cylinderSlices, Mesh.natureType.Smooth);
                 topCap.Selectable = false;
                 topCap.ColorMethod = colorMethodType.byEntity;
                 topCap.Color = Color.FromArgb(63, 100, 134);
@@ -545,25 +545,25 @@ namespace RebarDrawing
 
             stepZero++;
             UpdateProgress(stepZero, labelSize, stepZero.ToString(), worker, false);
-            barTextureScale = GetBarTextureScale(GetProject().BauteilNeu.VFLJFCqR6().rEg9AOZHL());
-            barBendRadius = GetBarBendRadius(GetProject().BauteilNeu.VFLJFCqR6().rEg9AOZHL());
-            barLength = GetProject().BauteilNeu.Addd3EUen() + GetProject().BauteilNeu.VFLJFCqR6().cji() - 10;
-            barDiameter = GetProject().BauteilNeu.VFLJFCqR6().rEg9AOZHL();
-            barSpacing = GetProject().BauteilNeu.VFLJFCqR6().ikJsOgk1Z();
+            barTextureScale = GetBarTextureScale(GetProject().BauteilNeu.GetSecondaryUnit().GetBaseValue());
+            barBendRadius = GetBarBendRadius(GetProject().BauteilNeu.GetSecondaryUnit().GetBaseValue());
+            barLength = GetProject().BauteilNeu.GetHeight() + GetProject().BauteilNeu.GetSecondaryUnit().GetGain() - 10;
+            barDiameter = GetProject().BauteilNeu.GetSecondaryUnit().GetBaseValue();
+            barSpacing = GetProject().BauteilNeu.GetSecondaryUnit().GetRate();
             int newTopBarIndex;
-            for (newTopBarIndex = 0; newTopBarIndex < GetProject().BauteilNeu.VFLJFCqR6().w41bUsbYO(); newTopBarIndex++)
+            for (newTopBarIndex = 0; newTopBarIndex < GetProject().BauteilNeu.GetSecondaryUnit().GetPriority(); newTopBarIndex++)
             {
                 // Y is mirrored from the new member's far face, using that layer's cover and half
                 // its diameter plus 0.1.
-                blockOrigin = new devDept.Geometry.Point3D(-NeuHalfExtents.X + GetProject().BauteilNeu.VFLJFCqR6().Fb3LCr3q4() + GetProject().BauteilNeu.VFLJFCqR6().rEg9AOZHL() / 2 + .1 + newTopBarIndex * GetProject().BauteilNeu.VFLJFCqR6().ikJsOgk1Z(), -NeuHalfExtents.Y + GetProject().BauteilNeu.dE3qmTsgG() - GetProject().BauteilNeu.VFLJFCqR6().FsjheWbA6y() - GetProject().BauteilNeu.VFLJFCqR6().rEg9AOZHL() / 2 - .1, -GetProject().BauteilNeu.VFLJFCqR6().cji() - .1);
+                blockOrigin = new devDept.Geometry.Point3D(-NeuHalfExtents.X + GetProject().BauteilNeu.GetSecondaryUnit().GetOffset() + GetProject().BauteilNeu.GetSecondaryUnit().GetBaseValue() / 2 + .1 + newTopBarIndex * GetProject().BauteilNeu.GetSecondaryUnit().GetRate(), -NeuHalfExtents.Y + GetProject().BauteilNeu.GetDepth() - GetProject().BauteilNeu.GetSecondaryUnit().GetTolerance() - GetProject().BauteilNeu.GetSecondaryUnit().GetBaseValue() / 2 - .1, -GetProject().BauteilNeu.GetSecondaryUnit().GetGain() - .1);
                 blockScale = new devDept.Geometry.Point3D(blockOrigin.X, blockOrigin.Y, blockOrigin.Z + barLength);
                 if (newTopBarIndex == 0)
                 {
-                    leverSolid = Solid.CreateBox((GetProject().BauteilNeu.VFLJFCqR6().w41bUsbYO() - 1) * barSpacing + barDiameter, barDiameter + 2, barLength + 2);
+                    leverSolid = Solid.CreateBox((GetProject().BauteilNeu.GetSecondaryUnit().GetPriority() - 1) * barSpacing + barDiameter, barDiameter + 2, barLength + 2);
                     leverSolid.Translate(blockOrigin.X - (barDiameter / 2) - 1, blockOrigin.Y - barDiameter / 2 - 1, blockOrigin.Z - 1);
                 }
 
-                var barMesh = Mesh.CreateCylinder(GetProject().BauteilNeu.VFLJFCqR6().rEg9AOZHL() / 2, new devDept.Geometry.Point3D(0, 0, 0), new devDept.Geometry.Point3D(0, 0, barLength), cylinderSlices, Mesh.natureType.Smooth);
+                var barMesh = Mesh.CreateCylinder(GetProject().BauteilNeu.GetSecondaryUnit().GetBaseValue() / 2, new devDept.Geometry.Point3D(0, 0, 0), new devDept.Geometry.Point3D(0, 0, barLength), cylinderSlices, Mesh.natureType.Smooth);
                 barMesh.Selectable = true;
                 barMesh.GroupIndex = GetScene().pLqhwDmPkC();
                 barMesh.ColorMethod = colorMethodType.byEntity;
@@ -572,13 +572,13 @@ namespace RebarDrawing
                 barMesh.ApplyTextureMapping(textureMappingType.Spherical, barTextureScale, barBendRadius);
                 barMesh.Translate(blockOrigin.X, blockOrigin.Y, blockOrigin.Z);
                 extraMeshes.Add(barMesh);
-                var bottomCap = Mesh.CreateCylinder(GetProject().BauteilNeu.VFLJFCqR6().rEg9AOZHL() / 2, new devDept.Geometry.Point3D(0, 0, 0), new devDept.Geometry.Point3D(0, 0, 0.2), cylinderSlices, Mesh.natureType.Smooth);
+                var bottomCap = Mesh.CreateCylinder(GetProject().BauteilNeu.GetSecondaryUnit().GetBaseValue() / 2, new devDept.Geometry.Point3D(0, 0, 0), new devDept.Geometry.Point3D(0, 0, 0.2), cylinderSlices, Mesh.natureType.Smooth);
                 bottomCap.Selectable = false;
                 bottomCap.ColorMethod = colorMethodType.byEntity;
                 bottomCap.Color = Color.FromArgb(63, 100, 134);
                 bottomCap.Translate(blockOrigin.X, blockOrigin.Y, blockOrigin.Z - 0.1);
                 extraMeshes.Add(bottomCap);
-                var topCap = Mesh.CreateCylinder(GetProject().BauteilNeu.VFLJFCqR6().rEg9AOZHL() / 2, new devDept.Geometry.Point3D(0, 0, 0), new devDept.Geometry.Point3D(0, 0, 0.2), cylinderSlices, Mesh.natureType.Smooth);
+                var topCap = Mesh.CreateCylinder(GetProject().BauteilNeu.GetSecondaryUnit().GetBaseValue() / 2, new devDept.Geometry.Point3D(0, 0, 0), new devDept.Geometry.Point3D(0, 0, 0.2), cylinderSlices, Mesh.natureType.Smooth);
                 topCap.Selectable = false;
                 topCap.ColorMethod = colorMethodType.byEntity;
                 topCap.Color = Color.FromArgb(63, 100, 134);
@@ -590,65 +590,65 @@ namespace RebarDrawing
             UpdateProgress(stepZero, labelSize, stepZero.ToString(), worker, false);
             // Math.Max(2, ...) keeps every cover-zone box at least 2 thick. A cover of zero would
             // otherwise give a flat box.
-            nutSolid = Solid.CreateBox(Math.Max(2, GetProject().BauteilBestand.cjp().Fb3LCr3q4()), BestandHalfExtents.Y, GetProject().BauteilBestand.Addd3EUen());
-            nutSolid.Translate(-BestandHalfExtents.X - GetProject().BauteilNeu.rEg9AOZHL(), -BestandHalfExtents.Y, -GetProject().BauteilBestand.Addd3EUen() - GetProject().BauteilNeu.cjq());
-            bracketSolid = Solid.CreateBox(Math.Max(2, GetProject().BauteilBestand.cjp().HFfVFjre7()), BestandHalfExtents.Y, GetProject().BauteilBestand.Addd3EUen());
+            nutSolid = Solid.CreateBox(Math.Max(2, GetProject().BauteilBestand.GetPrimaryUnit().GetOffset()), BestandHalfExtents.Y, GetProject().BauteilBestand.GetHeight());
+            nutSolid.Translate(-BestandHalfExtents.X - GetProject().BauteilNeu.GetRailSpacing(), -BestandHalfExtents.Y, -GetProject().BauteilBestand.GetHeight() - GetProject().BauteilNeu.GetRailWidth());
+            bracketSolid = Solid.CreateBox(Math.Max(2, GetProject().BauteilBestand.GetPrimaryUnit().GetSpan()), BestandHalfExtents.Y, GetProject().BauteilBestand.GetHeight());
             // The box on the opposite side is placed so that its outer face lines up with the
             // member's +X face: the half-width, minus its own thickness, minus the new member's
             // shift.
-            bracketSolid.Translate(BestandHalfExtents.X - GetProject().BauteilBestand.cjp().HFfVFjre7() - GetProject().BauteilNeu.rEg9AOZHL(), -BestandHalfExtents.Y, -GetProject().BauteilBestand.Addd3EUen() - GetProject().BauteilNeu.cjq());
-            capSolid = Solid.CreateBox(GetProject().BauteilBestand.qaihJ2e0e(), Math.Max(2, GetProject().BauteilBestand.cjp().AtfQo9UaZ()), GetProject().BauteilBestand.Addd3EUen());
-            capSolid.Translate(-BestandHalfExtents.X - GetProject().BauteilNeu.rEg9AOZHL(), -BestandHalfExtents.Y, -GetProject().BauteilBestand.Addd3EUen() - GetProject().BauteilNeu.cjq());
-            ribSolid = Solid.CreateBox(GetProject().BauteilBestand.qaihJ2e0e(), BestandHalfExtents.Y, Math.Max(2, GetProject().BauteilBestand.cjp().ktRyT3Sat()));
+            bracketSolid.Translate(BestandHalfExtents.X - GetProject().BauteilBestand.GetPrimaryUnit().GetSpan() - GetProject().BauteilNeu.GetRailSpacing(), -BestandHalfExtents.Y, -GetProject().BauteilBestand.GetHeight() - GetProject().BauteilNeu.GetRailWidth());
+            capSolid = Solid.CreateBox(GetProject().BauteilBestand.GetLength(), Math.Max(2, GetProject().BauteilBestand.GetPrimaryUnit().GetWeight()), GetProject().BauteilBestand.GetHeight());
+            capSolid.Translate(-BestandHalfExtents.X - GetProject().BauteilNeu.GetRailSpacing(), -BestandHalfExtents.Y, -GetProject().BauteilBestand.GetHeight() - GetProject().BauteilNeu.GetRailWidth());
+            ribSolid = Solid.CreateBox(GetProject().BauteilBestand.GetLength(), BestandHalfExtents.Y, Math.Max(2, GetProject().BauteilBestand.GetPrimaryUnit().GetThreshold()));
             // This slab hangs down from the top face by its own thickness, with the same shift on
             // Z as the other boxes of the existing member.
-            ribSolid.Translate(-BestandHalfExtents.X - GetProject().BauteilNeu.rEg9AOZHL(), -BestandHalfExtents.Y, -GetProject().BauteilBestand.cjp().ktRyT3Sat() - GetProject().BauteilNeu.cjq());
-            plateSolid = Solid.CreateBox(GetProject().BauteilBestand.qaihJ2e0e(), Math.Max(2, GetProject().BauteilBestand.VFLJFCqR6().FsjheWbA6y()), GetProject().BauteilBestand.Addd3EUen());
-            plateSolid.Translate(-BestandHalfExtents.X - GetProject().BauteilNeu.rEg9AOZHL(), BestandHalfExtents.Y - GetProject().BauteilBestand.VFLJFCqR6().FsjheWbA6y(), -GetProject().BauteilBestand.Addd3EUen() - GetProject().BauteilNeu.cjq());
-            veIhesRg7Q = Solid.CreateBox(Math.Max(2, GetProject().BauteilBestand.VFLJFCqR6().Fb3LCr3q4()), BestandHalfExtents.Y, GetProject().BauteilBestand.Addd3EUen());
+            ribSolid.Translate(-BestandHalfExtents.X - GetProject().BauteilNeu.GetRailSpacing(), -BestandHalfExtents.Y, -GetProject().BauteilBestand.GetPrimaryUnit().GetThreshold() - GetProject().BauteilNeu.GetRailWidth());
+            plateSolid = Solid.CreateBox(GetProject().BauteilBestand.GetLength(), Math.Max(2, GetProject().BauteilBestand.GetSecondaryUnit().GetTolerance()), GetProject().BauteilBestand.GetHeight());
+            plateSolid.Translate(-BestandHalfExtents.X - GetProject().BauteilNeu.GetRailSpacing(), BestandHalfExtents.Y - GetProject().BauteilBestand.GetSecondaryUnit().GetTolerance(), -GetProject().BauteilBestand.GetHeight() - GetProject().BauteilNeu.GetRailWidth());
+            veIhesRg7Q = Solid.CreateBox(Math.Max(2, GetProject().BauteilBestand.GetSecondaryUnit().GetOffset()), BestandHalfExtents.Y, GetProject().BauteilBestand.GetHeight());
             // The boxes for the second layer start at Y = 0 and extend BestandHalfExtents.Y. They
             // cover the half of the member opposite the first layer's boxes, which start at
             // -BestandHalfExtents.Y.
-            veIhesRg7Q.Translate(-BestandHalfExtents.X - GetProject().BauteilNeu.rEg9AOZHL(), 0, -GetProject().BauteilBestand.Addd3EUen() - GetProject().BauteilNeu.cjq());
-            railSolid = Solid.CreateBox(Math.Max(2, GetProject().BauteilBestand.VFLJFCqR6().HFfVFjre7()), BestandHalfExtents.Y, GetProject().BauteilBestand.Addd3EUen());
-            railSolid.Translate(BestandHalfExtents.X - GetProject().BauteilBestand.VFLJFCqR6().HFfVFjre7() - GetProject().BauteilNeu.rEg9AOZHL(), 0, -GetProject().BauteilBestand.Addd3EUen() - GetProject().BauteilNeu.cjq());
-            coverSolid = Solid.CreateBox(GetProject().BauteilBestand.qaihJ2e0e(), BestandHalfExtents.Y, Math.Max(2, GetProject().BauteilBestand.VFLJFCqR6().ktRyT3Sat()));
-            coverSolid.Translate(-BestandHalfExtents.X - GetProject().BauteilNeu.rEg9AOZHL(), 0, -GetProject().BauteilBestand.VFLJFCqR6().ktRyT3Sat() - GetProject().BauteilNeu.cjq());
-            wheelSolid = Solid.CreateBox(Math.Max(2, GetProject().BauteilNeu.cjp().Fb3LCr3q4()), NeuHalfExtents.Y, GetProject().BauteilNeu.Addd3EUen());
+            veIhesRg7Q.Translate(-BestandHalfExtents.X - GetProject().BauteilNeu.GetRailSpacing(), 0, -GetProject().BauteilBestand.GetHeight() - GetProject().BauteilNeu.GetRailWidth());
+            railSolid = Solid.CreateBox(Math.Max(2, GetProject().BauteilBestand.GetSecondaryUnit().GetSpan()), BestandHalfExtents.Y, GetProject().BauteilBestand.GetHeight());
+            railSolid.Translate(BestandHalfExtents.X - GetProject().BauteilBestand.GetSecondaryUnit().GetSpan() - GetProject().BauteilNeu.GetRailSpacing(), 0, -GetProject().BauteilBestand.GetHeight() - GetProject().BauteilNeu.GetRailWidth());
+            coverSolid = Solid.CreateBox(GetProject().BauteilBestand.GetLength(), BestandHalfExtents.Y, Math.Max(2, GetProject().BauteilBestand.GetSecondaryUnit().GetThreshold()));
+            coverSolid.Translate(-BestandHalfExtents.X - GetProject().BauteilNeu.GetRailSpacing(), 0, -GetProject().BauteilBestand.GetSecondaryUnit().GetThreshold() - GetProject().BauteilNeu.GetRailWidth());
+            wheelSolid = Solid.CreateBox(Math.Max(2, GetProject().BauteilNeu.GetPrimaryUnit().GetOffset()), NeuHalfExtents.Y, GetProject().BauteilNeu.GetHeight());
             wheelSolid.Translate(-NeuHalfExtents.X, -NeuHalfExtents.Y, 0);
-            shellSolid = Solid.CreateBox(Math.Max(2, GetProject().BauteilNeu.cjp().HFfVFjre7()), NeuHalfExtents.Y, GetProject().BauteilNeu.Addd3EUen());
-            shellSolid.Translate(NeuHalfExtents.X - GetProject().BauteilNeu.cjp().HFfVFjre7(), -NeuHalfExtents.Y, 0);
-            hingeSolid = Solid.CreateBox(GetProject().BauteilNeu.qaihJ2e0e(), Math.Max(2, GetProject().BauteilNeu.cjp().AtfQo9UaZ()), GetProject().BauteilNeu.Addd3EUen());
+            shellSolid = Solid.CreateBox(Math.Max(2, GetProject().BauteilNeu.GetPrimaryUnit().GetSpan()), NeuHalfExtents.Y, GetProject().BauteilNeu.GetHeight());
+            shellSolid.Translate(NeuHalfExtents.X - GetProject().BauteilNeu.GetPrimaryUnit().GetSpan(), -NeuHalfExtents.Y, 0);
+            hingeSolid = Solid.CreateBox(GetProject().BauteilNeu.GetLength(), Math.Max(2, GetProject().BauteilNeu.GetPrimaryUnit().GetWeight()), GetProject().BauteilNeu.GetHeight());
             hingeSolid.Translate(-NeuHalfExtents.X, -NeuHalfExtents.Y, 0);
-            springSolid = Solid.CreateBox(GetProject().BauteilNeu.qaihJ2e0e(), NeuHalfExtents.Y, Math.Max(2, GetProject().BauteilNeu.cjp().cji()));
+            springSolid = Solid.CreateBox(GetProject().BauteilNeu.GetLength(), NeuHalfExtents.Y, Math.Max(2, GetProject().BauteilNeu.GetPrimaryUnit().GetGain()));
             // This slab is placed below z = 0 by the new member's value from cji. It is the zone
             // that the bars reach down into.
-            springSolid.Translate(-NeuHalfExtents.X, -NeuHalfExtents.Y, -GetProject().BauteilNeu.cjp().cji());
-            knobSolid = Solid.CreateBox(GetProject().BauteilNeu.qaihJ2e0e(), Math.Max(2, GetProject().BauteilNeu.VFLJFCqR6().FsjheWbA6y()), GetProject().BauteilNeu.Addd3EUen());
-            knobSolid.Translate(-NeuHalfExtents.X, NeuHalfExtents.Y - GetProject().BauteilNeu.VFLJFCqR6().FsjheWbA6y(), 0);
-            axleSolid = Solid.CreateBox(Math.Max(2, GetProject().BauteilNeu.VFLJFCqR6().Fb3LCr3q4()), NeuHalfExtents.Y, GetProject().BauteilNeu.Addd3EUen());
+            springSolid.Translate(-NeuHalfExtents.X, -NeuHalfExtents.Y, -GetProject().BauteilNeu.GetPrimaryUnit().GetGain());
+            knobSolid = Solid.CreateBox(GetProject().BauteilNeu.GetLength(), Math.Max(2, GetProject().BauteilNeu.GetSecondaryUnit().GetTolerance()), GetProject().BauteilNeu.GetHeight());
+            knobSolid.Translate(-NeuHalfExtents.X, NeuHalfExtents.Y - GetProject().BauteilNeu.GetSecondaryUnit().GetTolerance(), 0);
+            axleSolid = Solid.CreateBox(Math.Max(2, GetProject().BauteilNeu.GetSecondaryUnit().GetOffset()), NeuHalfExtents.Y, GetProject().BauteilNeu.GetHeight());
             axleSolid.Translate(-NeuHalfExtents.X, 0, 0);
-            tubeSolid = Solid.CreateBox(Math.Max(2, GetProject().BauteilNeu.VFLJFCqR6().HFfVFjre7()), NeuHalfExtents.Y, GetProject().BauteilNeu.Addd3EUen());
-            tubeSolid.Translate(NeuHalfExtents.X - GetProject().BauteilNeu.VFLJFCqR6().HFfVFjre7(), 0, 0);
-            clampSolid = Solid.CreateBox(GetProject().BauteilNeu.qaihJ2e0e(), NeuHalfExtents.Y, Math.Max(2, GetProject().BauteilNeu.VFLJFCqR6().cji()));
-            clampSolid.Translate(-NeuHalfExtents.X, 0, -GetProject().BauteilNeu.VFLJFCqR6().cji());
+            tubeSolid = Solid.CreateBox(Math.Max(2, GetProject().BauteilNeu.GetSecondaryUnit().GetSpan()), NeuHalfExtents.Y, GetProject().BauteilNeu.GetHeight());
+            tubeSolid.Translate(NeuHalfExtents.X - GetProject().BauteilNeu.GetSecondaryUnit().GetSpan(), 0, 0);
+            clampSolid = Solid.CreateBox(GetProject().BauteilNeu.GetLength(), NeuHalfExtents.Y, Math.Max(2, GetProject().BauteilNeu.GetSecondaryUnit().GetGain()));
+            clampSolid.Translate(-NeuHalfExtents.X, 0, -GetProject().BauteilNeu.GetSecondaryUnit().GetGain());
             // The X axis line runs past both faces of the existing member by fixed margins.
             StartPoint = new devDept.Geometry.Point3D(-BestandHalfExtents.X - frontHeight, 0, 0);
             EndPoint = new devDept.Geometry.Point3D(BestandHalfExtents.X + ScaleFactor * 1.75, 0, 0);
             // A shift of the new member makes the line longer on the side it moves toward, so the
             // line still clears both members. A shift of zero changes neither end.
-            if (GetProject().BauteilNeu.rEg9AOZHL() < 0)
+            if (GetProject().BauteilNeu.GetRailSpacing() < 0)
             {
-                EndPoint.X += Math.Abs(GetProject().BauteilNeu.rEg9AOZHL());
+                EndPoint.X += Math.Abs(GetProject().BauteilNeu.GetRailSpacing());
             }
 
-            if (GetProject().BauteilNeu.rEg9AOZHL() > 0)
+            if (GetProject().BauteilNeu.GetRailSpacing() > 0)
             {
-                StartPoint.X -= Math.Abs(GetProject().BauteilNeu.rEg9AOZHL());
+                StartPoint.X -= Math.Abs(GetProject().BauteilNeu.GetRailSpacing());
             }
 
-            LowerPoint = new devDept.Geometry.Point3D(0, -GetProject().BauteilNeu.dE3qmTsgG() - sideHeight, 0);
-            UpperPoint = new devDept.Geometry.Point3D(0, GetProject().BauteilBestand.dE3qmTsgG() + sideWidth, 0);
+            LowerPoint = new devDept.Geometry.Point3D(0, -GetProject().BauteilNeu.GetDepth() - sideHeight, 0);
+            UpperPoint = new devDept.Geometry.Point3D(0, GetProject().BauteilBestand.GetDepth() + sideWidth, 0);
             // The vertical axis runs from below the existing member's bottom to above its top,
             // with margins of 1.025 times topHeight and 0.75 times topWidth.
             ZFitmH9cA3 = new devDept.Geometry.Point3D(0, 0, -BestandHalfExtents.Z - topHeight * 1.025);

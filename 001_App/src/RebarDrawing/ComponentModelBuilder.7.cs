@@ -18,17 +18,17 @@ namespace RebarDrawing
             // The grid is dropped to the rear face of the existing member, so that it lies under
             // the model rather than cutting through it.
             GetLayout().Grid.Plane.Origin.Z = -BestandHalfExtents.Z;
-            baseSolid = Solid.CreateBox(GetProject().BauteilBestand.qaihJ2e0e(), GetProject().BauteilBestand.dE3qmTsgG(), GetProject().BauteilBestand.Addd3EUen());
+            baseSolid = Solid.CreateBox(GetProject().BauteilBestand.GetLength(), GetProject().BauteilBestand.GetDepth(), GetProject().BauteilBestand.GetHeight());
             baseSolid.ColorMethod = colorMethodType.byEntity;
             baseSolid.Selectable = false;
             baseSolid.ApplyMaterial(unitText, textureMappingType.Cubic, 0.25, 0.25);
             // CreateBox starts at the origin. The box is shifted by its half extents and by the
             // new member's offsets so that both blocks share the joint plane at Y = 0.
-            baseSolid.Translate(-BestandHalfExtents.X - GetProject().BauteilNeu.rEg9AOZHL(), 0, -BestandHalfExtents.Z - GetProject().BauteilNeu.cjq());
+            baseSolid.Translate(-BestandHalfExtents.X - GetProject().BauteilNeu.GetRailSpacing(), 0, -BestandHalfExtents.Z - GetProject().BauteilNeu.GetRailWidth());
 
             base.UpdateProgress(++stepZero, labelSize, stepZero.ToString(), worker, false);
             //LinearDim D-Dim
-            widthDim = new LinearDim(Plane.XY, new Point3D(0, 0, 0), new Point3D(GetProject().BauteilBestand.qaihJ2e0e(), 0, 0), new Point3D(GetProject().BauteilBestand.qaihJ2e0e() / 2, textHeight, 0), 18)
+            widthDim = new LinearDim(Plane.XY, new Point3D(0, 0, 0), new Point3D(GetProject().BauteilBestand.GetLength(), 0, 0), new Point3D(GetProject().BauteilBestand.GetLength() / 2, textHeight, 0), 18)
             {
                 Height = textWidth
             };
@@ -36,7 +36,7 @@ namespace RebarDrawing
             // then moves it to the top edge of the existing block. Swapping the rotate and the
             // translate would rotate the offset too.
             widthDim.Rotate(Utility.DegToRad(90), Vector3D.AxisX);
-            widthDim.Translate(-BestandHalfExtents.X - GetProject().BauteilNeu.rEg9AOZHL(), GetProject().BauteilBestand.dE3qmTsgG(), BestandHalfExtents.Z - GetProject().BauteilNeu.cjq());
+            widthDim.Translate(-BestandHalfExtents.X - GetProject().BauteilNeu.GetRailSpacing(), GetProject().BauteilBestand.GetDepth(), BestandHalfExtents.Z - GetProject().BauteilNeu.GetRailWidth());
             widthDim.LeftArrowhead = arrowStyle;
             widthDim.RightArrowhead = arrowStyle;
             widthDim.ArrowheadSize = arrowScale;
@@ -45,51 +45,51 @@ namespace RebarDrawing
             widthDim.LineWeightMethod = colorMethodType.byEntity;
             // The label shows the converted length at the unit's precision instead of the raw
             // model value. fontName is reused as a scratch string for each dimension's text.
-            fontName = Units.UnitConversions.NormalizeToMetric(GetProject().BauteilBestand.qaihJ2e0e(), GetProject().Unit).ToString(GetProject().Unit.PrecisionLength);
+            fontName = Units.UnitConversions.NormalizeToMetric(GetProject().BauteilBestand.GetLength(), GetProject().Unit).ToString(GetProject().Unit.PrecisionLength);
             widthDim.TextOverride = fontName;
 
             //LinearDim H-Dim
-            heightDim = new LinearDim(Plane.YZ, new Point3D(0, 0, 0), new Point3D(0, GetProject().BauteilBestand.dE3qmTsgG(), 0), new Point3D(0, GetProject().BauteilBestand.dE3qmTsgG() / 2, textHeight), 18)
+            heightDim = new LinearDim(Plane.YZ, new Point3D(0, 0, 0), new Point3D(0, GetProject().BauteilBestand.GetDepth(), 0), new Point3D(0, GetProject().BauteilBestand.GetDepth() / 2, textHeight), 18)
             {
                 Height = textWidth
             };
-            heightDim.Translate(-BestandHalfExtents.X - GetProject().BauteilNeu.rEg9AOZHL(), 0, BestandHalfExtents.Z - GetProject().BauteilNeu.cjq());
+            heightDim.Translate(-BestandHalfExtents.X - GetProject().BauteilNeu.GetRailSpacing(), 0, BestandHalfExtents.Z - GetProject().BauteilNeu.GetRailWidth());
             heightDim.LeftArrowhead = arrowStyle;
             heightDim.RightArrowhead = arrowStyle;
             heightDim.ArrowheadSize = arrowScale;
             heightDim.ExtLineOffset = 0;
             heightDim.LineWeight = lineWeight;
             heightDim.LineWeightMethod = colorMethodType.byEntity;
-            fontName = Units.UnitConversions.NormalizeToMetric(GetProject().BauteilBestand.dE3qmTsgG(), GetProject().Unit).ToString(GetProject().Unit.PrecisionLength);
+            fontName = Units.UnitConversions.NormalizeToMetric(GetProject().BauteilBestand.GetDepth(), GetProject().Unit).ToString(GetProject().Unit.PrecisionLength);
             heightDim.TextOverride = fontName;
 
             //LinearDim B-Dim
             Plane dimPlane = new Plane(new Point3D(0, 80, 0), Vector3D.AxisZ, new Vector3D(-1, 0, 0));
-            depthDim = new LinearDim(dimPlane, new Point3D(0, 0, 0), new Point3D(0, 0, GetProject().BauteilBestand.Addd3EUen()), new Point3D(textHeight, 0, GetProject().BauteilBestand.Addd3EUen() / 2), 18)
+            depthDim = new LinearDim(dimPlane, new Point3D(0, 0, 0), new Point3D(0, 0, GetProject().BauteilBestand.GetHeight()), new Point3D(textHeight, 0, GetProject().BauteilBestand.GetHeight() / 2), 18)
             {
                 Height = textWidth
             };
-            depthDim.Translate(-BestandHalfExtents.X - GetProject().BauteilNeu.rEg9AOZHL() + GetProject().BauteilBestand.qaihJ2e0e(), GetProject().BauteilBestand.dE3qmTsgG(), -BestandHalfExtents.Z - GetProject().BauteilNeu.cjq());
+            depthDim.Translate(-BestandHalfExtents.X - GetProject().BauteilNeu.GetRailSpacing() + GetProject().BauteilBestand.GetLength(), GetProject().BauteilBestand.GetDepth(), -BestandHalfExtents.Z - GetProject().BauteilNeu.GetRailWidth());
             depthDim.LeftArrowhead = arrowStyle;
             depthDim.RightArrowhead = arrowStyle;
             depthDim.ArrowheadSize = arrowScale;
             depthDim.ExtLineOffset = 0;
             depthDim.LineWeight = lineWeight;
             depthDim.LineWeightMethod = colorMethodType.byEntity;
-            fontName = Units.UnitConversions.NormalizeToMetric(GetProject().BauteilBestand.Addd3EUen(), GetProject().Unit).ToString(GetProject().Unit.PrecisionLength);
+            fontName = Units.UnitConversions.NormalizeToMetric(GetProject().BauteilBestand.GetHeight(), GetProject().Unit).ToString(GetProject().Unit.PrecisionLength);
             depthDim.TextOverride = fontName;
 
             base.UpdateProgress(++stepZero, labelSize, stepZero.ToString(), worker, false);
 
             //Begrenzung + Schalung + Arbeitsfuge
             originPoint = new Point3D(0, 0, 0);
-            startPoint = new Point3D(GetProject().BauteilNeu.qaihJ2e0e(), 0, 0);
-            endPoint = new Point3D(GetProject().BauteilNeu.qaihJ2e0e(), GetProject().BauteilNeu.dE3qmTsgG(), 0);
-            centerPoint = new Point3D(0, GetProject().BauteilNeu.dE3qmTsgG(), 0);
-            anchorPoint = new Point3D(0, 0, GetProject().BauteilNeu.Addd3EUen());
-            targetPoint = new Point3D(GetProject().BauteilNeu.qaihJ2e0e(), 0, GetProject().BauteilNeu.Addd3EUen());
-            offsetPoint = new Point3D(GetProject().BauteilNeu.qaihJ2e0e(), GetProject().BauteilNeu.dE3qmTsgG(), GetProject().BauteilNeu.Addd3EUen());
-            cornerPoint = new Point3D(0, GetProject().BauteilNeu.dE3qmTsgG(), GetProject().BauteilNeu.Addd3EUen());
+            startPoint = new Point3D(GetProject().BauteilNeu.GetLength(), 0, 0);
+            endPoint = new Point3D(GetProject().BauteilNeu.GetLength(), GetProject().BauteilNeu.GetDepth(), 0);
+            centerPoint = new Point3D(0, GetProject().BauteilNeu.GetDepth(), 0);
+            anchorPoint = new Point3D(0, 0, GetProject().BauteilNeu.GetHeight());
+            targetPoint = new Point3D(GetProject().BauteilNeu.GetLength(), 0, GetProject().BauteilNeu.GetHeight());
+            offsetPoint = new Point3D(GetProject().BauteilNeu.GetLength(), GetProject().BauteilNeu.GetDepth(), GetProject().BauteilNeu.GetHeight());
+            cornerPoint = new Point3D(0, GetProject().BauteilNeu.GetDepth(), GetProject().BauteilNeu.GetHeight());
             frontPoints = new List<Point3D>();
             topPoints = new List<Point3D>();
             sidePoints = new List<Point3D>();
@@ -142,7 +142,7 @@ namespace RebarDrawing
             // The new member is drawn from Y = 0 up to its height and then shifted down by that
             // height. As a result it hangs below the joint plane while the existing block sits
             // above it.
-            mainSolid.Translate(-NeuHalfExtents.X, -GetProject().BauteilNeu.dE3qmTsgG(), -NeuHalfExtents.Z);
+            mainSolid.Translate(-NeuHalfExtents.X, -GetProject().BauteilNeu.GetDepth(), -NeuHalfExtents.Z);
 
             base.UpdateProgress(++stepZero, labelSize, stepZero.ToString(), worker, false);
             //Rückkontur
@@ -162,7 +162,7 @@ namespace RebarDrawing
             auxSolid.Color = dimColor;
             auxSolid.Selectable = false;
             auxSolid.ApplyMaterial(noteText, textureMappingType.Plane, 1, 1);
-            auxSolid.Translate(-NeuHalfExtents.X, -GetProject().BauteilNeu.dE3qmTsgG(), -NeuHalfExtents.Z);
+            auxSolid.Translate(-NeuHalfExtents.X, -GetProject().BauteilNeu.GetDepth(), -NeuHalfExtents.Z);
 
             base.UpdateProgress(++stepZero, labelSize, stepZero.ToString(), worker, false);
             //Links
@@ -176,7 +176,7 @@ namespace RebarDrawing
             secondarySolid.Color = dimColor;
             secondarySolid.Selectable = false;
             secondarySolid.ApplyMaterial(noteText, textureMappingType.Cubic, 1, 1);
-            secondarySolid.Translate(-NeuHalfExtents.X, -GetProject().BauteilNeu.dE3qmTsgG(), -NeuHalfExtents.Z);
+            secondarySolid.Translate(-NeuHalfExtents.X, -GetProject().BauteilNeu.GetDepth(), -NeuHalfExtents.Z);
 
             base.UpdateProgress(++stepZero, labelSize, stepZero.ToString(), worker, false);
             //Rechts
@@ -190,7 +190,7 @@ namespace RebarDrawing
             sectionSolid.Color = dimColor;
             sectionSolid.Selectable = false;
             sectionSolid.ApplyMaterial(noteText, textureMappingType.Cubic, 1, 1);
-            sectionSolid.Translate(-NeuHalfExtents.X, -GetProject().BauteilNeu.dE3qmTsgG(), -NeuHalfExtents.Z);
+            sectionSolid.Translate(-NeuHalfExtents.X, -GetProject().BauteilNeu.GetDepth(), -NeuHalfExtents.Z);
 
             base.UpdateProgress(++stepZero, labelSize, stepZero.ToString(), worker, false);
             //Vorne
@@ -204,7 +204,7 @@ namespace RebarDrawing
             tertiarySolid.Color = dimColor;
             tertiarySolid.Selectable = false;
             tertiarySolid.ApplyMaterial(noteText, textureMappingType.Cubic, 1, 1);
-            tertiarySolid.Translate(-NeuHalfExtents.X, -GetProject().BauteilNeu.dE3qmTsgG(), -NeuHalfExtents.Z);
+            tertiarySolid.Translate(-NeuHalfExtents.X, -GetProject().BauteilNeu.GetDepth(), -NeuHalfExtents.Z);
 
             base.UpdateProgress(++stepZero, labelSize, stepZero.ToString(), worker, false);
             // Pauschalierung
@@ -232,7 +232,7 @@ namespace RebarDrawing
                 // throws.
                 peakPoint.X = ((frontPoints[index]).X + (guidePoints[index + 1]).X) / 2 + random.Next(-indexC, +indexC);
                 peakPoint.Y = ((frontPoints[index]).Y + (guidePoints[index + 1]).Y) / 2;
-                peakPoint.Z = (GetProject().BauteilNeu.Addd3EUen()) / 2;
+                peakPoint.Z = (GetProject().BauteilNeu.GetHeight()) / 2;
                 // The same CompositeCurve is cleared and refilled for every face. This relies on
                 // CreatePlanar having built its solid before the next Clear.
                 joinContour.CurveList.Clear();
@@ -244,7 +244,7 @@ namespace RebarDrawing
                 solidArrayA[solidIndex].Color = dimColor;
                 solidArrayA[solidIndex].Selectable = false;
                 solidArrayA[solidIndex].ApplyMaterial(scaleText, textureMappingType.Cubic, textureScaleU, textureScaleV);
-                solidArrayA[solidIndex].Translate(-NeuHalfExtents.X, -GetProject().BauteilNeu.dE3qmTsgG(), -NeuHalfExtents.Z);
+                solidArrayA[solidIndex].Translate(-NeuHalfExtents.X, -GetProject().BauteilNeu.GetDepth(), -NeuHalfExtents.Z);
                 solidIndex++;
                 joinContour.CurveList.Clear();
                 joinContour.CurveList.Add(new Line(frontPoints[index + 1], guidePoints[index + 1]));
@@ -255,7 +255,7 @@ namespace RebarDrawing
                 solidArrayA[solidIndex].Color = dimColor;
                 solidArrayA[solidIndex].Selectable = false;
                 solidArrayA[solidIndex].ApplyMaterial(scaleText, textureMappingType.Cubic, textureScaleU, textureScaleV);
-                solidArrayA[solidIndex].Translate(-NeuHalfExtents.X, -GetProject().BauteilNeu.dE3qmTsgG(), -NeuHalfExtents.Z);
+                solidArrayA[solidIndex].Translate(-NeuHalfExtents.X, -GetProject().BauteilNeu.GetDepth(), -NeuHalfExtents.Z);
                 solidIndex++;
                 joinContour.CurveList.Clear();
                 joinContour.CurveList.Add(new Line(guidePoints[index + 1], guidePoints[index]));
@@ -266,7 +266,7 @@ namespace RebarDrawing
                 solidArrayA[solidIndex].Color = dimColor;
                 solidArrayA[solidIndex].Selectable = false;
                 solidArrayA[solidIndex].ApplyMaterial(scaleText, textureMappingType.Cubic, textureScaleU, textureScaleV);
-                solidArrayA[solidIndex].Translate(-NeuHalfExtents.X, -GetProject().BauteilNeu.dE3qmTsgG(), -NeuHalfExtents.Z);
+                solidArrayA[solidIndex].Translate(-NeuHalfExtents.X, -GetProject().BauteilNeu.GetDepth(), -NeuHalfExtents.Z);
 
                 solidIndex++;
                 joinContour.CurveList.Clear();
@@ -278,7 +278,7 @@ namespace RebarDrawing
                 solidArrayA[solidIndex].Color = dimColor;
                 solidArrayA[solidIndex].Selectable = false;
                 solidArrayA[solidIndex].ApplyMaterial(scaleText, textureMappingType.Cubic, textureScaleU, textureScaleV);
-                solidArrayA[solidIndex].Translate(-NeuHalfExtents.X, -GetProject().BauteilNeu.dE3qmTsgG(), -NeuHalfExtents.Z);
+                solidArrayA[solidIndex].Translate(-NeuHalfExtents.X, -GetProject().BauteilNeu.GetDepth(), -NeuHalfExtents.Z);
 
                 solidIndex++;
             }
@@ -288,34 +288,34 @@ namespace RebarDrawing
             // the two sets do not overlap.
             base.UpdateProgress(++stepZero, labelSize, stepZero.ToString(), worker, false);
             // Bruchkantenabstand D-Dim
-            spacingDim = new LinearDim(Plane.XY, new Point3D(0, 0, 0), new Point3D(GetProject().BauteilNeu.qaihJ2e0e(), 0, 0), new Point3D(GetProject().BauteilNeu.qaihJ2e0e() / 2, -textHeight, 0), 18)
+            spacingDim = new LinearDim(Plane.XY, new Point3D(0, 0, 0), new Point3D(GetProject().BauteilNeu.GetLength(), 0, 0), new Point3D(GetProject().BauteilNeu.GetLength() / 2, -textHeight, 0), 18)
             {
                 Height = textWidth
             };
             spacingDim.Rotate(Utility.DegToRad(90), Vector3D.AxisX);
-            spacingDim.Translate(-NeuHalfExtents.X, -GetProject().BauteilNeu.dE3qmTsgG(), -NeuHalfExtents.Z);
+            spacingDim.Translate(-NeuHalfExtents.X, -GetProject().BauteilNeu.GetDepth(), -NeuHalfExtents.Z);
             spacingDim.LeftArrowhead = arrowStyle;
             spacingDim.RightArrowhead = arrowStyle;
             spacingDim.ArrowheadSize = arrowScale;
             spacingDim.ExtLineOffset = 0;
             spacingDim.LineWeight = lineWeight;
             spacingDim.LineWeightMethod = colorMethodType.byEntity;
-            fontName = Units.UnitConversions.NormalizeToMetric(GetProject().BauteilNeu.qaihJ2e0e(), GetProject().Unit).ToString(GetProject().Unit.PrecisionLength);
+            fontName = Units.UnitConversions.NormalizeToMetric(GetProject().BauteilNeu.GetLength(), GetProject().Unit).ToString(GetProject().Unit.PrecisionLength);
             spacingDim.TextOverride = fontName;
 
             // Bruchkantenabstand B-Dim
-            offsetDim = new LinearDim(dimPlane, new Point3D(0, 0, 0), new Point3D(0, 0, GetProject().BauteilNeu.Addd3EUen()), new Point3D(-textHeight, 0, GetProject().BauteilNeu.Addd3EUen() / 2), 18)
+            offsetDim = new LinearDim(dimPlane, new Point3D(0, 0, 0), new Point3D(0, 0, GetProject().BauteilNeu.GetHeight()), new Point3D(-textHeight, 0, GetProject().BauteilNeu.GetHeight() / 2), 18)
             {
                 Height = textWidth
             };
-            offsetDim.Translate(-NeuHalfExtents.X, -GetProject().BauteilNeu.dE3qmTsgG(), -NeuHalfExtents.Z);
+            offsetDim.Translate(-NeuHalfExtents.X, -GetProject().BauteilNeu.GetDepth(), -NeuHalfExtents.Z);
             offsetDim.LeftArrowhead = arrowStyle;
             offsetDim.RightArrowhead = arrowStyle;
             offsetDim.ArrowheadSize = arrowScale;
             offsetDim.ExtLineOffset = 0;
             offsetDim.LineWeight = lineWeight;
             offsetDim.LineWeightMethod = colorMethodType.byEntity;
-            fontName = Units.UnitConversions.NormalizeToMetric(GetProject().BauteilNeu.Addd3EUen(), GetProject().Unit).ToString(GetProject().Unit.PrecisionLength);
+            fontName = Units.UnitConversions.NormalizeToMetric(GetProject().BauteilNeu.GetHeight(), GetProject().Unit).ToString(GetProject().Unit.PrecisionLength);
             offsetDim.TextOverride = fontName;
 
             base.UpdateProgress(++stepZero, labelSize, stepZero.ToString(), worker, false);
@@ -326,17 +326,17 @@ namespace RebarDrawing
             // The bar diameter and spacing come from different getters depending on the layout
             // kind. Quadrat uses one pair, while Dreieck and Raute share the other. Any other kind
             // throws before any bars are drawn.
-            switch (GetProject().BauteilBestand.cjp().cjj())
+            switch (GetProject().BauteilBestand.GetPrimaryUnit().GetMode())
             {
                 case BarLayouts.LayoutKind.Quadrat:
-                    barDiameter = GetProject().BauteilBestand.cjp().rEg9AOZHL();
-                    barSpacing = GetProject().BauteilBestand.cjp().ikJsOgk1Z();
+                    barDiameter = GetProject().BauteilBestand.GetPrimaryUnit().GetBaseValue();
+                    barSpacing = GetProject().BauteilBestand.GetPrimaryUnit().GetRate();
                     break;
 
                 case BarLayouts.LayoutKind.Dreieck:
                 case BarLayouts.LayoutKind.Raute:
-                    barDiameter = GetProject().BauteilBestand.cjp().ScN3M8ogn();
-                    barSpacing = GetProject().BauteilBestand.cjp().ahxGJMb0P();
+                    barDiameter = GetProject().BauteilBestand.GetPrimaryUnit().GetAlternateValue();
+                    barSpacing = GetProject().BauteilBestand.GetPrimaryUnit().GetAlternateRate();
                     break;
 
                 default:
@@ -347,20 +347,20 @@ namespace RebarDrawing
             double bendRadius = GetBarBendRadius(barDiameter);
             // Bars are 0.5 shorter than the block depth and start 0.25 in, which leaves equal gaps
             // at both faces.
-            double barLength = GetProject().BauteilBestand.Addd3EUen() - 0.5;
-            for (int index = 0; index < GetProject().BauteilBestand.cjp().w41bUsbYO(); index++)
+            double barLength = GetProject().BauteilBestand.GetHeight() - 0.5;
+            for (int index = 0; index < GetProject().BauteilBestand.GetPrimaryUnit().GetPriority(); index++)
             {
                 // The X position is the edge distance plus half a diameter, plus 0.1, plus index
                 // times spacing. For an edge distance of 5, a diameter of 1.6 and a spacing of 10,
                 // the third bar (index 2) sits at 5.9 + 20 = 25.9 from the block's left face.
-                blockOrigin = new Point3D(-BestandHalfExtents.X - GetProject().BauteilNeu.rEg9AOZHL() + GetProject().BauteilBestand.cjp().Fb3LCr3q4() + (barDiameter / 2) + 0.1 + (index * barSpacing), GetProject().BauteilBestand.cjp().AtfQo9UaZ() + (barDiameter / 2) + 0.01, -BestandHalfExtents.Z - GetProject().BauteilNeu.cjq() + 0.25);
+                blockOrigin = new Point3D(-BestandHalfExtents.X - GetProject().BauteilNeu.GetRailSpacing() + GetProject().BauteilBestand.GetPrimaryUnit().GetOffset() + (barDiameter / 2) + 0.1 + (index * barSpacing), GetProject().BauteilBestand.GetPrimaryUnit().GetWeight() + (barDiameter / 2) + 0.01, -BestandHalfExtents.Z - GetProject().BauteilNeu.GetRailWidth() + 0.25);
                 blockScale = new Point3D(blockOrigin.X, blockOrigin.Y, blockOrigin.Z + barLength);
                 // A single pick box surrounding the whole row is built on the first bar only, with
                 // a margin of 1 on every side. Its width spans from the first bar to the last:
                 // (count - 1) × spacing + diameter.
                 if (index == 0)
                 {
-                    flangeSolid = Solid.CreateBox(((GetProject().BauteilBestand.cjp().w41bUsbYO() - 1) * barSpacing) + barDiameter, barDiameter + 2, barLength + 2);
+                    flangeSolid = Solid.CreateBox(((GetProject().BauteilBestand.GetPrimaryUnit().GetPriority() - 1) * barSpacing) + barDiameter, barDiameter + 2, barLength + 2);
                     flangeSolid.Translate(blockOrigin.X - barDiameter / 2 - 1, blockOrigin.Y - barDiameter / 2 - 1, blockOrigin.Z - 1);
                 }
 
@@ -392,11 +392,11 @@ namespace RebarDrawing
                 frontMeshes.Add(topCap);
             }
             //Pause
-            if (GetProject().BauteilBestand.cjp().cjj() == BarLayouts.LayoutKind.Dreieck || GetProject().BauteilBestand.cjp().cjj() == BarLayouts.LayoutKind.Raute)
+            if (GetProject().BauteilBestand.GetPrimaryUnit().GetMode() == BarLayouts.LayoutKind.Dreieck || GetProject().BauteilBestand.GetPrimaryUnit().GetMode() == BarLayouts.LayoutKind.Raute)
             {
-                barDiameter = GetProject().BauteilBestand.cjp().vjNIJ7kUr();
-                crossSpacing = GetProject().BauteilBestand.cjp().dHyBV4nyU();
-                double availableHeight = GetProject().BauteilBestand.Addd3EUen() - GetProject().MindestBetonDeckung - barDiameter;
+                barDiameter = GetProject().BauteilBestand.GetPrimaryUnit().GetMaxValue();
+                crossSpacing = GetProject().BauteilBestand.GetPrimaryUnit().GetDelay();
+                double availableHeight = GetProject().BauteilBestand.GetHeight() - GetProject().MindestBetonDeckung - barDiameter;
                 // The available height is the depth minus the cover and one bar diameter. The
                 // count is that height divided by the spacing, floored. The leftover is split
                 // equally at both ends: with a height of 37 and a spacing of 10, the count is 3,
@@ -406,13 +406,13 @@ namespace RebarDrawing
 
                 // Cross bars run across the block width minus the cover at both ends. The reused
                 // barLength must therefore be reset again before the next side's vertical bars.
-                barLength = GetProject().BauteilBestand.qaihJ2e0e() - 2 * GetProject().MindestBetonDeckung;
+                barLength = GetProject().BauteilBestand.GetLength() - 2 * GetProject().MindestBetonDeckung;
 
                 // The loop uses <= on purpose: a floored count of n gaps needs n + 1 bars. The
                 // count itself may be zero, which still draws one bar.
                 for (int index = 0; index <= crossBarCount; index++)
                 {
-                    Point3D crossBarOrigin = new Point3D(-BestandHalfExtents.X - GetProject().BauteilNeu.rEg9AOZHL() + GetProject().MindestBetonDeckung, GetProject().BauteilBestand.cjp().AtfQo9UaZ() + GetProject().BauteilBestand.cjp().vjNIJ7kUr() + barDiameter / 2, index * crossSpacing - BestandHalfExtents.Z + GetProject().MindestBetonDeckung + crossBarOffset - GetProject().BauteilNeu.cjq());
+                    Point3D crossBarOrigin = new Point3D(-BestandHalfExtents.X - GetProject().BauteilNeu.GetRailSpacing() + GetProject().MindestBetonDeckung, GetProject().BauteilBestand.GetPrimaryUnit().GetWeight() + GetProject().BauteilBestand.GetPrimaryUnit().GetMaxValue() + barDiameter / 2, index * crossSpacing - BestandHalfExtents.Z + GetProject().MindestBetonDeckung + crossBarOffset - GetProject().BauteilNeu.GetRailWidth());
 
                     Mesh crossBar = Mesh.CreateCylinder(barDiameter / 2, new Point3D(0, 0, 0), new Point3D(0, 0, barLength), slices, Mesh.natureType.Smooth);
                     crossBar.Selectable = true;
@@ -430,17 +430,17 @@ namespace RebarDrawing
             }
             base.UpdateProgress(++stepZero, labelSize, stepZero.ToString(), worker, false);
             //Kopfseite
-            switch (GetProject().BauteilBestand.VFLJFCqR6().cjj())
+            switch (GetProject().BauteilBestand.GetSecondaryUnit().GetMode())
             {
                 case BarLayouts.LayoutKind.Quadrat:
-                    barDiameter = GetProject().BauteilBestand.VFLJFCqR6().rEg9AOZHL();
-                    barSpacing = GetProject().BauteilBestand.VFLJFCqR6().ikJsOgk1Z();
+                    barDiameter = GetProject().BauteilBestand.GetSecondaryUnit().GetBaseValue();
+                    barSpacing = GetProject().BauteilBestand.GetSecondaryUnit().GetRate();
                     break;
 
                 case BarLayouts.LayoutKind.Dreieck:
                 case BarLayouts.LayoutKind.Raute:
-                    barDiameter = GetProject().BauteilBestand.VFLJFCqR6().ScN3M8ogn();
-                    barSpacing = GetProject().BauteilBestand.VFLJFCqR6().ahxGJMb0P();
+                    barDiameter = GetProject().BauteilBestand.GetSecondaryUnit().GetAlternateValue();
+                    barSpacing = GetProject().BauteilBestand.GetSecondaryUnit().GetAlternateRate();
                     break;
 
                 default:
@@ -450,17 +450,17 @@ namespace RebarDrawing
             bendRadius = GetBarBendRadius(barDiameter);
             // barLength was changed by the cross-bar block above, so it is set back to the depth
             // minus 0.5 for this side's vertical bars.
-            barLength = GetProject().BauteilBestand.Addd3EUen() - 0.5;
-            for (int index = 0; index < GetProject().BauteilBestand.VFLJFCqR6().w41bUsbYO(); index++)
+            barLength = GetProject().BauteilBestand.GetHeight() - 0.5;
+            for (int index = 0; index < GetProject().BauteilBestand.GetSecondaryUnit().GetPriority(); index++)
             {
                 // Here Y is measured down from the block's top edge by the side's cover and half a
                 // diameter, plus 0.5, mirroring the bottom side, which is measured up from Y = 0.
-                blockOrigin = new Point3D(-BestandHalfExtents.X - GetProject().BauteilNeu.rEg9AOZHL() + GetProject().BauteilBestand.VFLJFCqR6().Fb3LCr3q4() + (barDiameter / 2) + 0.1 + (index * barSpacing), GetProject().BauteilBestand.dE3qmTsgG() - barDiameter / 2 - GetProject().BauteilBestand.VFLJFCqR6().FsjheWbA6y() - 0.5, -BestandHalfExtents.Z - GetProject().BauteilNeu.cjq() + 0.25);
+                blockOrigin = new Point3D(-BestandHalfExtents.X - GetProject().BauteilNeu.GetRailSpacing() + GetProject().BauteilBestand.GetSecondaryUnit().GetOffset() + (barDiameter / 2) + 0.1 + (index * barSpacing), GetProject().BauteilBestand.GetDepth() - barDiameter / 2 - GetProject().BauteilBestand.GetSecondaryUnit().GetTolerance() - 0.5, -BestandHalfExtents.Z - GetProject().BauteilNeu.GetRailWidth() + 0.25);
 
                 blockScale = new Point3D(blockOrigin.X, blockOrigin.Y, blockOrigin.Z + barLength);
                 if (index == 0)
                 {
-                    boltSolid = Solid.CreateBox(((GetProject().BauteilBestand.VFLJFCqR6().w41bUsbYO() - 1) * barSpacing) + barDiameter, barDiameter + 2, barLength + 2);
+                    boltSolid = Solid.CreateBox(((GetProject().BauteilBestand.GetSecondaryUnit().GetPriority() - 1) * barSpacing) + barDiameter, barDiameter + 2, barLength + 2);
                     boltSolid.Translate(blockOrigin.X - barDiameter / 2 - 1, blockOrigin.Y - barDiameter / 2 - 1, blockOrigin.Z - 1);
                 }
 
@@ -492,22 +492,22 @@ namespace RebarDrawing
                 topMeshes.Add(topCap);
             }
             //Pause
-            if (GetProject().BauteilBestand.VFLJFCqR6().cjj() == BarLayouts.LayoutKind.Dreieck || GetProject().BauteilBestand.VFLJFCqR6().cjj() == BarLayouts.LayoutKind.Raute)
+            if (GetProject().BauteilBestand.GetSecondaryUnit().GetMode() == BarLayouts.LayoutKind.Dreieck || GetProject().BauteilBestand.GetSecondaryUnit().GetMode() == BarLayouts.LayoutKind.Raute)
             {
-                barDiameter = GetProject().BauteilBestand.VFLJFCqR6().vjNIJ7kUr();
-                crossSpacing = GetProject().BauteilBestand.VFLJFCqR6().dHyBV4nyU();
-                double availableHeight = GetProject().BauteilBestand.Addd3EUen() - GetProject().MindestBetonDeckung - barDiameter;
+                barDiameter = GetProject().BauteilBestand.GetSecondaryUnit().GetMaxValue();
+                crossSpacing = GetProject().BauteilBestand.GetSecondaryUnit().GetDelay();
+                double availableHeight = GetProject().BauteilBestand.GetHeight() - GetProject().MindestBetonDeckung - barDiameter;
                 int crossBarCount = Units.UnitConversions.ToInt32(Math.Floor((availableHeight) / crossSpacing));
                 double crossBarOffset = (availableHeight - (crossBarCount * crossSpacing)) / 2;
 
-                barLength = GetProject().BauteilBestand.qaihJ2e0e() - 2 * GetProject().MindestBetonDeckung;
+                barLength = GetProject().BauteilBestand.GetLength() - 2 * GetProject().MindestBetonDeckung;
 
                 for (int index = 0; index <= crossBarCount; index++)
                 {
                     // This cross bar is offset below the vertical bars by the side's main bar
                     // diameter, taken directly from the layout rather than from barDiameter, which
                     // now holds the cross-bar size.
-                    Point3D crossBarOrigin = new Point3D(-BestandHalfExtents.X - GetProject().BauteilNeu.rEg9AOZHL() + GetProject().MindestBetonDeckung, GetProject().BauteilBestand.dE3qmTsgG() - barDiameter / 2 - GetProject().BauteilBestand.VFLJFCqR6().FsjheWbA6y() - GetProject().BauteilBestand.VFLJFCqR6().ScN3M8ogn(), index * crossSpacing - BestandHalfExtents.Z + GetProject().MindestBetonDeckung + crossBarOffset - GetProject().BauteilNeu.cjq());
+                    Point3D crossBarOrigin = new Point3D(-BestandHalfExtents.X - GetProject().BauteilNeu.GetRailSpacing() + GetProject().MindestBetonDeckung, GetProject().BauteilBestand.GetDepth() - barDiameter / 2 - GetProject().BauteilBestand.GetSecondaryUnit().GetTolerance() - GetProject().BauteilBestand.GetSecondaryUnit().GetAlternateValue(), index * crossSpacing - BestandHalfExtents.Z + GetProject().MindestBetonDeckung + crossBarOffset - GetProject().BauteilNeu.GetRailWidth());
 
                     Mesh crossBar = Mesh.CreateCylinder(barDiameter / 2, new Point3D(0, 0, 0), new Point3D(0, 0, barLength), slices, Mesh.natureType.Smooth);
                     crossBar.Selectable = true;
@@ -524,29 +524,29 @@ namespace RebarDrawing
             base.UpdateProgress(++stepZero, labelSize, stepZero.ToString(), worker, false);
             //Bewehrung L
             // Bewehrung L - Anzahl
-            textureScale = GetBarTextureScale(GetProject().BauteilNeu.cjp().rEg9AOZHL());
-            bendRadius = GetBarBendRadius(GetProject().BauteilNeu.cjp().rEg9AOZHL());
+            textureScale = GetBarTextureScale(GetProject().BauteilNeu.GetPrimaryUnit().GetBaseValue());
+            bendRadius = GetBarBendRadius(GetProject().BauteilNeu.GetPrimaryUnit().GetBaseValue());
             // The bars of the new member extend beyond its height by the amount from cji(), minus
             // 0.1. As a result they reach up from Y = cji() down to the member's bottom, crossing
             // the joint plane.
-            barLength = GetProject().BauteilNeu.dE3qmTsgG() + GetProject().BauteilNeu.cjp().cji() - 0.1;
-            barDiameter = GetProject().BauteilNeu.cjp().rEg9AOZHL();
-            barSpacing = GetProject().BauteilNeu.cjp().ikJsOgk1Z();
-            for (int index = 0; index < GetProject().BauteilNeu.cjp().w41bUsbYO(); index++)
+            barLength = GetProject().BauteilNeu.GetDepth() + GetProject().BauteilNeu.GetPrimaryUnit().GetGain() - 0.1;
+            barDiameter = GetProject().BauteilNeu.GetPrimaryUnit().GetBaseValue();
+            barSpacing = GetProject().BauteilNeu.GetPrimaryUnit().GetRate();
+            for (int index = 0; index < GetProject().BauteilNeu.GetPrimaryUnit().GetPriority(); index++)
             {
-                blockOrigin = new Point3D(-NeuHalfExtents.X + GetProject().BauteilNeu.cjp().Fb3LCr3q4() + (GetProject().BauteilNeu.cjp().rEg9AOZHL() / 2) + 0.1 + (index * GetProject().BauteilNeu.cjp().ikJsOgk1Z()), GetProject().BauteilNeu.cjp().cji(), NeuHalfExtents.Z - (GetProject().BauteilNeu.cjp().rEg9AOZHL() / 2) - 0.2 - GetProject().BauteilNeu.cjp().AtfQo9UaZ());
+                blockOrigin = new Point3D(-NeuHalfExtents.X + GetProject().BauteilNeu.GetPrimaryUnit().GetOffset() + (GetProject().BauteilNeu.GetPrimaryUnit().GetBaseValue() / 2) + 0.1 + (index * GetProject().BauteilNeu.GetPrimaryUnit().GetRate()), GetProject().BauteilNeu.GetPrimaryUnit().GetGain(), NeuHalfExtents.Z - (GetProject().BauteilNeu.GetPrimaryUnit().GetBaseValue() / 2) - 0.2 - GetProject().BauteilNeu.GetPrimaryUnit().GetWeight());
 
                 // The far end is computed at Y minus barLength because, after the 90° turn about
                 // X, the cylinder runs in the −Y direction from blockOrigin.
                 blockScale = new Point3D(blockOrigin.X, blockOrigin.Y - barLength, blockOrigin.Z);
                 if (index == 0)
                 {
-                    frameSolid = Solid.CreateBox(((GetProject().BauteilNeu.cjp().w41bUsbYO() - 1) * barSpacing) + barDiameter, barLength + 2, barDiameter + 2);
+                    frameSolid = Solid.CreateBox(((GetProject().BauteilNeu.GetPrimaryUnit().GetPriority() - 1) * barSpacing) + barDiameter, barLength + 2, barDiameter + 2);
                     frameSolid.Translate(blockOrigin.X - barDiameter / 2 - 1, blockOrigin.Y - barLength - 1, blockOrigin.Z - barDiameter / 2 - 1);
                 }
 
                 //Kante
-                Mesh edgeBar = Mesh.CreateCylinder(GetProject().BauteilNeu.cjp().rEg9AOZHL() / 2, new Point3D(0, 0, 0), new Point3D(0, 0, barLength), slices, Mesh.natureType.Smooth);
+                Mesh edgeBar = Mesh.CreateCylinder(GetProject().BauteilNeu.GetPrimaryUnit().GetBaseValue() / 2, new Point3D(0, 0, 0), new Point3D(0, 0, barLength), slices, Mesh.natureType.Smooth);
                 edgeBar.Selectable = true;
                 edgeBar.GroupIndex = GetScene().oSjhm9ZvRO();
                 edgeBar.ColorMethod = colorMethodType.byEntity;
@@ -560,7 +560,7 @@ namespace RebarDrawing
                 sideMeshes.Add(edgeBar);
 
                 //Unten
-                Mesh bottomCap = Mesh.CreateCylinder(GetProject().BauteilNeu.cjp().rEg9AOZHL() / 2, new Point3D(0, 0, 0), new Point3D(0, 0, 0.2), slices, Mesh.natureType.Smooth);
+                Mesh bottomCap = Mesh.CreateCylinder(GetProject().BauteilNeu.GetPrimaryUnit().GetBaseValue() / 2, new Point3D(0, 0, 0), new Point3D(0, 0, 0.2), slices, Mesh.natureType.Smooth);
                 bottomCap.Selectable = false;
                 bottomCap.ColorMethod = colorMethodType.byEntity;
                 bottomCap.Color = Color.FromArgb(63, 100, 134);
@@ -569,7 +569,7 @@ namespace RebarDrawing
                 sideMeshes.Add(bottomCap);
 
                 //Oben
-                Mesh topCap = Mesh.CreateCylinder(GetProject().BauteilNeu.cjp().rEg9AOZHL() / 2, new Point3D(0, 0, 0), new Point3D(0, 0, 0.2), slices, Mesh.natureType.Smooth);
+                Mesh topCap = Mesh.CreateCylinder(GetProject().BauteilNeu.GetPrimaryUnit().GetBaseValue() / 2, new Point3D(0, 0, 0), new Point3D(0, 0, 0.2), slices, Mesh.natureType.Smooth);
                 topCap.Selectable = false;
                 topCap.ColorMethod = colorMethodType.byEntity;
                 topCap.Color = Color.FromArgb(63, 100, 134);
@@ -581,27 +581,27 @@ namespace RebarDrawing
             base.UpdateProgress(++stepZero, labelSize, stepZero.ToString(), worker, false);
             //Bewehrung
             //Bewehrung S - Anzahl
-            textureScale = GetBarTextureScale(GetProject().BauteilNeu.VFLJFCqR6().rEg9AOZHL());
-            bendRadius = GetBarBendRadius(GetProject().BauteilNeu.VFLJFCqR6().rEg9AOZHL());
-            barLength = GetProject().BauteilNeu.dE3qmTsgG() + GetProject().BauteilNeu.VFLJFCqR6().cji() - 0.1;
-            barDiameter = GetProject().BauteilNeu.VFLJFCqR6().rEg9AOZHL();
-            barSpacing = GetProject().BauteilNeu.VFLJFCqR6().ikJsOgk1Z();
-            for (int index = 0; index < GetProject().BauteilNeu.VFLJFCqR6().w41bUsbYO(); index++)
+            textureScale = GetBarTextureScale(GetProject().BauteilNeu.GetSecondaryUnit().GetBaseValue());
+            bendRadius = GetBarBendRadius(GetProject().BauteilNeu.GetSecondaryUnit().GetBaseValue());
+            barLength = GetProject().BauteilNeu.GetDepth() + GetProject().BauteilNeu.GetSecondaryUnit().GetGain() - 0.1;
+            barDiameter = GetProject().BauteilNeu.GetSecondaryUnit().GetBaseValue();
+            barSpacing = GetProject().BauteilNeu.GetSecondaryUnit().GetRate();
+            for (int index = 0; index < GetProject().BauteilNeu.GetSecondaryUnit().GetPriority(); index++)
             {
                 // This side's bars sit at the front (−Z), whereas the other group sits at +Z. The
                 // two rows lie on opposite faces of the new member.
-                blockOrigin = new Point3D(-NeuHalfExtents.X + GetProject().BauteilNeu.VFLJFCqR6().Fb3LCr3q4() + (GetProject().BauteilNeu.VFLJFCqR6().rEg9AOZHL() / 2) + 0.1 + (index * GetProject().BauteilNeu.VFLJFCqR6().ikJsOgk1Z()), GetProject().BauteilNeu.VFLJFCqR6().cji(), -NeuHalfExtents.Z + (GetProject().BauteilNeu.VFLJFCqR6().rEg9AOZHL() / 2) + 0.2 + GetProject().BauteilNeu.VFLJFCqR6().FsjheWbA6y());
+                blockOrigin = new Point3D(-NeuHalfExtents.X + GetProject().BauteilNeu.GetSecondaryUnit().GetOffset() + (GetProject().BauteilNeu.GetSecondaryUnit().GetBaseValue() / 2) + 0.1 + (index * GetProject().BauteilNeu.GetSecondaryUnit().GetRate()), GetProject().BauteilNeu.GetSecondaryUnit().GetGain(), -NeuHalfExtents.Z + (GetProject().BauteilNeu.GetSecondaryUnit().GetBaseValue() / 2) + 0.2 + GetProject().BauteilNeu.GetSecondaryUnit().GetTolerance());
 
                 blockScale = new Point3D(blockOrigin.X, blockOrigin.Y - barLength, blockOrigin.Z);
 
                 if (index == 0)
                 {
-                    leverSolid = Solid.CreateBox(((GetProject().BauteilNeu.VFLJFCqR6().w41bUsbYO() - 1) * barSpacing) + barDiameter, barLength + 2, barDiameter + 2);
+                    leverSolid = Solid.CreateBox(((GetProject().BauteilNeu.GetSecondaryUnit().GetPriority() - 1) * barSpacing) + barDiameter, barLength + 2, barDiameter + 2);
                     leverSolid.Translate(blockOrigin.X - barDiameter / 2 - 1, blockOrigin.Y - barLength - 1, blockOrigin.Z - barDiameter / 2 - 1);
                 }
 
                 //Kante
-                Mesh edgeBar = Mesh.CreateCylinder(GetProject().BauteilNeu.VFLJFCqR6().rEg9AOZHL() / 2, new Point3D(0, 0, 0), new Point3D(0, 0, barLength), slices, Mesh.natureType.Smooth);
+                Mesh edgeBar = Mesh.CreateCylinder(GetProject().BauteilNeu.GetSecondaryUnit().GetBaseValue() / 2, new Point3D(0, 0, 0), new Point3D(0, 0, barLength), slices, Mesh.natureType.Smooth);
                 edgeBar.Selectable = true;
                 edgeBar.GroupIndex = GetScene().pLqhwDmPkC();
                 edgeBar.ColorMethod = colorMethodType.byEntity;
@@ -613,7 +613,7 @@ namespace RebarDrawing
                 extraMeshes.Add(edgeBar);
 
                 //Unten
-                Mesh bottomCap = Mesh.CreateCylinder(GetProject().BauteilNeu.VFLJFCqR6().rEg9AOZHL() / 2, new Point3D(0, 0, 0), new Point3D(0, 0, 0.2), slices, Mesh.natureType.Smooth);
+                Mesh bottomCap = Mesh.CreateCylinder(GetProject().BauteilNeu.GetSecondaryUnit().GetBaseValue() / 2, new Point3D(0, 0, 0), new Point3D(0, 0, 0.2), slices, Mesh.natureType.Smooth);
                 bottomCap.Selectable = false;
                 bottomCap.ColorMethod = colorMethodType.byEntity;
                 bottomCap.Color = Color.FromArgb(63, 100, 134);
@@ -622,7 +622,7 @@ namespace RebarDrawing
                 extraMeshes.Add(bottomCap);
 
                 //Oben
-                Mesh topCap = Mesh.CreateCylinder(GetProject().BauteilNeu.VFLJFCqR6().rEg9AOZHL() / 2, new Point3D(0, 0, 0), new Point3D(0, 0, 0.2), slices, Mesh.natureType.Smooth);
+                Mesh topCap = Mesh.CreateCylinder(GetProject().BauteilNeu.GetSecondaryUnit().GetBaseValue() / 2, new Point3D(0, 0, 0), new Point3D(0, 0, 0.2), slices, Mesh.natureType.Smooth);
                 topCap.Selectable = false;
                 topCap.ColorMethod = colorMethodType.byEntity;
                 topCap.Color = Color.FromArgb(63, 100, 134);
@@ -633,43 +633,43 @@ namespace RebarDrawing
 
             base.UpdateProgress(++stepZero, labelSize, stepZero.ToString(), worker, false);
             // Beton analog
-            nutSolid = Solid.CreateBox(Math.Max(2, GetProject().BauteilBestand.cjp().Fb3LCr3q4()), BestandHalfExtents.Y, GetProject().BauteilBestand.Addd3EUen());
-            nutSolid.Translate(-BestandHalfExtents.X - GetProject().BauteilNeu.rEg9AOZHL(), 0, -BestandHalfExtents.Z - GetProject().BauteilNeu.cjq());
-            bracketSolid = Solid.CreateBox(Math.Max(2, GetProject().BauteilBestand.cjp().HFfVFjre7()), BestandHalfExtents.Y, GetProject().BauteilBestand.Addd3EUen());
-            bracketSolid.Translate(BestandHalfExtents.X - GetProject().BauteilBestand.cjp().HFfVFjre7() - GetProject().BauteilNeu.rEg9AOZHL(), 0, -BestandHalfExtents.Z - GetProject().BauteilNeu.cjq());
-            capSolid = Solid.CreateBox(GetProject().BauteilBestand.qaihJ2e0e(), Math.Max(2, GetProject().BauteilBestand.cjp().AtfQo9UaZ()), GetProject().BauteilBestand.Addd3EUen());
-            capSolid.Translate(-BestandHalfExtents.X - GetProject().BauteilNeu.rEg9AOZHL(), 0, -BestandHalfExtents.Z - GetProject().BauteilNeu.cjq());
+            nutSolid = Solid.CreateBox(Math.Max(2, GetProject().BauteilBestand.GetPrimaryUnit().GetOffset()), BestandHalfExtents.Y, GetProject().BauteilBestand.GetHeight());
+            nutSolid.Translate(-BestandHalfExtents.X - GetProject().BauteilNeu.GetRailSpacing(), 0, -BestandHalfExtents.Z - GetProject().BauteilNeu.GetRailWidth());
+            bracketSolid = Solid.CreateBox(Math.Max(2, GetProject().BauteilBestand.GetPrimaryUnit().GetSpan()), BestandHalfExtents.Y, GetProject().BauteilBestand.GetHeight());
+            bracketSolid.Translate(BestandHalfExtents.X - GetProject().BauteilBestand.GetPrimaryUnit().GetSpan() - GetProject().BauteilNeu.GetRailSpacing(), 0, -BestandHalfExtents.Z - GetProject().BauteilNeu.GetRailWidth());
+            capSolid = Solid.CreateBox(GetProject().BauteilBestand.GetLength(), Math.Max(2, GetProject().BauteilBestand.GetPrimaryUnit().GetWeight()), GetProject().BauteilBestand.GetHeight());
+            capSolid.Translate(-BestandHalfExtents.X - GetProject().BauteilNeu.GetRailSpacing(), 0, -BestandHalfExtents.Z - GetProject().BauteilNeu.GetRailWidth());
             // These boxes are 500 on every side regardless of the member size. They are placed at
             // the block corner, like the others.
             ribSolid = Solid.CreateBox(500, 500, 500);
-            ribSolid.Translate(-BestandHalfExtents.X - GetProject().BauteilNeu.rEg9AOZHL(), 0, -BestandHalfExtents.Z - GetProject().BauteilNeu.cjq());
+            ribSolid.Translate(-BestandHalfExtents.X - GetProject().BauteilNeu.GetRailSpacing(), 0, -BestandHalfExtents.Z - GetProject().BauteilNeu.GetRailWidth());
 
-            plateSolid = Solid.CreateBox(GetProject().BauteilBestand.qaihJ2e0e(), Math.Max(2, GetProject().BauteilBestand.VFLJFCqR6().FsjheWbA6y()), GetProject().BauteilBestand.Addd3EUen());
-            plateSolid.Translate(-BestandHalfExtents.X - GetProject().BauteilNeu.rEg9AOZHL(), GetProject().BauteilBestand.dE3qmTsgG() - GetProject().BauteilBestand.VFLJFCqR6().FsjheWbA6y(), -BestandHalfExtents.Z - GetProject().BauteilNeu.cjq());
-            edgeSolid = Solid.CreateBox(Math.Max(2, GetProject().BauteilBestand.VFLJFCqR6().Fb3LCr3q4()), BestandHalfExtents.Y, GetProject().BauteilBestand.Addd3EUen());
-            edgeSolid.Translate(-BestandHalfExtents.X - GetProject().BauteilNeu.rEg9AOZHL(), BestandHalfExtents.Y, -BestandHalfExtents.Z - GetProject().BauteilNeu.cjq());
-            railSolid = Solid.CreateBox(Math.Max(2, GetProject().BauteilBestand.VFLJFCqR6().HFfVFjre7()), BestandHalfExtents.Y, GetProject().BauteilBestand.Addd3EUen());
-            railSolid.Translate(BestandHalfExtents.X - GetProject().BauteilBestand.VFLJFCqR6().HFfVFjre7() - GetProject().BauteilNeu.rEg9AOZHL(), BestandHalfExtents.Y, -BestandHalfExtents.Z - GetProject().BauteilNeu.cjq());
+            plateSolid = Solid.CreateBox(GetProject().BauteilBestand.GetLength(), Math.Max(2, GetProject().BauteilBestand.GetSecondaryUnit().GetTolerance()), GetProject().BauteilBestand.GetHeight());
+            plateSolid.Translate(-BestandHalfExtents.X - GetProject().BauteilNeu.GetRailSpacing(), GetProject().BauteilBestand.GetDepth() - GetProject().BauteilBestand.GetSecondaryUnit().GetTolerance(), -BestandHalfExtents.Z - GetProject().BauteilNeu.GetRailWidth());
+            edgeSolid = Solid.CreateBox(Math.Max(2, GetProject().BauteilBestand.GetSecondaryUnit().GetOffset()), BestandHalfExtents.Y, GetProject().BauteilBestand.GetHeight());
+            edgeSolid.Translate(-BestandHalfExtents.X - GetProject().BauteilNeu.GetRailSpacing(), BestandHalfExtents.Y, -BestandHalfExtents.Z - GetProject().BauteilNeu.GetRailWidth());
+            railSolid = Solid.CreateBox(Math.Max(2, GetProject().BauteilBestand.GetSecondaryUnit().GetSpan()), BestandHalfExtents.Y, GetProject().BauteilBestand.GetHeight());
+            railSolid.Translate(BestandHalfExtents.X - GetProject().BauteilBestand.GetSecondaryUnit().GetSpan() - GetProject().BauteilNeu.GetRailSpacing(), BestandHalfExtents.Y, -BestandHalfExtents.Z - GetProject().BauteilNeu.GetRailWidth());
             coverSolid = Solid.CreateBox(500, 500, 500);
-            coverSolid.Translate(-BestandHalfExtents.X - GetProject().BauteilNeu.rEg9AOZHL(), 0, -BestandHalfExtents.Z - GetProject().BauteilNeu.cjq());
+            coverSolid.Translate(-BestandHalfExtents.X - GetProject().BauteilNeu.GetRailSpacing(), 0, -BestandHalfExtents.Z - GetProject().BauteilNeu.GetRailWidth());
 
             //Attributflächen
-            wheelSolid = Solid.CreateBox(Math.Max(2, GetProject().BauteilNeu.cjp().Fb3LCr3q4()), GetProject().BauteilNeu.dE3qmTsgG(), NeuHalfExtents.Z);
-            wheelSolid.Translate(-NeuHalfExtents.X, -GetProject().BauteilNeu.dE3qmTsgG(), 0);
-            shellSolid = Solid.CreateBox(Math.Max(2, GetProject().BauteilNeu.cjp().HFfVFjre7()), GetProject().BauteilNeu.dE3qmTsgG(), NeuHalfExtents.Z);
-            shellSolid.Translate(NeuHalfExtents.X - GetProject().BauteilNeu.cjp().HFfVFjre7(), -GetProject().BauteilNeu.dE3qmTsgG(), 0);
-            hingeSolid = Solid.CreateBox(GetProject().BauteilNeu.qaihJ2e0e(), GetProject().BauteilNeu.dE3qmTsgG(), Math.Max(2, GetProject().BauteilNeu.cjp().AtfQo9UaZ()));
-            hingeSolid.Translate(-NeuHalfExtents.X, -GetProject().BauteilNeu.dE3qmTsgG(), NeuHalfExtents.Z - GetProject().BauteilNeu.cjp().AtfQo9UaZ());
-            springSolid = Solid.CreateBox(GetProject().BauteilNeu.qaihJ2e0e(), Math.Max(2, GetProject().BauteilNeu.cjp().cji()), NeuHalfExtents.Z);
+            wheelSolid = Solid.CreateBox(Math.Max(2, GetProject().BauteilNeu.GetPrimaryUnit().GetOffset()), GetProject().BauteilNeu.GetDepth(), NeuHalfExtents.Z);
+            wheelSolid.Translate(-NeuHalfExtents.X, -GetProject().BauteilNeu.GetDepth(), 0);
+            shellSolid = Solid.CreateBox(Math.Max(2, GetProject().BauteilNeu.GetPrimaryUnit().GetSpan()), GetProject().BauteilNeu.GetDepth(), NeuHalfExtents.Z);
+            shellSolid.Translate(NeuHalfExtents.X - GetProject().BauteilNeu.GetPrimaryUnit().GetSpan(), -GetProject().BauteilNeu.GetDepth(), 0);
+            hingeSolid = Solid.CreateBox(GetProject().BauteilNeu.GetLength(), GetProject().BauteilNeu.GetDepth(), Math.Max(2, GetProject().BauteilNeu.GetPrimaryUnit().GetWeight()));
+            hingeSolid.Translate(-NeuHalfExtents.X, -GetProject().BauteilNeu.GetDepth(), NeuHalfExtents.Z - GetProject().BauteilNeu.GetPrimaryUnit().GetWeight());
+            springSolid = Solid.CreateBox(GetProject().BauteilNeu.GetLength(), Math.Max(2, GetProject().BauteilNeu.GetPrimaryUnit().GetGain()), NeuHalfExtents.Z);
             springSolid.Translate(-NeuHalfExtents.X, 0, 0);
 
-            knobSolid = Solid.CreateBox(GetProject().BauteilNeu.qaihJ2e0e(), GetProject().BauteilNeu.dE3qmTsgG(), Math.Max(2, GetProject().BauteilNeu.VFLJFCqR6().FsjheWbA6y()));
-            knobSolid.Translate(-NeuHalfExtents.X, -GetProject().BauteilNeu.dE3qmTsgG(), -NeuHalfExtents.Z);
-            axleSolid = Solid.CreateBox(Math.Max(2, GetProject().BauteilNeu.VFLJFCqR6().Fb3LCr3q4()), GetProject().BauteilNeu.dE3qmTsgG(), NeuHalfExtents.Z);
-            axleSolid.Translate(-NeuHalfExtents.X, -GetProject().BauteilNeu.dE3qmTsgG(), -NeuHalfExtents.Z);
-            tubeSolid = Solid.CreateBox(Math.Max(2, GetProject().BauteilNeu.VFLJFCqR6().HFfVFjre7()), GetProject().BauteilNeu.dE3qmTsgG(), NeuHalfExtents.Z);
-            tubeSolid.Translate(NeuHalfExtents.X - GetProject().BauteilNeu.VFLJFCqR6().HFfVFjre7(), -GetProject().BauteilNeu.dE3qmTsgG(), -NeuHalfExtents.Z);
-            clampSolid = Solid.CreateBox(GetProject().BauteilNeu.qaihJ2e0e(), Math.Max(2, GetProject().BauteilNeu.VFLJFCqR6().cji()), NeuHalfExtents.Z);
+            knobSolid = Solid.CreateBox(GetProject().BauteilNeu.GetLength(), GetProject().BauteilNeu.GetDepth(), Math.Max(2, GetProject().BauteilNeu.GetSecondaryUnit().GetTolerance()));
+            knobSolid.Translate(-NeuHalfExtents.X, -GetProject().BauteilNeu.GetDepth(), -NeuHalfExtents.Z);
+            axleSolid = Solid.CreateBox(Math.Max(2, GetProject().BauteilNeu.GetSecondaryUnit().GetOffset()), GetProject().BauteilNeu.GetDepth(), NeuHalfExtents.Z);
+            axleSolid.Translate(-NeuHalfExtents.X, -GetProject().BauteilNeu.GetDepth(), -NeuHalfExtents.Z);
+            tubeSolid = Solid.CreateBox(Math.Max(2, GetProject().BauteilNeu.GetSecondaryUnit().GetSpan()), GetProject().BauteilNeu.GetDepth(), NeuHalfExtents.Z);
+            tubeSolid.Translate(NeuHalfExtents.X - GetProject().BauteilNeu.GetSecondaryUnit().GetSpan(), -GetProject().BauteilNeu.GetDepth(), -NeuHalfExtents.Z);
+            clampSolid = Solid.CreateBox(GetProject().BauteilNeu.GetLength(), Math.Max(2, GetProject().BauteilNeu.GetSecondaryUnit().GetGain()), NeuHalfExtents.Z);
             clampSolid.Translate(-NeuHalfExtents.X, 0, -NeuHalfExtents.Z);
             // The axis ends reach past the block by fixed margins. The offset of the new member is
             // then added to whichever side it shifts toward, so the axis always extends past both
@@ -679,17 +679,17 @@ namespace RebarDrawing
 
             // With a zero offset, neither branch runs and the axis stays symmetric about the fixed
             // margins.
-            if (GetProject().BauteilNeu.rEg9AOZHL() < 0)
+            if (GetProject().BauteilNeu.GetRailSpacing() < 0)
             {
-                EndPoint.X += Math.Abs(GetProject().BauteilNeu.rEg9AOZHL());        // extend by the beam offset
+                EndPoint.X += Math.Abs(GetProject().BauteilNeu.GetRailSpacing());        // extend by the beam offset
             }
-            if (GetProject().BauteilNeu.rEg9AOZHL() > 0)
+            if (GetProject().BauteilNeu.GetRailSpacing() > 0)
             {
-                StartPoint.X -= Math.Abs(GetProject().BauteilNeu.rEg9AOZHL());        // extend by the beam offset
+                StartPoint.X -= Math.Abs(GetProject().BauteilNeu.GetRailSpacing());        // extend by the beam offset
             }
 
-            LowerPoint = new Point3D(0, -GetProject().BauteilNeu.dE3qmTsgG() - sideHeight, 0);        // unten y<0
-            UpperPoint = new Point3D(0, GetProject().BauteilBestand.dE3qmTsgG() + sideWidth, 0);     // oben   y>0
+            LowerPoint = new Point3D(0, -GetProject().BauteilNeu.GetDepth() - sideHeight, 0);        // unten y<0
+            UpperPoint = new Point3D(0, GetProject().BauteilBestand.GetDepth() + sideWidth, 0);     // oben   y>0
             BottomPoint = new Point3D(0, 0, -BestandHalfExtents.Z - topHeight / 2);  // front  z<0
             TopPoint = new Point3D(0, 0, BestandHalfExtents.Z + topWidth / 2);          // back   z>0
 

@@ -98,35 +98,35 @@ namespace RebarReports
         /// </summary>
         protected override void InitReport()
         {
-            primaryNameCell.Text = ReportModel.BauteilNeu.GetPrimaryLayer().GetNotes();
-            secondaryNameCell.Text = ReportModel.BauteilNeu.GetSecondaryLayer().GetNotes();
+            primaryNameCell.Text = ReportModel().BauteilNeu.GetPrimaryUnit().GetNotes();
+            secondaryNameCell.Text = ReportModel().BauteilNeu.GetSecondaryUnit().GetNotes();
 
             // Header captions come from the localised text source and replace the placeholder
             // texts set in InitializeComponent.
-            headerCell1.Text = DataSource.GetText(26161);
-            headerCell2.Text = DataSource.GetText(26081);
-            headerCell3.Text = DataSource.GetText(26242);
+            headerCell1.Text = DataSource().GetText(26161);
+            headerCell2.Text = DataSource().GetText(26081);
+            headerCell3.Text = DataSource().GetText(26242);
 
-            headerCell4.Text = DataSource.GetText(26243);
-            headerCell5.Text = DataSource.GetText(26244);
+            headerCell4.Text = DataSource().GetText(26243);
+            headerCell5.Text = DataSource().GetText(26244);
 
             // The legend is built once, independent of the layers, and sits in the length title
             // row beside the length heading.
-            var htmlbuilder = new TextReport(FontProvider.GetStyleSheet());
+            var htmlbuilder = new TextReport(FontProvider().GetKey());
             htmlbuilder.AddItem(StringTable.DecodeString(1108812));
             htmlbuilder.AddItem(StringTable.DecodeString(1108818))
                 .LineBreak();
             htmlbuilder.AddItem(StringTable.DecodeString(1108824));
-            htmlbuilder.AddItem(StringTable.DecodeString(1108844) + DataSource.GetText(26293))
+            htmlbuilder.AddItem(StringTable.DecodeString(1108844) + DataSource().GetText(26293))
                 .LineBreak();
             htmlbuilder.AddItem(StringTable.DecodeString(1108854));
-            htmlbuilder.AddItem(StringTable.DecodeString(1108864) + DataSource.GetText(26294))
+            htmlbuilder.AddItem(StringTable.DecodeString(1108864) + DataSource().GetText(26294))
                 .LineBreak();
             htmlbuilder.AddItem(StringTable.DecodeString(1108874));
             htmlbuilder.AddItem(StringTable.DecodeString(1108888))
                 .LineBreak();
             htmlbuilder.AddItem(StringTable.DecodeString(1108898));
-            htmlbuilder.AddItem(DataSource.GetText(26155)).LineBreak();
+            htmlbuilder.AddItem(DataSource().GetText(26155)).LineBreak();
             htmlbuilder.EndParagraph();
             legendText.Html = htmlbuilder.ToString();
 
@@ -135,24 +135,24 @@ namespace RebarReports
             // columns are converted and use ReportModel.Unit.
             unitCell1.Text = StringTable.DecodeString(1108910) +
                        UnitSystem.CreateDefaultUnits().Length + StringTable.DecodeString(1108916);
-            unitCell2.Text = StringTable.DecodeString(1108922) + ReportModel.Unit.Length + StringTable.DecodeString(1108928);
-            unitCell3.Text = StringTable.DecodeString(1108934) + ReportModel.Unit.Length + StringTable.DecodeString(1108940);
-            unitCell4.Text = StringTable.DecodeString(1108946) + ReportModel.Unit.Length + StringTable.DecodeString(1108952);
-            unitCell5.Text = StringTable.DecodeString(1108958) + ReportModel.Unit.Length + StringTable.DecodeString(1108964);
-            unitCell6.Text = StringTable.DecodeString(1108970) + ReportModel.Unit.Length + StringTable.DecodeString(1108976);
+            unitCell2.Text = StringTable.DecodeString(1108922) + ReportModel().Unit.Length + StringTable.DecodeString(1108928);
+            unitCell3.Text = StringTable.DecodeString(1108934) + ReportModel().Unit.Length + StringTable.DecodeString(1108940);
+            unitCell4.Text = StringTable.DecodeString(1108946) + ReportModel().Unit.Length + StringTable.DecodeString(1108952);
+            unitCell5.Text = StringTable.DecodeString(1108958) + ReportModel().Unit.Length + StringTable.DecodeString(1108964);
+            unitCell6.Text = StringTable.DecodeString(1108970) + ReportModel().Unit.Length + StringTable.DecodeString(1108976);
 
 
-            var splitter = new AnchorageDesigner(ReportModel);
+            var splitter = new AnchorageDesigner(ReportModel());
 
-            var rFam = RebarDocument.GetStockList(ReportModel.RebarFamId);
+            var rFam = RebarDocument().FindFamily(ReportModel().RebarFamId);
             // Everything layer-specific, the symbol row and all note texts are filled only when
             // the stock list exists and UpdateAnchorages succeeds; otherwise the designer-time
             // texts remain and only the base initialisation and font pass run.
             if (rFam != null && splitter.UpdateAnchorages(rFam))
             {
-                titleLabel.Text = DataSource.GetText(26238) + StringTable.DecodeString(1108982) + DataSource.GetText(26239);
-                symbolCell1.Text = DataSource.GetText(26240) + StringTable.DecodeString(1108990);
-                symbolCell2.Text = DataSource.GetText(26241) + StringTable.DecodeString(1108998);
+                titleLabel.Text = DataSource().GetText(26238) + StringTable.DecodeString(1108982) + DataSource().GetText(26239);
+                symbolCell1.Text = DataSource().GetText(26240) + StringTable.DecodeString(1108990);
+                symbolCell2.Text = DataSource().GetText(26241) + StringTable.DecodeString(1108998);
                 symbolCell3.Text = StringTable.DecodeString(1109008);
                 symbolCell4.Text = StringTable.DecodeString(1109014);
                 symbolCell5.Text = StringTable.DecodeString(1109022);
@@ -173,31 +173,31 @@ namespace RebarReports
                     // different side of the stock bar, top, left, bottom or right. A method added
                     // to DrillingRebarKind without a case here throws ArgumentOutOfRangeException
                     // and stops the whole report.
-                    switch (ReportModel.DrillingRebar)
+                    switch (ReportModel().DrillingRebar)
                     {
                         case DrillingOptions.DrillingRebarKind.LDHBOHREN:
-                            primaryCoverCell.Text = UnitConversions.NormalizeToMetric(bewehrung.GetCoverTop(), ReportModel.Unit)
-                                .ToString(ReportModel.Unit.PrecisionLengthHef);
+                            primaryCoverCell.Text = UnitConversions.NormalizeToMetric(bewehrung.GetCoverTop(), ReportModel().Unit)
+                                .ToString(ReportModel().Unit.PrecisionLengthHef);
                             break;
                         case DrillingOptions.DrillingRebarKind.EINLASSTIEFENBOHREN:
-                            primaryCoverCell.Text = UnitConversions.NormalizeToMetric(bewehrung.GetCoverLeft(), ReportModel.Unit)
-                                .ToString(ReportModel.Unit.PrecisionLengthHef);
+                            primaryCoverCell.Text = UnitConversions.NormalizeToMetric(bewehrung.GetCoverLeft(), ReportModel().Unit)
+                                .ToString(ReportModel().Unit.PrecisionLengthHef);
                             break;
                         case DrillingOptions.DrillingRebarKind.AUSBETONIEREN:
-                            primaryCoverCell.Text = UnitConversions.NormalizeToMetric(bewehrung.GetCoverBottom(), ReportModel.Unit)
-                                .ToString(ReportModel.Unit.PrecisionLengthHef);
+                            primaryCoverCell.Text = UnitConversions.NormalizeToMetric(bewehrung.GetCoverBottom(), ReportModel().Unit)
+                                .ToString(ReportModel().Unit.PrecisionLengthHef);
                             break;
                         case DrillingOptions.DrillingRebarKind.AUSSTEMMEN:
-                            primaryCoverCell.Text = UnitConversions.NormalizeToMetric(bewehrung.GetCoverRight(), ReportModel.Unit)
-                                .ToString(ReportModel.Unit.PrecisionLengthHef);
+                            primaryCoverCell.Text = UnitConversions.NormalizeToMetric(bewehrung.GetCoverRight(), ReportModel().Unit)
+                                .ToString(ReportModel().Unit.PrecisionLengthHef);
                             break;
                         default:
                             throw new ArgumentOutOfRangeException();
                     }
 
                     // The rate is converted to the report unit like the other length columns.
-                    primaryRateCell.Text = UnitConversions.NormalizeToMetric(refb.GetRate(), ReportModel.Unit)
-                        .ToString(ReportModel.Unit.PrecisionLength);
+                    primaryRateCell.Text = UnitConversions.NormalizeToMetric(refb.GetRate(), ReportModel().Unit)
+                        .ToString(ReportModel().Unit.PrecisionLength);
 
                     // Only an anchorage-type design gets the computed length and the spacing,
                     // thickness and length derivations; any other design shows its own
@@ -212,61 +212,61 @@ namespace RebarReports
                         // For an overlap joint the existing primary layer contributes GetWeight,
                         // otherwise GetThreshold; the secondary block uses GetTolerance instead of
                         // GetWeight for the same case, so the two layers are not symmetric here.
-                        var bebest = ReportModel.TypeBewehrungsanschluss == ConnectionType.OverlapJoint ?
-                            ReportModel.BauteilBestand.GetPrimaryLayer().GetWeight() :
-                            ReportModel.BauteilBestand.GetPrimaryLayer().GetThreshold();
+                        var bebest = ReportModel().TypeBewehrungsanschluss == ConnectionType.OverlapJoint ?
+                            ReportModel().BauteilBestand.GetPrimaryUnit().GetWeight() :
+                            ReportModel().BauteilBestand.GetPrimaryUnit().GetThreshold();
 
                         // The same value beuni feeds this cell and the first term of the length
                         // derivation, so the table and the derivation always agree; the derivation
                         // prints it with PrecisionThickness rather than PrecisionLength, so digits
                         // may differ.
-                        primaryLengthCell.Text = UnitConversions.NormalizeToMetric(beuni, ReportModel.Unit)
-                            .ToString(ReportModel.Unit.PrecisionLength);
+                        primaryLengthCell.Text = UnitConversions.NormalizeToMetric(beuni, ReportModel().Unit)
+                            .ToString(ReportModel().Unit.PrecisionLength);
                         primaryDesignValueCell.Text = StringTable.DecodeString(1109040);
 
                         // A fresh builder is made for each rich-text block, since each control
                         // receives the full HTML of one builder.
-                        htmlbuilder = new TextReport(FontProvider.GetStyleSheet());
+                        htmlbuilder = new TextReport(FontProvider().GetKey());
 
                         htmlbuilder.AddItem(StringTable.DecodeString(1109046));
                         htmlbuilder.AddItem(StringTable.DecodeString(1109052) +
                                               UnitConversions.NormalizeToMetric(splitter.ComputeBarDistance(),
-                                                  ReportModel.Unit).ToString(ReportModel.Unit.PrecisionLength) +
-                                              StringTable.DecodeString(1109062) + ReportModel.Unit.Length);
+                                                  ReportModel().Unit).ToString(ReportModel().Unit.PrecisionLength) +
+                                              StringTable.DecodeString(1109062) + ReportModel().Unit.Length);
                         htmlbuilder.EndParagraph();
                         primaryDistanceText.Html = htmlbuilder.ToString();
 
-                        htmlbuilder = new TextReport(FontProvider.GetStyleSheet());
+                        htmlbuilder = new TextReport(FontProvider().GetKey());
                         htmlbuilder.AddItem(StringTable.DecodeString(1109068));
                         htmlbuilder.AddItem(StringTable.DecodeString(1109074)).LineBreak();
                         htmlbuilder.AddItem(StringTable.DecodeString(1109084) +
-                                              UnitConversions.NormalizeToMetric(dicke, ReportModel.Unit).ToString(ReportModel.Unit.PrecisionLength) +
-                                              StringTable.DecodeString(1109094) + ReportModel.Unit.Length);
+                                              UnitConversions.NormalizeToMetric(dicke, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionLength) +
+                                              StringTable.DecodeString(1109094) + ReportModel().Unit.Length);
                         htmlbuilder.EndParagraph();
                         primaryThicknessText.Html = htmlbuilder.ToString();
 
-                        htmlbuilder = new TextReport(FontProvider.GetStyleSheet());
+                        htmlbuilder = new TextReport(FontProvider().GetKey());
                         htmlbuilder.AddItem(StringTable.DecodeString(1109100));
                         htmlbuilder.AddItem(StringTable.DecodeString(1109106)).LineBreak();
                         htmlbuilder.AddItem(StringTable.DecodeString(1109112) +
-                                              UnitConversions.NormalizeToMetric(beuni, ReportModel.Unit)
-                                                  .ToString(ReportModel.Unit.PrecisionThickness) +
+                                              UnitConversions.NormalizeToMetric(beuni, ReportModel().Unit)
+                                                  .ToString(ReportModel().Unit.PrecisionThickness) +
                                               StringTable.DecodeString(1109122) +
-                                              UnitConversions.NormalizeToMetric(dicke, ReportModel.Unit).ToString(ReportModel.Unit.PrecisionThickness) +
+                                              UnitConversions.NormalizeToMetric(dicke, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionThickness) +
                                               StringTable.DecodeString(1109132) +
-                                              UnitConversions.NormalizeToMetric(bebest, ReportModel.Unit).ToString(ReportModel.Unit.PrecisionLength) +
+                                              UnitConversions.NormalizeToMetric(bebest, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionLength) +
                                               StringTable.DecodeString(1109142) +
-                                              UnitConversions.NormalizeToMetric(beubot, ReportModel.Unit).ToString(ReportModel.Unit.PrecisionLength) +
+                                              UnitConversions.NormalizeToMetric(beubot, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionLength) +
                                               StringTable.DecodeString(1109152) +
-                                              ReportModel.Unit.Length);
+                                              ReportModel().Unit.Length);
                         htmlbuilder.EndParagraph();
                         primaryLengthCalcText.Html = htmlbuilder.ToString();
                     }
                     else
                     {
                         primaryLengthCell.Text = StringTable.DecodeString(1109158);
-                        primaryDesignValueCell.Text = UnitConversions.NormalizeToMetric(bemessung.Bemessungswert, ReportModel.Unit).ToString(
-                            ReportModel.Unit.PrecisionLength);
+                        primaryDesignValueCell.Text = UnitConversions.NormalizeToMetric(bemessung.Bemessungswert, ReportModel().Unit).ToString(
+                            ReportModel().Unit.PrecisionLength);
                         // These rows are hidden so the detail table can collapse when neither
                         // layer needs a derivation.
                         primaryDistanceRow.Visible = false;
@@ -276,7 +276,7 @@ namespace RebarReports
 
                     // Set for both design branches, so the anchorage column is filled whenever the
                     // row is visible.
-                    primaryAnchorageCell.Text = UnitConversions.NormalizeToMetric(splitter.GetPrimaryAnchorageLength(bewehrung), ReportModel.Unit).ToString(ReportModel.Unit.PrecisionLength);
+                    primaryAnchorageCell.Text = UnitConversions.NormalizeToMetric(splitter.GetPrimaryAnchorageLength(bewehrung), ReportModel().Unit).ToString(ReportModel().Unit.PrecisionLength);
                 }
                 else
                 {
@@ -301,26 +301,26 @@ namespace RebarReports
                     secondaryDiameterCell.Text = refb2.GetBaseValue().ToString(UnitSystem.CreateDefaultUnits().PrecisionLengthHef);
                     // Same drilling-method-to-cover mapping as for the primary layer; an unknown
                     // method throws here too.
-                    switch (ReportModel.DrillingRebar)
+                    switch (ReportModel().DrillingRebar)
                     {
                         case DrillingOptions.DrillingRebarKind.LDHBOHREN:
-                            secondaryCoverCell.Text = UnitConversions.NormalizeToMetric(bewehrung2.GetCoverTop(), ReportModel.Unit).ToString(ReportModel.Unit.PrecisionLengthHef);
+                            secondaryCoverCell.Text = UnitConversions.NormalizeToMetric(bewehrung2.GetCoverTop(), ReportModel().Unit).ToString(ReportModel().Unit.PrecisionLengthHef);
                             break;
                         case DrillingOptions.DrillingRebarKind.EINLASSTIEFENBOHREN:
-                            secondaryCoverCell.Text = UnitConversions.NormalizeToMetric(bewehrung2.GetCoverLeft(), ReportModel.Unit).ToString(ReportModel.Unit.PrecisionLengthHef);
+                            secondaryCoverCell.Text = UnitConversions.NormalizeToMetric(bewehrung2.GetCoverLeft(), ReportModel().Unit).ToString(ReportModel().Unit.PrecisionLengthHef);
                             break;
                         case DrillingOptions.DrillingRebarKind.AUSBETONIEREN:
-                            secondaryCoverCell.Text = UnitConversions.NormalizeToMetric(bewehrung2.GetCoverBottom(), ReportModel.Unit).ToString(ReportModel.Unit.PrecisionLengthHef);
+                            secondaryCoverCell.Text = UnitConversions.NormalizeToMetric(bewehrung2.GetCoverBottom(), ReportModel().Unit).ToString(ReportModel().Unit.PrecisionLengthHef);
                             break;
                         case DrillingOptions.DrillingRebarKind.AUSSTEMMEN:
-                            secondaryCoverCell.Text = UnitConversions.NormalizeToMetric(bewehrung2.GetCoverRight(), ReportModel.Unit).ToString(ReportModel.Unit.PrecisionLengthHef);
+                            secondaryCoverCell.Text = UnitConversions.NormalizeToMetric(bewehrung2.GetCoverRight(), ReportModel().Unit).ToString(ReportModel().Unit.PrecisionLengthHef);
                             break;
                         default:
                             throw new ArgumentOutOfRangeException();
                     }
 
-                    secondaryRateCell.Text = UnitConversions.NormalizeToMetric(refb2.GetRate(), ReportModel.Unit)
-                        .ToString(ReportModel.Unit.PrecisionLength);
+                    secondaryRateCell.Text = UnitConversions.NormalizeToMetric(refb2.GetRate(), ReportModel().Unit)
+                        .ToString(ReportModel().Unit.PrecisionLength);
 
                     // Only an anchorage-type design shows the derivations; other designs print
                     // Bemessungswert and hide the three secondary detail rows.
@@ -332,52 +332,52 @@ namespace RebarReports
                         // For an overlap joint the existing secondary layer contributes
                         // GetTolerance, otherwise GetThreshold; this differs from the primary
                         // layer, which uses GetWeight.
-                        var bebest2 = ReportModel.TypeBewehrungsanschluss == ConnectionType.OverlapJoint ?
-                            ReportModel.BauteilBestand.GetSecondaryLayer().GetTolerance() :
-                            ReportModel.BauteilBestand.GetSecondaryLayer().GetThreshold();
+                        var bebest2 = ReportModel().TypeBewehrungsanschluss == ConnectionType.OverlapJoint ?
+                            ReportModel().BauteilBestand.GetSecondaryUnit().GetTolerance() :
+                            ReportModel().BauteilBestand.GetSecondaryUnit().GetThreshold();
 
-                        secondaryLengthCell.Text = UnitConversions.NormalizeToMetric(beuni2, ReportModel.Unit).ToString(ReportModel.Unit.PrecisionLength);
+                        secondaryLengthCell.Text = UnitConversions.NormalizeToMetric(beuni2, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionLength);
 
                         secondaryDesignValueCell.Text = StringTable.DecodeString(1109164);
-                        htmlbuilder = new TextReport(FontProvider.GetStyleSheet());
+                        htmlbuilder = new TextReport(FontProvider().GetKey());
                         htmlbuilder.AddItem(StringTable.DecodeString(1109170));
                         htmlbuilder.AddItem(StringTable.DecodeString(1109176) +
-                                              UnitConversions.NormalizeToMetric(splitter.ComputeSecondaryBarDistance(), ReportModel.Unit).ToString(ReportModel.Unit.PrecisionLength) +
-                                              StringTable.DecodeString(1109186) + ReportModel.Unit.Length);
+                                              UnitConversions.NormalizeToMetric(splitter.ComputeSecondaryBarDistance(), ReportModel().Unit).ToString(ReportModel().Unit.PrecisionLength) +
+                                              StringTable.DecodeString(1109186) + ReportModel().Unit.Length);
                         htmlbuilder.EndParagraph();
                         secondaryDistanceText.Html = htmlbuilder.ToString();
 
-                        htmlbuilder = new TextReport(FontProvider.GetStyleSheet());
+                        htmlbuilder = new TextReport(FontProvider().GetKey());
                         htmlbuilder.AddItem(StringTable.DecodeString(1109192));
                         htmlbuilder.AddItem(StringTable.DecodeString(1109198)).LineBreak();
                         htmlbuilder.AddItem(StringTable.DecodeString(1109208) +
-                                              UnitConversions.NormalizeToMetric(dicke2, ReportModel.Unit)
-                                                  .ToString(ReportModel.Unit.PrecisionLength) +
-                                              StringTable.DecodeString(1109218) + ReportModel.Unit.Length);
+                                              UnitConversions.NormalizeToMetric(dicke2, ReportModel().Unit)
+                                                  .ToString(ReportModel().Unit.PrecisionLength) +
+                                              StringTable.DecodeString(1109218) + ReportModel().Unit.Length);
                         htmlbuilder.EndParagraph();
                         secondaryThicknessText.Html = htmlbuilder.ToString();
 
-                        htmlbuilder = new TextReport(FontProvider.GetStyleSheet());
+                        htmlbuilder = new TextReport(FontProvider().GetKey());
                         htmlbuilder.AddItem(StringTable.DecodeString(1109224));
                         htmlbuilder.AddItem(StringTable.DecodeString(1109230)).LineBreak();
                         htmlbuilder.AddItem(StringTable.DecodeString(1109236) +
-                                              UnitConversions.NormalizeToMetric(beuni2, ReportModel.Unit)
-                                                  .ToString(ReportModel.Unit.PrecisionThickness) +
+                                              UnitConversions.NormalizeToMetric(beuni2, ReportModel().Unit)
+                                                  .ToString(ReportModel().Unit.PrecisionThickness) +
                                               StringTable.DecodeString(1109246) +
-                                              UnitConversions.NormalizeToMetric(dicke2, ReportModel.Unit).ToString(ReportModel.Unit.PrecisionThickness) +
+                                              UnitConversions.NormalizeToMetric(dicke2, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionThickness) +
                                               StringTable.DecodeString(1109256) +
-                                              UnitConversions.NormalizeToMetric(bebest2, ReportModel.Unit).ToString(ReportModel.Unit.PrecisionLength) +
+                                              UnitConversions.NormalizeToMetric(bebest2, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionLength) +
                                               StringTable.DecodeString(1109266) +
-                                              UnitConversions.NormalizeToMetric(beubot2, ReportModel.Unit).ToString(ReportModel.Unit.PrecisionLength) +
+                                              UnitConversions.NormalizeToMetric(beubot2, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionLength) +
                                               StringTable.DecodeString(1109276) +
-                                              ReportModel.Unit.Length);
+                                              ReportModel().Unit.Length);
                         htmlbuilder.EndParagraph();
                         secondaryLengthCalcText.Html = htmlbuilder.ToString();
                     }
                     else
                     {
                         secondaryLengthCell.Text = StringTable.DecodeString(1109282);
-                        secondaryDesignValueCell.Text = UnitConversions.NormalizeToMetric(bemessung2.Bemessungswert, ReportModel.Unit).ToString(ReportModel.Unit.PrecisionLength);
+                        secondaryDesignValueCell.Text = UnitConversions.NormalizeToMetric(bemessung2.Bemessungswert, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionLength);
 
                         secondaryDistanceRow.Visible = false;
                         secondaryThicknessRow.Visible = false;
@@ -385,7 +385,7 @@ namespace RebarReports
                     }
 
                     secondaryAnchorageCell.Text = UnitConversions.NormalizeToMetric(splitter.GetSecondaryAnchorageLength(bewehrung2),
-                        ReportModel.Unit).ToString(ReportModel.Unit.PrecisionLength);
+                        ReportModel().Unit).ToString(ReportModel().Unit.PrecisionLength);
                 }
                 else
                 {
@@ -408,19 +408,19 @@ namespace RebarReports
 
                 // Titles and layer names in the detail table are set even if the table was
                 // disposed above; they only take effect when it is kept.
-                distanceTitleCell.Text = DataSource.GetText(26298);
-                primaryDistanceNameCell.Text = ReportModel.BauteilNeu.GetPrimaryLayer().GetNotes();
-                secondaryDistanceNameCell.Text = ReportModel.BauteilNeu.GetSecondaryLayer().GetNotes();
-                thicknessTitleCell.Text = DataSource.GetText(26297);
-                primaryThicknessNameCell.Text = ReportModel.BauteilNeu.GetPrimaryLayer().GetNotes();
-                secondaryThicknessNameCell.Text = ReportModel.BauteilNeu.GetSecondaryLayer().GetNotes();
-                lengthTitleCell.Text = DataSource.GetText(26244);
-                primaryLengthCalcNameCell.Text = ReportModel.BauteilNeu.GetPrimaryLayer().GetNotes();
-                secondaryLengthCalcNameCell.Text = ReportModel.BauteilNeu.GetSecondaryLayer().GetNotes();
+                distanceTitleCell.Text = DataSource().GetText(26298);
+                primaryDistanceNameCell.Text = ReportModel().BauteilNeu.GetPrimaryUnit().GetNotes();
+                secondaryDistanceNameCell.Text = ReportModel().BauteilNeu.GetSecondaryUnit().GetNotes();
+                thicknessTitleCell.Text = DataSource().GetText(26297);
+                primaryThicknessNameCell.Text = ReportModel().BauteilNeu.GetPrimaryUnit().GetNotes();
+                secondaryThicknessNameCell.Text = ReportModel().BauteilNeu.GetSecondaryUnit().GetNotes();
+                lengthTitleCell.Text = DataSource().GetText(26244);
+                primaryLengthCalcNameCell.Text = ReportModel().BauteilNeu.GetPrimaryUnit().GetNotes();
+                secondaryLengthCalcNameCell.Text = ReportModel().BauteilNeu.GetSecondaryUnit().GetNotes();
                 // Without a remark the remark block is hidden and both note blocks are moved up to
                 // take its place; 350 matches the remark's own top, and the 70 gap between the two
                 // note blocks is the same as in the designer layout (420 to 490).
-                if (string.IsNullOrWhiteSpace(ReportModel.GetRemark()))
+                if (string.IsNullOrWhiteSpace(ReportModel().GetRemark()))
                 {
                     remarkText.Visible = false;
                     designNotesText.Top = 350;
@@ -428,10 +428,10 @@ namespace RebarReports
                 }
                 else
                 {
-                    var bemTexthtmlbuilder = new TextReport(FontProvider.GetStyleSheet());
+                    var bemTexthtmlbuilder = new TextReport(FontProvider().GetKey());
                     // The heading is bold and closed as a paragraph before the separator item and
                     // the remark lines follow.
-                    bemTexthtmlbuilder.AddItem(DataSource.GetText(21364)).Bold().EndParagraph().RenderWithFooter();
+                    bemTexthtmlbuilder.AddItem(DataSource().GetText(21364)).Bold().EndParagraph().RenderWithFooter();
 
                     bemTexthtmlbuilder.EndParagraph();
                     bemTexthtmlbuilder.AddItem(StringTable.DecodeString(1109288));
@@ -445,7 +445,7 @@ namespace RebarReports
 
                     // The remark was already found not blank above, so Split returns at least one
                     // element and the loop always runs.
-                    string[] Texte = ReportModel.GetRemark()?.Split(stringSeparators, StringSplitOptions.None);
+                    string[] Texte = ReportModel().GetRemark()?.Split(stringSeparators, StringSplitOptions.None);
                     foreach (var Text in Texte)
                     {
                         bemTexthtmlbuilder.AddItem(Text).RenderWithFooter();
@@ -455,41 +455,41 @@ namespace RebarReports
                     remarkText.Html = bemTexthtmlbuilder.ToString();
                 }
                 // The two design note blocks are always filled, with or without a remark.
-                htmlbuilder = new TextReport(FontProvider.GetStyleSheet());
-                htmlbuilder.AddItem(DataSource.GetText(26343)).Bold().EndParagraph()
+                htmlbuilder = new TextReport(FontProvider().GetKey());
+                htmlbuilder.AddItem(DataSource().GetText(26343)).Bold().EndParagraph()
                 .RenderWithFooter();
                 htmlbuilder.EndParagraph();
                 htmlbuilder.AddItem(StringTable.DecodeString(1109316));
                 htmlbuilder.EndParagraph();
-                htmlbuilder.AddItem(DataSource.GetText(26342)).RenderWithFooter();
+                htmlbuilder.AddItem(DataSource().GetText(26342)).RenderWithFooter();
                 htmlbuilder.EndParagraph();
-                htmlbuilder.AddItem(DataSource.GetText(26341)).RenderWithFooter();
+                htmlbuilder.AddItem(DataSource().GetText(26341)).RenderWithFooter();
                 htmlbuilder.EndParagraph();
-                htmlbuilder.AddItem(DataSource.GetText(26340)).RenderWithFooter();
+                htmlbuilder.AddItem(DataSource().GetText(26340)).RenderWithFooter();
                 htmlbuilder.EndParagraph();
-                htmlbuilder.AddItem(DataSource.GetText(26339)).RenderWithFooter();
+                htmlbuilder.AddItem(DataSource().GetText(26339)).RenderWithFooter();
                 htmlbuilder.EndParagraph();
-                htmlbuilder.AddItem(DataSource.GetText(26338)).RenderWithFooter();
+                htmlbuilder.AddItem(DataSource().GetText(26338)).RenderWithFooter();
                 htmlbuilder.EndParagraph();
-                htmlbuilder.AddItem(DataSource.GetText(26337)).RenderWithFooter();
+                htmlbuilder.AddItem(DataSource().GetText(26337)).RenderWithFooter();
                 htmlbuilder.EndParagraph();
-                htmlbuilder.AddItem(DataSource.GetText(26336)).RenderWithFooter();
+                htmlbuilder.AddItem(DataSource().GetText(26336)).RenderWithFooter();
                 htmlbuilder.EndParagraph();
                 designNotesText.Html = htmlbuilder.ToString();
 
-                htmlbuilder = new TextReport(FontProvider.GetStyleSheet());
-                htmlbuilder.AddItem(DataSource.GetText(26335)).Bold().EndParagraph()
+                htmlbuilder = new TextReport(FontProvider().GetKey());
+                htmlbuilder.AddItem(DataSource().GetText(26335)).Bold().EndParagraph()
                 .RenderWithFooter();
                 htmlbuilder.EndParagraph();
                 htmlbuilder.AddItem(StringTable.DecodeString(1109322));
                 htmlbuilder.EndParagraph();
-                htmlbuilder.AddItem(DataSource.GetText(26334) + StringTable.DecodeString(1109328)).RenderWithFooter();
-                htmlbuilder.AddItem(DataSource.GetText(26333) + StringTable.DecodeString(1109334)).RenderWithFooter();
-                htmlbuilder.AddItem(DataSource.GetText(26332) + StringTable.DecodeString(1109340)).RenderWithFooter();
-                htmlbuilder.AddItem(DataSource.GetText(26331) + StringTable.DecodeString(1109346)).RenderWithFooter();
-                htmlbuilder.AddItem(DataSource.GetText(26330) + StringTable.DecodeString(1109352)).RenderWithFooter();
+                htmlbuilder.AddItem(DataSource().GetText(26334) + StringTable.DecodeString(1109328)).RenderWithFooter();
+                htmlbuilder.AddItem(DataSource().GetText(26333) + StringTable.DecodeString(1109334)).RenderWithFooter();
+                htmlbuilder.AddItem(DataSource().GetText(26332) + StringTable.DecodeString(1109340)).RenderWithFooter();
+                htmlbuilder.AddItem(DataSource().GetText(26331) + StringTable.DecodeString(1109346)).RenderWithFooter();
+                htmlbuilder.AddItem(DataSource().GetText(26330) + StringTable.DecodeString(1109352)).RenderWithFooter();
                 htmlbuilder.EndParagraph();
-                htmlbuilder.AddItem(DataSource.GetText(26329)).RenderWithFooter();
+                htmlbuilder.AddItem(DataSource().GetText(26329)).RenderWithFooter();
                 htmlbuilder.EndParagraph();
                 designNotesText2.Html = htmlbuilder.ToString();
             }

@@ -14,6 +14,7 @@ using DrillingOptions;
 using KFXuwPqTDFPE3nVpWBB;
 using RebarScheduleReports;
 using DevExpress.XtraReports.UI;
+using Design2;
 
 namespace RebarReports2
 {
@@ -144,31 +145,31 @@ namespace RebarReports2
             // ---------------------
 
             // Alle Zellen korrigieren, dass Sie die Länge des Textes übernehmen können
-            FitCellsToText(AllControls<XRTableCell>());
+            ApplyCellFonts(AllControls<XRTableCell>());
 
             #region Rebar Data
 
             // Every product, manufacturer, picture and approval value below comes from this one
             // family object, looked up by the model's RebarFamId.
-            StockList _RebarData = RebarDocument().GetRebarFamily(ReportModel().RebarFamId);
+            StockList _RebarData = RebarDocument().FindFamily(ReportModel().RebarFamId);
 
             // The trailing spaces pad the label so the value does not sit right against it.
             cellProductLabel.Text = DataSource().GetText(21455L /* Product:*/) + "             ";
-            cellProduct.Text = _RebarData.Finish().ProductName();
+            cellProduct.Text = _RebarData.Finish.ProductName();
             // All five address lines are always joined with ", ", so empty lines leave consecutive
             // separators in the output.
-            cellAddress.Text = string.Format("    {0}, {1}, {2}, {3}, {4}", _RebarData.Finish().AddressLine1(), _RebarData.Finish().AddressLine2(), _RebarData.Finish().AddressLine3(), _RebarData.Finish().AddressLine4(), _RebarData.Finish().AddressLine5());
+            cellAddress.Text = string.Format("    {0}, {1}, {2}, {3}, {4}", _RebarData.Finish.AddressLine1(), _RebarData.Finish.AddressLine2(), _RebarData.Finish.AddressLine3(), _RebarData.Finish.AddressLine4(), _RebarData.Finish.AddressLine5());
 
             cellManufacturerLabel.Text = DataSource().GetText(21371L /* Manufacturer:*/) + "    ";
-            cellManufacturer.Text = _RebarData.Finish().ManufacturerName();
+            cellManufacturer.Text = _RebarData.Finish.ManufacturerName();
             // Quantity and UnitCost are passed to GetText as text ids here; the values are not
             // printed directly.
-            cellReference.Text = DataSource().GetText(_RebarData.Quantity());
-            cellDescription.Text = DataSource().GetText(_RebarData.UnitCost());
+            cellReference.Text = DataSource().GetText(_RebarData.Quantity);
+            cellDescription.Text = DataSource().GetText(_RebarData.UnitCost);
 
             // Each diameter code has its own bar image. A new code needs a case here, otherwise
             // the report throws.
-            switch (_RebarData.Finish().DiameterCode())
+            switch (_RebarData.Finish.DiameterCode())
             {
                 case GalleryItemCode.d8:
                     pictureRebar.Image = AppPaths.LoadImage(StringTable.DecodeString(1063524));
@@ -288,7 +289,7 @@ namespace RebarReports2
                     throw new ArgumentOutOfRangeException(StringTable.DecodeString(1064354));
             }
 
-            pictureThumbnail.Image = _RebarData.Thumbnail();
+            pictureThumbnail.Image = _RebarData.Thumbnail;
 
             #endregion
 
@@ -344,33 +345,33 @@ namespace RebarReports2
             // The existing-concrete line appears only when one of its bounds is set. The
             // new-concrete line further down is always added, so cellUsage holds one or two lines
             // joined by Environment.NewLine.
-            if (ReportModel().BauteilBestand.Lower().IsSet() || ReportModel().BauteilBestand.Upper().IsSet())
+            if (ReportModel().BauteilBestand.GetSecondaryUnit().IsSet() || ReportModel().BauteilBestand.GetPrimaryUnit().IsSet())
             {
                 // The usage line can print only one strength per concrete state. Differing lower
                 // and upper strengths therefore stop the report rather than print one of them. The
                 // comparison uses AlmostEquals, so a difference within that tolerance still counts
                 // as equal.
-                if (!UnitConversions.AlmostEquals(ReportModel().BauteilBestand.Lower().Strength(), ReportModel().BauteilBestand.Upper().Strength()))
+                if (!UnitConversions.AlmostEquals(ReportModel().BauteilBestand.GetSecondaryUnit().Strength(), ReportModel().BauteilBestand.GetPrimaryUnit().Strength()))
                 {
                     throw new NotImplementedException(StringTable.DecodeString(1064446));
                 }
 
                 useBau.Add(string.Format(DataSource().GetText(26143L /* Existing concrete using at the installation of the anchor ({0} {1})*/)
                     + StringTable.DecodeString(1064614),
-                    UnitConversions.ToDensityUnit(ReportModel().BauteilBestand.Lower().Strength(), ReportModel().Unit).ToString(ReportModel().Unit.PrecisionPressure),
+                    UnitConversions.ToDensityUnit(ReportModel().BauteilBestand.GetSecondaryUnit().Strength(), ReportModel().Unit).ToString(ReportModel().Unit.PrecisionPressure),
                     ReportModel().Unit.Pressure));
             }
 
             // Unlike the existing concrete above, the new concrete is checked and printed without
             // an IsSet test, so its bounds are expected to carry a strength.
-            if (!UnitConversions.AlmostEquals(ReportModel().BauteilNeu.Lower().Strength(), ReportModel().BauteilNeu.Upper().Strength()))
+            if (!UnitConversions.AlmostEquals(ReportModel().BauteilNeu.GetSecondaryUnit().Strength(), ReportModel().BauteilNeu.GetPrimaryUnit().Strength()))
             {
                 throw new NotImplementedException(StringTable.DecodeString(1064646));
             }
 
             useBau.Add(string.Format(DataSource().GetText(26142L /*Newly placed concrete using during usage of the anchor ({0} {1})*/)
                 + StringTable.DecodeString(1064802),
-                UnitConversions.ToDensityUnit(ReportModel().BauteilNeu.Lower().Strength(), ReportModel().Unit).ToString(ReportModel().Unit.PrecisionPressure),
+                UnitConversions.ToDensityUnit(ReportModel().BauteilNeu.GetSecondaryUnit().Strength(), ReportModel().Unit).ToString(ReportModel().Unit.PrecisionPressure),
                 ReportModel().Unit.Pressure));
 
             cellUsage.Text = string.Join(Environment.NewLine, useBau);
@@ -458,18 +459,18 @@ namespace RebarReports2
             string _einbau = "";
             // Each date is optional. A missing value leaves an empty string, so the concatenation
             // further down still works.
-            if (_RebarData.ExpiresOn().HasValue)
+            if (_RebarData.ExpiresOn.HasValue)
             {
-                _einbau = _RebarData.ExpiresOn().Value.ToShortDateString();
+                _einbau = _RebarData.ExpiresOn.Value.ToShortDateString();
             }
 
             //wenn es Entlastungsdaten gibt, hole sie...
             string _enlastung = "";
-            if (_RebarData.CreatedOn().HasValue)
+            if (_RebarData.CreatedOn.HasValue)
             {
                 // The leading dash joins this date to the one before it as a range. If only this
                 // date exists, the result starts with the dash.
-                _enlastung = "-" + _RebarData.CreatedOn().Value.ToShortDateString();
+                _enlastung = "-" + _RebarData.CreatedOn.Value.ToShortDateString();
             }
 
             RebarItem oldMat = null;
@@ -477,10 +478,10 @@ namespace RebarReports2
 
             // The lookups use TryFindByDiameter with the keys of the current model's bounds. A
             // bound that is not set leaves its variable null.
-            if (RebarTable().Model().BauteilNeu.Lower().IsSet())
-                _RebarData.TryFindByDiameter(RebarTable().Model().BauteilNeu.Lower().Key(), out oldMat);
-            if (RebarTable().Model().BauteilNeu.Upper().IsSet())
-                _RebarData.TryFindByDiameter(RebarTable().Model().BauteilNeu.Upper().Key(), out newMat);
+            if (RebarTable().GetInput().BauteilNeu.GetSecondaryUnit().IsSet())
+                _RebarData.TryFindByDiameter(RebarTable().GetInput().BauteilNeu.GetSecondaryUnit().Key(), out oldMat);
+            if (RebarTable().GetInput().BauteilNeu.GetPrimaryUnit().IsSet())
+                _RebarData.TryFindByDiameter(RebarTable().GetInput().BauteilNeu.GetPrimaryUnit().Key(), out newMat);
 
             // The first item found wins. oldMat is taken from the lower key of BauteilNeu and
             // newMat from the upper key, so the lower key decides whenever both lookups succeed.
@@ -496,13 +497,13 @@ namespace RebarReports2
                     throw new ArgumentOutOfRangeException(StringTable.DecodeString(1064900));
                 }
             }
-            else if (string.IsNullOrWhiteSpace(_RebarData.Summary()) && string.IsNullOrWhiteSpace(_einbau + _enlastung))
+            else if (string.IsNullOrWhiteSpace(_RebarData.Summary) && string.IsNullOrWhiteSpace(_einbau + _enlastung))
             {
                 cellApproval.Text = StringTable.DecodeString(1064944);
             }
             else
             {
-                cellApproval.Text = _RebarData.Summary() + StringTable.DecodeString(1064950) + _einbau + _enlastung;
+                cellApproval.Text = _RebarData.Summary + StringTable.DecodeString(1064950) + _einbau + _enlastung;
             }
 
             // The drawing comes from the delegate returned by ReportOptions. The picture box zooms

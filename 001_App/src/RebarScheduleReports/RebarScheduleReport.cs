@@ -11,20 +11,20 @@ namespace RebarScheduleReports {
     public partial class RebarScheduleReport : XtraReport {
         public enum ComponentSource
         {
-            NewPrimary = 0,
-            PrimaryRebar = 1,
-            SecondaryRebar = 2,
-            ExistingPrimary = 3,
-            ExistingSecondary = 4,
-            NewSecondary = 5,
-            ExistingHorizontal = 6,
-            NewHorizontal = 7,
-            ExistingVertical = 8,
-            NewVertical = 9,
-            MaterialDataSheet = 10,
-            CammChecklist = 11,
-            SabmChecklist = 12,
-            Igp30Costs = 13,
+            ExistingHorizontal = 0,
+            NewHorizontal = 1,
+            ExistingVertical = 2,
+            NewVertical = 3,
+            ExistingPrimary = ExistingHorizontal,
+            NewPrimary = NewHorizontal,
+            ExistingSecondary = ExistingVertical,
+            NewSecondary = NewVertical,
+            PrimaryRebar = NewHorizontal,
+            SecondaryRebar = NewVertical,
+            MaterialDataSheet = ExistingHorizontal,
+            SabmChecklist = NewHorizontal,
+            CammChecklist = ExistingVertical,
+            Igp30Costs = NewVertical,
         }
 
         public const string DiameterHtmlSymbol = "&Oslash;";
@@ -71,49 +71,40 @@ namespace RebarScheduleReports {
             this.InitializeComponent();
         }
 
-        public new TextLookup.ITextProvider DataSource {
-            get { return this.dataSource; }
-            protected set { this.dataSource = value; }
+        public new TextLookup.ITextProvider DataSource() {
+            return this.dataSource;
         }
 
-        public Records3.ProductRecord ReportModel {
-            get { return this.reportModel; }
-            protected set { this.reportModel = value; }
+        public Records3.ProductRecord ReportModel() {
+            return this.reportModel;
         }
 
-        protected AnchorDesign5.AnchorDesigner Layout {
-            get { return this.layout; }
-            set { this.layout = value; }
+        protected AnchorDesign5.AnchorDesigner Layout() {
+            return this.layout;
         }
 
-        protected Reporting.Filtering.FilterCollection Theme {
-            get { return this.theme; }
-            set { this.theme = value; }
+        protected Reporting.Filtering.FilterCollection Theme() {
+            return this.theme;
         }
 
-        protected Calculation.AnchorageDesigner RebarTable {
-            get { return this.rebarTable; }
-            set { this.rebarTable = value; }
+        protected Calculation.AnchorageDesigner RebarTable() {
+            return this.rebarTable;
         }
 
-        protected RebarImport.ManufacturerCatalog RebarDocument {
-            get { return this.rebarDocument; }
-            set { this.rebarDocument = value; }
+        protected RebarImport.ManufacturerCatalog RebarDocument() {
+            return this.rebarDocument;
         }
 
-        public Imaging.ImageProvider ReportOptions {
-            get { return this.reportOptions; }
-            protected set { this.reportOptions = value; }
+        public Imaging.ImageProvider ReportOptions() {
+            return this.reportOptions;
         }
 
-        public Sessions.SessionRecord FontProvider {
-            get { return this.fontProvider; }
-            protected set { this.fontProvider = value; }
+        public Sessions.SessionRecord FontProvider() {
+            return this.fontProvider;
         }
 
-        public string Caption {
-            get { return this.caption; }
-            protected set { this.caption = value; }
+        public string Caption() {
+            return this.caption;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -123,15 +114,15 @@ namespace RebarScheduleReports {
             foreach (XRSubreport subreport in this.AllControls<XRSubreport>()) {
                 if (((XRControl)subreport).Visible) {
                     RebarScheduleReport childReport = (RebarScheduleReport)((SubreportBase)subreport).ReportSource;
-                    childReport.DataSource = this.DataSource;
-                    childReport.ReportModel = this.ReportModel;
-                    childReport.Layout = this.Layout;
-                    childReport.RebarTable = this.RebarTable;
-                    childReport.Theme = this.Theme;
-                    childReport.RebarDocument = this.RebarDocument;
-                    childReport.FontProvider = this.FontProvider;
-                    childReport.ReportOptions = this.ReportOptions;
-                    childReport.Caption = this.Caption;
+                    childReport.dataSource = this.DataSource();
+                    childReport.reportModel = this.ReportModel();
+                    childReport.layout = this.Layout();
+                    childReport.rebarTable = this.RebarTable();
+                    childReport.theme = this.Theme();
+                    childReport.rebarDocument = this.RebarDocument();
+                    childReport.fontProvider = this.FontProvider();
+                    childReport.reportOptions = this.ReportOptions();
+                    childReport.caption = this.Caption();
                     // Recursion passes the data down through nested subreports, so the child gets
                     // every field before its own InitReport runs.
                     childReport.InitReport();
@@ -145,26 +136,26 @@ namespace RebarScheduleReports {
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void SetParameters(TextLookup.ITextProvider textProvider, Records3.ProductRecord model, AnchorDesign5.AnchorDesigner designer, Reporting.Filtering.FilterCollection filters, Sessions.SessionRecord session, Imaging.ImageProvider images) {
-            this.ReportModel = model;
-            this.DataSource = textProvider;
-            this.Layout = designer;
-            this.Theme = filters;
-            this.ReportOptions = images;
-            this.FontProvider = session;
+            this.reportModel = model;
+            this.dataSource = textProvider;
+            this.layout = designer;
+            this.theme = filters;
+            this.reportOptions = images;
+            this.fontProvider = session;
             this.InitReport();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void SetParametersWithCaption(TextLookup.ITextProvider textProvider, Records3.ProductRecord model, AnchorDesign5.AnchorDesigner designer, Reporting.Filtering.FilterCollection filters, Sessions.SessionRecord session, Imaging.ImageProvider images, string reportCaption) {
-            this.ReportModel = model;
-            this.DataSource = textProvider;
-            this.Layout = designer;
-            this.Theme = filters;
-            this.ReportOptions = images;
-            this.FontProvider = session;
+            this.reportModel = model;
+            this.dataSource = textProvider;
+            this.layout = designer;
+            this.theme = filters;
+            this.reportOptions = images;
+            this.fontProvider = session;
             // Null or whitespace captions become empty, so subreports never receive null from this
             // path.
-            this.Caption = string.IsNullOrWhiteSpace(reportCaption) ? string.Empty : reportCaption;
+            this.caption = string.IsNullOrWhiteSpace(reportCaption) ? string.Empty : reportCaption;
             this.InitReport();
         }
 
@@ -174,20 +165,20 @@ namespace RebarScheduleReports {
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void SetRebarParameters(TextLookup.ITextProvider textProvider, Records3.ProductRecord model, RebarImport.ManufacturerCatalog catalog, Sessions.SessionRecord session, Imaging.ImageProvider images) {
-            this.ReportModel = model;
-            this.DataSource = textProvider;
+            this.reportModel = model;
+            this.dataSource = textProvider;
             // A fresh AnchorageDesigner is built for each call, so anchorages from a previous
             // model do not carry over.
-            this.RebarTable = new Calculation.AnchorageDesigner(model);
-            Catalog.StockList stockList = catalog.FindFamily(this.ReportModel.RebarFamId);
+            this.rebarTable = new Calculation.AnchorageDesigner(model);
+            Catalog.StockList stockList = catalog.FindFamily(this.ReportModel().RebarFamId);
             // When the catalog has no family for the model's id, the table keeps the defaults of
             // the new designer instead of failing here.
             if (stockList != null) {
-                this.RebarTable.UpdateAnchorages(stockList);
+                this.RebarTable().UpdateAnchorages(stockList);
             }
-            this.ReportOptions = images;
-            this.RebarDocument = catalog;
-            this.FontProvider = session;
+            this.reportOptions = images;
+            this.rebarDocument = catalog;
+            this.fontProvider = session;
             // InitReport runs last so subreports copy the fully populated fields, including
             // RebarDocument set just above.
             this.InitReport();
@@ -195,17 +186,17 @@ namespace RebarScheduleReports {
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void SetRebarParametersWithCaption(TextLookup.ITextProvider textProvider, Records3.ProductRecord model, RebarImport.ManufacturerCatalog catalog, Sessions.SessionRecord session, Imaging.ImageProvider images, string reportCaption) {
-            this.ReportModel = model;
-            this.DataSource = textProvider;
-            this.RebarTable = new Calculation.AnchorageDesigner(model);
-            Catalog.StockList stockList = catalog.FindFamily(this.ReportModel.RebarFamId);
+            this.reportModel = model;
+            this.dataSource = textProvider;
+            this.rebarTable = new Calculation.AnchorageDesigner(model);
+            Catalog.StockList stockList = catalog.FindFamily(this.ReportModel().RebarFamId);
             if (stockList != null) {
-                this.RebarTable.UpdateAnchorages(stockList);
+                this.RebarTable().UpdateAnchorages(stockList);
             }
-            this.ReportOptions = images;
-            this.RebarDocument = catalog;
-            this.FontProvider = session;
-            this.Caption = string.IsNullOrWhiteSpace(reportCaption) ? string.Empty : reportCaption;
+            this.reportOptions = images;
+            this.rebarDocument = catalog;
+            this.fontProvider = session;
+            this.caption = string.IsNullOrWhiteSpace(reportCaption) ? string.Empty : reportCaption;
             this.InitReport();
         }
 
@@ -223,7 +214,7 @@ namespace RebarScheduleReports {
                     // always comes from FontProvider, so cloned rows match rows restyled by
                     // ApplyCellFonts.
                     xRTableRow.Cells.Add(new XRTableCell {
-                        Font = new Font(this.FontProvider.GetKey(), ((XRControl)templateRow.Cells[i]).Font.Size, ((XRControl)templateRow.Cells[i]).Font.Style, ((XRControl)templateRow.Cells[i]).Font.Unit),
+                        Font = new Font(this.FontProvider().GetKey(), ((XRControl)templateRow.Cells[i]).Font.Size, ((XRControl)templateRow.Cells[i]).Font.Style, ((XRControl)templateRow.Cells[i]).Font.Unit),
                         WidthF = ((XRControl)templateRow.Cells[i]).WidthF,
                         Multiline = ((XRLabel)templateRow.Cells[i]).Multiline,
                         Padding = ((XRControl)templateRow.Cells[i]).Padding,
@@ -272,7 +263,7 @@ namespace RebarScheduleReports {
             XRRichText xRRichText = new XRRichText { SizeF = ((XRControl)xRTableRow.Cells[1]).SizeF };
             xRRichText.RtfText = rtf;
             ((XRControl)xRRichText).HeightF = ((XRControl)templateRow).HeightF;
-            ((XRControl)xRRichText).Font = new Font(this.FontProvider.GetKey(), ((XRControl)xRTableRow.Cells[1]).Font.Size, ((XRControl)xRTableRow.Cells[1]).Font.Style, ((XRControl)xRTableRow.Cells[1]).Font.Unit);
+            ((XRControl)xRRichText).Font = new Font(this.FontProvider().GetKey(), ((XRControl)xRTableRow.Cells[1]).Font.Size, ((XRControl)xRTableRow.Cells[1]).Font.Style, ((XRControl)xRTableRow.Cells[1]).Font.Unit);
             ((XRControl)xRTableRow.Cells[1]).Controls.Add(xRRichText);
             return xRTableRow;
         }
@@ -282,47 +273,47 @@ namespace RebarScheduleReports {
             RebarDesign.RebarItem rebarItem;
             switch (source) {
                 case ComponentSource.ExistingHorizontal:
-                    member = this.ReportModel.BauteilBestand.GetHorizontal();
-                    extent = this.RebarTable.GetPrimaryExtentA();
-                    maxLoad = this.RebarTable.GetMaxPrimaryTopLoad();
-                    anchorage = this.RebarTable.CreateBarCheckA();
+                    member = this.ReportModel().BauteilBestand.GetPrimaryUnit();
+                    extent = this.RebarTable().GetPrimaryExtentA();
+                    maxLoad = this.RebarTable().GetMaxPrimaryTopLoad();
+                    anchorage = this.RebarTable().CreateBarCheckA();
                     break;
                 case ComponentSource.NewHorizontal:
-                    member = this.ReportModel.BauteilNeu.GetHorizontal();
-                    extent = this.RebarTable.GetSecondaryExtentA();
-                    maxLoad = this.RebarTable.GetMaxSecondaryTopLoad();
+                    member = this.ReportModel().BauteilNeu.GetPrimaryUnit();
+                    extent = this.RebarTable().GetSecondaryExtentA();
+                    maxLoad = this.RebarTable().GetMaxSecondaryTopLoad();
                     // Unlike SetRebarParameters, this does not check the FindFamily result; a
                     // missing family throws here. If no bar of this diameter is found, rebarItem
                     // keeps the value TryFindByDiameter gives it on failure and is passed on as
                     // is.
-                    this.RebarDocument.FindFamily(this.ReportModel.RebarFamId).TryFindByDiameter(member.GetBaseValue(), out rebarItem);
+                    this.RebarDocument().FindFamily(this.ReportModel().RebarFamId).TryFindByDiameter(member.GetBaseValue(), out rebarItem);
                     // The branch depends on whether the existing horizontal member is ready, not
                     // the new one, so the new component's anchorage changes when the existing side
                     // is filled in.
-                    if (this.ReportModel.BauteilBestand.GetHorizontal().GetIsReady()) {
-                        anchorage = this.RebarTable.CreatePrimaryAnchorage(rebarItem);
+                    if (this.ReportModel().BauteilBestand.GetPrimaryUnit().GetIsReady()) {
+                        anchorage = this.RebarTable().CreatePrimaryAnchorage(rebarItem);
                     } else {
-                        anchorage = this.RebarTable.CreateAnchorageCalculation(rebarItem);
+                        anchorage = this.RebarTable().CreateAnchorageCalculation(rebarItem);
                     }
 
                     break;
                 case ComponentSource.ExistingVertical:
-                    member = this.ReportModel.BauteilBestand.GetVertical();
-                    extent = this.RebarTable.GetPrimaryExtentB();
-                    maxLoad = this.RebarTable.GetMaxPrimaryBottomLoad();
-                    anchorage = this.RebarTable.CreateBarCheckB();
+                    member = this.ReportModel().BauteilBestand.GetSecondaryUnit();
+                    extent = this.RebarTable().GetPrimaryExtentB();
+                    maxLoad = this.RebarTable().GetMaxPrimaryBottomLoad();
+                    anchorage = this.RebarTable().CreateBarCheckB();
                     break;
                 case ComponentSource.NewVertical:
-                    member = this.ReportModel.BauteilNeu.GetVertical();
-                    extent = this.RebarTable.GetSecondaryExtentB();
-                    maxLoad = this.RebarTable.GetMaxSecondaryBottomLoad();
-                    this.RebarDocument.FindFamily(this.ReportModel.RebarFamId).TryFindByDiameter(member.GetBaseValue(), out rebarItem);
+                    member = this.ReportModel().BauteilNeu.GetSecondaryUnit();
+                    extent = this.RebarTable().GetSecondaryExtentB();
+                    maxLoad = this.RebarTable().GetMaxSecondaryBottomLoad();
+                    this.RebarDocument().FindFamily(this.ReportModel().RebarFamId).TryFindByDiameter(member.GetBaseValue(), out rebarItem);
                     // Mirrors the horizontal case, keyed on the existing vertical member being
                     // ready.
-                    if (this.ReportModel.BauteilBestand.GetVertical().GetIsReady()) {
-                        anchorage = this.RebarTable.CreateSecondaryAnchorage(rebarItem);
+                    if (this.ReportModel().BauteilBestand.GetSecondaryUnit().GetIsReady()) {
+                        anchorage = this.RebarTable().CreateSecondaryAnchorage(rebarItem);
                     } else {
-                        anchorage = this.RebarTable.CreateSecondaryAnchorageCalculation(rebarItem);
+                        anchorage = this.RebarTable().CreateSecondaryAnchorageCalculation(rebarItem);
                     }
 
                     break;
@@ -341,7 +332,7 @@ namespace RebarScheduleReports {
                 if (label.Visible) {
                     // Hidden labels keep their designed font; visible ones keep size, style and
                     // unit but switch to the FontProvider family.
-                    label.Font = new Font(this.FontProvider.GetKey(), label.Font.Size, label.Font.Style, label.Font.Unit);
+                    label.Font = new Font(this.FontProvider().GetKey(), label.Font.Size, label.Font.Style, label.Font.Unit);
                 }
             }
         }
@@ -350,7 +341,7 @@ namespace RebarScheduleReports {
         protected void ApplyCellFonts(IEnumerable<XRTableCell> cells) {
             foreach (XRTableCell cell in cells) {
                 if (cell.Visible) {
-                    cell.Font = new Font(this.FontProvider.GetKey(), cell.Font.Size, cell.Font.Style, cell.Font.Unit);
+                    cell.Font = new Font(this.FontProvider().GetKey(), cell.Font.Size, cell.Font.Style, cell.Font.Unit);
                 }
             }
         }

@@ -2,7 +2,8 @@ namespace Catalog3
 {
     public enum AnchorKind
     {
-        Undefined = 0,
+        None = 0,
+        Undefined = 9,
         CentralAnchor = 1,
         RebarConnector = 2,
         Anchor = 3,
@@ -11,6 +12,5 @@ namespace Catalog3
         Design = 6,
         Viewer = 7,
         AnchorPlate = 8,
-        None = 9,
     }
 }

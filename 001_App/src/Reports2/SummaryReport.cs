@@ -44,7 +44,7 @@ namespace Reports2 {
             base.InitReport();
             // Cells are formatted only after the base setup, so every table cell present at that
             // point gets the same formatting.
-            FormatCells(AllControls<XRTableCell>());
+            ApplyCellFonts(AllControls<XRTableCell>());
             DisplayName = Resources2.StringTable.DecodeString(1061558);
         }
         #endregion

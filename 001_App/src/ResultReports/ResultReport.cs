@@ -70,7 +70,7 @@ namespace ResultReports
             // Pass test with a small tolerance: a maximum utilization of 1.0004 still prints the
             // passing text, while 1.0005 or more prints the failing text. ForeColor is only set on
             // failure, so a passing verdict keeps the colour from the designer.
-            if (Layout().GetMaxUtilization() < 1.0005)
+            if (Layout().MaxUtilization() < 1.0005)
             {
                 verdictLabel.Text = DataSource().GetText(21953);
             }
@@ -91,59 +91,59 @@ namespace ResultReports
             // Each group prints its label only on its first row. The following rows pass an empty
             // first cell, so the label reads as a heading for the whole group. resultRow serves as
             // the template for every added row.
-            if (Layout().Results().HasTension())
+            if (Layout().TextSource.HasTensionFailure())
             {
-                DowelDesignCalculation im = Layout().Results().GetDesignResult(ResultKind.ResultIndex.Im);
-                AddRow(resultRow, new[] { DataSource().GetText(21297), DataSource().GetText(21319), UnitConversions.ToDisplayString(im.UtilizationTensionMax()) });
-                im = Layout().Results().GetDesignResult(ResultKind.ResultIndex.ImZ);
-                AddRow(resultRow, new[] { "", DataSource().GetText(21320), UnitConversions.ToDisplayString(((AnchorDesignBase)im).UtilizationTensionSum()) });
+                DowelDesignCalculation im = Layout().TextSource.FindMaxTensionEntry(ResultKind.ResultIndex.Im);
+                AddTableRow(resultRow, new[] { DataSource().GetText(21297), DataSource().GetText(21319), UnitConversions.ToDisplayString(im.UtilizationTensionMax()) });
+                im = Layout().TextSource.FindMaxTensionEntry(ResultKind.ResultIndex.ImZ);
+                AddTableRow(resultRow, new[] { "", DataSource().GetText(21320), UnitConversions.ToDisplayString(((AnchorDesignBase)im).UtilizationTensionSum()) });
                 // Find... may return null for results that do not apply to this layout, and the
                 // row is then left out. The Get... calls above are used without a null check, so
                 // those results must always exist when HasTension is true.
-                im = Layout().Results().FindDesignResult(ResultKind.ResultIndex.AsO, true);
+                im = Layout().TextSource.FindMaxTensionEntry(ResultKind.ResultIndex.AsO, true);
                 if (im != null)
                 {
-                    AddRow(resultRow, new[] { "", DataSource().GetText(21292), UnitConversions.ToDisplayString(((AnchorDesignBase)im).UtilizationTensionSingle()) });
+                    AddTableRow(resultRow, new[] { "", DataSource().GetText(21292), UnitConversions.ToDisplayString(((AnchorDesignBase)im).UtilizationTensionSingle()) });
                 }
-                im = Layout().Results().FindDesignResult(ResultKind.ResultIndex.SU, true);
+                im = Layout().TextSource.FindMaxTensionEntry(ResultKind.ResultIndex.SU, true);
                 if (im != null)
                 {
-                    AddRow(resultRow, new[] { "", DataSource().GetText(22186), UnitConversions.ToDisplayString(im.UtilizationAdhesiveTension()) });
+                    AddTableRow(resultRow, new[] { "", DataSource().GetText(22186), UnitConversions.ToDisplayString(im.UtilizationAdhesiveTension()) });
                 }
-                im = Layout().Results().FindDesignResult(ResultKind.ResultIndex.AsU, true);
+                im = Layout().TextSource.FindMaxTensionEntry(ResultKind.ResultIndex.AsU, true);
                 if (im != null)
                 {
-                    AddRow(resultRow, new[] { "", DataSource().GetText(21295), UnitConversions.ToDisplayString(im.UtilizationTensionSingle()) });
+                    AddTableRow(resultRow, new[] { "", DataSource().GetText(21295), UnitConversions.ToDisplayString(im.UtilizationTensionSingle()) });
                 }
             }
-            if (Layout().Results().HasShear())
+            if (Layout().TextSource.HasShearFailure())
             {
-                DowelDesignCalculation im = Layout().Results().GetDesignResult(ResultKind.ResultIndex.SupA);
-                AddRow(resultRow, new[] { DataSource().GetText(21290), DataSource().GetText(21319), UnitConversions.ToDisplayString(im.UtilizationShearMax()) });
-                im = Layout().Results().FindDesignResult(ResultKind.ResultIndex.SupU, true);
+                DowelDesignCalculation im = Layout().TextSource.FindMaxTensionEntry(ResultKind.ResultIndex.SupA);
+                AddTableRow(resultRow, new[] { DataSource().GetText(21290), DataSource().GetText(21319), UnitConversions.ToDisplayString(im.UtilizationShearMax()) });
+                im = Layout().TextSource.FindMaxTensionEntry(ResultKind.ResultIndex.SupU, true);
                 if (im != null)
                 {
-                    AddRow(resultRow, new[] { "", DataSource().GetText(21287), UnitConversions.ToDisplayString(im.UtilizationShearTotal()) });
+                    AddTableRow(resultRow, new[] { "", DataSource().GetText(21287), UnitConversions.ToDisplayString(im.UtilizationShearTotal()) });
                 }
                 // The pryout row is always printed when shear exists, unlike the optional SupU row
                 // above it.
-                im = Layout().Results().GetDesignResult(ResultKind.ResultIndex.FPREd);
-                AddRow(resultRow, new[] { "", DataSource().GetText(21310), UnitConversions.ToDisplayString(im.UtilizationPryout()) });
+                im = Layout().TextSource.FindMaxTensionEntry(ResultKind.ResultIndex.FPREd);
+                AddTableRow(resultRow, new[] { "", DataSource().GetText(21310), UnitConversions.ToDisplayString(im.UtilizationPryout()) });
             }
-            if (Layout().Results().HasInteraction())
+            if (Layout().TextSource.HasCombinedFailure())
             {
-                DowelDesignCalculation im = Layout().Results().GetDesignResult(ResultKind.ResultIndex.Nv);
+                DowelDesignCalculation im = Layout().TextSource.FindMaxTensionEntry(ResultKind.ResultIndex.Nv);
                 // When entry 12 of the constants equals 1, the interaction ratio is shown divided
                 // by 1.2. For example, a BetaNV of 1.08 prints as 0.90. Any other value prints
                 // BetaNV unchanged. The same rule is repeated in CreateCheck and both places must
                 // stay in step.
-                if (UnitConversions.ToInt32(Layout().Results().GetConstants().Einzelergebnis[12]) == 1)
+                if (UnitConversions.ToInt32(Layout().Results.GetConstants().Einzelergebnis[12]) == 1)
                 {
-                    AddRow(resultRow, new[] { DataSource().GetText(21228), "", UnitConversions.ToDisplayString(im.BetaNV / 1.2) });
+                    AddTableRow(resultRow, new[] { DataSource().GetText(21228), "", UnitConversions.ToDisplayString(im.BetaNV / 1.2) });
                 }
                 else
                 {
-                    AddRow(resultRow, new[] { DataSource().GetText(21228), "", UnitConversions.ToDisplayString(im.BetaNV) });
+                    AddTableRow(resultRow, new[] { DataSource().GetText(21228), "", UnitConversions.ToDisplayString(im.BetaNV) });
                 }
             }
         }
@@ -154,50 +154,50 @@ namespace ResultReports
         /// </summary>
         private void CreateCheck()
         {
-            if (Layout().Results().HasTension())
+            if (Layout().TextSource.HasTensionFailure())
             {
-                DowelShearCheck im = Layout().Results().GetCheckResult(ResultKind.ResultIndex.Im);
-                AddRow(resultRow, new[] { DataSource().GetText(21297), DataSource().GetText(21319), UnitConversions.ToDisplayString(im.UtilizationTensionMax()) });
-                im = Layout().Results().GetCheckResult(ResultKind.ResultIndex.ImZ);
-                AddRow(resultRow, new[] { "", DataSource().GetText(21320), UnitConversions.ToDisplayString(((AnchorDesignBase)im).UtilizationTensionSum()) });
-                im = Layout().Results().FindCheckResult(ResultKind.ResultIndex.AsO, true);
+                DowelShearCheck im = Layout().TextSource.FindMaxShearEntry(ResultKind.ResultIndex.Im);
+                AddTableRow(resultRow, new[] { DataSource().GetText(21297), DataSource().GetText(21319), UnitConversions.ToDisplayString(im.UtilizationTensionMax()) });
+                im = Layout().TextSource.FindMaxShearEntry(ResultKind.ResultIndex.ImZ);
+                AddTableRow(resultRow, new[] { "", DataSource().GetText(21320), UnitConversions.ToDisplayString(((AnchorDesignBase)im).UtilizationTensionSum()) });
+                im = Layout().TextSource.FindMaxShearEntry(ResultKind.ResultIndex.AsO, true);
                 if (im != null)
                 {
-                    AddRow(resultRow, new[] { "", DataSource().GetText(21292), UnitConversions.ToDisplayString(((AnchorDesignBase)im).UtilizationTensionSingle()) });
+                    AddTableRow(resultRow, new[] { "", DataSource().GetText(21292), UnitConversions.ToDisplayString(((AnchorDesignBase)im).UtilizationTensionSingle()) });
                 }
-                im = Layout().Results().FindCheckResult(ResultKind.ResultIndex.SU, true);
+                im = Layout().TextSource.FindMaxShearEntry(ResultKind.ResultIndex.SU, true);
                 if (im != null)
                 {
-                    AddRow(resultRow, new[] { "", DataSource().GetText(22186), UnitConversions.ToDisplayString(im.UtilizationAdhesiveTension()) });
+                    AddTableRow(resultRow, new[] { "", DataSource().GetText(22186), UnitConversions.ToDisplayString(im.UtilizationAdhesiveTension()) });
                 }
-                im = Layout().Results().FindCheckResult(ResultKind.ResultIndex.AsU, true);
+                im = Layout().TextSource.FindMaxShearEntry(ResultKind.ResultIndex.AsU, true);
                 if (im != null)
                 {
-                    AddRow(resultRow, new[] { "", DataSource().GetText(21295), UnitConversions.ToDisplayString(im.UtilizationTensionSingle()) });
+                    AddTableRow(resultRow, new[] { "", DataSource().GetText(21295), UnitConversions.ToDisplayString(im.UtilizationTensionSingle()) });
                 }
             }
-            if (Layout().Results().HasShear())
+            if (Layout().TextSource.HasShearFailure())
             {
-                DowelShearCheck im = Layout().Results().GetCheckResult(ResultKind.ResultIndex.SupA);
-                AddRow(resultRow, new[] { DataSource().GetText(21290), DataSource().GetText(21319), UnitConversions.ToDisplayString(im.UtilizationShearMax()) });
-                im = Layout().Results().FindCheckResult(ResultKind.ResultIndex.SupU, true);
+                DowelShearCheck im = Layout().TextSource.FindMaxShearEntry(ResultKind.ResultIndex.SupA);
+                AddTableRow(resultRow, new[] { DataSource().GetText(21290), DataSource().GetText(21319), UnitConversions.ToDisplayString(im.UtilizationShearMax()) });
+                im = Layout().TextSource.FindMaxShearEntry(ResultKind.ResultIndex.SupU, true);
                 if (im != null)
                 {
-                    AddRow(resultRow, new[] { "", DataSource().GetText(21287), UnitConversions.ToDisplayString(im.UtilizationShearTotal()) });
+                    AddTableRow(resultRow, new[] { "", DataSource().GetText(21287), UnitConversions.ToDisplayString(im.UtilizationShearTotal()) });
                 }
-                im = Layout().Results().GetCheckResult(ResultKind.ResultIndex.FPREd);
-                AddRow(resultRow, new[] { "", DataSource().GetText(21310), UnitConversions.ToDisplayString(im.UtilizationPryout()) });
+                im = Layout().TextSource.FindMaxShearEntry(ResultKind.ResultIndex.FPREd);
+                AddTableRow(resultRow, new[] { "", DataSource().GetText(21310), UnitConversions.ToDisplayString(im.UtilizationPryout()) });
             }
-            if (Layout().Results().HasInteraction())
+            if (Layout().TextSource.HasCombinedFailure())
             {
-                DowelShearCheck im = Layout().Results().GetCheckResult(ResultKind.ResultIndex.Nv);
-                if (UnitConversions.ToInt32(Layout().Results().GetConstants().Einzelergebnis[12]) == 1)
+                DowelShearCheck im = Layout().TextSource.FindMaxShearEntry(ResultKind.ResultIndex.Nv);
+                if (UnitConversions.ToInt32(Layout().Results.GetConstants().Einzelergebnis[12]) == 1)
                 {
-                    AddRow(resultRow, new[] { DataSource().GetText(21228), "", UnitConversions.ToDisplayString(im.BetaNV / 1.2) });
+                    AddTableRow(resultRow, new[] { DataSource().GetText(21228), "", UnitConversions.ToDisplayString(im.BetaNV / 1.2) });
                 }
                 else
                 {
-                    AddRow(resultRow, new[] { DataSource().GetText(21228), "", UnitConversions.ToDisplayString(im.BetaNV) });
+                    AddTableRow(resultRow, new[] { DataSource().GetText(21228), "", UnitConversions.ToDisplayString(im.BetaNV) });
                 }
             }
         }

@@ -114,8 +114,8 @@ namespace SeismicReports
         /// </summary>
         private string BuildDesignHtml()
         {
-            var calculation = Layout().Results().GetDowelDesign(ResultKind.ResultIndex.First);
-            var html = new TextReport(FontProvider().GetDefaultFont());
+            var calculation = Layout().TextSource.FindMaxTensionEntry(ResultKind.ResultIndex.First);
+            var html = new TextReport(FontProvider().GetKey());
 
             html.AddItem(StringTable.DecodeString(1098860));
 
@@ -181,7 +181,7 @@ namespace SeismicReports
             {
                 if (ReportModel().SeismicCategorie == SeismicCategory.Zone_2)
                 {
-                    html.AddItem(StringTable.DecodeString(1099164) + calculation.GetFactors().AlphaGap.ToString(StringTable.DecodeString(1099170)));
+                    html.AddItem(StringTable.DecodeString(1099164) + calculation.GetFactors().RealValue36.ToString(StringTable.DecodeString(1099170)));
                     html.AddItem(StringTable.DecodeString(1099178));
                 }
 
@@ -191,7 +191,7 @@ namespace SeismicReports
 
             html.AddItem(StringTable.DecodeString(1099238));
             html.AddItem(calculation.ShearStrengthSteel.ToString(ReportModel().Unit.PrecisionForce));
-            html.AddItem(StringTable.DecodeString(1099244) + calculation.GetInput().GammaMs.ToString(StringTable.DecodeString(1099254)));
+            html.AddItem(StringTable.DecodeString(1099244) + calculation.GetInput().RealValue24.ToString(StringTable.DecodeString(1099254)));
 
             // Outside a seismic zone the design resistance is ShearStrengthSteel / GammaMs, e.g.
             // 40 / 1.5 = 26.67. In a seismic zone it is multiplied by AlphaSeismic and AlphaGap,
@@ -200,12 +200,12 @@ namespace SeismicReports
             if (ReportModel().SeismicCategorie == SeismicCategory.Nichtseismisches_Gebiet)
             {
                 html.AddItem(StringTable.DecodeString(1099262) +
-                              (calculation.ShearStrengthSteel / calculation.GetInput().GammaMs).ToString(ReportModel().Unit.PrecisionForce) + StringTable.DecodeString(1099272) + ReportModel().Unit.Force);
+                              (calculation.ShearStrengthSteel / calculation.GetInput().RealValue24).ToString(ReportModel().Unit.PrecisionForce) + StringTable.DecodeString(1099272) + ReportModel().Unit.Force);
             }
             else
             {
                 html.AddItem(StringTable.DecodeString(1099278) +
-                              (calculation.GetFactors().AlphaSeismic * calculation.GetFactors().AlphaGap * calculation.ShearStrengthSteel / calculation.GetInput().GammaMs).ToString(ReportModel().Unit.PrecisionForce) + StringTable.DecodeString(1099288) + ReportModel().Unit.Force);
+                              (calculation.GetFactors().AlphaSeismic * calculation.GetFactors().RealValue36 * calculation.ShearStrengthSteel / calculation.GetInput().RealValue24).ToString(ReportModel().Unit.PrecisionForce) + StringTable.DecodeString(1099288) + ReportModel().Unit.Force);
             }
 
             // Ends the two-column block so the summary below starts on its own.
@@ -227,8 +227,8 @@ namespace SeismicReports
         /// </summary>
         private string BuildAlternateHtml()
         {
-            var shearCheck = Layout().Results().GetDowelShearCheck(ResultKind.ResultIndex.First);
-            var html = new TextReport(FontProvider().GetDefaultFont());
+            var shearCheck = Layout().TextSource.FindMaxShearEntry(ResultKind.ResultIndex.First);
+            var html = new TextReport(FontProvider().GetKey());
 
             html.AddItem(StringTable.DecodeString(1099332));
 

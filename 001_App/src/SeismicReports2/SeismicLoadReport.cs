@@ -88,9 +88,9 @@ namespace SeismicReports2
         /// </summary>
         private string GetHtmlBetonElastic()
         {
-            var builder = new TextReport(FontProvider().GetCulture());
+            var builder = new TextReport(FontProvider().GetKey());
 
-            DowelDesignCalculation calc = Layout().GetResults().GetDowelDesign(ResultKind.ResultIndex.Seismic, true);
+            DowelDesignCalculation calc = Layout().TextSource.FindMaxTensionEntry(ResultKind.ResultIndex.Seismic, true);
             // Without seismic dowel results, the page shows only the explanatory text and no
             // tables.
             if (calc == null)
@@ -176,7 +176,7 @@ namespace SeismicReports2
             if (lCount == 1)
             {
                 builder.AddItem(DataSource().GetText(21279L)).LineBreak();
-                builder.EndSection();
+                builder.EndParagraph();
             }
             else
             {
@@ -184,7 +184,7 @@ namespace SeismicReports2
                 builder.AddItem(DecodeString(1096970));
                 builder.AddItem(DecodeString(1096976)).Inline();
                 builder.AddItem(DecodeString(1096990));
-                builder.EndSection();
+                builder.EndParagraph();
             }
 
             // columns
@@ -217,7 +217,7 @@ namespace SeismicReports2
                 // Only the first RowCounts[i] entries of RowNumbers[i] belong to this group, so
                 // Take cuts the list before joining.
                 builder.AddItem(string.Join(DecodeString(1097016), calc.GetFactors().RowNumbers[i].Take(calc.GetFactors().RowCounts[i]))).LineBreak();
-                builder.EndSection();
+                builder.EndParagraph();
 
                 var loadFactor = calc.GetInput().LoadFactor;
                 // A load factor of zero or below is treated as 1, so the listed load is never
@@ -240,7 +240,7 @@ namespace SeismicReports2
                 builder.AddItem(DecodeString(1097164) + calc.GetFactors().SteelStress[i].ToString(ReportModel().Unit.PrecisionPsi));
                 builder.AddItem(DecodeString(1097188) + calc.GetFactors().LimitStress[i].ToString(ReportModel().Unit.PrecisionPsi));
                 builder.AddItem(DecodeString(1097212) + UnitConversions.NormalizeToPoundForce(calc.GetFactors().Resistance[i], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce) + DecodeString(1097222) + ReportModel().Unit.Force);
-                builder.EndSection();
+                builder.EndParagraph();
 
                 builder.AddItem(UnitConversions.NormalizeToPoundForce(calc.GetFactors().DesignForce[i], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce) + DecodeString(1097228));
                 // Utilization is the design force over the design resistance, the resistance
@@ -300,14 +300,14 @@ namespace SeismicReports2
                     builder.AddItem(DecodeString(1097366) + UnitConversions.NormalizeToPoundForce(calc.GetFactors().OverstrengthFactors[i] * calc.GetFactors().DistributionFactor * calc.GetFactors().Resistance[i] / calc.GetInput().SafetyFactor, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
                 }
 
-                builder.EndSection();
+                builder.EndParagraph();
                 builder.AddItem(DataSource().GetText(21276L) + DecodeString(1097376)).LineBreak();
                 builder.AddItem(DecodeString(1097382));
                 builder.AddItem(DecodeString(1097398)).Inline();
                 // The displayed utilization is the final value after any seismic scaling, the same
                 // value that decided the verdict above.
                 builder.AddItem(DecodeString(1097410) + UnitConversions.ToDisplayString(utilization));
-                builder.EndSection();
+                builder.EndParagraph();
             }
 
             return builder.ToString();
@@ -320,9 +320,9 @@ namespace SeismicReports2
         /// </summary>
         private string GetHtmlBetonPlastic()
         {
-            var builder = new TextReport(FontProvider().GetCulture());
+            var builder = new TextReport(FontProvider().GetKey());
 
-            DowelShearCheck check = Layout().GetResults().GetDowelShearCheck(ResultKind.ResultIndex.Seismic, true);
+            DowelShearCheck check = Layout().TextSource.FindMaxShearEntry(ResultKind.ResultIndex.Seismic, true);
             // Without seismic shear results, the page shows only the explanatory text.
             if (check == null)
             {
@@ -402,7 +402,7 @@ namespace SeismicReports2
             if (lCount == 1)
             {
                 builder.AddItem(DataSource().GetText(21279L)).LineBreak();
-                builder.EndSection();
+                builder.EndParagraph();
             }
             else
             {
@@ -410,7 +410,7 @@ namespace SeismicReports2
                 builder.AddItem(DecodeString(1098058));
                 builder.AddItem(DecodeString(1098064)).Inline();
                 builder.AddItem(DecodeString(1098078));
-                builder.EndSection();
+                builder.EndParagraph();
             }
 
             // columns
@@ -437,7 +437,7 @@ namespace SeismicReports2
                 builder.AddItem(DataSource().GetText(21277L) + DecodeString(1098098)).LineBreak();
                 // Only the first RowCounts[i] row numbers are valid for this group.
                 builder.AddItem(string.Join(DecodeString(1098104), check.GetGeometry().RowNumbers[i].Take(check.GetGeometry().RowCounts[i]))).LineBreak();
-                builder.EndSection();
+                builder.EndParagraph();
 
                 var loadFactor = check.GetInput().LoadFactor;
                 // A load factor of zero or below falls back to 1 for the displayed load only.
@@ -458,7 +458,7 @@ namespace SeismicReports2
                 builder.AddItem(DecodeString(1098252) + check.GetGeometry().SteelStress[i].ToString(ReportModel().Unit.PrecisionPsi));
                 builder.AddItem(DecodeString(1098276) + check.GetGeometry().LimitStress[i].ToString(ReportModel().Unit.PrecisionPsi));
                 builder.AddItem(DecodeString(1098300) + UnitConversions.NormalizeToPoundForce(check.GetGeometry().Resistance[i], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce) + DecodeString(1098310) + ReportModel().Unit.Force);
-                builder.EndSection();
+                builder.EndParagraph();
 
                 builder.AddItem(UnitConversions.NormalizeToPoundForce(check.GetGeometry().DesignForce[i], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce) + DecodeString(1098316));
                 // The ratio is the design force over the resistance divided by the safety factor,
@@ -508,12 +508,12 @@ namespace SeismicReports2
                     builder.AddItem(DecodeString(1098454) + UnitConversions.NormalizeToPoundForce(check.GetGeometry().OverstrengthFactors[i] * check.GetGeometry().DistributionFactor * check.GetGeometry().Resistance[i] / check.GetInput().SafetyFactor, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
                 }
 
-                builder.EndSection();
+                builder.EndParagraph();
                 builder.AddItem(DataSource().GetText(21276L) + DecodeString(1098464)).LineBreak();
                 builder.AddItem(DecodeString(1098470));
                 builder.AddItem(DecodeString(1098486)).Inline();
                 builder.AddItem(DecodeString(1098498) + UnitConversions.ToDisplayString(utilization));
-                builder.EndSection();
+                builder.EndParagraph();
             }
 
             return builder.ToString();

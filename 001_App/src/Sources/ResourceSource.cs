@@ -9,7 +9,7 @@ using System.Threading;
 using System.Xml;
 using App.Models;
 using App.TextResources;
-using Os0yo9uLlsrVZ1kmJQL;
+using static MelvaRa.Properties.ItemKinds;
 using TextLookup;
 
 namespace Sources
@@ -97,7 +97,7 @@ namespace Sources
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public string GetText(long id)
 		{
-			return GetState().Lookup(id);
+			return GetState().GetText(id);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

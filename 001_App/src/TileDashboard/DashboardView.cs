@@ -48,20 +48,20 @@ namespace TileDashboard
         /// </summary>
         private void UpdateTexts ()
         {
-            titleLabel.Text = source.GetState().FjmhmK3Tw(20679);
-            resourcesLabel.Text = source.GetState().FjmhmK3Tw(21727);
-            actionButton.Text = source.GetState().FjmhmK3Tw(20677);
+            titleLabel.Text = source.GetState().GetText(20679);
+            resourcesLabel.Text = source.GetState().GetText(21727);
+            actionButton.Text = source.GetState().GetText(20677);
 
-            projectsGroup.Text = source.GetState().FjmhmK3Tw(22201); 
+            projectsGroup.Text = source.GetState().GetText(22201); 
             // The tile caption is built from fixed English fragments joined by texts looked up by
             // number. Reordering the lookup numbers changes where each fragment lands in the
             // caption.
-            firstTile.Text = "OPEN A PROJECT " +  source.GetState().FjmhmK3Tw(22200) + " BROWSE FOR, OR DRAG & DROP, OR Open from MRU (Recent) List OR Use Custom Panels (Asset Tracking? Flex Grid) (Open a)" +  source.GetState().FjmhmK3Tw(22199) + "EXISTING" +  source.GetState().FjmhmK3Tw(22197) + "MelvaRa (X..SQLITE/FUrr/LiveBIm)" +  source.GetState().FjmhmK3Tw(22196) + "FILE" +  source.GetState().FjmhmK3Tw(22195) + "NORMAL MODE";
-            secondTile.Text =  "OPEN A DEMO PROJECT " +  source.GetState().FjmhmK3Tw(22200) + "LOAD A SHORT DEMO( < 3M) FILE" +  source.GetState().FjmhmK3Tw(22199) + "EXISTING" +  source.GetState().FjmhmK3Tw(22198) + "MelvaRa (SQLITE/FURR/LIVE)" +  source.GetState().FjmhmK3Tw(22197) + "FILE" +  source.GetState().FjmhmK3Tw(22196) + "DEMO" +  source.GetState().FjmhmK3Tw(22195) + "MODE";
-            thirdTile.Text =  "STAIRS " +  source.GetState().FjmhmK3Tw(22200) + "LOAD A SHORT SAMPLE FILE" +  source.GetState().FjmhmK3Tw(22199) + "EXISTING" +  source.GetState().FjmhmK3Tw(22197) + "MelvaRa (SQLITE/FURR/LIVE)" +  source.GetState().FjmhmK3Tw(22196) + "FILE" +  source.GetState().FjmhmK3Tw(22195) + " MODE";
-            fourthTile.Text =  "PALLET STACKER " +  source.GetState().FjmhmK3Tw(22200) + "LOAD A SHORT SAMPLE FILE" +  source.GetState().FjmhmK3Tw(22199) + "EXISTING" +  source.GetState().FjmhmK3Tw(22198) + "MelvaRa (SQLITE/FURR/LIVE)" +  source.GetState().FjmhmK3Tw(22197) + "FILE" +  source.GetState().FjmhmK3Tw(22196) + "PA" +  source.GetState().FjmhmK3Tw(22195) + "MODE";
-            fifthTile.Text =  "FACADE " +  source.GetState().FjmhmK3Tw(22200) + "LOAD A SHORT SAMPLE FILE" +  source.GetState().FjmhmK3Tw(22199) + "EXISTING" +  source.GetState().FjmhmK3Tw(22198) + "MelvaRa (SQLITE/FURR/LIVE)" +  source.GetState().FjmhmK3Tw(22197) + "FILE" +  source.GetState().FjmhmK3Tw(22196) + "FA" +  source.GetState().FjmhmK3Tw(22195) + "MODE";
-            lastTile.Text =  "DEMO: ALUMINUM OBNORIX " +  source.GetState().FjmhmK3Tw(28245) + "Load sample file with Aluminum Obnorix (PAL, L24mm) profile and welcome panels" +  source.GetState().FjmhmK3Tw(22200) + "Modify by changing orientation, welvivex pictures, graphics, images, welcome text messages, custom colour." +  source.GetState().FjmhmK3Tw(22199) + "EXISTING" +  source.GetState().FjmhmK3Tw(21900) + "SAMPLE GLASS OBNORIX";
+            firstTile.Text = "OPEN A PROJECT " +  source.GetState().GetText(22200) + " BROWSE FOR, OR DRAG & DROP, OR Open from MRU (Recent) List OR Use Custom Panels (Asset Tracking? Flex Grid) (Open a)" +  source.GetState().GetText(22199) + "EXISTING" +  source.GetState().GetText(22197) + "MelvaRa (X..SQLITE/FUrr/LiveBIm)" +  source.GetState().GetText(22196) + "FILE" +  source.GetState().GetText(22195) + "NORMAL MODE";
+            secondTile.Text =  "OPEN A DEMO PROJECT " +  source.GetState().GetText(22200) + "LOAD A SHORT DEMO( < 3M) FILE" +  source.GetState().GetText(22199) + "EXISTING" +  source.GetState().GetText(22198) + "MelvaRa (SQLITE/FURR/LIVE)" +  source.GetState().GetText(22197) + "FILE" +  source.GetState().GetText(22196) + "DEMO" +  source.GetState().GetText(22195) + "MODE";
+            thirdTile.Text =  "STAIRS " +  source.GetState().GetText(22200) + "LOAD A SHORT SAMPLE FILE" +  source.GetState().GetText(22199) + "EXISTING" +  source.GetState().GetText(22197) + "MelvaRa (SQLITE/FURR/LIVE)" +  source.GetState().GetText(22196) + "FILE" +  source.GetState().GetText(22195) + " MODE";
+            fourthTile.Text =  "PALLET STACKER " +  source.GetState().GetText(22200) + "LOAD A SHORT SAMPLE FILE" +  source.GetState().GetText(22199) + "EXISTING" +  source.GetState().GetText(22198) + "MelvaRa (SQLITE/FURR/LIVE)" +  source.GetState().GetText(22197) + "FILE" +  source.GetState().GetText(22196) + "PA" +  source.GetState().GetText(22195) + "MODE";
+            fifthTile.Text =  "FACADE " +  source.GetState().GetText(22200) + "LOAD A SHORT SAMPLE FILE" +  source.GetState().GetText(22199) + "EXISTING" +  source.GetState().GetText(22198) + "MelvaRa (SQLITE/FURR/LIVE)" +  source.GetState().GetText(22197) + "FILE" +  source.GetState().GetText(22196) + "FA" +  source.GetState().GetText(22195) + "MODE";
+            lastTile.Text =  "DEMO: ALUMINUM OBNORIX " +  source.GetState().GetText(28245) + "Load sample file with Aluminum Obnorix (PAL, L24mm) profile and welcome panels" +  source.GetState().GetText(22200) + "Modify by changing orientation, welvivex pictures, graphics, images, welcome text messages, custom colour." +  source.GetState().GetText(22199) + "EXISTING" +  source.GetState().GetText(21900) + "SAMPLE GLASS OBNORIX";
         }
 
         private void DashboardView_Load(object sender, EventArgs e)
@@ -86,7 +86,7 @@ namespace TileDashboard
             mainTileControl.Visible = false;
             mainTileControl.Dock = DockStyle.None;
             headerPictureBox.Image = global::MelvaRa.Properties.Resources.document_template_new48;
-            titleLabel.Text = source.GetState().FjmhmK3Tw(20680);
+            titleLabel.Text = source.GetState().GetText(20680);
             developerModeCheckEdit.Visible = false;
         }
 

@@ -14,7 +14,7 @@ namespace TypedDataSets {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((double)(this[this.Gs4qugrAPe.hut]));
+                        return ((double)(this[this.anchorDataTable.hut]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(Resources2.StringTable.DecodeString(720332), e);
@@ -23,7 +23,7 @@ namespace TypedDataSets {
                 [global::System.Diagnostics.DebuggerNonUserCode()]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.Gs4qugrAPe.hut] = value;
+                    this[this.anchorDataTable.hut] = value;
                 }
             }
             
@@ -34,7 +34,7 @@ namespace TypedDataSets {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((double)(this[this.Gs4qugrAPe.huu]));
+                        return ((double)(this[this.anchorDataTable.huu]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(Resources2.StringTable.DecodeString(720468), e);
@@ -43,7 +43,7 @@ namespace TypedDataSets {
                 [global::System.Diagnostics.DebuggerNonUserCode()]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.Gs4qugrAPe.huu] = value;
+                    this[this.anchorDataTable.huu] = value;
                 }
             }
             
@@ -54,7 +54,7 @@ namespace TypedDataSets {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((double)(this[this.Gs4qugrAPe.R8rtquGqof]));
+                        return ((double)(this[this.anchorDataTable.R8rtquGqof]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(Resources2.StringTable.DecodeString(720600), e);
@@ -63,7 +63,7 @@ namespace TypedDataSets {
                 [global::System.Diagnostics.DebuggerNonUserCode()]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.Gs4qugrAPe.R8rtquGqof] = value;
+                    this[this.anchorDataTable.R8rtquGqof] = value;
                 }
             }
             
@@ -74,7 +74,7 @@ namespace TypedDataSets {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((double)(this[this.Gs4qugrAPe.huv]));
+                        return ((double)(this[this.anchorDataTable.huv]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(Resources2.StringTable.DecodeString(720714), e);
@@ -83,7 +83,7 @@ namespace TypedDataSets {
                 [global::System.Diagnostics.DebuggerNonUserCode()]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.Gs4qugrAPe.huv] = value;
+                    this[this.anchorDataTable.huv] = value;
                 }
             }
             
@@ -94,7 +94,7 @@ namespace TypedDataSets {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((double)(this[this.Gs4qugrAPe.yZptFdbD62]));
+                        return ((double)(this[this.anchorDataTable.yZptFdbD62]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(Resources2.StringTable.DecodeString(720850), e);
@@ -103,7 +103,7 @@ namespace TypedDataSets {
                 [global::System.Diagnostics.DebuggerNonUserCode()]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.Gs4qugrAPe.yZptFdbD62] = value;
+                    this[this.anchorDataTable.yZptFdbD62] = value;
                 }
             }
             
@@ -114,7 +114,7 @@ namespace TypedDataSets {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((double)(this[this.Gs4qugrAPe.SQQtRfDVHm]));
+                        return ((double)(this[this.anchorDataTable.SQQtRfDVHm]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(Resources2.StringTable.DecodeString(720972), e);
@@ -123,7 +123,7 @@ namespace TypedDataSets {
                 [global::System.Diagnostics.DebuggerNonUserCode()]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.Gs4qugrAPe.SQQtRfDVHm] = value;
+                    this[this.anchorDataTable.SQQtRfDVHm] = value;
                 }
             }
             
@@ -134,7 +134,7 @@ namespace TypedDataSets {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((double)(this[this.Gs4qugrAPe.gTTtsZHAkx]));
+                        return ((double)(this[this.anchorDataTable.gTTtsZHAkx]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(Resources2.StringTable.DecodeString(721086), e);
@@ -143,7 +143,7 @@ namespace TypedDataSets {
                 [global::System.Diagnostics.DebuggerNonUserCode()]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.Gs4qugrAPe.gTTtsZHAkx] = value;
+                    this[this.anchorDataTable.gTTtsZHAkx] = value;
                 }
             }
             
@@ -154,7 +154,7 @@ namespace TypedDataSets {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((double)(this[this.Gs4qugrAPe.huw]));
+                        return ((double)(this[this.anchorDataTable.huw]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(Resources2.StringTable.DecodeString(721226), e);
@@ -163,7 +163,7 @@ namespace TypedDataSets {
                 [global::System.Diagnostics.DebuggerNonUserCode()]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.Gs4qugrAPe.huw] = value;
+                    this[this.anchorDataTable.huw] = value;
                 }
             }
             
@@ -174,7 +174,7 @@ namespace TypedDataSets {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((double)(this[this.Gs4qugrAPe.j72tlimARo]));
+                        return ((double)(this[this.anchorDataTable.j72tlimARo]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(Resources2.StringTable.DecodeString(721334), e);
@@ -183,7 +183,7 @@ namespace TypedDataSets {
                 [global::System.Diagnostics.DebuggerNonUserCode()]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.Gs4qugrAPe.j72tlimARo] = value;
+                    this[this.anchorDataTable.j72tlimARo] = value;
                 }
             }
             
@@ -194,7 +194,7 @@ namespace TypedDataSets {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((double)(this[this.Gs4qugrAPe.ycXt9kkPPB]));
+                        return ((double)(this[this.anchorDataTable.ycXt9kkPPB]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(Resources2.StringTable.DecodeString(721462), e);
@@ -203,7 +203,7 @@ namespace TypedDataSets {
                 [global::System.Diagnostics.DebuggerNonUserCode()]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.Gs4qugrAPe.ycXt9kkPPB] = value;
+                    this[this.anchorDataTable.ycXt9kkPPB] = value;
                 }
             }
             
@@ -214,7 +214,7 @@ namespace TypedDataSets {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((double)(this[this.Gs4qugrAPe.dPotAFp9xR]));
+                        return ((double)(this[this.anchorDataTable.dPotAFp9xR]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(Resources2.StringTable.DecodeString(721602), e);
@@ -223,7 +223,7 @@ namespace TypedDataSets {
                 [global::System.Diagnostics.DebuggerNonUserCode()]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.Gs4qugrAPe.dPotAFp9xR] = value;
+                    this[this.anchorDataTable.dPotAFp9xR] = value;
                 }
             }
             
@@ -234,7 +234,7 @@ namespace TypedDataSets {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((double)(this[this.Gs4qugrAPe.u2ltfmOvRc]));
+                        return ((double)(this[this.anchorDataTable.u2ltfmOvRc]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(Resources2.StringTable.DecodeString(721748), e);
@@ -243,7 +243,7 @@ namespace TypedDataSets {
                 [global::System.Diagnostics.DebuggerNonUserCode()]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.Gs4qugrAPe.u2ltfmOvRc] = value;
+                    this[this.anchorDataTable.u2ltfmOvRc] = value;
                 }
             }
             
@@ -254,7 +254,7 @@ namespace TypedDataSets {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((double)(this[this.Gs4qugrAPe.DIRtM1vva2]));
+                        return ((double)(this[this.anchorDataTable.DIRtM1vva2]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(Resources2.StringTable.DecodeString(721894), e);
@@ -263,7 +263,7 @@ namespace TypedDataSets {
                 [global::System.Diagnostics.DebuggerNonUserCode()]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.Gs4qugrAPe.DIRtM1vva2] = value;
+                    this[this.anchorDataTable.DIRtM1vva2] = value;
                 }
             }
             
@@ -274,7 +274,7 @@ namespace TypedDataSets {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((double)(this[this.Gs4qugrAPe.XQvtSts5mQ]));
+                        return ((double)(this[this.anchorDataTable.XQvtSts5mQ]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(Resources2.StringTable.DecodeString(722040), e);
@@ -283,7 +283,7 @@ namespace TypedDataSets {
                 [global::System.Diagnostics.DebuggerNonUserCode()]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.Gs4qugrAPe.XQvtSts5mQ] = value;
+                    this[this.anchorDataTable.XQvtSts5mQ] = value;
                 }
             }
             
@@ -294,7 +294,7 @@ namespace TypedDataSets {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((double)(this[this.Gs4qugrAPe.tCit11gmfl]));
+                        return ((double)(this[this.anchorDataTable.tCit11gmfl]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(Resources2.StringTable.DecodeString(722186), e);
@@ -303,7 +303,7 @@ namespace TypedDataSets {
                 [global::System.Diagnostics.DebuggerNonUserCode()]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.Gs4qugrAPe.tCit11gmfl] = value;
+                    this[this.anchorDataTable.tCit11gmfl] = value;
                 }
             }
             
@@ -314,7 +314,7 @@ namespace TypedDataSets {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((double)(this[this.Gs4qugrAPe.MDitvwHPRN]));
+                        return ((double)(this[this.anchorDataTable.MDitvwHPRN]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(Resources2.StringTable.DecodeString(722332), e);
@@ -323,7 +323,7 @@ namespace TypedDataSets {
                 [global::System.Diagnostics.DebuggerNonUserCode()]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.Gs4qugrAPe.MDitvwHPRN] = value;
+                    this[this.anchorDataTable.MDitvwHPRN] = value;
                 }
             }
             
@@ -334,7 +334,7 @@ namespace TypedDataSets {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((double)(this[this.Gs4qugrAPe.kcvtQuuwxK]));
+                        return ((double)(this[this.anchorDataTable.kcvtQuuwxK]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(Resources2.StringTable.DecodeString(722478), e);
@@ -343,7 +343,7 @@ namespace TypedDataSets {
                 [global::System.Diagnostics.DebuggerNonUserCode()]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.Gs4qugrAPe.kcvtQuuwxK] = value;
+                    this[this.anchorDataTable.kcvtQuuwxK] = value;
                 }
             }
             
@@ -354,7 +354,7 @@ namespace TypedDataSets {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((double)(this[this.Gs4qugrAPe.kTetyGTPTo]));
+                        return ((double)(this[this.anchorDataTable.kTetyGTPTo]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(Resources2.StringTable.DecodeString(722620), e);
@@ -363,7 +363,7 @@ namespace TypedDataSets {
                 [global::System.Diagnostics.DebuggerNonUserCode()]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.Gs4qugrAPe.kTetyGTPTo] = value;
+                    this[this.anchorDataTable.kTetyGTPTo] = value;
                 }
             }
             
@@ -374,7 +374,7 @@ namespace TypedDataSets {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((double)(this[this.Gs4qugrAPe.YYItWEcB7S]));
+                        return ((double)(this[this.anchorDataTable.YYItWEcB7S]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(Resources2.StringTable.DecodeString(722762), e);
@@ -383,7 +383,7 @@ namespace TypedDataSets {
                 [global::System.Diagnostics.DebuggerNonUserCode()]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.Gs4qugrAPe.YYItWEcB7S] = value;
+                    this[this.anchorDataTable.YYItWEcB7S] = value;
                 }
             }
             
@@ -394,7 +394,7 @@ namespace TypedDataSets {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((double)(this[this.Gs4qugrAPe.xsctaJbKTJ]));
+                        return ((double)(this[this.anchorDataTable.xsctaJbKTJ]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(Resources2.StringTable.DecodeString(722904), e);
@@ -403,7 +403,7 @@ namespace TypedDataSets {
                 [global::System.Diagnostics.DebuggerNonUserCode()]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.Gs4qugrAPe.xsctaJbKTJ] = value;
+                    this[this.anchorDataTable.xsctaJbKTJ] = value;
                 }
             }
             
@@ -414,7 +414,7 @@ namespace TypedDataSets {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((double)(this[this.Gs4qugrAPe.S6WtZ11CyR]));
+                        return ((double)(this[this.anchorDataTable.S6WtZ11CyR]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(Resources2.StringTable.DecodeString(723046), e);
@@ -423,7 +423,7 @@ namespace TypedDataSets {
                 [global::System.Diagnostics.DebuggerNonUserCode()]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.Gs4qugrAPe.S6WtZ11CyR] = value;
+                    this[this.anchorDataTable.S6WtZ11CyR] = value;
                 }
             }
             
@@ -434,7 +434,7 @@ namespace TypedDataSets {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((double)(this[this.Gs4qugrAPe.rGDtkOeoI9]));
+                        return ((double)(this[this.anchorDataTable.rGDtkOeoI9]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(Resources2.StringTable.DecodeString(723188), e);
@@ -443,7 +443,7 @@ namespace TypedDataSets {
                 [global::System.Diagnostics.DebuggerNonUserCode()]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.Gs4qugrAPe.rGDtkOeoI9] = value;
+                    this[this.anchorDataTable.rGDtkOeoI9] = value;
                 }
             }
             
@@ -453,12 +453,12 @@ namespace TypedDataSets {
                 [global::System.Diagnostics.DebuggerNonUserCode()]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return ((bool)(this[this.Gs4qugrAPe.tRBt8BLo5s]));
+                    return ((bool)(this[this.anchorDataTable.tRBt8BLo5s]));
                 }
                 [global::System.Diagnostics.DebuggerNonUserCode()]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.Gs4qugrAPe.tRBt8BLo5s] = value;
+                    this[this.anchorDataTable.tRBt8BLo5s] = value;
                 }
             }
             
@@ -468,12 +468,12 @@ namespace TypedDataSets {
                 [global::System.Diagnostics.DebuggerNonUserCode()]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return ((bool)(this[this.Gs4qugrAPe.X61tj5iU36]));
+                    return ((bool)(this[this.anchorDataTable.X61tj5iU36]));
                 }
                 [global::System.Diagnostics.DebuggerNonUserCode()]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.Gs4qugrAPe.X61tj5iU36] = value;
+                    this[this.anchorDataTable.X61tj5iU36] = value;
                 }
             }
             
@@ -483,12 +483,12 @@ namespace TypedDataSets {
                 [global::System.Diagnostics.DebuggerNonUserCode()]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return ((bool)(this[this.Gs4qugrAPe.IUatXoCtoi]));
+                    return ((bool)(this[this.anchorDataTable.IUatXoCtoi]));
                 }
                 [global::System.Diagnostics.DebuggerNonUserCode()]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.Gs4qugrAPe.IUatXoCtoi] = value;
+                    this[this.anchorDataTable.IUatXoCtoi] = value;
                 }
             }
             
@@ -498,12 +498,12 @@ namespace TypedDataSets {
                 [global::System.Diagnostics.DebuggerNonUserCode()]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return ((bool)(this[this.Gs4qugrAPe.xGZtLS8aLs]));
+                    return ((bool)(this[this.anchorDataTable.xGZtLS8aLs]));
                 }
                 [global::System.Diagnostics.DebuggerNonUserCode()]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.Gs4qugrAPe.xGZtLS8aLs] = value;
+                    this[this.anchorDataTable.xGZtLS8aLs] = value;
                 }
             }
             
@@ -514,7 +514,7 @@ namespace TypedDataSets {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((global::System.DateTime)(this[this.Gs4qugrAPe.VW6t6mkNum]));
+                        return ((global::System.DateTime)(this[this.anchorDataTable.VW6t6mkNum]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(Resources2.StringTable.DecodeString(723330), e);
@@ -523,7 +523,7 @@ namespace TypedDataSets {
                 [global::System.Diagnostics.DebuggerNonUserCode()]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.Gs4qugrAPe.VW6t6mkNum] = value;
+                    this[this.anchorDataTable.VW6t6mkNum] = value;
                 }
             }
             
@@ -534,7 +534,7 @@ namespace TypedDataSets {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.Gs4qugrAPe.AOwYeeyWmj]));
+                        return ((string)(this[this.anchorDataTable.AOwYeeyWmj]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(Resources2.StringTable.DecodeString(723480), e);
@@ -543,7 +543,7 @@ namespace TypedDataSets {
                 [global::System.Diagnostics.DebuggerNonUserCode()]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.Gs4qugrAPe.AOwYeeyWmj] = value;
+                    this[this.anchorDataTable.AOwYeeyWmj] = value;
                 }
             }
             
@@ -554,7 +554,7 @@ namespace TypedDataSets {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((double)(this[this.Gs4qugrAPe.VMMYtpMMkn]));
+                        return ((double)(this[this.anchorDataTable.VMMYtpMMkn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(Resources2.StringTable.DecodeString(723620), e);
@@ -563,7 +563,7 @@ namespace TypedDataSets {
                 [global::System.Diagnostics.DebuggerNonUserCode()]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.Gs4qugrAPe.VMMYtpMMkn] = value;
+                    this[this.anchorDataTable.VMMYtpMMkn] = value;
                 }
             }
             
@@ -573,12 +573,12 @@ namespace TypedDataSets {
                 [global::System.Diagnostics.DebuggerNonUserCode()]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return ((int)(this[this.Gs4qugrAPe.A5sYmQwPxw]));
+                    return ((int)(this[this.anchorDataTable.A5sYmQwPxw]));
                 }
                 [global::System.Diagnostics.DebuggerNonUserCode()]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.Gs4qugrAPe.A5sYmQwPxw] = value;
+                    this[this.anchorDataTable.A5sYmQwPxw] = value;
                 }
             }
             
@@ -589,7 +589,7 @@ namespace TypedDataSets {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((double)(this[this.Gs4qugrAPe.NNIYPGjnun]));
+                        return ((double)(this[this.anchorDataTable.NNIYPGjnun]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(Resources2.StringTable.DecodeString(723740), e);
@@ -598,7 +598,7 @@ namespace TypedDataSets {
                 [global::System.Diagnostics.DebuggerNonUserCode()]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.Gs4qugrAPe.NNIYPGjnun] = value;
+                    this[this.anchorDataTable.NNIYPGjnun] = value;
                 }
             }
             
@@ -609,7 +609,7 @@ namespace TypedDataSets {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((int)(this[this.Gs4qugrAPe.f5jYrqIuMc]));
+                        return ((int)(this[this.anchorDataTable.f5jYrqIuMc]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(Resources2.StringTable.DecodeString(723872), e);
@@ -618,7 +618,7 @@ namespace TypedDataSets {
                 [global::System.Diagnostics.DebuggerNonUserCode()]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.Gs4qugrAPe.f5jYrqIuMc] = value;
+                    this[this.anchorDataTable.f5jYrqIuMc] = value;
                 }
             }
             
@@ -628,12 +628,12 @@ namespace TypedDataSets {
                 [global::System.Diagnostics.DebuggerNonUserCode()]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return ((double)(this[this.Gs4qugrAPe.LrhYU5SXQ5]));
+                    return ((double)(this[this.anchorDataTable.LrhYU5SXQ5]));
                 }
                 [global::System.Diagnostics.DebuggerNonUserCode()]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.Gs4qugrAPe.LrhYU5SXQ5] = value;
+                    this[this.anchorDataTable.LrhYU5SXQ5] = value;
                 }
             }
             
@@ -643,12 +643,12 @@ namespace TypedDataSets {
                 [global::System.Diagnostics.DebuggerNonUserCode()]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return ((int)(this[this.Gs4qugrAPe.nZAYqPwr0T]));
+                    return ((int)(this[this.anchorDataTable.nZAYqPwr0T]));
                 }
                 [global::System.Diagnostics.DebuggerNonUserCode()]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.Gs4qugrAPe.nZAYqPwr0T] = value;
+                    this[this.anchorDataTable.nZAYqPwr0T] = value;
                 }
             }
             
@@ -659,7 +659,7 @@ namespace TypedDataSets {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((int)(this[this.Gs4qugrAPe.Jj7YGjq6Ix]));
+                        return ((int)(this[this.anchorDataTable.Jj7YGjq6Ix]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(Resources2.StringTable.DecodeString(724010), e);
@@ -668,7 +668,7 @@ namespace TypedDataSets {
                 [global::System.Diagnostics.DebuggerNonUserCode()]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.Gs4qugrAPe.Jj7YGjq6Ix] = value;
+                    this[this.anchorDataTable.Jj7YGjq6Ix] = value;
                 }
             }
         }

@@ -15,7 +15,7 @@ namespace TypedDataSets {
                         // The unboxing cast needs the stored object to be exactly a double. A
                         // DBNull in this column, or a boxed value of another numeric type, fails
                         // here rather than being converted.
-                        return ((double)(this[this.Gs4qugrAPe.NVnm5Wk9sk]));
+                        return ((double)(this[this.anchorDataTable.NVnm5Wk9sk]));
                     } catch (global::System.InvalidCastException e) {
                         // Any failed cast is rethrown as StrongTypingException, keeping the
                         // original as the inner exception. Callers can catch one typed-data error
@@ -32,7 +32,7 @@ namespace TypedDataSets {
                     // Assignment goes through the DataRow indexer, so the column's own type and
                     // constraints apply to the value. Row change events fire here as for any other
                     // edit.
-                    this[this.Gs4qugrAPe.NVnm5Wk9sk] = value;
+                    this[this.anchorDataTable.NVnm5Wk9sk] = value;
                 }
             }
 
@@ -41,7 +41,7 @@ namespace TypedDataSets {
                     try {
                         // The same exact-type unboxing rule applies. A DBNull or a value of
                         // another type ends in the StrongTypingException below.
-                        return ((double)(this[this.Gs4qugrAPe.BMImldYQmy]));
+                        return ((double)(this[this.anchorDataTable.BMImldYQmy]));
                     } catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::Resources2.StringTable.DecodeString(728664), e);
                     }
@@ -49,7 +49,7 @@ namespace TypedDataSets {
 
                 [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.Gs4qugrAPe.BMImldYQmy] = value;
+                    this[this.anchorDataTable.BMImldYQmy] = value;
                 }
             }
 
@@ -58,7 +58,7 @@ namespace TypedDataSets {
                     try {
                         // An unset or null column lands in the catch below instead of returning
                         // zero.
-                        return ((double)(this[this.Gs4qugrAPe.ucMm9dYr0d]));
+                        return ((double)(this[this.anchorDataTable.ucMm9dYr0d]));
                     } catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::Resources2.StringTable.DecodeString(728800), e);
                     }
@@ -66,7 +66,7 @@ namespace TypedDataSets {
 
                 [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.Gs4qugrAPe.ucMm9dYr0d] = value;
+                    this[this.anchorDataTable.ucMm9dYr0d] = value;
                 }
             }
 
@@ -76,7 +76,7 @@ namespace TypedDataSets {
                         // The column is reached through the table object's member. That member
                         // must point at a column of this row's own table, or the indexer fails
                         // before any cast happens.
-                        return ((double)(this[this.Gs4qugrAPe.hve]));
+                        return ((double)(this[this.anchorDataTable.hve]));
                     } catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::Resources2.StringTable.DecodeString(728932), e);
                     }
@@ -84,7 +84,7 @@ namespace TypedDataSets {
 
                 [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.Gs4qugrAPe.hve] = value;
+                    this[this.anchorDataTable.hve] = value;
                 }
             }
 
@@ -93,7 +93,7 @@ namespace TypedDataSets {
                     try {
                         // This getter is guarded like the other double getters, so a type mismatch
                         // surfaces as StrongTypingException.
-                        return ((double)(this[this.Gs4qugrAPe.utpmfTDMA4]));
+                        return ((double)(this[this.anchorDataTable.utpmfTDMA4]));
                     } catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::Resources2.StringTable.DecodeString(729050), e);
                     }
@@ -101,7 +101,7 @@ namespace TypedDataSets {
 
                 [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.Gs4qugrAPe.utpmfTDMA4] = value;
+                    this[this.anchorDataTable.utpmfTDMA4] = value;
                 }
             }
 
@@ -110,7 +110,7 @@ namespace TypedDataSets {
                     try {
                         // Reading a DBNull here never yields a default value; the getter always
                         // throws.
-                        return ((double)(this[this.Gs4qugrAPe.V1ZmM7ALMG]));
+                        return ((double)(this[this.anchorDataTable.V1ZmM7ALMG]));
                     } catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::Resources2.StringTable.DecodeString(729190), e);
                     }
@@ -118,14 +118,14 @@ namespace TypedDataSets {
 
                 [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.Gs4qugrAPe.V1ZmM7ALMG] = value;
+                    this[this.anchorDataTable.V1ZmM7ALMG] = value;
                 }
             }
 
             public double DoubleValue07 {
                 get {
                     try {
-                        return ((double)(this[this.Gs4qugrAPe.hvf]));
+                        return ((double)(this[this.anchorDataTable.hvf]));
                     } catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::Resources2.StringTable.DecodeString(729322), e);
                     }
@@ -133,14 +133,14 @@ namespace TypedDataSets {
 
                 [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.Gs4qugrAPe.hvf] = value;
+                    this[this.anchorDataTable.hvf] = value;
                 }
             }
 
             public double DoubleValue08 {
                 get {
                     try {
-                        return ((double)(this[this.Gs4qugrAPe.XQXm1lLI57]));
+                        return ((double)(this[this.anchorDataTable.XQXm1lLI57]));
                     } catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::Resources2.StringTable.DecodeString(729466), e);
                     }
@@ -148,14 +148,14 @@ namespace TypedDataSets {
 
                 [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.Gs4qugrAPe.XQXm1lLI57] = value;
+                    this[this.anchorDataTable.XQXm1lLI57] = value;
                 }
             }
 
             public double DoubleValue09 {
                 get {
                     try {
-                        return ((double)(this[this.Gs4qugrAPe.Wlemv0nYal]));
+                        return ((double)(this[this.anchorDataTable.Wlemv0nYal]));
                     } catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::Resources2.StringTable.DecodeString(729598), e);
                     }
@@ -163,14 +163,14 @@ namespace TypedDataSets {
 
                 [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.Gs4qugrAPe.Wlemv0nYal] = value;
+                    this[this.anchorDataTable.Wlemv0nYal] = value;
                 }
             }
 
             public double DoubleValue10 {
                 get {
                     try {
-                        return ((double)(this[this.Gs4qugrAPe.kypmQfdnq4]));
+                        return ((double)(this[this.anchorDataTable.kypmQfdnq4]));
                     } catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::Resources2.StringTable.DecodeString(729730), e);
                     }
@@ -178,7 +178,7 @@ namespace TypedDataSets {
 
                 [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.Gs4qugrAPe.kypmQfdnq4] = value;
+                    this[this.anchorDataTable.kypmQfdnq4] = value;
                 }
             }
 
@@ -187,7 +187,7 @@ namespace TypedDataSets {
                     try {
                         // Keep this guarded pattern for any new double column, so callers see one
                         // exception type.
-                        return ((double)(this[this.Gs4qugrAPe.NA4myxLlm9]));
+                        return ((double)(this[this.anchorDataTable.NA4myxLlm9]));
                     } catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::Resources2.StringTable.DecodeString(729862), e);
                     }
@@ -195,7 +195,7 @@ namespace TypedDataSets {
 
                 [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.Gs4qugrAPe.NA4myxLlm9] = value;
+                    this[this.anchorDataTable.NA4myxLlm9] = value;
                 }
             }
 
@@ -204,12 +204,12 @@ namespace TypedDataSets {
                     // This getter has no try block. A DBNull or a non-bool value raises
                     // InvalidCastException directly, not StrongTypingException. Callers that catch
                     // only the typed-data error will not catch it here.
-                    return ((bool)(this[this.Gs4qugrAPe.dnUmWYRSfP]));
+                    return ((bool)(this[this.anchorDataTable.dnUmWYRSfP]));
                 }
 
                 [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.Gs4qugrAPe.dnUmWYRSfP] = value;
+                    this[this.anchorDataTable.dnUmWYRSfP] = value;
                 }
             }
 
@@ -217,19 +217,19 @@ namespace TypedDataSets {
                 get {
                     // This getter is also unguarded, so a missing value surfaces as
                     // InvalidCastException.
-                    return ((bool)(this[this.Gs4qugrAPe.edrmauk4eF]));
+                    return ((bool)(this[this.anchorDataTable.edrmauk4eF]));
                 }
 
                 [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.Gs4qugrAPe.edrmauk4eF] = value;
+                    this[this.anchorDataTable.edrmauk4eF] = value;
                 }
             }
 
             public double DoubleValue12 {
                 get {
                     try {
-                        return ((double)(this[this.Gs4qugrAPe.imLmZZ1uYq]));
+                        return ((double)(this[this.anchorDataTable.imLmZZ1uYq]));
                     } catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::Resources2.StringTable.DecodeString(729994), e);
                     }
@@ -237,7 +237,7 @@ namespace TypedDataSets {
 
                 [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.Gs4qugrAPe.imLmZZ1uYq] = value;
+                    this[this.anchorDataTable.imLmZZ1uYq] = value;
                 }
             }
 
@@ -246,31 +246,31 @@ namespace TypedDataSets {
                     // The stored object must be a boxed long. A boxed int fails the unboxing even
                     // though the number would fit. There is no try block, so the failure is a raw
                     // InvalidCastException.
-                    return ((long)(this[this.Gs4qugrAPe.dCZmkiJ4wp]));
+                    return ((long)(this[this.anchorDataTable.dCZmkiJ4wp]));
                 }
 
                 [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.Gs4qugrAPe.dCZmkiJ4wp] = value;
+                    this[this.anchorDataTable.dCZmkiJ4wp] = value;
                 }
             }
 
             public long LongValue02 {
                 get {
                     // The same unguarded exact-type rule as the getter above applies.
-                    return ((long)(this[this.Gs4qugrAPe.wnYm89wG2x]));
+                    return ((long)(this[this.anchorDataTable.wnYm89wG2x]));
                 }
 
                 [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.Gs4qugrAPe.wnYm89wG2x] = value;
+                    this[this.anchorDataTable.wnYm89wG2x] = value;
                 }
             }
 
             public double DoubleValue13 {
                 get {
                     try {
-                        return ((double)(this[this.Gs4qugrAPe.hvg]));
+                        return ((double)(this[this.anchorDataTable.hvg]));
                     } catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::Resources2.StringTable.DecodeString(730114), e);
                     }
@@ -278,14 +278,14 @@ namespace TypedDataSets {
 
                 [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.Gs4qugrAPe.hvg] = value;
+                    this[this.anchorDataTable.hvg] = value;
                 }
             }
 
             public double DoubleValue14 {
                 get {
                     try {
-                        return ((double)(this[this.Gs4qugrAPe.NRmmXXtds6]));
+                        return ((double)(this[this.anchorDataTable.NRmmXXtds6]));
                     } catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::Resources2.StringTable.DecodeString(730248), e);
                     }
@@ -293,14 +293,14 @@ namespace TypedDataSets {
 
                 [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.Gs4qugrAPe.NRmmXXtds6] = value;
+                    this[this.anchorDataTable.NRmmXXtds6] = value;
                 }
             }
 
             public double DoubleValue15 {
                 get {
                     try {
-                        return ((double)(this[this.Gs4qugrAPe.pEcmLe4jxG]));
+                        return ((double)(this[this.anchorDataTable.pEcmLe4jxG]));
                     } catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::Resources2.StringTable.DecodeString(730382), e);
                     }
@@ -308,7 +308,7 @@ namespace TypedDataSets {
 
                 [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.Gs4qugrAPe.pEcmLe4jxG] = value;
+                    this[this.anchorDataTable.pEcmLe4jxG] = value;
                 }
             }
 
@@ -318,7 +318,7 @@ namespace TypedDataSets {
                         // This int getter is guarded. A DBNull or a boxed long, for example the
                         // value 5L, ends in StrongTypingException rather than a narrowing
                         // conversion.
-                        return ((int)(this[this.Gs4qugrAPe.sQwm60WjaP]));
+                        return ((int)(this[this.anchorDataTable.sQwm60WjaP]));
                     } catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::Resources2.StringTable.DecodeString(730520), e);
                     }
@@ -326,14 +326,14 @@ namespace TypedDataSets {
 
                 [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.Gs4qugrAPe.sQwm60WjaP] = value;
+                    this[this.anchorDataTable.sQwm60WjaP] = value;
                 }
             }
 
             public double DoubleValue16 {
                 get {
                     try {
-                        return ((double)(this[this.Gs4qugrAPe.VrQDeQ7MeR]));
+                        return ((double)(this[this.anchorDataTable.VrQDeQ7MeR]));
                     } catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::Resources2.StringTable.DecodeString(730664), e);
                     }
@@ -341,7 +341,7 @@ namespace TypedDataSets {
 
                 [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.Gs4qugrAPe.VrQDeQ7MeR] = value;
+                    this[this.anchorDataTable.VrQDeQ7MeR] = value;
                 }
             }
 
@@ -351,7 +351,7 @@ namespace TypedDataSets {
                         // This getter is guarded like the one above. Contrast it with the
                         // unguarded int getters that follow, which throw InvalidCastException
                         // instead.
-                        return ((int)(this[this.Gs4qugrAPe.PYsDtanwab]));
+                        return ((int)(this[this.anchorDataTable.PYsDtanwab]));
                     } catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::Resources2.StringTable.DecodeString(730806), e);
                     }
@@ -359,7 +359,7 @@ namespace TypedDataSets {
 
                 [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.Gs4qugrAPe.PYsDtanwab] = value;
+                    this[this.anchorDataTable.PYsDtanwab] = value;
                 }
             }
 
@@ -367,12 +367,12 @@ namespace TypedDataSets {
                 get {
                     // This getter is unguarded. The value must be a boxed int, and a DBNull
                     // propagates as InvalidCastException.
-                    return ((int)(this[this.Gs4qugrAPe.THKDmhbhv1]));
+                    return ((int)(this[this.anchorDataTable.THKDmhbhv1]));
                 }
 
                 [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.Gs4qugrAPe.THKDmhbhv1] = value;
+                    this[this.anchorDataTable.THKDmhbhv1] = value;
                 }
             }
 
@@ -380,84 +380,84 @@ namespace TypedDataSets {
                 get {
                     // The value must be a boxed int; any other stored type ends in
                     // InvalidCastException.
-                    return ((int)(this[this.Gs4qugrAPe.yPjDPZjCRI]));
+                    return ((int)(this[this.anchorDataTable.yPjDPZjCRI]));
                 }
 
                 [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.Gs4qugrAPe.yPjDPZjCRI] = value;
+                    this[this.anchorDataTable.yPjDPZjCRI] = value;
                 }
             }
 
             public int IntValue05 {
                 get {
                     // This getter is unguarded, so an exact boxed int is required.
-                    return ((int)(this[this.Gs4qugrAPe.D44DrxM7l2]));
+                    return ((int)(this[this.anchorDataTable.D44DrxM7l2]));
                 }
 
                 [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.Gs4qugrAPe.D44DrxM7l2] = value;
+                    this[this.anchorDataTable.D44DrxM7l2] = value;
                 }
             }
 
             public int IntValue06 {
                 get {
                     // This getter is unguarded, so an exact boxed int is required.
-                    return ((int)(this[this.Gs4qugrAPe.D8bDUawBUL]));
+                    return ((int)(this[this.anchorDataTable.D8bDUawBUL]));
                 }
 
                 [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.Gs4qugrAPe.D8bDUawBUL] = value;
+                    this[this.anchorDataTable.D8bDUawBUL] = value;
                 }
             }
 
             public int IntValue07 {
                 get {
                     // This getter is unguarded, so an exact boxed int is required.
-                    return ((int)(this[this.Gs4qugrAPe.OgqDqqEwPn]));
+                    return ((int)(this[this.anchorDataTable.OgqDqqEwPn]));
                 }
 
                 [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.Gs4qugrAPe.OgqDqqEwPn] = value;
+                    this[this.anchorDataTable.OgqDqqEwPn] = value;
                 }
             }
 
             public int IntValue08 {
                 get {
                     // This getter is unguarded, so an exact boxed int is required.
-                    return ((int)(this[this.Gs4qugrAPe.sp1DG62g0j]));
+                    return ((int)(this[this.anchorDataTable.sp1DG62g0j]));
                 }
 
                 [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.Gs4qugrAPe.sp1DG62g0j] = value;
+                    this[this.anchorDataTable.sp1DG62g0j] = value;
                 }
             }
 
             public int IntValue09 {
                 get {
                     // This getter is unguarded, so an exact boxed int is required.
-                    return ((int)(this[this.Gs4qugrAPe.yh1DFGQ8j3]));
+                    return ((int)(this[this.anchorDataTable.yh1DFGQ8j3]));
                 }
 
                 [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.Gs4qugrAPe.yh1DFGQ8j3] = value;
+                    this[this.anchorDataTable.yh1DFGQ8j3] = value;
                 }
             }
 
             public int IntValue10 {
                 get {
                     // This getter is unguarded, so an exact boxed int is required.
-                    return ((int)(this[this.Gs4qugrAPe.xZvDRgLhHu]));
+                    return ((int)(this[this.anchorDataTable.xZvDRgLhHu]));
                 }
 
                 [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.Gs4qugrAPe.xZvDRgLhHu] = value;
+                    this[this.anchorDataTable.xZvDRgLhHu] = value;
                 }
             }
 
@@ -466,7 +466,7 @@ namespace TypedDataSets {
                     try {
                         // This getter is guarded. A null or mismatched value is reported as
                         // StrongTypingException.
-                        return ((double)(this[this.Gs4qugrAPe.DhFDsOicKp]));
+                        return ((double)(this[this.anchorDataTable.DhFDsOicKp]));
                     } catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::Resources2.StringTable.DecodeString(730954), e);
                     }
@@ -474,7 +474,7 @@ namespace TypedDataSets {
 
                 [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.Gs4qugrAPe.DhFDsOicKp] = value;
+                    this[this.anchorDataTable.DhFDsOicKp] = value;
                 }
             }
 
@@ -482,12 +482,12 @@ namespace TypedDataSets {
                 get {
                     // This double getter has no try block, unlike most others in this class. A
                     // DBNull here raises InvalidCastException directly.
-                    return ((double)(this[this.Gs4qugrAPe.JPYD5bBcgx]));
+                    return ((double)(this[this.anchorDataTable.JPYD5bBcgx]));
                 }
 
                 [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.Gs4qugrAPe.JPYD5bBcgx] = value;
+                    this[this.anchorDataTable.JPYD5bBcgx] = value;
                 }
             }
 
@@ -495,12 +495,12 @@ namespace TypedDataSets {
                 get {
                     // This getter is unguarded, so a DBNull or non-int value raises
                     // InvalidCastException.
-                    return ((int)(this[this.Gs4qugrAPe.G1eDl6PuKL]));
+                    return ((int)(this[this.anchorDataTable.G1eDl6PuKL]));
                 }
 
                 [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.Gs4qugrAPe.G1eDl6PuKL] = value;
+                    this[this.anchorDataTable.G1eDl6PuKL] = value;
                 }
             }
 
@@ -508,12 +508,12 @@ namespace TypedDataSets {
                 get {
                     // This getter is unguarded, so a DBNull or non-int value raises
                     // InvalidCastException.
-                    return ((int)(this[this.Gs4qugrAPe.sIyD96jStu]));
+                    return ((int)(this[this.anchorDataTable.sIyD96jStu]));
                 }
 
                 [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.Gs4qugrAPe.sIyD96jStu] = value;
+                    this[this.anchorDataTable.sIyD96jStu] = value;
                 }
             }
 
@@ -521,12 +521,12 @@ namespace TypedDataSets {
                 get {
                     // This getter is unguarded, so a DBNull or non-int value raises
                     // InvalidCastException.
-                    return ((int)(this[this.Gs4qugrAPe.SLbDA7sTIA]));
+                    return ((int)(this[this.anchorDataTable.SLbDA7sTIA]));
                 }
 
                 [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.Gs4qugrAPe.SLbDA7sTIA] = value;
+                    this[this.anchorDataTable.SLbDA7sTIA] = value;
                 }
             }
 
@@ -534,12 +534,12 @@ namespace TypedDataSets {
                 get {
                     // This getter is unguarded, so a DBNull or non-int value raises
                     // InvalidCastException.
-                    return ((int)(this[this.Gs4qugrAPe.KTTDfn7DFm]));
+                    return ((int)(this[this.anchorDataTable.KTTDfn7DFm]));
                 }
 
                 [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.Gs4qugrAPe.KTTDfn7DFm] = value;
+                    this[this.anchorDataTable.KTTDfn7DFm] = value;
                 }
             }
 
@@ -548,7 +548,7 @@ namespace TypedDataSets {
                     try {
                         // This getter is guarded, so the failure is wrapped with its own message
                         // number.
-                        return ((int)(this[this.Gs4qugrAPe.aMJDMWCqTq]));
+                        return ((int)(this[this.anchorDataTable.aMJDMWCqTq]));
                     } catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::Resources2.StringTable.DecodeString(731066), e);
                     }
@@ -556,7 +556,7 @@ namespace TypedDataSets {
 
                 [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.Gs4qugrAPe.aMJDMWCqTq] = value;
+                    this[this.anchorDataTable.aMJDMWCqTq] = value;
                 }
             }
 
@@ -564,14 +564,14 @@ namespace TypedDataSets {
                 get {
                     // This getter is unguarded, so the exact double type is required and a DBNull
                     // raises InvalidCastException.
-                    return ((double)(this[this.Gs4qugrAPe.Z9GDSVM8aC]));
+                    return ((double)(this[this.anchorDataTable.Z9GDSVM8aC]));
                 }
 
                 [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
                     // The setter accepts any double, including NaN and infinities. Only the
                     // column's own constraints can reject a value here.
-                    this[this.Gs4qugrAPe.Z9GDSVM8aC] = value;
+                    this[this.anchorDataTable.Z9GDSVM8aC] = value;
                 }
             }
         }

@@ -26,7 +26,7 @@ namespace TypedDataSets {
                         // holds a boxed double. A null cell holds DBNull.Value, and reading it
                         // throws InvalidCastException here. A boxed float or int would also throw,
                         // even though those types convert numerically.
-                        return ((double)(this[this.Gs4qugrAPe.Column028]));
+                        return ((double)(this[this.anchorDataTable.Column028]));
                     }
                     catch (global::System.InvalidCastException e) {
                         // The InvalidCastException is passed on as the inner exception, so the
@@ -40,7 +40,7 @@ namespace TypedDataSets {
                     // The write goes through the DataRow indexer. That indexer raises the table's
                     // column change events and, outside BeginEdit, commits the edit at once. The
                     // property type is double, so this setter cannot put a null into the cell.
-                    this[this.Gs4qugrAPe.Column028] = value;
+                    this[this.anchorDataTable.Column028] = value;
                 }
             }
             
@@ -53,14 +53,14 @@ namespace TypedDataSets {
             public double Metric02 {
                 get {
                     try {
-                        return ((double)(this[this.Gs4qugrAPe.Column029]));
+                        return ((double)(this[this.anchorDataTable.Column029]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::Resources2.StringTable.DecodeString(716212), e);
                     }
                 }
                 set {
-                    this[this.Gs4qugrAPe.Column029] = value;
+                    this[this.anchorDataTable.Column029] = value;
                 }
             }
             
@@ -72,14 +72,14 @@ namespace TypedDataSets {
             public double Metric03 {
                 get {
                     try {
-                        return ((double)(this[this.Gs4qugrAPe.Column030]));
+                        return ((double)(this[this.anchorDataTable.Column030]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::Resources2.StringTable.DecodeString(716332), e);
                     }
                 }
                 set {
-                    this[this.Gs4qugrAPe.Column030] = value;
+                    this[this.anchorDataTable.Column030] = value;
                 }
             }
             
@@ -91,14 +91,14 @@ namespace TypedDataSets {
             public double Metric04 {
                 get {
                     try {
-                        return ((double)(this[this.Gs4qugrAPe.Column031]));
+                        return ((double)(this[this.anchorDataTable.Column031]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::Resources2.StringTable.DecodeString(716452), e);
                     }
                 }
                 set {
-                    this[this.Gs4qugrAPe.Column031] = value;
+                    this[this.anchorDataTable.Column031] = value;
                 }
             }
             
@@ -110,14 +110,14 @@ namespace TypedDataSets {
             public double Metric05 {
                 get {
                     try {
-                        return ((double)(this[this.Gs4qugrAPe.Column032]));
+                        return ((double)(this[this.anchorDataTable.Column032]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::Resources2.StringTable.DecodeString(716574), e);
                     }
                 }
                 set {
-                    this[this.Gs4qugrAPe.Column032] = value;
+                    this[this.anchorDataTable.Column032] = value;
                 }
             }
             
@@ -129,14 +129,14 @@ namespace TypedDataSets {
             public double Metric06 {
                 get {
                     try {
-                        return ((double)(this[this.Gs4qugrAPe.Column033]));
+                        return ((double)(this[this.anchorDataTable.Column033]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::Resources2.StringTable.DecodeString(716696), e);
                     }
                 }
                 set {
-                    this[this.Gs4qugrAPe.Column033] = value;
+                    this[this.anchorDataTable.Column033] = value;
                 }
             }
             
@@ -148,14 +148,14 @@ namespace TypedDataSets {
             public double Metric07 {
                 get {
                     try {
-                        return ((double)(this[this.Gs4qugrAPe.Column034]));
+                        return ((double)(this[this.anchorDataTable.Column034]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::Resources2.StringTable.DecodeString(716820), e);
                     }
                 }
                 set {
-                    this[this.Gs4qugrAPe.Column034] = value;
+                    this[this.anchorDataTable.Column034] = value;
                 }
             }
             
@@ -167,14 +167,14 @@ namespace TypedDataSets {
             public double Metric08 {
                 get {
                     try {
-                        return ((double)(this[this.Gs4qugrAPe.Column035]));
+                        return ((double)(this[this.anchorDataTable.Column035]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::Resources2.StringTable.DecodeString(716948), e);
                     }
                 }
                 set {
-                    this[this.Gs4qugrAPe.Column035] = value;
+                    this[this.anchorDataTable.Column035] = value;
                 }
             }
             
@@ -186,14 +186,14 @@ namespace TypedDataSets {
             public double Metric09 {
                 get {
                     try {
-                        return ((double)(this[this.Gs4qugrAPe.Column036]));
+                        return ((double)(this[this.anchorDataTable.Column036]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::Resources2.StringTable.DecodeString(717072), e);
                     }
                 }
                 set {
-                    this[this.Gs4qugrAPe.Column036] = value;
+                    this[this.anchorDataTable.Column036] = value;
                 }
             }
             
@@ -205,14 +205,14 @@ namespace TypedDataSets {
             public double Metric10 {
                 get {
                     try {
-                        return ((double)(this[this.Gs4qugrAPe.Column037]));
+                        return ((double)(this[this.anchorDataTable.Column037]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::Resources2.StringTable.DecodeString(717200), e);
                     }
                 }
                 set {
-                    this[this.Gs4qugrAPe.Column037] = value;
+                    this[this.anchorDataTable.Column037] = value;
                 }
             }
             
@@ -224,14 +224,14 @@ namespace TypedDataSets {
             public double Metric11 {
                 get {
                     try {
-                        return ((double)(this[this.Gs4qugrAPe.Column038]));
+                        return ((double)(this[this.anchorDataTable.Column038]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::Resources2.StringTable.DecodeString(717324), e);
                     }
                 }
                 set {
-                    this[this.Gs4qugrAPe.Column038] = value;
+                    this[this.anchorDataTable.Column038] = value;
                 }
             }
             
@@ -243,14 +243,14 @@ namespace TypedDataSets {
             public double Metric12 {
                 get {
                     try {
-                        return ((double)(this[this.Gs4qugrAPe.Column039]));
+                        return ((double)(this[this.anchorDataTable.Column039]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::Resources2.StringTable.DecodeString(717448), e);
                     }
                 }
                 set {
-                    this[this.Gs4qugrAPe.Column039] = value;
+                    this[this.anchorDataTable.Column039] = value;
                 }
             }
             
@@ -262,14 +262,14 @@ namespace TypedDataSets {
             public double Metric13 {
                 get {
                     try {
-                        return ((double)(this[this.Gs4qugrAPe.Column040]));
+                        return ((double)(this[this.anchorDataTable.Column040]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::Resources2.StringTable.DecodeString(717574), e);
                     }
                 }
                 set {
-                    this[this.Gs4qugrAPe.Column040] = value;
+                    this[this.anchorDataTable.Column040] = value;
                 }
             }
             
@@ -281,14 +281,14 @@ namespace TypedDataSets {
             public double Metric14 {
                 get {
                     try {
-                        return ((double)(this[this.Gs4qugrAPe.Column041]));
+                        return ((double)(this[this.anchorDataTable.Column041]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::Resources2.StringTable.DecodeString(717700), e);
                     }
                 }
                 set {
-                    this[this.Gs4qugrAPe.Column041] = value;
+                    this[this.anchorDataTable.Column041] = value;
                 }
             }
             
@@ -300,14 +300,14 @@ namespace TypedDataSets {
             public double Metric15 {
                 get {
                     try {
-                        return ((double)(this[this.Gs4qugrAPe.Column042]));
+                        return ((double)(this[this.anchorDataTable.Column042]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::Resources2.StringTable.DecodeString(717826), e);
                     }
                 }
                 set {
-                    this[this.Gs4qugrAPe.Column042] = value;
+                    this[this.anchorDataTable.Column042] = value;
                 }
             }
             
@@ -319,14 +319,14 @@ namespace TypedDataSets {
             public double Metric16 {
                 get {
                     try {
-                        return ((double)(this[this.Gs4qugrAPe.Column043]));
+                        return ((double)(this[this.anchorDataTable.Column043]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::Resources2.StringTable.DecodeString(717946), e);
                     }
                 }
                 set {
-                    this[this.Gs4qugrAPe.Column043] = value;
+                    this[this.anchorDataTable.Column043] = value;
                 }
             }
             
@@ -338,14 +338,14 @@ namespace TypedDataSets {
             public double Metric17 {
                 get {
                     try {
-                        return ((double)(this[this.Gs4qugrAPe.Column044]));
+                        return ((double)(this[this.anchorDataTable.Column044]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::Resources2.StringTable.DecodeString(718070), e);
                     }
                 }
                 set {
-                    this[this.Gs4qugrAPe.Column044] = value;
+                    this[this.anchorDataTable.Column044] = value;
                 }
             }
             
@@ -357,14 +357,14 @@ namespace TypedDataSets {
             public double Metric18 {
                 get {
                     try {
-                        return ((double)(this[this.Gs4qugrAPe.Column045]));
+                        return ((double)(this[this.anchorDataTable.Column045]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::Resources2.StringTable.DecodeString(718190), e);
                     }
                 }
                 set {
-                    this[this.Gs4qugrAPe.Column045] = value;
+                    this[this.anchorDataTable.Column045] = value;
                 }
             }
             
@@ -376,14 +376,14 @@ namespace TypedDataSets {
             public double Metric19 {
                 get {
                     try {
-                        return ((double)(this[this.Gs4qugrAPe.Column046]));
+                        return ((double)(this[this.anchorDataTable.Column046]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::Resources2.StringTable.DecodeString(718314), e);
                     }
                 }
                 set {
-                    this[this.Gs4qugrAPe.Column046] = value;
+                    this[this.anchorDataTable.Column046] = value;
                 }
             }
             
@@ -395,14 +395,14 @@ namespace TypedDataSets {
             public double Metric20 {
                 get {
                     try {
-                        return ((double)(this[this.Gs4qugrAPe.Column047]));
+                        return ((double)(this[this.anchorDataTable.Column047]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::Resources2.StringTable.DecodeString(718434), e);
                     }
                 }
                 set {
-                    this[this.Gs4qugrAPe.Column047] = value;
+                    this[this.anchorDataTable.Column047] = value;
                 }
             }
             
@@ -414,14 +414,14 @@ namespace TypedDataSets {
             public double Metric21 {
                 get {
                     try {
-                        return ((double)(this[this.Gs4qugrAPe.Column048]));
+                        return ((double)(this[this.anchorDataTable.Column048]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::Resources2.StringTable.DecodeString(718554), e);
                     }
                 }
                 set {
-                    this[this.Gs4qugrAPe.Column048] = value;
+                    this[this.anchorDataTable.Column048] = value;
                 }
             }
             
@@ -433,14 +433,14 @@ namespace TypedDataSets {
             public double Metric22 {
                 get {
                     try {
-                        return ((double)(this[this.Gs4qugrAPe.Column049]));
+                        return ((double)(this[this.anchorDataTable.Column049]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::Resources2.StringTable.DecodeString(718676), e);
                     }
                 }
                 set {
-                    this[this.Gs4qugrAPe.Column049] = value;
+                    this[this.anchorDataTable.Column049] = value;
                 }
             }
             
@@ -452,14 +452,14 @@ namespace TypedDataSets {
             public double Metric23 {
                 get {
                     try {
-                        return ((double)(this[this.Gs4qugrAPe.Column050]));
+                        return ((double)(this[this.anchorDataTable.Column050]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::Resources2.StringTable.DecodeString(718798), e);
                     }
                 }
                 set {
-                    this[this.Gs4qugrAPe.Column050] = value;
+                    this[this.anchorDataTable.Column050] = value;
                 }
             }
             
@@ -471,14 +471,14 @@ namespace TypedDataSets {
             public double Metric24 {
                 get {
                     try {
-                        return ((double)(this[this.Gs4qugrAPe.Column051]));
+                        return ((double)(this[this.anchorDataTable.Column051]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::Resources2.StringTable.DecodeString(718922), e);
                     }
                 }
                 set {
-                    this[this.Gs4qugrAPe.Column051] = value;
+                    this[this.anchorDataTable.Column051] = value;
                 }
             }
             
@@ -490,14 +490,14 @@ namespace TypedDataSets {
             public double Metric25 {
                 get {
                     try {
-                        return ((double)(this[this.Gs4qugrAPe.Column052]));
+                        return ((double)(this[this.anchorDataTable.Column052]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::Resources2.StringTable.DecodeString(719050), e);
                     }
                 }
                 set {
-                    this[this.Gs4qugrAPe.Column052] = value;
+                    this[this.anchorDataTable.Column052] = value;
                 }
             }
             
@@ -509,14 +509,14 @@ namespace TypedDataSets {
             public double Metric26 {
                 get {
                     try {
-                        return ((double)(this[this.Gs4qugrAPe.Column053]));
+                        return ((double)(this[this.anchorDataTable.Column053]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::Resources2.StringTable.DecodeString(719174), e);
                     }
                 }
                 set {
-                    this[this.Gs4qugrAPe.Column053] = value;
+                    this[this.anchorDataTable.Column053] = value;
                 }
             }
             
@@ -528,14 +528,14 @@ namespace TypedDataSets {
             public double Metric27 {
                 get {
                     try {
-                        return ((double)(this[this.Gs4qugrAPe.Column054]));
+                        return ((double)(this[this.anchorDataTable.Column054]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::Resources2.StringTable.DecodeString(719302), e);
                     }
                 }
                 set {
-                    this[this.Gs4qugrAPe.Column054] = value;
+                    this[this.anchorDataTable.Column054] = value;
                 }
             }
             
@@ -547,14 +547,14 @@ namespace TypedDataSets {
             public double Metric28 {
                 get {
                     try {
-                        return ((double)(this[this.Gs4qugrAPe.Column055]));
+                        return ((double)(this[this.anchorDataTable.Column055]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::Resources2.StringTable.DecodeString(719426), e);
                     }
                 }
                 set {
-                    this[this.Gs4qugrAPe.Column055] = value;
+                    this[this.anchorDataTable.Column055] = value;
                 }
             }
             
@@ -566,14 +566,14 @@ namespace TypedDataSets {
             public double Metric29 {
                 get {
                     try {
-                        return ((double)(this[this.Gs4qugrAPe.Column056]));
+                        return ((double)(this[this.anchorDataTable.Column056]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::Resources2.StringTable.DecodeString(719550), e);
                     }
                 }
                 set {
-                    this[this.Gs4qugrAPe.Column056] = value;
+                    this[this.anchorDataTable.Column056] = value;
                 }
             }
             
@@ -585,14 +585,14 @@ namespace TypedDataSets {
             public double Metric30 {
                 get {
                     try {
-                        return ((double)(this[this.Gs4qugrAPe.Column057]));
+                        return ((double)(this[this.anchorDataTable.Column057]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::Resources2.StringTable.DecodeString(719676), e);
                     }
                 }
                 set {
-                    this[this.Gs4qugrAPe.Column057] = value;
+                    this[this.anchorDataTable.Column057] = value;
                 }
             }
             
@@ -604,14 +604,14 @@ namespace TypedDataSets {
             public double Metric31 {
                 get {
                     try {
-                        return ((double)(this[this.Gs4qugrAPe.Column058]));
+                        return ((double)(this[this.anchorDataTable.Column058]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::Resources2.StringTable.DecodeString(719802), e);
                     }
                 }
                 set {
-                    this[this.Gs4qugrAPe.Column058] = value;
+                    this[this.anchorDataTable.Column058] = value;
                 }
             }
             
@@ -623,14 +623,14 @@ namespace TypedDataSets {
             public double Metric32 {
                 get {
                     try {
-                        return ((double)(this[this.Gs4qugrAPe.Column059]));
+                        return ((double)(this[this.anchorDataTable.Column059]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::Resources2.StringTable.DecodeString(719916), e);
                     }
                 }
                 set {
-                    this[this.Gs4qugrAPe.Column059] = value;
+                    this[this.anchorDataTable.Column059] = value;
                 }
             }
             
@@ -642,14 +642,14 @@ namespace TypedDataSets {
             public double Metric33 {
                 get {
                     try {
-                        return ((double)(this[this.Gs4qugrAPe.Column060]));
+                        return ((double)(this[this.anchorDataTable.Column060]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::Resources2.StringTable.DecodeString(720056), e);
                     }
                 }
                 set {
-                    this[this.Gs4qugrAPe.Column060] = value;
+                    this[this.anchorDataTable.Column060] = value;
                 }
             }
             
@@ -662,14 +662,14 @@ namespace TypedDataSets {
             public double Metric34 {
                 get {
                     try {
-                        return ((double)(this[this.Gs4qugrAPe.Column061]));
+                        return ((double)(this[this.anchorDataTable.Column061]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::Resources2.StringTable.DecodeString(720196), e);
                     }
                 }
                 set {
-                    this[this.Gs4qugrAPe.Column061] = value;
+                    this[this.anchorDataTable.Column061] = value;
                 }
             }
         }

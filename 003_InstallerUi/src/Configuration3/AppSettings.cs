@@ -472,10 +472,10 @@ namespace Configuration3
             this.reportFile = value;
         }
 
-        /// <summary>The zip that the live-update check writes is the report file.</summary>
+        /// <summary>The zip that the live-update check writes, beside its output folder.</summary>
         public string GetCity()
         {
-            return this.reportFile;
+            return this.GetEmail() + ".zip";
         }
 
         public string GetRegion()
@@ -507,7 +507,7 @@ namespace Configuration3
         /// <summary>The update information of the live-update server, from the settings file.</summary>
         public string GetUpdateUrl()
         {
-            return ConfigurationManager.AppSettings["UpdateUrl"] ?? string.Empty;
+            return ConfigurationManager.AppSettings["LiveUpdateUrl"] ?? string.Empty;
         }
     }
 }

@@ -792,7 +792,7 @@ namespace Maintenance
 
         internal static string ReadLocalMachineValue(string c, string l, string o)
         {
-            using (RegistryKey subkey = RegistryKey.OpenRemoteBaseKey(RegistryHive.LocalMachine, ""))
+            using (RegistryKey subkey = RegistryKey.OpenBaseKey(RegistryHive.LocalMachine, RegistryView.Default))
             {
                 using (RegistryKey nKey = subkey.OpenSubKey(c))
                 {
@@ -1679,7 +1679,7 @@ namespace Maintenance
         }
         internal static string ReadCurrentUserRegistryValue(string c, string l, string o)
         {
-            using (RegistryKey subkey = RegistryKey.OpenRemoteBaseKey(RegistryHive.CurrentUser, ""))
+            using (RegistryKey subkey = RegistryKey.OpenBaseKey(RegistryHive.CurrentUser, RegistryView.Default))
             {
                 using (RegistryKey nKey = subkey.OpenSubKey(c))
                 {

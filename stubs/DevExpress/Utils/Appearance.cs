@@ -21,8 +21,6 @@ namespace DevExpress.Utils
         public HorzAlignment HAlignment { get; set; }
         public VertAlignment VAlignment { get; set; }
         public WordWrap WordWrap { get; set; }
-        public Trimming Trimming { get; set; }
-        public HKeyPrefix HotkeyPrefix { get; set; }
     }
 
     public class AppearanceOptions
@@ -40,20 +38,21 @@ namespace DevExpress.Utils
     public class AppearanceObject
     {
         Font font;
+        Color backColor, foreColor;
         public AppearanceObject() { }
+        /// <summary>Raised when the font or a colour is set; setting one also turns its Use option on.</summary>
         public event EventHandler Changed;
         public AppearanceOptions Options { get; } = new AppearanceOptions();
         public TextOptions TextOptions { get; } = new TextOptions();
-        public Color BackColor { get; set; }
+        public Color BackColor { get { return backColor; } set { backColor = value; Options.UseBackColor = !value.IsEmpty; OnChanged(); } }
         public Color BackColor2 { get; set; }
-        public Color ForeColor { get; set; }
+        public Color ForeColor { get { return foreColor; } set { foreColor = value; Options.UseForeColor = !value.IsEmpty; OnChanged(); } }
         public Color BorderColor { get; set; }
         public LinearGradientMode GradientMode { get; set; }
         public Image Image { get; set; }
         public int ImageIndex { get; set; } = -1;
         public object ImageList { get; set; }
         public FontStyle FontStyleDelta { get; set; }
-        public int FontSizeDelta { get; set; }
         public Font Font
         {
             get { return font ?? System.Windows.Forms.Control.DefaultFont; }
@@ -62,13 +61,14 @@ namespace DevExpress.Utils
         protected void OnChanged() { Changed?.Invoke(this, EventArgs.Empty); }
         public void Assign(AppearanceObject source)
         {
-            font = source.font; BackColor = source.BackColor; BackColor2 = source.BackColor2; ForeColor = source.ForeColor;
+            font = source.font; backColor = source.backColor; BackColor2 = source.BackColor2; foreColor = source.foreColor;
             BorderColor = source.BorderColor; GradientMode = source.GradientMode; Image = source.Image;
+            Options.UseFont = source.Options.UseFont; Options.UseBackColor = source.Options.UseBackColor; Options.UseForeColor = source.Options.UseForeColor;
+            OnChanged();
         }
     }
 
     public class SerializableAppearanceObject : AppearanceObject { }
-    public class AppearanceObjectEx : AppearanceObject { }
 
     public class StateAppearances
     {
@@ -77,7 +77,6 @@ namespace DevExpress.Utils
         public AppearanceObject Pressed { get; } = new AppearanceObject();
         public AppearanceObject Disabled { get; } = new AppearanceObject();
         public AppearanceObject Selected { get; } = new AppearanceObject();
-        public AppearanceObject Focused { get; } = new AppearanceObject();
     }
 
     public class FormatInfo

@@ -14,7 +14,6 @@ namespace DevExpress.Utils
         public Control OwnerControl { get; set; }
         public FlyoutPanelOptions Options { get; } = new FlyoutPanelOptions();
         public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public bool IsPopupOpen { get { return Visible; } }
         public event EventHandler Showing;
         public event EventHandler Hidden;
         public void ShowPopup()
@@ -33,7 +32,6 @@ namespace DevExpress.Utils
     public class FlyoutPanelOptions
     {
         public Point Location { get; set; }
-        public bool CloseOnOuterClick { get; set; } = true;
         public int AnchorType { get; set; }
     }
 }
@@ -51,13 +49,11 @@ namespace DevExpress.Utils.Menu
         public DXMenuItem() { }
         public DXMenuItem(string caption) { Caption = caption; }
         public DXMenuItem(string caption, EventHandler click) : this(caption) { Click += click; }
-        public DXMenuItem(string caption, EventHandler click, Image image) : this(caption, click) { ImageOptions.Image = image; }
         public string Caption { get; set; } = string.Empty;
         public bool BeginGroup { get; set; }
         public bool Enabled { get; set; } = true;
         public bool Visible { get; set; } = true;
         public object Tag { get; set; }
-        public Keys Shortcut { get; set; }
         public DXMenuItemImageOptions ImageOptions { get; } = new DXMenuItemImageOptions();
         public Image Image { get { return ImageOptions.Image; } set { ImageOptions.Image = value; } }
         public event EventHandler Click;
@@ -72,27 +68,12 @@ namespace DevExpress.Utils.Menu
         }
     }
 
-    public class DXMenuCheckItem : DXMenuItem
-    {
-        public DXMenuCheckItem() { }
-        public DXMenuCheckItem(string caption, bool check) : base(caption) { Checked = check; }
-        public bool Checked { get; set; }
-        public event EventHandler CheckedChanged;
-        public override ToolStripItem CreateToolStripItem()
-        {
-            var item = (ToolStripMenuItem)base.CreateToolStripItem();
-            item.Checked = Checked;
-            item.Click += (s, e) => { Checked = !Checked; CheckedChanged?.Invoke(this, EventArgs.Empty); };
-            return item;
-        }
-    }
 
     public class DXMenuItemCollection : List<DXMenuItem> { }
 
     public class DXSubMenuItem : DXMenuItem
     {
         public DXSubMenuItem() { }
-        public DXSubMenuItem(string caption) : base(caption) { }
         public DXMenuItemCollection Items { get; } = new DXMenuItemCollection();
         public override ToolStripItem CreateToolStripItem()
         {
@@ -122,7 +103,6 @@ namespace DevExpress.Utils.Menu
         }
     }
 
-    public interface IDXMenuManager { }
 }
 
 namespace DevExpress.Utils.Colors
@@ -143,11 +123,8 @@ namespace DevExpress.Utils.Behaviors
 {
     public class BehaviorManager : Component, ISupportInitialize
     {
-        readonly List<object> behaviors = new List<object>();
         public BehaviorManager() { }
         public BehaviorManager(IContainer container) : this() { container?.Add(this); }
-        public void Attach<T>(Control control, Action<T> setup) where T : new() { var b = new T(); setup?.Invoke(b); behaviors.Add(b); }
-        public void Detach(Control control) { }
         public void BeginInit() { }
         public void EndInit() { }
     }
@@ -162,7 +139,6 @@ namespace DevExpress.Utils.Animation
 namespace DevExpress.Utils.Drawing
 {
     public enum IndicatorKind { Header, Row, Footer, Band, Group, Filter }
-    public enum ObjectState { Normal = 0, Hot = 1, Pressed = 2, Disabled = 4, Selected = 8 }
 
     /// <summary>The graphics that custom draw handlers paint on.</summary>
     public class GraphicsCache : IDisposable
@@ -175,8 +151,6 @@ namespace DevExpress.Utils.Drawing
         public void DrawRectangle(Pen pen, Rectangle r) { Graphics.DrawRectangle(pen, r); }
         public void DrawString(string s, Font font, Brush brush, Rectangle r, StringFormat format) { Graphics.DrawString(s, font, brush, r, format); }
         public void DrawImage(Image image, Rectangle r) { Graphics.DrawImage(image, r); }
-        public Brush GetSolidBrush(Color color) { return new SolidBrush(color); }
-        public Pen GetPen(Color color) { return new Pen(color); }
         public void Dispose() { }
     }
 }
@@ -188,18 +162,13 @@ namespace DevExpress.Data
     public class CustomSummaryEventArgs : EventArgs
     {
         public CustomSummaryEventArgs() { }
-        public CustomSummaryEventArgs(int rowHandle, object fieldValue, object item, CustomSummaryProcess process) { RowHandle = rowHandle; FieldValue = fieldValue; Item = item; SummaryProcess = process; }
         public int RowHandle { get; set; }
         public object FieldValue { get; set; }
         public object Item { get; set; }
         public CustomSummaryProcess SummaryProcess { get; set; }
         public object TotalValue { get; set; }
-        public bool TotalValueReady { get; set; }
         public bool IsTotalSummary { get; set; } = true;
         public bool IsGroupSummary { get { return !IsTotalSummary; } }
-        public int GroupRowHandle { get; set; }
-        public int GroupLevel { get; set; }
         public object GetValue(string fieldName) { return null; }
     }
-    public delegate void CustomSummaryEventHandler(object sender, CustomSummaryEventArgs e);
 }

@@ -36,7 +36,6 @@ namespace DevExpress.Utils
         public ImageCollection(IContainer container) : this() { container?.Add(this); }
         public ImageCollectionImages Images { get; } = new ImageCollectionImages();
         public Size ImageSize { get; set; } = new Size(16, 16);
-        public Color TransparentColor { get; set; }
         public ImageCollectionStreamer ImageStream { get; set; }
         public void AddImage(Image image) { Images.Add(image); }
         public void AddImage(Image image, string key) { Images.Add(image, key); }

@@ -12,7 +12,6 @@ namespace DevExpress.Utils
     public enum ToolTipStyle { Default, Windows7, WindowsXP }
     public enum ToolTipAnchor { Default, Cursor, Object }
     public enum ToolTipIconType { None, Application, Asterisk, Error, Exclamation, Hand, Information, Question, Warning, WindowsLogo }
-    public enum ToolTipIconSize { Small, Large }
     public enum ToolTipLocation { Default, BottomLeft, BottomRight, BottomCenter, TopLeft, TopRight, TopCenter, LeftTop, LeftBottom, LeftCenter, RightTop, RightBottom, RightCenter }
 
     public class ToolTipItemImageOptions
@@ -24,7 +23,6 @@ namespace DevExpress.Utils
 
     public class BaseToolTipItem
     {
-        public int LeftIndent { get; set; }
         public virtual string GetText() { return string.Empty; }
     }
 
@@ -34,7 +32,6 @@ namespace DevExpress.Utils
         public Image Image { get; set; }
         public Image Icon { get; set; }
         public bool AllowHtmlText { get; set; }
-        public DefaultBoolean AllowHtmlTextDefault { get; set; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public ToolTipItemImageOptions ImageOptions { get; } = new ToolTipItemImageOptions();
         public override string GetText() { return Text; }
@@ -46,8 +43,6 @@ namespace DevExpress.Utils
     public class ToolTipItemCollection : List<BaseToolTipItem>
     {
         public ToolTipItem Add(string text) { var i = new ToolTipItem { Text = text }; Add(i); return i; }
-        public ToolTipTitleItem AddTitle(string text) { var i = new ToolTipTitleItem { Text = text }; Add(i); return i; }
-        public ToolTipSeparatorItem AddSeparator() { var i = new ToolTipSeparatorItem(); Add(i); return i; }
     }
 
     public class ToolTipSetupItem
@@ -72,7 +67,6 @@ namespace DevExpress.Utils
         public ToolTipItemCollection Items { get; } = new ToolTipItemCollection();
         public int MaxWidth { get; set; }
         public DefaultBoolean AllowHtmlText { get; set; }
-        public bool FixedTooltipWidth { get; set; }
         public bool IsEmpty { get { return Items.Count == 0; } }
         public void Setup(SuperToolTipSetupArgs info)
         {
@@ -91,7 +85,6 @@ namespace DevExpress.Utils
     public class ToolTipControlInfo
     {
         public ToolTipControlInfo() { }
-        public ToolTipControlInfo(object obj, string text) { Object = obj; Text = text; }
         public object Object { get; set; }
         public string Text { get; set; }
         public string Title { get; set; }
@@ -109,7 +102,6 @@ namespace DevExpress.Utils
         public ToolTipLocation ToolTipLocation { get; set; }
         public ToolTipType ToolTipType { get; set; }
         public bool AllowHtmlText { get; set; }
-        public object SelectedObject { get; set; }
         public Control SelectedControl { get; set; }
     }
 
@@ -153,32 +145,32 @@ namespace DevExpress.Utils
         public bool AllowHtmlText { get; set; }
         public int AutoPopDelay { get { return tip.AutoPopDelay; } set { tip.AutoPopDelay = value; } }
         public int InitialDelay { get { return tip.InitialDelay; } set { tip.InitialDelay = value; } }
-        public int ReshowDelay { get { return tip.ReshowDelay; } set { tip.ReshowDelay = value; } }
         public bool Active { get { return tip.Active; } set { tip.Active = value; } }
         public bool Rounded { get; set; }
         public int RoundRadius { get; set; }
         public bool ShowBeak { get; set; }
-        public bool KeepWhileHovered { get; set; }
-        public bool CloseOnClick { get; set; }
         public ToolTipStyle ToolTipStyle { get; set; }
         public ToolTipType ToolTipType { get; set; }
         public ToolTipLocation ToolTipLocation { get; set; }
-        public ToolTipIconType IconType { get; set; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceTitle { get; } = new AppearanceObject();
 
         public void SetSuperTip(Control control, SuperToolTip superTip)
         {
             if (control == null) return;
             if (superTip == null) superTips.Remove(control); else superTips[control] = superTip;
-            tip.SetToolTip(control, superTip?.ToString());
+            SetToolTip(control, superTip?.ToString());
         }
         public SuperToolTip GetSuperTip(Control control)
         {
             SuperToolTip s; return control != null && superTips.TryGetValue(control, out s) ? s : null;
         }
-        public void SetToolTip(Control control, string text) { if (control != null) tip.SetToolTip(control, text); }
-        public string GetToolTip(Control control) { return control == null ? null : tip.GetToolTip(control); }
+        /// <summary>Sets the text on the control and on the controls it hosts, where the mouse rests.</summary>
+        public void SetToolTip(Control control, string text)
+        {
+            if (control == null) return;
+            tip.SetToolTip(control, text);
+            foreach (Control child in control.Controls) SetToolTip(child, text);
+        }
         public void SetTitle(Control control, string title) { }
 
         public void ShowHint(ToolTipControllerShowEventArgs args, Control control)
@@ -199,13 +191,6 @@ namespace DevExpress.Utils
         public void ShowHint(string text, Point location) { ShowHint(new ToolTipControllerShowEventArgs { ToolTip = text }, location); }
         public void HideHint() { foreach (var c in superTips.Keys) tip.Hide(c); }
 
-        /// <summary>Asks the handlers which object the mouse is over on the given control.</summary>
-        protected internal ToolTipControlInfo RaiseGetActiveObjectInfo(Control control, Point position)
-        {
-            var e = new ToolTipControllerGetActiveObjectInfoEventArgs(control, null, null, position);
-            GetActiveObjectInfo?.Invoke(this, e);
-            return e.Info;
-        }
 
         protected override void Dispose(bool disposing) { if (disposing) tip.Dispose(); base.Dispose(disposing); }
     }

@@ -89,7 +89,6 @@ namespace DevExpress.Utils.VisualEffects
         public string Text { get; set; }
         public Point Offset { get; set; }
         public ContentAlignment Location { get; set; } = ContentAlignment.TopRight;
-        public bool PaintStyle { get; set; }
     }
 
     public class Badge : AdornerElement
@@ -101,8 +100,6 @@ namespace DevExpress.Utils.VisualEffects
     public class GuideProperties
     {
         public GuideFlyoutLocation FlyoutLocation { get; set; }
-        public bool AllowFlyoutPanel { get; set; } = true;
-        public Size FlyoutSize { get; set; }
     }
 
     public class Guide : AdornerElement
@@ -136,13 +133,6 @@ namespace DevExpress.Utils.VisualEffects
             if (c != null) tip.SetToolTip(c, hint.CurrentText);
         }
 
-        /// <summary>Asks for the control a guide shows in its flyout.</summary>
-        public Control GetGuideFlyoutControl(Guide guide)
-        {
-            var e = new QueryGuideFlyoutControlEventArgs(guide);
-            QueryGuideFlyoutControl?.Invoke(this, e);
-            return e.Control;
-        }
 
         public void BeginInit() { }
         public void EndInit() { }

@@ -11,6 +11,7 @@ using DevExpress.XtraEditors.Repository;
 namespace DevExpress.XtraBars
 {
     public enum BarItemVisibility { Always, Never, OnlyInCustomizing, OnlyInRuntime }
+    public enum BarButtonStyle { Default, Check, DropDown, CheckDropDown }
 
     public delegate void ItemClickEventHandler(object sender, ItemClickEventArgs e);
     public class ItemClickEventArgs : EventArgs
@@ -19,10 +20,16 @@ namespace DevExpress.XtraBars
         public BarItem Item { get; }
         public BarItemLink Link { get; }
     }
+    public class ItemCancelEventArgs : CancelEventArgs
+    {
+        public ItemCancelEventArgs(BarItem item, BarItemLink link) { Item = item; Link = link; }
+        public BarItem Item { get; }
+        public BarItemLink Link { get; }
+    }
+
     public class BarItemImageOptions
     {
         public Image Image { get; set; }
-        public Image LargeImage { get; set; }
         public int ImageIndex { get; set; } = -1;
         public int LargeImageIndex { get; set; } = -1;
     }
@@ -57,7 +64,6 @@ namespace DevExpress.XtraBars
         public int ImageIndex { get { return ImageOptions.ImageIndex; } set { ImageOptions.ImageIndex = value; } }
         public int LargeImageIndex { get { return ImageOptions.LargeImageIndex; } set { ImageOptions.LargeImageIndex = value; } }
         public BarItemAppearance ItemAppearance { get; } = new BarItemAppearance();
-        public int Width { get; set; }
         public List<BarItemLink> Links { get { return links; } }
         public void Refresh() { Update(); }
         public void PerformClick() { OnClick(links.Count > 0 ? links[0] : null); }
@@ -85,21 +91,46 @@ namespace DevExpress.XtraBars
             t.Text = Caption;
             t.Enabled = Enabled;
             t.Visible = Visibility != BarItemVisibility.Never && Visibility != BarItemVisibility.OnlyInCustomizing;
-            t.Image = Glyph ?? ImageOptions.LargeImage;
+            t.Image = Glyph;
             t.ToolTipText = SuperTip != null ? SuperTip.ToString() : Hint;
             if (t.Image != null) t.ImageScaling = ToolStripItemImageScaling.None;
             t.TextImageRelation = TextImageRelation.ImageAboveText;
         }
     }
 
+    /// <summary>A button; a Check style toggles Down, a DropDown style opens its drop-down control from the arrow.</summary>
     public class BarButtonItem : BarItem
     {
         bool down;
         public bool Down { get { return down; } set { down = value; Update(); } }
+        public BarButtonStyle ButtonStyle { get; set; }
+        /// <summary>A PopupMenu or PopupControlContainer.</summary>
+        public Component DropDownControl { get; set; }
+        internal override void OnClick(BarItemLink link)
+        {
+            if (ButtonStyle == BarButtonStyle.Check || ButtonStyle == BarButtonStyle.CheckDropDown) Down = !Down;
+            base.OnClick(link);
+        }
+        internal override ToolStripItem CreateToolStripItem(BarItemLink link)
+        {
+            if (DropDownControl == null || ButtonStyle == BarButtonStyle.Default || ButtonStyle == BarButtonStyle.Check) return base.CreateToolStripItem(link);
+            var b = new ToolStripSplitButton();
+            b.ButtonClick += (s, e) => OnClick(link);
+            b.DropDownOpening += (s, e) =>
+            {
+                var p = b.Owner.PointToScreen(new Point(b.Bounds.Left, b.Bounds.Bottom));
+                (DropDownControl as PopupMenu)?.ShowPopup(p);
+                (DropDownControl as PopupControlContainer)?.ShowPopup(p);
+                b.Owner.BeginInvoke(new Action(b.HideDropDown));
+            };
+            b.DropDownItems.Add(new ToolStripMenuItem());
+            return b;
+        }
         internal override void UpdateToolItem(ToolStripItem t)
         {
             base.UpdateToolItem(t);
-            ((ToolStripButton)t).Checked = Down;
+            var b = t as ToolStripButton;
+            if (b != null) b.Checked = Down;
         }
     }
 
@@ -144,6 +175,7 @@ namespace DevExpress.XtraBars
     public class BarEditItem : BarItem
     {
         object editValue;
+        bool pushing;
         public event EventHandler EditValueChanged;
         public RepositoryItem Edit { get; set; }
         public object EditValue
@@ -153,8 +185,10 @@ namespace DevExpress.XtraBars
             {
                 if (Equals(editValue, value)) return;
                 editValue = value;
+                pushing = true;
                 foreach (BarEditItemLink link in links)
                     if (link.ActiveEditor != null && !Equals(link.ActiveEditor.EditValue, value)) link.ActiveEditor.EditValue = value;
+                pushing = false;
                 EditValueChanged?.Invoke(this, EventArgs.Empty);
             }
         }
@@ -164,8 +198,8 @@ namespace DevExpress.XtraBars
             var editor = Edit != null ? Edit.CreateEditor() : new TextEdit();
             if (Edit != null) editor.Properties.Assign(Edit);
             editor.EditValue = editValue;
-            editor.EditValueChanged += (s, e) => { EditValue = editor.EditValue; Edit?.RaiseEditValueChanged(editor); };
-            if (Width > 0) editor.Width = Width;
+            editor.EditValueChanged += (s, e) => { if (pushing) return; EditValue = editor.EditValue; Edit?.RaiseEditValueChanged(editor); };
+            editor.Width = 120;
             return new ToolStripControlHost(editor);
         }
         internal override void UpdateToolItem(ToolStripItem t)

@@ -116,6 +116,7 @@ namespace DevExpress.XtraBars.Docking2010
     public class WindowsUIButtonPanel : FlowLayoutPanel
     {
         bool refreshing;
+        readonly ToolTip tips = new ToolTip();
         public WindowsUIButtonPanel() { Buttons = new WindowsUIButtonCollection(this); }
         public event ButtonEventHandler ButtonClick;
         public event ButtonEventHandler ButtonChecked;
@@ -141,7 +142,7 @@ namespace DevExpress.XtraBars.Docking2010
             if (refreshing) return;
             refreshing = true;
             SuspendLayout();
-            Controls.Clear();
+            foreach (var c in Controls.Cast<Control>().ToList()) c.Dispose();
             foreach (var b in Buttons.Where(x => x.Visible && !x.IsSeparator))
             {
                 var p = b.Properties;
@@ -153,6 +154,7 @@ namespace DevExpress.XtraBars.Docking2010
                     Margin = new System.Windows.Forms.Padding(ButtonInterval / 2), FlatStyle = FlatStyle.Flat
                 };
                 if (p.Appearance.ForeColor != Color.Empty) c.ForeColor = p.Appearance.ForeColor;
+                tips.SetToolTip(c, p.ToolTip);
                 var button = b;
                 c.Click += (s, e) =>
                 {

@@ -34,22 +34,17 @@ namespace DevExpress.XtraBars.Navigation
         internal AccordionControlElement parent;
         public AccordionControlElement() { Elements = new AccordionControlElementCollection(e => { e.parent = this; e.owner = owner; owner?.RefreshElements(); }); }
         public AccordionControlElement(ElementStyle style) : this() { Style = style; }
-        public event EventHandler Click;
         public string Name { get; set; }
         public object Tag { get; set; }
-        public string Hint { get; set; }
         public SuperToolTip SuperTip { get; set; }
         public ElementStyle Style { get; set; }
         public AccordionControlElementCollection Elements { get; }
         public BarItemImageOptions ImageOptions { get; } = new BarItemImageOptions();
-        public Image Image { get { return ImageOptions.Image; } set { ImageOptions.Image = value; } }
-        public int Height { get; set; }
         public AccordionControl AccordionControl { get { return owner ?? parent?.AccordionControl; } }
         public string Text { get { return text; } set { text = value ?? string.Empty; AccordionControl?.RefreshElements(); } }
         public bool Expanded { get { return expanded; } set { expanded = value; AccordionControl?.RefreshElements(); } }
         public bool Enabled { get { return enabled; } set { enabled = value; AccordionControl?.RefreshElements(); } }
         public bool Visible { get { return visible; } set { visible = value; AccordionControl?.RefreshElements(); } }
-        internal void RaiseClick() { Click?.Invoke(this, EventArgs.Empty); }
     }
     public class AccordionControlSeparator : AccordionControlElement { }
 
@@ -78,14 +73,11 @@ namespace DevExpress.XtraBars.Navigation
             }
         }
         public override void Refresh() { RefreshElements(); base.Refresh(); }
-        public void ExpandAll() { foreach (var e in All(Elements)) e.Expanded = true; }
-        public void CollapseAll() { foreach (var e in All(Elements)) e.Expanded = false; }
-        static IEnumerable<AccordionControlElement> All(IEnumerable<AccordionControlElement> es) { return es.SelectMany(e => new[] { e }.Concat(All(e.Elements))); }
 
         internal void RefreshElements()
         {
             SuspendLayout();
-            Controls.Clear();
+            foreach (var c in Controls.Cast<Control>().ToList()) c.Dispose();
             Add(Elements, 0);
             ResumeLayout();
         }
@@ -98,7 +90,7 @@ namespace DevExpress.XtraBars.Navigation
                 bool group = el.Style == ElementStyle.Group;
                 var b = new CheckBox
                 {
-                    Appearance = Appearance.Button, AutoCheck = false, FlatStyle = FlatStyle.Flat, Enabled = el.Enabled, Image = el.Image,
+                    Appearance = Appearance.Button, AutoCheck = false, FlatStyle = FlatStyle.Flat, Enabled = el.Enabled, Image = el.ImageOptions.Image,
                     Text = (group ? (el.Expanded ? "\u25BE " : "\u25B8 ") : new string(' ', depth * 3)) + el.Text, Checked = el == selected || el == activeGroup,
                     TextAlign = ContentAlignment.MiddleLeft, TextImageRelation = TextImageRelation.ImageBeforeText, Width = Math.Max(60, ClientSize.Width - 8), Height = 28
                 };
@@ -111,7 +103,6 @@ namespace DevExpress.XtraBars.Navigation
         }
         void OnElementClick(AccordionControlElement el)
         {
-            el.RaiseClick();
             if (el.Style == ElementStyle.Group) el.Expanded = !el.Expanded;
             else SelectedElement = el;
         }
@@ -134,7 +125,6 @@ namespace DevExpress.XtraBars.Navigation
     {
         public NavigationPageBase() { Dock = DockStyle.Fill; }
         public string Caption { get; set; }
-        public Image Image { get; set; }
     }
     public class NavigationPage : NavigationPageBase { }
 
@@ -185,16 +175,11 @@ namespace DevExpress.XtraBars.Navigation
     /// <summary>A button of a navigation pane; holds what the code sets.</summary>
     public class NavButton : Component
     {
-        public event EventHandler ElementClick;
         public string Name { get; set; }
         public string Caption { get; set; }
         public bool IsMain { get; set; }
         public bool Visible { get; set; } = true;
-        public bool Enabled { get; set; } = true;
-        public object Tag { get; set; }
         public SuperToolTip SuperTip { get; set; }
-        public Image Glyph { get; set; }
-        public void PerformClick() { ElementClick?.Invoke(this, EventArgs.Empty); }
     }
 
     public class TileBarDropDownOptions

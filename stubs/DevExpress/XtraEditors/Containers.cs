@@ -16,18 +16,13 @@ namespace DevExpress.XtraEditors
 
     public class SplitGroupPanelCollapsedEventArgs : EventArgs
     {
-        public SplitGroupPanelCollapsedEventArgs(SplitGroupPanel panel, bool collapsed) { Panel = panel; Collapsed = collapsed; }
-        public SplitGroupPanel Panel { get; }
-        public bool Collapsed { get; }
+        public bool Collapsed { get; set; }
     }
-    public delegate void SplitGroupPanelCollapsedEventHandler(object sender, SplitGroupPanelCollapsedEventArgs e);
 
     /// <summary>Two panels beside each other (Horizontal) or one above the other, on a WinForms SplitContainer inside.</summary>
     public class SplitContainerControl : XtraScrollableControl, ISupportInitialize
     {
         readonly SplitContainer split = new SplitContainer { Dock = DockStyle.Fill };
-        SplitFixedPanel collapsePanel;
-        bool collapsed;
 
         public SplitContainerControl()
         {
@@ -41,27 +36,10 @@ namespace DevExpress.XtraEditors
 
         public SplitGroupPanel Panel1 { get; }
         public SplitGroupPanel Panel2 { get; }
-        public event SplitGroupPanelCollapsedEventHandler SplitGroupPanelCollapsed;
         public bool Horizontal { get { return split.Orientation == Orientation.Vertical; } set { split.Orientation = value ? Orientation.Vertical : Orientation.Horizontal; } }
         public int SplitterPosition { get { return split.SplitterDistance; } set { if (value > 0) split.SplitterDistance = value; } }
-        public SplitFixedPanel FixedPanel
-        {
-            get { return split.FixedPanel == System.Windows.Forms.FixedPanel.Panel1 ? SplitFixedPanel.Panel1 : split.FixedPanel == System.Windows.Forms.FixedPanel.Panel2 ? SplitFixedPanel.Panel2 : SplitFixedPanel.None; }
-            set { split.FixedPanel = value == SplitFixedPanel.Panel1 ? System.Windows.Forms.FixedPanel.Panel1 : value == SplitFixedPanel.Panel2 ? System.Windows.Forms.FixedPanel.Panel2 : System.Windows.Forms.FixedPanel.None; }
-        }
-        public SplitFixedPanel CollapsePanel { get { return collapsePanel; } set { collapsePanel = value; Collapsed = collapsed; } }
-        public bool Collapsed
-        {
-            get { return collapsed; }
-            set
-            {
-                bool changed = collapsed != value;
-                collapsed = value;
-                split.Panel1Collapsed = value && collapsePanel == SplitFixedPanel.Panel1;
-                split.Panel2Collapsed = value && collapsePanel == SplitFixedPanel.Panel2;
-                if (changed) SplitGroupPanelCollapsed?.Invoke(this, new SplitGroupPanelCollapsedEventArgs(collapsePanel == SplitFixedPanel.Panel2 ? Panel2 : Panel1, value));
-            }
-        }
+        /// <summary>Kept as set: no panel is named to collapse, so neither panel folds.</summary>
+        public bool Collapsed { get; set; }
         public SplitPanelVisibility PanelVisibility
         {
             get { return split.Panel1Collapsed ? SplitPanelVisibility.Panel2 : split.Panel2Collapsed ? SplitPanelVisibility.Panel1 : SplitPanelVisibility.Both; }
@@ -75,8 +53,6 @@ namespace DevExpress.XtraEditors
 
 namespace DevExpress.XtraEditors.DXErrorProvider
 {
-    public enum ErrorType { None, Default, Information, Warning, Critical, User1, User2, User3, User4, User5, User6, User7, User8, User9 }
-
     /// <summary>Shows an error text beside a control, through a WinForms ErrorProvider.</summary>
     public class DXErrorProvider : Component, ISupportInitialize
     {
@@ -84,24 +60,12 @@ namespace DevExpress.XtraEditors.DXErrorProvider
         public DXErrorProvider() { }
         public DXErrorProvider(IContainer container) : this() { container?.Add(this); }
         public ContainerControl ContainerControl { get { return provider.ContainerControl; } set { provider.ContainerControl = value; } }
-        public void SetError(Control control, string errorText) { SetError(control, errorText, ErrorType.Default); }
-        public void SetError(Control control, string errorText, ErrorType errorType)
+        public void SetError(Control control, string errorText)
         {
             provider.SetError(control, errorText ?? string.Empty);
             var edit = control as BaseEdit;
             if (edit != null) edit.ErrorText = errorText;
         }
-        public string GetError(Control control) { return provider.GetError(control); }
-        public bool HasErrors
-        {
-            get { return ContainerControl != null && HasErrorIn(ContainerControl); }
-        }
-        bool HasErrorIn(Control parent)
-        {
-            foreach (Control c in parent.Controls) if (!string.IsNullOrEmpty(provider.GetError(c)) || HasErrorIn(c)) return true;
-            return false;
-        }
-        public void ClearErrors() { provider.Clear(); }
         public void BeginInit() { }
         public void EndInit() { }
         protected override void Dispose(bool disposing) { if (disposing) provider.Dispose(); base.Dispose(disposing); }

@@ -23,15 +23,12 @@ namespace DevExpress.XtraEditors.Controls
         public int ImageIndex { get; set; } = -1;
         public object Images { get; set; }
         public ImageLocation Location { get; set; }
-        public object SvgImage { get; set; }
-        public Size SvgImageSize { get; set; }
     }
 
     public class EditorButton
     {
         public EditorButton() { }
         public EditorButton(ButtonPredefines kind) { Kind = kind; }
-        public EditorButton(ButtonPredefines kind, string caption) { Kind = kind; Caption = caption; }
         public EditorButton(ButtonPredefines kind, string caption, int width, bool enabled, bool visible, bool isLeft, EditorButtonImageOptions imageOptions, KeyShortcut shortcut, AppearanceObject appearance, AppearanceObject appearanceHovered, AppearanceObject appearancePressed, AppearanceObject appearanceDisabled, string toolTip, object tag, SuperToolTip superTip, ToolTipAnchor toolTipAnchor)
         {
             Kind = kind; Caption = caption; Width = width; Enabled = enabled; Visible = visible; IsLeft = isLeft;
@@ -45,7 +42,6 @@ namespace DevExpress.XtraEditors.Controls
         public bool Enabled { get; set; } = true;
         public bool Visible { get; set; } = true;
         public bool IsLeft { get; set; }
-        public bool IsDefaultButton { get; set; }
         public object Tag { get; set; }
         public string ToolTip { get; set; }
         public SuperToolTip SuperTip { get; set; }
@@ -64,7 +60,6 @@ namespace DevExpress.XtraEditors.Controls
         protected override void RemoveItem(int index) { base.RemoveItem(index); CollectionChanged?.Invoke(this, EventArgs.Empty); }
         protected override void ClearItems() { base.ClearItems(); CollectionChanged?.Invoke(this, EventArgs.Empty); }
         public void AddRange(EditorButton[] buttons) { foreach (var b in buttons) Add(b); }
-        public int VisibleCount { get { int n = 0; foreach (var b in this) if (b.Visible) n++; return n; } }
     }
 
     public class ButtonPressedEventArgs : EventArgs
@@ -86,7 +81,6 @@ namespace DevExpress.XtraEditors.Controls
 
     public class CloseUpEventArgs : EventArgs
     {
-        public CloseUpEventArgs(object value) : this(value, true) { }
         public CloseUpEventArgs(object value, bool acceptValue) { Value = value; AcceptValue = acceptValue; }
         public CloseUpEventArgs(object value, bool acceptValue, PopupCloseMode closeMode) : this(value, acceptValue) { CloseMode = closeMode; }
         public object Value { get; set; }
@@ -116,9 +110,6 @@ namespace DevExpress.XtraEditors.Controls
         public string ErrorText { get; set; }
         public Exception Exception { get; }
         public object Value { get; }
-        public ExceptionMode ExceptionMode { get; set; }
-        public string WindowCaption { get; set; }
-        public string WindowText { get; set; }
     }
     public delegate void InvalidValueExceptionEventHandler(object sender, InvalidValueExceptionEventArgs e);
 
@@ -160,7 +151,6 @@ namespace DevExpress.XtraEditors.Controls
     public class CheckedListBoxItem : ListBoxItem
     {
         public CheckedListBoxItem() { }
-        public CheckedListBoxItem(object value) : base(value) { }
         public CheckedListBoxItem(object value, bool isChecked) : base(value) { CheckState = isChecked ? System.Windows.Forms.CheckState.Checked : System.Windows.Forms.CheckState.Unchecked; }
         public CheckedListBoxItem(object value, string description) : base(value) { Description = description; }
         public CheckedListBoxItem(object value, string description, System.Windows.Forms.CheckState state) : this(value, description) { CheckState = state; }
@@ -208,7 +198,6 @@ namespace DevExpress.XtraEditors.Controls
     {
         public RadioGroupItem() { }
         public RadioGroupItem(object value, string description) { Value = value; Description = description; }
-        public RadioGroupItem(object value, string description, bool enabled) : this(value, description) { Enabled = enabled; }
         public object Value { get; set; }
         public string Description { get; set; }
         public bool Enabled { get; set; } = true;

@@ -17,10 +17,7 @@ namespace DevExpress.XtraEditors
     public class StyleController : Component, IStyleController
     {
         public StyleController() { }
-        public StyleController(IContainer container) : this() { container?.Add(this); }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceFocused { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceDisabled { get; } = new AppearanceObject();
         public AppearanceObject AppearanceDropDown { get; } = new AppearanceObject();
         public BorderStyles BorderStyle { get; set; }
     }
@@ -30,8 +27,6 @@ namespace DevExpress.XtraEditors
     {
         SuperToolTip superTip;
         public string ToolTip { get; set; }
-        public string ToolTipTitle { get; set; }
-        public ToolTipIconType ToolTipIconType { get; set; }
         public ToolTipController ToolTipController { get; set; }
         public DefaultBoolean AllowHtmlTextInToolTip { get; set; }
         public SuperToolTip SuperTip
@@ -49,11 +44,29 @@ namespace DevExpress.XtraEditors
         object editValue;
         bool updating;
 
+        [ThreadStatic] static RepositoryItem lent;
+        /// <summary>Creates an editor that takes the given item as its Properties.</summary>
+        internal static BaseEdit Lend(RepositoryItem item, Func<BaseEdit> create)
+        {
+            lent = item;
+            try { return create(); } finally { lent = null; }
+        }
+
         public BaseEdit()
         {
-            properties = CreateRepositoryItem();
+            var item = lent;
+            lent = null;
+            properties = item ?? CreateRepositoryItem();
             properties.OwnerEdit = this;
             Size = DefaultEditSize;
+            properties.Appearance.Changed += (s, e) => ApplyAppearance();
+        }
+
+        /// <summary>Gives this editor and the controls it hosts the font and colours of Properties.Appearance.</summary>
+        void ApplyAppearance()
+        {
+            XtraForm.ApplyAppearance(this, properties.Appearance);
+            foreach (Control c in Controls) XtraForm.ApplyAppearance(c, properties.Appearance);
         }
 
         protected virtual Size DefaultEditSize { get { return new Size(100, 20); } }
@@ -87,8 +100,14 @@ namespace DevExpress.XtraEditors
         protected virtual void OnEditValueChanged()
         {
             properties.RaiseEditValueChanged(this);
-            EditValueChanged?.Invoke(this, EventArgs.Empty);
-            base.OnTextChanged(EventArgs.Empty);
+            var previous = properties.raisingFor;
+            properties.raisingFor = this;
+            try
+            {
+                EditValueChanged?.Invoke(this, EventArgs.Empty);
+                base.OnTextChanged(EventArgs.Empty);
+            }
+            finally { properties.raisingFor = previous; }
         }
 
         /// <summary>The display text; setting it sets EditValue.</summary>
@@ -124,9 +143,10 @@ namespace DevExpress.XtraEditors
             inner.MouseMove += (s, e) => OnMouseMove(e);
             inner.MouseWheel += (s, e) => OnMouseWheel(e);
             Controls.Add(inner);
+            XtraForm.ApplyAppearance(inner, properties.Appearance);
         }
 
-        protected override void OnCreateControl() { base.OnCreateControl(); UpdateDisplay(); }
+        protected override void OnCreateControl() { base.OnCreateControl(); UpdateDisplay(); PerformLayout(); }
         protected override void OnEnter(EventArgs e) { base.OnEnter(e); properties.RaiseEnter(this); }
         protected override void OnLeave(EventArgs e) { base.OnLeave(e); properties.RaiseLeave(this); }
         protected override void OnValidating(CancelEventArgs e) { base.OnValidating(e); properties.RaiseValidating(this, e); }
@@ -143,17 +163,13 @@ namespace DevExpress.XtraEditors
         public bool IsModified { get; set; }
         public bool EnterMoveNextControl { get; set; }
         public string ErrorText { get; set; }
-        public Image ErrorImage { get; set; }
         public IStyleController StyleController { get; set; }
         public bool ShowToolTips { get; set; } = true;
-        public object MenuManager { get; set; }
         public bool ReadOnly { get { return properties.ReadOnly; } set { properties.ReadOnly = value; UpdateDisplay(); } }
-        public bool InplaceType { get { return false; } }
         public virtual bool DoValidate() { var e = new CancelEventArgs(); OnValidating(e); if (!e.Cancel) OnValidated(EventArgs.Empty); return !e.Cancel; }
         public virtual void SelectAll() { }
         public virtual void Reset() { EditValue = null; }
         public virtual string GetDisplayText(object value) { return properties.GetDisplayText(value); }
-        public object OldEditValue { get; protected set; }
         public void BeginInit() { }
         public void EndInit() { }
     }
@@ -191,7 +207,7 @@ namespace DevExpress.XtraEditors
                 Box.ReadOnly = Properties.ReadOnly;
                 Box.MaxLength = Properties.MaxLength > 0 ? Properties.MaxLength : 32767;
                 if (Properties.PasswordChar != '\0') Box.PasswordChar = Properties.PasswordChar;
-                Box.UseSystemPasswordChar = Properties.UseSystemPasswordChar;
+                if (Box.UseSystemPasswordChar != Properties.UseSystemPasswordChar) Box.UseSystemPasswordChar = Properties.UseSystemPasswordChar;
                 string shown = Box.Focused ? Properties.EditFormat.GetDisplayText(EditValue) : Text;
                 if (Box.Text != shown) Box.Text = shown;
             });
@@ -201,12 +217,8 @@ namespace DevExpress.XtraEditors
         public string SelectedText { get { return Box.SelectedText; } set { Box.SelectedText = value; } }
         public int SelectionStart { get { return Box.SelectionStart; } set { Box.SelectionStart = value; } }
         public int SelectionLength { get { return Box.SelectionLength; } set { Box.SelectionLength = value; } }
-        public void DeselectAll() { Box.DeselectAll(); }
-        public void ScrollToCaret() { Box.ScrollToCaret(); }
         public void DoMaskControlValueChanged() { TakeText(Box.Text); }
-        public void Paste() { Box.Paste(); }
         public void Copy() { Box.Copy(); }
-        public void Cut() { Box.Cut(); }
     }
 
     /// <summary>A text editor with buttons beside its box; a click raises ButtonClick.</summary>
@@ -247,7 +259,7 @@ namespace DevExpress.XtraEditors
         }
         protected Button NewButton(EditorButton b, string text)
         {
-            return new Button { Text = text, Image = b.ImageOptions.Image, Enabled = b.Enabled, Margin = Padding.Empty, Tag = b, Width = b.Width > 0 ? b.Width : 20, Height = Height };
+            return new Button { Text = text, Image = b.ImageOptions.Image, Enabled = b.Enabled, Margin = Padding.Empty, Padding = Padding.Empty, Tag = b, Width = b.Width > 0 ? b.Width : 20, Height = Height, Font = new Font(Font.FontFamily, 7f) };
         }
 
         static string ButtonText(EditorButton b)
@@ -279,13 +291,12 @@ namespace DevExpress.XtraEditors
             ButtonPressed?.Invoke(this, e);
             ButtonClick?.Invoke(this, e);
         }
-        protected internal void ShowButtons(bool visible) { buttonPanel.Visible = visible; }
     }
 
     /// <summary>A multi-line text editor.</summary>
     public class MemoEdit : TextEdit
     {
-        protected override TextBox CreateTextBox() { return new TextBox { Multiline = true, ScrollBars = ScrollBars.Vertical, AcceptsReturn = true, WordWrap = true }; }
+        protected override TextBox CreateTextBox() { return new TextBox { Multiline = true, AutoSize = false, ScrollBars = ScrollBars.Vertical, AcceptsReturn = true, WordWrap = true }; }
         protected override Size DefaultEditSize { get { return new Size(100, 96); } }
         protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemMemoEdit(); }
         public new RepositoryItemMemoEdit Properties { get { return (RepositoryItemMemoEdit)base.Properties; } }

@@ -20,19 +20,15 @@ namespace DevExpress.XtraEditors
 
     public class XtraForm : Form
     {
-        public XtraForm() { IconOptions = new FormIconOptions(this); }
+        public XtraForm() { IconOptions = new FormIconOptions(this); Appearance.Changed += (s, e) => ApplyAppearance(this, Appearance); }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public FormIconOptions IconOptions { get; }
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel(null);
         public FormBorderEffect FormBorderEffect { get; set; }
-        public bool AllowFormSkin { get; set; } = true;
-        public Color ActiveGlowColor { get; set; }
-        public Color InactiveGlowColor { get; set; }
-        public bool ShowMdiChildCaptionInParentTitle { get; set; }
-        protected override void OnLoad(EventArgs e) { ApplyAppearance(this, Appearance); base.OnLoad(e); }
+        /// <summary>Gives the control the appearance's font and colours that are in use; a back colour the control can't show is left out.</summary>
         internal static void ApplyAppearance(Control c, AppearanceObject a)
         {
-            if (a.Options.UseBackColor && !a.BackColor.IsEmpty) c.BackColor = a.BackColor;
+            if (a.Options.UseBackColor && !a.BackColor.IsEmpty) try { c.BackColor = a.BackColor; } catch (ArgumentException) { }
             if (a.Options.UseForeColor && !a.ForeColor.IsEmpty) c.ForeColor = a.ForeColor;
             if (a.Options.UseFont) c.Font = a.Font;
         }
@@ -40,21 +36,20 @@ namespace DevExpress.XtraEditors
 
     public class XtraUserControl : UserControl
     {
+        public XtraUserControl() { Appearance.Changed += (s, e) => XtraForm.ApplyAppearance(this, Appearance); }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel(null);
-        protected override void OnLoad(EventArgs e) { XtraForm.ApplyAppearance(this, Appearance); base.OnLoad(e); }
     }
 
     public class XtraScrollableControl : ScrollableControl
     {
-        public XtraScrollableControl() { AutoScroll = true; }
+        public XtraScrollableControl() { AutoScroll = true; Appearance.Changed += (s, e) => XtraForm.ApplyAppearance(this, Appearance); }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public bool FireScrollEventOnMouseWheel { get; set; }
-        public ScrollUIMode ScrollBarSmallChange { get; set; }
     }
 
     public class PanelControl : Panel, ISupportInitialize
     {
+        public PanelControl() { Appearance.Changed += (s, e) => XtraForm.ApplyAppearance(this, Appearance); }
         public void BeginInit() { }
         public void EndInit() { }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
@@ -64,37 +59,21 @@ namespace DevExpress.XtraEditors
             set { borderStyle = value; base.BorderStyle = value == BorderStyles.NoBorder ? System.Windows.Forms.BorderStyle.None : System.Windows.Forms.BorderStyle.FixedSingle; }
         }
         BorderStyles borderStyle;
-        public bool AutoSizeInLayoutControl { get; set; }
-        public object ContentImage { get; set; }
-        protected override void OnCreateControl() { XtraForm.ApplyAppearance(this, Appearance); base.OnCreateControl(); }
     }
 
-    /// <summary>A panel with a caption: a GroupBox.</summary>
-    public class GroupControl : GroupBox, ISupportInitialize
-    {
-        public void BeginInit() { }
-        public void EndInit() { }
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceCaption { get; } = new AppearanceObject();
-        public BorderStyles GroupStyle { get; set; }
-        public BorderStyles BorderStyle { get; set; }
-        public bool ShowCaption { get; set; } = true;
-        public Locations CaptionLocation { get; set; }
-    }
 
     public class LabelControl : Label
     {
-        public LabelControl() { AutoSize = true; }
+        public LabelControl() { AutoSize = true; Appearance.Changed += (s, e) => XtraForm.ApplyAppearance(this, Appearance); }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceHovered { get; } = new AppearanceObject();
-        public AppearanceObject AppearancePressed { get; } = new AppearanceObject();
         public LabelAutoSizeMode AutoSizeMode
         {
             get { return autoSizeMode; }
             set { autoSizeMode = value; AutoSize = value == LabelAutoSizeMode.Horizontal || value == LabelAutoSizeMode.Default; }
         }
         LabelAutoSizeMode autoSizeMode;
-        public bool AllowHtmlString { get; set; }
+        bool allowHtmlString;
+        public bool AllowHtmlString { get { return allowHtmlString; } set { allowHtmlString = value; Invalidate(); } }
         public object HtmlImages { get; set; }
         public LabelLineOrientation LineOrientation { get; set; }
         public LineLocation LineLocation { get; set; }
@@ -114,11 +93,19 @@ namespace DevExpress.XtraEditors
         static readonly System.Text.RegularExpressions.Regex Tag = new System.Text.RegularExpressions.Regex("<[^>]*>");
         static readonly System.Text.RegularExpressions.Regex Href = new System.Text.RegularExpressions.Regex("<href\\s*=\\s*\"?([^\">]*)\"?\\s*>(.*?)</href>", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
         string rawText = string.Empty;
-        /// <summary>The text as set; with AllowHtmlString the tags are kept here and left out of what shows.</summary>
+        /// <summary>The text as set; with AllowHtmlString the tags are kept and left out of what is painted.</summary>
         public override string Text
         {
             get { return rawText; }
-            set { rawText = value ?? string.Empty; base.Text = AllowHtmlString ? Tag.Replace(rawText, string.Empty) : rawText; }
+            set { rawText = value ?? string.Empty; base.Text = rawText; Invalidate(); }
+        }
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            if (!AllowHtmlString) { base.OnPaint(e); return; }
+            var h = TextAlign.ToString();
+            var flags = (h.EndsWith("Center") ? TextFormatFlags.HorizontalCenter : h.EndsWith("Right") ? TextFormatFlags.Right : TextFormatFlags.Left)
+                | (h.StartsWith("Middle") ? TextFormatFlags.VerticalCenter : h.StartsWith("Bottom") ? TextFormatFlags.Bottom : TextFormatFlags.Top) | TextFormatFlags.WordBreak;
+            TextRenderer.DrawText(e.Graphics, Tag.Replace(rawText, string.Empty), Font, ClientRectangle, ForeColor, flags);
         }
         /// <summary>A click on a label holding a link raises HyperlinkClick with that link.</summary>
         protected override void OnClick(EventArgs e)
@@ -129,8 +116,6 @@ namespace DevExpress.XtraEditors
         }
         protected override void OnCreateControl()
         {
-            Text = rawText;
-            XtraForm.ApplyAppearance(this, Appearance);
             if (Appearance.Options.UseTextOptions) TextAlign = Align(Appearance.TextOptions);
             if (ImageOptions.Image != null) Image = ImageOptions.Image;
             base.OnCreateControl();
@@ -163,16 +148,13 @@ namespace DevExpress.XtraEditors
         public object ImageList { get; set; }
         public int ImageIndex { get; set; } = -1;
         public ImageLocation Location { get; set; }
-        public Padding ImageToTextIndent { get; set; }
         public ImageAlignToText ImageToTextAlignment { get; set; }
-        public object SvgImage { get; set; }
-        public Size SvgImageSize { get; set; }
     }
 
     public class SimpleButton : Button
     {
+        public SimpleButton() { Appearance.Changed += (s, e) => XtraForm.ApplyAppearance(this, Appearance); }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public StateAppearances AppearanceHovered { get; } = new StateAppearances();
         public SimpleButtonImageOptions ImageOptions { get; } = new SimpleButtonImageOptions();
         public bool AllowFocus { get { return GetStyle(ControlStyles.Selectable); } set { SetStyle(ControlStyles.Selectable, value); } }
         public DefaultBoolean AllowHtmlDraw { get; set; }
@@ -187,10 +169,8 @@ namespace DevExpress.XtraEditors
         public SuperToolTip SuperTip { get { return superTip; } set { superTip = value; (ToolTipController ?? ToolTipController.DefaultController).SetSuperTip(this, value); } }
         public string ToolTip { get; set; }
         public ToolTipController ToolTipController { get; set; }
-        public bool AutoWidthInLayoutControl { get; set; }
         protected override void OnCreateControl()
         {
-            XtraForm.ApplyAppearance(this, Appearance);
             var img = ImageOptions.Image;
             var images = ImageOptions.ImageList as ImageCollection;
             if (img == null && images != null && ImageOptions.ImageIndex >= 0 && ImageOptions.ImageIndex < images.Images.Count) img = images.Images[ImageOptions.ImageIndex];
@@ -209,26 +189,11 @@ namespace DevExpress.XtraEditors
         protected override void OnClick(EventArgs e) { Checked = !Checked; base.OnClick(e); }
     }
 
-    /// <summary>A button with a drop-down menu beside it.</summary>
-    public class DropDownButton : SimpleButton
-    {
-        public object DropDownControl { get; set; }
-        public bool ActAsDropDown { get; set; }
-        public event EventHandler ArrowButtonClick;
-        public void ShowDropDown()
-        {
-            ArrowButtonClick?.Invoke(this, EventArgs.Empty);
-            (DropDownControl as ContextMenuStrip)?.Show(this, new Point(0, Height));
-        }
-        protected override void OnClick(EventArgs e) { if (ActAsDropDown) ShowDropDown(); else base.OnClick(e); }
-    }
 
     /// <summary>The message box: a WinForms MessageBox.</summary>
     public static class XtraMessageBox
     {
         public static bool AllowHtmlText { get; set; }
-        public static bool AllowCustomLookAndFeel { get; set; }
-        public static bool SmartTextWrap { get; set; }
         public static DialogResult Show(string text) { return MessageBox.Show(text); }
         public static DialogResult Show(string text, string caption) { return MessageBox.Show(text, caption); }
         public static DialogResult Show(IWin32Window owner, string text) { return MessageBox.Show(owner, text); }
@@ -265,8 +230,6 @@ namespace DevExpress.XtraEditors
     public class XtraMessageBoxArgs : XtraBaseArgs
     {
         public XtraMessageBoxArgs() { }
-        public XtraMessageBoxArgs(IWin32Window owner, string text, string caption, DialogResult[] buttons, Icon icon, int defaultButtonIndex)
-        { Owner = owner; Text = text; Caption = caption; Buttons = buttons; Icon = icon; DefaultButtonIndex = defaultButtonIndex; }
     }
 
     public class XtraDialogArgs : XtraBaseArgs
@@ -332,27 +295,21 @@ namespace DevExpress.XtraEditors.ButtonsPanelControl
         public object ImageList { get; set; }
     }
 
+    /// <summary>A header button of a group; what it shows is kept in Properties.</summary>
     public class GroupBoxButton : ButtonPanel.IBaseButton
     {
-        public GroupBoxButton() { }
-        public GroupBoxButton(string caption) { Caption = caption; }
         public GroupBoxButton(string caption, bool useCaption, ButtonImageOptions imageOptions, DevExpress.XtraBars.Docking2010.ButtonStyle style, string toolTip, int width, bool enabled, SuperToolTip superTip, bool useImage, bool isChecked, bool visible, object tag, int groupIndex)
         {
-            Caption = caption; UseCaption = useCaption; if (imageOptions != null) ImageOptions = imageOptions; Style = style; ToolTip = toolTip;
-            Enabled = enabled; SuperTip = superTip; UseImage = useImage; Checked = isChecked; Visible = visible; Tag = tag; GroupIndex = groupIndex;
+            Properties.Caption = caption; Properties.UseCaption = useCaption; if (imageOptions != null) ImageOptions = imageOptions; Properties.Style = style; Properties.ToolTip = toolTip;
+            Properties.Enabled = enabled; Properties.SuperTip = superTip; Properties.UseImage = useImage; Properties.Checked = isChecked; Properties.Visible = visible; Properties.Tag = tag; Properties.GroupIndex = groupIndex;
         }
-        public bool UseCaption { get; set; } = true;
-        public bool UseImage { get; set; } = true;
-        public int GroupIndex { get; set; } = -1;
-        public string Caption { get; set; }
-        public object Tag { get; set; }
-        public bool Visible { get; set; } = true;
-        public bool Enabled { get; set; } = true;
-        public bool Checked { get; set; }
-        public string ToolTip { get; set; }
-        public SuperToolTip SuperTip { get; set; }
+        public DevExpress.XtraBars.Docking2010.WindowsUIButtonProperties Properties { get; } = new DevExpress.XtraBars.Docking2010.WindowsUIButtonProperties();
+        public string Caption { get { return Properties.Caption; } set { Properties.Caption = value; } }
+        public object Tag { get { return Properties.Tag; } set { Properties.Tag = value; } }
+        public bool Visible { get { return Properties.Visible; } set { Properties.Visible = value; } }
+        public bool Enabled { get { return Properties.Enabled; } set { Properties.Enabled = value; } }
+        public bool Checked { get { return Properties.Checked; } set { Properties.Checked = value; } }
         public ButtonImageOptions ImageOptions { get; private set; } = new ButtonImageOptions();
-        public DevExpress.XtraBars.Docking2010.ButtonStyle Style { get; set; }
     }
 }
 
@@ -360,6 +317,8 @@ namespace DevExpress.XtraEditors.ButtonPanel
 {
     public interface IBaseButton
     {
+        /// <summary>What the button shows (the panel buttons' property holder).</summary>
+        DevExpress.XtraBars.Docking2010.WindowsUIButtonProperties Properties { get; }
         string Caption { get; set; }
         object Tag { get; set; }
         bool Visible { get; set; }

@@ -63,13 +63,7 @@ namespace DevExpress.XtraEditors
 
         public int CheckedItemsCount { get { return Items.Count(i => i.CheckState == CheckState.Checked); } }
         public new List<CheckedListBoxItem> CheckedItems { get { return Items.Where(i => i.CheckState == CheckState.Checked).ToList(); } }
-        public List<object> GetCheckedValues() { return CheckedItems.Select(i => i.Value).ToList(); }
-        public new CheckState GetItemCheckState(int index) { return Items[index].CheckState; }
-        public new bool GetItemChecked(int index) { return Items[index].CheckState == CheckState.Checked; }
-        public new void SetItemChecked(int index, bool value) { SetItemCheckState(index, value ? CheckState.Checked : CheckState.Unchecked); }
         public new void SetItemCheckState(int index, CheckState state) { base.SetItemCheckState(index, state); }
-        public void CheckAll() { for (int i = 0; i < Items.Count; i++) SetItemChecked(i, true); }
-        public void UnCheckAll() { for (int i = 0; i < Items.Count; i++) SetItemChecked(i, false); }
 
         void SyncItems()
         {
@@ -152,7 +146,6 @@ namespace DevExpress.XtraEditors.Repository
     {
         public RadioGroupItemCollection Items { get; } = new RadioGroupItemCollection();
         public int Columns { get; set; }
-        public bool EnableFocusRect { get; set; }
-        public override BaseEdit CreateEditor() { return new RadioGroup(); }
+        protected override BaseEdit CreateEditorCore() { return new RadioGroup(); }
     }
 }

@@ -31,9 +31,6 @@ namespace DevExpress.XtraEditors
             }
         }
         public override string Text { get { return Properties.GetDisplayText(EditValue); } set { EditValue = value; } }
-        public void SetEditValue(object value) { EditValue = value; }
-        public void CheckAll() { foreach (var i in Properties.Items) i.CheckState = CheckState.Checked; RefreshEditValue(); }
-        public void RefreshEditValue() { UpdateDisplay(); OnEditValueChanged(); }
 
         protected override Control CreatePopupControl()
         {
@@ -189,7 +186,6 @@ namespace DevExpress.XtraEditors
         protected override EditorButton[] CreateDefaultButtons() { return new[] { new EditorButton(ButtonPredefines.Search) }; }
         protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemSearchControl(); }
         public new RepositoryItemSearchControl Properties { get { return (RepositoryItemSearchControl)base.Properties; } }
-        public Control Client { get; set; }
     }
 }
 
@@ -200,10 +196,9 @@ namespace DevExpress.XtraEditors.Repository
         public CheckedListBoxItemCollection Items { get; } = new CheckedListBoxItemCollection();
         public char SeparatorChar { get; set; } = ',';
         public string SelectAllItemCaption { get; set; }
-        public bool SelectAllItemVisible { get; set; } = true;
         public int DropDownRows { get; set; } = 7;
         public object HtmlImages { get; set; }
-        public override BaseEdit CreateEditor() { return new CheckedComboBoxEdit(); }
+        protected override BaseEdit CreateEditorCore() { return new CheckedComboBoxEdit(); }
         internal string GetCheckedValuesText()
         {
             return string.Join(SeparatorChar + " ", Items.Where(i => i.CheckState == System.Windows.Forms.CheckState.Checked).Select(i => Convert.ToString(i.Value, CultureInfo.InvariantCulture)));
@@ -223,12 +218,11 @@ namespace DevExpress.XtraEditors.Repository
     public class LookUpColumnInfo
     {
         public LookUpColumnInfo() { }
-        public LookUpColumnInfo(string fieldName) { FieldName = fieldName; }
-        public LookUpColumnInfo(string fieldName, string caption) { FieldName = fieldName; Caption = caption; }
         public string FieldName { get; set; }
         public string Caption { get; set; }
         public bool Visible { get; set; } = true;
         public int Width { get; set; }
+        public DefaultBoolean AllowSort { get; set; }
     }
 
     public class RepositoryItemLookUpEdit : RepositoryItemComboBox
@@ -239,8 +233,7 @@ namespace DevExpress.XtraEditors.Repository
         public string KeyMember { get; set; } = string.Empty;
         public List<LookUpColumnInfo> Columns { get; } = new List<LookUpColumnInfo>();
         public bool ShowHeader { get; set; } = true;
-        public bool ShowFooter { get; set; } = true;
-        public override BaseEdit CreateEditor() { return new LookUpEdit(); }
+        protected override BaseEdit CreateEditorCore() { return new LookUpEdit(); }
 
         /// <summary>The rows of the data source (a list, a table or a binding source).</summary>
         public IList GetRows()
@@ -271,14 +264,13 @@ namespace DevExpress.XtraEditors.Repository
         public object DataSource { get; set; }
         public string DisplayMember { get; set; }
         public string ValueMember { get; set; }
-        public override BaseEdit CreateEditor() { return new TreeListLookUpEdit(); }
+        protected override BaseEdit CreateEditorCore() { return new TreeListLookUpEdit(); }
     }
 
     public class RepositoryItemPopupContainerEdit : RepositoryItemPopupBase
     {
         public PopupContainerControl PopupControl { get; set; }
-        public bool CloseOnLostFocus { get; set; } = true;
-        public override BaseEdit CreateEditor() { return new PopupContainerEdit(); }
+        protected override BaseEdit CreateEditorCore() { return new PopupContainerEdit(); }
     }
 
     public class PopupGalleryEditAppearance
@@ -298,7 +290,7 @@ namespace DevExpress.XtraEditors.Repository
     {
         public PopupGalleryEditGallery Gallery { get; } = new PopupGalleryEditGallery();
         public object HtmlImages { get; set; }
-        public override BaseEdit CreateEditor() { return new PopupGalleryEdit(); }
+        protected override BaseEdit CreateEditorCore() { return new PopupGalleryEdit(); }
     }
 
     public class RepositoryItemDateEdit : RepositoryItemPopupBase
@@ -306,7 +298,7 @@ namespace DevExpress.XtraEditors.Repository
         public DateTime MinValue { get; set; }
         public DateTime MaxValue { get; set; }
         public RepositoryItemButtonEdit CalendarTimeProperties { get; } = new RepositoryItemButtonEdit();
-        public override BaseEdit CreateEditor() { return new DateEdit(); }
+        protected override BaseEdit CreateEditorCore() { return new DateEdit(); }
     }
 
     /// <summary>Named mask settings as set through MaskSettings.Set(name, value).</summary>
@@ -314,23 +306,16 @@ namespace DevExpress.XtraEditors.Repository
     {
         readonly Dictionary<string, object> values = new Dictionary<string, object>();
         public void Set(string name, object value) { values[name] = value; }
-        public object Get(string name) { object v; return values.TryGetValue(name, out v) ? v : null; }
     }
 
     public class RepositoryItemColorEdit : RepositoryItemPopupBase
     {
-        public bool ShowSystemColors { get; set; } = true;
-        public bool ShowWebColors { get; set; } = true;
-        public bool ShowCustomColors { get; set; } = true;
-        public bool StoreColorAsInteger { get; set; }
-        public override BaseEdit CreateEditor() { return new ColorEdit(); }
+        protected override BaseEdit CreateEditorCore() { return new ColorEdit(); }
     }
 
     public class RepositoryItemSearchControl : RepositoryItemButtonEdit
     {
         public int FindDelay { get; set; } = 1000;
-        public bool ShowClearButton { get; set; } = true;
-        public bool ShowSearchButton { get; set; } = true;
-        public override BaseEdit CreateEditor() { return new SearchControl(); }
+        protected override BaseEdit CreateEditorCore() { return new SearchControl(); }
     }
 }

@@ -45,7 +45,6 @@ namespace DevExpress.XtraEditors
             CheckedChanged?.Invoke(this, EventArgs.Empty);
             CheckStateChanged?.Invoke(this, EventArgs.Empty);
         }
-        public void Toggle() { Checked = !Checked; }
     }
 
     /// <summary>Shows an image; EditValue is the Image.</summary>
@@ -84,7 +83,6 @@ namespace DevExpress.XtraEditors
             set { EditValue = Math.Max(Properties.Minimum, Math.Min(Properties.Maximum, value)); }
         }
         public void PerformStep() { Position += Properties.Step; }
-        public void Increment(int value) { Position += value; }
         protected override void UpdateDisplay()
         {
             Bar.Minimum = Math.Min(Properties.Minimum, Properties.Maximum);

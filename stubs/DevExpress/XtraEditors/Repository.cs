@@ -23,7 +23,6 @@ namespace DevExpress.XtraEditors
     public enum FormBorderEffect { Default, None, Shadow, Glow }
     public enum MessageBeepSound { None = 1, Asterisk = 64, Beep = 0, Exclamation = 48, Hand = 16, Question = 32, Information = 64, Error = 16, Warning = 48 }
     public enum SplitPanelVisibility { Both, Panel1, Panel2 }
-    public enum SplitFixedPanel { None, Panel1, Panel2 }
 }
 
 namespace DevExpress.XtraEditors.Mask
@@ -39,9 +38,6 @@ namespace DevExpress.XtraEditors.Mask
         public bool IgnoreMaskBlank { get; set; } = true;
         public bool ShowPlaceHolders { get; set; } = true;
         public bool UseMaskAsDisplayFormat { get; set; }
-        public bool SaveLiteral { get; set; } = true;
-        public char PlaceHolder { get; set; } = '_';
-        public AutoCompleteType AutoComplete { get; set; }
         public System.Globalization.CultureInfo Culture { get; set; }
         /// <summary>Whether the text passes the mask; only regular-expression masks are checked.</summary>
         public bool IsMatch(string text)
@@ -85,11 +81,8 @@ namespace DevExpress.XtraEditors.Repository
         public FormatInfo DisplayFormat { get; } = new FormatInfo();
         public FormatInfo EditFormat { get; } = new FormatInfo();
         public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceDisabled { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceFocused { get; } = new AppearanceObject();
         public AppearanceObject AppearanceReadOnly { get; } = new AppearanceObject();
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel(null);
-        public virtual string EditorTypeName { get { return GetType().Name.Replace("RepositoryItem", string.Empty); } }
         public BaseEdit OwnerEdit { get; internal set; }
 
         /// <summary>The text shown for a value: the display format, then the CustomDisplayText handlers.</summary>
@@ -112,12 +105,20 @@ namespace DevExpress.XtraEditors.Repository
             NullText = item.NullText; DisplayFormat.FormatString = item.DisplayFormat.FormatString; DisplayFormat.FormatType = item.DisplayFormat.FormatType;
             Appearance.Assign(item.Appearance);
         }
-        public virtual BaseEdit CreateEditor() { return new BaseEdit(); }
+        /// <summary>An editor that works on this item itself: its items, buttons and handlers are this item's.</summary>
+        public BaseEdit CreateEditor() { return BaseEdit.Lend(this, CreateEditorCore); }
+        protected virtual BaseEdit CreateEditorCore() { return new BaseEdit(); }
         public void BeginUpdate() { }
         public void EndUpdate() { PropertiesChanged?.Invoke(this, EventArgs.Empty); }
         public void BeginInit() { }
         public void EndInit() { }
-        internal void RaiseEditValueChanged(object sender) { EditValueChanged?.Invoke(sender, EventArgs.Empty); }
+        internal object raisingFor;
+        /// <summary>Raises EditValueChanged once a change: a second call for the editor whose change is being raised is ignored.</summary>
+        internal void RaiseEditValueChanged(object sender)
+        {
+            if (sender != null && ReferenceEquals(raisingFor, sender)) return;
+            EditValueChanged?.Invoke(sender, EventArgs.Empty);
+        }
         internal void RaiseEditValueChanging(object sender, ChangingEventArgs e) { EditValueChanging?.Invoke(sender, e); }
         internal void RaiseEnter(object sender) { Enter?.Invoke(sender, EventArgs.Empty); }
         internal void RaiseLeave(object sender) { Leave?.Invoke(sender, EventArgs.Empty); }
@@ -130,16 +131,14 @@ namespace DevExpress.XtraEditors.Repository
         public MaskProperties Mask { get; } = new MaskProperties();
         public int MaxLength { get; set; }
         public string NullValuePrompt { get; set; } = string.Empty;
-        public bool NullValuePromptShowForEmptyValue { get; set; }
         public ShowNullValuePromptOptions ShowNullValuePrompt { get; set; }
         public DefaultBoolean AllowNullInput { get; set; }
         public bool UseMaskAsDisplayFormat { get { return Mask.UseMaskAsDisplayFormat; } set { Mask.UseMaskAsDisplayFormat = value; } }
         public MaskSettingsHolder MaskSettings { get; } = new MaskSettingsHolder();
         public char PasswordChar { get; set; }
         public bool UseSystemPasswordChar { get; set; }
-        public System.Windows.Forms.CharacterCasing CharacterCasing { get; set; }
         public HorzAlignment TextAlignment { get { return Appearance.TextOptions.HAlignment; } set { Appearance.TextOptions.HAlignment = value; } }
-        public override BaseEdit CreateEditor() { return new TextEdit(); }
+        protected override BaseEdit CreateEditorCore() { return new TextEdit(); }
         internal bool RaiseInvalidValue(object sender, InvalidValueExceptionEventArgs e) { InvalidValue?.Invoke(sender, e); return InvalidValue != null; }
     }
 
@@ -147,10 +146,8 @@ namespace DevExpress.XtraEditors.Repository
     {
         public bool WordWrap { get; set; } = true;
         public System.Windows.Forms.ScrollBars ScrollBars { get; set; } = System.Windows.Forms.ScrollBars.Vertical;
-        public bool AcceptsReturn { get; set; } = true;
         public bool AcceptsTab { get; set; }
-        public int LinesCount { get; set; }
-        public override BaseEdit CreateEditor() { return new MemoEdit(); }
+        protected override BaseEdit CreateEditorCore() { return new MemoEdit(); }
     }
 
     public class RepositoryItemButtonEdit : RepositoryItemTextEdit
@@ -159,8 +156,7 @@ namespace DevExpress.XtraEditors.Repository
         public event ButtonPressedEventHandler ButtonPressed;
         public EditorButtonCollection Buttons { get; } = new EditorButtonCollection();
         public TextEditStyles TextEditStyle { get; set; }
-        public BorderStyles ButtonsStyle { get; set; }
-        public override BaseEdit CreateEditor() { return new ButtonEdit(); }
+        protected override BaseEdit CreateEditorCore() { return new ButtonEdit(); }
         internal void RaiseButtonClick(object sender, ButtonPressedEventArgs e) { ButtonPressed?.Invoke(sender, e); ButtonClick?.Invoke(sender, e); }
     }
 
@@ -170,8 +166,7 @@ namespace DevExpress.XtraEditors.Repository
         public decimal MaxValue { get; set; }
         public decimal Increment { get; set; } = 1m;
         public bool IsFloatValue { get; set; } = true;
-        public System.Windows.Forms.LeftRightAlignment SpinStyle { get; set; }
-        public override BaseEdit CreateEditor() { return new SpinEdit(); }
+        protected override BaseEdit CreateEditorCore() { return new SpinEdit(); }
         /// <summary>The value kept inside MinValue..MaxValue when a range is set.</summary>
         public decimal CheckRange(decimal value)
         {
@@ -189,11 +184,8 @@ namespace DevExpress.XtraEditors.Repository
         public AppearanceObject AppearanceDropDown { get; } = new AppearanceObject();
         public bool PopupSizeable { get; set; } = true;
         public Size PopupFormSize { get; set; }
-        public Size PopupFormMinSize { get; set; }
         public PopupWidthMode PopupWidthMode { get; set; }
-        public bool ShowPopupCloseButton { get; set; } = true;
         public int PopupFormWidth { get { return PopupFormSize.Width; } set { PopupFormSize = new Size(value, PopupFormSize.Height); } }
-        public bool ShowDropDown { get; set; } = true;
         public int ActionButtonIndex { get; set; }
         public bool CloseOnOuterMouseClick { get; set; } = true;
         internal bool RaiseQueryPopUp(object sender) { var e = new CancelEventArgs(); QueryPopUp?.Invoke(sender, e); return !e.Cancel; }
@@ -221,11 +213,9 @@ namespace DevExpress.XtraEditors.Repository
         public event EventHandler SelectedValueChanged;
         public ComboBoxItemCollection Items { get; } = new ComboBoxItemCollection();
         public int DropDownRows { get; set; } = 7;
-        public bool Sorted { get; set; }
-        public bool AutoComplete { get; set; } = true;
         public HighlightStyle HighlightedItemStyle { get; set; }
         public HotTrackSelectMode HotTrackSelectMode { get; set; }
-        public override BaseEdit CreateEditor() { return new ComboBoxEdit(); }
+        protected override BaseEdit CreateEditorCore() { return new ComboBoxEdit(); }
         internal void RaiseSelectedIndexChanged(object sender) { SelectedIndexChanged?.Invoke(sender, EventArgs.Empty); SelectedValueChanged?.Invoke(sender, EventArgs.Empty); }
     }
 
@@ -236,9 +226,9 @@ namespace DevExpress.XtraEditors.Repository
         protected override void RemoveItem(int index) { base.RemoveItem(index); CollectionChanged?.Invoke(this, EventArgs.Empty); }
         protected override void ClearItems() { base.ClearItems(); CollectionChanged?.Invoke(this, EventArgs.Empty); }
         public void AddRange(IEnumerable<ImageComboBoxItem> items) { foreach (var i in items) Add(i); }
+        /// <summary>Adds a value; one that is not an item becomes an item showing its text.</summary>
+        public void Add(object item) { base.Add(item as ImageComboBoxItem ?? new ImageComboBoxItem(item?.ToString(), item)); }
         public void Add(string description, object value, int imageIndex) { Add(new ImageComboBoxItem(description, value, imageIndex)); }
-        public void AddEnum(Type enumType) { foreach (var v in Enum.GetValues(enumType)) Add(new ImageComboBoxItem(v.ToString(), v)); }
-        public void AddEnum(Type enumType, bool addEnumeratorIntegerValues) { foreach (var v in Enum.GetValues(enumType)) Add(new ImageComboBoxItem(v.ToString(), addEnumeratorIntegerValues ? Convert.ToInt32(v) : v)); }
         public ImageComboBoxItem GetItem(object value) { foreach (var i in this) if (Equals(i.Value, value)) return i; return null; }
         public void BeginUpdate() { }
         public void EndUpdate() { CollectionChanged?.Invoke(this, EventArgs.Empty); }
@@ -249,8 +239,7 @@ namespace DevExpress.XtraEditors.Repository
         public new ImageComboBoxItemCollection Items { get; } = new ImageComboBoxItemCollection();
         public object SmallImages { get; set; }
         public object LargeImages { get; set; }
-        public HorzAlignment GlyphAlignment { get; set; }
-        public override BaseEdit CreateEditor() { return new ImageComboBoxEdit(); }
+        protected override BaseEdit CreateEditorCore() { return new ImageComboBoxEdit(); }
         public override string GetDisplayText(object editValue)
         {
             var item = Items.GetItem(editValue);
@@ -267,10 +256,8 @@ namespace DevExpress.XtraEditors.Repository
         public object ValueChecked { get; set; } = true;
         public object ValueUnchecked { get; set; } = false;
         public object ValueGrayed { get; set; }
-        public HorzAlignment GlyphAlignment { get; set; }
-        public int RadioGroupIndex { get; set; } = -1;
         public bool AutoWidth { get; set; }
-        public override BaseEdit CreateEditor() { return new CheckEdit(); }
+        protected override BaseEdit CreateEditorCore() { return new CheckEdit(); }
         internal void RaiseCheckedChanged(object sender) { CheckedChanged?.Invoke(sender, EventArgs.Empty); CheckStateChanged?.Invoke(sender, EventArgs.Empty); }
     }
 
@@ -278,9 +265,7 @@ namespace DevExpress.XtraEditors.Repository
     {
         public PictureSizeMode SizeMode { get; set; }
         public bool ShowMenu { get; set; } = true;
-        public bool ShowZoomSubMenu { get; set; }
-        public object PictureStoreMode { get; set; }
-        public override BaseEdit CreateEditor() { return new PictureEdit(); }
+        protected override BaseEdit CreateEditorCore() { return new PictureEdit(); }
     }
 
     public class RepositoryItemProgressBar : RepositoryItem
@@ -289,29 +274,26 @@ namespace DevExpress.XtraEditors.Repository
         public int Maximum { get; set; } = 100;
         public int Step { get; set; } = 10;
         public bool ShowTitle { get; set; }
-        public bool PercentView { get; set; } = true;
         public Color StartColor { get; set; }
         public Color EndColor { get; set; }
         public ProgressViewStyle ProgressViewStyle { get; set; }
-        public System.Windows.Forms.Orientation ProgressKind { get; set; }
-        public override BaseEdit CreateEditor() { return new ProgressBarControl(); }
+        protected override BaseEdit CreateEditorCore() { return new ProgressBarControl(); }
     }
 
     public class RepositoryItemMarqueeProgressBar : RepositoryItemProgressBar
     {
         public int MarqueeAnimationSpeed { get; set; } = 100;
         public bool Stopped { get; set; }
-        public override BaseEdit CreateEditor() { return new MarqueeProgressBarControl(); }
+        protected override BaseEdit CreateEditorCore() { return new MarqueeProgressBarControl(); }
     }
 
     public class RepositoryItemHyperLinkEdit : RepositoryItemButtonEdit
     {
         public event OpenLinkEventHandler OpenLink;
         public string Caption { get; set; }
-        public Color LinkColor { get; set; }
         public bool SingleClick { get; set; }
         public object Image { get; set; }
-        public override BaseEdit CreateEditor() { return new HyperLinkEdit(); }
+        protected override BaseEdit CreateEditorCore() { return new HyperLinkEdit(); }
         internal bool RaiseOpenLink(object sender, OpenLinkEventArgs e) { OpenLink?.Invoke(sender, e); return e.Handled; }
     }
 
@@ -328,22 +310,18 @@ namespace DevExpress.XtraEditors.Repository
         public AppearanceObject LabelAppearance { get; } = new AppearanceObject();
         public List<TrackBarLabel> Labels { get; } = new List<TrackBarLabel>();
         public System.Windows.Forms.Orientation Orientation { get; set; }
-        public override BaseEdit CreateEditor() { return new TrackBarControl(); }
+        protected override BaseEdit CreateEditorCore() { return new TrackBarControl(); }
         internal void RaiseValueChanged(object sender) { ValueChanged?.Invoke(sender, EventArgs.Empty); }
     }
 
     public class RepositoryItemZoomTrackBar : RepositoryItemTrackBar
     {
-        public int Middle { get; set; }
-        public bool AllowUseMiddleValue { get; set; }
-        public int SnapToMiddle { get; set; }
-        public override BaseEdit CreateEditor() { return new ZoomTrackBarControl(); }
+        protected override BaseEdit CreateEditorCore() { return new ZoomTrackBarControl(); }
     }
 
     public class TrackBarLabel
     {
         public TrackBarLabel() { }
-        public TrackBarLabel(string label, int value) { Label = label; Value = value; }
         public string Label { get; set; }
         public int Value { get; set; }
         public bool Visible { get; set; } = true;

@@ -35,7 +35,6 @@ namespace DevExpress.XtraEditors
         public TileItemElementImageOptions ImageOptions { get; } = new TileItemElementImageOptions();
         public Image Image { get { return ImageOptions.Image; } set { ImageOptions.Image = value; } }
         public StateAppearances Appearance { get; } = new StateAppearances();
-        public bool AnimateTransition { get; set; }
     }
 
     public class TileItemElementCollection : List<TileItemElement> { }
@@ -48,9 +47,6 @@ namespace DevExpress.XtraEditors
         public Image Image { get; set; }
         public TileItemContentAnimationType Animation { get; set; }
         public int Interval { get; set; }
-        public bool AnimateText { get; set; } = true;
-        public bool AnimateImage { get; set; } = true;
-        public bool AnimateBackgroundImage { get; set; } = true;
         public object Tag { get; set; }
     }
 
@@ -80,8 +76,6 @@ namespace DevExpress.XtraEditors
         public Padding Padding { get; set; }
         public Image BackgroundImage { get; set; }
         public TileItemImageScaleMode BackgroundImageScaleMode { get; set; }
-        public TileItemContentAlignment BackgroundImageAlignment { get; set; }
-        public TileItemContentAnimationType ContentAnimation { get; set; }
         public int FrameAnimationInterval { get; set; }
         public bool AllowAnimation { get; set; } = true;
         public TileItemElementCollection Elements { get; } = new TileItemElementCollection();
@@ -110,8 +104,6 @@ namespace DevExpress.XtraEditors
         }
         /// <summary>Starts again from the first frame.</summary>
         public void StartAnimation() { CurrentFrameIndex = 0; }
-        public void StopAnimation() { }
-        public void PerformItemClick() { OnItemClick(); }
         protected internal virtual void OnItemClick()
         {
             if (!Enabled) return;
@@ -166,10 +158,6 @@ namespace DevExpress.XtraEditors
         public TileItemViewInfo ItemInfo { get; }
     }
 
-    public class TileControlAppearances
-    {
-        public StateAppearances ItemAppearance { get; } = new StateAppearances();
-    }
 
     /// <summary>Groups of tiles laid out left to right; each visible tile is a button.</summary>
     public class TileControl : FlowLayoutPanel, ISupportInitialize
@@ -186,7 +174,7 @@ namespace DevExpress.XtraEditors
         public int MaxId { get; set; }
         public bool ShowGroupText { get; set; }
         public bool AllowItemHover { get; set; }
-        public bool AllowHtmlText { get; set; }
+        public DefaultBoolean AllowHtmlText { get; set; }
         public bool AllowGroupHighlighting { get; set; }
         public bool AllowSelectedItem { get; set; }
         public bool AllowDrag { get; set; }

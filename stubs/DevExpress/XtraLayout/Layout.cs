@@ -74,7 +74,7 @@ namespace DevExpress.XtraLayout
         public Image Image { get; set; }
         public int ImageIndex { get; set; } = -1;
         public int ImageToTextDistance { get; set; }
-        public StringAlignment Alignment { get; set; }
+        public ContentAlignment Alignment { get; set; }
         public Utils.Padding Padding { get; set; }
     }
 
@@ -115,7 +115,11 @@ namespace DevExpress.XtraLayout
         public int ImageIndex { get { return ImageOptions.ImageIndex; } set { ImageOptions.ImageIndex = value; } }
         public AppearanceObject AppearanceItemCaption { get; } = new AppearanceObject();
         internal bool IsHidden { get { return Visibility == LayoutVisibility.Never || Visibility == LayoutVisibility.OnlyInCustomization; } }
-        public bool Visible { get { return !IsHidden && (Parent == null || Parent.Visible); } }
+        public bool Visible
+        {
+            get { return !IsHidden && (Parent == null || Parent.Visible); }
+            set { Visibility = value ? LayoutVisibility.Always : LayoutVisibility.Never; }
+        }
         public void BeginInit() { }
         public void EndInit() { Changed(); }
         protected void Changed() { Owner?.OnItemChanged(); }
@@ -153,7 +157,7 @@ namespace DevExpress.XtraLayout
         public bool GroupBordersVisible { get; set; } = true;
         public bool ExpandButtonVisible { get; set; }
         public bool ExpandOnDoubleClick { get; set; }
-        public bool EnableIndentsWithoutBorders { get; set; }
+        public DefaultBoolean EnableIndentsWithoutBorders { get; set; }
         public ImageOptions CaptionImageOptions { get; } = new ImageOptions();
         public GroupElementLocation HeaderButtonsLocation { get; set; }
         public List<DevExpress.XtraEditors.ButtonPanel.IBaseButton> CustomHeaderButtons { get; } = new List<DevExpress.XtraEditors.ButtonPanel.IBaseButton>();
@@ -238,7 +242,7 @@ namespace DevExpress.XtraLayout
                     if (caption != null)
                     {
                         caption.Font = new Font(Font, FontStyle.Bold);
-                        int bx = x + width;
+                        int bx = x + width, rowHeight = caption.Height;
                         foreach (var b in sub.CustomHeaderButtons.Where(b => b.Visible))
                         {
                             var hb = HeaderButton(sub, b);
@@ -247,8 +251,9 @@ namespace DevExpress.XtraLayout
                             bx -= hb.Width;
                             hb.Location = new Point(bx, y);
                             hb.Visible = true;
+                            rowHeight = Math.Max(rowHeight, hb.Height);
                         }
-                        y += caption.Height + 2;
+                        y += rowHeight + 2;
                     }
                     else foreach (var b in sub.CustomHeaderButtons) HeaderButton(sub, b).Visible = false;
                     int indent = border ? 8 : 0;

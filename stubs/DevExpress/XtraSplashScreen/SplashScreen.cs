@@ -46,7 +46,6 @@ namespace DevExpress.XtraSplashScreen
         public void SendCommand(Enum cmd, object arg)
         {
             (form as SplashScreen)?.ProcessCommand(cmd, arg);
-            (form as DevExpress.XtraWaitForm.WaitForm)?.ProcessCommand(cmd, arg);
             Application.DoEvents();
         }
         public void SetWaitFormDescription(string description) { (form as DevExpress.XtraWaitForm.WaitForm)?.SetDescription(description); Application.DoEvents(); }
@@ -58,9 +57,7 @@ namespace DevExpress.XtraWaitForm
     public class WaitForm : XtraForm
     {
         public WaitForm() { FormBorderStyle = FormBorderStyle.FixedSingle; StartPosition = FormStartPosition.CenterScreen; ShowInTaskbar = false; ControlBox = false; }
-        public virtual void SetCaption(string caption) { Text = caption; }
         public virtual void SetDescription(string description) { }
-        public virtual void ProcessCommand(Enum cmd, object arg) { }
     }
 
     /// <summary>A caption and a description over a marquee bar.</summary>

@@ -115,7 +115,10 @@ namespace devDept.Eyeshot.Entities
         internal static Mesh Sweep(ICurve a, ICurve b, double tolerance, Mesh.natureType nature)
         {
             var section = a as Circle ?? (Circle)b;
-            var path = (section == a ? b : a).GetPointsByLength(Math.Max(tolerance, 1e-3) * 10);
+            var rail = section == a ? b : a;
+            var coarse = rail.GetPointsByLength(double.MaxValue);
+            double length = coarse.Skip(1).Select((p, i) => (p - coarse[i]).Length).Sum();
+            var path = rail.GetPointsByLength(Math.Max(tolerance * 10, length / 64));
             const int slices = 16;
             var verts = new List<Point3D>();
             for (int i = 0; i < path.Length; i++)

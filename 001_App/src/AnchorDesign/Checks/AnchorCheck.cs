@@ -16,6 +16,9 @@ using Thresholds;
 using Units;
 using Units2;
 using sksoSpBnHsFL5YaCd0C;
+using jm8ophq5HgSfOvf4ygD;
+using SwYnteqobfB2cmgqYlr;
+using HPVtXxq6ZXWWO0gSW1n;
 
 namespace AnchorDesign.Checks
 {
@@ -201,16 +204,16 @@ namespace AnchorDesign.Checks
             // spacing 200 and eccentricity X 10 give 60 for index 0 and 40 for index 2.
             double[] numArray = new double[4]
             {
-        (this.Data().Anchorplate.GetWidth() - this.Data().Spacings.GetTotalX()) / 2.0 + this.Data().EccentricityAnchors.GetX(),
-        (this.Data().Anchorplate.GetHeight() - this.Data().Spacings.GetTotalY()) / 2.0 - this.Data().EccentricityAnchors.GetY(),
-        (this.Data().Anchorplate.GetWidth() - this.Data().Spacings.GetTotalX()) / 2.0 - this.Data().EccentricityAnchors.GetX(),
-        (this.Data().Anchorplate.GetHeight() - this.Data().Spacings.GetTotalY()) / 2.0 + this.Data().EccentricityAnchors.GetY()
+        (this.Data().Anchorplate.GetWidth() - this.Data().Spacings.FirstHalfTotal()) / 2.0 + this.Data().EccentricityAnchors.GetX(),
+        (this.Data().Anchorplate.GetHeight() - this.Data().Spacings.SecondHalfTotal()) / 2.0 - this.Data().EccentricityAnchors.GetY(),
+        (this.Data().Anchorplate.GetWidth() - this.Data().Spacings.FirstHalfTotal()) / 2.0 - this.Data().EccentricityAnchors.GetX(),
+        (this.Data().Anchorplate.GetHeight() - this.Data().Spacings.SecondHalfTotal()) / 2.0 + this.Data().EccentricityAnchors.GetY()
             };
             for (int index = 0; index < 4; ++index)
             {
                 // Fails when the concrete edge distance is larger than the plate overhang on that
                 // side. Checked sides are skipped. Only the first failing side is reported.
-                if (!this.Data().EdgeDistances.GetItem(index).GetChecked() && this.Data().EdgeDistances.GetItem(index).GetWeight() + AnchorCheck.Tolerance < numArray[index])
+                if (!this.Data().EdgeDistances[index].GetChecked() && this.Data().EdgeDistances[index].GetWeight() + AnchorCheck.Tolerance < numArray[index])
                 {
                     TaggedRecord failure = new TaggedRecord();
                     failure.SetLabel(this.Messages().Invoke(22403L));
@@ -643,14 +646,14 @@ namespace AnchorDesign.Checks
             if (minSpacing < double.MaxValue)
                 return this.CheckSpacingCapacity(() => minSpacing, 0);
             bool flag = true;
-            if (!Double.IsNaN(this.Data().Spacings.GetFirst()))
-                flag &= this.CheckSpacingCapacity(() => this.Data().Spacings.GetFirst(), 1);
-            if (!Double.IsNaN(this.Data().Spacings.GetSecond()))
-                flag &= this.CheckSpacingCapacity(() => this.Data().Spacings.GetSecond(), 2);
-            if (!Double.IsNaN(this.Data().Spacings.GetThird()))
-                flag &= this.CheckSpacingCapacity(() => this.Data().Spacings.GetThird(), -1);
-            if (!Double.IsNaN(this.Data().Spacings.GetFourth()))
-                flag &= this.CheckSpacingCapacity(() => this.Data().Spacings.GetFourth(), -2);
+            if (!Double.IsNaN(this.Data().Spacings.SixthValue()))
+                flag &= this.CheckSpacingCapacity(() => this.Data().Spacings.SixthValue(), 1);
+            if (!Double.IsNaN(this.Data().Spacings.SeventhValue()))
+                flag &= this.CheckSpacingCapacity(() => this.Data().Spacings.SeventhValue(), 2);
+            if (!Double.IsNaN(this.Data().Spacings.FirstValue()))
+                flag &= this.CheckSpacingCapacity(() => this.Data().Spacings.FirstValue(), -1);
+            if (!Double.IsNaN(this.Data().Spacings.SecondValue()))
+                flag &= this.CheckSpacingCapacity(() => this.Data().Spacings.SecondValue(), -2);
             return flag;
         }
 
@@ -662,10 +665,10 @@ namespace AnchorDesign.Checks
             if (!Double.IsNaN(localSpacingA))
                 return localSpacingA;
             localSpacingA = double.MaxValue;
-            if (!Double.IsNaN(this.Data().Spacings.GetFirst()))
-                localSpacingA = Math.Min(this.Data().Spacings.GetFirst(), localSpacingA);
-            if (!Double.IsNaN(this.Data().Spacings.GetSecond()))
-                localSpacingA = Math.Min(this.Data().Spacings.GetSecond(), localSpacingA);
+            if (!Double.IsNaN(this.Data().Spacings.SixthValue()))
+                localSpacingA = Math.Min(this.Data().Spacings.SixthValue(), localSpacingA);
+            if (!Double.IsNaN(this.Data().Spacings.SeventhValue()))
+                localSpacingA = Math.Min(this.Data().Spacings.SeventhValue(), localSpacingA);
             return localSpacingA;
         }
 
@@ -675,10 +678,10 @@ namespace AnchorDesign.Checks
             if (!Double.IsNaN(localSpacingA))
                 return localSpacingA;
             localSpacingA = double.MaxValue;
-            if (!Double.IsNaN(this.Data().Spacings.GetThird()))
-                localSpacingA = Math.Min(this.Data().Spacings.GetThird(), localSpacingA);
-            if (!Double.IsNaN(this.Data().Spacings.GetFourth()))
-                localSpacingA = Math.Min(this.Data().Spacings.GetFourth(), localSpacingA);
+            if (!Double.IsNaN(this.Data().Spacings.FirstValue()))
+                localSpacingA = Math.Min(this.Data().Spacings.FirstValue(), localSpacingA);
+            if (!Double.IsNaN(this.Data().Spacings.SecondValue()))
+                localSpacingA = Math.Min(this.Data().Spacings.SecondValue(), localSpacingA);
             return localSpacingA;
         }
 
@@ -1158,29 +1161,29 @@ namespace AnchorDesign.Checks
         /// </summary>
         private double GetThirdEdgeDistance()
         {
-            if (!this.Data().EdgeDistances.GetItem(2).GetChecked())
-                return this.Data().EdgeDistances.GetItem(2).GetWeight();
+            if (!this.Data().EdgeDistances[2].GetChecked())
+                return this.Data().EdgeDistances[2].GetWeight();
             return double.MaxValue;
         }
 
         private double GetFirstEdgeDistance()
         {
-            if (!this.Data().EdgeDistances.GetItem(0).GetChecked())
-                return this.Data().EdgeDistances.GetItem(0).GetWeight();
+            if (!this.Data().EdgeDistances[0].GetChecked())
+                return this.Data().EdgeDistances[0].GetWeight();
             return double.MaxValue;
         }
 
         private double GetSecondEdgeDistance()
         {
-            if (!this.Data().EdgeDistances.GetItem(1).GetChecked())
-                return this.Data().EdgeDistances.GetItem(1).GetWeight();
+            if (!this.Data().EdgeDistances[1].GetChecked())
+                return this.Data().EdgeDistances[1].GetWeight();
             return double.MaxValue;
         }
 
         private double GetFourthEdgeDistance()
         {
-            if (!this.Data().EdgeDistances.GetItem(3).GetChecked())
-                return this.Data().EdgeDistances.GetItem(3).GetWeight();
+            if (!this.Data().EdgeDistances[3].GetChecked())
+                return this.Data().EdgeDistances[3].GetWeight();
             return double.MaxValue;
         }
 

@@ -195,19 +195,19 @@ public partial class AnchorDetailsForm : AnchorSelectionControl
 	protected override void Load_Translation()
 	{
 		base.Load_Translation();
-		detailsGroup.Text = base.GetTranslator().Language().GetText(21058L);
-		installationGroup.Text = base.GetTranslator().Language().GetText(21059L);
-		seismicLoadItem.Text = base.GetTranslator().Language().GetText(28265L);
-		seismicCategoryItem.Text = base.GetTranslator().Language().GetText(28264L);
-		installationItem.Text = base.GetTranslator().Language().GetText(21060L) + "0";
-		installationDepthItem.Text = base.GetTranslator().Language().GetText(21061L);
-		torqueItem.Text = base.GetTranslator().Language().GetText(21062L);
-		keyWidthItem.Text = base.GetTranslator().Language().GetText(21063L);
-		heightItem.Text = base.GetTranslator().Language().GetText(28656L);
-		crossSectionItem.Text = base.GetTranslator().Language().GetText(28655L);
-		linkItem.Text = base.GetTranslator().Language().GetText(21065L);
-		boreItem.Text = base.GetTranslator().Language().GetText(21066L);
-		anchorEmbedmentItem.Text = base.GetTranslator().Language().GetText(21067L);
+		detailsGroup.Text = base.GetTranslator().GetState().GetText(21058L);
+		installationGroup.Text = base.GetTranslator().GetState().GetText(21059L);
+		seismicLoadItem.Text = base.GetTranslator().GetState().GetText(28265L);
+		seismicCategoryItem.Text = base.GetTranslator().GetState().GetText(28264L);
+		installationItem.Text = base.GetTranslator().GetState().GetText(21060L) + "0";
+		installationDepthItem.Text = base.GetTranslator().GetState().GetText(21061L);
+		torqueItem.Text = base.GetTranslator().GetState().GetText(21062L);
+		keyWidthItem.Text = base.GetTranslator().GetState().GetText(21063L);
+		heightItem.Text = base.GetTranslator().GetState().GetText(28656L);
+		crossSectionItem.Text = base.GetTranslator().GetState().GetText(28655L);
+		linkItem.Text = base.GetTranslator().GetState().GetText(21065L);
+		boreItem.Text = base.GetTranslator().GetState().GetText(21066L);
+		anchorEmbedmentItem.Text = base.GetTranslator().GetState().GetText(21067L);
 		expandableGroup.Text = base.GetTranslator().GetText(22205L);
 		linkColumn.Caption = base.GetTranslator().GetText(22155L);
 		webLinksButton.Text = base.GetTranslator().GetText(22154L);
@@ -411,7 +411,7 @@ public partial class AnchorDetailsForm : AnchorSelectionControl
 	protected override void ProjektDatenPropertyChanged(object sender, ChangeEventArgs e)
 	{
 		base.ProjektDatenPropertyChanged(sender, e);
-		GetAnchorCatalog().GetLocalFilteredDesignation(GetProjectData().AnchorId, out var _, out var designation2, out var _);
+		GetAnchorCatalog().LocateItem(GetProjectData().AnchorId, out var _, out var designation2, out var _);
 		if (designation2 == null)
 		{
 			return;
@@ -462,12 +462,12 @@ public partial class AnchorDetailsForm : AnchorSelectionControl
 			FilterGroup filterGroup;
 			FixingGroup designation;
 			FireProtectedElement element;
-			GetAnchorCatalog().GetLocalFilteredDesignation(GetProjectData().AnchorId, out filterGroup, out designation, out element);
+			GetAnchorCatalog().LocateItem(GetProjectData().AnchorId, out filterGroup, out designation, out element);
 			if (designation == null)
 			{
 				return;
 			}
-			foreach (MelvaRa.Filter.TechDoc item in designation.TechnicalDocuments().Select<MelvaRa.Filter.TechDoc, MelvaRa.Filter.TechDoc>(TranslateDocCopy))
+			foreach (MelvaRa.Filter.TechDoc item in designation.GetTechDocs().Select<MelvaRa.Filter.TechDoc, MelvaRa.Filter.TechDoc>(TranslateDocCopy))
 			{
 				ViewModel().CachePage(item.WebLink);
 			}

@@ -70,7 +70,7 @@ namespace Anchorage.Calculation
             double num = (this.GetRebar().GetEffectiveRate() - this.GetRebar().GetEffectiveValue()) / 2.0;
             // A bar that is the first or second bar of the new member is measured in the new
             // member; any other bar is measured in the existing one.
-            Charting.ChartSeries component = (this.GetMember().BauteilNeu.GetFirstRebar() == this.GetRebar() || this.GetMember().BauteilNeu.GetSecondRebar() == this.GetRebar())
+            Charting.ChartSeries component = (this.GetMember().BauteilNeu.GetPrimaryUnit() == this.GetRebar() || this.GetMember().BauteilNeu.GetSecondaryUnit() == this.GetRebar())
                 ? this.GetMember().BauteilNeu
                 : this.GetMember().BauteilBestand;
             bool flag = this.GetMember().BauteilBestand == component;
@@ -84,8 +84,8 @@ namespace Anchorage.Calculation
                 // For a bar in the new member, the offsets are shifted by half the width
                 // difference, plus or minus the width offset, so edge distances are taken to the
                 // existing member's sides.
-                num2 += (this.GetMember().BauteilBestand.GetWidth() - this.GetMember().BauteilNeu.GetWidth()) / 2.0 + this.GetMember().BauteilNeu.GetWidthOffset();
-                num3 += (this.GetMember().BauteilBestand.GetWidth() - this.GetMember().BauteilNeu.GetWidth()) / 2.0 - this.GetMember().BauteilNeu.GetWidthOffset();
+                num2 += (this.GetMember().BauteilBestand.GetLength() - this.GetMember().BauteilNeu.GetLength()) / 2.0 + this.GetMember().BauteilNeu.GetRailSpacing();
+                num3 += (this.GetMember().BauteilBestand.GetLength() - this.GetMember().BauteilNeu.GetLength()) / 2.0 - this.GetMember().BauteilNeu.GetRailSpacing();
             }
             // The governing distance is the smallest of the half spacing and the two side
             // distances.
@@ -101,13 +101,13 @@ namespace Anchorage.Calculation
                     case KFXuwPqTDFPE3nVpWBB.ConnectionType.SlabToSlab:
                     case KFXuwPqTDFPE3nVpWBB.ConnectionType.WallToFoundation:
                         {
-                            if (this.GetMember().BauteilNeu.GetFirstRebar() == this.GetRebar() 
-                                || this.GetMember().BauteilBestand.GetFirstRebar() == this.GetRebar())
+                            if (this.GetMember().BauteilNeu.GetPrimaryUnit() == this.GetRebar() 
+                                || this.GetMember().BauteilBestand.GetPrimaryUnit() == this.GetRebar())
                             {
                                 num4 = this.GetRebar().GetWeight();
                                 if (!flag)
                                 {
-                                    num4 += (this.GetMember().BauteilBestand.GetHeight() - this.GetMember().BauteilNeu.GetHeight()) / 2.0 - this.GetMember().BauteilNeu.GetHeightOffset();
+                                    num4 += (this.GetMember().BauteilBestand.GetHeight() - this.GetMember().BauteilNeu.GetHeight()) / 2.0 - this.GetMember().BauteilNeu.GetRailWidth();
                                 }
                             }
                             else
@@ -115,7 +115,7 @@ namespace Anchorage.Calculation
                                 num4 = this.GetRebar().GetTolerance();
                                 if (!flag)
                                 {
-                                    num4 += (this.GetMember().BauteilBestand.GetHeight() - this.GetMember().BauteilNeu.GetHeight()) / 2.0 + this.GetMember().BauteilNeu.GetHeightOffset();
+                                    num4 += (this.GetMember().BauteilBestand.GetHeight() - this.GetMember().BauteilNeu.GetHeight()) / 2.0 + this.GetMember().BauteilNeu.GetRailWidth();
                                 }
                             }
                             break;
@@ -123,12 +123,12 @@ namespace Anchorage.Calculation
 
                     case KFXuwPqTDFPE3nVpWBB.ConnectionType.BeamToColumn:
                         {
-                            if (this.GetMember().BauteilNeu.GetFirstRebar() == this.GetRebar() || this.GetMember().BauteilBestand.GetFirstRebar() == this.GetRebar())
+                            if (this.GetMember().BauteilNeu.GetPrimaryUnit() == this.GetRebar() || this.GetMember().BauteilBestand.GetPrimaryUnit() == this.GetRebar())
                             {
                                 num4 = this.GetRebar().GetWeight();
                                 if (!flag)
                                 {
-                                    num4 += (this.GetMember().BauteilBestand.GetThickness() - this.GetMember().BauteilNeu.GetThickness()) / 2.0 + this.GetMember().BauteilNeu.GetHeightOffset();
+                                    num4 += (this.GetMember().BauteilBestand.GetDepth() - this.GetMember().BauteilNeu.GetDepth()) / 2.0 + this.GetMember().BauteilNeu.GetRailWidth();
                                 }
                             }
                             else
@@ -136,7 +136,7 @@ namespace Anchorage.Calculation
                                 num4 = this.GetRebar().GetTolerance();
                                 if (!flag)
                                 {
-                                    num4 += (this.GetMember().BauteilBestand.GetThickness() - this.GetMember().BauteilNeu.GetThickness()) / 2.0 - this.GetMember().BauteilNeu.GetHeightOffset();
+                                    num4 += (this.GetMember().BauteilBestand.GetDepth() - this.GetMember().BauteilNeu.GetDepth()) / 2.0 - this.GetMember().BauteilNeu.GetRailWidth();
                                 }
                             }
                             break;
@@ -145,26 +145,26 @@ namespace Anchorage.Calculation
                     case KFXuwPqTDFPE3nVpWBB.ConnectionType.ColumnToFoundation:
                     case KFXuwPqTDFPE3nVpWBB.ConnectionType.ColumnToColumn:
                         {
-                            if (this.GetMember().BauteilNeu.GetFirstRebar() == this.GetRebar() || this.GetMember().BauteilBestand.GetFirstRebar() == this.GetRebar())
+                            if (this.GetMember().BauteilNeu.GetPrimaryUnit() == this.GetRebar() || this.GetMember().BauteilBestand.GetPrimaryUnit() == this.GetRebar())
                             {
                                 if (flag)
                                 {
                                     // In a column, a bar of the existing member is measured from
                                     // mid-thickness, minus half the diameter and the scale value.
-                                    num4 = this.GetMember().BauteilBestand.GetThickness() / 2.0 - this.GetRebar().GetEffectiveValue() / 2.0 - this.GetRebar().GetScale();
+                                    num4 = this.GetMember().BauteilBestand.GetDepth() / 2.0 - this.GetRebar().GetEffectiveValue() / 2.0 - this.GetRebar().GetScale();
                                 }
                                 else
                                 {
-                                    num4 = this.GetRebar().GetWeight() + this.GetMember().BauteilBestand.GetThickness() / 2.0 - this.GetMember().BauteilNeu.GetThickness() / 2.0;
+                                    num4 = this.GetRebar().GetWeight() + this.GetMember().BauteilBestand.GetDepth() / 2.0 - this.GetMember().BauteilNeu.GetDepth() / 2.0;
                                 }
                             }
                             else if (flag)
                             {
-                                num4 = this.GetMember().BauteilBestand.GetThickness() / 2.0 - this.GetRebar().GetEffectiveValue() / 2.0 - this.GetRebar().GetScale();
+                                num4 = this.GetMember().BauteilBestand.GetDepth() / 2.0 - this.GetRebar().GetEffectiveValue() / 2.0 - this.GetRebar().GetScale();
                             }
                             else
                             {
-                                num4 = this.GetRebar().GetTolerance() + this.GetMember().BauteilBestand.GetThickness() / 2.0 - this.GetMember().BauteilNeu.GetThickness() / 2.0;
+                                num4 = this.GetRebar().GetTolerance() + this.GetMember().BauteilBestand.GetDepth() / 2.0 - this.GetMember().BauteilNeu.GetDepth() / 2.0;
                             }
                             break;
                         }

@@ -93,7 +93,7 @@ namespace Anchorage.Reports {
       var bDoesNormVersionHaveAdditionalReinforcementForPmax = false;
       switch (ReportModel().DesignMethod) {
         case Design2.DesignMethod2.LimitStress: {
-            var DA0Secs = Layout().ONHLj3IJT().dPQp1kZb5(ModelTypes.ResultKind.ResultIndex.Dowels, true);
+            var DA0Secs = Layout().TextSource.dPQp1kZb5(ModelTypes.ResultKind.ResultIndex.Dowels, true);
 
             bDoesNormVersionHaveAdditionalReinforcementForPmax = DA0Secs.UtilizationShearTotal() > 1;
 
@@ -110,7 +110,7 @@ namespace Anchorage.Reports {
         // design calculation.
         case Design2.DesignMethod2.Item2:
         case Design2.DesignMethod2.Item23: {
-            var DG0Secs = Layout().ONHLj3IJT().LR2J15gEe(ModelTypes.ResultKind.ResultIndex.Dowels, true);
+            var DG0Secs = Layout().TextSource.LR2J15gEe(ModelTypes.ResultKind.ResultIndex.Dowels, true);
 
             bDoesNormVersionHaveAdditionalReinforcementForPmax = DG0Secs.UtilizationShearTotal() > 1;
 
@@ -124,7 +124,7 @@ namespace Anchorage.Reports {
           throw new ArgumentOutOfRangeException();
       }
 
-      Html.TextReport HSI = new Html.TextReport(FontProvider().VLum7sFjs());
+      Html.TextReport HSI = new Html.TextReport(FontProvider().GetKey());
 
       HSI.AddItem(Resources2.StringTable.DecodeString(1077884));
       HSI.AddRow("", Resources2.StringTable.DecodeString(1077890) + seismicSuffix);
@@ -236,7 +236,7 @@ namespace Anchorage.Reports {
       if (Units.UnitConversions.AlmostEquals(NormMax, 999999)) return false;
       label.Text = string.Format(NormMaxText, NormMax.ToString(Resources2.StringTable.DecodeString(1078564)) + Resources2.StringTable.DecodeString(1078572) + ReportModel().Unit.Length);
 
-      Html.TextReport HSI = new Html.TextReport(FontProvider().VLum7sFjs());
+      Html.TextReport HSI = new Html.TextReport(FontProvider().GetKey());
 
       // The number of reinforcements in this section. It is used as the loop bound, so every
       // per-reinforcement array indexed by [section][i] below must hold at least this many
@@ -312,13 +312,13 @@ namespace Anchorage.Reports {
           // input factor. For example, a 50 action against a 120 capacity with a factor of 1.5
           // gives 50 / (120 / 1.5) = 50 / 80 = 0.625. The capacity is checked for near-zero before
           // this runs, so the division has a nonzero denominator.
-          var value = calc.GetFactors().gkg[section][i] / (calc.GetFactors().p9phLTHa5Q[section][i] / calc.GetInput().AFxAiKJId);
+          var value = calc.GetFactors().gkg[section][i] / (calc.GetFactors().p9phLTHa5Q[section][i] / calc.GetInput().RealValue29);
 
           // In a seismic category the utilization is further divided by the product of the three
           // seismic factors. Continuing the example, factors of 1.0, 0.8 and 1.0 turn 0.625 into
           // 0.625 / 0.8 = 0.78125. Under Custom the factors play no part at all.
           if(ReportModel().SeismicCategorie != Seismic.SeismicCategory.Custom)
-            value /= calc.GetFactors().ZVAYt85wXm * calc.GetFactors().RXdtAGkBGn * calc.GetFactors().qnZtVY2B13[section][i];
+            value /= calc.GetFactors().RealValue36 * calc.GetFactors().RealValue47 * calc.GetFactors().qnZtVY2B13[section][i];
 
           // A value of exactly 1 still takes the second branch, so only values strictly above 1
           // choose the first text.
@@ -327,26 +327,26 @@ namespace Anchorage.Reports {
 
           if (ReportModel().SeismicCategorie != Seismic.SeismicCategory.Custom) {
             if (ReportModel().SeismicCategorie == Seismic.SeismicCategory.DCH) {
-              HSI.AddItem(Resources2.StringTable.DecodeString(1078884) + calc.GetFactors().ZVAYt85wXm.ToString(Resources2.StringTable.DecodeString(1078890)));
+              HSI.AddItem(Resources2.StringTable.DecodeString(1078884) + calc.GetFactors().RealValue36.ToString(Resources2.StringTable.DecodeString(1078890)));
               HSI.AddItem(Resources2.StringTable.DecodeString(1078898));
             }
-            HSI.AddItem(Resources2.StringTable.DecodeString(1078920) + calc.GetFactors().RXdtAGkBGn.ToString(Resources2.StringTable.DecodeString(1078926)));
+            HSI.AddItem(Resources2.StringTable.DecodeString(1078920) + calc.GetFactors().RealValue47.ToString(Resources2.StringTable.DecodeString(1078926)));
             HSI.AddItem(Resources2.StringTable.DecodeString(1078934));
             HSI.AddItem(calc.GetFactors().qnZtVY2B13[section][i].ToString(Resources2.StringTable.DecodeString(1078958)));
             HSI.AddItem(Resources2.StringTable.DecodeString(1078966));
           }
 
           HSI.AddItem(Resources2.StringTable.DecodeString(1078990) + Units.UnitConversions.NormalizeToPoundForce(calc.GetFactors().p9phLTHa5Q[section][i], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
-          HSI.AddItem(Resources2.StringTable.DecodeString(1078996) + calc.GetInput().AFxAiKJId.ToString(Resources2.StringTable.DecodeString(1079006)));
+          HSI.AddItem(Resources2.StringTable.DecodeString(1078996) + calc.GetInput().RealValue29.ToString(Resources2.StringTable.DecodeString(1079006)));
 
           // The capacity printed here has to agree with the denominator used for the utilization
           // above. Under Custom it is capacity divided by the input factor. Otherwise it is that
           // quotient multiplied by the same three seismic factors, so the figure on the page and
           // the ratio stay consistent.
           if (ReportModel().SeismicCategorie == Seismic.SeismicCategory.Custom)
-            HSI.AddItem(Resources2.StringTable.DecodeString(1079014) + Units.UnitConversions.NormalizeToPoundForce(calc.GetFactors().p9phLTHa5Q[section][i] / calc.GetInput().AFxAiKJId, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
+            HSI.AddItem(Resources2.StringTable.DecodeString(1079014) + Units.UnitConversions.NormalizeToPoundForce(calc.GetFactors().p9phLTHa5Q[section][i] / calc.GetInput().RealValue29, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
           else
-            HSI.AddItem(Resources2.StringTable.DecodeString(1079024) + Units.UnitConversions.NormalizeToPoundForce(calc.GetFactors().RXdtAGkBGn * calc.GetFactors().qnZtVY2B13[section][i] * calc.GetFactors().ZVAYt85wXm * calc.GetFactors().p9phLTHa5Q[section][i] / calc.GetInput().AFxAiKJId, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
+            HSI.AddItem(Resources2.StringTable.DecodeString(1079024) + Units.UnitConversions.NormalizeToPoundForce(calc.GetFactors().RealValue47 * calc.GetFactors().qnZtVY2B13[section][i] * calc.GetFactors().RealValue36 * calc.GetFactors().p9phLTHa5Q[section][i] / calc.GetInput().RealValue29, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
 
           HSI.ORKD49yHF();
 
@@ -400,7 +400,7 @@ namespace Anchorage.Reports {
       if (Units.UnitConversions.AlmostEquals(NormMax, 999999)) return false;
       label.Text = string.Format(NormMaxText, NormMax.ToString(Resources2.StringTable.DecodeString(1079076)) + Resources2.StringTable.DecodeString(1079084) + ReportModel().Unit.Length);
 
-      Html.TextReport HSI = new Html.TextReport(FontProvider().VLum7sFjs());
+      Html.TextReport HSI = new Html.TextReport(FontProvider().GetKey());
 
       var NumberOfDesignReinforcements = calc.GetGeometry().xr7raZ8Hk[section];
 

@@ -2,18 +2,18 @@ namespace DeliveryModes
 {
     public enum AnchorType
     {
-        Hooked = 0,
-        Straight = 1,
-        Automatic = 2,
-        Fixed = 3,
-        Post = 4,
-        Hook = 5,
-        Line = 6,
-        Manual = 7,
-        Clipped = 8,
-        Standard = 9,
-        Free = 10,
-        Bonded = 11,
-        Grid = 12,
+        Hooked = 1,
+        Straight = 2,
+        Automatic = 3,
+        Fixed = 4,
+        Post = 5,
+        Hook = 6,
+        Line = 7,
+        Manual = 8,
+        Clipped = 9,
+        Standard = 10,
+        Free = 11,
+        Bonded = 12,
+        Grid = 13,
     }
 }

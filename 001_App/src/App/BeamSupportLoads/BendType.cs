@@ -2,15 +2,15 @@ namespace StockStates
 {
     public enum BendType
     {
-        Standard = 0,
-        Straight = 1,
-        Alternative = 2,
-        Angled = 3,
-        BreiteBeigesetzt_HoheUnveraendert = 4,
-        Default = 5,
-        Wall = 6,
-        Slab = 7,
-        Unlimited = 8,
-        Limited = 9,
+        Standard = 1,
+        Straight = 2,
+        Alternative = 3,
+        Angled = 4,
+        BreiteBeigesetzt_HoheUnveraendert = 5,
+        Default = 6,
+        Wall = 7,
+        Slab = 8,
+        Unlimited = 9,
+        Limited = 10,
     }
 }

@@ -2,10 +2,10 @@ namespace MountingModels
 {
     public enum BondCondition
     {
-        Good = 0,
-        Straight = 1,
-        Hooked = 2,
-        Cracked = 3,
-        Uncracked = 4,
+        Good = 1,
+        Straight = 2,
+        Hooked = 3,
+        Cracked = 4,
+        Uncracked = 5,
     }
 }

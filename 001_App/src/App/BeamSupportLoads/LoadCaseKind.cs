@@ -2,7 +2,6 @@ namespace PackageModels
 {
     public enum LoadCaseKind
     {
-        Static = 0,
         ONE = 1,
         TWO = 2,
         THREE = 3,
@@ -14,5 +13,6 @@ namespace PackageModels
         NINE = 9,
         TEN = 10,
         ELEVEN = 11,
+        Static = 12,
     }
 }

@@ -45,11 +45,11 @@ namespace App.BeamSupportLoads
             // BeginUpdate and EndUpdate wrap the bulk visibility changes so the group lays out
             // once, not once per item.
             InsetGroup.BeginUpdate();
-            LayoutVisibility startVisibility = GetViewModel().BauteilNeu.GetStart().GetArmed() ? LayoutVisibility.Always : LayoutVisibility.Never;
-            LayoutVisibility limitVisibility = GetViewModel().BauteilNeu.GetLimit().GetArmed() ? LayoutVisibility.Always : LayoutVisibility.Never;
+            LayoutVisibility startVisibility = GetViewModel().BauteilNeu.GetPrimaryUnit().GetArmed() ? LayoutVisibility.Always : LayoutVisibility.Never;
+            LayoutVisibility limitVisibility = GetViewModel().BauteilNeu.GetSecondaryUnit().GetArmed() ? LayoutVisibility.Always : LayoutVisibility.Never;
             // This uses a non-short-circuit OR, so both start and limit are always queried. The
             // shared rows show when either side is armed.
-            LayoutVisibility eitherVisibility = GetViewModel().BauteilNeu.GetStart().GetArmed() | GetViewModel().BauteilNeu.GetLimit().GetArmed() ? LayoutVisibility.Always : LayoutVisibility.Never;
+            LayoutVisibility eitherVisibility = GetViewModel().BauteilNeu.GetPrimaryUnit().GetArmed() | GetViewModel().BauteilNeu.GetSecondaryUnit().GetArmed() ? LayoutVisibility.Always : LayoutVisibility.Never;
 
             BaseLayoutItem[] startItems =
             {
@@ -96,8 +96,8 @@ namespace App.BeamSupportLoads
         private void FillConcreteConditionCombo(Control.ControlUnit unit, ImageComboBoxEdit combo)
         {
             combo.Properties.Items.Clear();
-            combo.Properties.Items.Add(model.GetLocalizer().GetText(26260L), MountingModels.BondCondition.Cracked, -1);
-            combo.Properties.Items.Add(model.GetLocalizer().GetText(26259L), MountingModels.BondCondition.Uncracked, -1);
+            combo.Properties.Items.Add(model.GetState().GetText(26260L), MountingModels.BondCondition.Cracked, -1);
+            combo.Properties.Items.Add(model.GetState().GetText(26259L), MountingModels.BondCondition.Uncracked, -1);
             // The edit value is taken from the unit. It shows only when it equals Cracked or
             // Uncracked.
             combo.EditValue = unit.GetProfile();
@@ -231,13 +231,13 @@ namespace App.BeamSupportLoads
             switch (GetViewModel().DrillingRebar)
             {
                 case DrillingRebarKind.HammerDrilling:
-                    OriginLabel.Text = model.GetLocalizer().GetText(26060L);
+                    OriginLabel.Text = model.GetState().GetText(26060L);
                     break;
                 case DrillingRebarKind.CompressedAirDrilling:
-                    OriginLabel.Text = model.GetLocalizer().GetText(26058L);
+                    OriginLabel.Text = model.GetState().GetText(26058L);
                     break;
                 case DrillingRebarKind.DiamondDrilling:
-                    OriginLabel.Text = model.GetLocalizer().GetText(26059L);
+                    OriginLabel.Text = model.GetState().GetText(26059L);
                     break;
                 case DrillingRebarKind.DiamondDrillingRoughened:
                     OriginLabel.Text = model.GetText(28826L);
@@ -252,11 +252,11 @@ namespace App.BeamSupportLoads
             // text from overwriting the guided one.
             if (GetViewModel().DrillingGuide)
             {
-                OffsetLabel.Text = model.GetLocalizer().GetText(26254L);
+                OffsetLabel.Text = model.GetState().GetText(26254L);
                 return;
             }
 
-            OffsetLabel.Text = model.GetLocalizer().GetText(26253L);
+            OffsetLabel.Text = model.GetState().GetText(26253L);
         }
 
         private void RecordSnapshot(string name, string value, bool force)

@@ -186,75 +186,75 @@ namespace App.BeamSupportLoads
             RegisterHelpTopics();
             // The title and subtitle are only stored through their setters. Nothing in this method
             // repaints them.
-            SetTitle(model.GetState().FjmhmK3Tw(26090));
-            SetSubtitle(model.GetState().FjmhmK3Tw(26089));
-            GroupSupportSettings.Text = model.GetState().FjmhmK3Tw(26069);
-            InsetGroup.Text = model.GetState().FjmhmK3Tw(26068);
-            FadeHintLabel.Text = model.GetState().FjmhmK3Tw(26075);
-            FadeHintItem.Text = model.GetState().FjmhmK3Tw(26074);
-            FadeResetItem.Text = model.GetState().FjmhmK3Tw(26073);
-            FadeToggleItem.Text = model.GetState().FjmhmK3Tw(26072);
-            FadeResetLabel.Text = model.GetState().FjmhmK3Tw(26071);
+            SetTitle(model.GetState().GetText(26090));
+            SetSubtitle(model.GetState().GetText(26089));
+            GroupSupportSettings.Text = model.GetState().GetText(26069);
+            InsetGroup.Text = model.GetState().GetText(26068);
+            FadeHintLabel.Text = model.GetState().GetText(26075);
+            FadeHintItem.Text = model.GetState().GetText(26074);
+            FadeResetItem.Text = model.GetState().GetText(26073);
+            FadeToggleItem.Text = model.GetState().GetText(26072);
+            FadeResetLabel.Text = model.GetState().GetText(26071);
             // Several items share a text id with another item, so changing the text for that id
             // changes both captions.
-            FadeResetButtonItem.Text = model.GetState().FjmhmK3Tw(26074);
-            FadeApplyItem.Text = model.GetState().FjmhmK3Tw(26073);
-            FadeStatusLabel.Text = model.GetState().FjmhmK3Tw(26075);
-            FadeStartItem.Text = model.GetState().FjmhmK3Tw(26074);
-            FadeCancelItem.Text = model.GetState().FjmhmK3Tw(26073);
-            vntoZ3b5kF.Text = model.GetState().FjmhmK3Tw(26072);
-            durationLabel.Text = model.GetState().FjmhmK3Tw(26070);
-            LabelSupportStart.Text = model.GetState().FjmhmK3Tw(26076);
-            directionLabel.Text = model.GetState().FjmhmK3Tw(26076);
-            BjatIvsNm3.Text = model.GetState().FjmhmK3Tw(26077);
-            speedLabel.Text = model.GetState().FjmhmK3Tw(26077);
-            fontLabel.Text = model.GetState().FjmhmK3Tw(26078);
-            brightnessLabel.Text = model.GetState().FjmhmK3Tw(26078);
-            sizeLabel.Text = model.GetState().FjmhmK3Tw(26079);
-            filterLabel.Text = model.GetState().FjmhmK3Tw(26079);
+            FadeResetButtonItem.Text = model.GetState().GetText(26074);
+            FadeApplyItem.Text = model.GetState().GetText(26073);
+            FadeStatusLabel.Text = model.GetState().GetText(26075);
+            FadeStartItem.Text = model.GetState().GetText(26074);
+            FadeCancelItem.Text = model.GetState().GetText(26073);
+            vntoZ3b5kF.Text = model.GetState().GetText(26072);
+            durationLabel.Text = model.GetState().GetText(26070);
+            LabelSupportStart.Text = model.GetState().GetText(26076);
+            directionLabel.Text = model.GetState().GetText(26076);
+            BjatIvsNm3.Text = model.GetState().GetText(26077);
+            speedLabel.Text = model.GetState().GetText(26077);
+            fontLabel.Text = model.GetState().GetText(26078);
+            brightnessLabel.Text = model.GetState().GetText(26078);
+            sizeLabel.Text = model.GetState().GetText(26079);
+            filterLabel.Text = model.GetState().GetText(26079);
             // The localized text is joined with a fixed suffix from StringTable, so only the first
             // part changes with the language.
-            weightLabel.Text = model.GetState().FjmhmK3Tw(26080) + StringTable.DecodeString(902800);
-            curveLabel.Text = model.GetState().FjmhmK3Tw(26081);
-            presetValueLabel.Text = model.GetState().FjmhmK3Tw(26081);
-            rateLabel.Text = model.GetState().FjmhmK3Tw(26082);
-            presetNameLabel.Text = model.GetState().FjmhmK3Tw(26082);
-            hintLabel.Text = model.GetState().FjmhmK3Tw(26083);
-            noteLabel.Text = model.GetState().FjmhmK3Tw(26083);
-            previewLabel.Text = model.GetState().FjmhmK3Tw(26087);
-            unitLabel.Text = model.GetState().FjmhmK3Tw(26086);
-            linkLabel.Text = model.GetState().FjmhmK3Tw(26086);
-            valueLabel.Text = model.GetState().FjmhmK3Tw(26085);
-            keyLabel.Text = model.GetState().FjmhmK3Tw(26085);
-            nameLabel.Text = model.GetState().FjmhmK3Tw(26084);
-            pinLabel.Text = model.GetState().FjmhmK3Tw(26084);
-            tintLabel.Text = model.GetState().FjmhmK3Tw(26244);
-            insetLabel.Text = model.GetState().FjmhmK3Tw(26202);
-            fadeLabel.Text = model.GetState().FjmhmK3Tw(26371);
-            OYofYseeA4.Text = model.GetState().FjmhmK3Tw(26252);
-            rootTitleLabel.Text = model.GetState().FjmhmK3Tw(26251);
-            ScaleYItem.Text = model.GetState().FjmhmK3Tw(26250);
-            ScaleFactorItem.Text = model.GetState().FjmhmK3Tw(26249);
-            RotationItem.Text = model.GetState().FjmhmK3Tw(26248);
-            ScaleLabel.Text = model.GetState().FjmhmK3Tw(26247);
-            CheckFixedLoad.Text = model.GetState().FjmhmK3Tw(26091);
-            retryEnabledCheck.Text = model.GetState().FjmhmK3Tw(26091);
-            flipHorizontalCheck.Text = model.GetState().FjmhmK3Tw(26092);
-            presetEnabledCheck.Text = model.GetState().FjmhmK3Tw(26092);
-            snapCheck.Text = model.GetState().FjmhmK3Tw(26093);
-            presetLockCheck.Text = model.GetState().FjmhmK3Tw(26093);
-            flipVerticalCheck.Text = model.GetState().FjmhmK3Tw(26094);
-            presetVisibleCheck.Text = model.GetState().FjmhmK3Tw(26094);
-            reverseItem.Text = model.GetState().FjmhmK3Tw(26096);
-            presetVisibleItem.Text = model.GetState().FjmhmK3Tw(26096);
-            offsetItem.Text = model.GetState().FjmhmK3Tw(26095);
-            presetButtonItem.Text = model.GetState().FjmhmK3Tw(26095);
-            historyKeepCheck.Text = model.GetState().FjmhmK3Tw(26091);
-            historyFlagCheck.Text = model.GetState().FjmhmK3Tw(26091);
-            historyEnabledCheck.Text = model.GetState().FjmhmK3Tw(26261);
-            historyPinCheck.Text = model.GetState().FjmhmK3Tw(26261);
-            OriginLockCheck.Text = model.GetState().FjmhmK3Tw(26091);
-            ClipEnabledCheck.Text = model.GetState().FjmhmK3Tw(26091);
+            weightLabel.Text = model.GetState().GetText(26080) + StringTable.DecodeString(902800);
+            curveLabel.Text = model.GetState().GetText(26081);
+            presetValueLabel.Text = model.GetState().GetText(26081);
+            rateLabel.Text = model.GetState().GetText(26082);
+            presetNameLabel.Text = model.GetState().GetText(26082);
+            hintLabel.Text = model.GetState().GetText(26083);
+            noteLabel.Text = model.GetState().GetText(26083);
+            previewLabel.Text = model.GetState().GetText(26087);
+            unitLabel.Text = model.GetState().GetText(26086);
+            linkLabel.Text = model.GetState().GetText(26086);
+            valueLabel.Text = model.GetState().GetText(26085);
+            keyLabel.Text = model.GetState().GetText(26085);
+            nameLabel.Text = model.GetState().GetText(26084);
+            pinLabel.Text = model.GetState().GetText(26084);
+            tintLabel.Text = model.GetState().GetText(26244);
+            insetLabel.Text = model.GetState().GetText(26202);
+            fadeLabel.Text = model.GetState().GetText(26371);
+            OYofYseeA4.Text = model.GetState().GetText(26252);
+            rootTitleLabel.Text = model.GetState().GetText(26251);
+            ScaleYItem.Text = model.GetState().GetText(26250);
+            ScaleFactorItem.Text = model.GetState().GetText(26249);
+            RotationItem.Text = model.GetState().GetText(26248);
+            ScaleLabel.Text = model.GetState().GetText(26247);
+            CheckFixedLoad.Text = model.GetState().GetText(26091);
+            retryEnabledCheck.Text = model.GetState().GetText(26091);
+            flipHorizontalCheck.Text = model.GetState().GetText(26092);
+            presetEnabledCheck.Text = model.GetState().GetText(26092);
+            snapCheck.Text = model.GetState().GetText(26093);
+            presetLockCheck.Text = model.GetState().GetText(26093);
+            flipVerticalCheck.Text = model.GetState().GetText(26094);
+            presetVisibleCheck.Text = model.GetState().GetText(26094);
+            reverseItem.Text = model.GetState().GetText(26096);
+            presetVisibleItem.Text = model.GetState().GetText(26096);
+            offsetItem.Text = model.GetState().GetText(26095);
+            presetButtonItem.Text = model.GetState().GetText(26095);
+            historyKeepCheck.Text = model.GetState().GetText(26091);
+            historyFlagCheck.Text = model.GetState().GetText(26091);
+            historyEnabledCheck.Text = model.GetState().GetText(26261);
+            historyPinCheck.Text = model.GetState().GetText(26261);
+            OriginLockCheck.Text = model.GetState().GetText(26091);
+            ClipEnabledCheck.Text = model.GetState().GetText(26091);
             layoutControl.EndUpdate();
         }
 
@@ -267,37 +267,37 @@ namespace App.BeamSupportLoads
         {
             // These four controls share one help text id and leave the other text slots empty.
             HelpProvider.PWsRrvfty(invertCheck, string.Empty,
-                model.GetState().FjmhmK3Tw(26203), string.Empty, string.Empty, string.Empty, null, true, 375);
+                model.GetState().GetText(26203), string.Empty, string.Empty, string.Empty, null, true, 375);
             HelpProvider.PWsRrvfty(lockCheck, string.Empty,
-                model.GetState().FjmhmK3Tw(26203), string.Empty, string.Empty, string.Empty, null, true, 375);
+                model.GetState().GetText(26203), string.Empty, string.Empty, string.Empty, null, true, 375);
             HelpProvider.PWsRrvfty(XSDohtisVA, string.Empty,
-                model.GetState().FjmhmK3Tw(26203), string.Empty, string.Empty, string.Empty, null, true, 375);
+                model.GetState().GetText(26203), string.Empty, string.Empty, string.Empty, null, true, 375);
             HelpProvider.PWsRrvfty(NumericInput24, string.Empty,
-                model.GetState().FjmhmK3Tw(26203), string.Empty, string.Empty, string.Empty, null, true, 375);
+                model.GetState().GetText(26203), string.Empty, string.Empty, string.Empty, null, true, 375);
 
             // The tooltip text is built by joining localized pieces with fixed StringTable pieces
             // in a fixed order. Reordering the parts changes the text that is shown.
             HelpProvider.PWsRrvfty(OriginCombo,
-                model.GetState().FjmhmK3Tw(26080) + StringTable.DecodeString(902810),
-                StringTable.DecodeString(902850) + model.GetState().FjmhmK3Tw(26328) + StringTable.DecodeString(902860) +
-                model.GetState().FjmhmK3Tw(26326) + StringTable.DecodeString(902876) + model.GetState().FjmhmK3Tw(26325) + StringTable.DecodeString(902902) +
-                model.GetState().FjmhmK3Tw(26327) + StringTable.DecodeString(902940) + model.GetState().FjmhmK3Tw(26326) + StringTable.DecodeString(902956) + model.GetState().FjmhmK3Tw(26324) +
-                StringTable.DecodeString(903018) + model.GetState().FjmhmK3Tw(26325) + StringTable.DecodeString(903046),
-                StringTable.DecodeString(903070) + model.GetState().FjmhmK3Tw(20862) + StringTable.DecodeString(903140), string.Empty, StringTable.DecodeString(903158),
+                model.GetState().GetText(26080) + StringTable.DecodeString(902810),
+                StringTable.DecodeString(902850) + model.GetState().GetText(26328) + StringTable.DecodeString(902860) +
+                model.GetState().GetText(26326) + StringTable.DecodeString(902876) + model.GetState().GetText(26325) + StringTable.DecodeString(902902) +
+                model.GetState().GetText(26327) + StringTable.DecodeString(902940) + model.GetState().GetText(26326) + StringTable.DecodeString(902956) + model.GetState().GetText(26324) +
+                StringTable.DecodeString(903018) + model.GetState().GetText(26325) + StringTable.DecodeString(903046),
+                StringTable.DecodeString(903070) + model.GetState().GetText(20862) + StringTable.DecodeString(903140), string.Empty, StringTable.DecodeString(903158),
                 MelvaRa.Rebar.Properties.Resources.helpHi16, true, 300);
 
             // Built the same way as the OriginCombo tooltip but with its own StringTable pieces,
             // so changing one does not change the other.
             HelpProvider.PWsRrvfty(originModeCombo,
-                model.GetState().FjmhmK3Tw(26080) + StringTable.DecodeString(903204),
-                StringTable.DecodeString(903244) + model.GetState().FjmhmK3Tw(26328) + StringTable.DecodeString(903254) +
-                model.GetState().FjmhmK3Tw(26326) + StringTable.DecodeString(903270) + model.GetState().FjmhmK3Tw(26325) + StringTable.DecodeString(903296) +
-                model.GetState().FjmhmK3Tw(26327) + StringTable.DecodeString(903334) + model.GetState().FjmhmK3Tw(26326) + StringTable.DecodeString(903350) + model.GetState().FjmhmK3Tw(26324) +
-                StringTable.DecodeString(903412) + model.GetState().FjmhmK3Tw(26325) + StringTable.DecodeString(903440),
-                StringTable.DecodeString(903464) + model.GetState().FjmhmK3Tw(20862) + StringTable.DecodeString(903534), string.Empty, StringTable.DecodeString(903552),
+                model.GetState().GetText(26080) + StringTable.DecodeString(903204),
+                StringTable.DecodeString(903244) + model.GetState().GetText(26328) + StringTable.DecodeString(903254) +
+                model.GetState().GetText(26326) + StringTable.DecodeString(903270) + model.GetState().GetText(26325) + StringTable.DecodeString(903296) +
+                model.GetState().GetText(26327) + StringTable.DecodeString(903334) + model.GetState().GetText(26326) + StringTable.DecodeString(903350) + model.GetState().GetText(26324) +
+                StringTable.DecodeString(903412) + model.GetState().GetText(26325) + StringTable.DecodeString(903440),
+                StringTable.DecodeString(903464) + model.GetState().GetText(20862) + StringTable.DecodeString(903534), string.Empty, StringTable.DecodeString(903552),
                 MelvaRa.Rebar.Properties.Resources.helpHi16, true, 300);
-            HelpProvider.PWsRrvfty(rteoiWdW1R, model.GetState().FjmhmK3Tw(26163), model.GetState().FjmhmK3Tw(26372),
-                StringTable.DecodeString(903598) + model.GetState().FjmhmK3Tw(20862) + StringTable.DecodeString(903668), string.Empty, StringTable.DecodeString(903686),
+            HelpProvider.PWsRrvfty(rteoiWdW1R, model.GetState().GetText(26163), model.GetState().GetText(26372),
+                StringTable.DecodeString(903598) + model.GetState().GetText(20862) + StringTable.DecodeString(903668), string.Empty, StringTable.DecodeString(903686),
                 MelvaRa.Rebar.Properties.Resources.helpHi16, true, 300);
         }
 

@@ -47,39 +47,39 @@ namespace App.BeamSupportLoads
             // taken from the existing member, then formatted for the active unit system at
             // DefaultWidth.
             EditorBinder.ConfigureSpinEditLength(ColorRedSpin,
-                GetViewModel().BauteilBestand.qaihJ2e0e(),
-                GetViewModel().BauteilBestand.fQagWaDhc(),
-                GetViewModel().BauteilBestand.wcRC3sd1Y(), GetViewModel().Unit, DefaultWidth);
+                GetViewModel().BauteilBestand.GetLength(),
+                GetViewModel().BauteilBestand.GetParameter1(),
+                GetViewModel().BauteilBestand.GetParameter2(), GetViewModel().Unit, DefaultWidth);
 
             EditorBinder.ConfigureSpinEditLength(ColorBlueSpin,
-                GetViewModel().BauteilBestand.dE3qmTsgG(),
-                GetViewModel().BauteilBestand.EfDm4dfho(),
-                GetViewModel().BauteilBestand.cjs(),
+                GetViewModel().BauteilBestand.GetDepth(),
+                GetViewModel().BauteilBestand.GetParameter3(),
+                GetViewModel().BauteilBestand.GetParameter4(),
                 GetViewModel().Unit, DefaultWidth);
 
             EditorBinder.ConfigureSpinEditLength(ColorGreenSpin,
-                GetViewModel().BauteilBestand.Addd3EUen(),
-                GetViewModel().BauteilBestand.cjr(),
-                GetViewModel().BauteilBestand.Bq68ORV9S(),
+                GetViewModel().BauteilBestand.GetHeight(),
+                GetViewModel().BauteilBestand.GetParameter5(),
+                GetViewModel().BauteilBestand.GetParameter6(),
                 GetViewModel().Unit, DefaultWidth);
 
             EditorBinder.ConfigureSpinEditLength(ColorAlphaSpin,
-                GetViewModel().BauteilAuflager.qaihJ2e0e(),
-                GetViewModel().BauteilAuflager.fQagWaDhc(),
-                GetViewModel().BauteilAuflager.wcRC3sd1Y(), GetViewModel().Unit,
+                GetViewModel().BauteilAuflager.GetLength(),
+                GetViewModel().BauteilAuflager.GetParameter1(),
+                GetViewModel().BauteilAuflager.GetParameter2(), GetViewModel().Unit,
                 DefaultWidth);
 
             EditorBinder.ConfigureSpinEditLength(HueSpin,
-                GetViewModel().BauteilAuflager.dE3qmTsgG(),
-                GetViewModel().BauteilAuflager.EfDm4dfho(),
-                GetViewModel().BauteilAuflager.cjs(),
+                GetViewModel().BauteilAuflager.GetDepth(),
+                GetViewModel().BauteilAuflager.GetParameter3(),
+                GetViewModel().BauteilAuflager.GetParameter4(),
                 GetViewModel().Unit, DefaultWidth);
 
             // The lower limit is fixed at zero here, while the upper limit comes from the support
             // member's own value, so this field is never allowed to exceed that dimension.
             EditorBinder.ConfigureSpinEditLength(rteoiWdW1R,
                 GetViewModel().LaengeZugkraftdeckung_le, 0,
-                GetViewModel().BauteilAuflager.wcRC3sd1Y(),
+                GetViewModel().BauteilAuflager.GetParameter2(),
                 GetViewModel().Unit, DefaultWidth);
 
 
@@ -122,16 +122,16 @@ namespace App.BeamSupportLoads
                     // The top inset is shown when either side of the existing member is active,
                     // while the left and right insets follow their own side only; with both sides
                     // inactive all three stay hidden.
-                    if (GetViewModel().BauteilBestand.cjp().hXOhSxsqxM() ||
-                        GetViewModel().BauteilBestand.VFLJFCqR6().hXOhSxsqxM())
+                    if (GetViewModel().BauteilBestand.GetPrimaryUnit().GetArmed() ||
+                        GetViewModel().BauteilBestand.GetSecondaryUnit().GetArmed())
                     {
                         InsetTopItem.Visibility = LayoutVisibility.Always;
                     }
-                    if (GetViewModel().BauteilBestand.cjp().hXOhSxsqxM())
+                    if (GetViewModel().BauteilBestand.GetPrimaryUnit().GetArmed())
                     {
                         InsetLeftItem.Visibility = LayoutVisibility.Always;
                     }
-                    if (GetViewModel().BauteilBestand.VFLJFCqR6().hXOhSxsqxM())
+                    if (GetViewModel().BauteilBestand.GetSecondaryUnit().GetArmed())
                     {
                         InsetRightItem.Visibility = LayoutVisibility.Always;
                     }
@@ -190,36 +190,36 @@ namespace App.BeamSupportLoads
             }
 
             // Bestand
-            CheckSupportA.Text = GetViewModel().BauteilBestand.cjp().I1BhnxRqbB();
-            CheckSupportB.Text = GetViewModel().BauteilBestand.VFLJFCqR6().I1BhnxRqbB();
+            CheckSupportA.Text = GetViewModel().BauteilBestand.GetPrimaryUnit().GetLabel();
+            CheckSupportB.Text = GetViewModel().BauteilBestand.GetSecondaryUnit().GetLabel();
             // Neu
-            BorderEnabledCheck.Text = GetViewModel().BauteilNeu.cjp().I1BhnxRqbB();
-            BorderVisibleCheck.Text = GetViewModel().BauteilNeu.VFLJFCqR6().I1BhnxRqbB();
+            BorderEnabledCheck.Text = GetViewModel().BauteilNeu.GetPrimaryUnit().GetLabel();
+            BorderVisibleCheck.Text = GetViewModel().BauteilNeu.GetSecondaryUnit().GetLabel();
 
             // Auswahletasche Bestand
-            CheckSupportA.Checked = GetViewModel().BauteilBestand.cjp().hXOhSxsqxM();
+            CheckSupportA.Checked = GetViewModel().BauteilBestand.GetPrimaryUnit().GetArmed();
             // Selects the combo entries from the existing member's first side; the numeric
             // arguments are passed as they stand to the helper.
-            XdfhRy6igm(GetViewModel().BauteilBestand.cjp().rEg9AOZHL(),
+            XdfhRy6igm(GetViewModel().BauteilBestand.GetPrimaryUnit().GetBaseValue(),
                 rotationCombo, 7, false);
-            HZ0hBshuOU(GetViewModel().BauteilBestand.cjp().ScN3M8ogn(), interpolationCombo, 7);
-            HZ0hBshuOU(GetViewModel().BauteilBestand.cjp().vjNIJ7kUr(), flipCombo, 3);
-            ImageChoice1.EditValue = GetViewModel().BauteilBestand.cjp().q7Whbgonhu();
+            HZ0hBshuOU(GetViewModel().BauteilBestand.GetPrimaryUnit().GetAlternateValue(), interpolationCombo, 7);
+            HZ0hBshuOU(GetViewModel().BauteilBestand.GetPrimaryUnit().GetMaxValue(), flipCombo, 3);
+            ImageChoice1.EditValue = GetViewModel().BauteilBestand.GetPrimaryUnit().GetSource();
 
             EditorBinder.ConfigureSpinEditLength(NumericInput31,
-                GetViewModel().BauteilBestand.cjp().ahxGJMb0P(), 10, 300,
+                GetViewModel().BauteilBestand.GetPrimaryUnit().GetAlternateRate(), 10, 300,
                 GetViewModel().Unit, DefaultWidth);
             EditorBinder.ConfigureSpinEditLength(NumericInput32,
-                GetViewModel().BauteilBestand.cjp().dHyBV4nyU(), 10, 300,
+                GetViewModel().BauteilBestand.GetPrimaryUnit().GetDelay(), 10, 300,
                 GetViewModel().Unit, DefaultWidth);
 
             // The straight and hooked checks are derived from one anchor value, so at most one of
             // them is checked, and neither when the anchor has another value.
             CornerVisibleCheck.Checked =
-                GetViewModel().BauteilBestand.cjp().B7mh0DZYeh() ==
+                GetViewModel().BauteilBestand.GetPrimaryUnit().GetKind() ==
                 AnchorType.Straight;
             CornerEnabledCheck.Checked =
-                GetViewModel().BauteilBestand.cjp().B7mh0DZYeh() ==
+                GetViewModel().BauteilBestand.GetPrimaryUnit().GetKind() ==
                 AnchorType.Hooked;
 
             // Every option check is reset to regular weight first, so that the layout switch
@@ -229,11 +229,11 @@ namespace App.BeamSupportLoads
             flipVerticalCheck.Properties.Appearance.FontStyleDelta = FontStyle.Regular;
 
             EditorBinder.ConfigureSpinEditLength(FilterRadiusSpin,
-                GetViewModel().BauteilBestand.cjp().TlDhZLsvga(), 10, 500,
+                GetViewModel().BauteilBestand.GetPrimaryUnit().GetScale(), 10, 500,
                 GetViewModel().Unit, DefaultWidth);
 
             EditorBinder.ConfigureSpinEditLength(s21f4xpteP,
-                GetViewModel().BauteilBestand.VFLJFCqR6().TlDhZLsvga(), 10, 500,
+                GetViewModel().BauteilBestand.GetSecondaryUnit().GetScale(), 10, 500,
                 GetViewModel().Unit, DefaultWidth);
 
 
@@ -254,7 +254,7 @@ namespace App.BeamSupportLoads
 
             // Einlagig and DirektSpannt share one option, as do Doppelt and SchiefAufgebogen; only
             // Kreuz enables the capacity item and configures its pressure editors.
-            switch (GetViewModel().BauteilBestand.cjp().cjb())
+            switch (GetViewModel().BauteilBestand.GetPrimaryUnit().GetStage())
             {
                 case BrushStyle.Einlagig:
                 case BrushStyle.DirektSpannt:
@@ -271,10 +271,10 @@ namespace App.BeamSupportLoads
                     // 999, and the second-side switch below configures the same two editors again,
                     // so with both sides on Kreuz the second side's values win.
                     EditorBinder.ConfigureSpinEditPressure(cacheCapacityEdit,
-                        GetViewModel().BauteilBestand.cjp().VFLJFCqR6(), 0,
+                        GetViewModel().BauteilBestand.GetPrimaryUnit().GetLimit(), 0,
                         999, GetViewModel().Unit, DefaultWidth);
                     EditorBinder.ConfigureSpinEditPressure(retryLimitSpin,
-                        GetViewModel().BauteilBestand.cjp().VFLJFCqR6(), 0,
+                        GetViewModel().BauteilBestand.GetPrimaryUnit().GetLimit(), 0,
                         999, GetViewModel().Unit, DefaultWidth);
                     CheckFixedLoad.Checked = true;
                     cacheCapacityItem.Enabled = true;
@@ -291,28 +291,28 @@ namespace App.BeamSupportLoads
             // 500 with unit N/mm² gives "500" + separator + "N/mm²", at the unit's yield-stress
             // precision.
             GlowColorEdit.EditValue =
-                (UnitConversions.ToDensityUnit(GetViewModel().BauteilBestand.cjp().VFLJFCqR6(),
+                (UnitConversions.ToDensityUnit(GetViewModel().BauteilBestand.GetPrimaryUnit().GetLimit(),
                      GetViewModel().Unit).ToString(GetViewModel().Unit.PrecisionYieldStress) +
                  StringTable.DecodeString(904112)) + GetViewModel().Unit.Pressure;
 
             // The layout kind selects one of three option checks and makes it bold; the two margin
             // items are enabled only for ByNumber, and then only one of them, depending on the
             // anchor type.
-            switch (GetViewModel().BauteilBestand.cjp().cjj())
+            switch (GetViewModel().BauteilBestand.GetPrimaryUnit().GetMode())
             {
                 case LayoutKind.ByNumber:
                     flipHorizontalCheck.Checked = true;
                     endItem.Enabled = true;
                     timeItem.Enabled = true;
-                    MarginTopItem.Enabled = GetViewModel().BauteilBestand.cjp().B7mh0DZYeh() ==
+                    MarginTopItem.Enabled = GetViewModel().BauteilBestand.GetPrimaryUnit().GetKind() ==
                                             AnchorType.Straight;
-                    lTVcktad8c.Enabled = GetViewModel().BauteilBestand.cjp().B7mh0DZYeh() ==
+                    lTVcktad8c.Enabled = GetViewModel().BauteilBestand.GetPrimaryUnit().GetKind() ==
                                          AnchorType.Hooked;
                     // The summary uses the value cast to Int16 and always uses the default unit
                     // system's length label, whatever unit is active.
                     ShadowPresetEdit.EditValue = string.Format(StringTable.DecodeString(904118),
                         UnitConversions.ToInt16(
-                            GetViewModel().BauteilBestand.cjp().rEg9AOZHL()),
+                            GetViewModel().BauteilBestand.GetPrimaryUnit().GetBaseValue()),
                         UnitSystem.CreateDefaultUnits().Length);
                     flipHorizontalCheck.Properties.Appearance.FontStyleDelta = FontStyle.Bold;
                     break;
@@ -326,8 +326,8 @@ namespace App.BeamSupportLoads
                     // refresh.
                     ApplyFirstComponentLoads();
                     ShadowPresetEdit.EditValue = string.Format(StringTable.DecodeString(904226),
-                        GetViewModel().BauteilBestand.cjp().ScN3M8ogn(),
-                        GetViewModel().BauteilBestand.cjp().vjNIJ7kUr(),
+                        GetViewModel().BauteilBestand.GetPrimaryUnit().GetAlternateValue(),
+                        GetViewModel().BauteilBestand.GetPrimaryUnit().GetMaxValue(),
                         UnitSystem.CreateDefaultUnits().Length);
                     snapCheck.Properties.Appearance.FontStyleDelta = FontStyle.Bold;
                     break;
@@ -338,8 +338,8 @@ namespace App.BeamSupportLoads
                     MarginTopItem.Enabled = false;
                     lTVcktad8c.Enabled = false;
                     ShadowPresetEdit.EditValue = string.Format(StringTable.DecodeString(904342),
-                        GetViewModel().BauteilBestand.cjp().ScN3M8ogn(),
-                        GetViewModel().BauteilBestand.cjp().vjNIJ7kUr(),
+                        GetViewModel().BauteilBestand.GetPrimaryUnit().GetAlternateValue(),
+                        GetViewModel().BauteilBestand.GetPrimaryUnit().GetMaxValue(),
                         UnitSystem.CreateDefaultUnits().Length);
                     flipVerticalCheck.Properties.Appearance.FontStyleDelta = FontStyle.Bold;
                     break;
@@ -349,84 +349,84 @@ namespace App.BeamSupportLoads
             }
             // These four items follow the hooked anchor of the first or the second side of the
             // existing member and are set after the layout switch, independent of the layout kind.
-            borderItem.Enabled = GetViewModel().BauteilBestand.cjp().B7mh0DZYeh() ==
+            borderItem.Enabled = GetViewModel().BauteilBestand.GetPrimaryUnit().GetKind() ==
                                  AnchorType.Hooked;
-            cornerItem.Enabled = GetViewModel().BauteilBestand.VFLJFCqR6().B7mh0DZYeh() ==
+            cornerItem.Enabled = GetViewModel().BauteilBestand.GetSecondaryUnit().GetKind() ==
                                  AnchorType.Hooked;
-            shadowItem.Enabled = GetViewModel().BauteilBestand.cjp().B7mh0DZYeh() ==
+            shadowItem.Enabled = GetViewModel().BauteilBestand.GetPrimaryUnit().GetKind() ==
                                  AnchorType.Hooked;
-            marginItem.Enabled = GetViewModel().BauteilBestand.VFLJFCqR6().B7mh0DZYeh() ==
+            marginItem.Enabled = GetViewModel().BauteilBestand.GetSecondaryUnit().GetKind() ==
                                  AnchorType.Hooked;
 
-            far(GetViewModel().BauteilBestand.cjp(), GlowStyleCombo);
+            far(GetViewModel().BauteilBestand.GetPrimaryUnit(), GlowStyleCombo);
 
-            QIXh0ItbcE(GetViewModel().BauteilBestand.cjp(), OriginCombo);
+            QIXh0ItbcE(GetViewModel().BauteilBestand.GetPrimaryUnit(), OriginCombo);
 
             // Oberflächenparameter
             EditorBinder.ConfigureSpinEditLength(NumericInput06,
-                GetViewModel().BauteilBestand.cjp().ikJsOgk1Z(), 10,
-                GetViewModel().BauteilBestand.wcRC3sd1Y(),
+                GetViewModel().BauteilBestand.GetPrimaryUnit().GetRate(), 10,
+                GetViewModel().BauteilBestand.GetParameter2(),
                 GetViewModel().Unit, DefaultWidth);
             EditorBinder.tQY6dcucE(ShadowOffsetSpin,
-                GetViewModel().BauteilBestand.cjp().w41bUsbYO(),
+                GetViewModel().BauteilBestand.GetPrimaryUnit().GetPriority(),
                 GetViewModel().Unit);
             EditorBinder.ConfigureSpinEditLength(NexfIm4eC5,
-                GetViewModel().BauteilBestand.cjp().ktRyT3Sat(), 0,
-                GetViewModel().BauteilBestand.cjs(),
+                GetViewModel().BauteilBestand.GetPrimaryUnit().GetThreshold(), 0,
+                GetViewModel().BauteilBestand.GetParameter4(),
                 GetViewModel().Unit, DefaultWidth);
             EditorBinder.ConfigureSpinEditLength(GammaSpin,
-                GetViewModel().BauteilBestand.cjp().Fb3LCr3q4(), 0,
-                GetViewModel().BauteilBestand.wcRC3sd1Y(),
+                GetViewModel().BauteilBestand.GetPrimaryUnit().GetOffset(), 0,
+                GetViewModel().BauteilBestand.GetParameter2(),
                 GetViewModel().Unit, DefaultWidth);
             EditorBinder.ConfigureSpinEditLength(ExposureSpin,
-                GetViewModel().BauteilBestand.cjp().HFfVFjre7(), 0,
-                GetViewModel().BauteilBestand.wcRC3sd1Y(),
+                GetViewModel().BauteilBestand.GetPrimaryUnit().GetSpan(), 0,
+                GetViewModel().BauteilBestand.GetParameter2(),
                 GetViewModel().Unit, DefaultWidth);
             EditorBinder.ConfigureSpinEditLength(NumericInput11,
-                GetViewModel().BauteilBestand.cjp().AtfQo9UaZ(), 0,
-                GetViewModel().BauteilBestand.Bq68ORV9S(),
+                GetViewModel().BauteilBestand.GetPrimaryUnit().GetWeight(), 0,
+                GetViewModel().BauteilBestand.GetParameter6(),
                 GetViewModel().Unit, DefaultWidth);
             // Exactly one of the ByNumber, BySpacing and ByArea item sets is enabled at a time;
             // the four ByArea items always change together.
             DRiJ2rDjce.Enabled =
-                GetViewModel().BauteilBestand.cjp().cjj() == LayoutKind.ByNumber;
+                GetViewModel().BauteilBestand.GetPrimaryUnit().GetMode() == LayoutKind.ByNumber;
             anchorItem.Enabled =
-                GetViewModel().BauteilBestand.cjp().cjj() == LayoutKind.BySpacing;
+                GetViewModel().BauteilBestand.GetPrimaryUnit().GetMode() == LayoutKind.BySpacing;
             speedItem.Enabled =
-                GetViewModel().BauteilBestand.cjp().cjj() == LayoutKind.ByArea;
+                GetViewModel().BauteilBestand.GetPrimaryUnit().GetMode() == LayoutKind.ByArea;
             repeatItem.Enabled =
-                GetViewModel().BauteilBestand.cjp().cjj() == LayoutKind.ByArea;
+                GetViewModel().BauteilBestand.GetPrimaryUnit().GetMode() == LayoutKind.ByArea;
             reverseItem.Enabled =
-                GetViewModel().BauteilBestand.cjp().cjj() == LayoutKind.ByArea;
+                GetViewModel().BauteilBestand.GetPrimaryUnit().GetMode() == LayoutKind.ByArea;
             offsetItem.Enabled =
-                GetViewModel().BauteilBestand.cjp().cjj() == LayoutKind.ByArea;
+                GetViewModel().BauteilBestand.GetPrimaryUnit().GetMode() == LayoutKind.ByArea;
 
 
             // Aktivierungsparameter
-            CheckSupportB.Checked = GetViewModel().BauteilBestand.VFLJFCqR6().hXOhSxsqxM();
+            CheckSupportB.Checked = GetViewModel().BauteilBestand.GetSecondaryUnit().GetArmed();
 
             // Repeats the first-side block for the second side of the existing member with its own
             // set of editors.
-            XdfhRy6igm(GetViewModel().BauteilBestand.VFLJFCqR6().rEg9AOZHL(), presetSizeCombo, 7,
+            XdfhRy6igm(GetViewModel().BauteilBestand.GetSecondaryUnit().GetBaseValue(), presetSizeCombo, 7,
                 false);
-            HZ0hBshuOU(GetViewModel().BauteilBestand.VFLJFCqR6().ScN3M8ogn(),
+            HZ0hBshuOU(GetViewModel().BauteilBestand.GetSecondaryUnit().GetAlternateValue(),
                 presetCombo, 7);
-            HZ0hBshuOU(GetViewModel().BauteilBestand.VFLJFCqR6().vjNIJ7kUr(), presetTypeCombo,
+            HZ0hBshuOU(GetViewModel().BauteilBestand.GetSecondaryUnit().GetMaxValue(), presetTypeCombo,
                 3);
-            ImageChoice2.EditValue = GetViewModel().BauteilBestand.VFLJFCqR6().q7Whbgonhu();
+            ImageChoice2.EditValue = GetViewModel().BauteilBestand.GetSecondaryUnit().GetSource();
 
             EditorBinder.ConfigureSpinEditLength(DistortSpin,
-                GetViewModel().BauteilBestand.VFLJFCqR6().ahxGJMb0P(), 10, 300,
+                GetViewModel().BauteilBestand.GetSecondaryUnit().GetAlternateRate(), 10, 300,
                 GetViewModel().Unit, DefaultWidth);
             EditorBinder.ConfigureSpinEditLength(NumericInput34,
-                GetViewModel().BauteilBestand.VFLJFCqR6().dHyBV4nyU(), 10, 300,
+                GetViewModel().BauteilBestand.GetSecondaryUnit().GetDelay(), 10, 300,
                 GetViewModel().Unit, DefaultWidth);
 
             CornerClipCheck.Checked =
-                GetViewModel().BauteilBestand.VFLJFCqR6().B7mh0DZYeh() ==
+                GetViewModel().BauteilBestand.GetSecondaryUnit().GetKind() ==
                 AnchorType.Straight;
             CornerSmoothCheck.Checked =
-                GetViewModel().BauteilBestand.VFLJFCqR6().B7mh0DZYeh() ==
+                GetViewModel().BauteilBestand.GetSecondaryUnit().GetKind() ==
                 AnchorType.Hooked;
 
             presetEnabledCheck.Properties.Appearance.FontStyleDelta = FontStyle.Regular;
@@ -445,7 +445,7 @@ namespace App.BeamSupportLoads
                     : StringTable.DecodeString(904514);
             // Same grouping of brush styles as for the first side; Kreuz again writes to the
             // shared pressure editors, after the first side's values.
-            switch (GetViewModel().BauteilBestand.VFLJFCqR6().cjb())
+            switch (GetViewModel().BauteilBestand.GetSecondaryUnit().GetStage())
             {
                 case BrushStyle.Einlagig:
                 case BrushStyle.DirektSpannt:
@@ -459,10 +459,10 @@ namespace App.BeamSupportLoads
                     break;
                 case BrushStyle.Kreuz:
                     EditorBinder.ConfigureSpinEditPressure(retryLimitSpin,
-                        GetViewModel().BauteilBestand.VFLJFCqR6().VFLJFCqR6(), 0,
+                        GetViewModel().BauteilBestand.GetSecondaryUnit().GetLimit(), 0,
                         999, GetViewModel().Unit, DefaultWidth);
                     EditorBinder.ConfigureSpinEditPressure(cacheCapacityEdit,
-                        GetViewModel().BauteilBestand.VFLJFCqR6().VFLJFCqR6(), 0,
+                        GetViewModel().BauteilBestand.GetSecondaryUnit().GetLimit(), 0,
                         999, GetViewModel().Unit, DefaultWidth);
                     retryEnabledCheck.Checked = true;
                     retryDelayItem.Enabled = true;
@@ -474,28 +474,28 @@ namespace App.BeamSupportLoads
             cacheOptionsLayout.EndUpdate();
 
             ShadowColorEdit.EditValue =
-                UnitConversions.ToDensityUnit(GetViewModel().BauteilBestand.VFLJFCqR6().VFLJFCqR6(),
+                UnitConversions.ToDensityUnit(GetViewModel().BauteilBestand.GetSecondaryUnit().GetLimit(),
                     GetViewModel().Unit)
                     .ToString(GetViewModel().Unit.PrecisionYieldStress) +
                 StringTable.DecodeString(904570) + GetViewModel().Unit.Pressure;
 
             // Second-side counterpart of the layout switch; it also uses the default unit system's
             // length label in every summary.
-            switch (GetViewModel().BauteilBestand.VFLJFCqR6().cjj())
+            switch (GetViewModel().BauteilBestand.GetSecondaryUnit().GetMode())
             {
                 case LayoutKind.ByNumber:
                     presetEnabledCheck.Checked = true;
                     offsetTimeItem.Enabled = true;
                     clampItem.Enabled = true;
                     MarginLeftItem.Enabled =
-                        GetViewModel().BauteilBestand.VFLJFCqR6().B7mh0DZYeh() ==
+                        GetViewModel().BauteilBestand.GetSecondaryUnit().GetKind() ==
                         AnchorType.Straight;
                     MarginBottomItem.Enabled =
-                        GetViewModel().BauteilBestand.VFLJFCqR6().B7mh0DZYeh() ==
+                        GetViewModel().BauteilBestand.GetSecondaryUnit().GetKind() ==
                         AnchorType.Hooked;
                     GlowPresetEdit.EditValue = string.Format(StringTable.DecodeString(904576),
                         UnitConversions.ToInt16(
-                            GetViewModel().BauteilBestand.VFLJFCqR6().rEg9AOZHL()),
+                            GetViewModel().BauteilBestand.GetSecondaryUnit().GetBaseValue()),
                         UnitSystem.CreateDefaultUnits().Length);
                     presetEnabledCheck.Properties.Appearance.FontStyleDelta = FontStyle.Bold;
                     break;
@@ -507,8 +507,8 @@ namespace App.BeamSupportLoads
                     MarginBottomItem.Enabled = false;
                     ApplySecondComponentLoads();
                     GlowPresetEdit.EditValue = string.Format(StringTable.DecodeString(904684),
-                        GetViewModel().BauteilBestand.VFLJFCqR6().ScN3M8ogn(),
-                        GetViewModel().BauteilBestand.VFLJFCqR6().vjNIJ7kUr(),
+                        GetViewModel().BauteilBestand.GetSecondaryUnit().GetAlternateValue(),
+                        GetViewModel().BauteilBestand.GetSecondaryUnit().GetMaxValue(),
                         UnitSystem.CreateDefaultUnits().Length);
                     presetLockCheck.Properties.Appearance.FontStyleDelta = FontStyle.Bold;
                     break;
@@ -519,8 +519,8 @@ namespace App.BeamSupportLoads
                     MarginLeftItem.Enabled = false;
                     MarginBottomItem.Enabled = false;
                     GlowPresetEdit.EditValue = string.Format(StringTable.DecodeString(904800),
-                        GetViewModel().BauteilBestand.VFLJFCqR6().ScN3M8ogn(),
-                        GetViewModel().BauteilBestand.VFLJFCqR6().vjNIJ7kUr(),
+                        GetViewModel().BauteilBestand.GetSecondaryUnit().GetAlternateValue(),
+                        GetViewModel().BauteilBestand.GetSecondaryUnit().GetMaxValue(),
                         UnitSystem.CreateDefaultUnits().Length);
                     presetVisibleCheck.Properties.Appearance.FontStyleDelta = FontStyle.Bold;
                     break;
@@ -529,79 +529,79 @@ namespace App.BeamSupportLoads
                         ThemeColors.StoredText + StringTable.DecodeString(904916));
             }
 
-            far(GetViewModel().BauteilBestand.VFLJFCqR6(), EttcLRiaey);
+            far(GetViewModel().BauteilBestand.GetSecondaryUnit(), EttcLRiaey);
 
-            QIXh0ItbcE(GetViewModel().BauteilBestand.VFLJFCqR6(), originModeCombo);
+            QIXh0ItbcE(GetViewModel().BauteilBestand.GetSecondaryUnit(), originModeCombo);
 
             // Oberflächenparameter
             EditorBinder.ConfigureSpinEditLength(BrightnessSpin,
-                GetViewModel().BauteilBestand.VFLJFCqR6().ikJsOgk1Z(), 10,
-                GetViewModel().BauteilBestand.wcRC3sd1Y(),
+                GetViewModel().BauteilBestand.GetSecondaryUnit().GetRate(), 10,
+                GetViewModel().BauteilBestand.GetParameter2(),
                 GetViewModel().Unit, DefaultWidth);
             EditorBinder.tQY6dcucE(BorderWidthSpin,
-                GetViewModel().BauteilBestand.VFLJFCqR6().w41bUsbYO(),
+                GetViewModel().BauteilBestand.GetSecondaryUnit().GetPriority(),
                 GetViewModel().Unit);
             EditorBinder.ConfigureSpinEditLength(BlurRadiusSpin,
-                GetViewModel().BauteilBestand.VFLJFCqR6().ktRyT3Sat(), 0,
-                GetViewModel().BauteilBestand.cjs(),
+                GetViewModel().BauteilBestand.GetSecondaryUnit().GetThreshold(), 0,
+                GetViewModel().BauteilBestand.GetParameter4(),
                 GetViewModel().Unit, DefaultWidth);
             EditorBinder.ConfigureSpinEditLength(BlurStrengthSpin,
-                GetViewModel().BauteilBestand.VFLJFCqR6().Fb3LCr3q4(), 0,
-                GetViewModel().BauteilBestand.wcRC3sd1Y(),
+                GetViewModel().BauteilBestand.GetSecondaryUnit().GetOffset(), 0,
+                GetViewModel().BauteilBestand.GetParameter2(),
                 GetViewModel().Unit, DefaultWidth);
             EditorBinder.ConfigureSpinEditLength(NumericInput15,
-                GetViewModel().BauteilBestand.VFLJFCqR6().HFfVFjre7(), 0,
-                GetViewModel().BauteilBestand.wcRC3sd1Y(),
+                GetViewModel().BauteilBestand.GetSecondaryUnit().GetSpan(), 0,
+                GetViewModel().BauteilBestand.GetParameter2(),
                 GetViewModel().Unit, DefaultWidth);
             EditorBinder.ConfigureSpinEditLength(NoiseSpin,
-                GetViewModel().BauteilBestand.VFLJFCqR6().FsjheWbA6y(), 0,
-                GetViewModel().BauteilBestand.Bq68ORV9S(),
+                GetViewModel().BauteilBestand.GetSecondaryUnit().GetTolerance(), 0,
+                GetViewModel().BauteilBestand.GetParameter6(),
                 GetViewModel().Unit, DefaultWidth);
             presetValueItem.Enabled =
-                GetViewModel().BauteilBestand.VFLJFCqR6().cjj() ==
+                GetViewModel().BauteilBestand.GetSecondaryUnit().GetMode() ==
                 LayoutKind.ByNumber;
             presetTypeItem.Enabled =
-                GetViewModel().BauteilBestand.VFLJFCqR6().cjj() ==
+                GetViewModel().BauteilBestand.GetSecondaryUnit().GetMode() ==
                 LayoutKind.BySpacing;
             presetLockItem.Enabled =
-                GetViewModel().BauteilBestand.VFLJFCqR6().cjj() ==
+                GetViewModel().BauteilBestand.GetSecondaryUnit().GetMode() ==
                 LayoutKind.ByArea;
             presetEnabledItem.Enabled =
-                GetViewModel().BauteilBestand.VFLJFCqR6().cjj() ==
+                GetViewModel().BauteilBestand.GetSecondaryUnit().GetMode() ==
                 LayoutKind.ByArea;
             presetVisibleItem.Enabled =
-                GetViewModel().BauteilBestand.VFLJFCqR6().cjj() ==
+                GetViewModel().BauteilBestand.GetSecondaryUnit().GetMode() ==
                 LayoutKind.ByArea;
             presetButtonItem.Enabled =
-                GetViewModel().BauteilBestand.VFLJFCqR6().cjj() ==
+                GetViewModel().BauteilBestand.GetSecondaryUnit().GetMode() ==
                 LayoutKind.ByArea;
 
 
             // Auswahltasche Neu
             EditorBinder.ConfigureSpinEditLength(NumericInput18,
-                GetViewModel().BauteilNeu.qaihJ2e0e(),
-                GetViewModel().BauteilNeu.fQagWaDhc(),
-                GetViewModel().BauteilNeu.wcRC3sd1Y(), GetViewModel().Unit, DefaultWidth);
+                GetViewModel().BauteilNeu.GetLength(),
+                GetViewModel().BauteilNeu.GetParameter1(),
+                GetViewModel().BauteilNeu.GetParameter2(), GetViewModel().Unit, DefaultWidth);
             EditorBinder.ConfigureSpinEditLength(NumericInput19,
-                GetViewModel().BauteilNeu.dE3qmTsgG(),
-                GetViewModel().BauteilNeu.EfDm4dfho(),
-                GetViewModel().BauteilNeu.cjs(),
+                GetViewModel().BauteilNeu.GetDepth(),
+                GetViewModel().BauteilNeu.GetParameter3(),
+                GetViewModel().BauteilNeu.GetParameter4(),
                 GetViewModel().Unit, DefaultWidth);
             EditorBinder.ConfigureSpinEditLength(NumericInput20,
-                GetViewModel().BauteilNeu.Addd3EUen(),
-                GetViewModel().BauteilNeu.cjr(),
-                GetViewModel().BauteilNeu.Bq68ORV9S(),
+                GetViewModel().BauteilNeu.GetHeight(),
+                GetViewModel().BauteilNeu.GetParameter5(),
+                GetViewModel().BauteilNeu.GetParameter6(),
                 GetViewModel().Unit, DefaultWidth);
             // The allowed range is centred on zero, half the member dimension each way, e.g. a
             // dimension of 400 allows -200 to 200.
             EditorBinder.ConfigureSpinEditLength(NumericInput21,
-                GetViewModel().BauteilNeu.rEg9AOZHL(),
-                -0.5 * GetViewModel().BauteilNeu.wcRC3sd1Y(),
-                0.5 * GetViewModel().BauteilNeu.wcRC3sd1Y(), GetViewModel().Unit, DefaultWidth);
+                GetViewModel().BauteilNeu.GetRailSpacing(),
+                -0.5 * GetViewModel().BauteilNeu.GetParameter2(),
+                0.5 * GetViewModel().BauteilNeu.GetParameter2(), GetViewModel().Unit, DefaultWidth);
             EditorBinder.ConfigureSpinEditLength(T4Roe1AKGN,
-                GetViewModel().BauteilNeu.cjq(),
-                -0.5 * GetViewModel().BauteilNeu.Bq68ORV9S(),
-                0.5 * GetViewModel().BauteilNeu.Bq68ORV9S(),
+                GetViewModel().BauteilNeu.GetRailWidth(),
+                -0.5 * GetViewModel().BauteilNeu.GetParameter6(),
+                0.5 * GetViewModel().BauteilNeu.GetParameter6(),
                 GetViewModel().Unit, DefaultWidth);
 
             // Both items start hidden, and each connection type below shows exactly one of them
@@ -654,16 +654,16 @@ namespace App.BeamSupportLoads
             }
 
             // Auswahltasche Neu - Offenstab
-            frontItem.Enabled = GetViewModel().BauteilNeu.cjp().B7mh0DZYeh() ==
+            frontItem.Enabled = GetViewModel().BauteilNeu.GetPrimaryUnit().GetKind() ==
                                 AnchorType.Hooked;
-            topItem.Enabled = GetViewModel().BauteilNeu.VFLJFCqR6().B7mh0DZYeh() ==
+            topItem.Enabled = GetViewModel().BauteilNeu.GetSecondaryUnit().GetKind() ==
                               AnchorType.Hooked;
-            leftItem.Enabled = GetViewModel().BauteilNeu.cjp().B7mh0DZYeh() ==
+            leftItem.Enabled = GetViewModel().BauteilNeu.GetPrimaryUnit().GetKind() ==
                                AnchorType.Hooked;
-            bottomItem.Enabled = GetViewModel().BauteilNeu.VFLJFCqR6().B7mh0DZYeh() ==
+            bottomItem.Enabled = GetViewModel().BauteilNeu.GetSecondaryUnit().GetKind() ==
                                  AnchorType.Hooked;
 
-            BorderEnabledCheck.Checked = GetViewModel().BauteilNeu.cjp().hXOhSxsqxM();
+            BorderEnabledCheck.Checked = GetViewModel().BauteilNeu.GetPrimaryUnit().GetArmed();
 
 
             // Bewehrungsstahl
@@ -676,7 +676,7 @@ namespace App.BeamSupportLoads
                 GetViewModel().Unit == UnitSystem.CreateDefaultUnits()
                     ? StringTable.DecodeString(905006)
                     : StringTable.DecodeString(904984);
-            switch (GetViewModel().BauteilNeu.cjp().cjb())
+            switch (GetViewModel().BauteilNeu.GetPrimaryUnit().GetStage())
             {
                 case BrushStyle.Einlagig:
                 case BrushStyle.DirektSpannt:
@@ -691,10 +691,10 @@ namespace App.BeamSupportLoads
                 case BrushStyle.Kreuz:
 
                     EditorBinder.ConfigureSpinEditPressure(OriginXSpin,
-                        GetViewModel().BauteilNeu.cjp().VFLJFCqR6(), 0, 999,
+                        GetViewModel().BauteilNeu.GetPrimaryUnit().GetLimit(), 0, 999,
                         GetViewModel().Unit, DefaultWidth);
                     EditorBinder.ConfigureSpinEditPressure(ClipWidthSpin,
-                        GetViewModel().BauteilNeu.cjp().VFLJFCqR6(), 0, 999,
+                        GetViewModel().BauteilNeu.GetPrimaryUnit().GetLimit(), 0, 999,
                         GetViewModel().Unit, DefaultWidth);
                     OriginLockCheck.Checked = true;
                     OriginCenterItem.Enabled = true;
@@ -706,57 +706,57 @@ namespace App.BeamSupportLoads
             OriginGroup.EndUpdate();
 
             BorderTintEdit.EditValue =
-                UnitConversions.ToDensityUnit(GetViewModel().BauteilNeu.cjp().VFLJFCqR6(),
+                UnitConversions.ToDensityUnit(GetViewModel().BauteilNeu.GetPrimaryUnit().GetLimit(),
                     GetViewModel().Unit)
                     .ToString(GetViewModel().Unit.PrecisionYieldStress) +
                 StringTable.DecodeString(905040) + GetViewModel().Unit.Pressure;
 
             // Höhenschnitt
-            XdfhRy6igm(GetViewModel().BauteilNeu.cjp().rEg9AOZHL(), BorderWeightCombo, 4,
+            XdfhRy6igm(GetViewModel().BauteilNeu.GetPrimaryUnit().GetBaseValue(), BorderWeightCombo, 4,
                 true);
 
 
-            far(GetViewModel().BauteilNeu.cjp(), BorderCapCombo);
+            far(GetViewModel().BauteilNeu.GetPrimaryUnit(), BorderCapCombo);
 
 
             verboseCheck.Checked =
-                GetViewModel().BauteilNeu.cjp().B7mh0DZYeh() == AnchorType.Straight;
+                GetViewModel().BauteilNeu.GetPrimaryUnit().GetKind() == AnchorType.Straight;
             debugCheck.Checked =
-                GetViewModel().BauteilNeu.cjp().B7mh0DZYeh() == AnchorType.Hooked;
+                GetViewModel().BauteilNeu.GetPrimaryUnit().GetKind() == AnchorType.Hooked;
 
             // Editor and item enablement are opposite: the editor needs a straight anchor and the
             // item a hooked one.
             CornerColorEdit.Enabled =
-                GetViewModel().BauteilNeu.cjp().B7mh0DZYeh() == AnchorType.Straight;
+                GetViewModel().BauteilNeu.GetPrimaryUnit().GetKind() == AnchorType.Straight;
             PaddingTopItem.Enabled =
-                GetViewModel().BauteilNeu.cjp().B7mh0DZYeh() == AnchorType.Hooked;
+                GetViewModel().BauteilNeu.GetPrimaryUnit().GetKind() == AnchorType.Hooked;
 
-            invertCheck.Checked = GetViewModel().BauteilNeu.cjp().x9EhTYBaRD();
+            invertCheck.Checked = GetViewModel().BauteilNeu.GetPrimaryUnit().GetEnabled();
             EditorBinder.ConfigureSpinEditLength(XSDohtisVA,
-                GetViewModel().BauteilNeu.cjp().cji(), 10, 5000,
+                GetViewModel().BauteilNeu.GetPrimaryUnit().GetGain(), 10, 5000,
                 GetViewModel().Unit, DefaultWidth);
             // In Hilfsmittel mode with the flag off, the editor gets an alternative display
             // format; it is applied after ConfigureSpinEditLength, so that call does not replace
             // it in this refresh.
             if (GetViewModel().AutomaticModeResult == AutomaticMode.Hilfsmittel &&
-                !GetViewModel().BauteilNeu.cjp().x9EhTYBaRD())
+                !GetViewModel().BauteilNeu.GetPrimaryUnit().GetEnabled())
             {
                 XSDohtisVA.Properties.DisplayFormat.FormatString =
                     StringTable.DecodeString(905046);
             }
-            XSDohtisVA.Enabled = GetViewModel().BauteilNeu.cjp().x9EhTYBaRD();
+            XSDohtisVA.Enabled = GetViewModel().BauteilNeu.GetPrimaryUnit().GetEnabled();
 
             EditorBinder.ConfigureSpinEditLength(NumericInput35,
-                GetViewModel().BauteilNeu.cjp().ikJsOgk1Z(), 10, 500,
+                GetViewModel().BauteilNeu.GetPrimaryUnit().GetRate(), 10, 500,
                 GetViewModel().Unit, DefaultWidth);
 
             //ReSharper disable once JoinDeclarationAndInitializer
             string firstPrefix;
             // The prefix is chosen before the summary text below and is only used there when the
             // Hilfsmittel case does not apply.
-            firstPrefix = GetViewModel().BauteilNeu.cjp().B7mh0DZYeh() ==
+            firstPrefix = GetViewModel().BauteilNeu.GetPrimaryUnit().GetKind() ==
                           AnchorType.Hooked ||
-                          GetViewModel().BauteilNeu.cjp().WlAh3ZXsO7() ==
+                          GetViewModel().BauteilNeu.GetPrimaryUnit().GetVariant() ==
                           BendType.Standard
                 ? StringTable.DecodeString(905122)
                 : StringTable.DecodeString(905068);
@@ -765,14 +765,14 @@ namespace App.BeamSupportLoads
             // instead of the formatted length.
             CornerColorEdit.EditValue =
                 GetViewModel().AutomaticModeResult == AutomaticMode.Hilfsmittel &&
-                GetViewModel().BauteilNeu.cjp().B7mh0DZYeh() ==
+                GetViewModel().BauteilNeu.GetPrimaryUnit().GetKind() ==
                 AnchorType.Straight &&
-                GetViewModel().BauteilNeu.cjp().WlAh3ZXsO7() ==
+                GetViewModel().BauteilNeu.GetPrimaryUnit().GetVariant() ==
                 BendType.Standard
                     ? StringTable.DecodeString(905222)
                     : string.Format(firstPrefix + StringTable.DecodeString(905174),
                     UnitConversions.NormalizeToMetric(
-                        GetViewModel().BauteilNeu.cjp().ikJsOgk1Z(), GetViewModel().Unit)
+                        GetViewModel().BauteilNeu.GetPrimaryUnit().GetRate(), GetViewModel().Unit)
                         .ToString(GetViewModel().Unit.PrecisionLength),
                     GetViewModel().Unit.Length);
 
@@ -780,43 +780,43 @@ namespace App.BeamSupportLoads
             // Both checks need a straight anchor, and they differ only in bend type, so they are
             // never checked together.
             historyEnabledCheck.Checked =
-                GetViewModel().BauteilNeu.cjp().B7mh0DZYeh() ==
+                GetViewModel().BauteilNeu.GetPrimaryUnit().GetKind() ==
                 AnchorType.Straight &&
-                GetViewModel().BauteilNeu.cjp().WlAh3ZXsO7() ==
+                GetViewModel().BauteilNeu.GetPrimaryUnit().GetVariant() ==
                 BendType.Standard;
             historyKeepCheck.Checked =
-                GetViewModel().BauteilNeu.cjp().B7mh0DZYeh() ==
+                GetViewModel().BauteilNeu.GetPrimaryUnit().GetKind() ==
                 AnchorType.Straight &&
-                GetViewModel().BauteilNeu.cjp().WlAh3ZXsO7() ==
+                GetViewModel().BauteilNeu.GetPrimaryUnit().GetVariant() ==
                 BendType.Alternative;
 
 
             // The display format is set before tQY6dcucE configures the editor.
             BorderInsetSpin.Properties.DisplayFormat.FormatString =
                 GetViewModel().AutomaticModeResult == AutomaticMode.Hilfsmittel &&
-                GetViewModel().BauteilNeu.cjp().B7mh0DZYeh() ==
+                GetViewModel().BauteilNeu.GetPrimaryUnit().GetKind() ==
                 AnchorType.Straight
                     ? StringTable.DecodeString(905254)
                     : StringTable.DecodeString(905244);
 
             EditorBinder.tQY6dcucE(BorderInsetSpin,
-                GetViewModel().BauteilNeu.cjp().w41bUsbYO(),
+                GetViewModel().BauteilNeu.GetPrimaryUnit().GetPriority(),
                 GetViewModel().Unit);
 
             EditorBinder.ConfigureSpinEditLength(NumericInput25,
-                GetViewModel().BauteilNeu.cjp().Fb3LCr3q4(), 0,
-                GetViewModel().BauteilNeu.wcRC3sd1Y(),
+                GetViewModel().BauteilNeu.GetPrimaryUnit().GetOffset(), 0,
+                GetViewModel().BauteilNeu.GetParameter2(),
                 GetViewModel().Unit, DefaultWidth);
             EditorBinder.ConfigureSpinEditLength(GlowStrengthSpin,
-                GetViewModel().BauteilNeu.cjp().HFfVFjre7(), 0,
-                GetViewModel().BauteilNeu.wcRC3sd1Y(),
+                GetViewModel().BauteilNeu.GetPrimaryUnit().GetSpan(), 0,
+                GetViewModel().BauteilNeu.GetParameter2(),
                 GetViewModel().Unit, DefaultWidth);
             EditorBinder.ConfigureSpinEditLength(wYTofbr7u6,
-                GetViewModel().BauteilNeu.cjp().AtfQo9UaZ(), 0,
-                GetViewModel().BauteilNeu.Bq68ORV9S(),
+                GetViewModel().BauteilNeu.GetPrimaryUnit().GetWeight(), 0,
+                GetViewModel().BauteilNeu.GetParameter6(),
                 GetViewModel().Unit, DefaultWidth);
 
-            BorderVisibleCheck.Checked = GetViewModel().BauteilNeu.VFLJFCqR6().hXOhSxsqxM();
+            BorderVisibleCheck.Checked = GetViewModel().BauteilNeu.GetSecondaryUnit().GetArmed();
 
 
             // Bewehrungsstahl
@@ -829,7 +829,7 @@ namespace App.BeamSupportLoads
                 GetViewModel().Unit == UnitSystem.CreateDefaultUnits()
                     ? StringTable.DecodeString(905342)
                     : StringTable.DecodeString(905320);
-            switch (GetViewModel().BauteilNeu.VFLJFCqR6().cjb())
+            switch (GetViewModel().BauteilNeu.GetSecondaryUnit().GetStage())
             {
                 case BrushStyle.Einlagig:
                 case BrushStyle.DirektSpannt:
@@ -846,10 +846,10 @@ namespace App.BeamSupportLoads
                     // Second side of the new member writes to the same two pressure editors as the
                     // first side, in reverse order, so with both sides on Kreuz its values remain.
                     EditorBinder.ConfigureSpinEditPressure(ClipWidthSpin,
-                        GetViewModel().BauteilNeu.VFLJFCqR6().VFLJFCqR6(), 0, 999,
+                        GetViewModel().BauteilNeu.GetSecondaryUnit().GetLimit(), 0, 999,
                         GetViewModel().Unit, DefaultWidth);
                     EditorBinder.ConfigureSpinEditPressure(OriginXSpin,
-                        GetViewModel().BauteilNeu.VFLJFCqR6().VFLJFCqR6(), 0, 999,
+                        GetViewModel().BauteilNeu.GetSecondaryUnit().GetLimit(), 0, 999,
                         GetViewModel().Unit, DefaultWidth);
                     ClipEnabledCheck.Checked = true;
                     ClipFeatherItem.Enabled = true;
@@ -862,95 +862,95 @@ namespace App.BeamSupportLoads
             ClipGroup.EndUpdate();
 
             D9gcFtCcbe.EditValue =
-                UnitConversions.ToDensityUnit(GetViewModel().BauteilNeu.VFLJFCqR6().VFLJFCqR6(),
+                UnitConversions.ToDensityUnit(GetViewModel().BauteilNeu.GetSecondaryUnit().GetLimit(),
                     GetViewModel().Unit)
                     .ToString(GetViewModel().Unit.PrecisionYieldStress) +
                 StringTable.DecodeString(905376) + GetViewModel().Unit.Pressure;
 
             // Höhenschnitt
-            XdfhRy6igm(GetViewModel().BauteilNeu.VFLJFCqR6().rEg9AOZHL(), BorderStyleCombo, 4,
+            XdfhRy6igm(GetViewModel().BauteilNeu.GetSecondaryUnit().GetBaseValue(), BorderStyleCombo, 4,
                 true);
-            far(GetViewModel().BauteilNeu.VFLJFCqR6(), BorderJoinCombo);
+            far(GetViewModel().BauteilNeu.GetSecondaryUnit(), BorderJoinCombo);
 
             autoLoadCheck.Checked =
-                GetViewModel().BauteilNeu.VFLJFCqR6().B7mh0DZYeh() == AnchorType.Straight;
+                GetViewModel().BauteilNeu.GetSecondaryUnit().GetKind() == AnchorType.Straight;
             autoSaveCheck.Checked =
-                GetViewModel().BauteilNeu.VFLJFCqR6().B7mh0DZYeh() == AnchorType.Hooked;
+                GetViewModel().BauteilNeu.GetSecondaryUnit().GetKind() == AnchorType.Hooked;
 
             PaddingBottomItem.Enabled =
-                GetViewModel().BauteilNeu.VFLJFCqR6().B7mh0DZYeh() == AnchorType.Straight;
+                GetViewModel().BauteilNeu.GetSecondaryUnit().GetKind() == AnchorType.Straight;
             PaddingLeftItem.Enabled =
-                GetViewModel().BauteilNeu.VFLJFCqR6().B7mh0DZYeh() == AnchorType.Hooked;
+                GetViewModel().BauteilNeu.GetSecondaryUnit().GetKind() == AnchorType.Hooked;
 
-            lockCheck.Checked = GetViewModel().BauteilNeu.VFLJFCqR6().x9EhTYBaRD();
+            lockCheck.Checked = GetViewModel().BauteilNeu.GetSecondaryUnit().GetEnabled();
             EditorBinder.ConfigureSpinEditLength(NumericInput24,
-                GetViewModel().BauteilNeu.VFLJFCqR6().cji(), 10, 5000,
+                GetViewModel().BauteilNeu.GetSecondaryUnit().GetGain(), 10, 5000,
                 GetViewModel().Unit, DefaultWidth);
             if (GetViewModel().AutomaticModeResult == AutomaticMode.Hilfsmittel &&
-                !GetViewModel().BauteilNeu.VFLJFCqR6().x9EhTYBaRD())
+                !GetViewModel().BauteilNeu.GetSecondaryUnit().GetEnabled())
             {
                 NumericInput24.Properties.DisplayFormat.FormatString =
                     StringTable.DecodeString(905382);
             }
-            NumericInput24.Enabled = GetViewModel().BauteilNeu.VFLJFCqR6().x9EhTYBaRD();
+            NumericInput24.Enabled = GetViewModel().BauteilNeu.GetSecondaryUnit().GetEnabled();
 
             EditorBinder.ConfigureSpinEditLength(NumericInput36,
-                GetViewModel().BauteilNeu.VFLJFCqR6().ikJsOgk1Z(), 10, 500,
+                GetViewModel().BauteilNeu.GetSecondaryUnit().GetRate(), 10, 500,
                 GetViewModel().Unit, DefaultWidth);
 
 
             //ReSharper disable once JoinDeclarationAndInitializer
             string secondPrefix;
-            secondPrefix = GetViewModel().BauteilNeu.VFLJFCqR6().B7mh0DZYeh() ==
+            secondPrefix = GetViewModel().BauteilNeu.GetSecondaryUnit().GetKind() ==
                            AnchorType.Hooked ||
-                           GetViewModel().BauteilNeu.VFLJFCqR6().WlAh3ZXsO7() ==
+                           GetViewModel().BauteilNeu.GetSecondaryUnit().GetVariant() ==
                            BendType.Standard
                 ? StringTable.DecodeString(905458)
                 : StringTable.DecodeString(905404);
 
             CornerTintEdit.EditValue =
                 GetViewModel().AutomaticModeResult == AutomaticMode.Hilfsmittel &&
-                GetViewModel().BauteilNeu.VFLJFCqR6().B7mh0DZYeh() ==
+                GetViewModel().BauteilNeu.GetSecondaryUnit().GetKind() ==
                 AnchorType.Straight &&
-                GetViewModel().BauteilNeu.VFLJFCqR6().WlAh3ZXsO7() ==
+                GetViewModel().BauteilNeu.GetSecondaryUnit().GetVariant() ==
                 BendType.Standard
                     ? StringTable.DecodeString(905558)
                     : string.Format(secondPrefix + StringTable.DecodeString(905510),
                     UnitConversions.NormalizeToMetric(
-                        GetViewModel().BauteilNeu.VFLJFCqR6().ikJsOgk1Z(),
+                        GetViewModel().BauteilNeu.GetSecondaryUnit().GetRate(),
                         GetViewModel().Unit).ToString(GetViewModel().Unit.PrecisionLength),
                     GetViewModel().Unit.Length);
             historyPinCheck.Checked =
-                GetViewModel().BauteilNeu.VFLJFCqR6().B7mh0DZYeh() ==
+                GetViewModel().BauteilNeu.GetSecondaryUnit().GetKind() ==
                 AnchorType.Straight &&
-                GetViewModel().BauteilNeu.VFLJFCqR6().WlAh3ZXsO7() ==
+                GetViewModel().BauteilNeu.GetSecondaryUnit().GetVariant() ==
                 BendType.Standard;
             historyFlagCheck.Checked =
-                GetViewModel().BauteilNeu.VFLJFCqR6().B7mh0DZYeh() ==
+                GetViewModel().BauteilNeu.GetSecondaryUnit().GetKind() ==
                 AnchorType.Straight &&
-                GetViewModel().BauteilNeu.VFLJFCqR6().WlAh3ZXsO7() ==
+                GetViewModel().BauteilNeu.GetSecondaryUnit().GetVariant() ==
                 BendType.Alternative;
 
             BorderRadiusSpin.Properties.DisplayFormat.FormatString =
                 GetViewModel().AutomaticModeResult == AutomaticMode.Hilfsmittel &&
-                GetViewModel().BauteilNeu.VFLJFCqR6().B7mh0DZYeh() ==
+                GetViewModel().BauteilNeu.GetSecondaryUnit().GetKind() ==
                 AnchorType.Straight
                     ? StringTable.DecodeString(905590)
                     : StringTable.DecodeString(905580);
             EditorBinder.tQY6dcucE(BorderRadiusSpin,
-                GetViewModel().BauteilNeu.VFLJFCqR6().w41bUsbYO(),
+                GetViewModel().BauteilNeu.GetSecondaryUnit().GetPriority(),
                 GetViewModel().Unit);
             EditorBinder.ConfigureSpinEditLength(GlowSizeSpin,
-                GetViewModel().BauteilNeu.VFLJFCqR6().Fb3LCr3q4(), 0,
-                GetViewModel().BauteilNeu.wcRC3sd1Y(),
+                GetViewModel().BauteilNeu.GetSecondaryUnit().GetOffset(), 0,
+                GetViewModel().BauteilNeu.GetParameter2(),
                 GetViewModel().Unit, DefaultWidth);
             EditorBinder.ConfigureSpinEditLength(BevelSpin,
-                GetViewModel().BauteilNeu.VFLJFCqR6().HFfVFjre7(), 0,
-                GetViewModel().BauteilNeu.wcRC3sd1Y(),
+                GetViewModel().BauteilNeu.GetSecondaryUnit().GetSpan(), 0,
+                GetViewModel().BauteilNeu.GetParameter2(),
                 GetViewModel().Unit, DefaultWidth);
             EditorBinder.ConfigureSpinEditLength(NumericInput30,
-                GetViewModel().BauteilNeu.VFLJFCqR6().FsjheWbA6y(), 0,
-                GetViewModel().BauteilNeu.Bq68ORV9S(),
+                GetViewModel().BauteilNeu.GetSecondaryUnit().GetTolerance(), 0,
+                GetViewModel().BauteilNeu.GetParameter6(),
                 GetViewModel().Unit, DefaultWidth);
             // Closes the batch opened at the start; this point is reached only when no switch
             // default threw.

@@ -48,73 +48,73 @@ namespace App.BeamSupportLoads
             // The four setters run between BeginUpdate and EndUpdate. Moving a setter outside that
             // pair lets the view model react to a half-applied preset.
             GetViewModel().BeginUpdate();
-            switch (GetViewModel().BauteilBestand.cjp().q7Whbgonhu())
+            switch (GetViewModel().BauteilBestand.GetPrimaryUnit().GetSource())
             {
                 case PackageModels.LoadCaseKind.ONE:
-                    GetViewModel().BauteilBestand.cjp().fQagWaDhc(6);
-                    GetViewModel().BauteilBestand.cjp().EfDm4dfho(6);
-                    GetViewModel().BauteilBestand.cjp().d0T52WeDN(150);
-                    GetViewModel().BauteilBestand.cjp().k00ijfX7I(150);
+                    GetViewModel().BauteilBestand.GetPrimaryUnit().SetAlternateValue(6);
+                    GetViewModel().BauteilBestand.GetPrimaryUnit().SetMaxValue(6);
+                    GetViewModel().BauteilBestand.GetPrimaryUnit().SetAlternateRate(150);
+                    GetViewModel().BauteilBestand.GetPrimaryUnit().SetDelay(150);
                     break;
                 case PackageModels.LoadCaseKind.TWO:
-                    GetViewModel().BauteilBestand.cjp().fQagWaDhc(7);
-                    GetViewModel().BauteilBestand.cjp().EfDm4dfho(7);
-                    GetViewModel().BauteilBestand.cjp().d0T52WeDN(150);
-                    GetViewModel().BauteilBestand.cjp().k00ijfX7I(150);
+                    GetViewModel().BauteilBestand.GetPrimaryUnit().SetAlternateValue(7);
+                    GetViewModel().BauteilBestand.GetPrimaryUnit().SetMaxValue(7);
+                    GetViewModel().BauteilBestand.GetPrimaryUnit().SetAlternateRate(150);
+                    GetViewModel().BauteilBestand.GetPrimaryUnit().SetDelay(150);
                     break;
                 case PackageModels.LoadCaseKind.THREE:
-                    GetViewModel().BauteilBestand.cjp().fQagWaDhc(8);
-                    GetViewModel().BauteilBestand.cjp().EfDm4dfho(8);
-                    GetViewModel().BauteilBestand.cjp().d0T52WeDN(150);
-                    GetViewModel().BauteilBestand.cjp().k00ijfX7I(150);
+                    GetViewModel().BauteilBestand.GetPrimaryUnit().SetAlternateValue(8);
+                    GetViewModel().BauteilBestand.GetPrimaryUnit().SetMaxValue(8);
+                    GetViewModel().BauteilBestand.GetPrimaryUnit().SetAlternateRate(150);
+                    GetViewModel().BauteilBestand.GetPrimaryUnit().SetDelay(150);
                     break;
                 case PackageModels.LoadCaseKind.FOUR:
-                    GetViewModel().BauteilBestand.cjp().fQagWaDhc(9);
-                    GetViewModel().BauteilBestand.cjp().EfDm4dfho(9);
-                    GetViewModel().BauteilBestand.cjp().d0T52WeDN(150);
-                    GetViewModel().BauteilBestand.cjp().k00ijfX7I(150);
+                    GetViewModel().BauteilBestand.GetPrimaryUnit().SetAlternateValue(9);
+                    GetViewModel().BauteilBestand.GetPrimaryUnit().SetMaxValue(9);
+                    GetViewModel().BauteilBestand.GetPrimaryUnit().SetAlternateRate(150);
+                    GetViewModel().BauteilBestand.GetPrimaryUnit().SetDelay(150);
                     break;
                 case PackageModels.LoadCaseKind.FIVE:
-                    GetViewModel().BauteilBestand.cjp().fQagWaDhc(10);
-                    GetViewModel().BauteilBestand.cjp().EfDm4dfho(10);
-                    GetViewModel().BauteilBestand.cjp().d0T52WeDN(150);
-                    GetViewModel().BauteilBestand.cjp().k00ijfX7I(150);
+                    GetViewModel().BauteilBestand.GetPrimaryUnit().SetAlternateValue(10);
+                    GetViewModel().BauteilBestand.GetPrimaryUnit().SetMaxValue(10);
+                    GetViewModel().BauteilBestand.GetPrimaryUnit().SetAlternateRate(150);
+                    GetViewModel().BauteilBestand.GetPrimaryUnit().SetDelay(150);
                     break;
                 case PackageModels.LoadCaseKind.SIX:
-                    GetViewModel().BauteilBestand.cjp().fQagWaDhc(9);
-                    GetViewModel().BauteilBestand.cjp().EfDm4dfho(10);
-                    GetViewModel().BauteilBestand.cjp().d0T52WeDN(100);
-                    GetViewModel().BauteilBestand.cjp().k00ijfX7I(125);
+                    GetViewModel().BauteilBestand.GetPrimaryUnit().SetAlternateValue(9);
+                    GetViewModel().BauteilBestand.GetPrimaryUnit().SetMaxValue(10);
+                    GetViewModel().BauteilBestand.GetPrimaryUnit().SetAlternateRate(100);
+                    GetViewModel().BauteilBestand.GetPrimaryUnit().SetDelay(125);
                     break;
                 case PackageModels.LoadCaseKind.SEVEN:
-                    GetViewModel().BauteilBestand.cjp().fQagWaDhc(6);
-                    GetViewModel().BauteilBestand.cjp().EfDm4dfho(6);
-                    GetViewModel().BauteilBestand.cjp().d0T52WeDN(150);
-                    GetViewModel().BauteilBestand.cjp().k00ijfX7I(250);
+                    GetViewModel().BauteilBestand.GetPrimaryUnit().SetAlternateValue(6);
+                    GetViewModel().BauteilBestand.GetPrimaryUnit().SetMaxValue(6);
+                    GetViewModel().BauteilBestand.GetPrimaryUnit().SetAlternateRate(150);
+                    GetViewModel().BauteilBestand.GetPrimaryUnit().SetDelay(250);
                     break;
                 case PackageModels.LoadCaseKind.EIGHT:
-                    GetViewModel().BauteilBestand.cjp().fQagWaDhc(7);
-                    GetViewModel().BauteilBestand.cjp().EfDm4dfho(6);
-                    GetViewModel().BauteilBestand.cjp().d0T52WeDN(150);
-                    GetViewModel().BauteilBestand.cjp().k00ijfX7I(250);
+                    GetViewModel().BauteilBestand.GetPrimaryUnit().SetAlternateValue(7);
+                    GetViewModel().BauteilBestand.GetPrimaryUnit().SetMaxValue(6);
+                    GetViewModel().BauteilBestand.GetPrimaryUnit().SetAlternateRate(150);
+                    GetViewModel().BauteilBestand.GetPrimaryUnit().SetDelay(250);
                     break;
                 case PackageModels.LoadCaseKind.NINE:
-                    GetViewModel().BauteilBestand.cjp().fQagWaDhc(8);
-                    GetViewModel().BauteilBestand.cjp().EfDm4dfho(6);
-                    GetViewModel().BauteilBestand.cjp().d0T52WeDN(150);
-                    GetViewModel().BauteilBestand.cjp().k00ijfX7I(250);
+                    GetViewModel().BauteilBestand.GetPrimaryUnit().SetAlternateValue(8);
+                    GetViewModel().BauteilBestand.GetPrimaryUnit().SetMaxValue(6);
+                    GetViewModel().BauteilBestand.GetPrimaryUnit().SetAlternateRate(150);
+                    GetViewModel().BauteilBestand.GetPrimaryUnit().SetDelay(250);
                     break;
                 case PackageModels.LoadCaseKind.TEN:
-                    GetViewModel().BauteilBestand.cjp().fQagWaDhc(9);
-                    GetViewModel().BauteilBestand.cjp().EfDm4dfho(8);
-                    GetViewModel().BauteilBestand.cjp().d0T52WeDN(150);
-                    GetViewModel().BauteilBestand.cjp().k00ijfX7I(250);
+                    GetViewModel().BauteilBestand.GetPrimaryUnit().SetAlternateValue(9);
+                    GetViewModel().BauteilBestand.GetPrimaryUnit().SetMaxValue(8);
+                    GetViewModel().BauteilBestand.GetPrimaryUnit().SetAlternateRate(150);
+                    GetViewModel().BauteilBestand.GetPrimaryUnit().SetDelay(250);
                     break;
                 case PackageModels.LoadCaseKind.ELEVEN:
-                    GetViewModel().BauteilBestand.cjp().fQagWaDhc(10);
-                    GetViewModel().BauteilBestand.cjp().EfDm4dfho(8);
-                    GetViewModel().BauteilBestand.cjp().d0T52WeDN(150);
-                    GetViewModel().BauteilBestand.cjp().k00ijfX7I(250);
+                    GetViewModel().BauteilBestand.GetPrimaryUnit().SetAlternateValue(10);
+                    GetViewModel().BauteilBestand.GetPrimaryUnit().SetMaxValue(8);
+                    GetViewModel().BauteilBestand.GetPrimaryUnit().SetAlternateRate(150);
+                    GetViewModel().BauteilBestand.GetPrimaryUnit().SetDelay(250);
                     break;
                 // An unlisted load case throws before EndUpdate runs, so BeginUpdate is left
                 // without its matching EndUpdate. Any new LoadCaseKind member needs a case here
@@ -134,73 +134,73 @@ namespace App.BeamSupportLoads
         private void ApplySecondComponentLoads()
         {
             GetViewModel().BeginUpdate();
-            switch (GetViewModel().BauteilBestand.VFLJFCqR6().q7Whbgonhu())
+            switch (GetViewModel().BauteilBestand.GetSecondaryUnit().GetSource())
             {
                 case PackageModels.LoadCaseKind.ONE:
-                    GetViewModel().BauteilBestand.VFLJFCqR6().fQagWaDhc(6);
-                    GetViewModel().BauteilBestand.VFLJFCqR6().EfDm4dfho(6);
-                    GetViewModel().BauteilBestand.VFLJFCqR6().d0T52WeDN(150);
-                    GetViewModel().BauteilBestand.VFLJFCqR6().k00ijfX7I(150);
+                    GetViewModel().BauteilBestand.GetSecondaryUnit().SetAlternateValue(6);
+                    GetViewModel().BauteilBestand.GetSecondaryUnit().SetMaxValue(6);
+                    GetViewModel().BauteilBestand.GetSecondaryUnit().SetAlternateRate(150);
+                    GetViewModel().BauteilBestand.GetSecondaryUnit().SetDelay(150);
                     break;
                 case PackageModels.LoadCaseKind.TWO:
-                    GetViewModel().BauteilBestand.VFLJFCqR6().fQagWaDhc(7);
-                    GetViewModel().BauteilBestand.VFLJFCqR6().EfDm4dfho(7);
-                    GetViewModel().BauteilBestand.VFLJFCqR6().d0T52WeDN(150);
-                    GetViewModel().BauteilBestand.VFLJFCqR6().k00ijfX7I(150);
+                    GetViewModel().BauteilBestand.GetSecondaryUnit().SetAlternateValue(7);
+                    GetViewModel().BauteilBestand.GetSecondaryUnit().SetMaxValue(7);
+                    GetViewModel().BauteilBestand.GetSecondaryUnit().SetAlternateRate(150);
+                    GetViewModel().BauteilBestand.GetSecondaryUnit().SetDelay(150);
                     break;
                 case PackageModels.LoadCaseKind.THREE:
-                    GetViewModel().BauteilBestand.VFLJFCqR6().fQagWaDhc(8);
-                    GetViewModel().BauteilBestand.VFLJFCqR6().EfDm4dfho(8);
-                    GetViewModel().BauteilBestand.VFLJFCqR6().d0T52WeDN(150);
-                    GetViewModel().BauteilBestand.VFLJFCqR6().k00ijfX7I(150);
+                    GetViewModel().BauteilBestand.GetSecondaryUnit().SetAlternateValue(8);
+                    GetViewModel().BauteilBestand.GetSecondaryUnit().SetMaxValue(8);
+                    GetViewModel().BauteilBestand.GetSecondaryUnit().SetAlternateRate(150);
+                    GetViewModel().BauteilBestand.GetSecondaryUnit().SetDelay(150);
                     break;
                 case PackageModels.LoadCaseKind.FOUR:
-                    GetViewModel().BauteilBestand.VFLJFCqR6().fQagWaDhc(9);
-                    GetViewModel().BauteilBestand.VFLJFCqR6().EfDm4dfho(9);
-                    GetViewModel().BauteilBestand.VFLJFCqR6().d0T52WeDN(150);
-                    GetViewModel().BauteilBestand.VFLJFCqR6().k00ijfX7I(150);
+                    GetViewModel().BauteilBestand.GetSecondaryUnit().SetAlternateValue(9);
+                    GetViewModel().BauteilBestand.GetSecondaryUnit().SetMaxValue(9);
+                    GetViewModel().BauteilBestand.GetSecondaryUnit().SetAlternateRate(150);
+                    GetViewModel().BauteilBestand.GetSecondaryUnit().SetDelay(150);
                     break;
                 case PackageModels.LoadCaseKind.FIVE:
-                    GetViewModel().BauteilBestand.VFLJFCqR6().fQagWaDhc(10);
-                    GetViewModel().BauteilBestand.VFLJFCqR6().EfDm4dfho(10);
-                    GetViewModel().BauteilBestand.VFLJFCqR6().d0T52WeDN(150);
-                    GetViewModel().BauteilBestand.VFLJFCqR6().k00ijfX7I(150);
+                    GetViewModel().BauteilBestand.GetSecondaryUnit().SetAlternateValue(10);
+                    GetViewModel().BauteilBestand.GetSecondaryUnit().SetMaxValue(10);
+                    GetViewModel().BauteilBestand.GetSecondaryUnit().SetAlternateRate(150);
+                    GetViewModel().BauteilBestand.GetSecondaryUnit().SetDelay(150);
                     break;
                 case PackageModels.LoadCaseKind.SIX:
-                    GetViewModel().BauteilBestand.VFLJFCqR6().fQagWaDhc(9);
-                    GetViewModel().BauteilBestand.VFLJFCqR6().EfDm4dfho(10);
-                    GetViewModel().BauteilBestand.VFLJFCqR6().d0T52WeDN(100);
-                    GetViewModel().BauteilBestand.VFLJFCqR6().k00ijfX7I(125);
+                    GetViewModel().BauteilBestand.GetSecondaryUnit().SetAlternateValue(9);
+                    GetViewModel().BauteilBestand.GetSecondaryUnit().SetMaxValue(10);
+                    GetViewModel().BauteilBestand.GetSecondaryUnit().SetAlternateRate(100);
+                    GetViewModel().BauteilBestand.GetSecondaryUnit().SetDelay(125);
                     break;
                 case PackageModels.LoadCaseKind.SEVEN:
-                    GetViewModel().BauteilBestand.VFLJFCqR6().fQagWaDhc(6);
-                    GetViewModel().BauteilBestand.VFLJFCqR6().EfDm4dfho(6);
-                    GetViewModel().BauteilBestand.VFLJFCqR6().d0T52WeDN(150);
-                    GetViewModel().BauteilBestand.VFLJFCqR6().k00ijfX7I(250);
+                    GetViewModel().BauteilBestand.GetSecondaryUnit().SetAlternateValue(6);
+                    GetViewModel().BauteilBestand.GetSecondaryUnit().SetMaxValue(6);
+                    GetViewModel().BauteilBestand.GetSecondaryUnit().SetAlternateRate(150);
+                    GetViewModel().BauteilBestand.GetSecondaryUnit().SetDelay(250);
                     break;
                 case PackageModels.LoadCaseKind.EIGHT:
-                    GetViewModel().BauteilBestand.VFLJFCqR6().fQagWaDhc(7);
-                    GetViewModel().BauteilBestand.VFLJFCqR6().EfDm4dfho(6);
-                    GetViewModel().BauteilBestand.VFLJFCqR6().d0T52WeDN(150);
-                    GetViewModel().BauteilBestand.VFLJFCqR6().k00ijfX7I(250);
+                    GetViewModel().BauteilBestand.GetSecondaryUnit().SetAlternateValue(7);
+                    GetViewModel().BauteilBestand.GetSecondaryUnit().SetMaxValue(6);
+                    GetViewModel().BauteilBestand.GetSecondaryUnit().SetAlternateRate(150);
+                    GetViewModel().BauteilBestand.GetSecondaryUnit().SetDelay(250);
                     break;
                 case PackageModels.LoadCaseKind.NINE:
-                    GetViewModel().BauteilBestand.VFLJFCqR6().fQagWaDhc(8);
-                    GetViewModel().BauteilBestand.VFLJFCqR6().EfDm4dfho(6);
-                    GetViewModel().BauteilBestand.VFLJFCqR6().d0T52WeDN(150);
-                    GetViewModel().BauteilBestand.VFLJFCqR6().k00ijfX7I(250);
+                    GetViewModel().BauteilBestand.GetSecondaryUnit().SetAlternateValue(8);
+                    GetViewModel().BauteilBestand.GetSecondaryUnit().SetMaxValue(6);
+                    GetViewModel().BauteilBestand.GetSecondaryUnit().SetAlternateRate(150);
+                    GetViewModel().BauteilBestand.GetSecondaryUnit().SetDelay(250);
                     break;
                 case PackageModels.LoadCaseKind.TEN:
-                    GetViewModel().BauteilBestand.VFLJFCqR6().fQagWaDhc(9);
-                    GetViewModel().BauteilBestand.VFLJFCqR6().EfDm4dfho(8);
-                    GetViewModel().BauteilBestand.VFLJFCqR6().d0T52WeDN(150);
-                    GetViewModel().BauteilBestand.VFLJFCqR6().k00ijfX7I(250);
+                    GetViewModel().BauteilBestand.GetSecondaryUnit().SetAlternateValue(9);
+                    GetViewModel().BauteilBestand.GetSecondaryUnit().SetMaxValue(8);
+                    GetViewModel().BauteilBestand.GetSecondaryUnit().SetAlternateRate(150);
+                    GetViewModel().BauteilBestand.GetSecondaryUnit().SetDelay(250);
                     break;
                 case PackageModels.LoadCaseKind.ELEVEN:
-                    GetViewModel().BauteilBestand.VFLJFCqR6().fQagWaDhc(10);
-                    GetViewModel().BauteilBestand.VFLJFCqR6().EfDm4dfho(8);
-                    GetViewModel().BauteilBestand.VFLJFCqR6().d0T52WeDN(150);
-                    GetViewModel().BauteilBestand.VFLJFCqR6().k00ijfX7I(250);
+                    GetViewModel().BauteilBestand.GetSecondaryUnit().SetAlternateValue(10);
+                    GetViewModel().BauteilBestand.GetSecondaryUnit().SetMaxValue(8);
+                    GetViewModel().BauteilBestand.GetSecondaryUnit().SetAlternateRate(150);
+                    GetViewModel().BauteilBestand.GetSecondaryUnit().SetDelay(250);
                     break;
                 // As in the first method, an unlisted load case throws and skips EndUpdate.
                 default:
@@ -217,10 +217,10 @@ namespace App.BeamSupportLoads
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void UpdateItemVisibility(bool visible)
         {
-            ItemFirstSection.Visibility = !visible || !GetViewModel().BauteilBestand.cjp().hXOhSxsqxM() ? LayoutVisibility.Never : LayoutVisibility.Always;
-            ItemSecondSection.Visibility = !visible || !GetViewModel().BauteilBestand.VFLJFCqR6().hXOhSxsqxM() ? LayoutVisibility.Never : LayoutVisibility.Always;
-            ItemCombinedLoad.Visibility = visible && (GetViewModel().BauteilBestand.cjp().hXOhSxsqxM() ||
-                GetViewModel().BauteilBestand.VFLJFCqR6().hXOhSxsqxM()) ? LayoutVisibility.Always : LayoutVisibility.Never;
+            ItemFirstSection.Visibility = !visible || !GetViewModel().BauteilBestand.GetPrimaryUnit().GetArmed() ? LayoutVisibility.Never : LayoutVisibility.Always;
+            ItemSecondSection.Visibility = !visible || !GetViewModel().BauteilBestand.GetSecondaryUnit().GetArmed() ? LayoutVisibility.Never : LayoutVisibility.Always;
+            ItemCombinedLoad.Visibility = visible && (GetViewModel().BauteilBestand.GetPrimaryUnit().GetArmed() ||
+                GetViewModel().BauteilBestand.GetSecondaryUnit().GetArmed()) ? LayoutVisibility.Always : LayoutVisibility.Never;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -248,7 +248,7 @@ namespace App.BeamSupportLoads
             var value = EditorHelpers.EditorUtilities.uabrN73pb(sender);
             // Stored in metric, so that switching the unit system afterwards does not reinterpret
             // the stored number.
-            GetViewModel().BauteilBestand.OhwtKcHew(Units.UnitConversions.ToMetric(value, GetViewModel().Unit));
+            GetViewModel().BauteilBestand.SetLength(Units.UnitConversions.ToMetric(value, GetViewModel().Unit));
             WOQhxhcUN7(GroupSupportSettings.Text + Resources2.StringTable.DecodeString(905636) + FadeHintLabel.Text + Resources2.StringTable.DecodeString(905644) + FadeHintItem.Text,
                 string.Format(ColorRedSpin.Properties.DisplayFormat.FormatString, value), false);
         }
@@ -257,7 +257,7 @@ namespace App.BeamSupportLoads
         private void OnSecondSpinChanged(object sender, System.EventArgs e)
         {
             var value = EditorHelpers.EditorUtilities.uabrN73pb(sender);
-            GetViewModel().BauteilBestand.on9rfwtIE(Units.UnitConversions.ToMetric(value, GetViewModel().Unit));
+            GetViewModel().BauteilBestand.SetHeight(Units.UnitConversions.ToMetric(value, GetViewModel().Unit));
             WOQhxhcUN7(GroupSupportSettings.Text + Resources2.StringTable.DecodeString(905650) + FadeHintLabel.Text + Resources2.StringTable.DecodeString(905658) + FadeToggleItem.Text,
                 string.Format(ColorGreenSpin.Properties.DisplayFormat.FormatString, value), false);
         }
@@ -266,7 +266,7 @@ namespace App.BeamSupportLoads
         private void OnThirdSpinChanged(object sender, System.EventArgs e)
         {
             var value = EditorHelpers.EditorUtilities.uabrN73pb(sender);
-            GetViewModel().BauteilBestand.PTyDj1u9l(Units.UnitConversions.ToMetric(value, GetViewModel().Unit));
+            GetViewModel().BauteilBestand.SetDepth(Units.UnitConversions.ToMetric(value, GetViewModel().Unit));
             WOQhxhcUN7(GroupSupportSettings.Text + Resources2.StringTable.DecodeString(905664) + FadeHintLabel.Text + Resources2.StringTable.DecodeString(905672) + FadeResetItem.Text,
                 string.Format(ColorBlueSpin.Properties.DisplayFormat.FormatString, value), false);
         }
@@ -275,7 +275,7 @@ namespace App.BeamSupportLoads
         private void OnFourthSpinChanged(object sender, System.EventArgs e)
         {
             var value = EditorHelpers.EditorUtilities.uabrN73pb(sender);
-            GetViewModel().BauteilAuflager.OhwtKcHew(Units.UnitConversions.ToMetric(value, GetViewModel().Unit));
+            GetViewModel().BauteilAuflager.SetLength(Units.UnitConversions.ToMetric(value, GetViewModel().Unit));
             WOQhxhcUN7(GroupSupportSettings.Text + Resources2.StringTable.DecodeString(905678) + FadeResetLabel.Text + Resources2.StringTable.DecodeString(905686) + FadeResetButtonItem.Text,
                 string.Format(ColorAlphaSpin.Properties.DisplayFormat.FormatString, value), false);
         }
@@ -284,7 +284,7 @@ namespace App.BeamSupportLoads
         private void OnFifthSpinChanged(object sender, System.EventArgs e)
         {
             var value = EditorHelpers.EditorUtilities.uabrN73pb(sender);
-            GetViewModel().BauteilAuflager.PTyDj1u9l(Units.UnitConversions.ToMetric(value, GetViewModel().Unit));
+            GetViewModel().BauteilAuflager.SetDepth(Units.UnitConversions.ToMetric(value, GetViewModel().Unit));
             WOQhxhcUN7(GroupSupportSettings.Text + Resources2.StringTable.DecodeString(905692) + FadeResetLabel.Text + Resources2.StringTable.DecodeString(905700) + FadeApplyItem.Text,
                 string.Format(HueSpin.Properties.DisplayFormat.FormatString, value), false);
         }
@@ -297,10 +297,10 @@ namespace App.BeamSupportLoads
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void OnSupportAChecked(object sender, System.EventArgs e)
         {
-            GetViewModel().BauteilBestand.cjp().cb0hdfJahq(CheckSupportA.Checked);
+            GetViewModel().BauteilBestand.GetPrimaryUnit().SetArmed(CheckSupportA.Checked);
             UpdateItemVisibility();
             WOQhxhcUN7(GroupSupportSettings.Text + Resources2.StringTable.DecodeString(905706) + LabelSupportStart.Text + Resources2.StringTable.DecodeString(905714) + CheckSupportA.Text,
-                GetViewModel().BauteilBestand.cjp().hXOhSxsqxM() ? Resources2.StringTable.DecodeString(905754) : Resources2.StringTable.DecodeString(905720), false);
+                GetViewModel().BauteilBestand.GetPrimaryUnit().GetArmed() ? Resources2.StringTable.DecodeString(905754) : Resources2.StringTable.DecodeString(905720), false);
         }
 
         /// <summary>
@@ -317,8 +317,8 @@ namespace App.BeamSupportLoads
                 // The style depends on whether the current unit system equals a freshly created
                 // default set. Default units give ONE, any other gives FOUR. This relies on how
                 // equality is defined for the unit type.
-                GetViewModel().BauteilBestand.cjp().e40U59KMn(GetViewModel().Unit == Units2.UnitSystem.CreateDefaultUnits() ? DisplayModels.BrushStyle.ONE : DisplayModels.BrushStyle.FOUR);
-                GetViewModel().BauteilBestand.VFLJFCqR6().e40U59KMn(GetViewModel().Unit == Units2.UnitSystem.CreateDefaultUnits() ? DisplayModels.BrushStyle.ONE : DisplayModels.BrushStyle.FOUR);
+                GetViewModel().BauteilBestand.GetPrimaryUnit().SetStage(GetViewModel().Unit == Units2.UnitSystem.CreateDefaultUnits() ? DisplayModels.BrushStyle.ONE : DisplayModels.BrushStyle.FOUR);
+                GetViewModel().BauteilBestand.GetSecondaryUnit().SetStage(GetViewModel().Unit == Units2.UnitSystem.CreateDefaultUnits() ? DisplayModels.BrushStyle.ONE : DisplayModels.BrushStyle.FOUR);
                 GetViewModel().EndUpdate();
                 WOQhxhcUN7(GroupSupportSettings.Text + Resources2.StringTable.DecodeString(905776) + BjatIvsNm3.Text,
                     GlowColorEdit.Text, false);
@@ -333,8 +333,8 @@ namespace App.BeamSupportLoads
                 // Same pattern as the point load, with TWO for default units and FIVE otherwise.
                 // Both components are kept on the same style.
                 GetViewModel().BeginUpdate();
-                GetViewModel().BauteilBestand.cjp().e40U59KMn(GetViewModel().Unit == Units2.UnitSystem.CreateDefaultUnits() ? DisplayModels.BrushStyle.TWO : DisplayModels.BrushStyle.FIVE);
-                GetViewModel().BauteilBestand.VFLJFCqR6().e40U59KMn(GetViewModel().Unit == Units2.UnitSystem.CreateDefaultUnits() ? DisplayModels.BrushStyle.TWO : DisplayModels.BrushStyle.FIVE);
+                GetViewModel().BauteilBestand.GetPrimaryUnit().SetStage(GetViewModel().Unit == Units2.UnitSystem.CreateDefaultUnits() ? DisplayModels.BrushStyle.TWO : DisplayModels.BrushStyle.FIVE);
+                GetViewModel().BauteilBestand.GetSecondaryUnit().SetStage(GetViewModel().Unit == Units2.UnitSystem.CreateDefaultUnits() ? DisplayModels.BrushStyle.TWO : DisplayModels.BrushStyle.FIVE);
                 GetViewModel().EndUpdate();
                 WOQhxhcUN7(GroupSupportSettings.Text + Resources2.StringTable.DecodeString(905784) + BjatIvsNm3.Text,
                     GlowColorEdit.Text, false);
@@ -349,8 +349,8 @@ namespace App.BeamSupportLoads
                 // The fixed-load style THREE does not depend on the unit system. Its report adds
                 // the checkbox text in front of the colour text.
                 GetViewModel().BeginUpdate();
-                GetViewModel().BauteilBestand.cjp().e40U59KMn(DisplayModels.BrushStyle.THREE);
-                GetViewModel().BauteilBestand.VFLJFCqR6().e40U59KMn(DisplayModels.BrushStyle.THREE);
+                GetViewModel().BauteilBestand.GetPrimaryUnit().SetStage(DisplayModels.BrushStyle.THREE);
+                GetViewModel().BauteilBestand.GetSecondaryUnit().SetStage(DisplayModels.BrushStyle.THREE);
                 GetViewModel().EndUpdate();
                 WOQhxhcUN7(GroupSupportSettings.Text + Resources2.StringTable.DecodeString(905792) + BjatIvsNm3.Text,
                     CheckFixedLoad.Text + Resources2.StringTable.DecodeString(905800) + GlowColorEdit.Text, false);
@@ -367,8 +367,8 @@ namespace App.BeamSupportLoads
         {
             var scaledValue = Units.UnitConversions.ScaleMetricToUnit(EditorHelpers.EditorUtilities.uabrN73pb(sender), GetViewModel().Unit);
             GetViewModel().BeginUpdate();
-            GetViewModel().BauteilBestand.cjp().tfj6Q7opP(scaledValue);
-            GetViewModel().BauteilBestand.VFLJFCqR6().tfj6Q7opP(scaledValue);
+            GetViewModel().BauteilBestand.GetPrimaryUnit().SetLimit(scaledValue);
+            GetViewModel().BauteilBestand.GetSecondaryUnit().SetLimit(scaledValue);
             GetViewModel().EndUpdate();
             WOQhxhcUN7(GroupSupportSettings.Text + Resources2.StringTable.DecodeString(905806) + BjatIvsNm3.Text,
                 CheckFixedLoad.Text + Resources2.StringTable.DecodeString(905814) + GlowColorEdit.Text, false);

@@ -21,17 +21,17 @@ namespace App.BeamSupportLoads
 
             if (flipHorizontalCheck.Checked)
             {
-                GetViewModel().BauteilBestand.GetCurrent().SetLayoutKind(BarLayouts.LayoutKind.Horizontal);
+                GetViewModel().BauteilBestand.GetPrimaryUnit().SetMode(BarLayouts.LayoutKind.Horizontal);
             }
             if (snapCheck.Checked)
             {
-                GetViewModel().BauteilBestand.GetCurrent().SetLayoutKind(BarLayouts.LayoutKind.Snapped);
-                GetViewModel().BauteilBestand.GetCurrent().SetAnchorType(DeliveryModes.AnchorType.Fixed);
+                GetViewModel().BauteilBestand.GetPrimaryUnit().SetMode(BarLayouts.LayoutKind.Snapped);
+                GetViewModel().BauteilBestand.GetPrimaryUnit().SetKind(DeliveryModes.AnchorType.Fixed);
             }
             if (flipVerticalCheck.Checked)
             {
-                GetViewModel().BauteilBestand.GetCurrent().SetLayoutKind(BarLayouts.LayoutKind.Vertical);
-                GetViewModel().BauteilBestand.GetCurrent().SetAnchorType(DeliveryModes.AnchorType.Fixed);
+                GetViewModel().BauteilBestand.GetPrimaryUnit().SetMode(BarLayouts.LayoutKind.Vertical);
+                GetViewModel().BauteilBestand.GetPrimaryUnit().SetKind(DeliveryModes.AnchorType.Fixed);
             }
 
             ((BatchNotifier)GetViewModel()).EndUpdate();
@@ -79,11 +79,11 @@ namespace App.BeamSupportLoads
         {
             if (CornerVisibleCheck.Checked)
             {
-                GetViewModel().BauteilBestand.GetCurrent().SetAnchorType(DeliveryModes.AnchorType.Fixed);
+                GetViewModel().BauteilBestand.GetPrimaryUnit().SetKind(DeliveryModes.AnchorType.Fixed);
             }
             else
             {
-                GetViewModel().BauteilBestand.GetCurrent().SetAnchorType(DeliveryModes.AnchorType.Free);
+                GetViewModel().BauteilBestand.GetPrimaryUnit().SetKind(DeliveryModes.AnchorType.Free);
             }
 
             UpdateItemVisibility();
@@ -109,7 +109,7 @@ namespace App.BeamSupportLoads
         [MethodImpl(MethodImplOptions.NoInlining)] private void SetNominalValue(object sender, EventArgs e)
         {
             double value = ToDoubleOrNaN(sender);
-            GetViewModel().BauteilBestand.GetCurrent().SetNominalValue(value);
+            GetViewModel().BauteilBestand.GetPrimaryUnit().SetBaseValue(value);
             AddHistoryEntry(GroupSupportSettings.Text + " / " + fontLabel.Text + " / " + CheckSupportA.Text,
                            flipHorizontalCheck.Text + " = " + rotationCombo.Text, false);
         }
@@ -121,7 +121,7 @@ namespace App.BeamSupportLoads
         [MethodImpl(MethodImplOptions.NoInlining)] private void SetTolerance(object sender, EventArgs e)
         {
             double value = ToDoubleOrNaN(sender);
-            GetViewModel().BauteilBestand.GetCurrent().SetTolerance(value);
+            GetViewModel().BauteilBestand.GetPrimaryUnit().SetTolerance(value);
             string value2 = flipVerticalCheck.Text + " = " + NumericInput31.Text + ", " +
                                       interpolationCombo.Text + " = " + NumericInput32.Text + ", " +
                                       flipCombo.Text;
@@ -133,7 +133,7 @@ namespace App.BeamSupportLoads
         [MethodImpl(MethodImplOptions.NoInlining)] private void SetVoltageRating(object sender, EventArgs e)
         {
             double value = ToDoubleOrNaN(sender);
-            GetViewModel().BauteilBestand.GetCurrent().SetVoltageRating(value);
+            GetViewModel().BauteilBestand.GetPrimaryUnit().SetAlternateValue(value);
             string value2 = flipVerticalCheck.Text + " = " + NumericInput31.Text + ", " +
                                       interpolationCombo.Text + " = " + NumericInput32.Text + ", " +
                                       flipCombo.Text;
@@ -150,7 +150,7 @@ namespace App.BeamSupportLoads
         [MethodImpl(MethodImplOptions.NoInlining)] private void SetMinimumValue(object sender, EventArgs e)
         {
             double value = EditorUtilities.GetDoubleValue(sender);
-            GetViewModel().BauteilBestand.GetCurrent().SetMinimumValue(UnitConversions.ToMetric(value, GetViewModel().Unit));
+            GetViewModel().BauteilBestand.GetPrimaryUnit().SetAlternateRate(UnitConversions.ToMetric(value, GetViewModel().Unit));
             string value2 = flipVerticalCheck.Text + " = " + string.Format(NumericInput31.Properties.DisplayFormat.FormatString, value) + ", " + 
                                                                interpolationCombo.Text + " = " + NumericInput32.Text + ", " + 
                                                                flipCombo.Text;
@@ -165,7 +165,7 @@ namespace App.BeamSupportLoads
         [MethodImpl(MethodImplOptions.NoInlining)] private void SetMaximumValue(object sender, EventArgs e)
         {
             double value = EditorUtilities.GetDoubleValue(sender);
-            GetViewModel().BauteilBestand.GetCurrent().SetMaximumValue(UnitConversions.ToMetric(value, GetViewModel().Unit));
+            GetViewModel().BauteilBestand.GetPrimaryUnit().SetDelay(UnitConversions.ToMetric(value, GetViewModel().Unit));
             string value2 = flipVerticalCheck.Text + " = " + NumericInput31.Text + ", " +
                                       interpolationCombo.Text + " = " + string.Format(NumericInput32.Properties.DisplayFormat.FormatString, value) + ", " +
                                       flipCombo.Text;
@@ -179,7 +179,7 @@ namespace App.BeamSupportLoads
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)] private void SetPackageType(object sender, EventArgs e)
         {
-            GetViewModel().BauteilBestand.GetCurrent().SetPackageType((PackageModels.LoadCaseKind)EditorUtilities.GetEditValue(sender));
+            GetViewModel().BauteilBestand.GetPrimaryUnit().SetSource((PackageModels.LoadCaseKind)EditorUtilities.GetEditValue(sender));
 
             AddHistoryEntry(GroupSupportSettings.Text + " / " + fontLabel.Text + " / " + CheckSupportA.Text,
                            snapCheck.Text + " = " + ImageChoice1.Text, false);
@@ -189,7 +189,7 @@ namespace App.BeamSupportLoads
         {
             // Reads the combo directly rather than the sender, so the stored value and the logged
             // text both come from GlowStyleCombo.
-            GetViewModel().BauteilBestand.GetCurrent().SetManufacturer((BondCondition.BondPosition)GlowStyleCombo.EditValue);
+            GetViewModel().BauteilBestand.GetPrimaryUnit().SetChannel((BondCondition.BondPosition)GlowStyleCombo.EditValue);
             AddHistoryEntry(GroupSupportSettings.Text + " / " + sizeLabel.Text + " / " + CheckSupportA.Text,
                            GlowStyleCombo.Text, false);
         }
@@ -198,7 +198,7 @@ namespace App.BeamSupportLoads
         {
             // As with the manufacturer, the combo's EditValue must be a BondCondition for this
             // cast to hold.
-            GetViewModel().BauteilBestand.GetCurrent().SetMountingType((MountingModels.BondCondition)OriginCombo.EditValue);
+            GetViewModel().BauteilBestand.GetPrimaryUnit().SetProfile((MountingModels.BondCondition)OriginCombo.EditValue);
             AddHistoryEntry(GroupSupportSettings.Text + " / " + weightLabel.Text + " / " + CheckSupportA.Text,
                            OriginCombo.Text, false);
         }
@@ -206,7 +206,7 @@ namespace App.BeamSupportLoads
         [MethodImpl(MethodImplOptions.NoInlining)] private void SetTemperatureRange(object sender, EventArgs e)
         {
             double value = EditorUtilities.GetDoubleValue(sender);
-            GetViewModel().BauteilBestand.GetCurrent().SetTemperatureRange(UnitConversions.ToMetric(value, GetViewModel().Unit));
+            GetViewModel().BauteilBestand.GetPrimaryUnit().SetRate(UnitConversions.ToMetric(value, GetViewModel().Unit));
             // Converted to metric for the model, and logged in the entered unit via
             // NumericInput06's display format.
             AddHistoryEntry(GroupSupportSettings.Text + " / " + CheckSupportA.Text, curveLabel.Text + " = " + string.Format(NumericInput06.Properties.DisplayFormat.FormatString, value), false);
@@ -217,7 +217,7 @@ namespace App.BeamSupportLoads
             double value = EditorUtilities.GetDoubleValue(sender);
             // Convert.ToInt32 rounds halves to even, so 2.5 becomes 2 and 3.5 becomes 4. A value
             // outside the int range, or NaN, throws OverflowException.
-            GetViewModel().BauteilBestand.GetCurrent().SetPinCount(System.Convert.ToInt32(value));
+            GetViewModel().BauteilBestand.GetPrimaryUnit().SetPriority(System.Convert.ToInt32(value));
             AddHistoryEntry(GroupSupportSettings.Text + " / " + rateLabel.Text + " / " + CheckSupportA.Text,
                             string.Format(ShadowOffsetSpin.Properties.DisplayFormat.FormatString, value), false);
         }
@@ -225,17 +225,17 @@ namespace App.BeamSupportLoads
         [MethodImpl(MethodImplOptions.NoInlining)] private void SetResistanceValue(object sender, EventArgs e)
         {
             double value = EditorUtilities.GetDoubleValue(sender);
-            GetViewModel().BauteilBestand.GetCurrent().SetResistanceValue(UnitConversions.ToMetric(value, GetViewModel().Unit));
+            GetViewModel().BauteilBestand.GetPrimaryUnit().SetThreshold(UnitConversions.ToMetric(value, GetViewModel().Unit));
             // The layout item text is trimmed so padding in the item caption does not appear in
             // the history path.
             AddHistoryEntry(GroupSupportSettings.Text + " / " + hintLabel.Text + " / " + previewLabel.Text + " / " + ItemFirstSection.Text.Trim() + " / " + CheckSupportA.Text,
-                            string.Format(FirstSectionSpin.Properties.DisplayFormat.FormatString, value), false);
+                            string.Format(NumericInput08.Properties.DisplayFormat.FormatString, value), false);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)] private void SetCapacitanceValue(object sender, EventArgs e)
         {
             double value = EditorUtilities.GetDoubleValue(sender);
-            GetViewModel().BauteilBestand.GetCurrent().SetCapacitanceValue(UnitConversions.ToMetric(value, GetViewModel().Unit));
+            GetViewModel().BauteilBestand.GetPrimaryUnit().SetOffset(UnitConversions.ToMetric(value, GetViewModel().Unit));
             AddHistoryEntry(GroupSupportSettings.Text + " / " + hintLabel.Text + " / " + unitLabel.Text + " / " + borderItem.Text.Trim() + " / " + CheckSupportA.Text,
                             string.Format(GammaSpin.Properties.DisplayFormat.FormatString, value), false);
         }
@@ -243,7 +243,7 @@ namespace App.BeamSupportLoads
         [MethodImpl(MethodImplOptions.NoInlining)] private void SetInductanceValue(object sender, EventArgs e)
         {
             double value = EditorUtilities.GetDoubleValue(sender);
-            GetViewModel().BauteilBestand.GetCurrent().SetInductanceValue(UnitConversions.ToMetric(value, GetViewModel().Unit));
+            GetViewModel().BauteilBestand.GetPrimaryUnit().SetSpan(UnitConversions.ToMetric(value, GetViewModel().Unit));
             AddHistoryEntry(GroupSupportSettings.Text + " / " + hintLabel.Text + " / " + valueLabel.Text + " / " + shadowItem.Text.Trim() + " / " + CheckSupportA.Text,
                             string.Format(ExposureSpin.Properties.DisplayFormat.FormatString, value), false);
         }
@@ -251,7 +251,7 @@ namespace App.BeamSupportLoads
         [MethodImpl(MethodImplOptions.NoInlining)] private void SetPowerRating(object sender, EventArgs e)
         {
             double value = EditorUtilities.GetDoubleValue(sender);
-            GetViewModel().BauteilBestand.GetCurrent().SetPowerRating(UnitConversions.ToMetric(value, GetViewModel().Unit));
+            GetViewModel().BauteilBestand.GetPrimaryUnit().SetWeight(UnitConversions.ToMetric(value, GetViewModel().Unit));
             AddHistoryEntry(GroupSupportSettings.Text + " / " + hintLabel.Text + " / " + nameLabel.Text + " / " + opacityItem.Text.Trim() + " / " + CheckSupportA.Text,
                             string.Format(NumericInput11.Properties.DisplayFormat.FormatString, value), false);
         }
@@ -259,7 +259,7 @@ namespace App.BeamSupportLoads
         [MethodImpl(MethodImplOptions.NoInlining)] private void SetCurrentRating(object sender, EventArgs e)
         {
             double value = EditorUtilities.GetDoubleValue(sender);
-            GetViewModel().BauteilBestand.GetCurrent().SetCurrentRating(UnitConversions.ToMetric(value, GetViewModel().Unit));
+            GetViewModel().BauteilBestand.GetPrimaryUnit().SetScale(UnitConversions.ToMetric(value, GetViewModel().Unit));
             AddHistoryEntry(GroupSupportSettings.Text + " / " + hintLabel.Text + " / " + insetLabel.Text + " / " + InsetLeftItem.Text.Trim() + " / " + CheckSupportA.Text,
                             string.Format(FilterRadiusSpin.Properties.DisplayFormat.FormatString, value), false);
         }
@@ -268,11 +268,11 @@ namespace App.BeamSupportLoads
         {
             // The filter state is set first and then read back for the log. The "Ja"/"Nein" entry
             // therefore reflects what the model holds, not just the box.
-            GetViewModel().BauteilBestand.GetFilter().SetEnabled(CheckSupportB.Checked);
+            GetViewModel().BauteilBestand.GetSecondaryUnit().SetEnabled(CheckSupportB.Checked);
             UpdateItemVisibility();
 
             AddHistoryEntry(GroupSupportSettings.Text + " / " + LabelSupportStart.Text + " / " + CheckSupportB.Text,
-                           GetViewModel().BauteilBestand.GetFilter().IsEnabled() ? "Ja" : "Nein", false);
+                           GetViewModel().BauteilBestand.GetSecondaryUnit().GetArmed() ? "Ja" : "Nein", false);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)] private void ApplyUnitSelection(object sender, EventArgs e)
@@ -284,8 +284,8 @@ namespace App.BeamSupportLoads
                 // The style is Metric only when the current unit equals the default unit set, and
                 // Imperial otherwise. Filter and current component are updated in one batch, so
                 // both change together.
-                GetViewModel().BauteilBestand.GetFilter().SetBrushStyle(GetViewModel().Unit == UnitSystem.CreateDefaultUnits() ? DisplayModels.BrushStyle.Metric : DisplayModels.BrushStyle.Imperial);
-                GetViewModel().BauteilBestand.GetCurrent().SetBrushStyle(GetViewModel().Unit == UnitSystem.CreateDefaultUnits() ? DisplayModels.BrushStyle.Metric : DisplayModels.BrushStyle.Imperial);
+                GetViewModel().BauteilBestand.GetSecondaryUnit().SetStage(GetViewModel().Unit == UnitSystem.CreateDefaultUnits() ? DisplayModels.BrushStyle.Metric : DisplayModels.BrushStyle.Imperial);
+                GetViewModel().BauteilBestand.GetPrimaryUnit().SetStage(GetViewModel().Unit == UnitSystem.CreateDefaultUnits() ? DisplayModels.BrushStyle.Metric : DisplayModels.BrushStyle.Imperial);
                 ((BatchNotifier)GetViewModel()).EndUpdate();
 
                 AddHistoryEntry(GroupSupportSettings.Text + " / " + unitSelectionLabel.Text,

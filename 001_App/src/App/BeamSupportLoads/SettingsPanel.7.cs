@@ -27,8 +27,8 @@ namespace App.BeamSupportLoads
                 // Both the not-ok and the ok query get the same style inside one batch, so
                 // listeners see a single update. The default unit system selects flexible; any
                 // other unit system selects flexible_and_free_layout.
-                GetViewModel().BauteilBestand.query_And_update_not_ok().set_value_for_all_data_rows(GetViewModel().Unit == UnitSystem.CreateDefaultUnits() ? DisplayModels.BrushStyle.flexible : DisplayModels.BrushStyle.flexible_and_free_layout);
-                GetViewModel().BauteilBestand.query_And_update_ok().set_value_for_all_data_rows(GetViewModel().Unit == UnitSystem.CreateDefaultUnits() ? DisplayModels.BrushStyle.flexible : DisplayModels.BrushStyle.flexible_and_free_layout);
+                GetViewModel().BauteilBestand.GetSecondaryUnit().set_value_for_all_data_rows(GetViewModel().Unit == UnitSystem.CreateDefaultUnits() ? DisplayModels.BrushStyle.flexible : DisplayModels.BrushStyle.flexible_and_free_layout);
+                GetViewModel().BauteilBestand.GetPrimaryUnit().set_value_for_all_data_rows(GetViewModel().Unit == UnitSystem.CreateDefaultUnits() ? DisplayModels.BrushStyle.flexible : DisplayModels.BrushStyle.flexible_and_free_layout);
                 ((BatchNotifier)(object)GetViewModel()).EndUpdate();
 
                 // The log is written after EndUpdate, so an entry appears only once the batch has
@@ -46,8 +46,8 @@ namespace App.BeamSupportLoads
             if (retryEnabledCheck.Checked)
             {
                 ((BatchNotifier)(object)GetViewModel()).BeginUpdate();
-                GetViewModel().BauteilBestand.query_And_update_not_ok().set_value_for_all_data_rows(DisplayModels.BrushStyle.planed);
-                GetViewModel().BauteilBestand.query_And_update_ok().set_value_for_all_data_rows(DisplayModels.BrushStyle.planed);
+                GetViewModel().BauteilBestand.GetSecondaryUnit().set_value_for_all_data_rows(DisplayModels.BrushStyle.planed);
+                GetViewModel().BauteilBestand.GetPrimaryUnit().set_value_for_all_data_rows(DisplayModels.BrushStyle.planed);
                 ((BatchNotifier)(object)GetViewModel()).EndUpdate();
 
                 SetModusLog_legacy(GroupSupportSettings.Text + StringTable.DecodeString(906540) + roundingLabel.Text,
@@ -65,8 +65,8 @@ namespace App.BeamSupportLoads
             double currentInput = UnitConversions.ScaleMetricToUnit(EditorUtilities.GetDoubleValue(sender), GetViewModel().Unit);
 
             ((BatchNotifier)(object)GetViewModel()).BeginUpdate();
-            GetViewModel().BauteilBestand.query_And_update_not_ok().set_value_for_all_components(currentInput);
-            GetViewModel().BauteilBestand.query_And_update_ok().set_value_for_all_components(currentInput);
+            GetViewModel().BauteilBestand.GetSecondaryUnit().set_value_for_all_components(currentInput);
+            GetViewModel().BauteilBestand.GetPrimaryUnit().set_value_for_all_components(currentInput);
             ((BatchNotifier)(object)GetViewModel()).EndUpdate();
             SetModusLog_legacy(GroupSupportSettings.Text + StringTable.DecodeString(906554) + roundingLabel.Text,
                 retryEnabledCheck.Text + StringTable.DecodeString(906562) + ShadowColorEdit.Text, false);
@@ -86,17 +86,17 @@ namespace App.BeamSupportLoads
 
             if (presetEnabledCheck.Checked)
             {
-                GetViewModel().BauteilBestand.query_And_update_not_ok().set_modus_for_all_components(BarLayouts.LayoutKind.Single);
+                GetViewModel().BauteilBestand.GetSecondaryUnit().set_modus_for_all_components(BarLayouts.LayoutKind.Single);
             }
             if (presetLockCheck.Checked)
             {
-                GetViewModel().BauteilBestand.query_And_update_not_ok().set_modus_for_all_components(BarLayouts.LayoutKind.Pair);
-                GetViewModel().BauteilBestand.query_And_update_not_ok().set_anchor_type_for_all_components(DeliveryModes.AnchorType.Clipped);
+                GetViewModel().BauteilBestand.GetSecondaryUnit().set_modus_for_all_components(BarLayouts.LayoutKind.Pair);
+                GetViewModel().BauteilBestand.GetSecondaryUnit().set_anchor_type_for_all_components(DeliveryModes.AnchorType.Clipped);
             }
             if (presetVisibleCheck.Checked)
             {
-                GetViewModel().BauteilBestand.query_And_update_not_ok().set_modus_for_all_components(BarLayouts.LayoutKind.Custom);
-                GetViewModel().BauteilBestand.query_And_update_not_ok().set_anchor_type_for_all_components(DeliveryModes.AnchorType.Clipped);
+                GetViewModel().BauteilBestand.GetSecondaryUnit().set_modus_for_all_components(BarLayouts.LayoutKind.Custom);
+                GetViewModel().BauteilBestand.GetSecondaryUnit().set_anchor_type_for_all_components(DeliveryModes.AnchorType.Clipped);
             }
             ((BatchNotifier)(object)GetViewModel()).EndUpdate();
             presetLayout.EndUpdate();
@@ -138,11 +138,11 @@ namespace App.BeamSupportLoads
         {
             if (CornerClipCheck.Checked)
             {
-                GetViewModel().BauteilBestand.query_And_update_not_ok().set_anchor_type_for_all_components(DeliveryModes.AnchorType.Clipped);
+                GetViewModel().BauteilBestand.GetSecondaryUnit().set_anchor_type_for_all_components(DeliveryModes.AnchorType.Clipped);
             }
             else
             {
-                GetViewModel().BauteilBestand.query_And_update_not_ok().set_anchor_type_for_all_components(DeliveryModes.AnchorType.Free);
+                GetViewModel().BauteilBestand.GetSecondaryUnit().set_anchor_type_for_all_components(DeliveryModes.AnchorType.Free);
             }
 
             UpdateItemVisibility();
@@ -167,7 +167,7 @@ namespace App.BeamSupportLoads
             // and the ok query keeps its values.
             double currentInput = ToDoubleOrNaN(sender);
 
-            GetViewModel().BauteilBestand.query_And_update_not_ok().set_amount_for_all_components(currentInput);
+            GetViewModel().BauteilBestand.GetSecondaryUnit().set_amount_for_all_components(currentInput);
             SetModusLog_legacy(GroupSupportSettings.Text + StringTable.DecodeString(906746) + fontLabel.Text + StringTable.DecodeString(906754) + CheckSupportB.Text, presetEnabledCheck.Text + StringTable.DecodeString(906760) + presetSizeCombo.Text, false);
         }
 
@@ -175,7 +175,7 @@ namespace App.BeamSupportLoads
         {
             // The edit value is cast straight to the enum. A null or non-enum value throws here,
             // before any component is changed.
-            GetViewModel().BauteilBestand.query_And_update_not_ok().set_direction_for_all_components((PackageModels.LoadCaseKind)EditorUtilities.GetEditValue(sender));
+            GetViewModel().BauteilBestand.GetSecondaryUnit().set_direction_for_all_components((PackageModels.LoadCaseKind)EditorUtilities.GetEditValue(sender));
             SetModusLog_legacy(GroupSupportSettings.Text + StringTable.DecodeString(906766) + fontLabel.Text + StringTable.DecodeString(906774) + CheckSupportB.Text, presetLockCheck.Text + StringTable.DecodeString(906780) + ImageChoice2.Text, false);
         }
 
@@ -183,7 +183,7 @@ namespace App.BeamSupportLoads
         {
             double currentInput = ToDoubleOrNaN(sender);
 
-            GetViewModel().BauteilBestand.query_And_update_not_ok().set_price_for_all_components(currentInput);
+            GetViewModel().BauteilBestand.GetSecondaryUnit().set_price_for_all_components(currentInput);
 
             string log = presetVisibleCheck.Text + StringTable.DecodeString(906786) + DistortSpin.Text + StringTable.DecodeString(906792) + presetCombo.Text + StringTable.DecodeString(906802) + NumericInput34.Text + StringTable.DecodeString(906812) + presetTypeCombo.Text;
             SetModusLog_legacy(GroupSupportSettings.Text + StringTable.DecodeString(906822) + fontLabel.Text + StringTable.DecodeString(906830) + CheckSupportB.Text, log, false);
@@ -195,7 +195,7 @@ namespace App.BeamSupportLoads
 
             // The stock stores the metric value. The log below formats the number as the user
             // entered it, in display units, using the editor's display format string.
-            GetViewModel().BauteilBestand.query_And_update_not_ok().set_life_cycle(UnitConversions.ToMetric(currentInput, GetViewModel().Unit));
+            GetViewModel().BauteilBestand.GetSecondaryUnit().set_life_cycle(UnitConversions.ToMetric(currentInput, GetViewModel().Unit));
 
             string log = presetVisibleCheck.Text + StringTable.DecodeString(906836) + string.Format(DistortSpin.Properties.DisplayFormat.FormatString, currentInput) + StringTable.DecodeString(906842) + presetCombo.Text + StringTable.DecodeString(906852) + NumericInput34.Text + StringTable.DecodeString(906862) + presetTypeCombo.Text;
             SetModusLog_legacy(GroupSupportSettings.Text + StringTable.DecodeString(906872) + fontLabel.Text + StringTable.DecodeString(906880) + CheckSupportB.Text, log, false);
@@ -207,7 +207,7 @@ namespace App.BeamSupportLoads
 
             // Like the amount, this is stored without unit conversion and only for the not-ok
             // query.
-            GetViewModel().BauteilBestand.query_And_update_not_ok().set_rate_for_all_components(currentInput);
+            GetViewModel().BauteilBestand.GetSecondaryUnit().set_rate_for_all_components(currentInput);
 
             string log = presetVisibleCheck.Text + StringTable.DecodeString(906886) + DistortSpin.Text + StringTable.DecodeString(906892) + presetCombo.Text + StringTable.DecodeString(906902) + NumericInput34.Text + StringTable.DecodeString(906912) + presetTypeCombo.Text;
             SetModusLog_legacy(GroupSupportSettings.Text + StringTable.DecodeString(906922) + fontLabel.Text + StringTable.DecodeString(906930) + CheckSupportB.Text, log, false);
@@ -219,7 +219,7 @@ namespace App.BeamSupportLoads
 
             // The stock gets the metric value. The log shows the entered value, formatted with the
             // NumericInput34 display format, rather than that editor's text.
-            GetViewModel().BauteilBestand.query_And_update_not_ok().set_density(UnitConversions.ToMetric(currentInput, GetViewModel().Unit));
+            GetViewModel().BauteilBestand.GetSecondaryUnit().set_density(UnitConversions.ToMetric(currentInput, GetViewModel().Unit));
 
             string log = presetVisibleCheck.Text + StringTable.DecodeString(906936) + DistortSpin.Text + StringTable.DecodeString(906942) + presetCombo.Text + StringTable.DecodeString(906952) + string.Format(NumericInput34.Properties.DisplayFormat.FormatString, currentInput) + StringTable.DecodeString(906962) + presetTypeCombo.Text;
             SetModusLog_legacy(GroupSupportSettings.Text + StringTable.DecodeString(906972) + fontLabel.Text + StringTable.DecodeString(906980) + CheckSupportB.Text, log, false);
@@ -229,13 +229,13 @@ namespace App.BeamSupportLoads
         {
             // The combo edit value is cast directly. An empty selection makes the cast throw
             // before the stock is touched.
-            GetViewModel().BauteilBestand.query_And_update_not_ok().set_category_for_all_components((BondCondition.BondPosition)bondPositionCombo.EditValue);
+            GetViewModel().BauteilBestand.GetSecondaryUnit().set_category_for_all_components((BondCondition.BondPosition)bondPositionCombo.EditValue);
             SetModusLog_legacy(GroupSupportSettings.Text + StringTable.DecodeString(906986) + sizeLabel.Text + StringTable.DecodeString(906994) + CheckSupportB.Text, bondPositionCombo.Text, false);
         }
 
         private void OnGradeSelected(object sender, EventArgs e)
         {
-            GetViewModel().BauteilBestand.query_And_update_not_ok().set_grade_for_all_components((MountingModels.BondCondition)originModeCombo.EditValue);
+            GetViewModel().BauteilBestand.GetSecondaryUnit().set_grade_for_all_components((MountingModels.BondCondition)originModeCombo.EditValue);
             SetModusLog_legacy(GroupSupportSettings.Text + StringTable.DecodeString(907000) + weightLabel.Text + StringTable.DecodeString(907008) + CheckSupportB.Text, originModeCombo.Text, false);
         }
 
@@ -245,7 +245,7 @@ namespace App.BeamSupportLoads
 
             // The stock gets the metric value. The log shows the entered value, formatted with the
             // BrightnessSpin display format.
-            GetViewModel().BauteilBestand.query_And_update_not_ok().set_threshold_for_all_components(UnitConversions.ToMetric(currentInput, GetViewModel().Unit));
+            GetViewModel().BauteilBestand.GetSecondaryUnit().set_threshold_for_all_components(UnitConversions.ToMetric(currentInput, GetViewModel().Unit));
             SetModusLog_legacy(GroupSupportSettings.Text + StringTable.DecodeString(907014) + CheckSupportB.Text, curveLabel.Text + StringTable.DecodeString(907052) + string.Format(BrightnessSpin.Properties.DisplayFormat.FormatString, currentInput), false);
         }
 
@@ -256,7 +256,7 @@ namespace App.BeamSupportLoads
             // Convert.ToInt32 rounds halves to the nearest even number, so 2.5 becomes 2 and 3.5
             // becomes 4. A value outside the Int32 range throws OverflowException before the stock
             // changes.
-            GetViewModel().BauteilBestand.query_And_update_not_ok().set_count_for_all_components(Convert.ToInt32(currentInput));
+            GetViewModel().BauteilBestand.GetSecondaryUnit().set_count_for_all_components(Convert.ToInt32(currentInput));
             SetModusLog_legacy(GroupSupportSettings.Text + StringTable.DecodeString(907058) + rateLabel.Text + StringTable.DecodeString(907066) + CheckSupportB.Text, string.Format(BorderWidthSpin.Properties.DisplayFormat.FormatString, currentInput), false);
         }
 
@@ -267,7 +267,7 @@ namespace App.BeamSupportLoads
             // Weight, length, width and height all share this pattern. The metric value goes to
             // the not-ok query only, and the log shows the entered value in display units,
             // formatted with that editor's display format string.
-            GetViewModel().BauteilBestand.query_And_update_not_ok().set_weight_for_all_components(UnitConversions.ToMetric(currentInput, GetViewModel().Unit));
+            GetViewModel().BauteilBestand.GetSecondaryUnit().set_weight_for_all_components(UnitConversions.ToMetric(currentInput, GetViewModel().Unit));
             // The section captions are trimmed so that padding in the layout item text does not
             // end up in the log.
             SetModusLog_legacy(GroupSupportSettings.Text + StringTable.DecodeString(907072) + hintLabel.Text + StringTable.DecodeString(907080) + previewLabel.Text + StringTable.DecodeString(907086) + ItemSecondSection.Text.Trim() + StringTable.DecodeString(907092) + CheckSupportB.Text,
@@ -278,7 +278,7 @@ namespace App.BeamSupportLoads
         {
             double currentInput = EditorUtilities.GetDoubleValue(sender);
 
-            GetViewModel().BauteilBestand.query_And_update_not_ok().set_length_for_all_components(UnitConversions.ToMetric(currentInput, GetViewModel().Unit));
+            GetViewModel().BauteilBestand.GetSecondaryUnit().set_length_for_all_components(UnitConversions.ToMetric(currentInput, GetViewModel().Unit));
             SetModusLog_legacy(GroupSupportSettings.Text + StringTable.DecodeString(907098) + hintLabel.Text + StringTable.DecodeString(907106) + unitLabel.Text + StringTable.DecodeString(907112) + cornerItem.Text.Trim() + StringTable.DecodeString(907118) + CheckSupportB.Text,
                 string.Format(BlurStrengthSpin.Properties.DisplayFormat.FormatString, currentInput), false);
         }
@@ -287,7 +287,7 @@ namespace App.BeamSupportLoads
         {
             double currentInput = EditorUtilities.GetDoubleValue(sender);
 
-            GetViewModel().BauteilBestand.query_And_update_not_ok().set_width_for_all_components(UnitConversions.ToMetric(currentInput, GetViewModel().Unit));
+            GetViewModel().BauteilBestand.GetSecondaryUnit().set_width_for_all_components(UnitConversions.ToMetric(currentInput, GetViewModel().Unit));
             SetModusLog_legacy(GroupSupportSettings.Text + StringTable.DecodeString(907124) + hintLabel.Text + StringTable.DecodeString(907132) + valueLabel.Text + StringTable.DecodeString(907138) + marginItem.Text.Trim() + StringTable.DecodeString(907144) + CheckSupportB.Text,
                 string.Format(NumericInput15.Properties.DisplayFormat.FormatString, currentInput), false);
         }
@@ -296,7 +296,7 @@ namespace App.BeamSupportLoads
         {
             double currentInput = EditorUtilities.GetDoubleValue(sender);
 
-            GetViewModel().BauteilBestand.query_And_update_not_ok().set_height_for_all_components(UnitConversions.ToMetric(currentInput, GetViewModel().Unit));
+            GetViewModel().BauteilBestand.GetSecondaryUnit().set_height_for_all_components(UnitConversions.ToMetric(currentInput, GetViewModel().Unit));
             SetModusLog_legacy(GroupSupportSettings.Text + StringTable.DecodeString(907150) + hintLabel.Text + StringTable.DecodeString(907158) + nameLabel.Text + StringTable.DecodeString(907164) + paddingItem.Text.Trim() + StringTable.DecodeString(907170) + CheckSupportB.Text,
                 string.Format(NoiseSpin.Properties.DisplayFormat.FormatString, currentInput), false);
         }

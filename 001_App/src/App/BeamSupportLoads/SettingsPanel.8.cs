@@ -23,43 +23,43 @@ namespace App.BeamSupportLoads {
             double c = EditorHelpers.EditorUtilities.ToDouble(a);
             // The stock value goes to the secondary of BauteilBestand, while every other handler
             // in this panel writes to BauteilNeu.
-            this.GetViewModel().BauteilBestand.GetSecondary().SetStockValue(Units.UnitConversions.ToMetric(c, this.GetViewModel().Unit));
-            this.ReportChange(this.GroupSupportSettings.Text + Resources2.StringTable.DecodeString(907176) + this.hintLabel.Text + Resources2.StringTable.DecodeString(907184) + this.insetLabel.Text + Resources2.StringTable.DecodeString(907190) + this.InsetRightItem.Text.Trim() + Resources2.StringTable.DecodeString(907196) + this.CheckSupportB.Text, string.Format(this.StockValueInput.Properties.DisplayFormat.FormatString, c), false);
+            this.GetViewModel().BauteilBestand.GetSecondaryUnit().SetScale(Units.UnitConversions.ToMetric(c, this.GetViewModel().Unit));
+            this.ReportChange(this.GroupSupportSettings.Text + Resources2.StringTable.DecodeString(907176) + this.hintLabel.Text + Resources2.StringTable.DecodeString(907184) + this.insetLabel.Text + Resources2.StringTable.DecodeString(907190) + this.InsetRightItem.Text.Trim() + Resources2.StringTable.DecodeString(907196) + this.CheckSupportB.Text, string.Format(this.NumericInput17.Properties.DisplayFormat.FormatString, c), false);
         }
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         void ShowNewPartValue(object a, System.EventArgs b) {
             double c = EditorHelpers.EditorUtilities.ToDouble(a);
-            this.GetViewModel().BauteilNeu.SetValue(Units.UnitConversions.ToMetric(c, this.GetViewModel().Unit));
+            this.GetViewModel().BauteilNeu.SetLength(Units.UnitConversions.ToMetric(c, this.GetViewModel().Unit));
             this.ReportChange(this.InsetGroup.Text + Resources2.StringTable.DecodeString(907202) + this.FadeStatusLabel.Text + Resources2.StringTable.DecodeString(907210) + this.FadeStartItem.Text, string.Format(this.NumericInput18.Properties.DisplayFormat.FormatString, c), false);
         }
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         void ShowNewPartMinimum(object a, System.EventArgs b) {
             double c = EditorHelpers.EditorUtilities.ToDouble(a);
-            this.GetViewModel().BauteilNeu.SetMinimum(Units.UnitConversions.ToMetric(c, this.GetViewModel().Unit));
+            this.GetViewModel().BauteilNeu.SetDepth(Units.UnitConversions.ToMetric(c, this.GetViewModel().Unit));
             this.ReportChange(this.InsetGroup.Text + Resources2.StringTable.DecodeString(907216) + this.FadeStatusLabel.Text + Resources2.StringTable.DecodeString(907224) + this.FadeCancelItem.Text, string.Format(this.NumericInput19.Properties.DisplayFormat.FormatString, c), false);
         }
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         void ShowNewPartMaximum(object a, System.EventArgs b) {
             double c = EditorHelpers.EditorUtilities.ToDouble(a);
-            this.GetViewModel().BauteilNeu.SetMaximum(Units.UnitConversions.ToMetric(c, this.GetViewModel().Unit));
+            this.GetViewModel().BauteilNeu.SetHeight(Units.UnitConversions.ToMetric(c, this.GetViewModel().Unit));
             this.ReportChange(this.InsetGroup.Text + Resources2.StringTable.DecodeString(907230) + this.FadeStatusLabel.Text + Resources2.StringTable.DecodeString(907238) + this.FadeEndItem.Text, string.Format(this.NumericInput20.Properties.DisplayFormat.FormatString, c), false);
         }
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         void ShowNewPartReorder(object a, System.EventArgs b) {
             double c = EditorHelpers.EditorUtilities.ToDouble(a);
-            this.GetViewModel().BauteilNeu.SetReorderLevel(Units.UnitConversions.ToMetric(c, this.GetViewModel().Unit));
+            this.GetViewModel().BauteilNeu.SetRailSpacing(Units.UnitConversions.ToMetric(c, this.GetViewModel().Unit));
             this.ReportChange(this.InsetGroup.Text + Resources2.StringTable.DecodeString(907244) + this.durationLabel.Text + Resources2.StringTable.DecodeString(907252) + this.durationItem.Text, string.Format(this.NumericInput21.Properties.DisplayFormat.FormatString, c), false);
         }
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         void ShowNewPartSafety(object a, System.EventArgs b) {
             double c = EditorHelpers.EditorUtilities.ToDouble(a);
-            this.GetViewModel().BauteilNeu.SetSafetyLevel(Units.UnitConversions.ToMetric(c, this.GetViewModel().Unit));
-            this.ReportChange(this.InsetGroup.Text + Resources2.StringTable.DecodeString(907258) + this.durationLabel.Text + Resources2.StringTable.DecodeString(907266) + this.easingItem.Text, string.Format(this.SafetyStockInput.Properties.DisplayFormat.FormatString, c), false);
+            this.GetViewModel().BauteilNeu.SetRailWidth(Units.UnitConversions.ToMetric(c, this.GetViewModel().Unit));
+            this.ReportChange(this.InsetGroup.Text + Resources2.StringTable.DecodeString(907258) + this.durationLabel.Text + Resources2.StringTable.DecodeString(907266) + this.easingItem.Text, string.Format(this.NumericInput22.Properties.DisplayFormat.FormatString, c), false);
         }
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -67,9 +67,9 @@ namespace App.BeamSupportLoads {
             // RefreshState runs after the model changes so dependent controls reflect the new
             // auto-order state before the change is reported. The reported wording is read back
             // from the model rather than from the check box.
-            this.GetViewModel().BauteilNeu.GetPrimary().SetAutoOrder(this.BorderEnabledCheck.Checked);
+            this.GetViewModel().BauteilNeu.GetPrimaryUnit().SetArmed(this.BorderEnabledCheck.Checked);
             this.RefreshState();
-            this.ReportChange(this.InsetGroup.Text + Resources2.StringTable.DecodeString(907272) + this.directionLabel.Text + Resources2.StringTable.DecodeString(907280) + this.BorderEnabledCheck.Text, this.GetViewModel().BauteilNeu.GetPrimary().IsAutoOrder() ? Resources2.StringTable.DecodeString(907320) : Resources2.StringTable.DecodeString(907286), false);
+            this.ReportChange(this.InsetGroup.Text + Resources2.StringTable.DecodeString(907272) + this.directionLabel.Text + Resources2.StringTable.DecodeString(907280) + this.BorderEnabledCheck.Text, this.GetViewModel().BauteilNeu.GetPrimaryUnit().GetArmed() ? Resources2.StringTable.DecodeString(907320) : Resources2.StringTable.DecodeString(907286), false);
         }
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -81,8 +81,8 @@ namespace App.BeamSupportLoads {
                 // Primary and secondary get the same style. Standard is used only when the current
                 // unit equals a freshly created default unit set, and ConvertedStandard is used
                 // otherwise. This depends on how equality is defined for the unit type.
-                this.GetViewModel().BauteilNeu.GetPrimary().SetBrushStyle(this.GetViewModel().Unit == Units2.UnitSystem.CreateDefaultUnits() ? DisplayModels.BrushStyle.Standard : DisplayModels.BrushStyle.ConvertedStandard);
-                this.GetViewModel().BauteilNeu.GetSecondary().SetBrushStyle(this.GetViewModel().Unit == Units2.UnitSystem.CreateDefaultUnits() ? DisplayModels.BrushStyle.Standard : DisplayModels.BrushStyle.ConvertedStandard);
+                this.GetViewModel().BauteilNeu.GetPrimaryUnit().SetStage(this.GetViewModel().Unit == Units2.UnitSystem.CreateDefaultUnits() ? DisplayModels.BrushStyle.Standard : DisplayModels.BrushStyle.ConvertedStandard);
+                this.GetViewModel().BauteilNeu.GetSecondaryUnit().SetStage(this.GetViewModel().Unit == Units2.UnitSystem.CreateDefaultUnits() ? DisplayModels.BrushStyle.Standard : DisplayModels.BrushStyle.ConvertedStandard);
                 ((App.Base.BatchNotifier)this.GetViewModel()).EndUpdate();
                 this.ReportChange(this.InsetGroup.Text + Resources2.StringTable.DecodeString(907342) + this.speedLabel.Text, this.BorderTintEdit.Text, false);
             }
@@ -94,8 +94,8 @@ namespace App.BeamSupportLoads {
             // ConvertedAlternate.
             if (this.OriginSnapCheck.Checked) {
                 ((App.Base.BatchNotifier)this.GetViewModel()).BeginUpdate();
-                this.GetViewModel().BauteilNeu.GetPrimary().SetBrushStyle(this.GetViewModel().Unit == Units2.UnitSystem.CreateDefaultUnits() ? DisplayModels.BrushStyle.Alternate : DisplayModels.BrushStyle.ConvertedAlternate);
-                this.GetViewModel().BauteilNeu.GetSecondary().SetBrushStyle(this.GetViewModel().Unit == Units2.UnitSystem.CreateDefaultUnits() ? DisplayModels.BrushStyle.Alternate : DisplayModels.BrushStyle.ConvertedAlternate);
+                this.GetViewModel().BauteilNeu.GetPrimaryUnit().SetStage(this.GetViewModel().Unit == Units2.UnitSystem.CreateDefaultUnits() ? DisplayModels.BrushStyle.Alternate : DisplayModels.BrushStyle.ConvertedAlternate);
+                this.GetViewModel().BauteilNeu.GetSecondaryUnit().SetStage(this.GetViewModel().Unit == Units2.UnitSystem.CreateDefaultUnits() ? DisplayModels.BrushStyle.Alternate : DisplayModels.BrushStyle.ConvertedAlternate);
                 ((App.Base.BatchNotifier)this.GetViewModel()).EndUpdate();
                 this.ReportChange(this.InsetGroup.Text + Resources2.StringTable.DecodeString(907350) + this.speedLabel.Text, this.BorderTintEdit.Text, false);
             }
@@ -107,8 +107,8 @@ namespace App.BeamSupportLoads {
                 ((App.Base.BatchNotifier)this.GetViewModel()).BeginUpdate();
                 // The Fixed style does not depend on the current unit, so no unit comparison is
                 // made.
-                this.GetViewModel().BauteilNeu.GetPrimary().SetBrushStyle(DisplayModels.BrushStyle.Fixed);
-                this.GetViewModel().BauteilNeu.GetSecondary().SetBrushStyle(DisplayModels.BrushStyle.Fixed);
+                this.GetViewModel().BauteilNeu.GetPrimaryUnit().SetStage(DisplayModels.BrushStyle.Fixed);
+                this.GetViewModel().BauteilNeu.GetSecondaryUnit().SetStage(DisplayModels.BrushStyle.Fixed);
                 ((App.Base.BatchNotifier)this.GetViewModel()).EndUpdate();
                 this.ReportChange(this.InsetGroup.Text + Resources2.StringTable.DecodeString(907358) + this.speedLabel.Text, this.OriginLockCheck.Text + Resources2.StringTable.DecodeString(907366) + this.BorderTintEdit.Text, false);
             }
@@ -121,8 +121,8 @@ namespace App.BeamSupportLoads {
             // written to both primary and secondary.
             double c = Units.UnitConversions.ScaleMetricToUnit(EditorHelpers.EditorUtilities.ToDouble(a), this.GetViewModel().Unit);
             ((App.Base.BatchNotifier)this.GetViewModel()).BeginUpdate();
-            this.GetViewModel().BauteilNeu.GetPrimary().SetQuantity(c);
-            this.GetViewModel().BauteilNeu.GetSecondary().SetQuantity(c);
+            this.GetViewModel().BauteilNeu.GetPrimaryUnit().SetLimit(c);
+            this.GetViewModel().BauteilNeu.GetSecondaryUnit().SetLimit(c);
             ((App.Base.BatchNotifier)this.GetViewModel()).EndUpdate();
             this.ReportChange(this.InsetGroup.Text + Resources2.StringTable.DecodeString(907372) + this.speedLabel.Text, this.OriginLockCheck.Text + Resources2.StringTable.DecodeString(907380) + this.BorderTintEdit.Text, false);
         }
@@ -130,7 +130,7 @@ namespace App.BeamSupportLoads {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         void ShowStockMinimum(object a, System.EventArgs b) {
             double c = this.ToDoubleOrNaN(a);
-            this.GetViewModel().BauteilNeu.GetPrimary().SetStockMinimum(c);
+            this.GetViewModel().BauteilNeu.GetPrimaryUnit().SetBaseValue(c);
             this.ReportChange(this.InsetGroup.Text + Resources2.StringTable.DecodeString(907386) + this.brightnessLabel.Text + Resources2.StringTable.DecodeString(907394) + this.BorderEnabledCheck.Text, this.BorderWeightCombo.Text, false);
         }
         
@@ -139,11 +139,11 @@ namespace App.BeamSupportLoads {
             // The two checks are evaluated independently. When both are set, the second block runs
             // last, so Limited and an enabled limit item win.
             if (this.historyEnabledCheck.Checked) {
-                this.GetViewModel().BauteilNeu.GetPrimary().SetBendType(StockStates.BendType.Unlimited);
+                this.GetViewModel().BauteilNeu.GetPrimaryUnit().SetVariant(StockStates.BendType.Unlimited);
                 this.historyLimitItem.Enabled = false;
             }
             if (this.historyKeepCheck.Checked) {
-                this.GetViewModel().BauteilNeu.GetPrimary().SetBendType(StockStates.BendType.Limited);
+                this.GetViewModel().BauteilNeu.GetPrimaryUnit().SetVariant(StockStates.BendType.Limited);
                 this.historyLimitItem.Enabled = true;
             }
             // The sender is cast directly, so a sender that is not a CheckEdit throws here rather
@@ -166,18 +166,18 @@ namespace App.BeamSupportLoads {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         void SetSupplierType(object a, System.EventArgs b) {
             // The cast fails if the combo's EditValue is null or is not a BondPosition.
-            this.GetViewModel().BauteilNeu.GetPrimary().SetBondPosition((BondCondition.BondPosition)(this.BorderCapCombo.EditValue));
+            this.GetViewModel().BauteilNeu.GetPrimaryUnit().SetChannel((BondCondition.BondPosition)(this.BorderCapCombo.EditValue));
             this.ReportChange(this.InsetGroup.Text + Resources2.StringTable.DecodeString(907434) + this.filterLabel.Text + Resources2.StringTable.DecodeString(907442) + this.BorderEnabledCheck.Text, this.BorderCapCombo.Text, false);
         }
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         void SetFlagAndReport(object a, System.EventArgs b) {
-            this.GetViewModel().BauteilNeu.GetPrimary().SetFlag(this.invertCheck.Checked);
+            this.GetViewModel().BauteilNeu.GetPrimaryUnit().SetEnabled(this.invertCheck.Checked);
             // As in ToggleAutoOrder, the refresh comes before the report.
             this.RefreshState();
             // When the flag is set, the description includes the limit text. The text is read back
             // from the model after RefreshState, not from the check box.
-            string c = this.GetViewModel().BauteilNeu.GetPrimary().GetFlag() ? Resources2.StringTable.DecodeString(907474) + this.LimitInput.Text : Resources2.StringTable.DecodeString(907448);
+            string c = this.GetViewModel().BauteilNeu.GetPrimaryUnit().GetEnabled() ? Resources2.StringTable.DecodeString(907474) + this.NumericInput23.Text : Resources2.StringTable.DecodeString(907448);
             this.ReportChange(this.InsetGroup.Text + Resources2.StringTable.DecodeString(907498) + this.BorderEnabledCheck.Text, c, false);
         }
         
@@ -185,8 +185,8 @@ namespace App.BeamSupportLoads {
         void ShowLimitValue(object a, System.EventArgs b) {
             double c = EditorHelpers.EditorUtilities.ToDouble(a);
             // The limit is stored in metric. The report shows the value in the current unit.
-            this.GetViewModel().BauteilNeu.GetPrimary().SetLimit(Units.UnitConversions.ToMetric(c, this.GetViewModel().Unit));
-            this.ReportChange(this.InsetGroup.Text + Resources2.StringTable.DecodeString(907570) + this.BorderEnabledCheck.Text, string.Format(this.LimitInput.Properties.DisplayFormat.FormatString, c), false);
+            this.GetViewModel().BauteilNeu.GetPrimaryUnit().SetLimit(Units.UnitConversions.ToMetric(c, this.GetViewModel().Unit));
+            this.ReportChange(this.InsetGroup.Text + Resources2.StringTable.DecodeString(907570) + this.BorderEnabledCheck.Text, string.Format(this.NumericInput23.Properties.DisplayFormat.FormatString, c), false);
         }
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -194,10 +194,10 @@ namespace App.BeamSupportLoads {
             // Either Automatic or Manual is always written, whichever box fired. Reporting below
             // is limited to a box that became checked.
             if (this.verboseCheck.Checked) {
-                this.GetViewModel().BauteilNeu.GetPrimary().SetAnchorType(DeliveryModes.AnchorType.Automatic);
+                this.GetViewModel().BauteilNeu.GetPrimaryUnit().SetKind(DeliveryModes.AnchorType.Automatic);
             }
             else {
-                this.GetViewModel().BauteilNeu.GetPrimary().SetAnchorType(DeliveryModes.AnchorType.Manual);
+                this.GetViewModel().BauteilNeu.GetPrimaryUnit().SetKind(DeliveryModes.AnchorType.Manual);
             }
             this.RefreshState();
             DevExpress.XtraEditors.CheckEdit c = ((DevExpress.XtraEditors.CheckEdit)(a));
@@ -216,10 +216,10 @@ namespace App.BeamSupportLoads {
             // Same logic as SetDeliveryMode, but it targets the secondary and its own pair of
             // check boxes.
             if (this.autoLoadCheck.Checked) {
-                this.GetViewModel().BauteilNeu.GetSecondary().SetAnchorType(DeliveryModes.AnchorType.Automatic);
+                this.GetViewModel().BauteilNeu.GetSecondaryUnit().SetKind(DeliveryModes.AnchorType.Automatic);
             }
             else {
-                this.GetViewModel().BauteilNeu.GetSecondary().SetAnchorType(DeliveryModes.AnchorType.Manual);
+                this.GetViewModel().BauteilNeu.GetSecondaryUnit().SetKind(DeliveryModes.AnchorType.Manual);
             }
             this.RefreshState();
             DevExpress.XtraEditors.CheckEdit c = ((DevExpress.XtraEditors.CheckEdit)(a));
@@ -236,7 +236,7 @@ namespace App.BeamSupportLoads {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         void ApplyUnitValue(object a, System.EventArgs b) {
             double c = EditorHelpers.EditorUtilities.ToDouble(a);
-            this.GetViewModel().BauteilNeu.GetPrimary().SetUnitValue(Units.UnitConversions.ToMetric(c, this.GetViewModel().Unit));
+            this.GetViewModel().BauteilNeu.GetPrimaryUnit().SetRate(Units.UnitConversions.ToMetric(c, this.GetViewModel().Unit));
             // The report reuses the label of the limited-mode check box, so this entry reads like
             // the mode switch and shows the typed, unconverted value.
             string d = this.historyKeepCheck.Text + Resources2.StringTable.DecodeString(907818) + string.Format(this.NumericInput35.Properties.DisplayFormat.FormatString, c);
@@ -248,7 +248,7 @@ namespace App.BeamSupportLoads {
             double c = EditorHelpers.EditorUtilities.ToDouble(a);
             // Convert.ToInt32 rounds half to even, so 2.5 is stored as 2 and 3.5 as 4. Values
             // outside the int range throw OverflowException.
-            this.GetViewModel().BauteilNeu.GetPrimary().SetIntegerQuantity(System.Convert.ToInt32(c));
+            this.GetViewModel().BauteilNeu.GetPrimaryUnit().SetPriority(System.Convert.ToInt32(c));
             // The report shows the unrounded double, so it can differ from the stored integer.
             this.ReportChange(this.InsetGroup.Text + Resources2.StringTable.DecodeString(907838) + this.presetNameLabel.Text + Resources2.StringTable.DecodeString(907846) + this.BorderEnabledCheck.Text, string.Format(this.BorderInsetSpin.Properties.DisplayFormat.FormatString, c), false);
         }
@@ -258,7 +258,7 @@ namespace App.BeamSupportLoads {
             double c = EditorHelpers.EditorUtilities.ToDouble(a);
             // The value is converted to metric. The four-part description is built from labels and
             // trims the item text so stray spaces do not appear in the record.
-            this.GetViewModel().BauteilNeu.GetPrimary().SetWithUnitValue(Units.UnitConversions.ToMetric(c, this.GetViewModel().Unit));
+            this.GetViewModel().BauteilNeu.GetPrimaryUnit().SetOffset(Units.UnitConversions.ToMetric(c, this.GetViewModel().Unit));
             this.ReportChange(this.InsetGroup.Text + Resources2.StringTable.DecodeString(907852) + this.noteLabel.Text + Resources2.StringTable.DecodeString(907860) + this.linkLabel.Text + Resources2.StringTable.DecodeString(907866) + this.frontItem.Text.Trim() + Resources2.StringTable.DecodeString(907872) + this.BorderEnabledCheck.Text, string.Format(this.NumericInput25.Properties.DisplayFormat.FormatString, c), false);
         }
         
@@ -266,7 +266,7 @@ namespace App.BeamSupportLoads {
         void ShowWithUnitAlternate(object a, System.EventArgs b) {
             double c = EditorHelpers.EditorUtilities.ToDouble(a);
             // Same as ShowWithUnitValue, but for the alternate field and its own labels.
-            this.GetViewModel().BauteilNeu.GetPrimary().SetWithUnitAlternate(Units.UnitConversions.ToMetric(c, this.GetViewModel().Unit));
+            this.GetViewModel().BauteilNeu.GetPrimaryUnit().SetSpan(Units.UnitConversions.ToMetric(c, this.GetViewModel().Unit));
             this.ReportChange(this.InsetGroup.Text + Resources2.StringTable.DecodeString(907878) + this.noteLabel.Text + Resources2.StringTable.DecodeString(907886) + this.keyLabel.Text + Resources2.StringTable.DecodeString(907892) + this.leftItem.Text.Trim() + Resources2.StringTable.DecodeString(907898) + this.BorderEnabledCheck.Text, string.Format(this.GlowStrengthSpin.Properties.DisplayFormat.FormatString, c), false);
         }
     }

@@ -20,10 +20,10 @@ namespace App.BeamSupportLoads
             // The editor shows values in the current unit system; the model always stores metric
             // values, so the value is converted before it is stored.
             Double Wert = EditorUtilities.ReadDouble(sender);
-            this.GetViewModel().BauteilNeu.GetPrimary().SetNetLength(UnitConversions.ToMetric(Wert, this.GetViewModel().Unit));
+            this.GetViewModel().BauteilNeu.GetPrimaryUnit().SetNetLength(UnitConversions.ToMetric(Wert, this.GetViewModel().Unit));
             // The log entry uses the value as entered, formatted with the editor's display format,
             // so it matches what the user saw.
-            this.LogChange(InsetGroup.Text + "; " + noteLabel.Text + " " + pinLabel.Text + " " + rightItem.Text.Trim() + " " + BorderEnabledCheck.Text, String.Format(txtBreite.Properties.DisplayFormat.FormatString, Wert), false);
+            this.LogChange(InsetGroup.Text + "; " + noteLabel.Text + " " + pinLabel.Text + " " + rightItem.Text.Trim() + " " + BorderEnabledCheck.Text, String.Format(NumericInput29.Properties.DisplayFormat.FormatString, Wert), false);
         }
 
         /// <summary>
@@ -46,9 +46,9 @@ namespace App.BeamSupportLoads
         {
             // RefreshState runs after the model change and before logging, so the log entry reads
             // the enabled state as the model now holds it.
-            this.GetViewModel().BauteilNeu.GetSecondary().SetEnabled(BorderVisibleCheck.Checked);
+            this.GetViewModel().BauteilNeu.GetSecondaryUnit().SetEnabled(BorderVisibleCheck.Checked);
             this.RefreshState();
-            this.LogChange(InsetGroup.Text + "; " + directionLabel.Text + " " + BorderVisibleCheck.Text, this.GetViewModel().BauteilNeu.GetSecondary().IsEnabled() ? Resources2.StringTable.DecodeString(908004) : Resources2.StringTable.DecodeString(907970), false);
+            this.LogChange(InsetGroup.Text + "; " + directionLabel.Text + " " + BorderVisibleCheck.Text, this.GetViewModel().BauteilNeu.GetSecondaryUnit().GetArmed() ? Resources2.StringTable.DecodeString(908004) : Resources2.StringTable.DecodeString(907970), false);
         }
 
         /// <param name="sender">Event-Sender</param>
@@ -65,8 +65,8 @@ namespace App.BeamSupportLoads
                 this.GetViewModel().BeginUpdate();
                 // The preset variant depends on whether the view model uses the default unit
                 // system; any other unit system gets the alternate preset.
-                this.GetViewModel().BauteilNeu.GetSecondary().SetPreset(this.GetViewModel().Unit == UnitSystem.CreateDefaultUnits() ? DisplayModels.BrushStyle.PresetOne : DisplayModels.BrushStyle.PresetOneAlternate);
-                this.GetViewModel().BauteilNeu.GetPrimary().SetPreset(this.GetViewModel().Unit == UnitSystem.CreateDefaultUnits() ? DisplayModels.BrushStyle.PresetOne : DisplayModels.BrushStyle.PresetOneAlternate);
+                this.GetViewModel().BauteilNeu.GetSecondaryUnit().SetStage(this.GetViewModel().Unit == UnitSystem.CreateDefaultUnits() ? DisplayModels.BrushStyle.PresetOne : DisplayModels.BrushStyle.PresetOneAlternate);
+                this.GetViewModel().BauteilNeu.GetPrimaryUnit().SetStage(this.GetViewModel().Unit == UnitSystem.CreateDefaultUnits() ? DisplayModels.BrushStyle.PresetOne : DisplayModels.BrushStyle.PresetOneAlternate);
                 this.GetViewModel().EndUpdate();
                 this.LogChange(InsetGroup.Text + "; " + speedLabel.Text, standardLabel.Text, false);
             }
@@ -80,8 +80,8 @@ namespace App.BeamSupportLoads
             if (this.ClipInvertCheck.Checked)
             {
                 this.GetViewModel().BeginUpdate();
-                this.GetViewModel().BauteilNeu.GetSecondary().SetPreset(this.GetViewModel().Unit == UnitSystem.CreateDefaultUnits() ? DisplayModels.BrushStyle.PresetTwo : DisplayModels.BrushStyle.PresetTwoAlternate);
-                this.GetViewModel().BauteilNeu.GetPrimary().SetPreset(this.GetViewModel().Unit == UnitSystem.CreateDefaultUnits() ? DisplayModels.BrushStyle.PresetTwo : DisplayModels.BrushStyle.PresetTwoAlternate);
+                this.GetViewModel().BauteilNeu.GetSecondaryUnit().SetStage(this.GetViewModel().Unit == UnitSystem.CreateDefaultUnits() ? DisplayModels.BrushStyle.PresetTwo : DisplayModels.BrushStyle.PresetTwoAlternate);
+                this.GetViewModel().BauteilNeu.GetPrimaryUnit().SetStage(this.GetViewModel().Unit == UnitSystem.CreateDefaultUnits() ? DisplayModels.BrushStyle.PresetTwo : DisplayModels.BrushStyle.PresetTwoAlternate);
                 this.GetViewModel().EndUpdate();
                 this.LogChange(InsetGroup.Text + "; " + speedLabel.Text, standardLabel.Text, false);
             }
@@ -96,8 +96,8 @@ namespace App.BeamSupportLoads
             {
                 this.GetViewModel().BeginUpdate();
                 // Preset three has no alternate variant and applies whatever the unit system.
-                this.GetViewModel().BauteilNeu.GetSecondary().SetPreset(DisplayModels.BrushStyle.PresetThree);
-                this.GetViewModel().BauteilNeu.GetPrimary().SetPreset(DisplayModels.BrushStyle.PresetThree);
+                this.GetViewModel().BauteilNeu.GetSecondaryUnit().SetStage(DisplayModels.BrushStyle.PresetThree);
+                this.GetViewModel().BauteilNeu.GetPrimaryUnit().SetStage(DisplayModels.BrushStyle.PresetThree);
                 this.GetViewModel().EndUpdate();
                 this.LogChange(InsetGroup.Text + "; " + speedLabel.Text, ClipEnabledCheck.Text + " " + standardLabel.Text, false);
             }
@@ -112,8 +112,8 @@ namespace App.BeamSupportLoads
             // system instead of converted to metric, and the same value is then set on both parts.
             Double Wert = UnitConversions.ScaleMetricToUnit(EditorUtilities.ReadDouble(sender), this.GetViewModel().Unit);
             this.GetViewModel().BeginUpdate();
-            this.GetViewModel().BauteilNeu.GetSecondary().SetPresetValue(Wert);
-            this.GetViewModel().BauteilNeu.GetPrimary().SetPresetValue(Wert);
+            this.GetViewModel().BauteilNeu.GetSecondaryUnit().SetLimit(Wert);
+            this.GetViewModel().BauteilNeu.GetPrimaryUnit().SetLimit(Wert);
             this.GetViewModel().EndUpdate();
             this.LogChange(InsetGroup.Text + "; " + speedLabel.Text, ClipEnabledCheck.Text + " " + standardLabel.Text, false);
         }
@@ -126,7 +126,7 @@ namespace App.BeamSupportLoads
             // Unlike the length and force handlers, the spacing is passed on without unit
             // conversion, and it may be NaN.
             Double Wert = this.ToDoubleOrNaN(sender);
-            this.GetViewModel().BauteilNeu.GetSecondary().SetSpacing(Wert);
+            this.GetViewModel().BauteilNeu.GetSecondaryUnit().SetBaseValue(Wert);
             // The log entry records the combo text, not the number that was stored.
             this.LogChange(InsetGroup.Text + "; " + brightnessLabel.Text + " " + BorderVisibleCheck.Text, BorderStyleCombo.Text, false);
         }
@@ -141,12 +141,12 @@ namespace App.BeamSupportLoads
             // checked now.
             if (this.historyPinCheck.Checked)
             {
-                this.GetViewModel().BauteilNeu.GetSecondary().SetMode(StockStates.BendType.Wall);
+                this.GetViewModel().BauteilNeu.GetSecondaryUnit().SetMode(StockStates.BendType.Wall);
                 this.historyRootNoteItem.Enabled = false;
             }
             if (this.historyFlagCheck.Checked)
             {
-                this.GetViewModel().BauteilNeu.GetSecondary().SetMode(StockStates.BendType.Slab);
+                this.GetViewModel().BauteilNeu.GetSecondaryUnit().SetMode(StockStates.BendType.Slab);
                 this.historyRootNoteItem.Enabled = true;
             }
 
@@ -170,7 +170,7 @@ namespace App.BeamSupportLoads
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void OnItemKindChanged(object sender, EventArgs e)
         {
-            this.GetViewModel().BauteilNeu.GetSecondary().SetItemKind((BondCondition.BondPosition)BorderJoinCombo.EditValue);
+            this.GetViewModel().BauteilNeu.GetSecondaryUnit().SetChannel((BondCondition.BondPosition)BorderJoinCombo.EditValue);
             this.LogChange(InsetGroup.Text + "; " + filterLabel.Text + " " + BorderVisibleCheck.Text, BorderJoinCombo.Text, false);
         }
 
@@ -179,11 +179,11 @@ namespace App.BeamSupportLoads
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void OnFlagChecked(object sender, EventArgs e)
         {
-            this.GetViewModel().BauteilNeu.GetSecondary().SetFlag(lockCheck.Checked);
+            this.GetViewModel().BauteilNeu.GetSecondaryUnit().SetEnabled(lockCheck.Checked);
             // RefreshState runs after the flag is set; when the flag is set, the log entry also
             // includes the current section length text.
             this.RefreshState();
-            String ResultStr = this.GetViewModel().BauteilNeu.GetSecondary().IsFlagSet() ? Resources2.StringTable.DecodeString(908158) + NumericInput24.Text : Resources2.StringTable.DecodeString(908132);
+            String ResultStr = this.GetViewModel().BauteilNeu.GetSecondaryUnit().GetEnabled() ? Resources2.StringTable.DecodeString(908158) + NumericInput24.Text : Resources2.StringTable.DecodeString(908132);
             this.LogChange(InsetGroup.Text + Resources2.StringTable.DecodeString(908182) + BorderVisibleCheck.Text, ResultStr, false);
         }
 
@@ -193,7 +193,7 @@ namespace App.BeamSupportLoads
         private void OnSectionLengthChanged(object sender, EventArgs e)
         {
             Double Wert = EditorUtilities.ReadDouble(sender);
-            this.GetViewModel().BauteilNeu.GetSecondary().SetSectionLength(UnitConversions.ToMetric(Wert, this.GetViewModel().Unit));
+            this.GetViewModel().BauteilNeu.GetSecondaryUnit().SetGain(UnitConversions.ToMetric(Wert, this.GetViewModel().Unit));
             this.LogChange(InsetGroup.Text + Resources2.StringTable.DecodeString(908254) + BorderVisibleCheck.Text, String.Format(NumericInput24.Properties.DisplayFormat.FormatString, Wert), false);
         }
 
@@ -205,7 +205,7 @@ namespace App.BeamSupportLoads
             // The span is stored in metric; the log entry repeats the slab mode text with the
             // value as entered.
             Double Wert = EditorUtilities.ReadDouble(sender);
-            this.GetViewModel().BauteilNeu.GetSecondary().SetSpanValue(UnitConversions.ToMetric(Wert, this.GetViewModel().Unit));
+            this.GetViewModel().BauteilNeu.GetSecondaryUnit().SetRate(UnitConversions.ToMetric(Wert, this.GetViewModel().Unit));
             String Par;
             Par = this.historyFlagCheck.Text + " " + String.Format(NumericInput36.Properties.DisplayFormat.FormatString, Wert);
             this.LogChange(InsetGroup.Text + "; " + presetValueLabel.Text + " " + BorderVisibleCheck.Text, Par, false);
@@ -219,7 +219,7 @@ namespace App.BeamSupportLoads
             Double Wert = EditorUtilities.ReadDouble(sender);
             // The count is rounded to the nearest whole number; Convert.ToInt32 rounds halves to
             // even, so 2.5 gives 2 and 3.5 gives 4.
-            this.GetViewModel().BauteilNeu.GetSecondary().SetCount(Convert.ToInt32(Wert));
+            this.GetViewModel().BauteilNeu.GetSecondaryUnit().SetPriority(Convert.ToInt32(Wert));
             this.LogChange(InsetGroup.Text + "; " + presetNameLabel.Text + " " + BorderVisibleCheck.Text, String.Format(BorderRadiusSpin.Properties.DisplayFormat.FormatString, Wert), false);
         }
 
@@ -231,7 +231,7 @@ namespace App.BeamSupportLoads
             // The load force is stored in metric; the log entry shows the entered value in the
             // editor's own display format.
             Double Wert = EditorUtilities.ReadDouble(sender);
-            this.GetViewModel().BauteilNeu.GetSecondary().SetLoadForce(UnitConversions.ToMetric(Wert, this.GetViewModel().Unit));
+            this.GetViewModel().BauteilNeu.GetSecondaryUnit().SetOffset(UnitConversions.ToMetric(Wert, this.GetViewModel().Unit));
             this.LogChange(InsetGroup.Text + "; " + noteLabel.Text + " " + linkLabel.Text + " " + topItem.Text.Trim() + " " + BorderVisibleCheck.Text, String.Format(GlowSizeSpin.Properties.DisplayFormat.FormatString, Wert), false);
         }
 
@@ -241,7 +241,7 @@ namespace App.BeamSupportLoads
         private void OnSectionForceChanged(object sender, EventArgs e)
         {
             Double Wert = EditorUtilities.ReadDouble(sender);
-            this.GetViewModel().BauteilNeu.GetSecondary().SetSectionForce(UnitConversions.ToMetric(Wert, this.GetViewModel().Unit));
+            this.GetViewModel().BauteilNeu.GetSecondaryUnit().SetSpan(UnitConversions.ToMetric(Wert, this.GetViewModel().Unit));
             this.LogChange(InsetGroup.Text + "; " + noteLabel.Text + " " + keyLabel.Text + " " + bottomItem.Text.Trim() + " " + BorderVisibleCheck.Text, String.Format(BevelSpin.Properties.DisplayFormat.FormatString, Wert), false);
         }
 
@@ -251,7 +251,7 @@ namespace App.BeamSupportLoads
         private void OnSupportForceChanged(object sender, EventArgs e)
         {
             Double Wert = EditorUtilities.ReadDouble(sender);
-            this.GetViewModel().BauteilNeu.GetSecondary().SetSupportForce(UnitConversions.ToMetric(Wert, this.GetViewModel().Unit));
+            this.GetViewModel().BauteilNeu.GetSecondaryUnit().SetTolerance(UnitConversions.ToMetric(Wert, this.GetViewModel().Unit));
             this.LogChange(InsetGroup.Text + "; " + noteLabel.Text + " " + pinLabel.Text + " " + centerItem.Text.Trim() + " " + BorderVisibleCheck.Text, String.Format(NumericInput30.Properties.DisplayFormat.FormatString, Wert), false);
         }
 
@@ -295,13 +295,13 @@ namespace App.BeamSupportLoads
             this.GroupSupportSettings.BeginUpdate();
             // Visibility follows the existing component, not the new one: the first set of items
             // is shown only when its primary part is enabled.
-            DevExpress.XtraLayout.Utils.LayoutVisibility VisIc = this.GetViewModel().BauteilBestand.GetPrimary().IsEnabled() ? DevExpress.XtraLayout.Utils.LayoutVisibility.Always : DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
+            DevExpress.XtraLayout.Utils.LayoutVisibility VisIc = this.GetViewModel().BauteilBestand.GetPrimaryUnit().GetArmed() ? DevExpress.XtraLayout.Utils.LayoutVisibility.Always : DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
             // The second set of items is shown only when the existing component's secondary part
             // is enabled.
-            DevExpress.XtraLayout.Utils.LayoutVisibility VisIq = this.GetViewModel().BauteilBestand.GetSecondary().IsEnabled() ? DevExpress.XtraLayout.Utils.LayoutVisibility.Always : DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
+            DevExpress.XtraLayout.Utils.LayoutVisibility VisIq = this.GetViewModel().BauteilBestand.GetSecondaryUnit().GetArmed() ? DevExpress.XtraLayout.Utils.LayoutVisibility.Always : DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
             // Shared items such as headers and separators stay visible when either part is
             // enabled, and are hidden only when both parts are disabled.
-            DevExpress.XtraLayout.Utils.LayoutVisibility VisIsI = this.GetViewModel().BauteilBestand.GetPrimary().IsEnabled() | this.GetViewModel().BauteilBestand.GetSecondary().IsEnabled() ? DevExpress.XtraLayout.Utils.LayoutVisibility.Always : DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
+            DevExpress.XtraLayout.Utils.LayoutVisibility VisIsI = this.GetViewModel().BauteilBestand.GetPrimaryUnit().GetArmed() | this.GetViewModel().BauteilBestand.GetSecondaryUnit().GetArmed() ? DevExpress.XtraLayout.Utils.LayoutVisibility.Always : DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
 
             this.displayItem.Visibility = VisIsI;
             this.nameItem.Visibility = VisIc;

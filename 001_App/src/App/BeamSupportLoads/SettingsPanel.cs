@@ -308,7 +308,7 @@ namespace App.BeamSupportLoads {
 		protected internal CheckEdit CheckSupportA;
 		protected internal PopupContainerEdit ShadowColorEdit;
 		protected internal PopupContainerEdit GlowColorEdit;
-		protected internal ImageComboBoxEdit ShadowStyleCombo;
+		protected internal ImageComboBoxEdit bondPositionCombo;
 		protected internal ImageComboBoxEdit GlowStyleCombo;
 		protected internal SpinEdit ShadowOffsetSpin;
 		protected internal PopupContainerEdit ShadowPresetEdit;
@@ -330,7 +330,7 @@ namespace App.BeamSupportLoads {
 		protected internal CheckEdit CornerVisibleCheck;
 		protected internal CheckEdit CornerSmoothCheck;
 		protected internal CheckEdit CornerClipCheck;
-		protected internal LayoutControlGroup MarginGroup;
+		protected internal LayoutControlGroup summaryGroup;
 		protected internal LayoutControlItem MarginTopItem;
 		protected internal LayoutControlItem MarginLeftItem;
 		protected internal LayoutControlItem MarginRightItem;
@@ -345,7 +345,7 @@ namespace App.BeamSupportLoads {
 		LayoutControlItem InsetTopItem;
 		LayoutControlItem InsetLeftItem;
 		LayoutControlItem InsetRightItem;
-		SimpleSeparator InsetSeparator;
+		SimpleSeparator insetSeparator;
 		EmptySpaceItem InsetSpacer;
 		/// <summary>
 		/// Root layout group, internal so that code in the same assembly can reach the whole layout
@@ -398,7 +398,7 @@ namespace App.BeamSupportLoads {
 		protected internal SpinEdit HueSpin;
 		protected internal SpinEdit NumericInput06;
 		protected internal SpinEdit BrightnessSpin;
-		protected internal SpinEdit ContrastSpin;
+		protected internal SpinEdit NumericInput08;
 		protected internal SpinEdit GammaSpin;
 		protected internal SpinEdit ExposureSpin;
 		protected internal SpinEdit NumericInput11;
@@ -431,13 +431,13 @@ namespace App.BeamSupportLoads {
 		LayoutControlItem fadeItem;
 		LayoutControlItem fadeLabelItem;
 		EmptySpaceItem FadeSpacer;
-		protected internal SpinEdit FadeDurationSpin;
+		protected internal SpinEdit NumericInput37;
 		SimpleSeparator FadeSeparator;
 		SimpleSeparator FadeMiddleSeparator;
 		SimpleSeparator FadeEndSeparator;
 		protected internal LayoutControlItem FadeStartItem;
 		protected internal LabelControl FadeStatusLabel;
-		protected internal LayoutControlItem FadeStatusItem;
+		protected internal LayoutControlItem FadeEndItem;
 		protected internal LabelControl FadeHintLabel;
 		protected internal LayoutControlItem FadeHintItem;
 		protected internal LayoutControlItem FadeToggleItem;

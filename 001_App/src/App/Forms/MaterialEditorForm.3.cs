@@ -188,7 +188,7 @@ internal partial class MaterialEditorForm : XtraForm, IToolTipHost
 		// Set before clearing nodes so the focus handler ignores the events raised while the tree
 		// is rebuilt; it is cleared only after loading and unfocusing.
 		isLoaded = true;
-		dataSet.BeginUpdate();
+		dataSet.SaveState();
 		materialTree.ClearNodes();
 		materialTree.BeginUnboundLoad();
 		materialTree.Columns[Resources2.StringTable.DecodeString(425268)].Visible = !GetIsDirty();
@@ -236,7 +236,7 @@ internal partial class MaterialEditorForm : XtraForm, IToolTipHost
 			}
 		}
 		materialTree.EndUnboundLoad();
-		dataSet.EndUpdate();
+		dataSet.RestoreState();
 		// Focus is cleared first so that setting it afterwards always raises a focus change with
 		// the load flag already off.
 		materialTree.FocusedNode = null;

@@ -105,8 +105,8 @@ namespace App.Forms
         private TreeListColumn dateColumn;
         private TreeListColumn defaultColumn;
         private DXErrorProvider errorProvider;
-        private ImageComboBoxEdit typeImageCombo;
-        private ComboBoxEdit unitCombo;
+        private ImageComboBoxEdit materialComboBox;
+        private ComboBoxEdit labelComboBox;
         private TreeListColumn statusColumn;
         private SimpleButton browseButton;
         private ComboBoxEdit categoryCombo;
@@ -114,7 +114,7 @@ namespace App.Forms
         private LayoutControlItem nameItem;
         private TextEdit valueTextEdit;
         private TextEdit descriptionTextEdit;
-        private TextEdit codeTextEdit;
+        private TextEdit S6UtrrV5sh;
         private TextEdit filterTextEdit;
         private TextEdit keyTextEdit;
         private TextEdit searchTextEdit;
@@ -386,9 +386,9 @@ namespace App.Forms
             // dictionary, and two localized label values fill it. The format string must hold
             // exactly the placeholders {0} and {1}; a higher index makes string.Format throw when
             // the form is built.
-            GetPresenter().RegisterToolTip(typeImageCombo, AppHelper.LookupOrPrefix(GetLabels(), StringTable.DecodeString(422080)), string.Format(AppHelper.BuildLookupKey(GetResources(), StringTable.DecodeString(422106), 2), AppHelper.LookupOrPrefix(GetLabels(), StringTable.DecodeString(422124)), AppHelper.LookupOrPrefix(GetLabels(), StringTable.DecodeString(422158))), string.Empty, string.Empty, string.Empty, null, false, 300);
+            GetPresenter().RegisterToolTip(materialComboBox, AppHelper.LookupOrPrefix(GetLabels(), StringTable.DecodeString(422080)), string.Format(AppHelper.BuildLookupKey(GetResources(), StringTable.DecodeString(422106), 2), AppHelper.LookupOrPrefix(GetLabels(), StringTable.DecodeString(422124)), AppHelper.LookupOrPrefix(GetLabels(), StringTable.DecodeString(422158))), string.Empty, string.Empty, string.Empty, null, false, 300);
             GetPresenter().RegisterToolTip(orderSpinEdit, AppHelper.LookupOrPrefix(GetLabels(), StringTable.DecodeString(422194)), string.Format(AppHelper.BuildLookupKey(GetResources(), StringTable.DecodeString(422224), 2), AppHelper.LookupOrPrefix(GetLabels(), StringTable.DecodeString(422242)), AppHelper.LookupOrPrefix(GetLabels(), StringTable.DecodeString(422280))), string.Empty, string.Empty, string.Empty, null, false, 300);
-            GetPresenter().RegisterToolTip(unitCombo, AppHelper.LookupOrPrefix(GetLabels(), StringTable.DecodeString(422316)), string.Format(AppHelper.BuildLookupKey(GetResources(), StringTable.DecodeString(422334), 2), AppHelper.LookupOrPrefix(GetLabels(), StringTable.DecodeString(422352)), AppHelper.LookupOrPrefix(GetLabels(), StringTable.DecodeString(422378))), string.Empty, string.Empty, string.Empty, null, false, 300);
+            GetPresenter().RegisterToolTip(labelComboBox, AppHelper.LookupOrPrefix(GetLabels(), StringTable.DecodeString(422316)), string.Format(AppHelper.BuildLookupKey(GetResources(), StringTable.DecodeString(422334), 2), AppHelper.LookupOrPrefix(GetLabels(), StringTable.DecodeString(422352)), AppHelper.LookupOrPrefix(GetLabels(), StringTable.DecodeString(422378))), string.Empty, string.Empty, string.Empty, null, false, 300);
             GetPresenter().RegisterToolTip(categoryCombo, AppHelper.LookupOrPrefix(GetLabels(), StringTable.DecodeString(422414)), string.Format(AppHelper.BuildLookupKey(GetResources(), StringTable.DecodeString(422450), 2), AppHelper.LookupOrPrefix(GetLabels(), StringTable.DecodeString(422468)), AppHelper.LookupOrPrefix(GetLabels(), StringTable.DecodeString(422492))), string.Empty, string.Empty, string.Empty, null, false, 300);
             GetPresenter().RegisterToolTip(activeCheckBox, AppHelper.LookupOrPrefix(GetLabels(), StringTable.DecodeString(422528)), AppHelper.LookupOrPrefix(GetLabels(), StringTable.DecodeString(422552)), string.Empty, string.Empty, string.Empty, null, false, 300);
             GetPresenter().RegisterToolTip(addButton2, AppHelper.LookupOrPrefix(GetLabels(), StringTable.DecodeString(422584)), AppHelper.LookupOrPrefix(GetLabels(), StringTable.DecodeString(422614)), string.Empty, string.Empty, string.Empty, null, false, 300);

@@ -4,13 +4,13 @@ namespace cx
     {
         Edit = 0,
         Add = 1,
-        ZoomIn = 2,
-        ZoomOut = 3,
-        NewItem = 4,
-        EditFamily = 5,
-        CopyFamily = 6,
-        NewEntry = 7,
-        EditEntry = 8,
-        Copy = 9,
+        Copy = 2,
+        ZoomIn = 3,
+        ZoomOut = 4,
+        NewItem = Add,
+        NewEntry = Add,
+        EditFamily = Edit,
+        EditEntry = Edit,
+        CopyFamily = Copy,
     }
 }

@@ -2,11 +2,11 @@ namespace App.Forms2
 {
     public enum FramePage
     {
-        Content = 0,
+        None = 0,
+        Content = 4,
         About = 1,
         TabHaupt = 2,
         Details = 3,
-        None = 4,
         General = 5,
         TabMaterialVolumen = 6,
         Viewer = 7,

@@ -59,6 +59,8 @@ using FileBrowsing;
 using Editing;
 using q;
 using ap;
+using pQRnRgDPaNDDT0ZI5P;
+using cx;
 
 namespace App.Forms2
 {

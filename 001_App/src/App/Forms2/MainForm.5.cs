@@ -28,7 +28,7 @@ namespace App.Forms2 {
             if (!pageFrame.SelectedPage.Equals(detailsPage)) { ShowSection(FramePage.Import); }
             // Copying needs at least one existing item as its source. With an empty document there
             // is nothing selected to copy.
-            if (document == null || document.GetItems().Count == 0) return;
+            if (document == null || document.GetSections().Count == 0) return;
 
             ItemRecord mechItemToCopy = GetSelectedFamilyMember();
 
@@ -51,7 +51,7 @@ namespace App.Forms2 {
                 addItem.SetResult(ay.DialogOutcome.None);
                 addItem.SetEntry(newMechItem);
                 addItem.SetExistingEntries(CreateBookmarkList());
-                addItem.SetMaxLength(document.NameMaxLength);
+                addItem.SetMaxLength(document.MaxTextLength);
 
                 addItem.ShowDialog();
 
@@ -60,7 +60,7 @@ namespace App.Forms2 {
                 newMechItem = addItem.GetEntry();
 
                 if (addItem.GetResult() == ay.DialogOutcome.Accepted) {
-                    document.GetItems().Add(newMechItem);
+                    document.GetSections().Add(newMechItem);
 
                     // The item list is refreshed before the view, so the totals and captions
                     // reflect the newly added entry.
@@ -86,7 +86,7 @@ namespace App.Forms2 {
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void DeleteLedgerEntry() {
 
-            if (document == null || document.GetItems().Count == 0) return;
+            if (document == null || document.GetSections().Count == 0) return;
 
             if (!pageFrame.SelectedPage.Equals(detailsPage)) { ShowSection(FramePage.Import); }
             ItemRecord itemToRemove = GetSelectedFamilyMember();
@@ -164,7 +164,7 @@ namespace App.Forms2 {
 
             // Single throws if no item matches the family code or if more than one does. Family
             // codes therefore have to be unique within the document.
-            var mechItemToCopy = document.GetItems().Single(tmp.MatchesFamilyCode);
+            var mechItemToCopy = document.GetSections().Single(tmp.MatchesFamilyCode);
 
             ItemRecord result = new ItemRecord();
             // This returns a copy, so edits made through the result do not reach the stored item
@@ -217,7 +217,7 @@ namespace App.Forms2 {
             if (pageFrame.SelectedPage.Equals(detailsPage)) {
                 UpdatePersonMoveUp(null);
                 UpdatePersonMoveDown(null);
-                exportButton.Enabled = document.GetItems().Count > 0;
+                exportButton.Enabled = document.GetSections().Count > 0;
             }
         }
 
@@ -314,7 +314,7 @@ namespace App.Forms2 {
             }
 
             pageStatusItem.Caption = string.Format(AppHelper.BuildLookupKey(formats, Resources2.StringTable.DecodeString(441876), 1), (GetContactInfo().GetTakenBy()));
-            nameStatusItem.Caption = string.Format(AppHelper.BuildLookupKey(formats, Resources2.StringTable.DecodeString(441888), 1), (GetContactInfo().GetSalesName()));
+            statusInfoItem.Caption = string.Format(AppHelper.BuildLookupKey(formats, Resources2.StringTable.DecodeString(441888), 1), (GetContactInfo().GetSalesName()));
             timeStatusItem.Caption = string.Format(AppHelper.BuildLookupKey(formats, Resources2.StringTable.DecodeString(441900), 1), (GetContactInfo().GetSecondEmail()));
             userStatusItem.Caption = string.Format(AppHelper.BuildLookupKey(formats, Resources2.StringTable.DecodeString(441912), 1), (GetContactInfo().GetPhone()));
             sizeStatusItem.Caption = string.Format(AppHelper.BuildLookupKey(formats, Resources2.StringTable.DecodeString(441924), 1), (GetContactInfo().GetFax()));
@@ -343,7 +343,7 @@ namespace App.Forms2 {
             }
 
             // Cannot send a request if there are no marking elements        
-            if (document == null || document.IsEmpty()) {
+            if (document == null || document.HasNoEntries()) {
                 XtraMessageBox.Show(AppHelper.LookupOrPrefix(captionTexts, Resources2.StringTable.DecodeString(442004)),
                     AppHelper.LookupOrPrefix(captionTexts, Resources2.StringTable.DecodeString(442050)),
                     MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -368,7 +368,7 @@ namespace App.Forms2 {
             List<ItemRecord> mechItems = new List<ItemRecord>();
             // In auto-save mode, items are left out of both the message and the piece counts.
             if (!autoSaveEnabled) {
-                mechItems = document.GetItems().ToList();
+                mechItems = document.GetSections().ToList();
                 foreach (ItemRecord mechItem in mechItems) { mechItemPieces += mechItem.CountTags(); }
             }
 

@@ -242,8 +242,8 @@ namespace App.Forms2 {
 		{
 			pdfViewer.CloseDocument();
 		
-			document.ClearItems();
-			document.ClearGroups();
+			document.ClearSections();
+			document.ClearBookmarks();
 			RebuildFamilyTree(string.Empty);
 			RebuildPersonTree(string.Empty);
 			RefreshView(true);
@@ -277,7 +277,7 @@ namespace App.Forms2 {
 			// whatever the user entered.
 			if (GetProjectRecord().IsEmpty()) ShowSettingsDialog();
 		
-			if (GetProjectRecord().IsEmpty() || document.IsEmpty())
+			if (GetProjectRecord().IsEmpty() || document.HasNoEntries())
 			{
 				SetPageIndex(1);
 				pdfViewer.CurrentPageNumber = GetPageIndex();
@@ -466,7 +466,7 @@ namespace App.Forms2 {
 				dlg.SetDialogOutcome(ay.DialogOutcome.None);
 				dlg.SetEntryData(CutLifeCrapService);
 				dlg.SetExistingEntries(CreateEntryList());
-				dlg.SetMaxLength(document.MaxNameLength);
+				dlg.SetMaxLength(document.MaxTextLength);
 		
 				dlg.ShowDialog();
 		
@@ -484,16 +484,16 @@ namespace App.Forms2 {
 					CutLifeCrapService = ShowNewItemDialog(CutLifeCrapService);
 					if (CutLifeCrapService != null)
 					{
-						document.GetItems().Add(CutLifeCrapService);
+						document.GetSections().Add(CutLifeCrapService);
 						// The list is sorted after every insert so it keeps its order; the new
 						// name is then passed on to select it when the tree is rebuilt.
-						document.SortItems();
+						document.SortSections();
 						lastInsertedMN = CutLifeCrapService.Name;
 					}
 					break;
 				case ay.DialogOutcome.Element_Added:
-					document.GetItems().Add(CutLifeCrapService);
-					document.SortItems();
+					document.GetSections().Add(CutLifeCrapService);
+					document.SortSections();
 					lastInsertedMN = CutLifeCrapService.Name;
 					break;
 				default: break;
@@ -512,7 +512,7 @@ namespace App.Forms2 {
 		{
 			var res = new System.Collections.Generic.List<App.Customers.Customer>();
 		
-			foreach (Families.Order p in document.GetItems()) res.Add(new App.Customers.Customer(p.Name, p.GetLabel(), p.Status, p.Priority));
+			foreach (Families.Order p in document.GetSections()) res.Add(new App.Customers.Customer(p.Name, p.GetLabel(), p.Status, p.Priority));
 		
 			return res;
 		}
@@ -522,7 +522,7 @@ namespace App.Forms2 {
 		{
 			var res = new System.Collections.Generic.List<App.Customers.Customer>();
 		
-			foreach (Groups.ItemRecord p in document.GetGroups()) res.Add(new App.Customers.Customer(p.GetId(), p.GetName(), p.GetVersion(), p.GetCount()));
+			foreach (Groups.ItemRecord p in document.GetBookmarks()) res.Add(new App.Customers.Customer(p.GetId(), p.GetName(), p.GetVersion(), p.GetCount()));
 		
 			return res;
 		}

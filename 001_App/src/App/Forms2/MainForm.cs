@@ -137,7 +137,7 @@ namespace App.Forms2 {
  private RibbonPageGroup navigationGroup;
  private RibbonPageGroup zoomGroup;
  private RibbonPageGroup pageGroup;
- private BarEditItem zoomEditItem;
+ private BarEditItem thumbnailEditItem;
  private RepositoryItemPictureEdit zoomPictureEdit;
  private RibbonPageGroup languageGroup;
  private BarEditItem languageEditItem;
@@ -149,7 +149,7 @@ namespace App.Forms2 {
  private BarButtonItem resetButton;
  private RibbonPageGroup statusGroup;
  private BarStaticItem pageStatusItem;
- private BarStaticItem infoStatusItem;
+ private BarStaticItem statusInfoItem;
  private BarStaticItem timeStatusItem;
  private BarStaticItem userStatusItem;
  private BarStaticItem sizeStatusItem;
@@ -171,7 +171,7 @@ namespace App.Forms2 {
  private PictureBox emptyStateIcon;
  private LabelControl emptyStateLabel;
  private SimpleButton retryButton;
- private LabelControl messageLabel;
+ private LabelControl nameLabel;
  private LabelControl counterLabel;
  private LabelControl pathLabel;
  private BarStaticItem totalPagesItem;
@@ -277,7 +277,7 @@ namespace App.Forms2 {
  private DevExpress.Utils.ToolTipController tooltipController;
  private BarStaticItem tooltipStatusItem;
  private LabelControl tooltipLabel;
- private System.Windows.Forms.Panel closePanel;
+ private System.Windows.Forms.Panel splitPanelRight;
  private LabelControl closeLabel;
  private LabelControl helpLabel;
  private AccordionControlElement deleteNodeItem;

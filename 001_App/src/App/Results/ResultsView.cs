@@ -130,7 +130,7 @@ namespace App.Results
             // On a failed check only the errors page is shown, without tab headers, and the method
             // returns before any browser navigates. The report pages keep whatever they showed
             // last.
-            if (_result.Messages().OhwtKcHew())
+            if (_result.Messages.OhwtKcHew())
             {
                 summaryTabPage.PageVisible = false;
                 detailsTabPage.PageVisible = false;
@@ -144,21 +144,21 @@ namespace App.Results
             }
             // Each report page is shown only if the text source provides it, and the same flags
             // gate navigation below, so a hidden page is never loaded.
-            summaryTabPage.PageVisible = _result.TextSource().AcUhZryp9e();
-            detailsTabPage.PageVisible = _result.TextSource().KP8hF5RFev();
-            historyTabPage.PageVisible = _result.TextSource().bVAhkUGZXA();
+            summaryTabPage.PageVisible = _result.TextSource.AcUhZryp9e();
+            detailsTabPage.PageVisible = _result.TextSource.KP8hF5RFev();
+            historyTabPage.PageVisible = _result.TextSource.bVAhkUGZXA();
             TabControl.ShowTabHeader = DevExpress.Utils.DefaultBoolean.True;
             // When the check passes, the errors page can still appear, with the warning icon, for
             // messages that do not block the result.
-            errorsTabPage.PageVisible = GetReport().Messages().cko();
+            errorsTabPage.PageVisible = GetReport().Messages.cko();
             errorsTabPage.Image = MelvaRa.Properties.Resources.Warn24;
 
-            if (_result.TextSource().AcUhZryp9e())
-                summaryBrowser.Navigate(GetReport().Heading());
-            if (_result.TextSource().KP8hF5RFev())
-                detailsBrowser.Navigate(GetReport().Subtitle());
-            if (_result.TextSource().bVAhkUGZXA())
-                historyBrowser.Navigate(GetReport().Footnote());
+            if (_result.TextSource.AcUhZryp9e())
+                summaryBrowser.Navigate(GetReport().Heading);
+            if (_result.TextSource.KP8hF5RFev())
+                detailsBrowser.Navigate(GetReport().Subtitle);
+            if (_result.TextSource.bVAhkUGZXA())
+                historyBrowser.Navigate(GetReport().Footnote);
         }
         private void _setBlazeErrors(AnchorDesigner _result)
         {
@@ -182,10 +182,10 @@ namespace App.Results
             _setBlazeError(ErrorFlags.Flag65536, itemMargin3, lblMargin3);
             this._setBlazeFlagError(ErrorFlags.Flag64, itemApplyThickness);
 
-            this._showBlazeError(_result.Messages().tfj6Q7opP(), itemEdgeDistance0);
-            this._showBlazeError(_result.Messages().rEg9AOZHL(), itemEdgeDistance1);
-            this._showBlazeError(_result.Messages().WBlxodHVk(), itemEdgeDistance2);
-            this._showBlazeError(_result.Messages().kt10K8Zl0(), itemEdgeDistance3);
+            this._showBlazeError(_result.Messages.tfj6Q7opP(), itemEdgeDistance0);
+            this._showBlazeError(_result.Messages.rEg9AOZHL(), itemEdgeDistance1);
+            this._showBlazeError(_result.Messages.WBlxodHVk(), itemEdgeDistance2);
+            this._showBlazeError(_result.Messages.kt10K8Zl0(), itemEdgeDistance3);
             // Spacing messages share Flag2048 and differ by GetCount(), which
             // btnApplySpacing_Click reads as the slot selector. The first count found, in the
             // order -1, -2, 0, 1, 2, fills the row.
@@ -216,7 +216,7 @@ namespace App.Results
             // Matches the tag exactly, so a message carrying combined flags is not found here.
             // SingleOrDefault throws if two messages share the same tag, so each tag may appear at
             // most once in Messages().
-            var _error = GetReport().Messages().SingleOrDefault(er => er.GetTag() == errorType);
+            var _error = GetReport().Messages.SingleOrDefault(er => er.GetTag() == errorType);
             if (_error == null)
             {
                 UI.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
@@ -233,7 +233,7 @@ namespace App.Results
         {
             // Unlike _setBlazeError, this matches when any bit of errorType is set and the count
             // equals tag. More than one such message throws in SingleOrDefault.
-            return   this._showBlazeError(GetReport().Messages().SingleOrDefault(er => (er.GetTag() & errorType) != 0 && er.GetCount() == tag), UI);
+            return   this._showBlazeError(GetReport().Messages.SingleOrDefault(er => (er.GetTag() & errorType) != 0 && er.GetCount() == tag), UI);
         }
         /// <summary>
         /// Writes the text to the layout item caption rather than to a label, because these rows
@@ -257,46 +257,46 @@ namespace App.Results
         {
             // Single throws unless exactly one message has the Flag64 tag. The row and button
             // appear only when _setBlazeFlagError finds such a message.
-            GetReport().DesignInput().ConcreteThickness
-                = GetReport().Messages().Single(er => er.GetTag() == ErrorFlags.Flag64).Addd3EUen();
+            GetReport().DesignInput.ConcreteThickness
+                = GetReport().Messages.Single(er => er.GetTag() == ErrorFlags.Flag64).Addd3EUen();
         }
 
         private void btnEdgeDistance0_Click(object sender, EventArgs e)
         {
-            GetReport().DesignInput().EdgeDistances.Addd3EUen(0)
-                .jwiSp43ep(GetReport().Messages().tfj6Q7opP().Addd3EUen());
+            GetReport().DesignInput.EdgeDistances.Addd3EUen(0)
+                .jwiSp43ep(GetReport().Messages.tfj6Q7opP().Addd3EUen());
         }
 
         private void btnEdgeDistance1_Click(object sender, EventArgs e)
         {
-            GetReport().DesignInput().EdgeDistances.Addd3EUen(1)
-                .jwiSp43ep(GetReport().Messages().rEg9AOZHL().Addd3EUen());
+            GetReport().DesignInput.EdgeDistances.Addd3EUen(1)
+                .jwiSp43ep(GetReport().Messages.rEg9AOZHL().Addd3EUen());
         }
 
         private void btnEdgeDistance2_Click(object sender, EventArgs e)
         {
-            GetReport().DesignInput().EdgeDistances.Addd3EUen(2)
-                .jwiSp43ep(GetReport().Messages().WBlxodHVk().Addd3EUen());
+            GetReport().DesignInput.EdgeDistances.Addd3EUen(2)
+                .jwiSp43ep(GetReport().Messages.WBlxodHVk().Addd3EUen());
         }
 
         private void btnEdgeDistance3_Click(object sender, EventArgs e)
         {
-            GetReport().DesignInput().EdgeDistances.Addd3EUen(3)
-                .jwiSp43ep(GetReport().Messages().kt10K8Zl0().Addd3EUen());
+            GetReport().DesignInput.EdgeDistances.Addd3EUen(3)
+                .jwiSp43ep(GetReport().Messages.kt10K8Zl0().Addd3EUen());
         }
 
         private void btnApplySpacing_Click(object sender, EventArgs e)
         {
             // First throws if no Flag2048 message exists. The button is reachable only when
             // _setBlazeErrors has shown its row for such a message.
-            var sel = GetReport().Messages().First(er => er.GetTag() == ErrorFlags.Flag2048);
+            var sel = GetReport().Messages.First(er => er.GetTag() == ErrorFlags.Flag2048);
             // A count of 0 names no spacing slot, so nothing is written.
             if (sel.GetCount() == 0)
                 return;
-            double toe = GetReport().DesignInput().Spacings.SecondValue(),
-                tac = GetReport().DesignInput().Spacings.SeventhValue(),
-                tia = GetReport().DesignInput().Spacings.FirstValue(),
-                toio = GetReport().DesignInput().Spacings.SixthValue();
+            double toe = GetReport().DesignInput.Spacings.SecondValue(),
+                tac = GetReport().DesignInput.Spacings.SeventhValue(),
+                tia = GetReport().DesignInput.Spacings.FirstValue(),
+                toio = GetReport().DesignInput.Spacings.SixthValue();
 
             // The count maps to a slot: -2 to the second value, -1 to the first, 1 to the sixth
             // and 2 to the seventh. Any other count rebuilds the spacings with their current
@@ -308,49 +308,49 @@ namespace App.Results
                 case 1: toio = sel.Addd3EUen(); break;
                 case 2: tac = sel.Addd3EUen(); break;
             }
-            GetReport().DesignInput().Spacings
-                = GetReport().DesignInput().Spacings = SparseSample.ONu4DRemQ(
+            GetReport().DesignInput.Spacings
+                = GetReport().DesignInput.Spacings = SparseSample.CreateAll(
                 tia, toe,
-                GetReport().DesignInput().Spacings.w41bUsbYO(),
-               GetReport().DesignInput().Spacings.lCrRutlKA(),
-               GetReport().DesignInput().Spacings.FifthValue(),
+                GetReport().DesignInput.Spacings.w41bUsbYO(),
+               GetReport().DesignInput.Spacings.lCrRutlKA(),
+               GetReport().DesignInput.Spacings.FifthValue(),
                toio, tac,
-                GetReport().DesignInput().Spacings.EighthValue(),
-                GetReport().DesignInput().Spacings.NinthValue(),
-                GetReport().DesignInput().Spacings.TenthValue());
+                GetReport().DesignInput.Spacings.EighthValue(),
+                GetReport().DesignInput.Spacings.NinthValue(),
+                GetReport().DesignInput.Spacings.TenthValue());
         }
 
         private void btnApplyEdgeDistance_Click(object sender, EventArgs e)
         {
-            var sel = GetReport().Messages().First(er => er.GetTag() == ErrorFlags.Flag4096);
+            var sel = GetReport().Messages.First(er => er.GetTag() == ErrorFlags.Flag4096);
             // Only the slot returned by PTyDj1u9l() receives the suggestion. The four per-side
             // buttons above target fixed indexes 0 to 3.
-            GetReport().DesignInput().EdgeDistances.PTyDj1u9l().jwiSp43ep(sel.Addd3EUen());
+            GetReport().DesignInput.EdgeDistances.PTyDj1u9l().jwiSp43ep(sel.Addd3EUen());
         }
 
         private void btnApplyMinSpacing_Click(object sender, EventArgs e)
         {
-            var sel = GetReport().Messages().First(er => er.GetTag() == ErrorFlags.Flag1048576);
+            var sel = GetReport().Messages.First(er => er.GetTag() == ErrorFlags.Flag1048576);
             // NaN slots become double.MaxValue so an unset spacing never counts as the smallest.
             // For example, spacings 120, NaN, 80, 80 give min 80.
             double min = System.Math.Min(System.Math.Min(System.Math.Min(
-                UnitConversions.NaNToFallback(GetReport().DesignInput().Spacings.FirstValue(), double.MaxValue),
-                UnitConversions.NaNToFallback(GetReport().DesignInput().Spacings.SecondValue(), double.MaxValue)),
-                UnitConversions.NaNToFallback(GetReport().DesignInput().Spacings.SixthValue(), double.MaxValue)),
-                UnitConversions.NaNToFallback(GetReport().DesignInput().Spacings.SeventhValue(), double.MaxValue));
+                UnitConversions.NaNToFallback(GetReport().DesignInput.Spacings.FirstValue(), double.MaxValue),
+                UnitConversions.NaNToFallback(GetReport().DesignInput.Spacings.SecondValue(), double.MaxValue)),
+                UnitConversions.NaNToFallback(GetReport().DesignInput.Spacings.SixthValue(), double.MaxValue)),
+                UnitConversions.NaNToFallback(GetReport().DesignInput.Spacings.SeventhValue(), double.MaxValue));
 
             // Every slot within AlmostEquals of the minimum gets the suggested value, so ties are
             // all replaced. For 120, NaN, 80, 80, slots six and seven change and the first two
             // keep their values, NaN included.
-            GetReport().DesignInput().Spacings = SparseSample.CreateSlots0And1And5And6(
-                UnitConversions.AlmostEquals(UnitConversions.NaNToFallback(GetReport().DesignInput().Spacings.FirstValue(), double.MaxValue),
-                min) ? sel.Addd3EUen() : GetReport().DesignInput().Spacings.FirstValue(),
-                UnitConversions.AlmostEquals(UnitConversions.NaNToFallback(GetReport().DesignInput().Spacings.SecondValue(), double.MaxValue),
-                min) ? sel.Addd3EUen() : GetReport().DesignInput().Spacings.SecondValue(),
-                UnitConversions.AlmostEquals(UnitConversions.NaNToFallback(GetReport().DesignInput().Spacings.SixthValue(), double.MaxValue),
-                min) ? sel.Addd3EUen() : GetReport().DesignInput().Spacings.SixthValue(),
-                UnitConversions.AlmostEquals(UnitConversions.NaNToFallback(GetReport().DesignInput().Spacings.SeventhValue(), double.MaxValue),
-                min) ? sel.Addd3EUen() : GetReport().DesignInput().Spacings.SeventhValue());
+            GetReport().DesignInput.Spacings = SparseSample.CreateSlots0And1And5And6(
+                UnitConversions.AlmostEquals(UnitConversions.NaNToFallback(GetReport().DesignInput.Spacings.FirstValue(), double.MaxValue),
+                min) ? sel.Addd3EUen() : GetReport().DesignInput.Spacings.FirstValue(),
+                UnitConversions.AlmostEquals(UnitConversions.NaNToFallback(GetReport().DesignInput.Spacings.SecondValue(), double.MaxValue),
+                min) ? sel.Addd3EUen() : GetReport().DesignInput.Spacings.SecondValue(),
+                UnitConversions.AlmostEquals(UnitConversions.NaNToFallback(GetReport().DesignInput.Spacings.SixthValue(), double.MaxValue),
+                min) ? sel.Addd3EUen() : GetReport().DesignInput.Spacings.SixthValue(),
+                UnitConversions.AlmostEquals(UnitConversions.NaNToFallback(GetReport().DesignInput.Spacings.SeventhValue(), double.MaxValue),
+                min) ? sel.Addd3EUen() : GetReport().DesignInput.Spacings.SeventhValue());
         }
     }
 }

@@ -257,7 +257,7 @@ namespace App.Ribbon
         {
             if (contentPanel == null)
             {
-                string licenseText = optionsPanel.ExtractLicenseText();
+                string licenseText = pqbSS9yUse.ExtractLicenseText();
                 if (!string.IsNullOrWhiteSpace(licenseText))
                 {
                     contentPanel = new WebBrowserPanel(this, licenseText);

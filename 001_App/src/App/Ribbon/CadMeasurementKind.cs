@@ -4,11 +4,11 @@ namespace MeasurementSettings
     {
         public enum ShearKeyType
         {
-            Millimeter = 0,
+            None = 0,
+            Millimeter = 4,
             Centimeter = 1,
             Meter = 2,
             Kilometer = 3,
-            None = 4,
             First = 5,
             WoodPlate = 6,
             Second = 7,

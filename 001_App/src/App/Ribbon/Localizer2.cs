@@ -61,6 +61,11 @@ namespace App.Ribbon
 			{
 				return source.GetText(id);
 			}
+
+			public string Lookup(long id)
+			{
+				return source.GetText(id);
+			}
 		}
 
 		/// <summary>The servers the program talks to, from the program's configuration file.</summary>

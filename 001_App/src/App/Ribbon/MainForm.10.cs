@@ -204,7 +204,7 @@ namespace App.Ribbon
             this.GetCurrentModel().EndUpdate();
             // This records the undo step after EndUpdate, with a caption and description label
             // like the one the shape handler uses.
-            this.TrySaveState(this.localizer.GetState().RaiseChanged(28500L), e.Item.Caption + Resources2.StringTable.DecodeString(47364) + e.Item.Description, true);
+            this.TrySaveState(this.localizer.GetState().GetText(28500L), e.Item.Caption + Resources2.StringTable.DecodeString(47364) + e.Item.Description, true);
         }
 
         /// <summary>

@@ -95,7 +95,7 @@ namespace App.Ribbon
                         // Spacings is rebuilt from all ten values, with only the chosen slot
                         // replaced. Slots one to five are the X spacings and six to ten the Y
                         // spacings, in the order the XSpacing and YSpacing cases follow.
-                        GetCurrentModel().Spacings = SparseSample.Create(currentValue,
+                        GetCurrentModel().Spacings = SparseSample.CreateAll(currentValue,
                           GetCurrentModel().Spacings.SecondValue(), GetCurrentModel().Spacings.ThirdValue(),
                           GetCurrentModel().Spacings.FourthValue(), GetCurrentModel().Spacings.FifthValue(),
                           GetCurrentModel().Spacings.SixthValue(), GetCurrentModel().Spacings.SeventhValue(),
@@ -109,7 +109,7 @@ namespace App.Ribbon
 
                     case AnchorplateStyle.XSpacing2:
                         GetCurrentModel().Spacings =
-                          SparseSample.Create(GetCurrentModel().Spacings.FirstValue(),
+                          SparseSample.CreateAll(GetCurrentModel().Spacings.FirstValue(),
                             currentValue, GetCurrentModel().Spacings.ThirdValue(),
                             GetCurrentModel().Spacings.FourthValue(), GetCurrentModel().Spacings.FifthValue(),
                             GetCurrentModel().Spacings.SixthValue(), GetCurrentModel().Spacings.SeventhValue(),
@@ -121,7 +121,7 @@ namespace App.Ribbon
 
                     case AnchorplateStyle.XSpacing3:
                         GetCurrentModel().Spacings =
-                          SparseSample.Create(GetCurrentModel().Spacings.FirstValue(),
+                          SparseSample.CreateAll(GetCurrentModel().Spacings.FirstValue(),
                             GetCurrentModel().Spacings.SecondValue(), currentValue,
                             GetCurrentModel().Spacings.FourthValue(), GetCurrentModel().Spacings.FifthValue(),
                             GetCurrentModel().Spacings.SixthValue(),
@@ -133,7 +133,7 @@ namespace App.Ribbon
 
                     case AnchorplateStyle.XSpacing4:
                         GetCurrentModel().Spacings =
-                          SparseSample.Create(GetCurrentModel().Spacings.FirstValue(),
+                          SparseSample.CreateAll(GetCurrentModel().Spacings.FirstValue(),
                             GetCurrentModel().Spacings.SecondValue(), GetCurrentModel().Spacings.ThirdValue(),
                             currentValue, GetCurrentModel().Spacings.FifthValue(),
                             GetCurrentModel().Spacings.SixthValue(),
@@ -145,7 +145,7 @@ namespace App.Ribbon
 
                     case AnchorplateStyle.XSpacing5:
                         GetCurrentModel().Spacings =
-                          SparseSample.Create(GetCurrentModel().Spacings.FirstValue(),
+                          SparseSample.CreateAll(GetCurrentModel().Spacings.FirstValue(),
                             GetCurrentModel().Spacings.SecondValue(), GetCurrentModel().Spacings.ThirdValue(),
                             GetCurrentModel().Spacings.FourthValue(), currentValue,
                             GetCurrentModel().Spacings.SixthValue(), GetCurrentModel().Spacings.SeventhValue(),
@@ -157,7 +157,7 @@ namespace App.Ribbon
 
                     case AnchorplateStyle.YSpacing1:
                         GetCurrentModel().Spacings =
-                          SparseSample.Create(GetCurrentModel().Spacings.FirstValue(),
+                          SparseSample.CreateAll(GetCurrentModel().Spacings.FirstValue(),
                             GetCurrentModel().Spacings.SecondValue(), GetCurrentModel().Spacings.ThirdValue(),
                             GetCurrentModel().Spacings.FourthValue(), GetCurrentModel().Spacings.FifthValue(),
                             currentValue, GetCurrentModel().Spacings.SeventhValue(),
@@ -169,7 +169,7 @@ namespace App.Ribbon
 
                     case AnchorplateStyle.YSpacing2:
                         GetCurrentModel().Spacings =
-                          SparseSample.Create(GetCurrentModel().Spacings.FirstValue(),
+                          SparseSample.CreateAll(GetCurrentModel().Spacings.FirstValue(),
                             GetCurrentModel().Spacings.SecondValue(), GetCurrentModel().Spacings.ThirdValue(),
                             GetCurrentModel().Spacings.FourthValue(), GetCurrentModel().Spacings.FifthValue(),
                             GetCurrentModel().Spacings.SixthValue(), currentValue,
@@ -181,7 +181,7 @@ namespace App.Ribbon
 
                     case AnchorplateStyle.YSpacing3:
                         GetCurrentModel().Spacings =
-                          SparseSample.Create(GetCurrentModel().Spacings.FirstValue(),
+                          SparseSample.CreateAll(GetCurrentModel().Spacings.FirstValue(),
                             GetCurrentModel().Spacings.SecondValue(), GetCurrentModel().Spacings.ThirdValue(),
                             GetCurrentModel().Spacings.FourthValue(), GetCurrentModel().Spacings.FifthValue(),
                             GetCurrentModel().Spacings.SixthValue(), GetCurrentModel().Spacings.SeventhValue(),
@@ -192,7 +192,7 @@ namespace App.Ribbon
 
                     case AnchorplateStyle.YSpacing4:
                         GetCurrentModel().Spacings =
-                          SparseSample.Create(GetCurrentModel().Spacings.FirstValue(),
+                          SparseSample.CreateAll(GetCurrentModel().Spacings.FirstValue(),
                             GetCurrentModel().Spacings.SecondValue(), GetCurrentModel().Spacings.ThirdValue(),
                             GetCurrentModel().Spacings.FourthValue(), GetCurrentModel().Spacings.FifthValue(),
                             GetCurrentModel().Spacings.SixthValue(), GetCurrentModel().Spacings.SeventhValue(),
@@ -203,7 +203,7 @@ namespace App.Ribbon
 
                     case AnchorplateStyle.YSpacing5:
                         GetCurrentModel().Spacings =
-                          SparseSample.Create(GetCurrentModel().Spacings.FirstValue(),
+                          SparseSample.CreateAll(GetCurrentModel().Spacings.FirstValue(),
                             GetCurrentModel().Spacings.SecondValue(), GetCurrentModel().Spacings.ThirdValue(),
                             GetCurrentModel().Spacings.FourthValue(), GetCurrentModel().Spacings.FifthValue(),
                             GetCurrentModel().Spacings.SixthValue(), GetCurrentModel().Spacings.SeventhValue(),
@@ -223,7 +223,7 @@ namespace App.Ribbon
                 sideToolbar.Hide();
 
                 // Salvo il nuovo passo
-                TrySaveState(localizer.GetState().RaiseChanged(21306L) + Resources2.StringTable.DecodeString(52782) + description,
+                TrySaveState(localizer.GetState().GetText(21306L) + Resources2.StringTable.DecodeString(52782) + description,
                   string.Format(layoutHost.dataController.valueEdit.Properties.DisplayFormat.FormatString, EditorUtilities.ToDouble(lineSpacingEdit)),
                   true);
             }
@@ -308,7 +308,7 @@ namespace App.Ribbon
                         // Slots one to five get the same value. The five Y spacings are carried
                         // over unchanged.
                         GetCurrentModel().Spacings =
-                          SparseSample.Create(currentValue, currentValue, currentValue, currentValue,
+                          SparseSample.CreateAll(currentValue, currentValue, currentValue, currentValue,
                             currentValue, GetCurrentModel().Spacings.SixthValue(), GetCurrentModel().Spacings.SeventhValue(),
                             GetCurrentModel().Spacings.EighthValue(), GetCurrentModel().Spacings.NinthValue(),
                             GetCurrentModel().Spacings.TenthValue());
@@ -326,7 +326,7 @@ namespace App.Ribbon
                         // Slots six to ten get the same value. The five X spacings are carried
                         // over unchanged.
                         GetCurrentModel().Spacings =
-                          SparseSample.Create(GetCurrentModel().Spacings.FirstValue(),
+                          SparseSample.CreateAll(GetCurrentModel().Spacings.FirstValue(),
                             GetCurrentModel().Spacings.SecondValue(), GetCurrentModel().Spacings.ThirdValue(),
                             GetCurrentModel().Spacings.FourthValue(),
                             GetCurrentModel().Spacings.FifthValue(), currentValue, currentValue, currentValue, currentValue,
@@ -554,7 +554,7 @@ namespace App.Ribbon
                 var format = layoutHost.dataController.eccentricityEdit.Properties.DisplayFormat.FormatString;
 
                 // Salvo la nuova eccentricità
-                TrySaveState(localizer.GetState().RaiseChanged(28508L) + Resources2.StringTable.DecodeString(53118) +
+                TrySaveState(localizer.GetState().GetText(28508L) + Resources2.StringTable.DecodeString(53118) +
                   layoutHost.dataController.anchorEccentricityItem.Text + Resources2.StringTable.DecodeString(53124) +
                   layoutHost.dataController.helpPopup.Text, string.Concat(string.Format(format,
                 currentValue), Resources2.StringTable.DecodeString(53134), string.Format(format,

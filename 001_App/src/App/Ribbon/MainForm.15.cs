@@ -11,6 +11,7 @@ using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
+using cm;
 using Timer = System.Windows.Forms.Timer;
 
 namespace App.Ribbon
@@ -351,7 +352,7 @@ namespace App.Ribbon
 			}
 			if (e.Control && e.Alt && e.KeyCode == Keys.S)
 			{
-				UpdateHomePage();
+				UpdateVersionInfo();
 				homePage.Visible = !homePage.Visible;
 			}
 			if (e.Control && e.Alt && e.KeyCode == Keys.T)
@@ -421,7 +422,7 @@ namespace App.Ribbon
 			}
 			// The license state is refreshed after the registration dialog closes, because the
 			// dialog may have changed the registration.
-			RefreshLicenseState();
+			ShowRegisteredCustomer();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -76,11 +76,11 @@ namespace App.Ribbon
                     case DialogResult.Cancel:
                         break;
                     case DialogResult.Yes:
-                        // lastDialogResult is reset first because SaveProjectAs reports its
+                        // lastDialogResult is reset first because SaveDocumentFile reports its
                         // outcome through this field. Only an OK result from the save dialog lets
                         // the form close, so dismissing the dialog keeps the window open.
                         lastDialogResult = DialogResult.None;
-                        SaveProjectAs(string.Empty, settings.GetOutputFolder());
+                        SaveDocumentFile(string.Empty, settings.GetOutputFolder());
                         if (lastDialogResult == DialogResult.OK)
                         {
                             canClose = true;
@@ -107,12 +107,12 @@ namespace App.Ribbon
             // These persistence steps run while settings and its handlers are still alive. They
             // must stay ahead of settings.Dispose below.
             documentTree.SaveAll();
-            GetItemSource().GetPrimaryBinding().SaveLayout(AppPaths.GetDataFolder() + StringTable.DecodeString(56156));
+            GetItemSource().GetPrimaryBinding().SaveState(AppPaths.GetDataFolder() + StringTable.DecodeString(56156));
             PushOptionsToView();
             // Window placement is stored through these setters as left, top, width, height and
             // maximized state, in that order. Reading it back has to use the same setters in the
             // same order.
-            settings.SetWindowLeft(Left);
+            settings.SetLimitX(Left);
             settings.SetLimitY(Top);
             settings.SetScale(Width);
             settings.SetPrecision(Height);
@@ -233,7 +233,7 @@ namespace App.Ribbon
                         WindowsVer = Environment.OSVersion.ToString().Replace(StringTable.DecodeString(56664), StringTable.DecodeString(56682)).Replace(StringTable.DecodeString(56688), StringTable.DecodeString(56716)),
                         Speicher = memoryMb.ToString(StringTable.DecodeString(56724)) + StringTable.DecodeString(56730),
                         Build = ProductVersion + StringTable.DecodeString(56738) + settings.GetSequence().ToString() + buildSuffix,
-                        AnzahlAufrufe = GetLaunchCount(),
+                        AnzahlAufrufe = GetStartCount(),
                         AufloesungX = desktop.Width,
                         AufloesungY = desktop.Height,
                         Farbtiefe = Screen.PrimaryScreen.BitsPerPixel,

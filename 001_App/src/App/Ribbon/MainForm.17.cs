@@ -177,56 +177,56 @@ namespace App.Ribbon
             // that item.
             hintController.HideHint();
             ShowPopupBelowItem(infoPopup, fontFamilyEdit.Name);
-            documentInfo.ShowFontFamilyInfo();
+            documentInfo.ShowComboA();
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         void OnSecondItemClick(object sender, EventArgs e)
         {
             hintController.HideHint();
             ShowPopupBelowItem(infoPopup, fontWeightEdit.Name);
-            documentInfo.ShowFontWeightInfo();
+            documentInfo.ShowComboB();
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         void OnThirdItemClick(object sender, EventArgs e)
         {
             hintController.HideHint();
             ShowPopupBelowItem(infoPopup, spacingEdit.Name);
-            documentInfo.ShowSpacingInfo();
+            documentInfo.ShowImageCheckedCombo();
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         void OnFourthItemClick(object sender, EventArgs e)
         {
             hintController.HideHint();
             ShowPopupBelowItem(infoPopup, reportEdit.Name);
-            documentInfo.ShowReportInfo();
+            documentInfo.ShowComboC();
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         void OnFifthItemClick(object sender, EventArgs e)
         {
             hintController.HideHint();
             ShowPopupBelowItem(infoPopup, textAlignEdit.Name);
-            documentInfo.ShowTextAlignInfo();
+            documentInfo.ShowLookUp();
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         void OnSixthItemClick(object sender, EventArgs e)
         {
             hintController.HideHint();
             ShowPopupBelowItem(infoPopup, lineHeightEdit.Name);
-            documentInfo.ShowLineHeightInfo();
+            documentInfo.ShowComboD();
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         void OnSeventhItemClick(object sender, EventArgs e)
         {
             hintController.HideHint();
             ShowPopupBelowItem(infoPopup, indentEdit.Name);
-            documentInfo.ShowIndentInfo();
+            documentInfo.FocusImageComboA();
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         void OnEighthItemClick(object sender, EventArgs e)
         {
             hintController.HideHint();
             ShowPopupBelowItem(infoPopup, layerEdit.Name);
-            documentInfo.ShowLayerInfo();
+            documentInfo.FocusImageComboD();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -275,24 +275,24 @@ namespace App.Ribbon
             switch (GetCurrentModel().GetAnchorKind())
             {
                 case AnchorKind.None:
-                    this.ShowStartView();
+                    this.ShowStartScreen();
                     break;
                 case AnchorKind.AnchorPlate:
-                    this.PrepareDesignView();
-                    this.ShowAnchorPlateView();
+                    this.HideWorkspace();
+                    this.ShowDesignView();
                     this.layoutHost.SetViewerInteractive(true);
                     break;
                 case AnchorKind.Rebar:
                     if (accessChecker.IsHighlighted())
                     {
-                        this.PrepareDesignView();
+                        this.HideWorkspace();
 
-                        // The viewer is checked before ShowRebarViewer because that call can
+                        // The viewer is checked before ShowViewer because that call can
                         // create it; ViewCreated is sent only when the viewer was created by this
                         // load.
                         bool flag = this.htmlViewer != null;
 
-                        this.ShowRebarViewer();
+                        this.ShowViewer();
 
                         if (!flag)
                         {
@@ -301,7 +301,7 @@ namespace App.Ribbon
                     }
                     else
                     {
-                        this.ShowStartView();
+                        this.ShowStartScreen();
                     }
                     break;
             }

@@ -66,9 +66,9 @@ namespace App.Ribbon
 			// Every view and helper below is pointed at the new model before any handler is
 			// attached, so the first recalculation sees consistent bindings. A null model is
 			// passed through to all of them as well.
-			calculator.SetDesignInput(currentModel);
+			calculator.DesignInput = currentModel;
 			f3ufNvPaph.Anchor = currentModel;
-			documentInfo.ge33teVsa(currentModel);
+			documentInfo.AnchorFilter = currentModel;
 			viewBinder.SetFilterOptions(currentModel);
 			layoutHost.ImageSource.TefsuOZSJ(settings);
 			layoutHost.ImageSource.exGhHeAvXf = currentModel;
@@ -112,11 +112,11 @@ namespace App.Ribbon
 				isBusy = value;
 				if (isBusy)
 				{
-					aby();
+					EnableTouchMode();
 				}
 				else
 				{
-					yl1Tneq8Z();
+					DisableTouchMode();
 				}
 			}
 		}
@@ -156,7 +156,7 @@ namespace App.Ribbon
 			pageSize = 30;
 			retryLimit = 10;
 			this.autoSave = true;
-			G2MA3VKofw((string)StringTable.DecodeString(29238));
+			UpdateSplashStatus((string)StringTable.DecodeString(29238));
 			C1Ff4RZiie();
 			// Force TLS 1.2 for outgoing web requests made by the process.
 			System.Net.ServicePointManager.SecurityProtocol = System.Net.SecurityProtocolType.Tls12;
@@ -165,7 +165,7 @@ namespace App.Ribbon
 			// A blank or whitespace-only keyword is skipped.
 			if (!string.IsNullOrWhiteSpace(what))
 			{
-				UMdAKxK9Na(what);
+				LogStartupStep(what);
 			}
 			InitializeRibbon();
 		}
@@ -180,18 +180,18 @@ namespace App.Ribbon
 			fontPicker.EditValueChanged += new EventHandler(OnUnitChanged);
 			previewMarginSpinEdit.EditValueChanged += OnUtilisationEditValueChanged;
 			textEditRepository.EditValueChanged += OnAnchorplateFykChanged;
-			cleaningPreferenceItem.EditValueChanged += RRjA6SP8J7;
+			cleaningPreferenceItem.EditValueChanged += OnCleaningPreferenceChanged;
 			autoSaveIntervalSpinEdit.EditValueChanged += OnTemperatureChanged;
 			// The preview page goes in at position 2 of the ribbon and is also added to the image
 			// tools category, but starts hidden.
 			ribbonHost.Pages.Insert(2, layoutHost.PreviewPage);
 			imageToolsCategory.Pages.Add(layoutHost.PreviewPage);
 			layoutHost.PreviewPage.Visible = false;
-			layoutHost.parameterTabs.SelectedPageChanged += adv;
-			layoutHost.mainTabs.SelectedPageChanged += adv;
+			layoutHost.parameterTabs.SelectedPageChanged += OnTabPageChanged;
+			layoutHost.mainTabs.SelectedPageChanged += OnTabPageChanged;
 			pqbSS9yUse.keyEdit.EditValueChanged += adw;
-			pqbSS9yUse.licenseMemo.EditValueChanged += adx;
-			pqbSS9yUse.ThirdOptionCheck.CheckedChanged += rvtAJ9jDGe;
+			pqbSS9yUse.licenseMemo.EditValueChanged += OnAuthorTextChanged;
+			pqbSS9yUse.ThirdOptionCheck.CheckedChanged += OnZoomCheckChanged;
 			buttonPanel.installButton.Click += OnStopTimerTick;
 			buttonPanel.laterButton.Click += OnRestartClicked;
 			ApplySkinColorScheme();
@@ -219,7 +219,7 @@ namespace App.Ribbon
 			Cursor cursor = base.Cursor;
 			base.Cursor = Cursors.WaitCursor;
 			settings.SetOrientation(localizer.GetSettings().GetLanguage());
-			ApplyRibbonCaptions();
+			UpdateVersionInfo();
 			SelectCurrentButton();
 			ConfigureRibbonItems();
 			base.Cursor = cursor;
@@ -259,7 +259,7 @@ namespace App.Ribbon
 			{
 				targetButton.ImageIndex = button.ImageIndex;
 				targetButton.LargeImageIndex = button.LargeImageIndex;
-				targetButton.Caption = (string)StringTable.DecodeString(29444) + localizer.GetState().FjmhmK3Tw(21348L) + (string)StringTable.DecodeString(29474);
+				targetButton.Caption = (string)StringTable.DecodeString(29444) + localizer.GetState().GetText(21348L) + (string)StringTable.DecodeString(29474);
 				captionButton.ImageIndex = targetButton.ImageIndex;
 			}
 		}

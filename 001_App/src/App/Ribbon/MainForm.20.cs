@@ -66,7 +66,7 @@ namespace App.Ribbon
             // reset state.
             GetCurrentModel().Reset();
 
-            TrySaveState(localizer.GetTranslations().Translate(28481), localizer.GetTranslations().Translate(28482), true);
+            TrySaveState(localizer.GetState().Translate(28481), localizer.GetState().Translate(28482), true);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -111,7 +111,7 @@ namespace App.Ribbon
             // one more step clockwise.
             GetCurrentModel().ProfilRotation = Units.UnitConversions.RotateClockwise(GetCurrentModel().ProfilRotation);
 
-            TrySaveState(localizer.GetTranslations().Translate(21249), localizer.GetTranslations().Translate(28488), true);
+            TrySaveState(localizer.GetState().Translate(21249), localizer.GetState().Translate(28488), true);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -120,7 +120,7 @@ namespace App.Ribbon
             // A zero vector puts the profile back at zero offset in both directions.
             GetCurrentModel().Eccentricity = new Profiles.Geometry.Vector2(0d, 0d);
 
-            TrySaveState(localizer.GetTranslations().Translate(21249), localizer.GetTranslations().Translate(21903), true);
+            TrySaveState(localizer.GetState().Translate(21249), localizer.GetState().Translate(21903), true);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -131,7 +131,7 @@ namespace App.Ribbon
             // The eccentricity toolbar is hidden right after the profile is cleared.
             eccentricityToolbar.Hide();
 
-            TrySaveState(localizer.GetTranslations().Translate(28498), titleButton.Caption, true);
+            TrySaveState(localizer.GetState().Translate(28498), titleButton.Caption, true);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -198,7 +198,7 @@ namespace App.Ribbon
             // The caption depends on the HefAuto value just stored, so it names the new state.
             // This handler and the material and fire edits pass false as the last argument, while
             // the command handlers pass true.
-            TrySaveState(previewShowMarginsCheckItem.Caption, GetCurrentModel().HefAuto ? localizer.GetTranslations().Translate(28505) : localizer.GetTranslations().Translate(28504), false);
+            TrySaveState(previewShowMarginsCheckItem.Caption, GetCurrentModel().HefAuto ? localizer.GetState().Translate(28505) : localizer.GetState().Translate(28504), false);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -237,7 +237,7 @@ namespace App.Ribbon
 
                     GetCurrentModel().SetAnchorplateThickness(thickness);
 
-                    TrySaveState(localizer.GetTranslations().Translate(28501) + Resources2.StringTable.DecodeString(66728) + layoutHost.Properties.thicknessLabel?.ToString(), layoutHost.Properties.thicknessEdit.Text, true);
+                    TrySaveState(localizer.GetState().Translate(28501) + Resources2.StringTable.DecodeString(66728) + layoutHost.Properties.thicknessLabel?.ToString(), layoutHost.Properties.thicknessEdit.Text, true);
                 }
             }
         }
@@ -286,50 +286,50 @@ namespace App.Ribbon
 
             // The edge indices match the ThicknessSet values: 0 takes A, 1 takes B, 2 takes C and
             // 3 takes D. The single-edge handlers below use the same pairing.
-            GetCurrentModel().EdgeDistances.GetAt(0).SetValue(distances.GetValueA());
+            GetCurrentModel().EdgeDistances[0].SetValue(distances.GetValueA());
 
-            GetCurrentModel().EdgeDistances.GetAt(1).SetValue(distances.GetValueB());
+            GetCurrentModel().EdgeDistances[1].SetValue(distances.GetValueB());
 
-            GetCurrentModel().EdgeDistances.GetAt(2).SetValue(distances.GetValueC());
+            GetCurrentModel().EdgeDistances[2].SetValue(distances.GetValueC());
 
-            GetCurrentModel().EdgeDistances.GetAt(3).SetValue(distances.GetValueD());
+            GetCurrentModel().EdgeDistances[3].SetValue(distances.GetValueD());
 
             GetCurrentModel().EndUpdate();
 
-            TrySaveState(localizer.GetTranslations().Translate(21859), layoutHost.Properties.edgeValue2.Text, true);
+            TrySaveState(localizer.GetState().Translate(21859), layoutHost.Properties.edgeValue2.Text, true);
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void OnEdgeZeroChanged(object  sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             // BuildEdgeSettings runs the whole edge check, but only value A is used here.
-            GetCurrentModel().EdgeDistances.GetAt(0).SetValue(BuildEdgeSettings().GetValueA());
+            GetCurrentModel().EdgeDistances[0].SetValue(BuildEdgeSettings().GetValueA());
 
-            TrySaveState(localizer.GetTranslations().Translate(21305) + Resources2.StringTable.DecodeString(66734) + layoutHost.Properties.edgeLabel0.Text, layoutHost.Properties.edgeValue0.Text, true);
+            TrySaveState(localizer.GetState().Translate(21305) + Resources2.StringTable.DecodeString(66734) + layoutHost.Properties.edgeLabel0.Text, layoutHost.Properties.edgeValue0.Text, true);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void OnEdgeTwoChanged(object  sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            GetCurrentModel().EdgeDistances.GetAt(2).SetValue(BuildEdgeSettings().GetValueC());
+            GetCurrentModel().EdgeDistances[2].SetValue(BuildEdgeSettings().GetValueC());
 
-            TrySaveState(localizer.GetTranslations().Translate(21305) + Resources2.StringTable.DecodeString(66740) + layoutHost.Properties.edgeLabel2.Text, layoutHost.Properties.edgeValue2.Text, true);
+            TrySaveState(localizer.GetState().Translate(21305) + Resources2.StringTable.DecodeString(66740) + layoutHost.Properties.edgeLabel2.Text, layoutHost.Properties.edgeValue2.Text, true);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void OnEdgeOneChanged(object  sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            GetCurrentModel().EdgeDistances.GetAt(1).SetValue(BuildEdgeSettings().GetValueB());
+            GetCurrentModel().EdgeDistances[1].SetValue(BuildEdgeSettings().GetValueB());
 
-            TrySaveState(localizer.GetTranslations().Translate(21305) + Resources2.StringTable.DecodeString(66746) + layoutHost.Properties.edgeLabel1.Text, layoutHost.Properties.edgeValue1.Text, true);
+            TrySaveState(localizer.GetState().Translate(21305) + Resources2.StringTable.DecodeString(66746) + layoutHost.Properties.edgeLabel1.Text, layoutHost.Properties.edgeValue1.Text, true);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void OnEdgeThreeChanged(object  sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            GetCurrentModel().EdgeDistances.GetAt(3).SetValue(BuildEdgeSettings().GetValueD());
+            GetCurrentModel().EdgeDistances[3].SetValue(BuildEdgeSettings().GetValueD());
 
-            TrySaveState(localizer.GetTranslations().Translate(21305) + Resources2.StringTable.DecodeString(66752) + layoutHost.Properties.edgeLabel3.Text, layoutHost.Properties.edgeValue3.Text, true);
+            TrySaveState(localizer.GetState().Translate(21305) + Resources2.StringTable.DecodeString(66752) + layoutHost.Properties.edgeLabel3.Text, layoutHost.Properties.edgeValue3.Text, true);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -380,7 +380,7 @@ namespace App.Ribbon
             // only the first spacing field.
             currentModel.Spacings = SparseSampling.SparseSample.CreateSlots0And1And5And6(spacing.GetMinValue(), spacing.GetMinValue(), spacing.GetMaxValueBound(), spacing.GetMaxValueBound());
 
-            TrySaveState(localizer.GetTranslations().Translate(21867), layoutHost.Properties.spacingValue0.Text, true);
+            TrySaveState(localizer.GetState().Translate(21867), layoutHost.Properties.spacingValue0.Text, true);
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -391,7 +391,7 @@ namespace App.Ribbon
             // they stay as they are. The argument order maps to slots 0, 1, 5 and 6.
             currentModel.Spacings = SparseSampling.SparseSample.CreateSlots0And1And5And6(BuildSpacingSettings().GetMinValue(), currentModel.Spacings.SecondValue(), currentModel.Spacings.SixthValue(), currentModel.Spacings.SeventhValue());
             
-            TrySaveState(localizer.GetTranslations().Translate(21306) + Resources2.StringTable.DecodeString(66768) + layoutHost.Properties.spacingLabel0.Text, layoutHost.Properties.spacingValue0.Text, true);
+            TrySaveState(localizer.GetState().Translate(21306) + Resources2.StringTable.DecodeString(66768) + layoutHost.Properties.spacingLabel0.Text, layoutHost.Properties.spacingValue0.Text, true);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -401,7 +401,7 @@ namespace App.Ribbon
             // from the current sample.
             currentModel.Spacings = SparseSampling.SparseSample.CreateSlots0And1And5And6(currentModel.Spacings.FirstValue(), BuildSpacingSettings().GetMinValue(), currentModel.Spacings.SixthValue(), currentModel.Spacings.SeventhValue());
             
-            TrySaveState(localizer.GetTranslations().Translate(21306) + Resources2.StringTable.DecodeString(66774) + layoutHost.Properties.spacingLabel1.Text, layoutHost.Properties.spacingValue1.Text, true);
+            TrySaveState(localizer.GetState().Translate(21306) + Resources2.StringTable.DecodeString(66774) + layoutHost.Properties.spacingLabel1.Text, layoutHost.Properties.spacingValue1.Text, true);
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -416,7 +416,7 @@ namespace App.Ribbon
             // while the first, second and seventh values are kept.
             currentModel.Spacings = SparseSampling.SparseSample.CreateSlots0And1And5And6(currentModel.Spacings.FirstValue(), currentModel.Spacings.SecondValue(), BuildSpacingSettings().GetMaxValueBound(), currentModel.Spacings.SeventhValue());
             
-            TrySaveState(localizer.GetTranslations().Translate(21306) + Resources2.StringTable.DecodeString(66780) + layoutHost.Properties.spacingLabel2.Text, layoutHost.Properties.spacingValue2.Text, true);
+            TrySaveState(localizer.GetState().Translate(21306) + Resources2.StringTable.DecodeString(66780) + layoutHost.Properties.spacingLabel2.Text, layoutHost.Properties.spacingValue2.Text, true);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -426,7 +426,7 @@ namespace App.Ribbon
             // from the current sample.
             currentModel.Spacings = SparseSampling.SparseSample.CreateSlots0And1And5And6(currentModel.Spacings.FirstValue(), currentModel.Spacings.SecondValue(), currentModel.Spacings.SixthValue(), BuildSpacingSettings().GetMaxValueBound());
 
-            TrySaveState(localizer.GetTranslations().Translate(21306) + Resources2.StringTable.DecodeString(66786) + layoutHost.Properties.spacingLabel3.Text, layoutHost.Properties.spacingValue3.Text, true);
+            TrySaveState(localizer.GetState().Translate(21306) + Resources2.StringTable.DecodeString(66786) + layoutHost.Properties.spacingLabel3.Text, layoutHost.Properties.spacingValue3.Text, true);
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -472,7 +472,7 @@ namespace App.Ribbon
             // Unlike OnClearProfileClick, this leaves the eccentricity toolbar as it is.
             GetCurrentModel().Profil = null;
 
-            TrySaveState(localizer.GetTranslations().Translate(28483), localizer.GetTranslations().Translate(21886), true);
+            TrySaveState(localizer.GetState().Translate(28483), localizer.GetState().Translate(21886), true);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -481,7 +481,7 @@ namespace App.Ribbon
             // Bending is only switched off here. This handler never turns it back on.
             GetCurrentModel().BendingAvailable = false;
 
-            TrySaveState(localizer.GetTranslations().Translate(28484), localizer.GetTranslations().Translate(28485), true);
+            TrySaveState(localizer.GetState().Translate(28484), localizer.GetState().Translate(28485), true);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -503,7 +503,7 @@ namespace App.Ribbon
             }
 
             // The caption text is looked up with the same index that selected the catalog entry.
-            TrySaveState(localizer.GetTranslations().Translate(28489), fontListLookUp.GetDisplayText((int) EditorHelpers.EditorUtilities.GetEditValue(sender)), false);
+            TrySaveState(localizer.GetState().Translate(28489), fontListLookUp.GetDisplayText((int) EditorHelpers.EditorUtilities.GetEditValue(sender)), false);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -531,7 +531,7 @@ namespace App.Ribbon
             // stored. The caption then formats the stored value.
             GetCurrentModel().AnchorplateFyk = Units.UnitConversions.ScaleMetricToUnit(EditorHelpers.EditorUtilities.ParseDouble(((BaseEdit) sender).EditValue), GetCurrentModel().Unit);
 
-            TrySaveState(localizer.GetTranslations().Translate(21822) + Resources2.StringTable.DecodeString(66802) + yieldStrengthEdit.Caption, textEditRepository.GetDisplayText(GetCurrentModel().AnchorplateFyk), false);
+            TrySaveState(localizer.GetState().Translate(21822) + Resources2.StringTable.DecodeString(66802) + yieldStrengthEdit.Caption, textEditRepository.GetDisplayText(GetCurrentModel().AnchorplateFyk), false);
         }
     }
 }

@@ -1,6 +1,9 @@
 using App.Localization;
 using App.Settings2;
 using Codes;
+using Formatting2;
+using Localization3;
+using Resources2;
 using Contracts;
 using cv;
 using MelvaRa.Ribbons;
@@ -29,6 +32,8 @@ using VXv8vCqlsfRJti9ZMQP;
 using WbyuoTqa0tKM4YM3Kd4;
 using Wfeei9DvFQ9FPpOfFin;
 using XAEbbMfV5RMM2JNesZX;
+using Curves;
+using CodeKinds;
 
 namespace App.Ribbon
 {
@@ -39,7 +44,7 @@ namespace App.Ribbon
 		{
 			// The model is updated first so the display text saved below reflects the new value.
 			this.GetCurrentModel().DrillingMethod = (DrillingMethod)EditorUtilities.GetEditValue(sender);
-			TrySaveState(this.localizer.GetState().FjmhmK3Tw(21942L), this.drillingMethodCombo.GetDisplayText(this.GetCurrentModel().DrillingMethod), false);
+			TrySaveState(this.localizer.GetState().GetText(21942L), this.drillingMethodCombo.GetDisplayText(this.GetCurrentModel().DrillingMethod), false);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -47,7 +52,7 @@ namespace App.Ribbon
 		{
 			// Same order as the drilling method: model first, then the stored display text.
 			this.GetCurrentModel().RangeOfApplication = (ApplicationRange)EditorUtilities.GetEditValue(sender);
-			TrySaveState(this.localizer.GetState().FjmhmK3Tw(28486L), this.T0bE8RfouS.GetDisplayText(this.GetCurrentModel().RangeOfApplication), false);
+			TrySaveState(this.localizer.GetState().GetText(28486L), this.applicationRangeCombo.GetDisplayText(this.GetCurrentModel().RangeOfApplication), false);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -55,7 +60,7 @@ namespace App.Ribbon
 		{
 			// Same order as the drilling method: model first, then the stored display text.
 			this.GetCurrentModel().CleaningPrefered = (CleaningPreference)EditorUtilities.GetEditValue(sender);
-			TrySaveState(this.localizer.GetState().FjmhmK3Tw(21950L), this.cleaningPreferenceCombo.GetDisplayText(this.GetCurrentModel().CleaningPrefered), false);
+			TrySaveState(this.localizer.GetState().GetText(21950L), this.cleaningPreferenceCombo.GetDisplayText(this.GetCurrentModel().CleaningPrefered), false);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -93,7 +98,7 @@ namespace App.Ribbon
 				{
 					// The warning is shown only when one of the checks above cancelled the
 					// uncheck.
-					XtraMessageBox.Show(this.localizer.GetState().FjmhmK3Tw(22161L), this.localizer.GetState().FjmhmK3Tw(21798L), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+					XtraMessageBox.Show(this.localizer.GetState().GetText(22161L), this.localizer.GetState().GetText(21798L), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 				}
 			}
 		}
@@ -203,7 +208,7 @@ namespace App.Ribbon
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void ShowLicenseUpdateAlert()
 		{
-			AlertInfo alertInfo = new AlertInfo(StringTable.DecodeString(66966), this.localizer.GetState().FjmhmK3Tw(25865L));
+			AlertInfo alertInfo = new AlertInfo(StringTable.DecodeString(66966), this.localizer.GetState().GetText(25865L));
 			this.alertControl.Show(this, alertInfo);
 		}
 
@@ -211,7 +216,7 @@ namespace App.Ribbon
 		private void OnRunActionClick(object sender, ItemClickEventArgs e)
 		{
 			// The same preparation step runs before either action.
-			this.ihJhDBqRl9();
+			this.DetectCommonInstall();
 			this.XT9hfXU7mU();
 		}
 
@@ -219,7 +224,7 @@ namespace App.Ribbon
 		private void OnRunAlternateActionClick(object sender, ItemClickEventArgs e)
 		{
 			// The same preparation step runs before the alternate action.
-			this.ihJhDBqRl9();
+			this.DetectCommonInstall();
 			this.aca();
 		}
 

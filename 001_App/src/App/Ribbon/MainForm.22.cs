@@ -38,15 +38,15 @@ public partial class MainForm : DevExpress.XtraBars.Ribbon.RibbonForm, Contracts
 					// hidden panel does not overwrite the saved values.
 					if (buttonPanel.Visible)
 					{
-						buttonPanel.SelectedPageNotVisibleOld = buttonPanel.wizardPage_Save.Visible;
-						buttonPanel.NotVisiblePageOld = buttonPanel.wizardPage_checkResult.Visible;
+						buttonPanel._UpdateSichtbar = buttonPanel.updateButton.Visible;
+						buttonPanel._UeberspringenSichtbar = buttonPanel.skipButton.Visible;
 					}
-				buttonPanel.barLargeButtonEdit.Visible = false;
-				buttonPanel.barLargeButtonHelp.Visible = false;
-				buttonPanel.wizardPage_Save.Visible = false;
-				buttonPanel.wizardPage_checkResult.Visible = false;
-				buttonPanel.wizardPage_UpduinoInstal.Visible = true;
-				buttonPanel.InizUpduino();
+				buttonPanel.laterButton.Visible = false;
+				buttonPanel.installButton.Visible = false;
+				buttonPanel.updateButton.Visible = false;
+				buttonPanel.skipButton.Visible = false;
+				buttonPanel.progressPanel1.Visible = true;
+				buttonPanel.GJobThemaEinlesen();
 				// The folder must exist before the checker is told to write its output file into
 				// it.
 				if (!Directory.Exists(Localization3.AppPaths.UserFolder() + Resources2.StringTable.DecodeString(69730)))
@@ -70,8 +70,8 @@ public partial class MainForm : DevExpress.XtraBars.Ribbon.RibbonForm, Contracts
 					// This call blocks the UI thread until the process exits, so the form does not
 					// respond while it runs.
 					int resultCode = RunProcess(appDataPath, args, true);
-					buttonPanel.wizardPage_UpduinoInstal.Visible = false;
-					buttonPanel.InizUpduinoInstalCode(null, null);
+					buttonPanel.progressPanel1.Visible = false;
+					buttonPanel._Button4Aktiviert_VisibleChanged(null, null);
 					string message = null;
 					MessageBoxIcon icon = MessageBoxIcon.Warning;
 					// Exit code 1 starts the animation at state 110. Codes 2, 4, 98 and 99 end the
@@ -92,10 +92,10 @@ public partial class MainForm : DevExpress.XtraBars.Ribbon.RibbonForm, Contracts
 															 string.Empty, Resources2.StringTable.DecodeString(70346), imageContent, true, 365);
 						alertCloseButton.Caption = Localizer2.Instance().GetText(20542L);
 						alertCloseButton.LargeImageIndex = _viewConfigurationInformations;
-						buttonPanel.barLargeButtonEdit.ImageIndex = 0;
+						buttonPanel.laterButton.ImageIndex = 0;
 						alertCloseButton.Enabled = true;
-						buttonPanel.barLargeButtonEdit.Enabled = true;
-						buttonPanel.barLargeButtonEdit.Visible = true;
+						buttonPanel.laterButton.Enabled = true;
+						buttonPanel.laterButton.Visible = true;
 						Localization3.AppPaths.WriteLog(Resources2.StringTable.DecodeString(70374));
 						ShowUpdateAlert();
 						// A 500 ms interval sets the speed of the animation frames in states 110
@@ -103,7 +103,7 @@ public partial class MainForm : DevExpress.XtraBars.Ribbon.RibbonForm, Contracts
 						alertTimer.Interval = 500;
 						break;
 					case 2:
-							buttonPanel.barLargeButtonHelp.Visible = true;
+							buttonPanel.installButton.Visible = true;
 							_timerState = 100;
 						message = string.Empty;
 						break;
@@ -151,7 +151,7 @@ public partial class MainForm : DevExpress.XtraBars.Ribbon.RibbonForm, Contracts
 				case 111:
 					alertCloseButton.LargeImageIndex = 126;
 					alertCloseButton.ImageIndex = 92;
-					buttonPanel.barLargeButtonEdit.ImageIndex = 1;
+					buttonPanel.laterButton.ImageIndex = 1;
 					_timerState = 112;
 					break;
 				case 112:
@@ -162,7 +162,7 @@ public partial class MainForm : DevExpress.XtraBars.Ribbon.RibbonForm, Contracts
 				case 113:
 					alertCloseButton.LargeImageIndex = 128;
 					alertCloseButton.ImageIndex = 94;
-					buttonPanel.barLargeButtonEdit.ImageIndex = 0;
+					buttonPanel.laterButton.ImageIndex = 0;
 					_timerState = 114;
 					break;
 				case 114:
@@ -173,7 +173,7 @@ public partial class MainForm : DevExpress.XtraBars.Ribbon.RibbonForm, Contracts
 				case 115:
 					alertCloseButton.LargeImageIndex = 125;
 					alertCloseButton.ImageIndex = 91;
-					buttonPanel.barLargeButtonEdit.ImageIndex = 1;
+					buttonPanel.laterButton.ImageIndex = 1;
 					_timerState = 110;
 					break;
 				default:
@@ -592,7 +592,7 @@ public partial class MainForm : DevExpress.XtraBars.Ribbon.RibbonForm, Contracts
 				// the report and its lock check to match.
 				new AnchorReport().SaveDocument(e.GetFilePath(),
 												GetCurrentModel(),
-												accessChecker.IsAuthorized(),
+												accessChecker.IsHighlighted(),
 												IsFeatureLocked(GetCurrentModel().AnchorId));
 				changeTracker.RestoreFromFile(e.GetFilePath(), message);
 			}

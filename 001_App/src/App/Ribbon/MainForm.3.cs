@@ -24,12 +24,12 @@ namespace App.Ribbon {
 		/// after the default one so it can override it.
 		/// </summary>
 		private void OnFormLoad(object sender, EventArgs e) {
-			ReportProgress(Resources2.StringTable.DecodeString(29500));
+			UpdateSplashStatus(Resources2.StringTable.DecodeString(29500));
 
 			// The launch counter is read, raised by one and written back under the user registry
 			// key before anything else loads, so every start is counted even if a later step
 			// throws.
-			int anzahlStarts = ReadStartCount();
+			int anzahlStarts = GetStartCount();
 			anzahlStarts++;
 			Microsoft.Win32.Registry.SetValue(App.Settings2.AppSettings.UserRegistryKey, "TimesStart", anzahlStarts);
 
@@ -47,13 +47,13 @@ namespace App.Ribbon {
 			localizer.SetEnabled(true);
 			layoutHost.Settings = settings;
 			layoutHost.Source = localizer;
-			accessChecker.SetSource(localizer);
+			accessChecker.SetLocalizer(localizer);
 			documentModel.SetSource(localizer);
 			documentTree.SetSource(localizer);
 			historyList.SetSource(localizer);
 			menuPanel.SetSource(localizer);
-			buttonPanel.SetSettings(settings);
-			buttonPanel.SetSource(localizer);
+			buttonPanel.LicenseState = settings;
+			buttonPanel.Model = localizer;
 
 			defaultSettings = new ConfigModel.ConfigSnapshot(settings.GetReportSubtitle(), settings.GetReportFooter(), settings.GetReportHeader(),
 				settings.GetReportLogo(), settings.GetReportNote(), settings.GetReportDate(), settings.GetReportNumber());
@@ -70,8 +70,8 @@ namespace App.Ribbon {
 			startupTasks.SetSource(localizer);
 			detailBinder.SetSource(localizer);
 			exportHelper.SetSource(localizer);
-			documentInfo.SetSource(localizer);
-			documentInfo.SelectionChanged += new EventHandler<AnchorSelection2.AnchorSelectionEventArgs>(UpdateMaterialSummary);
+			documentInfo.Model = localizer;
+			documentInfo.ValueChanged += new EventHandler<AnchorSelection2.AnchorSelectionEventArgs>(UpdateMaterialSummary);
 			preferences = new ProfileGallery.ProfileGalleryBinder(localizer);
 			localizer.Changed += new Sources.ResourceSource.ChangedHandler(ReloadContent);
 			activeContext = new Hosting.ActiveContext(this);
@@ -107,7 +107,7 @@ namespace App.Ribbon {
 			fileSystemWatcher.SetHintController(hintController);
 			fileSystemWatcher.SetHintKind(settings.HintType);
 
-			ReportProgress(Resources2.StringTable.DecodeString(29564));
+			UpdateSplashStatus(Resources2.StringTable.DecodeString(29564));
 			commandRouter = new ManufacturerRibbon.RibbonLogoUpdater(accessChecker, GetItemSource().GetGeometries(), localizer, activeContext, fillColorEdit);
 
 			// When the keyword contains the given marker, group 30 is switched on if it exists and
@@ -127,7 +127,7 @@ namespace App.Ribbon {
 				accessChecker.mainButtons.Buttons[1].Properties.Visible = false;
 			}
 
-			ReportProgress(Resources2.StringTable.DecodeString(29632));
+			UpdateSplashStatus(Resources2.StringTable.DecodeString(29632));
 			GetItemSource().GetCatalog().ContentChanged += new EventHandler(PopulateTreeList);
 			GetItemSource().GetCatalog().SelectionChanged += new EventHandler(PopulateTreeList);
 			// Fills the tree once by hand, because the handlers wired just above only run on later
@@ -140,7 +140,7 @@ namespace App.Ribbon {
 			layoutHost.profilePanel.HideRequested += new EventHandler(HideProfileEditor);
 			layoutHost.profilePanel.SetChangeTracker(changeTracker);
 			layoutHost.summaryPanel.SetSelection(GetItemSource().GetSelection());
-			documentInfo.SetSelection(GetItemSource().GetSelection());
+			documentInfo.ContentProvider = GetItemSource().GetSelection();
 			overviewPanel.SetSelection(GetItemSource().GetSelection());
 			detailBinder.SetSelection(GetItemSource().GetSelection());
 			GetItemSource().GetSelection().ContentChanged += new EventHandler(RefreshProfileState);
@@ -153,7 +153,7 @@ namespace App.Ribbon {
 			List<long> groupIds = GetItemSource().GetGroups().Select(group => group.Id).ToList();
 			List<long> selectedIds = GetSelectedIds().Where(entry => entry.Count > 0).Select(entry => entry.GroupId).ToList();
 			hasRebarGroups = groupIds.Intersect(selectedIds).Any();
-			accessChecker.SetRebarAvailable(hasRebarGroups);
+			accessChecker.SetHighlighted(hasRebarGroups);
 
 			templateGallery.GalleryItemClick += new GalleryItemClickEventHandler(OnProfileGalleryItemClick);
 			templateEdit.EditValueChanged += new EventHandler(OnProfileEditValueChanged);
@@ -165,10 +165,10 @@ namespace App.Ribbon {
 				((RebarDesign2.IRebarDesign)projektDaten).ResetAnchorplate();
 			}
 
-			// DetectDesignMethods sets the three flags read here. The first available method wins,
+			// ScanDesignMethods sets the three flags read here. The first available method wins,
 			// in the order ACI, Stahl_IS, CSA; with none available startup throws and the window
 			// never finishes loading.
-			DetectDesignMethods();
+			ScanDesignMethods();
 			if (hasDesignMethodZero) {
 				projektDaten.DesignMethod = Design2.DesignMethod2.ACI;
 			} else if (hasDesignMethodOne) {
@@ -203,19 +203,19 @@ namespace App.Ribbon {
 
 			#region Events
 
-			layoutHost.mainTabs.SelectedPageChanged += new DevExpress.XtraTab.TabPageChangedEventHandler(OnMainTabChanged);
+			layoutHost.mainTabs.SelectedPageChanged += new DevExpress.XtraTab.TabPageChangedEventHandler(OnLayoutTabChanged);
 
 			buttonPanel.dismissButton.Click += new EventHandler(OnAlertDismissed);
 			buttonPanel.resetButton.Click += new EventHandler(OnResetTimerTick);
 
-			accessChecker.topButtons.ButtonClick += new DevExpress.XtraBars.Docking2010.ButtonEventHandler(DockerButton_ButtonClick);
-			accessChecker.mainButtons.ButtonClick += new DevExpress.XtraBars.Docking2010.ButtonEventHandler(DockerButton_ButtonClick);
-			accessChecker.navigationButtons.ButtonClick += new DevExpress.XtraBars.Docking2010.ButtonEventHandler(DockerButton_ButtonClick);
-			accessChecker.footerButtons.ButtonClick += new DevExpress.XtraBars.Docking2010.ButtonEventHandler(DockerButton_ButtonClick);
+			accessChecker.topButtons.ButtonClick += new DevExpress.XtraBars.Docking2010.ButtonEventHandler(OnWidgetButtonClick);
+			accessChecker.mainButtons.ButtonClick += new DevExpress.XtraBars.Docking2010.ButtonEventHandler(OnWidgetButtonClick);
+			accessChecker.navigationButtons.ButtonClick += new DevExpress.XtraBars.Docking2010.ButtonEventHandler(OnWidgetButtonClick);
+			accessChecker.footerButtons.ButtonClick += new DevExpress.XtraBars.Docking2010.ButtonEventHandler(OnWidgetButtonClick);
 
-			accessChecker.anchorTile.ItemClick += new TileItemClickEventHandler(tileAnkerigungspunkte_ItemClick);
-			accessChecker.prerequisitesTile.ItemClick += new TileItemClickEventHandler(tileVoraussetzungen_ItemClick);
-			accessChecker.projectsTile.ItemClick += new TileItemClickEventHandler(tileProjekte_ItemClick);
+			accessChecker.designTile.ItemClick += new TileItemClickEventHandler(OnDesignTileClick);
+			accessChecker.prerequisitesTile.ItemClick += new TileItemClickEventHandler(OnInspectionTileClick);
+			accessChecker.projectsTile.ItemClick += new TileItemClickEventHandler(OnNewTileClick);
 
 			documentModel.firstButton.Click += new EventHandler(OnMenuItemOneClick);
 			documentTree.secondButton.Click += new EventHandler(OnMenuItemTwoClick);
@@ -223,7 +223,7 @@ namespace App.Ribbon {
 			historyList.thirdButton.Click += new EventHandler(OnMenuItemThreeClick);
 			historyList.saveAsButton.Click += new EventHandler(OnSaveAsRequested);
 			menuPanel.fourthButton.Click += new EventHandler(OnMenuItemFourClick);
-			layoutHost.helpItem.ItemClick += new ItemClickEventHandler(OnBarItemClick);
+			layoutHost.helpItem.ItemClick += new ItemClickEventHandler(OnHelpItemClick);
 
 			webPublishButton.DropDownControl = layoutHost.linksPopup;
 
@@ -238,10 +238,10 @@ namespace App.Ribbon {
 			viewBinder.aboutButton.Click += new EventHandler(ShowAboutBox);
 			startupTasks.eighthButton.Click += new EventHandler(OnMenuItemEightClick);
 
-			layoutHost.profilePanel.canvas.MouseMove += new MouseEventHandler(OnPanelMouseMove);
+			layoutHost.profilePanel.canvas.MouseMove += new MouseEventHandler(OnImageAreaMouseMove);
 			layoutHost.viewportControl.InitializeViewport();
-			layoutHost.viewportControl.Viewport.MouseMove += new MouseEventHandler(OnViewportMouseMove);
-			layoutHost.statusPanel.MouseMove += new MouseEventHandler(OnPanelMouseMove);
+			layoutHost.viewportControl.Viewport.MouseMove += new MouseEventHandler(OnDrawingAreaMouseMove);
+			layoutHost.statusPanel.MouseMove += new MouseEventHandler(OnImageAreaMouseMove);
 
 			optionsPage.sixthButton.Click += new EventHandler(OnMenuItemSixClick);
 			optionsPage.SetGeometries(GetItemSource().GetGeometries());
@@ -249,8 +249,8 @@ namespace App.Ribbon {
 			optionsPage.ribbonStyleEdit.EditValueChanged += new EventHandler(OnRibbonStyleChanged);
 			optionsPage.zoomEdit.EditValueChanged += new EventHandler(OnZoomChanged);
 
-			accessChecker.thirdTile.ItemClick += new TileItemClickEventHandler(OnTileThreeClick);
-			accessChecker.fourthTile.ItemClick += new TileItemClickEventHandler(OnTileFourClick);
+			accessChecker.thirdTile.ItemClick += new TileItemClickEventHandler(OnViewerTileClick);
+			accessChecker.fourthTile.ItemClick += new TileItemClickEventHandler(OnReservedTileClick);
 
 			optionsPage.skinEdit.EditValueChanged += new EventHandler(OnSkinChanged);
 			lookAndFeel.LookAndFeel.StyleChanged += new EventHandler(OnSkinChanged2);
@@ -287,14 +287,14 @@ namespace App.Ribbon {
 			// The most recent file is the first entry of the list. It is passed on only when the
 			// list is not empty.
 			if (documentTree.GetRecentFiles().Count > 0) {
-				accessChecker.SetLastFile(documentTree.GetRecentFiles()[0].ToString());
+				accessChecker.ShowSelectedFile(documentTree.GetRecentFiles()[0].ToString());
 			}
 
 			layoutHost.loadsPanel.loadCaseEdit.Properties.Buttons[0].Click += new EventHandler(OnRefreshHintChanged);
 
 			#region Skin
 
-			ReportProgress(Resources2.StringTable.DecodeString(29674));
+			UpdateSplashStatus(Resources2.StringTable.DecodeString(29674));
 			// The skin comes from the stored setting and is read back from the look-and-feel
 			// object, so the branches below compare against the name actually in effect. A name
 			// matching no branch keeps the current colours.
@@ -302,22 +302,22 @@ namespace App.Ribbon {
 			string skinName = lookAndFeel.LookAndFeel.SkinName;
 
 			if (skinName == Resources2.StringTable.DecodeString(29700)) {
-				accessChecker.ApplyFirstStyle();
+				accessChecker.ApplyBackdropPreset1();
 				documentModel.ApplyStandardColors();
 			} else if (skinName == Resources2.StringTable.DecodeString(29734)) {
-				accessChecker.ApplySecondStyle();
+				accessChecker.ApplyBackdropPreset2();
 				documentModel.ApplyStandardColors();
 			} else if (skinName == Resources2.StringTable.DecodeString(29752)) {
-				accessChecker.ApplyThirdStyle();
+				accessChecker.ApplyBackdropPreset3();
 				documentModel.ApplyStandardColors();
 			} else if (skinName == Resources2.StringTable.DecodeString(29766)) {
 				var maskColor = DevExpress.LookAndFeel.UserLookAndFeel.Default.SkinMaskColor;
 				cursorInfoLabel.Caption = string.Format(Resources2.StringTable.DecodeString(29840),
 					maskColor.Name, maskColor.A.ToString(), maskColor.R.ToString(), maskColor.G.ToString(), maskColor.B.ToString());
-				accessChecker.ApplyFourthStyle();
+				accessChecker.ApplyBackdropPreset4();
 				documentModel.ApplyMaskColors();
 			} else if (skinName == Resources2.StringTable.DecodeString(29782)) {
-				accessChecker.ApplyFifthStyle();
+				accessChecker.ApplyBackdropPreset5();
 				documentModel.ApplyAlternateColors();
 				lookAndFeel.LookAndFeel.SkinName = Resources2.StringTable.DecodeString(29952);
 				DevExpress.LookAndFeel.UserLookAndFeel.Default.SkinName = Resources2.StringTable.DecodeString(29986);
@@ -325,13 +325,13 @@ namespace App.Ribbon {
 				var maskColor = DevExpress.LookAndFeel.UserLookAndFeel.Default.SkinMaskColor;
 				cursorInfoLabel.Caption = string.Format(Resources2.StringTable.DecodeString(30020),
 					maskColor.Name, maskColor.A.ToString(), maskColor.R.ToString(), maskColor.G.ToString(), maskColor.B.ToString());
-				accessChecker.ApplySixthStyle();
+				accessChecker.ApplyBackdropPreset6();
 				documentModel.ApplyLightColors();
 			} else if (skinName == Resources2.StringTable.DecodeString(29810)) {
-				accessChecker.ApplySeventhStyle();
+				accessChecker.ApplyBackdropPreset7();
 				documentModel.ApplyClassicColors();
 			} else if (skinName == Resources2.StringTable.DecodeString(29824)) {
-				accessChecker.ApplyEighthStyle();
+				accessChecker.ApplyBackdropPreset8();
 				documentModel.ApplyContrastColors();
 				lookAndFeel.LookAndFeel.SkinName = Resources2.StringTable.DecodeString(30132);
 				DevExpress.LookAndFeel.UserLookAndFeel.Default.SkinName = Resources2.StringTable.DecodeString(30166);

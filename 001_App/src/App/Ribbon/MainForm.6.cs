@@ -37,8 +37,8 @@ namespace App.Ribbon
             {
                 case Design2.DesignMethod2.ETAG:
                     {
-                        BarItemHelper.SetSuperTip(reinforcementSupplementalItem, this.localizer.GetDictionary().GetText(21295L), this.localizer.GetDictionary().GetText(21940L), StringTable.DecodeString(38098) + this.localizer.GetDictionary().GetText(20862L) + StringTable.DecodeString(38148), string.Empty, string.Empty, Resources.helpHi16, true, 330);
-                        BarItemHelper.SetSuperTip(designInfoItem, this.localizer.GetDictionary().GetText(20864L), this.localizer.GetDictionary().GetText(21939L) + StringTable.DecodeString(38166) + this.localizer.GetDictionary().GetText(21938L) + StringTable.DecodeString(38172) + this.localizer.GetDictionary().GetText(21937L) + StringTable.DecodeString(38178) + this.localizer.GetDictionary().GetText(21936L), StringTable.DecodeString(38184) + this.localizer.GetDictionary().GetText(20862L) + StringTable.DecodeString(38234), string.Empty, string.Empty, Resources.helpHi16, true, 500);
+                        BarItemHelper.SetSuperTip(reinforcementSupplementalItem, this.localizer.GetState().GetText(21295L), this.localizer.GetState().GetText(21940L), StringTable.DecodeString(38098) + this.localizer.GetState().GetText(20862L) + StringTable.DecodeString(38148), string.Empty, string.Empty, Resources.helpHi16, true, 330);
+                        BarItemHelper.SetSuperTip(designInfoItem, this.localizer.GetState().GetText(20864L), this.localizer.GetState().GetText(21939L) + StringTable.DecodeString(38166) + this.localizer.GetState().GetText(21938L) + StringTable.DecodeString(38172) + this.localizer.GetState().GetText(21937L) + StringTable.DecodeString(38178) + this.localizer.GetState().GetText(21936L), StringTable.DecodeString(38184) + this.localizer.GetState().GetText(20862L) + StringTable.DecodeString(38234), string.Empty, string.Empty, Resources.helpHi16, true, 500);
                     }
                     break;
 
@@ -48,9 +48,9 @@ namespace App.Ribbon
                         // The TR29 and TR32 case also sets a tip on autoSaveIntervalEdit, which
                         // ETAG does not. Its design info text has one part fewer than the ETAG
                         // one.
-                        BarItemHelper.SetSuperTip(reinforcementSupplementalItem, this.localizer.GetDictionary().GetText(21295L), this.localizer.GetDictionary().GetText(28200L), StringTable.DecodeString(38252) + this.localizer.GetDictionary().GetText(20862L) + StringTable.DecodeString(38302), string.Empty, string.Empty, Resources.helpHi16, true, 330);
-                        BarItemHelper.SetSuperTip(autoSaveIntervalEdit, StringTable.DecodeString(38320) + this.localizer.GetDictionary().GetText(28239L), this.localizer.GetDictionary().GetText(28201L), StringTable.DecodeString(38336) + this.localizer.GetDictionary().GetText(20862L) + StringTable.DecodeString(38372), string.Empty, string.Empty, Resources.helpHi16, true, 330);
-                        BarItemHelper.SetSuperTip(designInfoItem, this.localizer.GetDictionary().GetText(20864L), this.localizer.GetDictionary().GetText(21939L) + StringTable.DecodeString(38390) + this.localizer.GetDictionary().GetText(21938L) + StringTable.DecodeString(38396) + this.localizer.GetDictionary().GetText(21936L), StringTable.DecodeString(38402) + this.localizer.GetDictionary().GetText(20862L) + StringTable.DecodeString(38452), string.Empty, string.Empty, Resources.helpHi16, true, 500);
+                        BarItemHelper.SetSuperTip(reinforcementSupplementalItem, this.localizer.GetState().GetText(21295L), this.localizer.GetState().GetText(28200L), StringTable.DecodeString(38252) + this.localizer.GetState().GetText(20862L) + StringTable.DecodeString(38302), string.Empty, string.Empty, Resources.helpHi16, true, 330);
+                        BarItemHelper.SetSuperTip(autoSaveIntervalEdit, StringTable.DecodeString(38320) + this.localizer.GetState().GetText(28239L), this.localizer.GetState().GetText(28201L), StringTable.DecodeString(38336) + this.localizer.GetState().GetText(20862L) + StringTable.DecodeString(38372), string.Empty, string.Empty, Resources.helpHi16, true, 330);
+                        BarItemHelper.SetSuperTip(designInfoItem, this.localizer.GetState().GetText(20864L), this.localizer.GetState().GetText(21939L) + StringTable.DecodeString(38390) + this.localizer.GetState().GetText(21938L) + StringTable.DecodeString(38396) + this.localizer.GetState().GetText(21936L), StringTable.DecodeString(38402) + this.localizer.GetState().GetText(20862L) + StringTable.DecodeString(38452), string.Empty, string.Empty, Resources.helpHi16, true, 500);
                     }
                     break;
 
@@ -163,31 +163,31 @@ namespace App.Ribbon
         {
             // The summary fields are rebuilt from the selection event arguments each time, so they
             // always reflect the latest selection.
-            this.indentEdit.EditValue = string.Format(StringTable.DecodeString(39032), this.localizer.GetDictionary().GetText(29846L), args.SizeVon, this.localizer.GetDictionary().GetText(29847L), args.SizeBis);
-            this.layerEdit.EditValue = string.Format(StringTable.DecodeString(39194), this.localizer.GetDictionary().GetText(29846L), args.HeightFrom, this.localizer.GetDictionary().GetText(29847L), args.HeightTo, StringTable.DecodeString(39438) + this.GetCurrentModel().Unit.Length + StringTable.DecodeString(39476));
-            this.textAlignEdit.Caption = this.localizer.GetDictionary().GetText(20985L) + StringTable.DecodeString(39496) + args.MaterialsAvailable.ToString() + StringTable.DecodeString(39504);
-            this.textAlignEdit.EditValue = StringTable.DecodeString(39510) + args.MaterialsSelected.ToString() + StringTable.DecodeString(39520) + this.localizer.GetDictionary().GetText(21481L);
-            BarItemHelper.SetSuperTip(textAlignEdit, localizer.GetDictionary().GetText(21477L), string.Format(localizer.GetDictionary().GetText(21480L), StringTable.DecodeString(39534) + args.MaterialsAvailable.ToString() + StringTable.DecodeString(39544), StringTable.DecodeString(39556) + args.MaterialGroupsAvailable.ToString() + StringTable.DecodeString(39566)) + StringTable.DecodeString(39578) + string.Format(this.localizer.GetDictionary().GetText(21479L) + StringTable.DecodeString(39584), StringTable.DecodeString(39590) + args.MaterialsSelected.ToString() + StringTable.DecodeString(39600), StringTable.DecodeString(39612) + args.MaterialGroupsSelected.ToString() + StringTable.DecodeString(39622)) + StringTable.DecodeString(39634) + string.Format(StringTable.DecodeString(39640) + this.localizer.GetDictionary().GetText(20986L), args.MaterialGvzSelected) + StringTable.DecodeString(39666) + string.Format(StringTable.DecodeString(39672) + this.localizer.GetDictionary().GetText(20987L), args.MaterialFvzSelected) + StringTable.DecodeString(39698) + string.Format(StringTable.DecodeString(39704) + this.localizer.GetDictionary().GetText(22569L), args.MaterialMvzSelected) + StringTable.DecodeString(39730) + string.Format(StringTable.DecodeString(39736) + this.localizer.GetDictionary().GetText(20988L), args.MaterialStainlessSelected) + StringTable.DecodeString(39762) + string.Format(StringTable.DecodeString(39768) + this.localizer.GetDictionary().GetText(21478L), args.MaterialHcrSelected) + StringTable.DecodeString(39794) + string.Format(StringTable.DecodeString(39800) + this.localizer.GetDictionary().GetText(20990L), args.MaterialRebarSelected) + StringTable.DecodeString(39826), StringTable.DecodeString(39832) + this.localizer.GetDictionary().GetText(20862L) + StringTable.DecodeString(39874), string.Empty, string.Empty, Resources.helpHi16, true, 370);
+            this.indentEdit.EditValue = string.Format(StringTable.DecodeString(39032), this.localizer.GetState().GetText(29846L), args.SizeVon, this.localizer.GetState().GetText(29847L), args.SizeBis);
+            this.layerEdit.EditValue = string.Format(StringTable.DecodeString(39194), this.localizer.GetState().GetText(29846L), args.HeightFrom, this.localizer.GetState().GetText(29847L), args.HeightTo, StringTable.DecodeString(39438) + this.GetCurrentModel().Unit.Length + StringTable.DecodeString(39476));
+            this.textAlignEdit.Caption = this.localizer.GetState().GetText(20985L) + StringTable.DecodeString(39496) + args.MaterialsAvailable.ToString() + StringTable.DecodeString(39504);
+            this.textAlignEdit.EditValue = StringTable.DecodeString(39510) + args.MaterialsSelected.ToString() + StringTable.DecodeString(39520) + this.localizer.GetState().GetText(21481L);
+            BarItemHelper.SetSuperTip(textAlignEdit, localizer.GetState().GetText(21477L), string.Format(localizer.GetState().GetText(21480L), StringTable.DecodeString(39534) + args.MaterialsAvailable.ToString() + StringTable.DecodeString(39544), StringTable.DecodeString(39556) + args.MaterialGroupsAvailable.ToString() + StringTable.DecodeString(39566)) + StringTable.DecodeString(39578) + string.Format(this.localizer.GetState().GetText(21479L) + StringTable.DecodeString(39584), StringTable.DecodeString(39590) + args.MaterialsSelected.ToString() + StringTable.DecodeString(39600), StringTable.DecodeString(39612) + args.MaterialGroupsSelected.ToString() + StringTable.DecodeString(39622)) + StringTable.DecodeString(39634) + string.Format(StringTable.DecodeString(39640) + this.localizer.GetState().GetText(20986L), args.MaterialGvzSelected) + StringTable.DecodeString(39666) + string.Format(StringTable.DecodeString(39672) + this.localizer.GetState().GetText(20987L), args.MaterialFvzSelected) + StringTable.DecodeString(39698) + string.Format(StringTable.DecodeString(39704) + this.localizer.GetState().GetText(22569L), args.MaterialMvzSelected) + StringTable.DecodeString(39730) + string.Format(StringTable.DecodeString(39736) + this.localizer.GetState().GetText(20988L), args.MaterialStainlessSelected) + StringTable.DecodeString(39762) + string.Format(StringTable.DecodeString(39768) + this.localizer.GetState().GetText(21478L), args.MaterialHcrSelected) + StringTable.DecodeString(39794) + string.Format(StringTable.DecodeString(39800) + this.localizer.GetState().GetText(20990L), args.MaterialRebarSelected) + StringTable.DecodeString(39826), StringTable.DecodeString(39832) + this.localizer.GetState().GetText(20862L) + StringTable.DecodeString(39874), string.Empty, string.Empty, Resources.helpHi16, true, 370);
 
             string welToPadValues = string.Empty;
             // Items are read by fixed index, so each options list must hold at least as many items
             // as are read here (4, 2, 3, 2 and 7). Fewer items make the indexer throw.
-            if (documentInfo.FontFamilyOptions.Properties.Items[0].CheckState == CheckState.Checked)
+            if (documentInfo.checkedComboA.Properties.Items[0].CheckState == CheckState.Checked)
             {
                 welToPadValues += StringTable.DecodeString(39892);
             }
 
-            if (documentInfo.FontFamilyOptions.Properties.Items[1].CheckState == CheckState.Checked)
+            if (documentInfo.checkedComboA.Properties.Items[1].CheckState == CheckState.Checked)
             {
                 welToPadValues += StringTable.DecodeString(39936);
             }
 
-            if (documentInfo.FontFamilyOptions.Properties.Items[2].CheckState == CheckState.Checked)
+            if (documentInfo.checkedComboA.Properties.Items[2].CheckState == CheckState.Checked)
             {
                 welToPadValues += StringTable.DecodeString(39990);
             }
 
-            if (documentInfo.FontFamilyOptions.Properties.Items[3].CheckState == CheckState.Checked)
+            if (documentInfo.checkedComboA.Properties.Items[3].CheckState == CheckState.Checked)
             {
                 welToPadValues += StringTable.DecodeString(40046);
             }
@@ -198,12 +198,12 @@ namespace App.Ribbon
             this.fontFamilyEdit.EditValue = welToPadValues.Trim(new char[] { '+' }).Trim(new char[] { ' ' });
 
             welToPadValues = string.Empty;
-            if (documentInfo.FontWeightOptions.Properties.Items[0].CheckState == CheckState.Checked)
+            if (documentInfo.checkedComboB.Properties.Items[0].CheckState == CheckState.Checked)
             {
                 welToPadValues += StringTable.DecodeString(40104);
             }
 
-            if (documentInfo.FontWeightOptions.Properties.Items[1].CheckState == CheckState.Checked)
+            if (documentInfo.checkedComboB.Properties.Items[1].CheckState == CheckState.Checked)
             {
                 welToPadValues += StringTable.DecodeString(40168);
             }
@@ -211,63 +211,63 @@ namespace App.Ribbon
             this.fontWeightEdit.EditValue = welToPadValues.Trim(new char[] { '+' }).Trim(new char[] { ' ' });
 
             welToPadValues = string.Empty;
-            if (documentInfo.SpacingOptions.Properties.Items[0].CheckState == CheckState.Checked)
+            if (documentInfo.approvalChecklist.Properties.Items[0].CheckState == CheckState.Checked)
             {
                 welToPadValues += StringTable.DecodeString(40238);
             }
 
-            if (documentInfo.SpacingOptions.Properties.Items[1].CheckState == CheckState.Checked)
+            if (documentInfo.approvalChecklist.Properties.Items[1].CheckState == CheckState.Checked)
             {
                 welToPadValues += StringTable.DecodeString(40294);
             }
 
-            if (documentInfo.SpacingOptions.Properties.Items[2].CheckState == CheckState.Checked)
+            if (documentInfo.approvalChecklist.Properties.Items[2].CheckState == CheckState.Checked)
             {
                 welToPadValues += StringTable.DecodeString(40358);
             }
 
             this.spacingEdit.EditValue = welToPadValues.Trim(new char[] { '+' }).Trim(new char[] { ' ' });
             welToPadValues = string.Empty;
-            if (documentInfo.ReportOptions.Properties.Items[0].CheckState == CheckState.Checked)
+            if (documentInfo.checkedComboC.Properties.Items[0].CheckState == CheckState.Checked)
             {
-                welToPadValues += StringTable.DecodeString(40422) + this.localizer.GetDictionary().GetText(21801L) + StringTable.DecodeString(40480);
+                welToPadValues += StringTable.DecodeString(40422) + this.localizer.GetState().GetText(21801L) + StringTable.DecodeString(40480);
             }
 
-            if (documentInfo.ReportOptions.Properties.Items[1].CheckState == CheckState.Checked)
+            if (documentInfo.checkedComboC.Properties.Items[1].CheckState == CheckState.Checked)
             {
-                welToPadValues += StringTable.DecodeString(40494) + this.localizer.GetDictionary().GetText(20866L) + StringTable.DecodeString(40554);
+                welToPadValues += StringTable.DecodeString(40494) + this.localizer.GetState().GetText(20866L) + StringTable.DecodeString(40554);
             }
 
             this.reportEdit.EditValue = welToPadValues.Trim(new char[] { '+' }).Trim(new char[] { ' ' });
 
             welToPadValues = string.Empty;
-            if (documentInfo.LineHeightOptions.Properties.Items[0].CheckState == CheckState.Checked)
+            if (documentInfo.checkedComboD.Properties.Items[0].CheckState == CheckState.Checked)
             {
                 welToPadValues += StringTable.DecodeString(40566);
             }
 
-            if (documentInfo.LineHeightOptions.Properties.Items[1].CheckState == CheckState.Checked)
+            if (documentInfo.checkedComboD.Properties.Items[1].CheckState == CheckState.Checked)
             {
                 welToPadValues += StringTable.DecodeString(40612);
             }
 
-            if (documentInfo.LineHeightOptions.Properties.Items[2].CheckState == CheckState.Checked)
+            if (documentInfo.checkedComboD.Properties.Items[2].CheckState == CheckState.Checked)
             {
                 welToPadValues += StringTable.DecodeString(40662);
             }
 
-            if (documentInfo.LineHeightOptions.Properties.Items[3].CheckState == CheckState.Checked)
+            if (documentInfo.checkedComboD.Properties.Items[3].CheckState == CheckState.Checked)
             {
                 welToPadValues += StringTable.DecodeString(40728);
             }
 
             // Items 4 and 5 add the same single text, so checking both does not add it twice.
-            if (documentInfo.LineHeightOptions.Properties.Items[4].CheckState == CheckState.Checked || documentInfo.LineHeightOptions.Properties.Items[5].CheckState == CheckState.Checked)
+            if (documentInfo.checkedComboD.Properties.Items[4].CheckState == CheckState.Checked || documentInfo.checkedComboD.Properties.Items[5].CheckState == CheckState.Checked)
             {
                 welToPadValues += StringTable.DecodeString(40780);
             }
 
-            if (documentInfo.LineHeightOptions.Properties.Items[6].CheckState == CheckState.Checked)
+            if (documentInfo.checkedComboD.Properties.Items[6].CheckState == CheckState.Checked)
             {
                 welToPadValues += StringTable.DecodeString(40842);
             }
@@ -380,13 +380,13 @@ namespace App.Ribbon
         private void RebuildLoadList()
         {
             // Old loads are cleared first so that rebuilding does not duplicate entries.
-            calculator.ClearLoads();
+            calculator.ResetReport();
 
             // The snapshots depend on the X and Y load reversal settings, so the load list has to
             // be rebuilt after either one changes.
             foreach (BeamSection.SectionSnapshot snapshot in GetCurrentModel().LoadsAnchor.EnumerateSnapshots(GetCurrentModel().LoadReversalX, GetCurrentModel().LoadReversalY))
             {
-                calculator.AddLoad(snapshot);
+                calculator.RunDesignCheck(snapshot);
             }
         }
 
@@ -416,7 +416,7 @@ namespace App.Ribbon
                 {
                     case Design2.DesignMethod2.ETAG:
                         {
-                            var card1 = calculator.GetResults().GetDowelDesign(ResultKind.ResultIndex.Default);
+                            var card1 = calculator.TextSource.GetDowelDesign(ResultKind.ResultIndex.Default);
                             // A delta is passed only if its failure mode was calculated. Otherwise
                             // null is passed, so that display is blank rather than showing a stale
                             // or zero value.
@@ -427,7 +427,7 @@ namespace App.Ribbon
                     case Design2.DesignMethod2.TR29:
                     case Design2.DesignMethod2.TR32:
                         {
-                            var card1 = calculator.GetResults().GetShearCheck(ResultKind.ResultIndex.Default);
+                            var card1 = calculator.TextSource.GetShearCheck(ResultKind.ResultIndex.Default);
                             // The TR29 and TR32 methods read their deltas from the shear check
                             // geometry. The ETAG method reads them from the dowel design factors.
                             layoutHost.AnchorDetails.UpdateDeltaDisplays(card1.Berechne_Versagensart_Zug ? (double?)card1.GetGeometry().TensionDelta : null, card1.Berechne_Versagensart_Querlast ? (double?)card1.GetGeometry().ShearDelta : null);

@@ -13,6 +13,7 @@ using Ledger;
 using Resources2;
 using Viewer3D;
 using App.Localization;
+using dy;
 
 namespace App.Ribbon
 {
@@ -265,7 +266,7 @@ namespace App.Ribbon
                 if (calculator != null)
                 {
                     calculator.ResetFlags();
-                    calculator.SetPageName(settings.GetReportAuthor());
+                    calculator.PageName = settings.GetReportAuthor();
                     // The fire-protected element decides which branch runs. When it is null, the
                     // anchor has no valid parent in the catalog and no design can be run.
                     GetItemSource().GetAnchorCatalog().GetValidParent(GetCurrentModel().AnchorId, out FilterGroup oParent, out FixingGroup oCat, out FireProtectedElement oBB);
@@ -285,7 +286,7 @@ namespace App.Ribbon
                         // (id 0), a base text is set, the plate shape is not 0, the attachment is
                         // 0, a profile exists, the plate yield value fyk is above 0, and the
                         // seismic category is 0. If any one fails, the commands stay disabled.
-                        SetCommandsEnabled(calculator.Messages().Id() == 0 && calculator.TextSource().IsBaseSet() && (int) GetCurrentModel().AnchorplateShape != 0 && (int) GetCurrentModel().Attachment == 0 && GetCurrentModel().Profil != null && GetCurrentModel().AnchorplateFyk > 0.0 && (int) GetCurrentModel().SeismicCategorie == 0);
+                        SetCommandsEnabled(calculator.Messages.Id() == 0 && calculator.TextSource.IsBaseSet() && (int) GetCurrentModel().AnchorplateShape != 0 && (int) GetCurrentModel().Attachment == 0 && GetCurrentModel().Profil != null && GetCurrentModel().AnchorplateFyk > 0.0 && (int) GetCurrentModel().SeismicCategorie == 0);
 
                     }
                     else

@@ -12,6 +12,7 @@ using ModelViewer;
 using Schedules;
 using ThemePalette;
 using Timing;
+using DneiLcqZw0Nj6PDRr1j;
 
 namespace App.Ribbon
 {
@@ -50,7 +51,7 @@ namespace App.Ribbon
                 // case gets its own image and the "off" hint text. The four buttons are handled in
                 // the order 0, 2, 3, 1, and each index pairs with a fixed button, so reordering
                 // them must keep each index with the same button.
-                if (GetCurrentModel().EdgeDistances.GetAt(0).IsZero())
+                if (GetCurrentModel().EdgeDistances[0].IsZero())
                 {
                     sendToBackButton.Down = false;
                     sendToBackButton.ImageIndex = 195;
@@ -62,7 +63,7 @@ namespace App.Ribbon
                     sendToBackButton.ImageIndex = 17;
                     sendToBackButton.Hint = Localizer2.Instance().Translate(21136L);
                 }
-                if (GetCurrentModel().EdgeDistances.GetAt(2).IsZero())
+                if (GetCurrentModel().EdgeDistances[2].IsZero())
                 {
                     edge2Button.Down = false;
                     edge2Button.ImageIndex = 196;
@@ -74,7 +75,7 @@ namespace App.Ribbon
                     edge2Button.ImageIndex = 18;
                     edge2Button.Hint = Localizer2.Instance().Translate(21136L);
                 }
-                if (GetCurrentModel().EdgeDistances.GetAt(3).IsZero())
+                if (GetCurrentModel().EdgeDistances[3].IsZero())
                 {
                     edge3Button.Down = false;
                     edge3Button.ImageIndex = 197;
@@ -86,7 +87,7 @@ namespace App.Ribbon
                     edge3Button.ImageIndex = 19;
                     edge3Button.Hint = Localizer2.Instance().Translate(21136L);
                 }
-                if (GetCurrentModel().EdgeDistances.GetAt(1).IsZero())
+                if (GetCurrentModel().EdgeDistances[1].IsZero())
                 {
                     edge1Button.Down = false;
                     edge1Button.ImageIndex = 198;
@@ -140,7 +141,7 @@ namespace App.Ribbon
                             Units.UnitConversions.NormalizeToMetric(GetCurrentModel().Anchorplate.GetWidth(), GetCurrentModel().Unit).ToString(GetCurrentModel().Unit.PrecisionLength),
                             Units.UnitConversions.NormalizeToMetric(GetCurrentModel().AnchorplateThickness, GetCurrentModel().Unit).ToString(GetCurrentModel().Unit.PrecisionLength),
                             GetCurrentModel().Unit.Length);
-                        ShowEdgeGalleryGroups();
+                        ShowFullGalleryGroups();
                         previewGallery.Gallery.Groups[GetCurrentModel().Attachment == AttachmentSettings.AttachmentKind.SurfaceAttached ? 0 : 1].Items[1].Checked = true;
                         break;
                     case PlateShape.AnchorplateShape.SingleAngle:
@@ -876,16 +877,16 @@ namespace App.Ribbon
                 previewShowMarginsCheckItem.Checked = GetCurrentModel().HefAuto;
                 // Every filter caption button and filter editor follows the one FilterActive flag,
                 // so they are all enabled or all disabled together.
-                filterGroup.ShowCaptionButton = GetItemSource().GetFilter().FilterActive;
-                snapGroup.ShowCaptionButton = GetItemSource().GetFilter().FilterActive;
-                insertGroup.ShowCaptionButton = GetItemSource().GetFilter().FilterActive;
-                fontFamilyEdit.Enabled = GetItemSource().GetFilter().FilterActive;
-                fontWeightEdit.Enabled = GetItemSource().GetFilter().FilterActive;
-                textAlignEdit.Enabled = GetItemSource().GetFilter().FilterActive;
-                spacingEdit.Enabled = GetItemSource().GetFilter().FilterActive;
-                reportEdit.Enabled = GetItemSource().GetFilter().FilterActive;
-                lineHeightEdit.Enabled = GetItemSource().GetFilter().FilterActive;
-                indentEdit.Enabled = GetItemSource().GetFilter().FilterActive;
+                filterGroup.ShowCaptionButton = GetItemSource().GetView().FilterActive;
+                snapGroup.ShowCaptionButton = GetItemSource().GetView().FilterActive;
+                insertGroup.ShowCaptionButton = GetItemSource().GetView().FilterActive;
+                fontFamilyEdit.Enabled = GetItemSource().GetView().FilterActive;
+                fontWeightEdit.Enabled = GetItemSource().GetView().FilterActive;
+                textAlignEdit.Enabled = GetItemSource().GetView().FilterActive;
+                spacingEdit.Enabled = GetItemSource().GetView().FilterActive;
+                reportEdit.Enabled = GetItemSource().GetView().FilterActive;
+                lineHeightEdit.Enabled = GetItemSource().GetView().FilterActive;
+                indentEdit.Enabled = GetItemSource().GetView().FilterActive;
                 UpdateFilterItems();
 
                 previewMarginEdit.EditValue = GetCurrentModel().CustomizedUtilisation.ToString();

@@ -24,10 +24,10 @@ public partial class MainForm
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private void UpdateVersionInfo()
 	{
-		versionLabel.Text = localizer.GetCatalog().Translate(20546L);
+		versionLabel.Text = localizer.GetState().Translate(20546L);
 		// The translated text becomes part of the format string, so a brace in it would be read as
 		// a format item. On a 64-bit process the caption ends in "(64 bit)".
-		spacingResetButton.Caption = string.Format("MelvaRa ver " + localizer.GetCatalog().Translate(20549L) + " ({0} bit)", GetItemSource().GetSystemInfo().GetPlatformBits().ToString());
+		spacingResetButton.Caption = string.Format("MelvaRa ver " + localizer.GetState().Translate(20549L) + " ({0} bit)", GetItemSource().GetSystemInfo().GetPlatformBits().ToString());
 		layoutHost.TitleLabel.Text = GetItemSource().GetProfile().GetDisplayName().ToString() + ":" + localizer.GetText(20632L);
 	}
 
@@ -48,8 +48,8 @@ public partial class MainForm
 	{
 		// This flips the current touch state. The tile panel is then refreshed so that the tile
 		// shows the new state.
-		SetBusy(!IsTouchEnabled());
-		accessChecker.TilePanel.Refresh();
+		SetBusy(!IsBusy());
+		accessChecker.tileControl.Refresh();
 	}
 
 	/// <summary>
@@ -62,7 +62,7 @@ public partial class MainForm
 	{
 		settings.SetTouchMode(true);
 		ribbonHost.OptionsTouch.TouchUI = DefaultBoolean.True;
-		accessChecker.TouchCheckItem.Checked = true;
+		accessChecker.touchTile.Checked = true;
 		WindowsFormsSettings.TouchUIMode = TouchUIMode.True;
 		WindowsFormsSettings.TouchScaleFactor = 1.2f;
 		WindowsFormsSettings.ScrollUIMode = ScrollUIMode.Touch;
@@ -79,7 +79,7 @@ public partial class MainForm
 	{
 		settings.SetTouchMode(false);
 		ribbonHost.OptionsTouch.TouchUI = DefaultBoolean.False;
-		accessChecker.TouchCheckItem.Checked = false;
+		accessChecker.touchTile.Checked = false;
 		WindowsFormsSettings.TouchUIMode = TouchUIMode.False;
 		WindowsFormsSettings.TouchScaleFactor = 1f;
 		WindowsFormsSettings.ScrollUIMode = ScrollUIMode.Desktop;
@@ -155,7 +155,7 @@ public partial class MainForm
 		customizeButton.Visibility = BarItemVisibility.Never;
 		alertSettingsButton.Visibility = BarItemVisibility.Never;
 		// The start panel is activated only after it fills the form and is visible.
-		accessChecker.Activate();
+		accessChecker.StartTileAnimation();
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]

@@ -29,21 +29,21 @@ namespace App.Ribbon
             {
                 // Edge distances are read by fixed index: 0 is bottom, 1 is right, 2 is top and 3
                 // is left, so the index order here must follow the model's edge order.
-                this.ShowEdgePopup(AnchorplateStyle.BottomEdge, this.GetCurrentModel().EdgeDistances.GetItem(0).GetValue(), Resources2.StringTable.DecodeString(51150), ContentAlignment.BottomRight);
+                this.ShowEdgePopup(AnchorplateStyle.BottomEdge, this.GetCurrentModel().EdgeDistances[0].GetValue(), Resources2.StringTable.DecodeString(51150), ContentAlignment.BottomRight);
             }
             else if (propertyName == Resources2.StringTable.DecodeString(50530))
             {
-                this.ShowEdgePopup(AnchorplateStyle.TopEdge, this.GetCurrentModel().EdgeDistances.GetItem(2).GetValue(), Resources2.StringTable.DecodeString(51214), ContentAlignment.BottomRight);
+                this.ShowEdgePopup(AnchorplateStyle.TopEdge, this.GetCurrentModel().EdgeDistances[2].GetValue(), Resources2.StringTable.DecodeString(51214), ContentAlignment.BottomRight);
             }
             else if (propertyName == Resources2.StringTable.DecodeString(50562))
             {
-                this.ShowEdgePopup(AnchorplateStyle.LeftEdge, this.GetCurrentModel().EdgeDistances.GetItem(3).GetValue(), Resources2.StringTable.DecodeString(51278), ContentAlignment.BottomRight);
+                this.ShowEdgePopup(AnchorplateStyle.LeftEdge, this.GetCurrentModel().EdgeDistances[3].GetValue(), Resources2.StringTable.DecodeString(51278), ContentAlignment.BottomRight);
             }
             else if (propertyName == Resources2.StringTable.DecodeString(50592))
             {
                 // Right reads index 1 and not 4, because the edges are not stored in the order
                 // these branches test them.
-                this.ShowEdgePopup(AnchorplateStyle.RightEdge, this.GetCurrentModel().EdgeDistances.GetItem(1).GetValue(), Resources2.StringTable.DecodeString(51342), ContentAlignment.BottomRight);
+                this.ShowEdgePopup(AnchorplateStyle.RightEdge, this.GetCurrentModel().EdgeDistances[1].GetValue(), Resources2.StringTable.DecodeString(51342), ContentAlignment.BottomRight);
             }
             else if (propertyName == Resources2.StringTable.DecodeString(50624))
             {

@@ -266,25 +266,25 @@ namespace App.Ribbon
                 switch (edgeIndex)
                 {
                     case AnchorplateStyle.Left:
-                        GetCurrentModel().EdgeDistances.GetEdge(0).SetAuto(true);
+                        GetCurrentModel().EdgeDistances[0].SetAuto(true);
 
                         message = localizer.GetState().GetText(21305) + " " + layoutHost.dataController.firstEdgeLayoutItem.Text;
 
                         break;
                     case AnchorplateStyle.Right: 
-                        GetCurrentModel().EdgeDistances.GetEdge(2).SetAuto(true);
+                        GetCurrentModel().EdgeDistances[2].SetAuto(true);
 
                         message = localizer.GetState().GetText(21305) + " " + layoutHost.dataController.secondEdgeLayoutItem.Text;
 
                         break;
                     case AnchorplateStyle.Bottom:
-                        GetCurrentModel().EdgeDistances.GetEdge(1).SetAuto(true);
+                        GetCurrentModel().EdgeDistances[1].SetAuto(true);
 
                         message = localizer.GetState().GetText(21305) + " " + layoutHost.dataController.thirdEdgeLayoutItem.Text;
 
                         break;
                     case AnchorplateStyle.Top:
-                        GetCurrentModel().EdgeDistances.GetEdge(3).SetAuto(true);
+                        GetCurrentModel().EdgeDistances[3].SetAuto(true);
 
                         message = localizer.GetState().GetText(21305) + " " + layoutHost.dataController.fourthEdgeLayoutItem.Text;
 
@@ -330,27 +330,27 @@ namespace App.Ribbon
                 {
                     // The typed value is converted with the model's current unit system at the
                     // moment it is stored.
-                    case AnchorplateStyle.Left: GetCurrentModel().EdgeDistances.GetEdge(0).SetValue(
+                    case AnchorplateStyle.Left: GetCurrentModel().EdgeDistances[0].SetValue(
                             UnitConversions.ToMetric(EditorUtilities.GetEditDouble(edgeValueItem), GetCurrentModel().Unit));
                     
                         message = localizer.GetState().GetText(21305) + " " + layoutHost.dataController.firstEdgeLayoutItem.Text;
 
                         break;
-                    case AnchorplateStyle.Right: GetCurrentModel().EdgeDistances.GetEdge(2).SetValue(
+                    case AnchorplateStyle.Right: GetCurrentModel().EdgeDistances[2].SetValue(
                             UnitConversions.ToMetric(EditorUtilities.GetEditDouble(edgeValueItem), GetCurrentModel().Unit));
                         
                         message = localizer.GetState().GetText(21305) + " " + layoutHost.dataController.secondEdgeLayoutItem.Text;
 
                         break;
                     case AnchorplateStyle.Bottom:
-                        GetCurrentModel().EdgeDistances.GetEdge(1).SetValue(
+                        GetCurrentModel().EdgeDistances[1].SetValue(
                             UnitConversions.ToMetric(EditorUtilities.GetEditDouble(edgeValueItem), GetCurrentModel().Unit));
 
                         message = localizer.GetState().GetText(21305) + " " + layoutHost.dataController.thirdEdgeLayoutItem.Text;
 
                         break;
                     case AnchorplateStyle.Top:
-                        GetCurrentModel().EdgeDistances.GetEdge(3).SetValue(
+                        GetCurrentModel().EdgeDistances[3].SetValue(
                             UnitConversions.ToMetric(EditorUtilities.GetEditDouble(edgeValueItem), GetCurrentModel().Unit));
                     
                         message = localizer.GetState().GetText(21305) + " " + layoutHost.dataController.fourthEdgeLayoutItem.Text;
@@ -383,10 +383,10 @@ namespace App.Ribbon
                 // one update. Every path that calls BeginUpdate must reach EndUpdate.
                 GetCurrentModel().BeginUpdate();
 
-                GetCurrentModel().EdgeDistances.GetEdge(0).SetAuto(true);
-                GetCurrentModel().EdgeDistances.GetEdge(2).SetAuto(true);
-                GetCurrentModel().EdgeDistances.GetEdge(1).SetAuto(true);
-                GetCurrentModel().EdgeDistances.GetEdge(3).SetAuto(true);
+                GetCurrentModel().EdgeDistances[0].SetAuto(true);
+                GetCurrentModel().EdgeDistances[2].SetAuto(true);
+                GetCurrentModel().EdgeDistances[1].SetAuto(true);
+                GetCurrentModel().EdgeDistances[3].SetAuto(true);
 
                 GetCurrentModel().EndUpdate();
 
@@ -432,10 +432,10 @@ namespace App.Ribbon
 
                 // All four edges receive the same metric value. Any edge previously on automatic
                 // is set to an explicit value.
-                GetCurrentModel().EdgeDistances.GetEdge(0).SetValue(currentValue);
-                GetCurrentModel().EdgeDistances.GetEdge(2).SetValue(currentValue);
-                GetCurrentModel().EdgeDistances.GetEdge(1).SetValue(currentValue);
-                GetCurrentModel().EdgeDistances.GetEdge(3).SetValue(currentValue);
+                GetCurrentModel().EdgeDistances[0].SetValue(currentValue);
+                GetCurrentModel().EdgeDistances[2].SetValue(currentValue);
+                GetCurrentModel().EdgeDistances[1].SetValue(currentValue);
+                GetCurrentModel().EdgeDistances[3].SetValue(currentValue);
 
                 GetCurrentModel().EndUpdate();
 

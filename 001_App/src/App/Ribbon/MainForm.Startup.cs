@@ -38,7 +38,7 @@ ShowLaunchWarning();}
 var messageArgs = new DevExpress.XtraEditors.XtraMessageBoxArgs();
 messageArgs.AllowHtmlText = DevExpress.Utils.DefaultBoolean.True;
 messageArgs.Icon = SystemIcons.Error;
-messageArgs.Text = string.Format(localizer.GetState().GetString(26392) + Resources2.StringTable.DecodeString(31622) + localizer.GetState().GetString(26391), Resources2.StringTable.DecodeString(31634));
+messageArgs.Text = string.Format(localizer.GetState().GetText(26392) + Resources2.StringTable.DecodeString(31622) + localizer.GetState().GetText(26391), Resources2.StringTable.DecodeString(31634));
 messageArgs.Caption = Resources2.StringTable.DecodeString(31702);
 messageArgs.Buttons = new DialogResult[] {DialogResult.OK};
 DevExpress.XtraEditors.XtraMessageBox.Show(messageArgs);

@@ -20,99 +20,99 @@ namespace App.Ribbon
 		/// that needs a different binder later must build a new form rather than swap this
 		/// instance.
 		/// </summary>
-		private readonly AnchorBinding.AnchorBinder anchorBinder;
+		private readonly AnchorBinding.AnchorBinder f3ufNvPaph;
 
-		private AnchorDesign5.AnchorDesigner anchorDesigner;
+		private AnchorDesign5.AnchorDesigner calculator;
 
-		private ManufacturerRibbon.RibbonLogoUpdater ribbonLogoUpdater;
+		private ManufacturerRibbon.RibbonLogoUpdater commandRouter;
 
 		/// <summary>
 		/// The numbered boolean flags carry no meaning in their names. Check every use in the other
 		/// parts of the class before reusing or reordering one, because nothing here ties a flag to
 		/// a single purpose.
 		/// </summary>
-		private bool stateFlag1;
+		private bool _softwareToBeUpdated;
 
-		private bool stateFlag2;
+		private bool autoSave;
 
-		private bool stateFlag3;
+		private bool commandsEnabled;
 
-		private bool stateFlag4;
+		private bool designViewShown;
 
-		private bool stateFlag5;
+		private bool forceClose;
 
-		private bool stateFlag6;
+		private bool hasBeamBars;
 
-		private bool stateFlag7;
+		private bool hasColumnBars;
 
-		private bool stateFlag8;
+		private bool hasCommonInstall;
 
-		private bool stateFlag9;
+		private bool hasDesignMethodOne;
 
-		private bool stateFlag10;
+		private bool hasDesignMethodTwo;
 
-		private App.Settings2.AppSettings appSettings;
+		private App.Settings2.AppSettings settings;
 
 		/// <summary>
 		/// There are two snapshots of the same type. Keep them as separate instances, because code
 		/// that compares one with the other would always find them equal if both pointed at the
 		/// same object.
 		/// </summary>
-		private ConfigModel.ConfigSnapshot configSnapshot;
+		private ConfigModel.ConfigSnapshot activeSettings;
 
-		private ConfigModel.ConfigSnapshot configSnapshot2;
+		private ConfigModel.ConfigSnapshot defaultSettings;
 
-		private FeatureModels.FeatureSet featureSet;
+		private eJFSG80yxjsoeQ9Ywpd.BIupy008cotcktMGjGw featureGate;
 
-		private RebarImport.ManufacturerCatalog manufacturerCatalog;
+		private RebarImport.ManufacturerCatalog selectedIds;
 
-		private ProfileGallery.ProfileGalleryBinder profileGalleryBinder;
+		private ProfileGallery.ProfileGalleryBinder preferences;
 
-		private Records3.ProductRecord productRecord;
+		private Records3.ProductRecord currentModel;
 
-		private bool stateFlag11;
+		private bool hasDesignMethodZero;
 
-		private int counter1;
+		private int Tk6qWxHOIN;
 
 		private WebViewer.BrowserForm browserForm;
 
-		private bool stateFlag12;
+		private bool hasFootingBars;
 
-		private RebarDesign3.RebarViewerControl rebarViewerControl;
+		private RebarDesign3.RebarViewerControl htmlViewer;
 
-		private PersonEditing.PersonDetailsControl personDetailsControl;
+		private PersonEditing.PersonDetailsControl personDetails;
 
-		private double value1;
+		private double cachedBase;
 
-		private DevExpress.XtraEditors.CheckedListBoxControl checkedListBoxControl1;
+		private DevExpress.XtraEditors.CheckedListBoxControl axisOptionsList;
 
-		private DevExpress.XtraEditors.CheckedListBoxControl checkedListBoxControl2;
+		private DevExpress.XtraEditors.CheckedListBoxControl generalOptionsList;
 
-		private DevExpress.XtraEditors.CheckedListBoxControl checkedListBoxControl3;
+		private DevExpress.XtraEditors.CheckedListBoxControl shadowOptionsList;
 
-		private bool stateFlag13;
+		private bool hasPileBars;
 
-		private double value2;
+		private double cachedLimit;
 
-		private double value3;
+		private double cachedOffset;
 
-		private double value4;
+		private double cachedRatio;
 
-		private double value5;
+		private double cachedScale;
 
-		private double value6;
+		private double cachedSpacing;
 
-		private double value7;
+		private double cachedThreshold;
 
-		private double value8;
+		private double savedThickness;
 
-		private bool stateFlag14;
+		private bool hasSlabBars;
 
-		private double value9;
+		private double secondMaxValue;
 
-		private double value10;
+		private double secondMinValue;
 
-		private double value11;
+		private double secondValue;
 
 		private double value12;
 
@@ -132,7 +132,7 @@ namespace App.Ribbon
 		/// <summary>
 		/// 0.394 in is about 10 mm (10 / 25.4 ≈ 0.3937), which matches MinMetricLength2 = 10.
 		/// </summary>
-		private const double MinImperialLength2 = 0.394;
+		private const double CentimetersPerInch = 0.394;
 
 		private const double MaxImperialLength2 = 3936.0;
 
@@ -181,15 +181,15 @@ namespace App.Ribbon
 		/// </summary>
 		private Keys lastKeys;
 
-		private string text1;
+		private string _hexFilePath;
 
-		private string text2;
+		private string appDataPath;
 
-		private string text3;
+		private string codeBasePath;
 
-		private string text4;
+		private string commonDataFolder;
 
-		private string text5;
+		private string commonExePath;
 
 		/// <summary>
 		/// Readonly, so it is fixed once the instance is constructed. Durations measured from it
@@ -203,7 +203,7 @@ namespace App.Ribbon
 		/// </summary>
 		private CloseReason closeReason;
 
-		private bool stateFlag15;
+		private bool hasWallBars;
 
 		/// <summary>
 		/// Update state is held per form instance, not statically, so a second MainForm would track
@@ -216,9 +216,9 @@ namespace App.Ribbon
 		/// declared here must be touched only from its RunWorkerCompleted or ProgressChanged
 		/// handlers, or through Invoke, never from DoWork.
 		/// </summary>
-		private System.ComponentModel.BackgroundWorker backgroundWorker;
+		private System.ComponentModel.BackgroundWorker Z4FqTSIA0K;
 
-		private bool stateFlag16;
+		private bool isBusy;
 
 		/// <summary>
 		/// Fixed fallback text for values that cannot be determined. Code matching on it must use
@@ -239,15 +239,15 @@ namespace App.Ribbon
 		/// </summary>
 		private const string FullWidthAmpersand = "＆";
 
-		private bool stateFlag17;
+		private bool isPopulating;
 
-		private string text6;
+		private string commonInstallPath;
 
-		private string text7;
+		private string registryCode;
 
-		private string text8;
+		private string registryValue;
 
-		private int counter2;
+		private int _timerState;
 
 		/// <summary>
 		/// Registry path under HKEY_CURRENT_USER, so values stored there are per Windows user and
@@ -269,7 +269,7 @@ namespace App.Ribbon
 		/// Static, so its value is shared by every MainForm instance and stays for the life of the
 		/// application domain.
 		/// </summary>
-		private static string sharedText;
+		private static string DataFilePath;
 
 		private const string UpgradeCodeGuid = "{473E7B18-E51C-4CEF-8E60-4D5C6E64899C}";
 
@@ -277,9 +277,9 @@ namespace App.Ribbon
 
 		private DateTime timestamp;
 
-		private string text9;
+		private string startupMessage;
 
-		private string text10;
+		private string title;
 
 		/// <summary>
 		/// A fixed name string. Anything that looks for this name must use the same exact text.
@@ -302,37 +302,37 @@ namespace App.Ribbon
 		/// Static readonly, so it can be assigned only in a static field initializer or the static
 		/// constructor, and it is shared by every instance.
 		/// </summary>
-		private static readonly string staticText;
+		private static readonly string DataFolder;
 
 		/// <summary>
 		/// The shared file store is static readonly, while fileStore above is a per-instance
 		/// readonly field. They are separate fields and need not hold the same object.
 		/// </summary>
-		private static readonly IniFiles.FileStore sharedFileStore;
+		private static readonly IniFiles.FileStore DataStore;
 
-		private int counter3;
+		private int _viewConfigurationInformations;
 
-		private bool stateFlag18;
+		private bool showOnLaunch;
 
-		private int counter4;
+		private int frameIndex;
 
 		/// <summary>
 		/// Defaults to DialogResult.None until assigned, so code reading it before any dialog has
 		/// closed sees None.
 		/// </summary>
-		private System.Windows.Forms.DialogResult dialogResult;
+		private System.Windows.Forms.DialogResult lastDialogResult;
 
-		private PagerControls.PagerControl pagerControl;
+		private PagerControls.PagerControl guideForm;
 
-		private int counter5;
+		private int initStage;
 
-		private BrowserControls.WebBrowserPanel webBrowserPanel;
+		private BrowserControls.WebBrowserPanel contentPanel;
 
-		private bool stateFlag19;
+		private bool updateRunning;
 
-		private bool stateFlag20;
+		private bool warnOnLaunch;
 
-		private int counter6;
+		private int layerIndex;
 
 		private string text11;
 
@@ -344,15 +344,15 @@ namespace App.Ribbon
 
 		private string text15;
 
-		private int counter7;
+		private int maxRecentIndex;
 
-		private int counter8;
+		private int pageSize;
 
-		private int counter9;
+		private int retryLimit;
 
 		private bool stateFlag21;
 
-		private Notifications.UndoRedoPanel undoRedoPanel;
+		private Notifications.UndoRedoPanel changeTracker;
 
 		private bool stateFlag22;
 
@@ -366,95 +366,95 @@ namespace App.Ribbon
 		/// Root ribbon control. The pages, groups and bar items below are declared as separate
 		/// fields, but they only appear on screen once added to this control or to its pages.
 		/// </summary>
-		private RibbonExtensions.CustomRibbonControl ribbonControl;
+		private RibbonExtensions.CustomRibbonControl ribbonHost;
 
-		private DevExpress.XtraBars.BarButtonItem barButtonItem1;
+		private DevExpress.XtraBars.BarButtonItem AnimatedButton;
 
-		private DevExpress.XtraBars.RibbonGalleryBarItem ribbonGalleryBarItem1;
+		private DevExpress.XtraBars.RibbonGalleryBarItem skinGalleryItem;
 
-		private DevExpress.XtraBars.Ribbon.RibbonPage ribbonPage1;
+		private DevExpress.XtraBars.Ribbon.RibbonPage alertPage;
 
-		private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup1;
+		private DevExpress.XtraBars.Ribbon.RibbonPageGroup alertActionGroup;
 
-		private DevExpress.XtraBars.Ribbon.RibbonStatusBar ribbonStatusBar;
+		private DevExpress.XtraBars.Ribbon.RibbonStatusBar statusBar;
 
 		private DevExpress.Utils.ImageCollection imageCollection1;
 
 		private DevExpress.Utils.ImageCollection imageCollection2;
 
-		private DevExpress.LookAndFeel.DefaultLookAndFeel defaultLookAndFeel;
+		private DevExpress.LookAndFeel.DefaultLookAndFeel lookAndFeel;
 
-		private DevExpress.XtraBars.Ribbon.BackstageViewTabItem backstageViewTabItem1;
+		private DevExpress.XtraBars.Ribbon.BackstageViewTabItem aboutTab;
 
-		private DevExpress.XtraBars.Ribbon.BackstageViewTabItem backstageViewTabItem2;
+		private DevExpress.XtraBars.Ribbon.BackstageViewTabItem backstageInfoTab;
 
-		private DevExpress.XtraBars.Ribbon.BackstageViewTabItem backstageViewTabItem3;
+		private DevExpress.XtraBars.Ribbon.BackstageViewTabItem backstageItem;
 
-		private DevExpress.XtraBars.Ribbon.RibbonPage ribbonPage2;
+		private DevExpress.XtraBars.Ribbon.RibbonPage anchorPage;
 
 		private DevExpress.Utils.ImageCollection imageCollection3;
 
-		private DevExpress.XtraBars.Ribbon.BackstageViewTabItem backstageViewTabItem4;
+		private DevExpress.XtraBars.Ribbon.BackstageViewTabItem backstageTab;
 
-		private DevExpress.XtraBars.Ribbon.BackstageViewTabItem backstageViewTabItem5;
+		private DevExpress.XtraBars.Ribbon.BackstageViewTabItem homeTab;
 
-		private DevExpress.XtraBars.Ribbon.BackstageViewTabItem backstageViewTabItem6;
+		private DevExpress.XtraBars.Ribbon.BackstageViewTabItem inspectionTab;
 
-		private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup2;
+		private DevExpress.XtraBars.Ribbon.RibbonPageGroup anchorGroup;
 
-		private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup3;
+		private DevExpress.XtraBars.Ribbon.RibbonPageGroup appGroup;
 
 		private DevExpress.XtraBars.BarButtonItem barButtonItem2;
 
-		private DevExpress.XtraBars.PopupMenu popupMenu1;
+		private DevExpress.XtraBars.PopupMenu reportMenu;
 
-		private DevExpress.XtraBars.BarButtonItem barButtonItem3;
+		private DevExpress.XtraBars.BarButtonItem CloseToEdgeButton;
 
-		private DevExpress.XtraBars.BarButtonItem barButtonItem4;
+		private DevExpress.XtraBars.BarButtonItem JhG00mBBit;
 
-		private DevExpress.XtraBars.BarButtonItem barButtonItem5;
+		private DevExpress.XtraBars.BarButtonItem LEfualCoPW;
 
-		private DevExpress.XtraBars.Ribbon.BackstageViewTabItem backstageViewTabItem7;
+		private DevExpress.XtraBars.Ribbon.BackstageViewTabItem newTab;
 
-		private DevExpress.XtraBars.Ribbon.BackstageViewTabItem backstageViewTabItem8;
+		private DevExpress.XtraBars.Ribbon.BackstageViewTabItem openTab;
 
-		private DevExpress.XtraBars.Ribbon.BackstageViewTabItem backstageViewTabItem9;
+		private DevExpress.XtraBars.Ribbon.BackstageViewTabItem plateTab;
 
-		private DevExpress.XtraBars.Ribbon.BackstageViewTabItem backstageViewTabItem10;
+		private DevExpress.XtraBars.Ribbon.BackstageViewTabItem recentFilesTab;
 
-		private DevExpress.XtraBars.Ribbon.BackstageViewTabItem backstageViewTabItem11;
+		private DevExpress.XtraBars.Ribbon.BackstageViewTabItem xtraTabPageHelp;
 
-		private DevExpress.XtraBars.BarEditItem barEditItem1;
+		private DevExpress.XtraBars.BarEditItem alertStyleEdit;
 
-		private DevExpress.XtraEditors.Repository.RepositoryItemImageComboBox repositoryItemImageComboBox1;
+		private DevExpress.XtraEditors.Repository.RepositoryItemImageComboBox applicationRangeCombo;
 
-		private DevExpress.XtraBars.BarStaticItem barStaticItem1;
+		private DevExpress.XtraBars.BarStaticItem coordinateStatusLabel;
 
-		private DevExpress.XtraBars.BarButtonItem barButtonItem6;
+		private DevExpress.XtraBars.BarButtonItem M5RunMM2JN;
 
-		private DevExpress.XtraBars.BarButtonItem barButtonItem7;
+		private DevExpress.XtraBars.BarButtonItem SaveAsButton;
 
-		private DevExpress.XtraBars.BarButtonItem barButtonItem8;
+		private DevExpress.XtraBars.BarButtonItem SaveButton;
 
 		/// <summary>
 		/// Backstage view hosting the tab items and client controls declared in this class. Each
 		/// BackstageViewTabItem shows its content through a BackstageViewClientControl.
 		/// </summary>
-		private DevExpress.XtraBars.Ribbon.BackstageViewControl backstageViewControl;
+		private DevExpress.XtraBars.Ribbon.BackstageViewControl backstageControl;
 
-		private DevExpress.XtraBars.Ribbon.BackstageViewClientControl backstageViewClientControl1;
+		private DevExpress.XtraBars.Ribbon.BackstageViewClientControl contentHost;
 
 		private DevExpress.XtraBars.Ribbon.BackstageViewClientControl backstageViewClientControl2;
 
 		private DevExpress.XtraBars.Ribbon.BackstageViewClientControl backstageViewClientControl3;
 
-		private DevExpress.XtraBars.BarButtonItem barButtonItem9;
+		private DevExpress.XtraBars.BarButtonItem alertClearButton;
 
-		private DevExpress.XtraBars.BarButtonItem barButtonItem10;
+		private DevExpress.XtraBars.BarButtonItem alertCloseButton;
 
-		private DevExpress.XtraBars.Ribbon.RibbonPage ribbonPage3;
+		private DevExpress.XtraBars.Ribbon.RibbonPage designPage;
 
-		private DevExpress.XtraBars.Ribbon.RibbonPage ribbonPage4;
+		private DevExpress.XtraBars.Ribbon.RibbonPage editPage;
 
 		private DevExpress.XtraBars.Ribbon.BackstageViewClientControl backstageViewClientControl4;
 
@@ -474,233 +474,233 @@ namespace App.Ribbon
 
 		private DevExpress.XtraBars.Ribbon.BackstageViewTabItem backstageViewTabItem15;
 
-		private DevExpress.XtraBars.BarButtonItem barButtonItem11;
+		private DevExpress.XtraBars.BarButtonItem alertDismissButton;
 
-		private DevExpress.XtraBars.BarButtonItem barButtonItem12;
+		private DevExpress.XtraBars.BarButtonItem alertExportButton;
 
-		private DevExpress.XtraBars.BarButtonItem barButtonItem13;
+		private DevExpress.XtraBars.BarButtonItem alertHelpButton;
 
 		private DevExpress.XtraBars.Ribbon.BackstageViewClientControl backstageViewClientControl8;
 
 		private DevExpress.XtraBars.Ribbon.BackstageViewTabItem backstageViewTabItem16;
 
-		private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup4;
+		private DevExpress.XtraBars.Ribbon.RibbonPageGroup bendingGroup;
 
-		private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup5;
+		private DevExpress.XtraBars.Ribbon.RibbonPageGroup colorsGroup;
 
-		private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup6;
+		private DevExpress.XtraBars.Ribbon.RibbonPageGroup exportGroup;
 
-		private DevExpress.XtraBars.BarButtonItem barButtonItem14;
+		private DevExpress.XtraBars.BarButtonItem alertHideButton;
 
-		private DevExpress.XtraBars.BarButtonItem barButtonItem15;
+		private DevExpress.XtraBars.BarButtonItem alertImportButton;
 
-		private DevExpress.XtraBars.BarButtonItem barButtonItem16;
+		private DevExpress.XtraBars.BarButtonItem alertLogButton;
 
-		private DevExpress.XtraBars.BarButtonItem barButtonItem17;
+		private DevExpress.XtraBars.BarButtonItem alertMuteButton;
 
-		private DevExpress.XtraBars.Ribbon.GalleryDropDown galleryDropDown1;
+		private DevExpress.XtraBars.Ribbon.GalleryDropDown designGalleryDropDown;
 
 		private DevExpress.XtraBars.PopupMenu popupMenu2;
 
-		private DevExpress.XtraBars.BarButtonItem barButtonItem18;
+		private DevExpress.XtraBars.BarButtonItem alertPinButton;
 
-		private DevExpress.XtraBars.BarButtonItem barButtonItem19;
+		private DevExpress.XtraBars.BarButtonItem alertPositionEdit;
 
-		private DevExpress.XtraBars.BarEditItem barEditItem2;
+		private DevExpress.XtraBars.BarEditItem alertTimeoutEdit;
 
-		private DevExpress.XtraEditors.Repository.RepositoryItemImageComboBox repositoryItemImageComboBox2;
+		private DevExpress.XtraEditors.Repository.RepositoryItemImageComboBox baseMaterialCombo;
 
-		private DevExpress.XtraBars.BarEditItem barEditItem3;
+		private DevExpress.XtraBars.BarEditItem alignmentEdit;
 
-		private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit repositoryItemTextEdit1;
+		private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit anchorXRepository;
 
-		private DevExpress.XtraBars.BarButtonItem barButtonItem20;
+		private DevExpress.XtraBars.BarButtonItem alertPreviewButton;
 
-		private Dashboard.HomeView homeView;
+		private Dashboard.HomeView accessChecker;
 
-		private DevExpress.XtraBars.BarEditItem barEditItem4;
+		private DevExpress.XtraBars.BarEditItem anchorXEdit;
 
 		private DevExpress.XtraEditors.Repository.RepositoryItemPictureEdit repositoryItemPictureEdit1;
 
-		private DevExpress.XtraBars.BarButtonItem barButtonItem21;
+		private DevExpress.XtraBars.BarButtonItem alertRefreshButton;
 
 		private DevExpress.XtraBars.PopupMenu popupMenu3;
 
-		private DevExpress.XtraBars.BarButtonItem barButtonItem22;
+		private DevExpress.XtraBars.BarButtonItem alertResetButton;
 
-		private DevExpress.XtraBars.BarButtonItem barButtonItem23;
+		private DevExpress.XtraBars.BarButtonItem alertSettingsButton;
 
-		private DevExpress.XtraBars.BarButtonItem barButtonItem24;
+		private DevExpress.XtraBars.BarButtonItem alertShowButton;
 
 		private DevExpress.XtraBars.Ribbon.BackstageViewItemSeparator backstageViewItemSeparator2;
 
-		private DevExpress.XtraBars.BarButtonItem barButtonItem25;
+		private DevExpress.XtraBars.BarButtonItem alertSoundButton;
 
-		private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup7;
+		private DevExpress.XtraBars.Ribbon.RibbonPageGroup fileGroup;
 
-		private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup8;
+		private DevExpress.XtraBars.Ribbon.RibbonPageGroup filterGroup;
 
-		private DevExpress.XtraBars.Ribbon.RibbonPage ribbonPage5;
+		private DevExpress.XtraBars.Ribbon.RibbonPage homePage;
 
-		private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup9;
+		private DevExpress.XtraBars.Ribbon.RibbonPageGroup imageGroup;
 
-		private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup10;
+		private DevExpress.XtraBars.Ribbon.RibbonPageGroup insertGroup;
 
-		private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup11;
+		private DevExpress.XtraBars.Ribbon.RibbonPageGroup materialGroup;
 
-		private DevExpress.XtraBars.BarButtonItem barButtonItem26;
+		private DevExpress.XtraBars.BarButtonItem alertTestButton;
 
-		private DevExpress.XtraBars.BarButtonItem barButtonItem27;
+		private DevExpress.XtraBars.BarButtonItem alertUnmuteButton;
 
-		private DevExpress.XtraBars.BarButtonItem barButtonItem28;
+		private DevExpress.XtraBars.BarButtonItem alertUnpinButton;
 
-		private DevExpress.XtraBars.BarButtonItem barButtonItem29;
+		private DevExpress.XtraBars.BarButtonItem alignBottomButton;
 
-		private DevExpress.XtraBars.BarButtonItem barButtonItem30;
+		private DevExpress.XtraBars.BarButtonItem alignLeftButton;
 
-		private DevExpress.XtraBars.BarStaticItem barStaticItem2;
+		private DevExpress.XtraBars.BarStaticItem cursorInfoLabel;
 
-		private DevExpress.XtraBars.BarButtonItem barButtonItem31;
+		private DevExpress.XtraBars.BarButtonItem alignTopButton;
 
-		private DevExpress.XtraBars.BarButtonItem barButtonItem32;
+		private DevExpress.XtraBars.BarButtonItem anchorApplyItem;
 
-		private DevExpress.XtraBars.BarButtonItem barButtonItem33;
+		private DevExpress.XtraBars.BarButtonItem bendingButton;
 
-		private DevExpress.XtraBars.BarButtonItem barButtonItem34;
+		private DevExpress.XtraBars.BarButtonItem boldButton;
 
-		private DevExpress.XtraBars.BarEditItem barEditItem5;
+		private DevExpress.XtraBars.BarEditItem anchorYEdit;
 
-		private DevExpress.XtraEditors.Repository.RepositoryItemImageComboBox repositoryItemImageComboBox3;
+		private DevExpress.XtraEditors.Repository.RepositoryItemImageComboBox cleaningPreferenceCombo;
 
-		private DevExpress.XtraBars.BarEditItem barEditItem6;
+		private DevExpress.XtraBars.BarEditItem autoSaveIntervalEdit;
 
 		private DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit repositoryItemCheckEdit1;
 
-		private DevExpress.XtraBars.BarEditItem barEditItem7;
+		private DevExpress.XtraBars.BarEditItem backgroundTopColorEdit;
 
 		private DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit repositoryItemCheckEdit2;
 
-		private DevExpress.XtraBars.BarButtonItem barButtonItem35;
+		private DevExpress.XtraBars.BarButtonItem boldToggleItem;
 
-		private DevExpress.XtraBars.BarEditItem barEditItem8;
+		private DevExpress.XtraBars.BarEditItem baseMaterialItem;
 
 		private DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit repositoryItemCheckEdit3;
 
-		private DevExpress.XtraBars.BarEditItem barEditItem9;
+		private DevExpress.XtraBars.BarEditItem cleaningPreferenceItem;
 
-		private DevExpress.XtraEditors.Repository.RepositoryItemImageComboBox repositoryItemImageComboBox4;
+		private DevExpress.XtraEditors.Repository.RepositoryItemImageComboBox concreteGradeCombo;
 
-		private DevExpress.XtraBars.BarEditItem barEditItem10;
+		private DevExpress.XtraBars.BarEditItem colorPickerEdit;
 
-		private DevExpress.XtraEditors.Repository.RepositoryItemImageComboBox repositoryItemImageComboBox5;
+		private DevExpress.XtraEditors.Repository.RepositoryItemImageComboBox concreteStateCombo;
 
-		private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup12;
+		private DevExpress.XtraBars.Ribbon.RibbonPageGroup plateImagePanel;
 
-		private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup13;
+		private DevExpress.XtraBars.Ribbon.RibbonPageGroup preferencesGroup;
 
-		private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup14;
+		private DevExpress.XtraBars.Ribbon.RibbonPageGroup previewRibbonGroup;
 
-		private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup15;
+		private DevExpress.XtraBars.Ribbon.RibbonPageGroup printGroup;
 
-		private DevExpress.XtraBars.BarButtonItem barButtonItem36;
+		private DevExpress.XtraBars.BarButtonItem bringForwardButton;
 
 		private DevExpress.Utils.ImageCollection imageCollection4;
 
-		private DevExpress.XtraBars.BarEditItem barEditItem11;
+		private DevExpress.XtraBars.BarEditItem columnEdit;
 
-		private DevExpress.XtraEditors.Repository.RepositoryItemImageComboBox repositoryItemImageComboBox6;
+		private DevExpress.XtraEditors.Repository.RepositoryItemImageComboBox designMethodCombo;
 
-		private DevExpress.XtraBars.BarEditItem barEditItem12;
+		private DevExpress.XtraBars.BarEditItem concreteGradeItem;
 
-		private DevExpress.XtraEditors.Repository.RepositoryItemImageComboBox repositoryItemImageComboBox7;
+		private DevExpress.XtraEditors.Repository.RepositoryItemImageComboBox drillingMethodCombo;
 
-		private DevExpress.XtraBars.BarEditItem barEditItem13;
+		private DevExpress.XtraBars.BarEditItem concreteStateItem;
 
-		private DevExpress.XtraEditors.Repository.RepositoryItemImageComboBox repositoryItemImageComboBox8;
+		private DevExpress.XtraEditors.Repository.RepositoryItemImageComboBox encodingComboBox;
 
 		private DevExpress.XtraBars.PopupMenu popupMenu4;
 
-		private DevExpress.XtraBars.BarButtonItem barButtonItem37;
+		private DevExpress.XtraBars.BarButtonItem bringToFrontButton;
 
-		private DevExpress.XtraBars.BarButtonItem barButtonItem38;
+		private DevExpress.XtraBars.BarButtonItem captionButton;
 
-		private DevExpress.XtraBars.BarButtonItem barButtonItem39;
+		private DevExpress.XtraBars.BarButtonItem captionItem;
 
-		private DevExpress.XtraBars.BarButtonItem barButtonItem40;
+		private DevExpress.XtraBars.BarButtonItem clearFormatButton;
 
-		private DevExpress.XtraBars.BarButtonItem barButtonItem41;
+		private DevExpress.XtraBars.BarButtonItem colorButton;
 
-		private DevExpress.XtraBars.BarButtonItem barButtonItem42;
+		private DevExpress.XtraBars.BarButtonItem colorThemeButton;
 
-		private DevExpress.XtraBars.BarButtonItem barButtonItem43;
+		private DevExpress.XtraBars.BarButtonItem customColorButton;
 
 		private DevExpress.XtraBars.PopupMenu popupMenu5;
 
-		private DevExpress.XtraBars.BarButtonItem barButtonItem44;
+		private DevExpress.XtraBars.BarButtonItem customizeButton;
 
-		private DevExpress.XtraBars.BarButtonItem barButtonItem45;
+		private DevExpress.XtraBars.BarButtonItem deleteButton;
 
 		private DevExpress.XtraBars.PopupMenu popupMenu6;
 
-		private DevExpress.XtraBars.BarButtonItem barButtonItem46;
+		private DevExpress.XtraBars.BarButtonItem designInfoItem;
 
-		private DevExpress.XtraBars.BarButtonItem barButtonItem47;
+		private DevExpress.XtraBars.BarButtonItem displayModeButton;
 
-		private DevExpress.XtraBars.BarButtonItem barButtonItem48;
+		private DevExpress.XtraBars.BarButtonItem displayModeItem1;
 
-		private DevExpress.XtraBars.BarButtonItem barButtonItem49;
+		private DevExpress.XtraBars.BarButtonItem displayModeItem2;
 
-		private DevExpress.XtraBars.BarButtonItem barButtonItem50;
+		private DevExpress.XtraBars.BarButtonItem displayModeItem3;
 
-		private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup16;
+		private DevExpress.XtraBars.Ribbon.RibbonPageGroup snapGroup;
 
-		private DevExpress.XtraBars.Ribbon.RibbonPage ribbonPage6;
+		private DevExpress.XtraBars.Ribbon.RibbonPage mainPage;
 
-		private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup17;
+		private DevExpress.XtraBars.Ribbon.RibbonPageGroup surfaceImagePanel;
 
-		private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup18;
+		private DevExpress.XtraBars.Ribbon.RibbonPageGroup tableGroup;
 
-		private DevExpress.XtraBars.BarButtonItem barButtonItem51;
+		private DevExpress.XtraBars.BarButtonItem displayModeItem4;
 
 		private DevExpress.XtraBars.PopupMenu popupMenu7;
 
-		private DevExpress.XtraBars.BarButtonItem barButtonItem52;
+		private DevExpress.XtraBars.BarButtonItem displayStateButton;
 
-		private DevExpress.XtraBars.BarButtonItem barButtonItem53;
+		private DevExpress.XtraBars.BarButtonItem displayStateFourItem;
 
-		private DevExpress.XtraBars.BarButtonItem barButtonItem54;
+		private DevExpress.XtraBars.BarButtonItem displayStateTwoItem;
 
-		private DevExpress.XtraBars.Ribbon.RibbonPage ribbonPage7;
+		private DevExpress.XtraBars.Ribbon.RibbonPage remotePage;
 
-		private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup19;
+		private DevExpress.XtraBars.Ribbon.RibbonPageGroup unitsGroup;
 
-		private DevExpress.XtraBars.BarButtonItem barButtonItem55;
+		private DevExpress.XtraBars.BarButtonItem duplicateButton;
 
-		private DevExpress.XtraBars.BarButtonItem barButtonItem56;
+		private DevExpress.XtraBars.BarButtonItem edge1Button;
 
-		private DevExpress.XtraBars.BarButtonItem barButtonItem57;
+		private DevExpress.XtraBars.BarButtonItem edge2Button;
 
 		private DevExpress.XtraBars.PopupMenu popupMenu8;
 
 		private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup20;
 
-		private DevExpress.XtraBars.BarButtonItem barButtonItem58;
+		private DevExpress.XtraBars.BarButtonItem edge3Button;
 
-		private DevExpress.XtraBars.BarButtonItem barButtonItem59;
+		private DevExpress.XtraBars.BarButtonItem effectThemeButton;
 
-		private DevExpress.XtraBars.BarButtonItem barButtonItem60;
+		private DevExpress.XtraBars.BarButtonItem emailButton;
 
-		private DevExpress.XtraLayout.LayoutControlItem layoutControlItem1;
+		private DevExpress.XtraLayout.LayoutControlItem reportAuthorItem;
 
-		private DevExpress.XtraBars.PopupControlContainer popupControlContainer1;
+		private DevExpress.XtraBars.PopupControlContainer colorPopup;
 
 		private DevExpress.XtraLayout.LayoutControl layoutControl1;
 
-		private DevExpress.XtraEditors.ImageComboBoxEdit imageComboBoxEdit1;
+		private DevExpress.XtraEditors.ImageComboBoxEdit displayModeEdit;
 
-		private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup1;
+		private DevExpress.XtraLayout.LayoutControlGroup PrimaryFontGroup;
 
-		private DevExpress.XtraLayout.LayoutControlItem layoutControlItem2;
+		private DevExpress.XtraLayout.LayoutControlItem reportDateItem;
 
 		private DevExpress.Utils.ImageCollection imageCollection5;
 
@@ -708,29 +708,29 @@ namespace App.Ribbon
 
 		private DevExpress.XtraEditors.FontEdit fontEdit;
 
-		private DevExpress.XtraLayout.LayoutControlItem layoutControlItem3;
+		private DevExpress.XtraLayout.LayoutControlItem reportFileItem;
 
 		private DevExpress.XtraEditors.SimpleButton simpleButton1;
 
 		private DevExpress.XtraEditors.SimpleButton simpleButton2;
 
-		private DevExpress.XtraLayout.LayoutControlItem layoutControlItem4;
+		private DevExpress.XtraLayout.LayoutControlItem reportLayoutItem;
 
-		private DevExpress.XtraLayout.LayoutControlItem layoutControlItem5;
+		private DevExpress.XtraLayout.LayoutControlItem reportPathItem;
 
-		private DevExpress.XtraEditors.ImageComboBoxEdit imageComboBoxEdit2;
+		private DevExpress.XtraEditors.ImageComboBoxEdit displayStateCombo;
 
-		private DevExpress.XtraLayout.LayoutControlItem layoutControlItem6;
+		private DevExpress.XtraLayout.LayoutControlItem reportSeparatorItem;
 
-		private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup2;
+		private DevExpress.XtraLayout.LayoutControlGroup PrimaryLayoutGroup;
 
-		private DevExpress.XtraBars.BarButtonItem barButtonItem61;
+		private DevExpress.XtraBars.BarButtonItem faxButton;
 
-		private DevExpress.XtraBars.BarButtonItem barButtonItem62;
+		private DevExpress.XtraBars.BarButtonItem feedbackButton;
 
-		private DevExpress.XtraBars.BarButtonItem barButtonItem63;
+		private DevExpress.XtraBars.BarButtonItem fillStyleItem;
 
-		private DevExpress.XtraBars.BarEditItem barEditItem14;
+		private DevExpress.XtraBars.BarEditItem dpiEdit;
 
 		private DevExpress.XtraEditors.Repository.RepositoryItemPictureEdit repositoryItemPictureEdit2;
 
@@ -738,97 +738,97 @@ namespace App.Ribbon
 
 		private DevExpress.XtraLayout.LayoutControlItem layoutControlItem8;
 
-		private DevExpress.XtraBars.BarButtonItem barButtonItem64;
+		private DevExpress.XtraBars.BarButtonItem fitWidthButton;
 
 		private DevExpress.XtraLayout.LayoutControlItem layoutControlItem9;
 
-		private DevExpress.XtraEditors.ColorEdit colorEdit1;
+		private DevExpress.XtraEditors.ColorEdit axisColorEdit;
 
-		private DevExpress.XtraEditors.ColorEdit colorEdit2;
+		private DevExpress.XtraEditors.ColorEdit backgroundBottomColor;
 
-		private DevExpress.XtraEditors.ColorEdit colorEdit3;
+		private DevExpress.XtraEditors.ColorEdit backgroundBottomColorEdit;
 
-		private DevExpress.XtraBars.BarButtonItem barButtonItem65;
+		private DevExpress.XtraBars.BarButtonItem flipHorizontalButton;
 
-		private DevExpress.XtraBars.Ribbon.RibbonPageCategory ribbonPageCategory1;
+		private DevExpress.XtraBars.Ribbon.RibbonPageCategory drawingToolsCategory;
 
-		private DevExpress.XtraBars.Ribbon.RibbonPageCategory ribbonPageCategory2;
+		private DevExpress.XtraBars.Ribbon.RibbonPageCategory imageToolsCategory;
 
 		private DevExpress.XtraBars.Ribbon.RibbonPageCategory ribbonPageCategory3;
 
-		private DevExpress.XtraBars.Ribbon.RibbonPage ribbonPage8;
+		private DevExpress.XtraBars.Ribbon.RibbonPage reportsPage;
 
-		private DevExpress.XtraBars.Ribbon.RibbonMiniToolbar ribbonMiniToolbar1;
+		private DevExpress.XtraBars.Ribbon.RibbonMiniToolbar anchorToolbar;
 
-		private DevExpress.XtraBars.Ribbon.RibbonPage ribbonPage9;
+		private DevExpress.XtraBars.Ribbon.RibbonPage summaryPage;
 
 		private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup21;
 
-		private DevExpress.XtraBars.BarButtonItem barButtonItem66;
+		private DevExpress.XtraBars.BarButtonItem flipVerticalButton;
 
-		private DevExpress.XtraBars.BarStaticItem barStaticItem3;
+		private DevExpress.XtraBars.BarStaticItem cutButton;
 
-		private DevExpress.XtraBars.BarStaticItem barStaticItem4;
+		private DevExpress.XtraBars.BarStaticItem documentInfoLabel;
 
-		private DevExpress.XtraBars.BarStaticItem barStaticItem5;
+		private DevExpress.XtraBars.BarStaticItem documentStatusLabel;
 
-		private DevExpress.XtraBars.BarButtonItem barButtonItem67;
+		private DevExpress.XtraBars.BarButtonItem fontThemeButton;
 
-		private DevExpress.XtraBars.BarButtonItem barButtonItem68;
+		private DevExpress.XtraBars.BarButtonItem fullScreenButton;
 
-		private DevExpress.XtraBars.Ribbon.RibbonMiniToolbar ribbonMiniToolbar2;
+		private DevExpress.XtraBars.Ribbon.RibbonMiniToolbar eccentricityToolbar;
 
-		private DevExpress.XtraBars.BarStaticItem barStaticItem6;
+		private DevExpress.XtraBars.BarStaticItem forceCaptionItem;
 
-		private DevExpress.XtraBars.BarEditItem barEditItem15;
+		private DevExpress.XtraBars.BarEditItem drillingMethodItem;
 
-		private DevExpress.XtraBars.BarButtonItem barButtonItem69;
+		private DevExpress.XtraBars.BarButtonItem gridResetButton;
 
-		private DevExpress.XtraBars.BarStaticItem barStaticItem7;
+		private DevExpress.XtraBars.BarStaticItem lockButton;
 
-		private DevExpress.XtraBars.BarButtonItem barButtonItem70;
+		private DevExpress.XtraBars.BarButtonItem groupButton;
 
-		private DevExpress.XtraBars.Ribbon.RibbonMiniToolbar ribbonMiniToolbar3;
+		private DevExpress.XtraBars.Ribbon.RibbonMiniToolbar loadMiniToolbar;
 
-		private DevExpress.XtraBars.BarEditItem barEditItem16;
+		private DevExpress.XtraBars.BarEditItem eccentricityXEdit;
 
-		private DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit repositoryItemButtonEdit1;
+		private DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit previewPageButtonEdit;
 
-		private DevExpress.XtraBars.BarButtonItem barButtonItem71;
+		private DevExpress.XtraBars.BarButtonItem helpToolButton;
 
 		private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup22;
 
 		private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup23;
 
-		private DevExpress.XtraBars.BarButtonItem barButtonItem72;
+		private DevExpress.XtraBars.BarButtonItem hiddenOptionItem;
 
-		private DevExpress.XtraBars.BarEditItem barEditItem17;
+		private DevExpress.XtraBars.BarEditItem eccentricityYEdit;
 
 		private DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit repositoryItemButtonEdit2;
 
-		private DevExpress.XtraBars.BarEditItem barEditItem18;
+		private DevExpress.XtraBars.BarEditItem encodingEdit;
 
 		private DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit repositoryItemButtonEdit3;
 
-		private DevExpress.XtraBars.Ribbon.RibbonMiniToolbar ribbonMiniToolbar4;
+		private DevExpress.XtraBars.Ribbon.RibbonMiniToolbar rulerMiniToolbar;
 
-		private DevExpress.XtraBars.BarEditItem barEditItem19;
+		private DevExpress.XtraBars.BarEditItem fileNameEdit;
 
-		private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit repositoryItemTextEdit2;
+		private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit anchorYRepository;
 
-		private DevExpress.XtraBars.BarButtonItem barButtonItem73;
+		private DevExpress.XtraBars.BarButtonItem htertOIoVq;
 
-		private DevExpress.XtraBars.BarButtonItem barButtonItem74;
+		private DevExpress.XtraBars.BarButtonItem imageInsertButton;
 
-		private DevExpress.XtraBars.BarButtonItem barButtonItem75;
+		private DevExpress.XtraBars.BarButtonItem importButton;
 
 		private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup24;
 
-		private DevExpress.XtraBars.BarButtonItem barButtonItem76;
+		private DevExpress.XtraBars.BarButtonItem inspectButton;
 
-		private DevExpress.XtraBars.BarEditItem barEditItem20;
+		private DevExpress.XtraBars.BarEditItem fillColorEdit;
 
-		private DevExpress.XtraEditors.Repository.RepositoryItemImageComboBox repositoryItemImageComboBox9;
+		private DevExpress.XtraEditors.Repository.RepositoryItemImageComboBox fontImageList;
 
 		private DevExpress.Utils.ImageCollection imageCollection7;
 
@@ -836,83 +836,83 @@ namespace App.Ribbon
 
 		private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup26;
 
-		private DevExpress.XtraBars.BarEditItem barEditItem21;
+		private DevExpress.XtraBars.BarEditItem fontFamilyEdit;
 
-		private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit repositoryItemTextEdit3;
+		private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit eccentricityXRepository;
 
 		private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup27;
 
-		private TileDashboard.DashboardView dashboardView;
+		private TileDashboard.DashboardView documentModel;
 
-		private DevExpress.XtraBars.BarButtonItem barButtonItem77;
+		private DevExpress.XtraBars.BarButtonItem layerAddButton;
 
-		private DevExpress.XtraBars.BarButtonItem barButtonItem78;
+		private DevExpress.XtraBars.BarButtonItem leftCountItem;
 
-		private DevExpress.XtraBars.BarButtonItem barButtonItem79;
+		private DevExpress.XtraBars.BarButtonItem lineButton;
 
-		private DevExpress.XtraBars.BarButtonItem barButtonItem80;
+		private DevExpress.XtraBars.BarButtonItem loadButton;
 
-		private DevExpress.XtraBars.BarButtonItem barButtonItem81;
+		private DevExpress.XtraBars.BarButtonItem modelSaveButton;
 
-		private DevExpress.XtraBars.BarButtonItem barButtonItem82;
+		private DevExpress.XtraBars.BarButtonItem paletteButton;
 
-		private DevExpress.XtraBars.BarButtonItem barButtonItem83;
+		private DevExpress.XtraBars.BarButtonItem pasteButton;
 
-		private DevExpress.XtraBars.BarCheckItem barCheckItem1;
+		private DevExpress.XtraBars.BarCheckItem darkModeCheckItem;
 
-		private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup3;
+		private DevExpress.XtraLayout.LayoutControlGroup SecondaryFontGroup;
 
-		private DevExpress.XtraEditors.ColorEdit colorEdit4;
+		private DevExpress.XtraEditors.ColorEdit backgroundColorEdit;
 
-		private DevExpress.XtraEditors.ColorEdit colorEdit5;
+		private DevExpress.XtraEditors.ColorEdit backgroundTopColor;
 
 		private DevExpress.XtraLayout.LayoutControlItem layoutControlItem10;
 
 		private DevExpress.XtraLayout.LayoutControlItem layoutControlItem11;
 
-		private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup4;
+		private DevExpress.XtraLayout.LayoutControlGroup SecondaryLayoutGroup;
 
-		private DevExpress.XtraEditors.ColorEdit colorEdit6;
+		private DevExpress.XtraEditors.ColorEdit foregroundColorEdit;
 
 		private DevExpress.XtraLayout.LayoutControlItem layoutControlItem12;
 
-		private DevExpress.XtraEditors.ImageComboBoxEdit imageComboBoxEdit3;
+		private DevExpress.XtraEditors.ImageComboBoxEdit fillStyleComboBox;
 
-		private DevExpress.XtraEditors.ImageComboBoxEdit imageComboBoxEdit4;
+		private DevExpress.XtraEditors.ImageComboBoxEdit fontStyleComboBox;
 
 		private DevExpress.XtraLayout.LayoutControlItem layoutControlItem13;
 
 		private DevExpress.XtraLayout.LayoutControlItem layoutControlItem14;
 
-		private DevExpress.XtraEditors.ImageComboBoxEdit imageComboBoxEdit5;
+		private DevExpress.XtraEditors.ImageComboBoxEdit lineStyleComboBox;
 
-		private DevExpress.XtraEditors.ImageComboBoxEdit imageComboBoxEdit6;
+		private DevExpress.XtraEditors.ImageComboBoxEdit precisionComboBox;
 
 		private DevExpress.XtraLayout.LayoutControlItem layoutControlItem15;
 
 		private DevExpress.XtraLayout.LayoutControlItem layoutControlItem16;
 
-		private DevExpress.XtraEditors.CheckEdit checkEdit1;
+		private DevExpress.XtraEditors.CheckEdit gridVisibleCheckEdit;
 
 		private DevExpress.XtraLayout.LayoutControlItem layoutControlItem17;
 
-		private DevExpress.XtraBars.BarEditItem barEditItem22;
+		private DevExpress.XtraBars.BarEditItem fontListEdit;
 
-		private DevExpress.XtraEditors.Repository.RepositoryItemCheckedComboBoxEdit repositoryItemCheckedComboBoxEdit1;
+		private DevExpress.XtraEditors.Repository.RepositoryItemCheckedComboBoxEdit alignmentCheckedComboBox;
 
-		private DevExpress.XtraBars.BarEditItem barEditItem23;
+		private DevExpress.XtraBars.BarEditItem fontPicker;
 
-		private DevExpress.XtraEditors.Repository.RepositoryItemCheckedComboBoxEdit repositoryItemCheckedComboBoxEdit2;
+		private DevExpress.XtraEditors.Repository.RepositoryItemCheckedComboBoxEdit axisComboEdit;
 
-		private DevExpress.XtraBars.BarEditItem barEditItem24;
+		private DevExpress.XtraBars.BarEditItem fontSizeEdit;
 
-		private DevExpress.XtraEditors.Repository.RepositoryItemCheckedComboBoxEdit repositoryItemCheckedComboBoxEdit3;
+		private DevExpress.XtraEditors.Repository.RepositoryItemCheckedComboBoxEdit shadowComboEdit;
 
 		private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup28;
 
 		private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem1;
 
-		private DevExpress.XtraEditors.ImageComboBoxEdit imageComboBoxEdit7;
+		private DevExpress.XtraEditors.ImageComboBoxEdit shadingModeCombo;
 
 		private DevExpress.XtraEditors.ImageComboBoxEdit imageComboBoxEdit8;
 
@@ -922,7 +922,7 @@ namespace App.Ribbon
 
 		private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup29;
 
-		private MelvaRa.RecentFiles.RecentFilesPanel recentFilesPanel;
+		private MelvaRa.RecentFiles.RecentFilesPanel documentTree;
 
 		private InfoPanel.ActionPanel actionPanel;
 
@@ -930,23 +930,23 @@ namespace App.Ribbon
 
 		private Updates.ProductInfoControl productInfoControl;
 
-		private ProcessSelection.ProcessSelectionView processSelectionView;
+		private ProcessSelection.ProcessSelectionView viewBinder;
 
-		private MelvaRa.Welcome.WelcomeControl welcomeControl;
+		private MelvaRa.Welcome.WelcomeControl buttonPanel;
 
-		private MelvaRa.Ribbons.OptionsPanel optionsPanel;
+		private MelvaRa.Ribbons.OptionsPanel pqbSS9yUse;
 
-		private DevExpress.XtraBars.BarStaticItem barStaticItem8;
+		private DevExpress.XtraBars.BarStaticItem previewPageLabel;
 
-		private DevExpress.XtraBars.BarButtonItem barButtonItem84;
+		private DevExpress.XtraBars.BarButtonItem previewAboutButton;
 
-		private DevExpress.XtraBars.BarButtonItem barButtonItem85;
+		private DevExpress.XtraBars.BarButtonItem previewButton;
 
-		private DevExpress.XtraBars.BarButtonItem barButtonItem86;
+		private DevExpress.XtraBars.BarButtonItem previewCopyButton;
 
-		private DevExpress.XtraBars.BarButtonItem barButtonItem87;
+		private DevExpress.XtraBars.BarButtonItem previewFindButton;
 
-		private DevExpress.XtraBars.BarButtonItem barButtonItem88;
+		private DevExpress.XtraBars.BarButtonItem previewHelpButton;
 
 		private App.AnchorPlate.Views.AnchorPlateView anchorPlateView;
 
@@ -954,65 +954,65 @@ namespace App.Ribbon
 
 		private DevExpress.XtraLayout.LayoutControlItem layoutControlItem20;
 
-		private DevExpress.XtraBars.BarStaticItem barStaticItem9;
+		private DevExpress.XtraBars.BarStaticItem previewStatusLabel;
 
-		private DevExpress.XtraBars.Ribbon.RibbonMiniToolbar ribbonMiniToolbar5;
+		private DevExpress.XtraBars.Ribbon.RibbonMiniToolbar valueMiniToolbar;
 
-		private DevExpress.XtraBars.BarEditItem barEditItem25;
+		private DevExpress.XtraBars.BarEditItem fontSizeEdit2;
 
-		private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit repositoryItemTextEdit4;
+		private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit eccentricityYRepository;
 
-		private DevExpress.XtraBars.BarButtonItem barButtonItem89;
+		private DevExpress.XtraBars.BarButtonItem previewSaveButton;
 
-		private DevExpress.XtraBars.BarButtonItem barButtonItem90;
+		private DevExpress.XtraBars.BarButtonItem previewSearchButton;
 
 		private DevExpress.XtraBars.Ribbon.RibbonMiniToolbar ribbonMiniToolbar6;
 
-		private DevExpress.XtraBars.BarEditItem barEditItem26;
+		private DevExpress.XtraBars.BarEditItem fontWeightEdit;
 
-		private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit repositoryItemTextEdit5;
+		private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit firstRangeEdit;
 
-		private DevExpress.XtraBars.BarEditItem barEditItem27;
+		private DevExpress.XtraBars.BarEditItem gridTypeEdit;
 
-		private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit repositoryItemTextEdit6;
+		private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit rulerOriginTextEdit;
 
-		private DevExpress.XtraBars.BarStaticItem barStaticItem10;
+		private DevExpress.XtraBars.BarStaticItem rightCountItem;
 
-		private DevExpress.XtraBars.BarStaticItem barStaticItem11;
+		private DevExpress.XtraBars.BarStaticItem selectAllButton;
 
-		private DevExpress.XtraBars.BarButtonItem barButtonItem91;
+		private DevExpress.XtraBars.BarButtonItem previewSettingsButton;
 
-		private DevExpress.XtraBars.BarButtonItem barButtonItem92;
+		private DevExpress.XtraBars.BarButtonItem printButton;
 
-		private DevExpress.XtraBars.BarEditItem barEditItem28;
+		private DevExpress.XtraBars.BarEditItem indentEdit;
 
-		private DevExpress.XtraBars.BarEditItem barEditItem29;
+		private DevExpress.XtraBars.BarEditItem layerEdit;
 
-		private DevExpress.XtraBars.BarButtonItem barButtonItem93;
+		private DevExpress.XtraBars.BarButtonItem printPreviewButton;
 
-		private DevExpress.XtraBars.BarButtonItem barButtonItem94;
+		private DevExpress.XtraBars.BarButtonItem r3kEettBSx;
 
 		private DevExpress.XtraBars.Ribbon.RibbonMiniToolbar ribbonMiniToolbar7;
 
-		private DevExpress.XtraBars.BarEditItem barEditItem30;
+		private DevExpress.XtraBars.BarEditItem lineHeightEdit;
 
-		private DevExpress.XtraBars.BarEditItem barEditItem31;
+		private DevExpress.XtraBars.BarEditItem lineStyleEdit;
 
 		private DevExpress.XtraBars.Ribbon.RibbonMiniToolbar ribbonMiniToolbar8;
 
-		private DevExpress.XtraBars.BarButtonItem barButtonItem95;
+		private DevExpress.XtraBars.BarButtonItem rectangleButton;
 
-		private DevExpress.XtraBars.BarButtonItem barButtonItem96;
+		private DevExpress.XtraBars.BarButtonItem redoButton;
 
-		private DevExpress.XtraBars.BarStaticItem barStaticItem12;
+		private DevExpress.XtraBars.BarStaticItem selectionInfoLabel;
 
-		private DevExpress.XtraBars.BarEditItem barEditItem32;
+		private DevExpress.XtraBars.BarEditItem marginEdit;
 
-		private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit repositoryItemTextEdit7;
+		private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit rulerUnitTextEdit;
 
-		private DevExpress.XtraBars.BarButtonItem barButtonItem97;
+		private DevExpress.XtraBars.BarButtonItem renameButton;
 
-		private DevExpress.XtraBars.BarButtonItem barButtonItem98;
+		private DevExpress.XtraBars.BarButtonItem renderModeButton;
 
 		private DevExpress.XtraBars.Ribbon.RibbonMiniToolbar ribbonMiniToolbar9;
 
@@ -1026,15 +1026,15 @@ namespace App.Ribbon
 
 		private DevExpress.XtraBars.PopupMenu popupMenu9;
 
-		private DevExpress.XtraBars.BarCheckItem barCheckItem2;
+		private DevExpress.XtraBars.BarCheckItem highContrastCheckItem;
 
-		private DevExpress.XtraBars.BarCheckItem barCheckItem3;
+		private DevExpress.XtraBars.BarCheckItem hintFullItem;
 
-		private DevExpress.XtraBars.BarCheckItem barCheckItem4;
+		private DevExpress.XtraBars.BarCheckItem hintOffItem;
 
-		private DevExpress.XtraBars.BarCheckItem barCheckItem5;
+		private DevExpress.XtraBars.BarCheckItem hintShortItem;
 
-		private DevExpress.XtraEditors.ColorEdit colorEdit7;
+		private DevExpress.XtraEditors.ColorEdit gridAxisColorEdit;
 
 		private DevExpress.XtraLayout.LayoutControlItem layoutControlItem21;
 
@@ -1042,91 +1042,91 @@ namespace App.Ribbon
 
 		private DevExpress.XtraLayout.LayoutControlItem layoutControlItem22;
 
-		private DevExpress.XtraBars.BarButtonItem barButtonItem99;
+		private DevExpress.XtraBars.BarButtonItem resetColorsButton;
 
-		private DevExpress.XtraBars.BarButtonItem barButtonItem100;
+		private DevExpress.XtraBars.BarButtonItem restartButton;
 
-		private DevExpress.XtraBars.BarButtonItem barButtonItem101;
+		private DevExpress.XtraBars.BarButtonItem rotateLeftButton;
 
-		private DevExpress.XtraBars.BarButtonItem barButtonItem102;
+		private DevExpress.XtraBars.BarButtonItem rotateRightButton;
 
-		private DevExpress.XtraBars.BarButtonItem barButtonItem103;
+		private DevExpress.XtraBars.BarButtonItem rulerToggleButton;
 
-		private DevExpress.XtraBars.BarButtonItem barButtonItem104;
+		private DevExpress.XtraBars.BarButtonItem rulerZeroButton;
 
-		private DevExpress.XtraBars.BarButtonItem barButtonItem105;
+		private DevExpress.XtraBars.BarButtonItem saveButton;
 
-		private DevExpress.XtraBars.BarButtonItem barButtonItem106;
+		private DevExpress.XtraBars.BarButtonItem saveThemeButton;
 
-		private DevExpress.XtraBars.BarButtonItem barButtonItem107;
+		private DevExpress.XtraBars.BarButtonItem sendToBackButton;
 
-		private DevExpress.XtraBars.BarButtonItem barButtonItem108;
+		private DevExpress.XtraBars.BarButtonItem settingsButton;
 
-		private DevExpress.XtraBars.BarButtonItem barButtonItem109;
+		private DevExpress.XtraBars.BarButtonItem showRulersButton;
 
-		private DevExpress.XtraBars.BarButtonItem barButtonItem110;
+		private DevExpress.XtraBars.BarButtonItem signatureButton;
 
 		private DevExpress.XtraBars.PopupMenu popupMenu10;
 
-		private AnchorMaterialSelection.FilterPanel filterPanel;
+		private AnchorMaterialSelection.FilterPanel documentInfo;
 
-		private DevExpress.XtraBars.PopupControlContainer popupControlContainer2;
+		private DevExpress.XtraBars.PopupControlContainer fontListPopup;
 
-		private DevExpress.XtraBars.BarEditItem barEditItem33;
+		private DevExpress.XtraBars.BarEditItem paddingEdit;
 
 		private DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit repositoryItemButtonEdit8;
 
-		private DevExpress.XtraBars.BarEditItem barEditItem34;
+		private DevExpress.XtraBars.BarEditItem pageCountEdit;
 
 		private DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit repositoryItemButtonEdit9;
 
-		private DevExpress.XtraBars.BarEditItem barEditItem35;
+		private DevExpress.XtraBars.BarEditItem previewMarginEdit;
 
 		private DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit repositoryItemButtonEdit10;
 
-		private DevExpress.XtraBars.BarEditItem barEditItem36;
+		private DevExpress.XtraBars.BarEditItem previewPageEdit;
 
 		private DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit repositoryItemButtonEdit11;
 
-		private DevExpress.XtraBars.BarEditItem barEditItem37;
+		private DevExpress.XtraBars.BarEditItem reinforcementEdgeItem;
 
 		private DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit repositoryItemButtonEdit12;
 
-		private DevExpress.XtraBars.BarEditItem barEditItem38;
+		private DevExpress.XtraBars.BarEditItem reinforcementMainItem;
 
 		private DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit repositoryItemButtonEdit13;
 
-		private DevExpress.XtraBars.BarButtonItem barButtonItem111;
+		private DevExpress.XtraBars.BarButtonItem spacingResetButton;
 
-		private DevExpress.XtraTreeList.TreeList treeList;
+		private DevExpress.XtraTreeList.TreeList layerTreeList;
 
-		private DevExpress.XtraBars.PopupControlContainer popupControlContainer3;
+		private DevExpress.XtraBars.PopupControlContainer infoPopup;
 
 		private DevExpress.XtraTreeList.Columns.TreeListColumn treeListColumn;
 
-		private DevExpress.XtraBars.BarButtonItem barButtonItem112;
+		private DevExpress.XtraBars.BarButtonItem strokeColorEdit;
 
-		private DevExpress.XtraBars.BarButtonItem barButtonItem113;
+		private DevExpress.XtraBars.BarButtonItem templateApplyButton;
 
-		private DevExpress.XtraBars.BarButtonItem barButtonItem114;
+		private DevExpress.XtraBars.BarButtonItem templateSaveButton;
 
 		private DevExpress.XtraBars.BarSubItem barSubItem;
 
-		private DevExpress.XtraBars.BarButtonItem barButtonItem115;
+		private DevExpress.XtraBars.BarButtonItem textToolButton;
 
-		private DevExpress.XtraBars.BarButtonItem barButtonItem116;
+		private DevExpress.XtraBars.BarButtonItem textToolItem;
 
-		private DevExpress.XtraBars.BarButtonItem barButtonItem117;
+		private DevExpress.XtraBars.BarButtonItem themeButton;
 
-		private DevExpress.XtraBars.BarButtonItem barButtonItem118;
+		private DevExpress.XtraBars.BarButtonItem titleButton;
 
-		private DevExpress.XtraBars.BarButtonItem barButtonItem119;
+		private DevExpress.XtraBars.BarButtonItem toggleButton;
 
-		private DevExpress.XtraBars.BarButtonItem barButtonItem120;
+		private DevExpress.XtraBars.BarButtonItem underlineButton;
 
 		private DevExpress.XtraBars.PopupMenu popupMenu11;
 
-		private DevExpress.XtraBars.BarEditItem barEditItem39;
+		private DevExpress.XtraBars.BarEditItem reinforcementSpacingItem;
 
 		private DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit repositoryItemButtonEdit14;
 
@@ -1134,47 +1134,47 @@ namespace App.Ribbon
 		/// Windows Forms timers raise Tick on the UI thread, so handlers may touch the controls
 		/// here directly, but a slow handler blocks the whole window while it runs.
 		/// </summary>
-		private System.Windows.Forms.Timer timer1;
+		private System.Windows.Forms.Timer alertTimer;
 
 		private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup30;
 
-		private DevExpress.XtraBars.BarEditItem barEditItem40;
+		private DevExpress.XtraBars.BarEditItem reinforcementSupplementalItem;
 
-		private DevExpress.XtraEditors.Repository.RepositoryItemImageComboBox repositoryItemImageComboBox10;
+		private DevExpress.XtraEditors.Repository.RepositoryItemImageComboBox loadsAnchorCombo;
 
-		private DevExpress.XtraBars.BarEditItem barEditItem41;
+		private DevExpress.XtraBars.BarEditItem reportEdit;
 
 		private DevExpress.XtraEditors.Repository.RepositoryItemCheckedComboBoxEdit repositoryItemCheckedComboBoxEdit4;
 
-		private DevExpress.XtraBars.BarEditItem barEditItem42;
+		private DevExpress.XtraBars.BarEditItem rulerOriginEdit;
 
-		private DevExpress.XtraEditors.Repository.RepositoryItemImageComboBox repositoryItemImageComboBox11;
+		private DevExpress.XtraEditors.Repository.RepositoryItemImageComboBox previewPageComboBox;
 
-		private DevExpress.XtraBars.BarEditItem barEditItem43;
+		private DevExpress.XtraBars.BarEditItem rulerUnitEdit;
 
-		private DevExpress.XtraEditors.Repository.RepositoryItemImageComboBox repositoryItemImageComboBox12;
+		private DevExpress.XtraEditors.Repository.RepositoryItemImageComboBox reinforcementEdgeCombo;
 
-		private DevExpress.XtraBars.BarEditItem barEditItem44;
+		private DevExpress.XtraBars.BarEditItem scaleEdit;
 
-		private DevExpress.XtraEditors.Repository.RepositoryItemImageComboBox repositoryItemImageComboBox13;
+		private DevExpress.XtraEditors.Repository.RepositoryItemImageComboBox reinforcementSpacingCombo;
 
-		private DevExpress.XtraBars.BarEditItem barEditItem45;
+		private DevExpress.XtraBars.BarEditItem searchEdit;
 
-		private DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit repositoryItemLookUpEdit;
+		private DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit fontListLookUp;
 
-		private DevExpress.XtraBars.BarEditItem barEditItem46;
+		private DevExpress.XtraBars.BarEditItem spacingEdit;
 
 		private DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit repositoryItemCheckEdit4;
 
-		private DevExpress.XtraBars.BarEditItem barEditItem47;
+		private DevExpress.XtraBars.BarEditItem strokeWidthEdit;
 
 		private DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit repositoryItemButtonEdit15;
 
-		private DevExpress.XtraBars.BarEditItem barEditItem48;
+		private DevExpress.XtraBars.BarEditItem tabStopEdit;
 
 		private DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit repositoryItemButtonEdit16;
 
-		private DevExpress.XtraBars.PopupControlContainer popupControlContainer4;
+		private DevExpress.XtraBars.PopupControlContainer layerPopup;
 
 		private DevExpress.XtraLayout.LayoutControl layoutControl2;
 
@@ -1196,23 +1196,23 @@ namespace App.Ribbon
 
 		private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem2;
 
-		private DevExpress.XtraBars.BarButtonItem barButtonItem121;
+		private DevExpress.XtraBars.BarButtonItem updateButton;
 
-		private DevExpress.XtraBars.BarButtonItem barButtonItem122;
+		private DevExpress.XtraBars.BarButtonItem versionButton;
 
-		private DevExpress.XtraBars.BarButtonItem barButtonItem123;
+		private DevExpress.XtraBars.BarButtonItem webPublishButton;
 
-		private DevExpress.XtraBars.BarButtonItem barButtonItem124;
+		private DevExpress.XtraBars.BarButtonItem yieldStrengthEdit;
 
-		private DevExpress.XtraBars.BarButtonItem barButtonItem125;
+		private DevExpress.XtraBars.BarButtonItem zoomActualButton;
 
-		private DevExpress.XtraBars.Ribbon.GalleryDropDown galleryDropDown2;
+		private DevExpress.XtraBars.Ribbon.GalleryDropDown previewGallery;
 
-		private DevExpress.XtraBars.BarEditItem barEditItem49;
+		private DevExpress.XtraBars.BarEditItem templateEdit;
 
-		private DevExpress.XtraBars.BarButtonItem barButtonItem126;
+		private DevExpress.XtraBars.BarButtonItem zoomInButton;
 
-		private DevExpress.XtraBars.BarButtonItem barButtonItem127;
+		private DevExpress.XtraBars.BarButtonItem zoomOutButton;
 
 		private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup31;
 
@@ -1220,11 +1220,11 @@ namespace App.Ribbon
 
 		private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup33;
 
-		private DevExpress.XtraBars.BarButtonItem barButtonItem128;
+		private DevExpress.XtraBars.BarButtonItem zoomResetButton;
 
 		private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup34;
 
-		private DevExpress.XtraBars.BarButtonItem barButtonItem129;
+		private DevExpress.XtraBars.BarButtonItem zoomToFitButton;
 
 		private DevExpress.XtraBars.BarButtonItem barButtonItem130;
 
@@ -1240,33 +1240,33 @@ namespace App.Ribbon
 
 		private DevExpress.XtraBars.BarButtonItem barButtonItem136;
 
-		private DevExpress.XtraBars.BarEditItem barEditItem50;
+		private DevExpress.XtraBars.BarEditItem textAlignEdit;
 
-		private DevExpress.XtraEditors.Repository.RepositoryItemImageComboBox repositoryItemImageComboBox14;
+		private DevExpress.XtraEditors.Repository.RepositoryItemImageComboBox reinforcementSupplementalCombo;
 
 		private DevExpress.XtraBars.BarButtonItem barButtonItem137;
 
 		private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup35;
 
-		private DevExpress.XtraBars.PopupControlContainer popupControlContainer5;
+		private DevExpress.XtraBars.PopupControlContainer scalePopup;
 
-		private SeismicDesignForms.SeismicSettingsControl seismicSettingsControl;
+		private SeismicDesignForms.SeismicSettingsControl detailBinder;
 
-		private DevExpress.XtraBars.BarStaticItem barStaticItem13;
+		private DevExpress.XtraBars.BarStaticItem sizeStatusLabel;
 
-		private DevExpress.XtraBars.BarStaticItem barStaticItem14;
+		private DevExpress.XtraBars.BarStaticItem tipCountLabel;
 
-		private DevExpress.XtraBars.BarStaticItem barStaticItem15;
+		private DevExpress.XtraBars.BarStaticItem tipStatusLabel;
 
-		private DevExpress.XtraBars.PopupControlContainer popupControlContainer6;
+		private DevExpress.XtraBars.PopupControlContainer symbolPopup;
 
-		private AnchorplateUi.AnchorBendingView anchorBendingView;
+		private AnchorplateUi.AnchorBendingView exportHelper;
 
-		private DevExpress.XtraBars.BarStaticItem barStaticItem16;
+		private DevExpress.XtraBars.BarStaticItem tipTextLabel;
 
-		private DevExpress.XtraBars.BarStaticItem barStaticItem17;
+		private DevExpress.XtraBars.BarStaticItem unlockButton;
 
-		private DevExpress.XtraBars.BarStaticItem barStaticItem18;
+		private DevExpress.XtraBars.BarStaticItem updateInfoLabel;
 
 		private DevExpress.XtraBars.BarButtonItem barButtonItem138;
 
@@ -1274,15 +1274,15 @@ namespace App.Ribbon
 
 		private DevExpress.XtraBars.BarButtonItem barButtonItem140;
 
-		private DevExpress.XtraBars.Ribbon.RibbonPage ribbonPage10;
+		private DevExpress.XtraBars.Ribbon.RibbonPage viewPageTab;
 
 		private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup36;
 
 		private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup37;
 
-		private DevExpress.XtraBars.BarCheckItem barCheckItem6;
+		private DevExpress.XtraBars.BarCheckItem previewShowMarginsCheckItem;
 
-		private DevExpress.XtraBars.BarCheckItem barCheckItem7;
+		private DevExpress.XtraBars.BarCheckItem showGridCheckItem;
 
 		private DevExpress.XtraBars.BarButtonItem barButtonItem141;
 
@@ -1312,13 +1312,13 @@ namespace App.Ribbon
 
 		private DevExpress.XtraBars.BarButtonItem barButtonItem151;
 
-		private DevExpress.XtraBars.BarCheckItem barCheckItem8;
+		private DevExpress.XtraBars.BarCheckItem showRulersCheckItem;
 
 		private DevExpress.XtraBars.BarCheckItem barCheckItem9;
 
-		private DevExpress.XtraBars.BarEditItem barEditItem51;
+		private DevExpress.XtraBars.BarEditItem thicknessEditItem;
 
-		private DevExpress.XtraEditors.Repository.RepositoryItemImageComboBox repositoryItemImageComboBox15;
+		private DevExpress.XtraEditors.Repository.RepositoryItemImageComboBox steelGradeComboBox;
 
 		private DevExpress.XtraBars.BarButtonItem barButtonItem152;
 
@@ -1336,7 +1336,7 @@ namespace App.Ribbon
 
 		private DevExpress.XtraBars.PopupMenu popupMenu12;
 
-		private DevExpress.XtraBars.BarEditItem barEditItem52;
+		private DevExpress.XtraBars.BarEditItem yieldStrengthEditItem;
 
 		private DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit repositoryItemButtonEdit17;
 
@@ -1368,17 +1368,17 @@ namespace App.Ribbon
 
 		private DevExpress.XtraLayout.LayoutControlItem layoutControlItem31;
 
-		private DevExpress.XtraEditors.ZoomTrackBarControl zoomTrackBarControl1;
+		private DevExpress.XtraEditors.ZoomTrackBarControl zoomTrackBar;
 
-		private DevExpress.XtraEditors.ZoomTrackBarControl zoomTrackBarControl2;
+		private DevExpress.XtraEditors.ZoomTrackBarControl zoomTrackBarFour;
 
-		private DevExpress.XtraEditors.ZoomTrackBarControl zoomTrackBarControl3;
+		private DevExpress.XtraEditors.ZoomTrackBarControl zoomTrackBarMini;
 
-		private DevExpress.XtraEditors.ZoomTrackBarControl zoomTrackBarControl4;
+		private DevExpress.XtraEditors.ZoomTrackBarControl zoomTrackBarOne;
 
-		private DevExpress.XtraEditors.ZoomTrackBarControl zoomTrackBarControl5;
+		private DevExpress.XtraEditors.ZoomTrackBarControl zoomTrackBarSmall;
 
-		private DevExpress.XtraEditors.ZoomTrackBarControl zoomTrackBarControl6;
+		private DevExpress.XtraEditors.ZoomTrackBarControl zoomTrackBarTall;
 
 		private DevExpress.XtraBars.BarButtonItem barButtonItem159;
 
@@ -1406,11 +1406,11 @@ namespace App.Ribbon
 		/// One of several separate Windows Forms timers. Each has its own interval and enabled
 		/// state, and stopping one does not affect the others.
 		/// </summary>
-		private System.Windows.Forms.Timer timer2;
+		private System.Windows.Forms.Timer animationTimer;
 
-		private DevExpress.XtraBars.BarEditItem barEditItem53;
+		private DevExpress.XtraBars.BarEditItem zoomEdit;
 
-		private DevExpress.XtraEditors.Repository.RepositoryItemImageComboBox repositoryItemImageComboBox16;
+		private DevExpress.XtraEditors.Repository.RepositoryItemImageComboBox steelGradeLookUp;
 
 		private DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit repositoryItemButtonEdit18;
 
@@ -1426,15 +1426,15 @@ namespace App.Ribbon
 
 		private DevExpress.XtraBars.BarEditItem barEditItem55;
 
-		private DevExpress.XtraEditors.Repository.RepositoryItemSpinEdit repositoryItemSpinEdit1;
+		private DevExpress.XtraEditors.Repository.RepositoryItemSpinEdit autoSaveIntervalSpinEdit;
 
 		private DevExpress.XtraBars.BarCheckItem barCheckItem13;
 
 		private DevExpress.XtraBars.Ribbon.BackstageViewButtonItem backstageViewButtonItem;
 
-		private DevExpress.XtraBars.BarStaticItem barStaticItem19;
+		private DevExpress.XtraBars.BarStaticItem updateStatusLabel;
 
-		private DevExpress.XtraBars.BarStaticItem barStaticItem20;
+		private DevExpress.XtraBars.BarStaticItem updateTimeLabel;
 
 		private DevExpress.XtraBars.BarButtonItem barButtonItem171;
 
@@ -1456,7 +1456,7 @@ namespace App.Ribbon
 
 		private DevExpress.XtraBars.BarButtonItem barButtonItem178;
 
-		private DevExpress.XtraBars.Ribbon.GalleryDropDown galleryDropDown3;
+		private DevExpress.XtraBars.Ribbon.GalleryDropDown templateGallery;
 
 		private DevExpress.XtraBars.BarButtonItem barButtonItem179;
 
@@ -1476,17 +1476,17 @@ namespace App.Ribbon
 
 		private DevExpress.XtraBars.BarButtonItem barButtonItem184;
 
-		private System.Windows.Forms.Timer timer3;
+		private System.Windows.Forms.Timer hintTimer;
 
 		/// <summary>
 		/// Two separate alert controls, so alerts of one kind can use different settings from
 		/// alerts of the other.
 		/// </summary>
-		private DevExpress.XtraBars.Alerter.AlertControl alertControl1;
+		private DevExpress.XtraBars.Alerter.AlertControl alertManager;
 
-		private System.Windows.Forms.Timer timer4;
+		private System.Windows.Forms.Timer refreshTimer;
 
-		private DevExpress.XtraBars.Alerter.AlertControl alertControl2;
+		private DevExpress.XtraBars.Alerter.AlertControl alertControl;
 
 		private DevExpress.XtraBars.BarButtonItem barButtonItem185;
 
@@ -1568,11 +1568,11 @@ namespace App.Ribbon
 		/// Handles adorners tied to the Escape key. It is kept apart from the guides and badge
 		/// below, which are DevExpress visual effects.
 		/// </summary>
-		private AdornerEffects.EscapeKeyAdornerManager escapeKeyAdornerManager;
+		private AdornerEffects.EscapeKeyAdornerManager guideManager;
 
 		private DevExpress.XtraBars.BarButtonItem barButtonItem211;
 
-		private DevExpress.Utils.VisualEffects.Guide guide1;
+		private DevExpress.Utils.VisualEffects.Guide guide;
 
 		private DevExpress.Utils.VisualEffects.Guide guide2;
 
@@ -1586,11 +1586,11 @@ namespace App.Ribbon
 
 		private DevExpress.XtraBars.Ribbon.BackstageViewTabItem backstageViewTabItem18;
 
-		private MelvaRa.MasterData.MasterDataPanel masterDataPanel;
+		private MelvaRa.MasterData.MasterDataPanel fileSystemWatcher;
 
 		private DevExpress.XtraBars.BarEditItem barEditItem60;
 
-		private DevExpress.XtraEditors.Repository.RepositoryItemSpinEdit repositoryItemSpinEdit2;
+		private DevExpress.XtraEditors.Repository.RepositoryItemSpinEdit previewMarginSpinEdit;
 
 		/// <summary>
 		/// Shared tooltip controller. Controls assigned to it show tooltips using its settings and
@@ -1602,17 +1602,17 @@ namespace App.Ribbon
 
 		private DevExpress.XtraBars.BarButtonItem barButtonItem213;
 
-		private DevExpress.XtraBars.PopupControlContainer popupControlContainer7;
+		private DevExpress.XtraBars.PopupControlContainer tipPopup;
 
-		private DevExpress.XtraBars.PopupControlContainer popupControlContainer8;
+		private DevExpress.XtraBars.PopupControlContainer updatePopup;
 
-		private DevExpress.XtraEditors.ListBoxControl listBoxControl1;
+		private DevExpress.XtraEditors.ListBoxControl fontListBox;
 
-		private DevExpress.XtraEditors.LabelControl labelControl1;
+		private DevExpress.XtraEditors.LabelControl BJxu9huus2;
 
-		private DevExpress.XtraEditors.ListBoxControl listBoxControl2;
+		private DevExpress.XtraEditors.ListBoxControl symbolListBox;
 
-		private DevExpress.XtraEditors.LabelControl labelControl2;
+		private DevExpress.XtraEditors.LabelControl symbolListLabel;
 
 		private DevExpress.XtraBars.BarStaticItem barStaticItem21;
 

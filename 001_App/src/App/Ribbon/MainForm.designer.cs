@@ -50,8 +50,8 @@ namespace App.Ribbon
             activeContext.SetSuperTip(
                 webPublishButton,
                 localizer.GetText(21578), 
-                string.Format(localizer.GetText(21577) + Resources2.StringTable.DecodeString(58428) + localizer.GetState().Translate(27678) + Resources2.StringTable.DecodeString(58470), (end - start).TotalSeconds.ToString(Resources2.StringTable.DecodeString(58498))),
-                Resources2.StringTable.DecodeString(58510) + localizer.GetState().Translate(20862) + Resources2.StringTable.DecodeString(58560), 
+                string.Format(localizer.GetText(21577) + Resources2.StringTable.DecodeString(58428) + localizer.GetState().GetText(27678) + Resources2.StringTable.DecodeString(58470), (end - start).TotalSeconds.ToString(Resources2.StringTable.DecodeString(58498))),
+                Resources2.StringTable.DecodeString(58510) + localizer.GetState().GetText(20862) + Resources2.StringTable.DecodeString(58560), 
                 string.Empty,
                 Resources2.StringTable.DecodeString(58578),
                 Resources.helpHi16,
@@ -232,13 +232,13 @@ namespace App.Ribbon
             GetCurrentModel().ConcreteState = state;
 
             WarnSeismicLoad();
-            TrySaveState(localizer.GetState().Translate(21968), concreteStateCombo.GetDisplayText(state), false);
+            TrySaveState(localizer.GetState().GetText(21968), concreteStateCombo.GetDisplayText(state), false);
         }
 
         private void OnConcreteEtagChanged(object sender, System.EventArgs e)
         {
             GetCurrentModel().ConcreteETAG = (MelvaRa.DesignData.ConcreteETAG)EditorHelpers.EditorUtilities.GetEditValue(sender);
-            TrySaveState(localizer.GetState().Translate(28479), concreteGradeCombo.GetDisplayText(GetCurrentModel().ConcreteETAG), false);
+            TrySaveState(localizer.GetState().GetText(28479), concreteGradeCombo.GetDisplayText(GetCurrentModel().ConcreteETAG), false);
         }
 
         private void OnReinforcementSpacingChanged(object sender, System.EventArgs e)
@@ -252,7 +252,7 @@ namespace App.Ribbon
         {
             GetCurrentModel().ReinforcmentEdge =
                 (Shared.ReinforcementEdge)EditorHelpers.EditorUtilities.GetEditValue(sender);
-            TrySaveState(localizer.GetState().Translate(28480) + Resources2.StringTable.DecodeString(59998) +
+            TrySaveState(localizer.GetState().GetText(28480) + Resources2.StringTable.DecodeString(59998) +
                 JhG00mBBit.Caption,
                 reinforcementEdgeCombo.GetDisplayText(GetCurrentModel().ReinforcmentEdge), false);
         }
@@ -276,14 +276,14 @@ namespace App.Ribbon
             {
                 case Design2.DesignMethod2.Etag:
                     e.DisplayText = GetCurrentModel().ReinforcementSupplemental
-                        ? localizer.GetState().Translate(20876)
-                        : localizer.GetState().Translate(22059);
+                        ? localizer.GetState().GetText(20876)
+                        : localizer.GetState().GetText(22059);
                     break;
                 case Design2.DesignMethod2.Eurocode:
                 case Design2.DesignMethod2.TechnicalReport:
                     e.DisplayText = GetCurrentModel().ReinforcementSupplemental
-                        ? localizer.GetState().Translate(20876)
-                        : localizer.GetState().Translate(22059);
+                        ? localizer.GetState().GetText(20876)
+                        : localizer.GetState().GetText(22059);
                     break;
                 default:
                     throw new System.ArgumentOutOfRangeException();
@@ -347,7 +347,7 @@ namespace App.Ribbon
         private void AppendDesignSummary(ref string summary, ModelTypes.ResultKind.ResultIndex result,
             ModelTypes.ResultKind.ResultIndex governing)
         {
-            AnchorDesign11.AnchorDesignBase design = calculator.TextSource().FindDesign(result, true);
+            AnchorDesign11.AnchorDesignBase design = calculator.TextSource.FindDesign(result, true);
 
             if (design == null)
                 return;
@@ -358,7 +358,7 @@ namespace App.Ribbon
             if (result == governing)
                 summary += Resources2.StringTable.DecodeString(60120);
 
-            summary += calculator.FailureMessage(result, calculator.DesignInput().DesignMethod);
+            summary += calculator.FailureMessage(result, calculator.DesignInput.DesignMethod);
 
             if (result == governing)
                 summary += Resources2.StringTable.DecodeString(60130);

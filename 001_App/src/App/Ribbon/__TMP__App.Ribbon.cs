@@ -7,6 +7,10 @@ using Filtering;
 using Filtering3;
 using Fixings;
 using System;
+using WbyuoTqa0tKM4YM3Kd4;
+using jm8ophq5HgSfOvf4ygD;
+using Seismic;
+using VXv8vCqlsfRJti9ZMQP;
 
 namespace App.Ribbon
 {

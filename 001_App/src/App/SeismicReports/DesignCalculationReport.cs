@@ -89,9 +89,9 @@ namespace App.SeismicReports
                 default: throw new ArgumentOutOfRangeException();
             }
 
-            var design = Layout().Results().GetDowelDesign(ResultKind.ResultIndex.Current);
+            var design = Layout().TextSource.FindMaxTensionEntry(ResultKind.ResultIndex.Current);
 
-            var report = new TextReport(FontProvider().StyleSheet());
+            var report = new TextReport(FontProvider().GetKey());
 
             report.AddItem(StringTable.DecodeString(1089896));
             report.AddRow("", StringTable.DecodeString(1089902) + cat);
@@ -305,9 +305,9 @@ namespace App.SeismicReports
 
             // The result is cast to AnchorDesignBase below for the summed utilization, so this
             // result type must derive from it.
-            var design = Layout().Results().GetShearCheck(ResultKind.ResultIndex.Current);
+            var design = Layout().TextSource.FindMaxShearEntry(ResultKind.ResultIndex.Current);
 
-            var report = new TextReport(FontProvider().StyleSheet());
+            var report = new TextReport(FontProvider().GetKey());
 
             report.AddItem(StringTable.DecodeString(1090930));
             report.AddRow("", StringTable.DecodeString(1090936) + cat);

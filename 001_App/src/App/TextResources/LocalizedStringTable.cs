@@ -5,6 +5,7 @@ using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Grid;
 using App.Models;
+using MelvaRa.Properties;
 using TranslationData;
 
 namespace App.TextResources
@@ -25,7 +26,7 @@ namespace App.TextResources
         /// </summary>
         readonly Dictionary<long, string> lsDefaultTexts = new Dictionary<long, string>();
 
-        private Os0yo9uLlsrVZ1kmJQL.ItemKind Context;
+        private ItemKinds.ItemKind Context;
 
         private bool UseDefaultTexts;
 
@@ -43,7 +44,7 @@ namespace App.TextResources
         /// to the default language, never to both. If both languages are the same, the default map
         /// stays empty.
         /// </summary>
-        internal LocalizedStringTable (TextRecord Language, Os0yo9uLlsrVZ1kmJQL.ItemKind Context)
+        internal LocalizedStringTable (TextRecord Language, ItemKinds.ItemKind Context)
         {
             // Fetching the current default text options
             long lnDefaultLanguageID = new RecordCatalog.RecordIndex ().FindByKind (Editions.LanguageCode.NewTranslation).GetId ();
@@ -73,7 +74,7 @@ namespace App.TextResources
         /// Loads texts from a country table whose columns are named "lang" plus the language id,
         /// for example "lang3", keyed by the "ccd" column. A missing column makes IsNull throw.
         /// </summary>
-        internal LocalizedStringTable (TextRecord Language, Os0yo9uLlsrVZ1kmJQL.ItemKind Context, DataTable Country)
+        internal LocalizedStringTable (TextRecord Language, ItemKinds.ItemKind Context, DataTable Country)
         {
             // Fetching the current default text options
             long lnDefaultLanguageID = new RecordCatalog.RecordIndex ().FindByKind (Editions.LanguageCode.NewTranslation).GetId ();
@@ -104,11 +105,11 @@ namespace App.TextResources
 
         #region Translationcontext
 
-        internal Os0yo9uLlsrVZ1kmJQL.ItemKind GetDisplayMode ()
+        internal ItemKinds.ItemKind GetDisplayMode ()
         {
             return Context;
         }
-        internal void SetDisplayMode (Os0yo9uLlsrVZ1kmJQL.ItemKind value)
+        internal void SetDisplayMode (ItemKinds.ItemKind value)
         {
             Context = value;
         }
@@ -116,7 +117,7 @@ namespace App.TextResources
         /// <summary>
         /// Uses the display mode set when the table was built, unless it was changed later.
         /// </summary>
-        public string Lookup (long Key)
+        public string GetText (long Key)
         {
             return GetText (Key, GetDisplayMode ());
         }
@@ -143,17 +144,17 @@ namespace App.TextResources
         /// <param name="linguaCode"></param>
         /// <param name="Context"></param>
         /// <returns></returns>
-        internal virtual string GetText (long linguaCode, Os0yo9uLlsrVZ1kmJQL.ItemKind Context)
+        internal virtual string GetText (long linguaCode, ItemKinds.ItemKind Context)
         {
             // In toolbar mode the key is shown between small "G" markers instead of any text, for
             // example key 42 becomes "<size=-2>G</size>42<size=-2>G</size>".
-            if (Context == Os0yo9uLlsrVZ1kmJQL.ItemKind.Toolbar)
+            if (Context == ItemKinds.ItemKind.Toolbar)
             {
                 return @"<size=-2>G</size>" + linguaCode.ToString () + @"<size=-2>G</size>";
             }
             string lsPrefix = "";
             //When option is "breadcrumb", prefix the text with its key
-            if (Context == Os0yo9uLlsrVZ1kmJQL.ItemKind.Breadcrumb)
+            if (Context == ItemKinds.ItemKind.Breadcrumb)
             {
                 // Breadcrumb mode prefixes found texts with the key, for example key 42 gives
                 // "42GSave".
@@ -191,16 +192,16 @@ namespace App.TextResources
         /// <param name="linguaCode"></param>
         /// <param name="Context"></param>
         /// <returns></returns>
-        internal virtual string GetDefaultText (long linguaCode, Os0yo9uLlsrVZ1kmJQL.ItemKind Context)
+        internal virtual string GetDefaultText (long linguaCode, ItemKinds.ItemKind Context)
         {
-            if (Context == Os0yo9uLlsrVZ1kmJQL.ItemKind.Toolbar)
+            if (Context == ItemKinds.ItemKind.Toolbar)
             {
                 return @"<size=-2>G</size>" + linguaCode.ToString () + @"<size=-2>G</size>";
             }
 
             string lsPrefix = "";
             //When option is breadcrumb, prefix the text with its key
-            if (Context == Os0yo9uLlsrVZ1kmJQL.ItemKind.Breadcrumb)
+            if (Context == ItemKinds.ItemKind.Breadcrumb)
             {
                 lsPrefix = linguaCode.ToString () + @"G";
             }

@@ -2,6 +2,7 @@ using System;
 using System.Runtime.CompilerServices;
 using App.Base;
 using Units;
+using ActionFlags;
 
 namespace Checklists.Model
 {

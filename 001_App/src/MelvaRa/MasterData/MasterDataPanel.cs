@@ -138,10 +138,10 @@ namespace MelvaRa.MasterData
 
 		private void UpdateTexts()
 		{
-			titleLabel.Text = localization.GetState().FjmhmK3Tw(28137L);
-			descriptionLabel.Text = localization.GetState().FjmhmK3Tw(28136L);
-			companyLabel.Text = localization.GetState().FjmhmK3Tw(28135L) + GetCompanySuffix();
-			openMasterDataButton.Text = localization.GetState().FjmhmK3Tw(28134L);
+			titleLabel.Text = localization.GetState().GetText(28137L);
+			descriptionLabel.Text = localization.GetState().GetText(28136L);
+			companyLabel.Text = localization.GetState().GetText(28135L) + GetCompanySuffix();
+			openMasterDataButton.Text = localization.GetState().GetText(28134L);
 			// The company label is aligned with the button's left edge, and the button then takes
 			// the label's width, which depends on the just-assigned localized text. Keep this
 			// after the text assignments so the width matches the new text.

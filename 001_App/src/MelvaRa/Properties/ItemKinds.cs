@@ -4,9 +4,11 @@ namespace MelvaRa.Properties
     {
         public enum ItemKind
         {
-            Grid = 0,
-            Rulers = 1,
-            Default = 2,
+            Default = 0,
+            Toolbar = 1,
+            Breadcrumb = 2,
+            Grid = Toolbar,
+            Rulers = Breadcrumb,
         }
     }
 }

@@ -82,7 +82,7 @@ namespace MelvaRa.Ribbons {
 			GetThemeDefinition().etJhA04KH8(this.keyEdit.Text);
 			// The advanced page and clear button are shown only when the stored key contains the
 			// localized text for 28204.
-			bool flag = GetThemeDefinition().ihJhDBqRl9().Contains(languageProvider.GetState().RaiseChanged(28204L));
+			bool flag = GetThemeDefinition().ihJhDBqRl9().Contains(languageProvider.GetState().GetText(28204L));
 			this.advancedTabPage.PageVisible = flag;
 			this.clearButton.Enabled = flag;
 		}
@@ -103,7 +103,7 @@ namespace MelvaRa.Ribbons {
 			}
 			else
 			{
-				text = languageProvider.GetState().RaiseChanged(28269L);
+				text = languageProvider.GetState().GetText(28269L);
 			}
 			label.Text = text;
 		}
@@ -147,31 +147,31 @@ namespace MelvaRa.Ribbons {
 			this.Cursor = Cursors.WaitCursor;
 			WebFetch.WebRequestHelper.ProxyCheck proxyCheck = new WebFetch.WebRequestHelper.ProxyCheck(initialMessage);
 			// Any status value above 1 selects the alternative connection text.
-			string text = ((int) proxyCheck.uabrN73pb() > 1) ? languageProvider.GetState().RaiseChanged(26465L) : languageProvider.GetState().RaiseChanged(26408L);
-			this.cacheLabel.Text = (proxyCheck.GetUsesProxy() ? languageProvider.GetState().RaiseChanged(26414L) : languageProvider.GetState().RaiseChanged(26413L));
+			string text = ((int) proxyCheck.uabrN73pb() > 1) ? languageProvider.GetState().GetText(26465L) : languageProvider.GetState().GetText(26408L);
+			this.cacheLabel.Text = (proxyCheck.GetUsesProxy() ? languageProvider.GetState().GetText(26414L) : languageProvider.GetState().GetText(26413L));
 			this.connectionItem.Text = text;
 			switch (proxyCheck.uabrN73pb()) {
 				case WebFetch.WebRequestHelper.ConnectionStatus.Direct:
-					this.expiryDescriptionLabel.Text = languageProvider.GetState().RaiseChanged(26413L);
+					this.expiryDescriptionLabel.Text = languageProvider.GetState().GetText(26413L);
 					break;
 				case WebFetch.WebRequestHelper.ConnectionStatus.Proxy:
-					this.expiryDescriptionLabel.Text = languageProvider.GetState().RaiseChanged(26414L);
+					this.expiryDescriptionLabel.Text = languageProvider.GetState().GetText(26414L);
 					break;
 				case WebFetch.WebRequestHelper.ConnectionStatus.Offline:
-					this.expiryDescriptionLabel.Text = languageProvider.GetState().RaiseChanged(26466L);
+					this.expiryDescriptionLabel.Text = languageProvider.GetState().GetText(26466L);
 					break;
 				case WebFetch.WebRequestHelper.ConnectionStatus.Blocked:
-					this.expiryDescriptionLabel.Text = languageProvider.GetState().RaiseChanged(26467L);
+					this.expiryDescriptionLabel.Text = languageProvider.GetState().GetText(26467L);
 					break;
 				case WebFetch.WebRequestHelper.ConnectionStatus.Unknown:
-					this.expiryDescriptionLabel.Text = languageProvider.GetState().RaiseChanged(26468L);
+					this.expiryDescriptionLabel.Text = languageProvider.GetState().GetText(26468L);
 					break;
 				default:
-					this.expiryDescriptionLabel.Text = (languageProvider.GetState().RaiseChanged(26468L));
+					this.expiryDescriptionLabel.Text = (languageProvider.GetState().GetText(26468L));
 					break;
 			}
             // The elapsed time of the check, rounded to three decimals, is shown in the tooltip.
-            this.checkButton.ToolTip = (Math.Round(DateTime.Now.Subtract(now).TotalSeconds, 3) + " Seconds. Click to refresh. " + languageProvider.GetState().RaiseChanged(26470L));
+            this.checkButton.ToolTip = (Math.Round(DateTime.Now.Subtract(now).TotalSeconds, 3) + " Seconds. Click to refresh. " + languageProvider.GetState().GetText(26470L));
 			this.Cursor = cursor;
 		}
 
@@ -179,7 +179,7 @@ namespace MelvaRa.Ribbons {
 		private void VerifyActivation(object sender, EventArgs e) {
 			this.Cursor = Cursors.WaitCursor;
 			this.noteItem.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
-			this.noteLabel.Text = languageProvider.GetState().RaiseChanged(26469L) + " UnitFormat=";
+			this.noteLabel.Text = languageProvider.GetState().GetText(26469L) + " UnitFormat=";
 			// Repaint now so the note appears before the blocking request starts.
 			this.noteLabel.Refresh();
 			string msg;
@@ -199,14 +199,14 @@ namespace MelvaRa.Ribbons {
 			}
 			if (flag)
 			{
-				this.noteLabel.Text = languageProvider.GetState().RaiseChanged(26471L);
+				this.noteLabel.Text = languageProvider.GetState().GetText(26471L);
 				this.activateButton.ToolTip = string.Empty;
 			}
 			else
 			{
-				this.noteLabel.Text = languageProvider.GetState().RaiseChanged(26472L);
+				this.noteLabel.Text = languageProvider.GetState().GetText(26472L);
 				// On failure the returned message is kept in the tooltip for diagnosis.
-				this.activateButton.ToolTip = languageProvider.GetState().RaiseChanged(20447L) + ": " + System.Environment.NewLine + message;
+				this.activateButton.ToolTip = languageProvider.GetState().GetText(20447L) + ": " + System.Environment.NewLine + message;
 			}
 			this.Cursor = Cursors.Default;
 		}
@@ -306,13 +306,13 @@ namespace MelvaRa.Ribbons {
 		[System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
 		private string FormatExpiryText(string expiryHex, string customerName)
 		{
-			string result = languageProvider.GetState().RaiseChanged(22160L);
+			string result = languageProvider.GetState().GetText(22160L);
 			// With no expiry field only the base text is shown; this is the unlicensed state.
 			if (string.IsNullOrWhiteSpace(expiryHex))
 			{
 				return result;
 			}
-			string format = result + " " + languageProvider.GetState().RaiseChanged(27361L);
+			string format = result + " " + languageProvider.GetState().GetText(27361L);
 			DateTime dateTime = new DateTime(2015, 1, 1);
 			int num = (dateTime.AddDays((double)this.ParseDayOffset(expiryHex)) - DateTime.Today).Days;
 			// Days already past are shown as 0 rather than a negative count.
@@ -331,7 +331,7 @@ namespace MelvaRa.Ribbons {
 			{
 				format2 = "<color=red>";
 			}
-			string format3 = (num2 == 1) ? languageProvider.GetState().RaiseChanged(27363L) : languageProvider.GetState().RaiseChanged(27362L);
+			string format3 = (num2 == 1) ? languageProvider.GetState().GetText(27363L) : languageProvider.GetState().GetText(27362L);
 			string arg = string.Format("{0}{1}</color>", format2, num2);
 			return string.Format(format, customerName.Trim(), arg, format3);
 		}
@@ -433,7 +433,7 @@ namespace MelvaRa.Ribbons {
 			// stored key contains the localized text for 28408; any other single id, or several
 			// ids, always opens it.
 			if (this.GetPageNumbers().Length == 1) {
-				if (this.GetPageNumbers()[0] == 11L && GetThemeDefinition().ihJhDBqRl9().Contains(languageProvider.GetState().RaiseChanged(28408L))) {
+				if (this.GetPageNumbers()[0] == 11L && GetThemeDefinition().ihJhDBqRl9().Contains(languageProvider.GetState().GetText(28408L))) {
 					flag = true;
 				}
 				if (this.GetPageNumbers()[0] != 11L) {

@@ -33,8 +33,8 @@ namespace MelvaRa.Welcome {
 
         private string _Arbeitsverzeichnis;
         private string _Programmpfad;
-        private bool _UpdateSichtbar;
-        private bool _UeberspringenSichtbar;
+        internal bool _UpdateSichtbar;
+        internal bool _UeberspringenSichtbar;
 
         internal bool primaryButtonVisible;
         internal bool secondaryButtonVisible;
@@ -124,18 +124,18 @@ namespace MelvaRa.Welcome {
         /// Aktualisiert die Anzeige.
         /// </summary>
         private void Aktualisierung() {
-            _VersionKey.Text = _Model.GetState().Translate(20694L);
+            _VersionKey.Text = _Model.GetState().GetText(20694L);
 
             string vendorV = StringTable.DecodeString(319752);
             string softwareV = StringTable.DecodeString(319774);
 
-            _NeuesLayout.Text = string.Format(_Model.GetState().Translate(20693L), vendorV, softwareV);
-            copyButton.Text = _Model.GetState().Translate(22227L) + StringTable.DecodeString(319810) + AktuelleRegistry();
-            _NeuesLayoutErstellen.Text = _Model.GetState().Translate(20692L) + StringTable.DecodeString(319822);
-            guideButton.Text = string.Format(_Model.GetState().Translate(20695L), softwareV);
-            updateButton.Text = _Model.GetState().Translate(26351L);
-            progressPanel1.Caption = _Model.GetState().Translate(26354L);
-            progressPanel1.Description = string.Format(_Model.GetState().Translate(26355L), vendorV);
+            _NeuesLayout.Text = string.Format(_Model.GetState().GetText(20693L), vendorV, softwareV);
+            copyButton.Text = _Model.GetState().GetText(22227L) + StringTable.DecodeString(319810) + AktuelleRegistry();
+            _NeuesLayoutErstellen.Text = _Model.GetState().GetText(20692L) + StringTable.DecodeString(319822);
+            guideButton.Text = string.Format(_Model.GetState().GetText(20695L), softwareV);
+            updateButton.Text = _Model.GetState().GetText(26351L);
+            progressPanel1.Caption = _Model.GetState().GetText(26354L);
+            progressPanel1.Description = string.Format(_Model.GetState().GetText(26355L), vendorV);
         }
 
         private void AnleitungClick(object sender, EventArgs e) {
@@ -150,7 +150,7 @@ namespace MelvaRa.Welcome {
             // Fill lets the notes take all space left by the top and left panels.
             New_Ofml.Dock = DockStyle.Fill;
             skipButton.Top = theight;
-            skipButton.Text = string.Format(_Model.GetState().Translate(26389L), StringTable.DecodeString(319898));
+            skipButton.Text = string.Format(_Model.GetState().GetText(26389L), StringTable.DecodeString(319898));
             updateButton.Top = theight;
             updateButton.Visible = true;
             installButton.Top = 98;
@@ -295,7 +295,7 @@ namespace MelvaRa.Welcome {
                 skipButton.Visible = _UeberspringenSichtbar;
 
                 string hinweis;
-                string titel = _Model.GetState().Translate(26357L);
+                string titel = _Model.GetState().GetText(26357L);
                 string filepath = AppPaths.GetVersionFolder() + StringTable.DecodeString(321262);
                 if (File.Exists(filepath)) {
                     hinweis = Environment.NewLine + string.Format(StringTable.DecodeString(321312), filepath);
@@ -323,7 +323,7 @@ namespace MelvaRa.Welcome {
                 break;
 
                 case 2:
-                XtraMessageBox.Show(_Model.GetState().Translate(26356L), titel,
+                XtraMessageBox.Show(_Model.GetState().GetText(26356L), titel,
                                     MessageBoxButtons.OK,
                                     MessageBoxIcon.Information);
                 secondaryButtonVisible = false;
@@ -375,7 +375,7 @@ namespace MelvaRa.Welcome {
         /// <summary>
         /// Must run before the first tick, because both installer calls use these paths.
         /// </summary>
-        private void GJobThemaEinlesen() {
+        internal void GJobThemaEinlesen() {
             this._Programmpfad = Assembly.GetExecutingAssembly().CodeBase.Replace(StringTable.DecodeString(321762), string.Empty);
 
             _Arbeitsverzeichnis = AppPaths.GetDataOrEnvironment(StringTable.DecodeString(321782), StringTable.DecodeString(321854),

@@ -118,12 +118,12 @@ namespace Rebar.Reports
             TextReport text;
             // Every cell gets a new TextReport, because each Html string is taken from the whole
             // buffer and reusing one would repeat earlier rows.
-            text = new TextReport(FontProvider.GetFontFamily());
+            text = new TextReport(FontProvider().GetKey());
             // The title line is added only when ShowTitle is set, and the constructor turns it off
             // by default.
             if (ShowTitle)
             {
-                text.AddItem(DataSource.GetText(26201)+StringTable.DecodeString(1115214)).
+                text.AddItem(DataSource().GetText(26201)+StringTable.DecodeString(1115214)).
                     AsBold().NewLine();
                 text.NewLine();
             }
@@ -139,18 +139,18 @@ namespace Rebar.Reports
             switch (Variant)
             {
                 case ComponentSource.ExistingPrimary:
-                    text.AddItem(DataSource.GetText(26143) + StringTable.DecodeString(1115220) + ReportModel.BauteilBestand.GetRebar().GetNotes()+ StringTable.DecodeString(1115230)).AsBold().Underlined();
+                    text.AddItem(DataSource().GetText(26143) + StringTable.DecodeString(1115220) + ReportModel().BauteilBestand.GetPrimaryUnit().GetNotes()+ StringTable.DecodeString(1115230)).AsBold().Underlined();
                     break;
                 case ComponentSource.ExistingSecondary:
-                    text.AddItem(DataSource.GetText(26143) + StringTable.DecodeString(1115236) + ReportModel.BauteilBestand.GetSecondRebar().
+                    text.AddItem(DataSource().GetText(26143) + StringTable.DecodeString(1115236) + ReportModel().BauteilBestand.GetSecondaryUnit().
                         GetNotes() + StringTable.DecodeString(1115246)).AsBold().Underlined();
                     break;
                 case ComponentSource.NewPrimary:
-                    text.AddItem(DataSource.GetText(26142) + StringTable.DecodeString(1115252) + ReportModel.BauteilNeu.GetRebar().
+                    text.AddItem(DataSource().GetText(26142) + StringTable.DecodeString(1115252) + ReportModel().BauteilNeu.GetPrimaryUnit().
                         GetNotes() + StringTable.DecodeString(1115262)).AsBold().Underlined();
                     break;
                 case ComponentSource.NewSecondary:
-                    text.AddItem(StringTable.DecodeString(1115268) + ReportModel.BauteilNeu.GetSecondRebar().GetNotes() + StringTable.DecodeString(1115304)
+                    text.AddItem(StringTable.DecodeString(1115268) + ReportModel().BauteilNeu.GetSecondaryUnit().GetNotes() + StringTable.DecodeString(1115304)
                         ).AsBold().Underlined();
                     break;
                 default:
@@ -171,79 +171,79 @@ namespace Rebar.Reports
             // bond rows all show the same numbers.
             steelStress = calculation.GetSteelStress(); concreteStrength = calculation.GetBaseConcreteStrength(); designStrength = calculation.GetDesignStrength(); bondStrength = calculation.BemessungswertVerbundfestigkeit;
 
-            areaLabelCell.Text =DataSource.GetText(26196);
-            text = new TextReport(FontProvider.GetFontFamily());
+            areaLabelCell.Text =DataSource().GetText(26196);
+            text = new TextReport(FontProvider().GetKey());
 
             text.AddItem(StringTable.DecodeString(1115310));
             text.AddItem(StringTable.DecodeString(1115316)).AsSubscript();
-            text.AddItem(StringTable.DecodeString(1115322) + UnitConversions.NormalizeToMetric(UnitConversions.NormalizeToMetric(area, ReportModel.Unit),
-                ReportModel.Unit).ToString(ReportModel.Unit.PrecisionDetailedArea) + StringTable.DecodeString(1115332) +
-                ReportModel.Unit.Area);
+            text.AddItem(StringTable.DecodeString(1115322) + UnitConversions.NormalizeToMetric(UnitConversions.NormalizeToMetric(area, ReportModel().Unit),
+                ReportModel().Unit).ToString(ReportModel().Unit.PrecisionDetailedArea) + StringTable.DecodeString(1115332) +
+                ReportModel().Unit.Area);
             text.NewLine();
             areaRichText.Html = text.ToString();
 
-            additionalForceLabelCell.Text = DataSource.GetText(26476);
-            text = new TextReport(FontProvider.GetFontFamily());
+            additionalForceLabelCell.Text = DataSource().GetText(26476);
+            text = new TextReport(FontProvider().GetKey());
             text.AddItem(StringTable.DecodeString(1115338));
             text.AddItem(StringTable.DecodeString(1115358)).AsSubscript();
             text.AddItem(StringTable.DecodeString(1115364) + UnitConversions.
-                NormalizeToPoundForce(additionalForce, ReportModel.Unit).ToString(ReportModel.Unit.PrecisionForce) + StringTable.DecodeString(1115374)
-                + ReportModel.Unit.Force);
+                NormalizeToPoundForce(additionalForce, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce) + StringTable.DecodeString(1115374)
+                + ReportModel().Unit.Force);
             text.NewLine();
             additionalForceRichText.Html = text.ToString();
 
-            designForceLabelCell.Text = DataSource.GetText(26195);
-            text = new TextReport(FontProvider.GetFontFamily());
+            designForceLabelCell.Text = DataSource().GetText(26195);
+            text = new TextReport(FontProvider().GetKey());
             text.AddItem(StringTable.DecodeString(1115380));
             text.AddItem(StringTable.DecodeString(1115386)).AsSubscript();
             text.AddItem(StringTable.DecodeString(1115392) + UnitConversions.NormalizeToPoundForce(designForce,
-                ReportModel.Unit).ToString(ReportModel.Unit.PrecisionForce) + StringTable.DecodeString(1115402)
-                + ReportModel.Unit.Force);
+                ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce) + StringTable.DecodeString(1115402)
+                + ReportModel().Unit.Force);
             text.NewLine();
             designForceRichText.Html = text.ToString();
 
-            steelStressLabelCell.Text = DataSource.GetText(26194);
-            text = new TextReport(FontProvider.GetFontFamily());
+            steelStressLabelCell.Text = DataSource().GetText(26194);
+            text = new TextReport(FontProvider().GetKey());
             text.AddItem(StringTable.DecodeString(1115408));
             text.AddItem(StringTable.DecodeString(1115426)).AsSubscript();
             text.AddItem(StringTable.DecodeString(1115434) + UnitConversions.
-                ToDensityUnit(steelStress, ReportModel.Unit).ToString(ReportModel.Unit.PrecisionPressure)
-                + StringTable.DecodeString(1115444) + ReportModel.Unit.Pressure );
+                ToDensityUnit(steelStress, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionPressure)
+                + StringTable.DecodeString(1115444) + ReportModel().Unit.Pressure );
             text.NewLine();
             steelStressRichText.Html = text.ToString();
 
-            concreteStrengthLabelCell.Text = DataSource.GetText(26193);
-            text = new TextReport(FontProvider.GetFontFamily());
+            concreteStrengthLabelCell.Text = DataSource().GetText(26193);
+            text = new TextReport(FontProvider().GetKey());
             text.AddItem(StringTable.DecodeString(1115450));
             text.AddItem(StringTable.DecodeString(1115456)).AsSubscript();
             text.AddItem(StringTable.DecodeString(1115464) + UnitConversions.
-                ToDensityUnit(concreteStrength, ReportModel.Unit).ToString(ReportModel.Unit.PrecisionPressure)
-                + StringTable.DecodeString(1115474) + ReportModel.Unit.Pressure );
+                ToDensityUnit(concreteStrength, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionPressure)
+                + StringTable.DecodeString(1115474) + ReportModel().Unit.Pressure );
             text.NewLine();
             concreteStrengthRichText.Html = text.ToString();
 
-            designStrengthLabelCell.Text =DataSource.GetText(26192);
-            text = new TextReport(FontProvider.GetFontFamily());
+            designStrengthLabelCell.Text =DataSource().GetText(26192);
+            text = new TextReport(FontProvider().GetKey());
             text.AddItem(StringTable.DecodeString(1115480));
             text.AddItem(StringTable.DecodeString(1115486)).AsSubscript();
             text.AddItem(StringTable.DecodeString(1115494) + UnitConversions.
-                ToDensityUnit(designStrength, ReportModel.Unit).ToString(ReportModel.Unit.PrecisionPressure)
-                + StringTable.DecodeString(1115504) + ReportModel.Unit.Pressure );
+                ToDensityUnit(designStrength, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionPressure)
+                + StringTable.DecodeString(1115504) + ReportModel().Unit.Pressure );
             text.NewLine();
             designStrengthRichText.Html = text.ToString();
 
-            bondStrengthLabelCell.Text = DataSource.GetText(26191);
+            bondStrengthLabelCell.Text = DataSource().GetText(26191);
             // Bond-anchorage calculations show a separate bond-load row and a longer bond-strength
             // derivation. All other calculations hide that row and show the short form.
             if (bondAnchorage!=null)
             {
-                bondLoadLabelCell.Text = DataSource.GetText(26190);
+                bondLoadLabelCell.Text = DataSource().GetText(26190);
                 // The bond stress is the bond-anchorage load divided by 1.5, with the factor of 1
                 // written out so it matches the printed formula. For example, a load of 3.0 gives
                 // 2.0. The same 1.0 and 1.5 are printed literally on the next lines, so changing
                 // either number here also means changing the printed text.
                 var load = bondAnchorage.GetLoad(); bondStress = 1 * load / 1.5;
-                text = new TextReport(FontProvider.GetFontFamily());
+                text = new TextReport(FontProvider().GetKey());
                 text.AddItem(StringTable.DecodeString(1115510));
                 text.AddItem(StringTable.DecodeString(1115516)).AsSubscript();
                 text.AddItem(StringTable.DecodeString(1115526) + 1.0.ToString(StringTable.DecodeString(1115536)) + StringTable.DecodeString(1115544));
@@ -251,14 +251,14 @@ namespace Rebar.Reports
                 text.AddItem(StringTable.DecodeString(1115590)); text.AddItem(StringTable.DecodeString(1115614)).AsSubscript(); text.NewLine();
                 text.AddItem(StringTable.DecodeString(1115620));
                 text.AddItem(StringTable.DecodeString(1115626)).AsSubscript();
-                text.AddItem(StringTable.DecodeString(1115636) + 1.0.ToString(StringTable.DecodeString(1115646)) + StringTable.DecodeString(1115654) + UnitConversions.ToDensityUnit(load, ReportModel.Unit).ToString(StringTable.DecodeString(1115678)) + StringTable.DecodeString(1115686) + 1.5.ToString(StringTable.DecodeString(1115696)) + StringTable.DecodeString(1115704));
+                text.AddItem(StringTable.DecodeString(1115636) + 1.0.ToString(StringTable.DecodeString(1115646)) + StringTable.DecodeString(1115654) + UnitConversions.ToDensityUnit(load, ReportModel().Unit).ToString(StringTable.DecodeString(1115678)) + StringTable.DecodeString(1115686) + 1.5.ToString(StringTable.DecodeString(1115696)) + StringTable.DecodeString(1115704));
                 text.AddItem(
-                    UnitConversions.ToDensityUnit(bondStress, ReportModel.Unit).ToString(
-                        ReportModel.Unit.PrecisionPressure) +
-                    StringTable.DecodeString(1115714) + ReportModel.Unit.Pressure );
+                    UnitConversions.ToDensityUnit(bondStress, ReportModel().Unit).ToString(
+                        ReportModel().Unit.PrecisionPressure) +
+                    StringTable.DecodeString(1115714) + ReportModel().Unit.Pressure );
                 text.NewLine();
                 bondLoadRichText.Html = text.ToString();
-                text = new TextReport(FontProvider.GetFontFamily());
+                text = new TextReport(FontProvider().GetKey());
                 // Bond-position factor: 1.0 for good bond and 0.7 for any other position. It is
                 // only printed; the bond strength itself comes from the calculation.
                 var bondFactor = rebar.GetChannel() == BondPosition.Good
@@ -280,13 +280,13 @@ namespace Rebar.Reports
                 text.AddItem(StringTable.DecodeString(1115874)).AsSubscript();
                 text.AddItem(StringTable.DecodeString(1115882) + 2.25.ToString(StringTable.DecodeString(1115892)) + StringTable.DecodeString(1115900) + bondFactor.ToString(StringTable.DecodeString(1115924)) + StringTable.DecodeString(1115932) + diameterFactor.ToString(StringTable.DecodeString(1115956)) + StringTable.DecodeString(1115964));
                 text.AddItem(
-                        UnitConversions.ToDensityUnit(bondStress, ReportModel.Unit).ToString(
-                            ReportModel.Unit.PrecisionPressure) +
+                        UnitConversions.ToDensityUnit(bondStress, ReportModel().Unit).ToString(
+                            ReportModel().Unit.PrecisionPressure) +
                         StringTable.DecodeString(1115988));
                 text.AddItem(
-                    UnitConversions.ToDensityUnit(bondStrength, ReportModel.Unit).ToString(
-                        ReportModel.Unit.PrecisionPressure) +
-                    StringTable.DecodeString(1115998) + ReportModel.Unit.Pressure );
+                    UnitConversions.ToDensityUnit(bondStrength, ReportModel().Unit).ToString(
+                        ReportModel().Unit.PrecisionPressure) +
+                    StringTable.DecodeString(1115998) + ReportModel().Unit.Pressure );
                 text.NewLine();
             }
             else
@@ -294,7 +294,7 @@ namespace Rebar.Reports
                 // The bond-load row is hidden, not removed, so the row order in the table stays
                 // the same.
                 bondLoadRow.Visible = false;
-                text = new TextReport(FontProvider.GetFontFamily());
+                text = new TextReport(FontProvider().GetKey());
                 text.AddItem(StringTable.DecodeString(1116004));
                 text.AddItem(StringTable.DecodeString(1116010)).AsSubscript();
                 text.AddItem(StringTable.DecodeString(1116018));
@@ -303,15 +303,15 @@ namespace Rebar.Reports
                     // In poor bond position the unreduced value is recovered as bondStrength / 0.7
                     // and shown times 0.7. For example, a stored 2.1 prints as 0.7 · 3.0. This
                     // relies on bondStrength already including the 0.7 factor.
-                    text.AddItem(0.7.ToString(StringTable.DecodeString(1116028)) + StringTable.DecodeString(1116036) + UnitConversions.ToDensityUnit(bondStrength / 0.7, ReportModel.Unit).ToString(ReportModel.Unit.PrecisionPressure) + StringTable.DecodeString(1116060));
+                    text.AddItem(0.7.ToString(StringTable.DecodeString(1116028)) + StringTable.DecodeString(1116036) + UnitConversions.ToDensityUnit(bondStrength / 0.7, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionPressure) + StringTable.DecodeString(1116060));
                 }
-                text.AddItem(UnitConversions.ToDensityUnit(bondStrength, ReportModel.Unit).ToString(ReportModel.Unit.PrecisionPressure) +StringTable.DecodeString(1116070) + ReportModel.Unit.Pressure );
+                text.AddItem(UnitConversions.ToDensityUnit(bondStrength, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionPressure) +StringTable.DecodeString(1116070) + ReportModel().Unit.Pressure );
                 text.NewLine();
 
             }
             bondStrengthRichText.Html = text.ToString();
-            basicLengthLabelCell.Text = DataSource.GetText(26189);
-            text = new TextReport(FontProvider.GetFontFamily());
+            basicLengthLabelCell.Text = DataSource().GetText(26189);
+            text = new TextReport(FontProvider().GetKey());
             text.AddItem(StringTable.DecodeString(1116076));
             text.AddItem(StringTable.DecodeString(1116082)).AsSubscript();
             text.AddItem(StringTable.DecodeString(1116096));
@@ -325,26 +325,26 @@ namespace Rebar.Reports
             text.AddItem(StringTable.DecodeString(1116210));
             // The absolute steel stress is printed so that a negative (compressive) stress does
             // not give a negative basic length in the formula.
-            text.AddItem(UnitConversions.NormalizeToMetric(diameter,ReportModel.Unit).ToString(ReportModel.Unit.PrecisionLength) + StringTable.DecodeString(1116222) + UnitConversions.ToDensityUnit(Math.Abs(steelStress), ReportModel.Unit).ToString(ReportModel.Unit.PrecisionPressure));
-            text.AddItem(StringTable.DecodeString(1116258) + UnitConversions.ToDensityUnit(bondStrength, ReportModel.Unit).ToString(ReportModel.Unit.PrecisionPressure) + StringTable.DecodeString(1116268));
-            text.AddItem(UnitConversions.NormalizeToMetric(calculation.GetStressRatio(), ReportModel.Unit).ToString(ReportModel.Unit.PrecisionLength) + StringTable.DecodeString(1116280) + ReportModel.Unit.Length);
+            text.AddItem(UnitConversions.NormalizeToMetric(diameter,ReportModel().Unit).ToString(ReportModel().Unit.PrecisionLength) + StringTable.DecodeString(1116222) + UnitConversions.ToDensityUnit(Math.Abs(steelStress), ReportModel().Unit).ToString(ReportModel().Unit.PrecisionPressure));
+            text.AddItem(StringTable.DecodeString(1116258) + UnitConversions.ToDensityUnit(bondStrength, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionPressure) + StringTable.DecodeString(1116268));
+            text.AddItem(UnitConversions.NormalizeToMetric(calculation.GetStressRatio(), ReportModel().Unit).ToString(ReportModel().Unit.PrecisionLength) + StringTable.DecodeString(1116280) + ReportModel().Unit.Length);
             text.NewLine();
             basicLengthRichText.Html = text.ToString();
 
-            text = new TextReport(FontProvider.GetFontFamily());
-            text.AddItem(DataSource.GetText(26189) + StringTable.DecodeString(1116286)).AsBold();
+            text = new TextReport(FontProvider().GetKey());
+            text.AddItem(DataSource().GetText(26189) + StringTable.DecodeString(1116286)).AsBold();
             text.AddItem(StringTable.DecodeString(1116296)).AsSubscript().AsBold();
             text.AddItem(StringTable.DecodeString(1116304)).AsBold();
             text.NewLine();
             reducedLengthLabelRichText.Html = text.ToString();
 
-            text = new TextReport(FontProvider.GetFontFamily());
+            text = new TextReport(FontProvider().GetKey());
             text.AddItem(StringTable.DecodeString(1116310));
             text.AddItem(StringTable.DecodeString(1116316)).AsSubscript();
             text.AddItem(StringTable.DecodeString(1116338));
-            text.AddItem(UnitConversions.NormalizeToMetric(diameter, ReportModel.Unit).ToString(ReportModel.Unit.PrecisionLength) + StringTable.DecodeString(1116350) + UnitConversions.ToDensityUnit(designStrength, ReportModel.Unit).ToString(ReportModel.Unit.PrecisionPressure));
-            text.AddItem(StringTable.DecodeString(1116386) + UnitConversions.ToDensityUnit(bondStrength, ReportModel.Unit).ToString(ReportModel.Unit.PrecisionPressure) + StringTable.DecodeString(1116396));
-            text.AddItem(UnitConversions.NormalizeToMetric(calculation.GetBondTerm(), ReportModel.Unit).ToString(ReportModel.Unit.PrecisionLength) + StringTable.DecodeString(1116408) + ReportModel.Unit.Length);
+            text.AddItem(UnitConversions.NormalizeToMetric(diameter, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionLength) + StringTable.DecodeString(1116350) + UnitConversions.ToDensityUnit(designStrength, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionPressure));
+            text.AddItem(StringTable.DecodeString(1116386) + UnitConversions.ToDensityUnit(bondStrength, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionPressure) + StringTable.DecodeString(1116396));
+            text.AddItem(UnitConversions.NormalizeToMetric(calculation.GetBondTerm(), ReportModel().Unit).ToString(ReportModel().Unit.PrecisionLength) + StringTable.DecodeString(1116408) + ReportModel().Unit.Length);
             text.NewLine();
             reducedLengthRichText.Html = text.ToString();
             // The spacing factor row and the spacing terms in the minimum-length formulas appear
@@ -353,8 +353,8 @@ namespace Rebar.Reports
             var spacingFactor = calculation.GetSpacingFactor();
             if (withoutBondAnchorage)
             {
-                text = new TextReport(FontProvider.GetFontFamily());
-                text.AddItem(DataSource.GetText(26188)).AsBold();
+                text = new TextReport(FontProvider().GetKey());
+                text.AddItem(DataSource().GetText(26188)).AsBold();
 
                 text.AddItem((design==null
                                 ? StringTable.DecodeString(1116420)
@@ -363,7 +363,7 @@ namespace Rebar.Reports
                 text.AddItem(StringTable.DecodeString(1116438)).AsBold();
                 text.NewLine();
                 spacingLabelRichText.Html = text.ToString();
-                text = new TextReport(FontProvider.GetFontFamily());
+                text = new TextReport(FontProvider().GetKey());
                 text.AddItem(StringTable.DecodeString(1116454));
                 text.AddItem(StringTable.DecodeString(1116460)).AsSubscript();
                 text.AddItem(
@@ -379,11 +379,11 @@ namespace Rebar.Reports
                 // is filled again.
                 spacingRow.Visible = false;
             }
-            text = new TextReport(FontProvider.GetFontFamily());
+            text = new TextReport(FontProvider().GetKey());
             text.AddItem(StringTable.DecodeString(1116490));
             if (design == null)
             {
-                minimumLengthLabelCell.Text = DataSource.GetText(26245); text.AddItem(StringTable.DecodeString(1116496)).AsSubscript(); text.AddItem(StringTable.DecodeString(1116510)); if (withoutBondAnchorage) { text.AddItem(StringTable.DecodeString(1116520)); text.AddItem(StringTable.DecodeString(1116526)).AsSubscript(); text.AddItem(StringTable.DecodeString(1116538)); }
+                minimumLengthLabelCell.Text = DataSource().GetText(26245); text.AddItem(StringTable.DecodeString(1116496)).AsSubscript(); text.AddItem(StringTable.DecodeString(1116510)); if (withoutBondAnchorage) { text.AddItem(StringTable.DecodeString(1116520)); text.AddItem(StringTable.DecodeString(1116526)).AsSubscript(); text.AddItem(StringTable.DecodeString(1116538)); }
                 // The factor is 0.6 when the design force is negative and 0.3 otherwise. The same
                 // choice is repeated in the numeric line below, and both lines must stay in step.
                 text.AddItem(StringTable.DecodeString(1116562) + (designForce < 0.0
@@ -392,43 +392,43 @@ namespace Rebar.Reports
                 text.AddItem(StringTable.DecodeString(1116610)).AsSubscript();
                 // The lower bounds 10·d and 100 are converted to the report unit for display only.
                 // The minimum length printed at the end comes from the splice object.
-                text.AddItem(StringTable.DecodeString(1116632) + 10.ToString(StringTable.DecodeString(1116640)) + StringTable.DecodeString(1116648) + UnitConversions.NormalizeToMetric(100, ReportModel.Unit).ToString(ReportModel.Unit.PrecisionLength) + StringTable.DecodeString(1116678) + ReportModel.Unit.Length + StringTable.DecodeString(1116684));
+                text.AddItem(StringTable.DecodeString(1116632) + 10.ToString(StringTable.DecodeString(1116640)) + StringTable.DecodeString(1116648) + UnitConversions.NormalizeToMetric(100, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionLength) + StringTable.DecodeString(1116678) + ReportModel().Unit.Length + StringTable.DecodeString(1116684));
                 text.NewLine(); text.AddItem(StringTable.DecodeString(1116690)); text.AddItem(StringTable.DecodeString(1116696)).AsSubscript(); text.AddItem(StringTable.DecodeString(1116710)); if (withoutBondAnchorage) { text.AddItem(spacingFactor.ToString(StringTable.DecodeString(1116720))); text.AddItem(StringTable.DecodeString(1116728)); }
                 // This branch reads through splice, so it expects the calculation to be a
                 // LapSpliceAnchorage whenever it is not an AnchorageDesignBase.
                 text.AddItem(StringTable.DecodeString(1116752) + (designForce < 0.0
                                       ? 0.6
-                                      : 0.3).ToString(StringTable.DecodeString(1116766)) + StringTable.DecodeString(1116774) + UnitConversions.NormalizeToMetric(splice.GetBondTerm(), ReportModel.Unit).ToString(ReportModel.Unit.PrecisionLength) + StringTable.DecodeString(1116798));
-                text.AddItem(10.ToString(StringTable.DecodeString(1116806)) + StringTable.DecodeString(1116814) + UnitConversions.NormalizeToMetric(diameter, ReportModel.Unit).ToString(ReportModel.Unit.PrecisionLength) + StringTable.DecodeString(1116838) + UnitConversions.NormalizeToMetric(100, ReportModel.Unit).ToString(ReportModel.Unit.PrecisionLength) + StringTable.DecodeString(1116846) + ReportModel.Unit.Length + StringTable.DecodeString(1116852));
+                                      : 0.3).ToString(StringTable.DecodeString(1116766)) + StringTable.DecodeString(1116774) + UnitConversions.NormalizeToMetric(splice.GetBondTerm(), ReportModel().Unit).ToString(ReportModel().Unit.PrecisionLength) + StringTable.DecodeString(1116798));
+                text.AddItem(10.ToString(StringTable.DecodeString(1116806)) + StringTable.DecodeString(1116814) + UnitConversions.NormalizeToMetric(diameter, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionLength) + StringTable.DecodeString(1116838) + UnitConversions.NormalizeToMetric(100, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionLength) + StringTable.DecodeString(1116846) + ReportModel().Unit.Length + StringTable.DecodeString(1116852));
                 text.NewLine();
-                text.AddItem(StringTable.DecodeString(1116858) + UnitConversions.NormalizeToMetric(splice.GetSpliceLength(), ReportModel.Unit).ToString(ReportModel.Unit.PrecisionLength) + StringTable.DecodeString(1116866) + ReportModel.Unit.Length);
+                text.AddItem(StringTable.DecodeString(1116858) + UnitConversions.NormalizeToMetric(splice.GetSpliceLength(), ReportModel().Unit).ToString(ReportModel().Unit.PrecisionLength) + StringTable.DecodeString(1116866) + ReportModel().Unit.Length);
             }
             else
             {
-                minimumLengthLabelCell.Text = DataSource.GetText(26187); text.AddItem(StringTable.DecodeString(1116872)).AsSubscript(); text.AddItem(StringTable.DecodeString(1116886)); if (withoutBondAnchorage) { text.AddItem(StringTable.DecodeString(1116896)); text.AddItem(StringTable.DecodeString(1116902)).AsSubscript(); text.AddItem(StringTable.DecodeString(1116914)); }
+                minimumLengthLabelCell.Text = DataSource().GetText(26187); text.AddItem(StringTable.DecodeString(1116872)).AsSubscript(); text.AddItem(StringTable.DecodeString(1116886)); if (withoutBondAnchorage) { text.AddItem(StringTable.DecodeString(1116896)); text.AddItem(StringTable.DecodeString(1116902)).AsSubscript(); text.AddItem(StringTable.DecodeString(1116914)); }
                 text.AddItem(StringTable.DecodeString(1116938) + 0.3.ToString(StringTable.DecodeString(1116952)) + StringTable.DecodeString(1116960));
                 text.AddItem(StringTable.DecodeString(1116998)).AsSubscript();
                 text.AddItem(StringTable.DecodeString(1117004));
                 // In the design-based case the bounds are 15·d and 200, instead of the 10·d and
                 // 100 used for laps.
-                text.AddItem(StringTable.DecodeString(1117030)).AsSubscript(); text.AddItem(StringTable.DecodeString(1117052) + 15.ToString(StringTable.DecodeString(1117060)) + StringTable.DecodeString(1117068) + UnitConversions.NormalizeToMetric(200, ReportModel.Unit).ToString(ReportModel.Unit.PrecisionLength) + StringTable.DecodeString(1117098) + ReportModel.Unit.Length + StringTable.DecodeString(1117104));
+                text.AddItem(StringTable.DecodeString(1117030)).AsSubscript(); text.AddItem(StringTable.DecodeString(1117052) + 15.ToString(StringTable.DecodeString(1117060)) + StringTable.DecodeString(1117068) + UnitConversions.NormalizeToMetric(200, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionLength) + StringTable.DecodeString(1117098) + ReportModel().Unit.Length + StringTable.DecodeString(1117104));
                 text.NewLine(); text.AddItem(StringTable.DecodeString(1117110)); text.AddItem(StringTable.DecodeString(1117116)).AsSubscript(); text.AddItem(StringTable.DecodeString(1117130)); if (withoutBondAnchorage) { text.AddItem(spacingFactor.ToString(StringTable.DecodeString(1117140))); text.AddItem(StringTable.DecodeString(1117148)); }
                 // The 0.3 factor is fixed here, whatever the sign of the force, and is multiplied
                 // by the design's bond safety factor.
                 text.AddItem(StringTable.DecodeString(1117172) + 0.3.ToString(StringTable.DecodeString(1117186)) + StringTable.DecodeString(1117194) + design.GetBondSafetyFactor().ToString(StringTable.DecodeString(1117218)));
-                text.AddItem(StringTable.DecodeString(1117226) + UnitConversions.NormalizeToMetric(design.GetBondTerm(), ReportModel.Unit).ToString(ReportModel.Unit.PrecisionLength) + StringTable.DecodeString(1117250));
-                text.AddItem(15.ToString(StringTable.DecodeString(1117258)) + StringTable.DecodeString(1117266) + UnitConversions.NormalizeToMetric(diameter, ReportModel.Unit).ToString(ReportModel.Unit.PrecisionLength) + StringTable.DecodeString(1117290) + UnitConversions.NormalizeToMetric(200, ReportModel.Unit).ToString(ReportModel.Unit.PrecisionLength) + StringTable.DecodeString(1117298) + ReportModel.Unit.Length + StringTable.DecodeString(1117304));
-                text.NewLine(); text.AddItem(StringTable.DecodeString(1117310) + UnitConversions.NormalizeToMetric(design.GetMinimumAnchorageLength(), ReportModel.Unit).ToString(ReportModel.Unit.PrecisionLength) + StringTable.DecodeString(1117318) + ReportModel.Unit.Length);
+                text.AddItem(StringTable.DecodeString(1117226) + UnitConversions.NormalizeToMetric(design.GetBondTerm(), ReportModel().Unit).ToString(ReportModel().Unit.PrecisionLength) + StringTable.DecodeString(1117250));
+                text.AddItem(15.ToString(StringTable.DecodeString(1117258)) + StringTable.DecodeString(1117266) + UnitConversions.NormalizeToMetric(diameter, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionLength) + StringTable.DecodeString(1117290) + UnitConversions.NormalizeToMetric(200, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionLength) + StringTable.DecodeString(1117298) + ReportModel().Unit.Length + StringTable.DecodeString(1117304));
+                text.NewLine(); text.AddItem(StringTable.DecodeString(1117310) + UnitConversions.NormalizeToMetric(design.GetMinimumAnchorageLength(), ReportModel().Unit).ToString(ReportModel().Unit.PrecisionLength) + StringTable.DecodeString(1117318) + ReportModel().Unit.Length);
             }
             text.NewLine();
             minimumLengthRichText.Html = text.ToString();
-            text = new TextReport(FontProvider.GetFontFamily());
+            text = new TextReport(FontProvider().GetKey());
             text.AddItem(StringTable.DecodeString(1117324));
             if (design == null)
             {
                 // The lap-length formula is made up of alternating plain and subscript pieces, and
                 // the order of AddItem calls sets the printed order of the factors.
-                designLengthLabelCell.Text =  DataSource.GetText(26246); text.AddItem(StringTable.DecodeString(1117330)).AsSubscript(); text.AddItem(StringTable.DecodeString(1117338)); text.AddItem(StringTable.DecodeString(1117348));
+                designLengthLabelCell.Text =  DataSource().GetText(26246); text.AddItem(StringTable.DecodeString(1117330)).AsSubscript(); text.AddItem(StringTable.DecodeString(1117338)); text.AddItem(StringTable.DecodeString(1117348));
                 text.AddItem(StringTable.DecodeString(1117366)).AsSubscript(); text.AddItem(StringTable.DecodeString(1117372));
                 text.AddItem(StringTable.DecodeString(1117410)).AsSubscript(); text.AddItem(StringTable.DecodeString(1117416));
                 text.AddItem(StringTable.DecodeString(1117454)).AsSubscript(); text.AddItem(StringTable.DecodeString(1117460));
@@ -446,12 +446,12 @@ namespace Rebar.Reports
                 text.AddItem(splice.GetCoverFactor().ToString(StringTable.DecodeString(1117708)) + StringTable.DecodeString(1117716));
                 text.AddItem(splice.GetLoad().ToString(StringTable.DecodeString(1117740)) + StringTable.DecodeString(1117748));
                 text.AddItem(splice.GetPressureFactor().ToString(StringTable.DecodeString(1117772)) + StringTable.DecodeString(1117780));
-                text.AddItem(UnitConversions.NormalizeToMetric(splice.GetStressRatio(), ReportModel.Unit).ToString(ReportModel.Unit.PrecisionLength) + StringTable.DecodeString(1117804) + UnitConversions.NormalizeToMetric(splice.GetBondCapacity(), ReportModel.Unit).ToString(ReportModel.Unit.PrecisionLength) + StringTable.DecodeString(1117814) + ReportModel.Unit.Length);
+                text.AddItem(UnitConversions.NormalizeToMetric(splice.GetStressRatio(), ReportModel().Unit).ToString(ReportModel().Unit.PrecisionLength) + StringTable.DecodeString(1117804) + UnitConversions.NormalizeToMetric(splice.GetBondCapacity(), ReportModel().Unit).ToString(ReportModel().Unit.PrecisionLength) + StringTable.DecodeString(1117814) + ReportModel().Unit.Length);
                 text.NewLine();
                 // The comparison only picks which text is shown next to the lap length. The length
                 // printed is always GetSpliceLength.
                 text.AddItem(splice.GetBondCapacity() >= splice.GetSpliceLength() ? StringTable.DecodeString(1117828) : StringTable.DecodeString(1117820));
-                text.AddItem(UnitConversions.NormalizeToMetric(splice.GetSpliceLength(), ReportModel.Unit).ToString(ReportModel.Unit.PrecisionLength) + StringTable.DecodeString(1117836) + ReportModel.Unit.Length);
+                text.AddItem(UnitConversions.NormalizeToMetric(splice.GetSpliceLength(), ReportModel().Unit).ToString(ReportModel().Unit.PrecisionLength) + StringTable.DecodeString(1117836) + ReportModel().Unit.Length);
                 text.AddItem(StringTable.DecodeString(1117842)).NewLine();
                 text.AddItem(StringTable.DecodeString(1117864)).AsSubscript().NewLine();
             }
@@ -459,7 +459,7 @@ namespace Rebar.Reports
             {
                 // Design-based variant of the same layout. Here a bond safety factor replaces the
                 // load term used for laps.
-                designLengthLabelCell.Text = DataSource.GetText(26186); text.AddItem(StringTable.DecodeString(1117870)).AsSubscript(); text.AddItem(StringTable.DecodeString(1117876)); text.AddItem(StringTable.DecodeString(1117886));
+                designLengthLabelCell.Text = DataSource().GetText(26186); text.AddItem(StringTable.DecodeString(1117870)).AsSubscript(); text.AddItem(StringTable.DecodeString(1117876)); text.AddItem(StringTable.DecodeString(1117886));
                 text.AddItem(StringTable.DecodeString(1117904)).AsSubscript(); text.AddItem(StringTable.DecodeString(1117910));
                 text.AddItem(StringTable.DecodeString(1117948)).AsSubscript(); text.AddItem(StringTable.DecodeString(1117954));
                 text.AddItem(StringTable.DecodeString(1117992)).AsSubscript(); text.AddItem(StringTable.DecodeString(1117998));
@@ -475,39 +475,39 @@ namespace Rebar.Reports
                 text.AddItem(design.GetCoverFactor().ToString(StringTable.DecodeString(1118244)) + StringTable.DecodeString(1118252));
                 text.AddItem(design.GetPressureFactor().ToString(StringTable.DecodeString(1118276)) + StringTable.DecodeString(1118284));
                 text.AddItem(design.GetBondSafetyFactor().ToString(StringTable.DecodeString(1118308)) + StringTable.DecodeString(1118316));
-                text.AddItem(UnitConversions.NormalizeToMetric(design.GetStressRatio(), ReportModel.Unit).ToString(ReportModel.Unit.PrecisionLength) + StringTable.DecodeString(1118340) + UnitConversions.NormalizeToMetric(design.GetReducedBondStrength(), ReportModel.Unit).ToString(ReportModel.Unit.PrecisionLength) + StringTable.DecodeString(1118350) + ReportModel.Unit.Length);
+                text.AddItem(UnitConversions.NormalizeToMetric(design.GetStressRatio(), ReportModel().Unit).ToString(ReportModel().Unit.PrecisionLength) + StringTable.DecodeString(1118340) + UnitConversions.NormalizeToMetric(design.GetReducedBondStrength(), ReportModel().Unit).ToString(ReportModel().Unit.PrecisionLength) + StringTable.DecodeString(1118350) + ReportModel().Unit.Length);
                 text.NewLine();
                 // As with laps, the comparison only selects the wording. The value printed is
                 // always the minimum anchorage length.
                 text.AddItem(design.GetReducedBondStrength() >= design.GetMinimumAnchorageLength() ? StringTable.DecodeString(1118364) : StringTable.DecodeString(1118356));
-                text.AddItem(UnitConversions.NormalizeToMetric(design.GetMinimumAnchorageLength(), ReportModel.Unit).ToString(ReportModel.Unit.PrecisionLength) + StringTable.DecodeString(1118372) + ReportModel.Unit.Length);
+                text.AddItem(UnitConversions.NormalizeToMetric(design.GetMinimumAnchorageLength(), ReportModel().Unit).ToString(ReportModel().Unit.PrecisionLength) + StringTable.DecodeString(1118372) + ReportModel().Unit.Length);
                 text.AddItem(StringTable.DecodeString(1118378)).NewLine();
                 text.AddItem(StringTable.DecodeString(1118400)).AsSubscript().NewLine();
             }
             // The final design value is printed for both branches and is the same value that is
             // reused in the support row.
-            text.AddItem(StringTable.DecodeString(1118406) + UnitConversions.NormalizeToMetric(calculation.Bemessungswert, ReportModel.Unit).ToString(ReportModel.Unit.PrecisionLength) + StringTable.DecodeString(1118416) + ReportModel.Unit.Length).NewLine();
+            text.AddItem(StringTable.DecodeString(1118406) + UnitConversions.NormalizeToMetric(calculation.Bemessungswert, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionLength) + StringTable.DecodeString(1118416) + ReportModel().Unit.Length).NewLine();
             text.NewLine();
             designLengthRichText.Html = text.ToString();
             // The support check is printed only for the primary bar of the new part in a
             // support-anchorage connection. In every other case the row is disposed, which removes
             // it from the table rather than just hiding it.
             if (Variant == ComponentSource.NewPrimary &&
-                ReportModel.TypeBewehrungsanschluss == ConnectionType.SupportAnchorage)
+                ReportModel().TypeBewehrungsanschluss == ConnectionType.SupportAnchorage)
             {
-                supportLabelCell.Text = DataSource.GetText(26244); text = new TextReport(FontProvider.GetFontFamily()); text.AddItem(StringTable.DecodeString(1118422)); text.AddItem(StringTable.DecodeString(1118428)).AsSubscript(); text.AddItem(StringTable.DecodeString(1118434));
+                supportLabelCell.Text = DataSource().GetText(26244); text = new TextReport(FontProvider().GetKey()); text.AddItem(StringTable.DecodeString(1118422)); text.AddItem(StringTable.DecodeString(1118428)).AsSubscript(); text.AddItem(StringTable.DecodeString(1118434));
                 text.AddItem(splice == null ? StringTable.DecodeString(1118462) : StringTable.DecodeString(1118454)).AsSubscript();
                 text.AddItem(StringTable.DecodeString(1118468)); text.AddItem(StringTable.DecodeString(1118480)).AsSubscript(); text.AddItem(StringTable.DecodeString(1118486)); text.AddItem((splice == null ? StringTable.DecodeString(1118502) : StringTable.DecodeString(1118496)) + StringTable.DecodeString(1118508)).AsSubscript();
                 text.AddItem(StringTable.DecodeString(1118520)); text.AddItem(StringTable.DecodeString(1118532)).AsSubscript();
                 RebarItem item;
                 // The family lookup by base value supplies the bar item whose bend length is added
                 // in the support formula below.
-                RebarDocument.GetFamily(ReportModel.RebarFamId).FindItem(ReportModel.BauteilNeu.GetRebar().GetBaseValue(), out item);
+                RebarDocument().FindFamily(ReportModel().RebarFamId).TryFindByDiameter(ReportModel().BauteilNeu.GetPrimaryUnit().GetBaseValue(), out item);
                 text.AddItem(StringTable.DecodeString(1118538));
                 text.NewLine();
                 // The required length comes from the lap length when a splice exists, and from the
                 // design's minimum anchorage length otherwise.
-                text.AddItem(StringTable.DecodeString(1118556)); text.AddItem(StringTable.DecodeString(1118562)).AsSubscript(); text.AddItem(StringTable.DecodeString(1118568) + UnitConversions.NormalizeToMetric(calculation.Bemessungswert, ReportModel.Unit).ToString(ReportModel.Unit.PrecisionLength) + StringTable.DecodeString(1118586) + UnitConversions.NormalizeToMetric(RebarTable.GetCover(), ReportModel.Unit).ToString(ReportModel.Unit.PrecisionLength) + StringTable.DecodeString(1118596) + UnitConversions.NormalizeToMetric(splice?.GetSpliceLength() ?? design.GetMinimumAnchorageLength(), ReportModel.Unit).ToString(ReportModel.Unit.PrecisionLength) + StringTable.DecodeString(1118604) + UnitConversions.NormalizeToMetric(ReportModel.LaengeZugkraftdeckung_le, ReportModel.Unit).ToString(ReportModel.Unit.PrecisionLength) + StringTable.DecodeString(1118614) + UnitConversions.NormalizeToMetric(ReportModel.BauteilAuflager.GetWidth(), ReportModel.Unit).ToString(ReportModel.Unit.PrecisionLength) + StringTable.DecodeString(1118626) + UnitConversions.NormalizeToMetric(RebarTable.GetBendLength(item), ReportModel.Unit).ToString(ReportModel.Unit.PrecisionLength) + StringTable.DecodeString(1118644) + ReportModel.Unit.Length);
+                text.AddItem(StringTable.DecodeString(1118556)); text.AddItem(StringTable.DecodeString(1118562)).AsSubscript(); text.AddItem(StringTable.DecodeString(1118568) + UnitConversions.NormalizeToMetric(calculation.Bemessungswert, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionLength) + StringTable.DecodeString(1118586) + UnitConversions.NormalizeToMetric(RebarTable().GetSupportOffset(), ReportModel().Unit).ToString(ReportModel().Unit.PrecisionLength) + StringTable.DecodeString(1118596) + UnitConversions.NormalizeToMetric(splice?.GetSpliceLength() ?? design.GetMinimumAnchorageLength(), ReportModel().Unit).ToString(ReportModel().Unit.PrecisionLength) + StringTable.DecodeString(1118604) + UnitConversions.NormalizeToMetric(ReportModel().LaengeZugkraftdeckung_le, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionLength) + StringTable.DecodeString(1118614) + UnitConversions.NormalizeToMetric(ReportModel().BauteilAuflager.GetDepth(), ReportModel().Unit).ToString(ReportModel().Unit.PrecisionLength) + StringTable.DecodeString(1118626) + UnitConversions.NormalizeToMetric(RebarTable().GetPrimaryAnchorageLength(item), ReportModel().Unit).ToString(ReportModel().Unit.PrecisionLength) + StringTable.DecodeString(1118644) + ReportModel().Unit.Length);
                 text.NewLine();
                 supportRichText.Html = text.ToString();
             }
@@ -519,7 +519,7 @@ namespace Rebar.Reports
             // HTML have been set and unused rows removed, so that the formatting reaches only the
             // rows that remain.
             base.InitReport();
-            FormatCells(base.AllControls<DevExpress.XtraReports.UI.XRTableCell>());
+            ApplyCellFonts(base.AllControls<DevExpress.XtraReports.UI.XRTableCell>());
         }
 
         /// <summary>

@@ -14,6 +14,7 @@ using KqQAjiq2E3815FM15sG;
 using RebarScheduleReports;
 using SeismicOption;
 using Units;
+using Seismic;
 
 namespace Reports.DesignNotes
 {
@@ -45,7 +46,7 @@ namespace Reports.DesignNotes
         protected override void InitReport()
         {
             base.InitReport();
-            RecursiveSetting(AllControls<XRTableCell>());
+            ApplyCellFonts(AllControls<XRTableCell>());
             ApplyLabelFonts(AllControls<XRLabel>());
 
             FilterGroup filterGroup;
@@ -53,7 +54,7 @@ namespace Reports.DesignNotes
             FireProtectedElement element;
             // filterGroup, fixingGroup and element are used unchecked below, so the anchor id is
             // expected to resolve to all three.
-            Theme().FindAnchorFromId(ReportModel().AnchorId, out filterGroup, out fixingGroup, out element);
+            Theme().LocateItem(ReportModel().AnchorId, out filterGroup, out fixingGroup, out element);
 
             // With no redundant location the location panel is hidden and the notes panel moved up
             // to the top offset 10, so no blank gap is left.
@@ -73,13 +74,13 @@ namespace Reports.DesignNotes
             var vt = "";
             // Text id 0 or below means the fixing group has no text of its own, and the prefix
             // stays empty.
-            if (fixingGroup.GetTextId() > 0)
+            if (fixingGroup.BeginFilterUpdate() > 0)
             {
-                vt = DataSource().GetText(fixingGroup.GetTextId()) + ":";
+                vt = DataSource().GetText(fixingGroup.BeginFilterUpdate()) + ":";
             }
 
-            var report = new TextReport(FontProvider().GetFonts());
-            report.AddItem(DataSource().GetText(21473) + ":" + DataSource().GetText(21472) + ":" + DataSource().GetText(21471) + ":" + DataSource().GetText(21470) + ":" + string.Format(DataSource().GetText(21469), ":") + ":" + vt + string.Format(DataSource().GetText(21468), Theme().GetElement(ReportModel().AnchorId).GetSectionData().GetDescription())).ToLocalLabel();
+            var report = new TextReport(FontProvider().GetKey());
+            report.AddItem(DataSource().GetText(21473) + ":" + DataSource().GetText(21472) + ":" + DataSource().GetText(21471) + ":" + DataSource().GetText(21470) + ":" + string.Format(DataSource().GetText(21469), ":") + ":" + vt + string.Format(DataSource().GetText(21468), Theme().FindItem(ReportModel().AnchorId).GetSectionData().GetDescription())).ToLocalLabel();
             report.BoldLabel();
             report.AddItem("");
             report.BoldLabel();
@@ -174,7 +175,7 @@ namespace Reports.DesignNotes
 
             // Added once if any layout message carries the reduced edge distance flag, regardless
             // of how many do.
-            if (Layout().GetMessages().Any(message => message.GetTag() == ErrorFlags.EdgeDistanceReduced))
+            if (Layout().Messages.Any(message => message.GetTag() == ErrorFlags.EdgeDistanceReduced))
             {
                 report.AddItem(DataSource().GetText(28207)).ToLocalLabel();
                 report.BoldLabel();
@@ -246,7 +247,7 @@ namespace Reports.DesignNotes
                     }
 
                     report.BoldLabel();
-                    if (Layout().GetMessages().Any(message => message.GetTag() == ErrorFlags.GroupNotCovered))
+                    if (Layout().Messages.Any(message => message.GetTag() == ErrorFlags.GroupNotCovered))
                     {
                         report.AddItem(string.Format(DataSource().GetText(27171), filterGroup.Caption)).ToLocalLabel();
                         report.BoldLabel();
@@ -258,7 +259,7 @@ namespace Reports.DesignNotes
                         case DesignMethod2.Standard:
                             // Limit value of the edge distance result, normalized to the report
                             // unit before printing.
-                            var alpha_om = Layout().GetResults().GetResult(ResultKind.ResultIndex.EdgeDistance).GetLimits().Value;
+                            var alpha_om = Layout().TextSource.GetResult(ResultKind.ResultIndex.EdgeDistance).GetLimits().Value;
                             // Text 21463 must contain a '|' separator: index 1 is read
                             // unconditionally below, so a translation without it throws
                             // IndexOutOfRangeException.
@@ -282,11 +283,11 @@ namespace Reports.DesignNotes
                     switch (ReportModel().DesignMethod)
                     {
                         case DesignMethod2.Standard:
-                            anyPara = Layout().GetResults().GetResult(ResultKind.ResultIndex.Slenderness).GetStatus().IsActive;
+                            anyPara = Layout().TextSource.GetResult(ResultKind.ResultIndex.Slenderness).GetStatus().IsActive;
                             break;
                         case DesignMethod2.Simplified:
                         case DesignMethod2.Advanced:
-                            anyPara = Layout().GetResults().GetExtendedResult(ResultKind.ResultIndex.Slenderness).GetStatus().IsExtendedActive;
+                            anyPara = Layout().TextSource.GetExtendedResult(ResultKind.ResultIndex.Slenderness).GetStatus().IsExtendedActive;
                             break;
                         default:
                             throw new ArgumentOutOfRangeException();
@@ -329,12 +330,12 @@ namespace Reports.DesignNotes
                     {
                         case DesignMethod2.Standard:
                             anyPara =
-                                Layout().GetResults().FindResult(
+                                Layout().TextSource.FindResult(
                                     ResultKind.ResultIndex.Bending, true) != null;
                             break;
                         case DesignMethod2.Simplified:
                         case DesignMethod2.Advanced:
-                            anyPara = Layout().GetResults().FindExtendedResult(ResultKind.ResultIndex.Bending, true) != null;
+                            anyPara = Layout().TextSource.FindExtendedResult(ResultKind.ResultIndex.Bending, true) != null;
                             break;
                         default:
                             throw new ArgumentOutOfRangeException();
@@ -365,7 +366,7 @@ namespace Reports.DesignNotes
 
                     // The suitable item list is printed only when it has more entries than the
                     // font provider's minimum list count.
-                    if (lst.Count > FontProvider().GetMinimumListCount())
+                    if (lst.Count > FontProvider().GetSize())
                     {
                         report.BoldLabel();
                         report.AddItem("");

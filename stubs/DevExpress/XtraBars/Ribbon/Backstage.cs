@@ -71,11 +71,8 @@ namespace DevExpress.XtraBars.Ribbon
         public BackstageViewControl() { Items = new BackstageViewItemCollection(this); Controls.Add(itemsPanel); Visible = false; }
         public event BackstageViewItemEventHandler ItemClick;
         public event BackstageViewItemEventHandler SelectedTabChanged;
-        public event EventHandler Shown;
-        public event EventHandler Hidden;
         public BackstageViewItemCollection Items { get; }
         public RibbonControl Ribbon { get; set; }
-        public Control OwnerControl { get; set; }
         public Image Image { get; set; }
         public BackstageViewTabItem SelectedTab
         {
@@ -91,14 +88,13 @@ namespace DevExpress.XtraBars.Ribbon
                 SelectedTabChanged?.Invoke(this, new BackstageViewItemEventArgs(value));
             }
         }
-        public void Close() { Ribbon?.HideApplicationButtonContentControl(); if (Ribbon == null) Visible = false; }
+        public void Close() { Visible = false; }
         public void BeginInit() { }
         public void EndInit() { RefreshItems(); }
         protected override void OnVisibleChanged(EventArgs e)
         {
             base.OnVisibleChanged(e);
             if (Visible && selectedTab == null) SelectedTab = Items.OfType<BackstageViewTabItem>().FirstOrDefault(t => t.Visible);
-            (Visible ? Shown : Hidden)?.Invoke(this, EventArgs.Empty);
         }
         internal void Attach(BackstageViewItemBase item)
         {
@@ -108,7 +104,10 @@ namespace DevExpress.XtraBars.Ribbon
         }
         internal void RefreshItems()
         {
-            itemsPanel.Controls.Clear();
+            foreach (var c in itemsPanel.Controls.Cast<Control>().ToList()) c.Dispose();
+            var back = new Button { Text = "\u2190", Width = 40, FlatStyle = FlatStyle.Flat };
+            back.Click += (s, e) => Close();
+            itemsPanel.Controls.Add(back);
             foreach (var item in Items.Where(i => i.Visible))
             {
                 if (item is BackstageViewItemSeparator) { itemsPanel.Controls.Add(new Label { BorderStyle = BorderStyle.Fixed3D, Height = 2, Width = itemsPanel.Width - 8 }); continue; }

@@ -216,7 +216,7 @@ namespace DevExpress.XtraBars.Ribbon
             if (EmptyAreaImageOptions.Image != null)
                 header.Items.Add(new ToolStripLabel(EmptyAreaImageOptions.Image) { Alignment = ToolStripItemAlignment.Right, Padding = EmptyAreaImageOptions.ImagePadding });
             header.Visible = ShowPageHeadersMode != ShowPageHeadersMode.Hide;
-            body.Controls.Clear();
+            foreach (var old in body.Controls.Cast<Control>().ToList()) old.Dispose();
             body.Visible = !minimized;
             Height = header.PreferredSize.Height + (minimized ? 0 : 100);
             if (selectedPage != null && !minimized)

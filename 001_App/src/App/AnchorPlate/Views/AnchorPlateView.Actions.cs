@@ -194,7 +194,7 @@ namespace App.AnchorPlate.Views
    mainTabs.SelectedTabPage = WatermarkTab;
    Sessions.SessionRecord record = new Sessions.SessionRecord();
    record.SetIsActive(IOAYB6tGRB.Checked);
-   record.ORKD49yHF(UMuYhNiuns.Checked);
+   record.SetIsLocked(UMuYhNiuns.Checked);
    record.SetIsDirty(showHeaderCheck.Checked);
    // This cast throws if the date editor holds no value. Convert.ToInt32 on the spin and combo
    // values turns null into 0 instead.
@@ -211,7 +211,7 @@ namespace App.AnchorPlate.Views
    string reportCaption = DefaultProvider.ihJhDBqRl9();
    // The preview image is passed as a delegate, so the report asks for it while it is bound, not
    // before.
-   report.hLttBjXdh(Report, AnchorModel, Configuration, filters, session, new Imaging.ImageProvider(GetPreviewImage), reportCaption);
+   report.SetParametersWithCaption(Report, AnchorModel, Configuration, filters, session, new Imaging.ImageProvider(GetPreviewImage), reportCaption);
    // CreateDocument(true) builds pages in the background. The viewer is attached right away and
    // shows pages as they are produced.
    report.CreateDocument(true);
@@ -399,7 +399,7 @@ namespace App.AnchorPlate.Views
    SaveFileDialog saveDialog = new SaveFileDialog();
    saveDialog.DefaultExt = "pdf";
    // The filter has two entries: PDF files first, as the default, and then all files.
-   saveDialog.Filter = string.Format(localizer.GetState().FjmhmK3Tw(28562) + "(*.{0})|*.{0}|*.*|*.*", "pdf");
+   saveDialog.Filter = string.Format(localizer.GetState().GetText(28562) + "(*.{0})|*.{0}|*.*|*.*", "pdf");
    using (SaveFileDialog dialog = saveDialog) {
     dialog.InitialDirectory = DefaultProvider.IVaCMBobM();
     string fileName = DefaultProvider.EWsf41B7X();

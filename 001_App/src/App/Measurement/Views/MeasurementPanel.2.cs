@@ -10,7 +10,7 @@ namespace App.Measurement.Views
             MainGroup.     Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
             MainGroup.Expanded = true;
             TitleItem.     Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
-            TitleLabel.Text = string.Format(  localizer.   GetState().   FjmhmK3Tw(26205L));
+            TitleLabel.Text = string.Format(  localizer.   GetState().   GetText(26205L));
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void ShowLength(double a)       {
@@ -19,7 +19,7 @@ namespace App.Measurement.Views
             ValueItem.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
             // The localized prefix is concatenated before the formatted value, so it has to carry
             // any separator itself.
-            ValueLabel.Text = localizer.   GetState().   FjmhmK3Tw(26204L) +
+            ValueLabel.Text = localizer.   GetState().   GetText(26204L) +
             string.Format(Resources2.StringTable.DecodeString(990456),
             UnitConversions.NormalizeToMetric(a, Units.  Unit).ToString(Units.Unit.PrecisionLength),
             Units.Unit.Length);
@@ -43,10 +43,10 @@ namespace App.Measurement.Views
             MainGroup.Expanded = true;
             DetailsGroup.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
             DetailsGroup.Expanded = true;
-            V5UtDPmel0.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
+            topLimitItem.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
             // Uses the same localized text id as ShowNotes, so notes and details show identical
             // wording.
-            PQittDu1Av.Text = localizer.GetText(26444L);
+            topLimitLabel.Text = localizer.GetText(26444L);
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         

@@ -24,7 +24,7 @@ namespace App.Measurement.Views
         private DevExpress.XtraEditors.SimpleButton selectButton;
         private DevExpress.XtraLayout.LayoutControlItem pressureItem;
         private DevExpress.XtraLayout.EmptySpaceItem spacerItem;
-        private DevExpress.Utils.ImageCollection smallImages;
+        private DevExpress.Utils.ImageCollection groupImages;
         private DevExpress.Utils.ImageCollection largeImages;
         private DevExpress.XtraEditors.SimpleButton resetButton;
         private DevExpress.XtraEditors.SimpleButton copyButton;
@@ -88,10 +88,10 @@ namespace App.Measurement.Views
         private DevExpress.XtraLayout.LayoutControlItem ratioItem;
         private DevExpress.XtraEditors.SimpleButton dismissButton;
         private DevExpress.XtraLayout.LayoutControlItem singleValueItem;
-        private DevExpress.XtraEditors.LabelControl infoLabel;
+        private DevExpress.XtraEditors.LabelControl topLimitLabel;
         private DevExpress.XtraEditors.LabelControl NotesLabel;
         private DevExpress.XtraLayout.LayoutControlItem NotesItem;
-        private DevExpress.XtraLayout.LayoutControlItem infoItem;
+        private DevExpress.XtraLayout.LayoutControlItem topLimitItem;
         private DevExpress.XtraEditors.SimpleButton importButton;
         private DevExpress.XtraLayout.LayoutControlItem titleItem;
         private DevExpress.XtraEditors.LabelControl differenceLabel;
@@ -100,7 +100,7 @@ namespace App.Measurement.Views
         private DevExpress.XtraLayout.LayoutControlItem differenceItem;
         private DevExpress.XtraEditors.LabelControl rangeResultLabel;
         private DevExpress.XtraLayout.LayoutControlItem rangeResultItem;
-        private DevExpress.XtraEditors.LabelControl summaryLabel;
+        private DevExpress.XtraEditors.LabelControl topStressLabel;
         private DevExpress.XtraLayout.LayoutControlItem summaryItem;
         private DevExpress.XtraEditors.LabelControl versionLabel;
         private DevExpress.XtraLayout.LayoutControlItem versionItem;
@@ -165,8 +165,8 @@ namespace App.Measurement.Views
         /// </summary>
         void RefreshGroupTitles()
         {
-            resultsGroup.Text = localizer.GetState().FjmhmK3Tw(26069L);
-            MainGroup.Text = localizer.GetState().FjmhmK3Tw(26068L);
+            resultsGroup.Text = localizer.GetState().GetText(26069L);
+            MainGroup.Text = localizer.GetState().GetText(26068L);
         }
         [Browsable(false)]
         public RebarDesign2.IRebarDesign Units
@@ -228,7 +228,7 @@ namespace App.Measurement.Views
             resultItem.Visibility = LayoutVisibility.Never;
             previewItem.Visibility = LayoutVisibility.Never;
             noteItem.Visibility = LayoutVisibility.Never;
-            infoItem.Visibility = LayoutVisibility.Never;
+            topLimitItem.Visibility = LayoutVisibility.Never;
             summaryItem.Visibility = LayoutVisibility.Never;
         }
 
@@ -247,7 +247,7 @@ namespace App.Measurement.Views
             // formatted with PrecisionLength. The unit's Length text is appended through the
             // second format argument. Units must be set before any Show call that formats a value,
             // because it is read without a null check.
-            pressureItem.Text = string.Format(localizer.GetState().FjmhmK3Tw(26220L) + Resources2.StringTable.DecodeString(986704), UnitConversions.NormalizeToMetric(value, Units.Unit).ToString(Units.Unit.PrecisionLength), Units.Unit.Length);
+            pressureItem.Text = string.Format(localizer.GetState().GetText(26220L) + Resources2.StringTable.DecodeString(986704), UnitConversions.NormalizeToMetric(value, Units.Unit).ToString(Units.Unit.PrecisionLength), Units.Unit.Length);
 
             // The Tag keeps the raw argument, not the converted text, so a handler on this button
             // works with the value as it was passed in.
@@ -260,7 +260,7 @@ namespace App.Measurement.Views
             resultsGroup.Expanded = true;
 
             sendItem.Visibility = LayoutVisibility.Always;
-            sendItem.Text = string.Format(localizer.GetState().FjmhmK3Tw(26219L) + Resources2.StringTable.DecodeString(986858), UnitConversions.NormalizeToMetric(value, Units.Unit).ToString(Units.Unit.PrecisionLength), Units.Unit.Length);
+            sendItem.Text = string.Format(localizer.GetState().GetText(26219L) + Resources2.StringTable.DecodeString(986858), UnitConversions.NormalizeToMetric(value, Units.Unit).ToString(Units.Unit.PrecisionLength), Units.Unit.Length);
 
             // Like selectButton, this stores the raw value before any unit conversion.
             sendButton.Tag = value;
@@ -272,7 +272,7 @@ namespace App.Measurement.Views
             resultsGroup.Expanded = true;
 
             formulaItem.Visibility = LayoutVisibility.Always;
-            formulaLabel.Text = localizer.GetState().FjmhmK3Tw(26401L);
+            formulaLabel.Text = localizer.GetState().GetText(26401L);
         }
         public void ShowCount(int value)
         {
@@ -282,7 +282,7 @@ namespace App.Measurement.Views
             countItem.Visibility = LayoutVisibility.Always;
             // The count is formatted directly into the localized pattern, so that pattern has to
             // contain a {0} placeholder.
-            countLabel.Text = string.Format(localizer.GetState().FjmhmK3Tw(26402L), value);
+            countLabel.Text = string.Format(localizer.GetState().GetText(26402L), value);
         }
 
         /// <summary>
@@ -377,7 +377,7 @@ namespace App.Measurement.Views
             versionItem.Visibility = LayoutVisibility.Always;
             versionItem.Expanded = true;
 
-            versionLabel.Text = string.Format(localizer.GetState().FjmhmK3Tw(21957L),
+            versionLabel.Text = string.Format(localizer.GetState().GetText(21957L),
                 Resources2.StringTable.DecodeString(987894));
 
         }

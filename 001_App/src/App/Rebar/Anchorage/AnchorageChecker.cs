@@ -12,6 +12,7 @@ using Units;
 using sksoSpBnHsFL5YaCd0C;
 using XDhV8gBXLleMnj5oDbs;
 using KFXuwPqTDFPE3nVpWBB;
+using qXsfM7BLDoXK35rEDeR;
 
 namespace App.Rebar.Anchorage
 {
@@ -52,12 +53,12 @@ namespace App.Rebar.Anchorage
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private bool CheckPrimaryBarSpacing()
 		{
-			if (!Connection().BauteilNeu.PrimaryLayer().HasBars())
+			if (!Connection().BauteilNeu.GetPrimaryUnit().HasBars())
 			{
 				return true;
 			}
-			double spacing = Connection().BauteilNeu.PrimaryLayer().ClearSpacing();
-			double diameter = Connection().BauteilNeu.PrimaryLayer().Diameter();
+			double spacing = Connection().BauteilNeu.GetPrimaryUnit().ClearSpacing();
+			double diameter = Connection().BauteilNeu.GetPrimaryUnit().Diameter();
 			RebarItem rebarItem;
 			Catalog().TryFindByDiameter(diameter, out rebarItem);
 			// The catalog lookup result is not checked. The required minimum clear spacing is the
@@ -80,13 +81,13 @@ namespace App.Rebar.Anchorage
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private bool CheckSecondaryBarSpacing()
 		{
-			if (!connection.BauteilNeu.SecondaryLayer().HasBars())
+			if (!connection.BauteilNeu.GetSecondaryUnit().HasBars())
 			{
 				return true;
 			}
 			
-			double txyModel = connection.BauteilNeu.SecondaryLayer().ClearSpacing();
-			double udpl = connection.BauteilNeu.SecondaryLayer().Diameter();
+			double txyModel = connection.BauteilNeu.GetSecondaryUnit().ClearSpacing();
+			double udpl = connection.BauteilNeu.GetSecondaryUnit().Diameter();
 			RebarItem concreteLimts;
 			Catalog().TryFindByDiameter(udpl, out concreteLimts);
 
@@ -119,18 +120,18 @@ namespace App.Rebar.Anchorage
 				case ConnectionType.TeilBrettRechtsLSHV:
 					// Panel types compare thickness and width; the beam types below compare height
 					// instead of thickness.
-					num = Connection().BauteilNeu.Thickness();
-					num2 = Connection().BauteilNeu.Width();
-					num3 = Connection().BauteilBestand.Thickness();
-					num4 = Connection().BauteilBestand.Width();
+					num = Connection().BauteilNeu.GetDepth();
+					num2 = Connection().BauteilNeu.GetLength();
+					num3 = Connection().BauteilBestand.GetDepth();
+					num4 = Connection().BauteilBestand.GetLength();
 					break;
 				case ConnectionType.BalkenAnschlussBandstahl:
 				case ConnectionType.BalkenAnschlussBandstahlMitgekrimpfteFolie:
 				case ConnectionType.BalkenAnschlussLSHV:
-					num = Connection().BauteilNeu.Height();
-					num2 = Connection().BauteilNeu.Width();
-					num3 = Connection().BauteilBestand.Height();
-					num4 = Connection().BauteilBestand.Width();
+					num = Connection().BauteilNeu.GetHeight();
+					num2 = Connection().BauteilNeu.GetLength();
+					num3 = Connection().BauteilBestand.GetHeight();
+					num4 = Connection().BauteilBestand.GetLength();
 					break;
 				default:
 					throw new ArgumentOutOfRangeException(Resources2.StringTable.DecodeString(1029366), Connection().TypeBewehrungsanschluss, null);
@@ -139,7 +140,7 @@ namespace App.Rebar.Anchorage
 			// The new section must fit inside the existing one in both directions, including its
 			// offset. For example, with an existing thickness of 300 and a new one of 200, the
 			// vertical offset may be at most (300 - 200) / 2 = 50.
-			if (num < num3 + 5E-05 && num2 < num4 + 5E-05 && (num3 - num) / 2.0 > Math.Abs(Connection().BauteilNeu.VerticalOffset()) - 5E-05 && (num4 - num2) / 2.0 > Math.Abs(Connection().BauteilNeu.HorizontalOffset()) - 5E-05)
+			if (num < num3 + 5E-05 && num2 < num4 + 5E-05 && (num3 - num) / 2.0 > Math.Abs(Connection().BauteilNeu.GetRailWidth()) - 5E-05 && (num4 - num2) / 2.0 > Math.Abs(Connection().BauteilNeu.GetRailSpacing()) - 5E-05)
 			{
 				return true;
 			}
@@ -156,7 +157,7 @@ namespace App.Rebar.Anchorage
 		{
 			// This check applies only when both existing layers are configured; otherwise it
 			// passes.
-			if (!connection.BauteilBestand.PrimaryLayer().IsConfigured() || !connection.BauteilBestand.SecondaryLayer().IsConfigured())
+			if (!connection.BauteilBestand.GetPrimaryUnit().IsConfigured() || !connection.BauteilBestand.GetSecondaryUnit().IsConfigured())
 			{
 				return true;
 			}
@@ -168,23 +169,23 @@ namespace App.Rebar.Anchorage
 				case ConnectionType.TeilBrettRechtsBandstahl:
 				case ConnectionType.BalkenAnschlussLSHV:
 				case ConnectionType.TeilBrettRechtsLSHV:
-					num = Connection().BauteilBestand.Thickness();
-					double topDistance = Connection().BauteilBestand.PrimaryLayer().EdgeDistanceTop();
-					num2 = Connection().BauteilBestand.SecondaryLayer().EdgeDistanceBottom();
+					num = Connection().BauteilBestand.GetDepth();
+					double topDistance = Connection().BauteilBestand.GetPrimaryUnit().EdgeDistanceTop();
+					num2 = Connection().BauteilBestand.GetSecondaryUnit().EdgeDistanceBottom();
 					// The two existing layers (edge distance plus half a diameter each) must fit
 					// strictly within the depth. For example, 30 + 8 + 30 + 8 = 76 must be less
 					// than a depth of 200.
-					if (topDistance + Connection().BauteilBestand.PrimaryLayer().NominalDiameter() / 2.0 + num2 + Connection().BauteilBestand.SecondaryLayer().NominalDiameter() / 2.0 < num - 5E-05)
+					if (topDistance + Connection().BauteilBestand.GetPrimaryUnit().NominalDiameter() / 2.0 + num2 + Connection().BauteilBestand.GetSecondaryUnit().NominalDiameter() / 2.0 < num - 5E-05)
 					{
 						return true;
 					}
 					break;
 				case ConnectionType.BalkenAnschlussBandstahlMitgekrimpfteFolie:
 				case ConnectionType.TeilBrettLinksLSHV:
-					num = Connection().BauteilBestand.Height();
-					double topDistance2 = Connection().BauteilBestand.PrimaryLayer().EdgeDistanceTop();
-					num2 = Connection().BauteilBestand.SecondaryLayer().EdgeDistanceBottom();
-					if (topDistance2 + Connection().BauteilBestand.PrimaryLayer().NominalDiameter() / 2.0 + num2 + Connection().BauteilBestand.SecondaryLayer().NominalDiameter() / 2.0 < num - 5E-05)
+					num = Connection().BauteilBestand.GetHeight();
+					double topDistance2 = Connection().BauteilBestand.GetPrimaryUnit().EdgeDistanceTop();
+					num2 = Connection().BauteilBestand.GetSecondaryUnit().EdgeDistanceBottom();
+					if (topDistance2 + Connection().BauteilBestand.GetPrimaryUnit().NominalDiameter() / 2.0 + num2 + Connection().BauteilBestand.GetSecondaryUnit().NominalDiameter() / 2.0 < num - 5E-05)
 					{
 						return true;
 					}
@@ -192,7 +193,7 @@ namespace App.Rebar.Anchorage
 				case ConnectionType.BalkenAnschlussBandstahl:
 					// For BalkenAnschlussBandstahl only the sum of the side distances has to be
 					// positive; the depth is not checked.
-					if (Connection().BauteilBestand.PrimaryLayer().SideDistance() + Connection().BauteilBestand.SecondaryLayer().SideDistance() > 5E-05)
+					if (Connection().BauteilBestand.GetPrimaryUnit().SideDistance() + Connection().BauteilBestand.GetSecondaryUnit().SideDistance() > 5E-05)
 					{
 						return true;
 					}
@@ -210,7 +211,7 @@ namespace App.Rebar.Anchorage
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private bool CheckNewLayerDepth()
 		{
-			if (!connection.BauteilNeu.PrimaryLayer().IsConfigured() || !connection.BauteilNeu.SecondaryLayer().IsConfigured())
+			if (!connection.BauteilNeu.GetPrimaryUnit().IsConfigured() || !connection.BauteilNeu.GetSecondaryUnit().IsConfigured())
 			{
 				return true;
 			}
@@ -224,23 +225,23 @@ namespace App.Rebar.Anchorage
 				case ConnectionType.TeilBrettRechtsBandstahl:
 				case ConnectionType.TeilBrettLinksLSHV:
 				case ConnectionType.TeilBrettRechtsLSHV:
-					num = Connection().BauteilNeu.Thickness();
-					topDistance = Connection().BauteilNeu.PrimaryLayer().EdgeDistanceTop();
-					num2 = Connection().BauteilNeu.SecondaryLayer().EdgeDistanceBottom();
+					num = Connection().BauteilNeu.GetDepth();
+					topDistance = Connection().BauteilNeu.GetPrimaryUnit().EdgeDistanceTop();
+					num2 = Connection().BauteilNeu.GetSecondaryUnit().EdgeDistanceBottom();
 					break;
 				case ConnectionType.BalkenAnschlussBandstahl:
 				case ConnectionType.BalkenAnschlussLSHV:
 				case ConnectionType.BalkenAnschlussBandstahlMitgekrimpfteFolie:
-					num = Connection().BauteilNeu.Height();
-					topDistance = Connection().BauteilNeu.PrimaryLayer().EdgeDistanceTop();
-					num2 = Connection().BauteilNeu.SecondaryLayer().EdgeDistanceBottom();
+					num = Connection().BauteilNeu.GetHeight();
+					topDistance = Connection().BauteilNeu.GetPrimaryUnit().EdgeDistanceTop();
+					num2 = Connection().BauteilNeu.GetSecondaryUnit().EdgeDistanceBottom();
 					break;
 				default:
 					throw new ArgumentOutOfRangeException(Resources2.StringTable.DecodeString(1029466), Connection().TypeBewehrungsanschluss, null);
 			}
 
-			double concDiameterCS = Connection().BauteilNeu.PrimaryLayer().Diameter();// 철근 직경
-			double concDiameterCOG = Connection().BauteilNeu.SecondaryLayer().Diameter();
+			double concDiameterCS = Connection().BauteilNeu.GetPrimaryUnit().Diameter();// 철근 직경
+			double concDiameterCOG = Connection().BauteilNeu.GetSecondaryUnit().Diameter();
 			// First the new layers must fit in the depth. The clear gap between them is tested
 			// only after that succeeds.
 			if (topDistance + concDiameterCS / 2.0 + num2 + concDiameterCOG / 2.0 > num - 5E-05)
@@ -281,7 +282,7 @@ namespace App.Rebar.Anchorage
 			{
 				return true;
 			}
-			if (Connection().BauteilNeu.PrimaryLayer().HasBars() && Connection().BauteilNeu.SecondaryLayer().HasBars())
+			if (Connection().BauteilNeu.GetPrimaryUnit().HasBars() && Connection().BauteilNeu.GetSecondaryUnit().HasBars())
 			{
 				return true;
 			}
@@ -308,7 +309,7 @@ namespace App.Rebar.Anchorage
 			{
 				return true;
 			}
-			if (Connection().BauteilNeu.PrimaryLayer().HasBars() && Connection().BauteilNeu.SecondaryLayer().HasBars())
+			if (Connection().BauteilNeu.GetPrimaryUnit().HasBars() && Connection().BauteilNeu.GetSecondaryUnit().HasBars())
 			{
 				return true;
 			}
@@ -351,7 +352,7 @@ namespace App.Rebar.Anchorage
 			{
 				return true;
 			}
-			if (Connection().BauteilAuflager.Width() > Connection().BauteilNeu.Width() - 5E-05)
+			if (Connection().BauteilAuflager.GetLength() > Connection().BauteilNeu.GetLength() - 5E-05)
 			{
 				return true;
 			}
@@ -447,13 +448,13 @@ namespace App.Rebar.Anchorage
 		{
 			bool flag = true;
 			int num = 0;
-			if (Connection().BauteilNeu.PrimaryLayer().HasBars())
+			if (Connection().BauteilNeu.GetPrimaryUnit().HasBars())
 			{
-				num += Connection().BauteilNeu.PrimaryLayer().BarCount();
+				num += Connection().BauteilNeu.GetPrimaryUnit().BarCount();
 			}
-			if (Connection().BauteilNeu.SecondaryLayer().HasBars())
+			if (Connection().BauteilNeu.GetSecondaryUnit().HasBars())
 			{
-				num += Connection().BauteilNeu.SecondaryLayer().BarCount();
+				num += Connection().BauteilNeu.GetSecondaryUnit().BarCount();
 			}
 			// Each member may hold at most 100 bars across both layers, counted only for layers
 			// that have bars. The new and existing members are checked separately, so both
@@ -469,13 +470,13 @@ namespace App.Rebar.Anchorage
 				flag = false;
 			}
 			num = 0;
-			if (Connection().BauteilBestand.PrimaryLayer().HasBars())
+			if (Connection().BauteilBestand.GetPrimaryUnit().HasBars())
 			{
-				num += Connection().BauteilBestand.PrimaryLayer().BarCount();
+				num += Connection().BauteilBestand.GetPrimaryUnit().BarCount();
 			}
-			if (Connection().BauteilBestand.SecondaryLayer().HasBars())
+			if (Connection().BauteilBestand.GetSecondaryUnit().HasBars())
 			{
-				num += Connection().BauteilBestand.SecondaryLayer().BarCount();
+				num += Connection().BauteilBestand.GetSecondaryUnit().BarCount();
 			}
 			if (num > 100)
 			{
@@ -495,8 +496,8 @@ namespace App.Rebar.Anchorage
 		{
 			// The minimum search starts at the member width. If no mixed pair exists, the width
 			// stays as the in-plane distance.
-			double primaryDistance = Connection().BauteilNeu.Width();
-			double secondaryDistance = Connection().BauteilNeu.Width();
+			double primaryDistance = Connection().BauteilNeu.GetLength();
+			double secondaryDistance = Connection().BauteilNeu.GetLength();
 			double[] primaryPositions = designer.GetPrimaryProfile().Positions;
 			double[] secondaryPositions = designer.GetSecondaryProfile().Positions;
 			bool[] secondaryOnPrimaryLayer = designer.GetSecondaryReinforcement().PrimaryActive;
@@ -546,16 +547,16 @@ namespace App.Rebar.Anchorage
 				// BalkenAnschlussBandstahl the existing bar's position is measured from mid-height
 				// minus its side distance; for every other type its top edge distance is used
 				// directly.
-				double offset = Connection().BauteilNeu.PrimaryLayer().EdgeDistanceTop() + Connection().BauteilNeu.PrimaryLayer().Diameter() / 2.0 - (Connection().TypeBewehrungsanschluss == ConnectionType.BalkenAnschlussBandstahl ? Connection().BauteilNeu.Height() / 2.0 - Connection().BauteilBestand.PrimaryLayer().SideDistance() - Connection().BauteilBestand.PrimaryLayer().NominalDiameter() / 2.0 : Connection().BauteilBestand.PrimaryLayer().EdgeDistanceTop()) - Connection().BauteilBestand.PrimaryLayer().NominalDiameter() / 2.0;
+				double offset = Connection().BauteilNeu.GetPrimaryUnit().EdgeDistanceTop() + Connection().BauteilNeu.GetPrimaryUnit().Diameter() / 2.0 - (Connection().TypeBewehrungsanschluss == ConnectionType.BalkenAnschlussBandstahl ? Connection().BauteilNeu.GetHeight() / 2.0 - Connection().BauteilBestand.GetPrimaryUnit().SideDistance() - Connection().BauteilBestand.GetPrimaryUnit().NominalDiameter() / 2.0 : Connection().BauteilBestand.GetPrimaryUnit().EdgeDistanceTop()) - Connection().BauteilBestand.GetPrimaryUnit().NominalDiameter() / 2.0;
 				// The in-plane gap and the vertical offset are combined into a centre-to-centre
 				// distance. For example, a 30 gap and a 40 offset give 50.
 				primaryDistance = Math.Sqrt(Math.Pow(primaryDistance, 2.0) + Math.Pow(offset, 2.0));
 				// Both bar radii are subtracted to get the clear distance. With diameters 12 and
 				// 10, 50 becomes 50 - 6 - 5 = 39.
-				primaryDistance -= Connection().BauteilNeu.PrimaryLayer().Diameter() / 2.0 + Connection().BauteilBestand.PrimaryLayer().NominalDiameter() / 2.0;
+				primaryDistance -= Connection().BauteilNeu.GetPrimaryUnit().Diameter() / 2.0 + Connection().BauteilBestand.GetPrimaryUnit().NominalDiameter() / 2.0;
 				// The clear distance must be at least three new-bar diameters. With a diameter of
 				// 12, the limit is 36.
-				if (primaryDistance < 3.0 * Connection().BauteilNeu.PrimaryLayer().Diameter())
+				if (primaryDistance < 3.0 * Connection().BauteilNeu.GetPrimaryUnit().Diameter())
 				{
 					result = false;
 				}
@@ -571,10 +572,10 @@ namespace App.Rebar.Anchorage
 				}
 				// Same derivation as the primary layer, but measured from the bottom edges of the
 				// secondary layers.
-				double offset2 = Connection().BauteilNeu.SecondaryLayer().EdgeDistanceBottom() + Connection().BauteilNeu.SecondaryLayer().Diameter() / 2.0 - (Connection().TypeBewehrungsanschluss == ConnectionType.BalkenAnschlussBandstahl ? Connection().BauteilNeu.Height() / 2.0 - Connection().BauteilBestand.SecondaryLayer().SideDistance() - Connection().BauteilBestand.SecondaryLayer().NominalDiameter() / 2.0 : Connection().BauteilBestand.SecondaryLayer().EdgeDistanceBottom()) - Connection().BauteilBestand.SecondaryLayer().NominalDiameter() / 2.0;
+				double offset2 = Connection().BauteilNeu.GetSecondaryUnit().EdgeDistanceBottom() + Connection().BauteilNeu.GetSecondaryUnit().Diameter() / 2.0 - (Connection().TypeBewehrungsanschluss == ConnectionType.BalkenAnschlussBandstahl ? Connection().BauteilNeu.GetHeight() / 2.0 - Connection().BauteilBestand.GetSecondaryUnit().SideDistance() - Connection().BauteilBestand.GetSecondaryUnit().NominalDiameter() / 2.0 : Connection().BauteilBestand.GetSecondaryUnit().EdgeDistanceBottom()) - Connection().BauteilBestand.GetSecondaryUnit().NominalDiameter() / 2.0;
 				secondaryDistance = Math.Sqrt(Math.Pow(secondaryDistance, 2.0) + Math.Pow(offset2, 2.0));
-				secondaryDistance -= Connection().BauteilNeu.SecondaryLayer().Diameter() / 2.0 + Connection().BauteilBestand.SecondaryLayer().NominalDiameter() / 2.0;
-				if (secondaryDistance < 3.0 * Connection().BauteilNeu.SecondaryLayer().Diameter())
+				secondaryDistance -= Connection().BauteilNeu.GetSecondaryUnit().Diameter() / 2.0 + Connection().BauteilBestand.GetSecondaryUnit().NominalDiameter() / 2.0;
+				if (secondaryDistance < 3.0 * Connection().BauteilNeu.GetSecondaryUnit().Diameter())
 				{
 					result = false;
 				}
@@ -597,14 +598,14 @@ namespace App.Rebar.Anchorage
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		internal bool CheckNewEndDevelopment(AnchorageDesigner designer)
 		{
-			if (!Connection().BauteilNeu.PrimaryLayer().HasBars())
+			if (!Connection().BauteilNeu.GetPrimaryUnit().HasBars())
 			{
 				return true;
 			}
 
-			double udpl = Connection().BauteilNeu.PrimaryLayer().EdgeDistanceLeft();
-			double udpl2 = Connection().BauteilNeu.PrimaryLayer().EdgeDistanceRight();
-			double concreteSize = Connection().BauteilNeu.PrimaryLayer().Diameter();
+			double udpl = Connection().BauteilNeu.GetPrimaryUnit().EdgeDistanceLeft();
+			double udpl2 = Connection().BauteilNeu.GetPrimaryUnit().EdgeDistanceRight();
+			double concreteSize = Connection().BauteilNeu.GetPrimaryUnit().Diameter();
 			Catalog().TryFindByDiameter(concreteSize, out var concreteLimits);
 			// The required edge distance is the catalog rebar length for an anchorage length
 			// capped at the maximum segment length. This value also goes into the finding's score.
@@ -638,12 +639,12 @@ namespace App.Rebar.Anchorage
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		internal bool CheckNewEndOnly(AnchorageDesigner designer)
 		{
-			if (!Connection().BauteilNeu.PrimaryLayer().HasBars())
+			if (!Connection().BauteilNeu.GetPrimaryUnit().HasBars())
 			{
 				return true;
 			}
-			double udpl = Connection().BauteilNeu.PrimaryLayer().EdgeDistanceTop();
-			double udpl2 = Connection().BauteilNeu.PrimaryLayer().Diameter();
+			double udpl = Connection().BauteilNeu.GetPrimaryUnit().EdgeDistanceTop();
+			double udpl2 = Connection().BauteilNeu.GetPrimaryUnit().Diameter();
 			Catalog().TryFindByDiameter(udpl2, out var rebarItem);
 			double num = rebarItem.CalculateRebarLength(Connection(), Math.Min(rebarItem.GetMaxSegmentLength(Connection()), designer.GetPrimaryAnchorageLength(rebarItem)));
 			bool result = true;
@@ -663,13 +664,13 @@ namespace App.Rebar.Anchorage
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		internal bool CheckExistingEndDevelopment(AnchorageDesigner designer)
 		{
-			if (!Connection().BauteilNeu.SecondaryLayer().HasBars())
+			if (!Connection().BauteilNeu.GetSecondaryUnit().HasBars())
 			{
 				return true;
 			}
-			double udpl = Connection().BauteilNeu.SecondaryLayer().EdgeDistanceLeft();
-			double udpl2 = Connection().BauteilNeu.SecondaryLayer().EdgeDistanceRight();
-			double concreteSize = Connection().BauteilNeu.SecondaryLayer().Diameter();
+			double udpl = Connection().BauteilNeu.GetSecondaryUnit().EdgeDistanceLeft();
+			double udpl2 = Connection().BauteilNeu.GetSecondaryUnit().EdgeDistanceRight();
+			double concreteSize = Connection().BauteilNeu.GetSecondaryUnit().Diameter();
 			Catalog().TryFindByDiameter(concreteSize, out var concreteLimits);
 			double num = concreteLimits.CalculateRebarLength(Connection(), Math.Min(concreteLimits.GetMaxSegmentLength(Connection()), designer.GetSecondaryAnchorageLength(concreteLimits)));
 			bool result = true;
@@ -699,12 +700,12 @@ namespace App.Rebar.Anchorage
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		internal bool CheckExistingEndOnly(AnchorageDesigner designer)
 		{
-			if (!Connection().BauteilNeu.SecondaryLayer().HasBars())
+			if (!Connection().BauteilNeu.GetSecondaryUnit().HasBars())
 			{
 				return true;
 			}
-			double udpl = Connection().BauteilNeu.SecondaryLayer().EdgeDistanceBottom();
-			double udpl2 = Connection().BauteilNeu.SecondaryLayer().Diameter();
+			double udpl = Connection().BauteilNeu.GetSecondaryUnit().EdgeDistanceBottom();
+			double udpl2 = Connection().BauteilNeu.GetSecondaryUnit().Diameter();
 			Catalog().TryFindByDiameter(udpl2, out var rebarItem);
 			double num = rebarItem.CalculateRebarLength(Connection(), Math.Min(rebarItem.GetMaxSegmentLength(Connection()), designer.GetSecondaryAnchorageLength(rebarItem)));
 			bool result = true;
@@ -739,11 +740,11 @@ namespace App.Rebar.Anchorage
 			{
 				return true;
 			}
-			if (!Connection().BauteilNeu.PrimaryLayer().HasBars())
+			if (!Connection().BauteilNeu.GetPrimaryUnit().HasBars())
 			{
 				return true;
 			}
-			if (Connection().BauteilBestand.PrimaryLayer().HasBars())
+			if (Connection().BauteilBestand.GetPrimaryUnit().HasBars())
 			{
 				return true;
 			}
@@ -771,11 +772,11 @@ namespace App.Rebar.Anchorage
 			{
 				return true;
 			}
-			if (!Connection().BauteilNeu.SecondaryLayer().HasBars())
+			if (!Connection().BauteilNeu.GetSecondaryUnit().HasBars())
 			{
 				return true;
 			}
-			if (Connection().BauteilBestand.SecondaryLayer().HasBars())
+			if (Connection().BauteilBestand.GetSecondaryUnit().HasBars())
 			{
 				return true;
 			}
@@ -819,7 +820,7 @@ namespace App.Rebar.Anchorage
 				return true;
 			}
 			MeasuredRecord record = null;
-			if (Connection().BauteilNeu.PrimaryLayer().HasBars())
+			if (Connection().BauteilNeu.GetPrimaryUnit().HasBars())
 			{
 				double availableLength;
 				switch (Connection().TypeBewehrungsanschluss)
@@ -827,24 +828,24 @@ namespace App.Rebar.Anchorage
 					case ConnectionType.BalkenAnschlussBandstahl:
 						// Available embedment is reduced by a fixed 30 for the beam types and by
 						// 20 for TeilBrettLinksLSHV.
-						availableLength = Connection().BauteilBestand.Thickness() - 30.0;
+						availableLength = Connection().BauteilBestand.GetDepth() - 30.0;
 						break;
 					case ConnectionType.BalkenAnschlussLSHV:
-						availableLength = Connection().BauteilBestand.Thickness() - 30.0;
+						availableLength = Connection().BauteilBestand.GetDepth() - 30.0;
 						break;
 					case ConnectionType.TeilBrettLinksLSHV:
-						availableLength = Connection().BauteilBestand.Height() - 20.0;
+						availableLength = Connection().BauteilBestand.GetHeight() - 20.0;
 						break;
 					default:
 						throw new ArgumentOutOfRangeException(ThemePalette.ThemeColors.StoredText + Resources2.StringTable.DecodeString(1029516));
 				}
 				// Paired existing bars in the beam connection take up extra depth: one nominal
 				// diameter plus the layer spacing is deducted from the available length.
-				if (Connection().TypeBewehrungsanschluss == ConnectionType.BalkenAnschlussBandstahl && Connection().BauteilBestand.PrimaryLayer().Layout() == BarLayouts.LayoutKind.Paired)
+				if (Connection().TypeBewehrungsanschluss == ConnectionType.BalkenAnschlussBandstahl && Connection().BauteilBestand.GetPrimaryUnit().Layout() == BarLayouts.LayoutKind.Paired)
 				{
-					availableLength -= Connection().BauteilBestand.PrimaryLayer().NominalDiameter() + Connection().BauteilBestand.PrimaryLayer().LayerSpacing();
+					availableLength -= Connection().BauteilBestand.GetPrimaryUnit().NominalDiameter() + Connection().BauteilBestand.GetPrimaryUnit().LayerSpacing();
 				}
-				Catalog().TryFindByDiameter(Connection().BauteilNeu.PrimaryLayer().Diameter(), out RebarItem concreteLimts);
+				Catalog().TryFindByDiameter(Connection().BauteilNeu.GetPrimaryUnit().Diameter(), out RebarItem concreteLimts);
 				double num = designer.GetPrimaryAnchorageLength(concreteLimts);
 				if (num > availableLength)
 				{
@@ -852,33 +853,33 @@ namespace App.Rebar.Anchorage
 					item.SetKind(ErrorSeverity.Error);
 					// The tag differs when the existing member already carries bars in that layer,
 					// so the designer can tell the two situations apart.
-					item.SetTag(Connection().BauteilBestand.PrimaryLayer().HasBars() ? ErrorKind.AnchorageExceedsBaseWithExisting : ErrorKind.AnchorageExceedsBase);
+					item.SetTag(Connection().BauteilBestand.GetPrimaryUnit().HasBars() ? ErrorKind.AnchorageExceedsBaseWithExisting : ErrorKind.AnchorageExceedsBase);
 					item.SetScore(num);
 					record = item;
 				}
 			}
-			if (Connection().BauteilNeu.SecondaryLayer().HasBars())
+			if (Connection().BauteilNeu.GetSecondaryUnit().HasBars())
 			{
 				double availableLength;
 				switch (Connection().TypeBewehrungsanschluss)
 				{
 					case ConnectionType.BalkenAnschlussBandstahl:
-						availableLength = Connection().BauteilBestand.Thickness() - 30.0;
+						availableLength = Connection().BauteilBestand.GetDepth() - 30.0;
 						break;
 					case ConnectionType.BalkenAnschlussLSHV:
-						availableLength = Connection().BauteilBestand.Thickness() - 30.0;
+						availableLength = Connection().BauteilBestand.GetDepth() - 30.0;
 						break;
 					case ConnectionType.TeilBrettLinksLSHV:
-						availableLength = Connection().BauteilBestand.Height() - 20.0;
+						availableLength = Connection().BauteilBestand.GetHeight() - 20.0;
 						break;
 					default:
 						throw new ArgumentOutOfRangeException(ThemePalette.ThemeColors.StoredText + Resources2.StringTable.DecodeString(1029528));
 				}
-				if (Connection().TypeBewehrungsanschluss == ConnectionType.BalkenAnschlussBandstahl && Connection().BauteilBestand.SecondaryLayer().Layout() == BarLayouts.LayoutKind.Paired)
+				if (Connection().TypeBewehrungsanschluss == ConnectionType.BalkenAnschlussBandstahl && Connection().BauteilBestand.GetSecondaryUnit().Layout() == BarLayouts.LayoutKind.Paired)
 				{
-					availableLength -= Connection().BauteilBestand.SecondaryLayer().NominalDiameter() + Connection().BauteilBestand.SecondaryLayer().LayerSpacing();
+					availableLength -= Connection().BauteilBestand.GetSecondaryUnit().NominalDiameter() + Connection().BauteilBestand.GetSecondaryUnit().LayerSpacing();
 				}
-				Catalog().TryFindByDiameter(Connection().BauteilNeu.SecondaryLayer().Diameter(), out RebarItem concreteLimts2);
+				Catalog().TryFindByDiameter(Connection().BauteilNeu.GetSecondaryUnit().Diameter(), out RebarItem concreteLimts2);
 				double num2 = designer.GetSecondaryAnchorageLength(concreteLimts2);
 				// Only one anchorage finding is kept. The secondary result replaces the primary
 				// one only when its required length is larger, so the record reported is the worst
@@ -887,7 +888,7 @@ namespace App.Rebar.Anchorage
 				{
 					MeasuredRecord item2 = new MeasuredRecord();
 					item2.SetKind(ErrorSeverity.Error);
-					item2.SetTag(Connection().BauteilBestand.SecondaryLayer().HasBars() ? ErrorKind.AnchorageExceedsBaseWithExisting : ErrorKind.AnchorageExceedsBase);
+					item2.SetTag(Connection().BauteilBestand.GetSecondaryUnit().HasBars() ? ErrorKind.AnchorageExceedsBaseWithExisting : ErrorKind.AnchorageExceedsBase);
 					item2.SetScore(num2);
 					record = item2;
 				}
@@ -909,29 +910,29 @@ namespace App.Rebar.Anchorage
 			MeasuredRecord record = null;
 			// For BalkenAnschlussBandstahlMitgekrimpfteFolie the thickness is the governing
 			// dimension; every other type here uses the height. In both cases 30 is deducted.
-			double availableLength = ((Connection().TypeBewehrungsanschluss == ConnectionType.BalkenAnschlussBandstahlMitgekrimpfteFolie) ? Connection().BauteilBestand.Thickness() : Connection().BauteilBestand.Height()) - 30.0;
-			if (Connection().BauteilNeu.PrimaryLayer().HasBars())
+			double availableLength = ((Connection().TypeBewehrungsanschluss == ConnectionType.BalkenAnschlussBandstahlMitgekrimpfteFolie) ? Connection().BauteilBestand.GetDepth() : Connection().BauteilBestand.GetHeight()) - 30.0;
+			if (Connection().BauteilNeu.GetPrimaryUnit().HasBars())
 			{
-				Catalog().TryFindByDiameter(Connection().BauteilNeu.PrimaryLayer().Diameter(), out RebarItem concreteLimts);
+				Catalog().TryFindByDiameter(Connection().BauteilNeu.GetPrimaryUnit().Diameter(), out RebarItem concreteLimts);
 				double num = designer.GetPrimaryAnchorageLength(concreteLimts);
 				if (num > availableLength)
 				{
 					MeasuredRecord item = new MeasuredRecord();
 					item.SetKind(ErrorSeverity.Error);
-					item.SetTag(Connection().BauteilBestand.PrimaryLayer().HasBars() ? ErrorKind.AnchorageExceedsExistingWithBars : ErrorKind.AnchorageExceedsExisting);
+					item.SetTag(Connection().BauteilBestand.GetPrimaryUnit().HasBars() ? ErrorKind.AnchorageExceedsExistingWithBars : ErrorKind.AnchorageExceedsExisting);
 					item.SetScore(num);
 					record = item;
 				}
 			}
-			if (Connection().BauteilNeu.SecondaryLayer().HasBars())
+			if (Connection().BauteilNeu.GetSecondaryUnit().HasBars())
 			{
-				Catalog().TryFindByDiameter(Connection().BauteilNeu.SecondaryLayer().Diameter(), out RebarItem concreteLimts2);
+				Catalog().TryFindByDiameter(Connection().BauteilNeu.GetSecondaryUnit().Diameter(), out RebarItem concreteLimts2);
 				double num2 = designer.GetSecondaryAnchorageLength(concreteLimts2);
 				if (num2 > availableLength && (record == null || record.GetScore() < num2))
 				{
 					MeasuredRecord item2 = new MeasuredRecord();
 					item2.SetKind(ErrorSeverity.Error);
-					item2.SetTag(Connection().BauteilBestand.SecondaryLayer().HasBars() ? ErrorKind.AnchorageExceedsExistingWithBars : ErrorKind.AnchorageExceedsExisting);
+					item2.SetTag(Connection().BauteilBestand.GetSecondaryUnit().HasBars() ? ErrorKind.AnchorageExceedsExistingWithBars : ErrorKind.AnchorageExceedsExisting);
 					item2.SetScore(num2);
 					record = item2;
 				}
@@ -946,13 +947,13 @@ namespace App.Rebar.Anchorage
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private bool CheckPrimaryArrangementWidth(AnchorageDesigner designer)
 		{
-			if (!Connection().BauteilNeu.PrimaryLayer().HasBars())
+			if (!Connection().BauteilNeu.GetPrimaryUnit().HasBars())
 			{
 				return true;
 			}
-			Catalog().TryFindByDiameter(Connection().BauteilNeu.PrimaryLayer().Diameter(), out RebarItem concreteLimts);
+			Catalog().TryFindByDiameter(Connection().BauteilNeu.GetPrimaryUnit().Diameter(), out RebarItem concreteLimts);
 			double num = designer.GetPrimaryAnchorageLength(concreteLimts);
-			double num2 = Connection().BauteilNeu.PrimaryLayer().MaxFaceDistance();
+			double num2 = Connection().BauteilNeu.GetPrimaryUnit().MaxFaceDistance();
 			// The face distance is rounded to whole units before the comparison, so slightly
 			// smaller anchorage lengths still pass.
 			if (num - 5E-05 < UnitConversions.RoundDigits(num2, 0))
@@ -964,7 +965,7 @@ namespace App.Rebar.Anchorage
 			item.SetKind(ErrorSeverity.Error);
 			// The tag depends on whether the arrangement is staggered. The value carries the
 			// maximum segment length for display.
-			item.SetTag(Connection().BauteilNeu.PrimaryLayer().IsStaggered() ? ErrorKind.PrimaryArrangementTooWide : ErrorKind.PrimaryArrangementTooWideStraight);
+			item.SetTag(Connection().BauteilNeu.GetPrimaryUnit().IsStaggered() ? ErrorKind.PrimaryArrangementTooWide : ErrorKind.PrimaryArrangementTooWideStraight);
 			item.SetScore(num);
 			item.SetValue(concreteLimts.GetMaxSegmentLength(Connection()));
 			findings.Add(item);
@@ -974,13 +975,13 @@ namespace App.Rebar.Anchorage
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private bool CheckSecondaryArrangementWidth(AnchorageDesigner designer)
 		{
-			if (!Connection().BauteilNeu.SecondaryLayer().HasBars())
+			if (!Connection().BauteilNeu.GetSecondaryUnit().HasBars())
 			{
 				return true;
 			}
-			Catalog().TryFindByDiameter(Connection().BauteilNeu.SecondaryLayer().Diameter(), out RebarItem concreteLimts);
+			Catalog().TryFindByDiameter(Connection().BauteilNeu.GetSecondaryUnit().Diameter(), out RebarItem concreteLimts);
 			double arrangementWidht = designer.GetSecondaryAnchorageLength(concreteLimts);
-			double maxFacedistance = Connection().BauteilNeu.SecondaryLayer().MaxFaceDistance();
+			double maxFacedistance = Connection().BauteilNeu.GetSecondaryUnit().MaxFaceDistance();
 			if (arrangementWidht - 5E-05 < UnitConversions.RoundDigits(maxFacedistance, 0))
 			{
 				return true;
@@ -988,7 +989,7 @@ namespace App.Rebar.Anchorage
 			ErrorList findings = FindingList();
 			MeasuredRecord item = new MeasuredRecord();
 			item.SetKind(ErrorSeverity.Error);
-			item.SetTag(Connection().BauteilNeu.SecondaryLayer().IsStaggered() ? ErrorKind.SecondaryArrangementTooWide : ErrorKind.SecondaryArrangementTooWideStraight);
+			item.SetTag(Connection().BauteilNeu.GetSecondaryUnit().IsStaggered() ? ErrorKind.SecondaryArrangementTooWide : ErrorKind.SecondaryArrangementTooWideStraight);
 			item.SetScore(arrangementWidht);
 			item.SetValue(concreteLimts.GetMaxSegmentLength(Connection()));
 			findings.Add(item);
@@ -998,11 +999,11 @@ namespace App.Rebar.Anchorage
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private bool CheckPrimaryUtilization(AnchorageDesigner designer)
 		{
-			if (!Connection().BauteilNeu.PrimaryLayer().HasBars())
+			if (!Connection().BauteilNeu.GetPrimaryUnit().HasBars())
 			{
 				return true;
 			}
-			Catalog().TryFindByDiameter(Connection().BauteilNeu.PrimaryLayer().Diameter(), out RebarItem concreteLimts);
+			Catalog().TryFindByDiameter(Connection().BauteilNeu.GetPrimaryUnit().Diameter(), out RebarItem concreteLimts);
 			bool result = true;
 			// Ratios below 1.0005 pass, allowing 0.05 % over full utilization. Both the new and
 			// existing ratios are always evaluated.
@@ -1035,11 +1036,11 @@ namespace App.Rebar.Anchorage
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private bool CheckSecondaryUtilization(AnchorageDesigner designer)
 		{
-			if (!Connection().BauteilNeu.SecondaryLayer().HasBars())
+			if (!Connection().BauteilNeu.GetSecondaryUnit().HasBars())
 			{
 				return true;
 			}
-			Catalog().TryFindByDiameter(Connection().BauteilNeu.SecondaryLayer().Diameter(), out RebarItem concreteLimts);
+			Catalog().TryFindByDiameter(Connection().BauteilNeu.GetSecondaryUnit().Diameter(), out RebarItem concreteLimts);
 			bool result = true;
 			if (!(designer.ComputeSecondaryRatioParts(out double utilization, out double stretchFactor) < 1.0005))
 			{

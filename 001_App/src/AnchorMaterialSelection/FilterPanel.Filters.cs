@@ -1,0 +1,75 @@
+using AnchorCatalog;
+using WbyuoTqa0tKM4YM3Kd4;
+
+namespace AnchorMaterialSelection
+{
+    public partial class FilterPanel
+    {
+        // The state a filter of the panel captured when it was built. As with the filters beside
+        // them, an item that does not state the value passes, and each test is given twice (the
+        // first for AddFilter, the copy for UpdateFilter).
+
+        /// <summary>Products whose nominal diameter reaches the chosen minimum.</summary>
+        private sealed class LowerLimitState
+        {
+            public double value;
+
+            internal bool MeetsMinDnom(IAnchorCatalogItem item) { return !item.Dnom.HasValue || item.Dnom.Value >= value; }
+            internal bool MeetsMinDnomCopy(IAnchorCatalogItem item) { return MeetsMinDnom(item); }
+        }
+
+        /// <summary>Products whose nominal diameter stays within the chosen maximum.</summary>
+        private sealed class MaxDnomFilter
+        {
+            public double value;
+
+            internal bool MeetsMaxDnom(IAnchorCatalogItem item) { return !item.Dnom.HasValue || item.Dnom.Value <= value; }
+            internal bool MeetsMaxDnomCopy(IAnchorCatalogItem item) { return MeetsMaxDnom(item); }
+        }
+
+        /// <summary>Products that allow the chosen drilling method (any method when none is chosen).</summary>
+        private sealed class DrillingFilter
+        {
+            public bool hasDiamongDrilling;
+
+            public bool hasHammerDrilling;
+
+            internal bool MatchesDrilling(IAnchorCatalogItem item)
+            {
+                if (hasDiamongDrilling) return item.DiamondDrilling != false;
+                if (hasHammerDrilling) return item.HammerDrilling != false;
+                return true;
+            }
+            internal bool MatchesDrillingCopy(IAnchorCatalogItem item) { return MatchesDrilling(item); }
+        }
+
+        /// <summary>Products for the chosen range of application; a dry-and-wet product serves both.</summary>
+        private sealed class ApplicationRangeFilter
+        {
+            public ApplicationRange ApplicationRange;
+
+            internal bool MeetsApplicationRange(IAnchorCatalogItem item)
+            {
+                if (!item.RangeOfApplication.HasValue || item.RangeOfApplication.Value == ApplicationRange) return true;
+                return item.RangeOfApplication.Value == ApplicationRange.DryAndWet && (ApplicationRange == ApplicationRange.Dry || ApplicationRange == ApplicationRange.Wet);
+            }
+            internal bool MeetsApplicationRangeCopy(IAnchorCatalogItem item) { return MeetsApplicationRange(item); }
+        }
+
+        /// <summary>
+        /// Products with or without an approval, as ticked, and with a fire approval when that is
+        /// ticked.
+        /// </summary>
+        private sealed class ApprovalFilter
+        {
+            public bool hasApproval;
+
+            public bool hasFireApproval;
+
+            internal bool MatchesApproval(IAnchorCatalogItem item) { return (item.HasApproval == true) == hasApproval; }
+            internal bool MatchesApprovalCopy(IAnchorCatalogItem item) { return MatchesApproval(item); }
+            internal bool MatchesFireApproval(IAnchorCatalogItem item) { return !hasFireApproval || item.HasFireApproval == true; }
+            internal bool MatchesFireApprovalCopy(IAnchorCatalogItem item) { return MatchesFireApproval(item); }
+        }
+    }
+}

@@ -1,0 +1,7 @@
+namespace mqY4vIBoNSbHpA0YtNA
+{
+    /// <summary>The configurable side of a design. The design classes implement it; no caller reads through it.</summary>
+    public interface IConfigurable
+    {
+    }
+}
