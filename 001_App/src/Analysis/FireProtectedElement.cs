@@ -121,7 +121,7 @@ namespace Analysis
         public void AddRecord(string caption, double minimum, double maximum, string unit, int precision, bool isPrimary, bool isSecondary)
         {
             // Adds to the shared range state, which a Clone also uses.
-            GetRangeState().HGoDmen9P(new App.Catalog.CatalogItem(caption, minimum, maximum, unit, precision, isPrimary, isSecondary));
+            GetRangeState().Add(new App.Catalog.CatalogItem(caption, minimum, maximum, unit, precision, isPrimary, isSecondary));
         }
         /// <summary>
         /// Adds global query info for custom queries
@@ -138,7 +138,7 @@ namespace Analysis
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void AddDetailedRecord(string caption, double minimum, double maximum, double variableMinimum, double variableMaximum, string unit, int precision, bool isPrimary, bool isSecondary)
         {
-            GetRangeState().HGoDmen9P(new App.Catalog.Variants.VariableCatalogItem(caption, minimum, maximum, variableMinimum, variableMaximum, unit, precision, isPrimary, isSecondary));
+            GetRangeState().Add(new App.Catalog.Variants.VariableCatalogItem(caption, minimum, maximum, variableMinimum, variableMaximum, unit, precision, isPrimary, isSecondary));
         }
 
         /// <summary>
@@ -556,6 +556,11 @@ namespace Analysis
         /// <param name="value"></param>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void SetSecondaryExposure(Instruments.Valuation.ValuationModel value) { secondaryExposure = value; }
+
+        /// <summary>
+        /// Masonry anchors carry the secondary exposure, as AnchorCheck reads their masonry limits from it.
+        /// </summary>
+        public bool IsMasonry() { return GetSecondaryExposure() != null; }
 
         Telemetry.SensorFrame fallbackModel;
         /// <summary>

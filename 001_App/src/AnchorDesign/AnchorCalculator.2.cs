@@ -57,26 +57,26 @@ namespace AnchorDesign
                 ref state.ExtendedInput.vOChjs58ew,
                 ref state.ExtendedInput.ggz, ref state.ExtendedInput.gha, ref state.GeneralInput.OVpvE7VoH,
                 ref state.GeneralInput.H036TurSj, ref state.ExtendedInput.qRJhJpoYRX,
-                ref state.ExtendedInput.Fw0hgeAcEV, state.GeneralInput.AXFhDTMvfR, state.ExtendedInput.mjmtpyQic9,
+                ref state.ExtendedInput.Fw0hgeAcEV, state.GeneralInput.MomentCapacity, state.ExtendedInput.mjmtpyQic9,
                 state.ExtendedInput.jMMtm6FOpl, state.ExtendedInput.D4gYdL8ZHt, state.GeneralInput.WUR549C1P,
-                state.GeneralInput.A6BGFyMpM, state.LoadInput.xZ2HgeOSx, state.ExtendedInput.ghi,
-                state.ExtendedInput.HIetn9U7YS, state.ExtendedInput.ybcFUvLYC);
+                state.GeneralInput.LoadCase, state.LoadInput.xZ2HgeOSx, state.ExtendedInput.IsModalValid,
+                state.ExtendedInput.IsModalConverged, state.ExtendedInput.ybcFUvLYC);
             // The second call sends its third result into a throw-away local, so rlehlQ2jXP from
             // the first call is kept. Its fourth result goes to IBItFjxZvZ instead of hhehrXhvvS.
             // Both calls must run before the snapshots below.
             DowelCalculator.DeriveDesignValues(
                 ref state.GeneralInput.He4hX962gl, ref state.GeneralInput.HNphsvPkMR,
-                ref discardedResistance, ref state.ExtendedInput.IBItFjxZvZ,
+                ref discardedResistance, ref state.ExtendedInput.ModalMass,
                 ref state.GeneralInput.bIWhpkwWfY,
                 ref state.ExtendedInput.sb7tkCllJc, ref state.ExtendedInput.i8jhUGqOFX,
                 ref state.ExtendedInput.o1bhv5SEjP, ref state.ExtendedInput.NEbh62f5nv,
                 ref state.ExtendedInput.vOChjs58ew,
                 ref state.ExtendedInput.ggz, ref state.ExtendedInput.gha, ref state.GeneralInput.OVpvE7VoH,
                 ref state.GeneralInput.H036TurSj, ref state.ExtendedInput.qRJhJpoYRX,
-                ref state.ExtendedInput.Fw0hgeAcEV, state.GeneralInput.AXFhDTMvfR, state.ExtendedInput.mjmtpyQic9,
+                ref state.ExtendedInput.Fw0hgeAcEV, state.GeneralInput.MomentCapacity, state.ExtendedInput.mjmtpyQic9,
                 state.ExtendedInput.jMMtm6FOpl, state.ExtendedInput.D4gYdL8ZHt, state.GeneralInput.WUR549C1P,
-                state.GeneralInput.A6BGFyMpM, state.LoadInput.xZ2HgeOSx, state.ExtendedInput.ghi,
-                state.ExtendedInput.HIetn9U7YS, state.ExtendedInput.ybcFUvLYC);
+                state.GeneralInput.LoadCase, state.LoadInput.xZ2HgeOSx, state.ExtendedInput.IsModalValid,
+                state.ExtendedInput.IsModalConverged, state.ExtendedInput.ybcFUvLYC);
 
             // These snapshots must be taken before any group loop. The loops overwrite rlehlQ2jXP,
             // Cil3oCDb7 and IBItFjxZvZ through ref arguments and read the originals back for each
@@ -88,18 +88,18 @@ namespace AnchorDesign
             state.NorkcSpaltenOriginal = state.GeneralInput.Cil3oCDb7;
             state.LoadInput.vohMgvyEd = state.GeneralInput.rlehlQ2jXP;
             state.NorkcPryoutOriginal = state.LoadInput.vohMgvyEd;
-            state.NorkpHerausziehenTR29Original = state.ExtendedInput.IBItFjxZvZ;
+            state.NorkpHerausziehenTR29Original = state.ExtendedInput.ModalMass;
             // The moment is moved to the dowel centroid by adding the axial term times the lever
             // arm. Coordinates are multiplied by 0.001 before use. Example: axial 10, centroid 50
             // from the reference point, so 0.001*50*10 = 0.5 is added to YnEATYFxi.
-            state.MxSchwerpunktDuebel = state.GeneralInput.YnEATYFxi +
-                                        0.001 * (state.XSchwerpunktDuebel - state.ExtendedInput.EfBV15VA3) *
-                                        state.GeneralInput.MmDuIHvrG;
+            state.MxSchwerpunktDuebel = state.GeneralInput.CrackWidth +
+                                        0.001 * (state.XSchwerpunktDuebel - state.ExtendedInput.ScaleFactor) *
+                                        state.GeneralInput.YieldStrength;
             // The y-moment uses the opposite sign convention from the x-moment, so the lever-arm
             // term is subtracted here.
-            state.MySchwerpunktDuebel = state.GeneralInput.nBuQUfQoI -
-                                        0.001 * (state.YSchwerpunktDuebel - state.ExtendedInput.vohMgvyEd) *
-                                        state.GeneralInput.MmDuIHvrG;
+            state.MySchwerpunktDuebel = state.GeneralInput.UltimateStrength -
+                                        0.001 * (state.YSchwerpunktDuebel - state.ExtendedInput.ModelMaterial) *
+                                        state.GeneralInput.YieldStrength;
             // Moments below 5E-05 are snapped to exactly zero. The exact "!= 0.0" test below and
             // the pure-axial branch of the elastic split then treat them as absent.
             if (Math.Abs(state.MxSchwerpunktDuebel) < 5E-05)
@@ -116,20 +116,20 @@ namespace AnchorDesign
             // 0.0049. Example: 0 becomes 0.0049, which stays below the 0.005 cutoff used
             // elsewhere. Every later N/n or N/2 term is then nonzero.
             if ((Math.Abs(state.MxSchwerpunktDuebel) >= 5E-05 || Math.Abs(state.MySchwerpunktDuebel) >= 5E-05) &&
-                Math.Abs(state.GeneralInput.MmDuIHvrG) < 5E-05)
+                Math.Abs(state.GeneralInput.YieldStrength) < 5E-05)
             {
-                state.GeneralInput.MmDuIHvrG = state.GeneralInput.MmDuIHvrG + 0.0049;
+                state.GeneralInput.YieldStrength = state.GeneralInput.YieldStrength + 0.0049;
             }
 
             // All further work runs only if some load or moment is present. Otherwise only the
             // reset sums and design values from above are left in state.
-            if (state.GeneralInput.MmDuIHvrG != 0.0 || state.MxSchwerpunktDuebel != 0.0 ||
+            if (state.GeneralInput.YieldStrength != 0.0 || state.MxSchwerpunktDuebel != 0.0 ||
                 state.MySchwerpunktDuebel != 0.0)
             {
                 state.GeneralInput.gfq = true;
                 // gfp is cleared when ghi is set or hhehrXhvvS is negative. gfp decides whether
                 // the check behind I5OTXDYEc[3] runs.
-                if (state.ExtendedInput.ghi)
+                if (state.ExtendedInput.IsModalValid)
                 {
                     state.GeneralInput.gfp = false;
                 }
@@ -150,36 +150,36 @@ namespace AnchorDesign
                 {
                     state.GeneralInput.QbBypFm4J = 0.0;
                     state.GeneralInput.S8VBdPVdk = 0.0;
-                    state.ExtendedInput.CcPPIdVaw = 0.0;
-                    state.ExtendedInput.ggk = 0.0;
+                    state.ExtendedInput.Tolerance = 0.0;
+                    state.ExtendedInput.ResidualNorm = 0.0;
                     state.GeneralInput.WZLzTBfWB = 0.0;
                     // Both sums must be complete before the second loop, because every dowel's
                     // share divides by the totals.
                     double sumSquaresX = 0.0;
                     double sumSquaresY = 0.0;
-                    for (int dowel = 1; dowel <= state.GeneralInput.gfv; dowel++)
+                    for (int dowel = 1; dowel <= state.GeneralInput.NodeCount; dowel++)
                     {
                         sumSquaresX = sumSquaresX +
-                                      state.ParentCalculator.Square(state.LoadInput.rE6tXsnHX[dowel - 1] -
+                                      state.ParentCalculator.Square(state.LoadInput.SectionStrains[dowel - 1] -
                                                                     state.XSchwerpunktDuebel);
                         sumSquaresY = sumSquaresY +
-                                      state.ParentCalculator.Square(state.LoadInput.TreY8G7Uw[dowel - 1] -
+                                      state.ParentCalculator.Square(state.LoadInput.SectionStresses[dowel - 1] -
                                                                     state.YSchwerpunktDuebel);
                     }
 
-                    for (int dowel = 1; dowel <= state.GeneralInput.gfv; dowel++)
+                    for (int dowel = 1; dowel <= state.GeneralInput.NodeCount; dowel++)
                     {
                         // A single dowel takes the whole axial force. Moments are ignored because
                         // there is no lever arm inside the group.
-                        if (state.GeneralInput.gfv == 1)
+                        if (state.GeneralInput.NodeCount == 1)
                         {
-                            state.LoadInput.PEA1yCG9R[dowel - 1] = state.GeneralInput.MmDuIHvrG;
+                            state.LoadInput.PEA1yCG9R[dowel - 1] = state.GeneralInput.YieldStrength;
                         }
                         else if (Math.Abs(state.MxSchwerpunktDuebel) < 5E-05 &&
                                  Math.Abs(state.MySchwerpunktDuebel) < 5E-05)
                         {
                             state.LoadInput.PEA1yCG9R[dowel - 1] =
-                                state.GeneralInput.MmDuIHvrG / state.GeneralInput.gfv;
+                                state.GeneralInput.YieldStrength / state.GeneralInput.NodeCount;
                         }
                         else
                         {
@@ -188,18 +188,18 @@ namespace AnchorDesign
                             if (Math.Abs(sumSquaresY) < 5E-05)
                             {
                                 state.LoadInput.PEA1yCG9R[dowel - 1] =
-                                    state.GeneralInput.MmDuIHvrG / state.GeneralInput.gfv +
+                                    state.GeneralInput.YieldStrength / state.GeneralInput.NodeCount +
                                     1000.0 * state.MxSchwerpunktDuebel *
-                                    (state.XSchwerpunktDuebel - state.LoadInput.rE6tXsnHX[dowel - 1]) / sumSquaresX;
+                                    (state.XSchwerpunktDuebel - state.LoadInput.SectionStrains[dowel - 1]) / sumSquaresX;
                             }
 
                             // All dowels lie on one x-line, so only the y-moment is distributed.
                             if (Math.Abs(sumSquaresX) < 5E-05)
                             {
                                 state.LoadInput.PEA1yCG9R[dowel - 1] =
-                                    state.GeneralInput.MmDuIHvrG / state.GeneralInput.gfv -
+                                    state.GeneralInput.YieldStrength / state.GeneralInput.NodeCount -
                                     1000.0 * state.MySchwerpunktDuebel *
-                                    (state.YSchwerpunktDuebel - state.LoadInput.TreY8G7Uw[dowel - 1]) / sumSquaresY;
+                                    (state.YSchwerpunktDuebel - state.LoadInput.SectionStresses[dowel - 1]) / sumSquaresY;
                             }
 
                             // Worked example with two dowels at x = 0 and 200, centroid 100,
@@ -208,11 +208,11 @@ namespace AnchorDesign
                             if (Math.Abs(sumSquaresX) > 5E-05 && Math.Abs(sumSquaresY) > 5E-05)
                             {
                                 state.LoadInput.PEA1yCG9R[dowel - 1] =
-                                    state.GeneralInput.MmDuIHvrG / state.GeneralInput.gfv +
+                                    state.GeneralInput.YieldStrength / state.GeneralInput.NodeCount +
                                     1000.0 * state.MxSchwerpunktDuebel *
-                                    (state.XSchwerpunktDuebel - state.LoadInput.rE6tXsnHX[dowel - 1]) / sumSquaresX -
+                                    (state.XSchwerpunktDuebel - state.LoadInput.SectionStrains[dowel - 1]) / sumSquaresX -
                                     1000.0 * state.MySchwerpunktDuebel *
-                                    (state.YSchwerpunktDuebel - state.LoadInput.TreY8G7Uw[dowel - 1]) / sumSquaresY;
+                                    (state.YSchwerpunktDuebel - state.LoadInput.SectionStresses[dowel - 1]) / sumSquaresY;
                             }
                         }
 
@@ -235,8 +235,8 @@ namespace AnchorDesign
                         }
                     }
                 }
-                else if (state.GeneralInput.x8kgFZQmU * state.GeneralInput.JimJJ1tyy < 5E-05 &&
-                         state.GeneralInput.gfv == 2)
+                else if (state.GeneralInput.ActionFactor * state.GeneralInput.CreepCoefficient < 5E-05 &&
+                         state.GeneralInput.NodeCount == 2)
                 {
                     state.GeneralInput.gFT40AYXm[0] = 0.0;
                     state.GeneralInput.gFT40AYXm[1] = 0.0;
@@ -248,25 +248,25 @@ namespace AnchorDesign
                         // on the first dowel.
                         state.GeneralInput.gFT40AYXm[0] =
                             1000.0 * state.MySchwerpunktDuebel /
-                            Math.Abs(state.LoadInput.TreY8G7Uw[0] - state.LoadInput.TreY8G7Uw[1]) +
-                            state.GeneralInput.MmDuIHvrG / 2.0;
-                        state.ExtendedInput.CcPPIdVaw = state.LoadInput.rE6tXsnHX[1];
-                        state.ExtendedInput.ggk = state.LoadInput.TreY8G7Uw[1];
+                            Math.Abs(state.LoadInput.SectionStresses[0] - state.LoadInput.SectionStresses[1]) +
+                            state.GeneralInput.YieldStrength / 2.0;
+                        state.ExtendedInput.Tolerance = state.LoadInput.SectionStrains[1];
+                        state.ExtendedInput.ResidualNorm = state.LoadInput.SectionStresses[1];
                     }
                     else
                     {
                         state.GeneralInput.gFT40AYXm[1] =
                             -1000.0 * state.MySchwerpunktDuebel /
-                            Math.Abs(state.LoadInput.TreY8G7Uw[0] - state.LoadInput.TreY8G7Uw[1]) +
-                            state.GeneralInput.MmDuIHvrG / 2.0;
-                        state.ExtendedInput.CcPPIdVaw = state.LoadInput.rE6tXsnHX[0];
-                        state.ExtendedInput.ggk = state.LoadInput.TreY8G7Uw[0];
+                            Math.Abs(state.LoadInput.SectionStresses[0] - state.LoadInput.SectionStresses[1]) +
+                            state.GeneralInput.YieldStrength / 2.0;
+                        state.ExtendedInput.Tolerance = state.LoadInput.SectionStrains[0];
+                        state.ExtendedInput.ResidualNorm = state.LoadInput.SectionStresses[0];
                     }
 
                     // This is the tension sum minus the axial force. In the example above, 22 + 0
                     // - 4 = 18.
                     state.GeneralInput.S8VBdPVdk = state.GeneralInput.gFT40AYXm[0] + state.GeneralInput.gFT40AYXm[1] -
-                                                   state.GeneralInput.MmDuIHvrG;
+                                                   state.GeneralInput.YieldStrength;
                     state.GeneralInput.WZLzTBfWB = 0.0;
                     state.GeneralInput.QbBypFm4J = 0.0;
                     state.GeneralInput.twaheDY6eB = 0.0;
@@ -280,37 +280,37 @@ namespace AnchorDesign
                     // the corner values yqsN39pdQ and the flag in LoadInput.MmDuIHvrG through ref.
                     DowelGroupAnalysis groupAnalysis = new DowelGroupAnalysis();
                     groupAnalysis.AnalyzeDowelGroup(
-                        state.GeneralInput.x8kgFZQmU,
-                        state.GeneralInput.JimJJ1tyy,
+                        state.GeneralInput.ActionFactor,
+                        state.GeneralInput.CreepCoefficient,
                         state.LoadInput.H2SZN5pvd,
                         state.GeneralInput.GDFw4bkPj,
-                        state.GeneralInput.MmDuIHvrG,
-                        state.ExtendedInput.EfBV15VA3,
-                        state.ExtendedInput.vohMgvyEd,
+                        state.GeneralInput.YieldStrength,
+                        state.ExtendedInput.ScaleFactor,
+                        state.ExtendedInput.ModelMaterial,
                         state.ExtendedInput.VHLSAmKGm,
-                        state.ExtendedInput.w3m99u3bH,
-                        state.ExtendedInput.yAXDlZgR5,
-                        state.GeneralInput.gfv,
-                        state.ExtendedInput.KZcdXb3Mf,
-                        state.ExtendedInput.ggl,
-                        state.LoadInput.rE6tXsnHX,
-                        state.LoadInput.TreY8G7Uw,
-                        state.ExtendedInput.ggo,
-                        state.ExtendedInput.PTJ0XI9C8,
+                        state.ExtendedInput.ElementTotal,
+                        state.ExtendedInput.NodeTotal,
+                        state.GeneralInput.NodeCount,
+                        state.ExtendedInput.NodalForces,
+                        state.ExtendedInput.NodalResiduals,
+                        state.LoadInput.SectionStrains,
+                        state.LoadInput.SectionStresses,
+                        state.ExtendedInput.BoundaryNodes,
+                        state.ExtendedInput.FixedDofs,
                         state.XSchwerpunktDuebel,
                         state.YSchwerpunktDuebel,
                         state.XSchwerpunktAnkerplatte,
                         state.YSchwerpunktAnkerplatte,
                         state.MxSchwerpunktDuebel,
                         state.MySchwerpunktDuebel,
-                        state.GeneralInput.FtNhMZErlt,
-                        state.GeneralInput.NhZh5GpBZm,
-                        state.GeneralInput.oWjhG15LWn,
-                        ref state.ExtendedInput.yqsN39pdQ,
-                        ref state.ExtendedInput.Ro5cStfxl,
+                        state.GeneralInput.IsFailed,
+                        state.GeneralInput.IsValid,
+                        state.GeneralInput.IsLocked,
+                        ref state.ExtendedInput.NodalDisplacements,
+                        ref state.ExtendedInput.NodalVelocities,
                         ref state.GeneralInput.S8VBdPVdk,
-                        ref state.ExtendedInput.CcPPIdVaw,
-                        ref state.ExtendedInput.ggk,
+                        ref state.ExtendedInput.Tolerance,
+                        ref state.ExtendedInput.ResidualNorm,
                         ref state.GeneralInput.WZLzTBfWB,
                         ref state.GeneralInput.QbBypFm4J,
                         ref state.GeneralInput.twaheDY6eB,
@@ -323,7 +323,7 @@ namespace AnchorDesign
                 // The plate-stress check runs only when the returned flag is set and the axial
                 // force is compressive. If all four corner stresses are below zero, the flag is
                 // cleared.
-                if (state.LoadInput.MmDuIHvrG && state.GeneralInput.MmDuIHvrG < 0)
+                if (state.LoadInput.MmDuIHvrG && state.GeneralInput.YieldStrength < 0)
                 {
                     double stressCorner1 = 0.0;
                     double stressCorner2 = 0.0;
@@ -332,24 +332,24 @@ namespace AnchorDesign
                     double axialStress, bendingStressX, bendingStressY;
                     // The plate moments are moved to the plate centroid in the same way as the
                     // dowel moments, but with the plate centroid coordinates.
-                    double plateMomentX = state.GeneralInput.YnEATYFxi +
-                                          0.001 * (state.XSchwerpunktAnkerplatte - state.ExtendedInput.EfBV15VA3) *
-                                          state.GeneralInput.MmDuIHvrG;
-                    double plateMomentY = state.GeneralInput.nBuQUfQoI -
-                                          0.001 * (state.YSchwerpunktAnkerplatte - state.ExtendedInput.vohMgvyEd) *
-                                          state.GeneralInput.MmDuIHvrG;
+                    double plateMomentX = state.GeneralInput.CrackWidth +
+                                          0.001 * (state.XSchwerpunktAnkerplatte - state.ExtendedInput.ScaleFactor) *
+                                          state.GeneralInput.YieldStrength;
+                    double plateMomentY = state.GeneralInput.UltimateStrength -
+                                          0.001 * (state.YSchwerpunktAnkerplatte - state.ExtendedInput.ModelMaterial) *
+                                          state.GeneralInput.YieldStrength;
                     // For a rectangular plate, stress is N/A plus M/W with W = b*h²/6. The factor
                     // 6000000 combines that 6 with the 0.001 to 1000 scaling used on the moment
                     // terms. Example: b = h = 200, N = -100 and both moments zero give
                     // 1000*(-100)/40000 = -2.5 at every corner.
-                    if (state.GeneralInput.FtNhMZErlt)
+                    if (state.GeneralInput.IsFailed)
                     {
-                        axialStress = 1000.0 * state.GeneralInput.MmDuIHvrG /
-                                      (state.GeneralInput.x8kgFZQmU * state.GeneralInput.JimJJ1tyy);
+                        axialStress = 1000.0 * state.GeneralInput.YieldStrength /
+                                      (state.GeneralInput.ActionFactor * state.GeneralInput.CreepCoefficient);
                         bendingStressX = 6000000.0 * plateMomentX /
-                                         (Math.Pow(state.GeneralInput.x8kgFZQmU, 2.0) * state.GeneralInput.JimJJ1tyy);
+                                         (Math.Pow(state.GeneralInput.ActionFactor, 2.0) * state.GeneralInput.CreepCoefficient);
                         bendingStressY = 6000000.0 * plateMomentY /
-                                         (state.GeneralInput.x8kgFZQmU * Math.Pow(state.GeneralInput.JimJJ1tyy, 2.0));
+                                         (state.GeneralInput.ActionFactor * Math.Pow(state.GeneralInput.CreepCoefficient, 2.0));
                         stressCorner1 = axialStress + bendingStressX + bendingStressY;
                         stressCorner2 = axialStress - bendingStressX + bendingStressY;
                         stressCorner3 = axialStress - bendingStressX - bendingStressY;
@@ -359,12 +359,12 @@ namespace AnchorDesign
                     // In this branch the section area is x²/2 and the section modulus is x³/24,
                     // which gives the factor 24000000. Each corner uses only one of the two
                     // moments.
-                    if (state.GeneralInput.NhZh5GpBZm)
+                    if (state.GeneralInput.IsValid)
                     {
-                        axialStress = 1000.0 * state.GeneralInput.MmDuIHvrG /
-                                      (Math.Pow(state.GeneralInput.x8kgFZQmU, 2.0) / 2.0);
-                        bendingStressX = 24000000.0 * plateMomentX / Math.Pow(state.GeneralInput.x8kgFZQmU, 3.0);
-                        bendingStressY = 24000000.0 * plateMomentY / Math.Pow(state.GeneralInput.x8kgFZQmU, 3.0);
+                        axialStress = 1000.0 * state.GeneralInput.YieldStrength /
+                                      (Math.Pow(state.GeneralInput.ActionFactor, 2.0) / 2.0);
+                        bendingStressX = 24000000.0 * plateMomentX / Math.Pow(state.GeneralInput.ActionFactor, 3.0);
+                        bendingStressY = 24000000.0 * plateMomentY / Math.Pow(state.GeneralInput.ActionFactor, 3.0);
                         stressCorner1 = axialStress + bendingStressY;
                         stressCorner2 = axialStress - bendingStressX;
                         stressCorner3 = axialStress - bendingStressY;
@@ -373,14 +373,14 @@ namespace AnchorDesign
 
                     // For a circular plate, area is πd²/4 and section modulus is πd³/32, which
                     // gives the factors 4000 and 32000000.
-                    if (state.GeneralInput.oWjhG15LWn)
+                    if (state.GeneralInput.IsLocked)
                     {
-                        axialStress = 4000.0 * state.GeneralInput.MmDuIHvrG /
-                                      (3.141592653589793 * Math.Pow(state.GeneralInput.x8kgFZQmU, 2.0));
+                        axialStress = 4000.0 * state.GeneralInput.YieldStrength /
+                                      (3.141592653589793 * Math.Pow(state.GeneralInput.ActionFactor, 2.0));
                         bendingStressX = 32000000.0 * plateMomentX /
-                                         (3.141592653589793 * Math.Pow(state.GeneralInput.x8kgFZQmU, 3.0));
+                                         (3.141592653589793 * Math.Pow(state.GeneralInput.ActionFactor, 3.0));
                         bendingStressY = 32000000.0 * plateMomentY /
-                                         (3.141592653589793 * Math.Pow(state.GeneralInput.x8kgFZQmU, 3.0));
+                                         (3.141592653589793 * Math.Pow(state.GeneralInput.ActionFactor, 3.0));
                         stressCorner1 = axialStress + bendingStressY;
                         stressCorner2 = axialStress - bendingStressX;
                         stressCorner3 = axialStress - bendingStressY;
@@ -398,7 +398,7 @@ namespace AnchorDesign
                 // The maximum starts at 0, so the result is the largest tensile force and is never
                 // negative.
                 state.LoadInput.EfBV15VA3 = 0.0;
-                for (int dowel = 1; dowel <= state.GeneralInput.gfv; dowel++)
+                for (int dowel = 1; dowel <= state.GeneralInput.NodeCount; dowel++)
                 {
                     if (state.GeneralInput.gFT40AYXm[dowel - 1] > state.LoadInput.EfBV15VA3)
                     {
@@ -427,13 +427,13 @@ namespace AnchorDesign
 
                     // This counts how many points of the compressed zone have been stored in
                     // pointX and pointY. It is used as a 1-based write index.
-                    state.ExtendedInput.jT6t68gEAR = 0;
+                    state.ExtendedInput.ModalIndex = 0;
                     // The compressed zone is built only for a plate with nonzero area and outside
                     // the elastic-split branch.
-                    if (state.GeneralInput.x8kgFZQmU * state.GeneralInput.JimJJ1tyy > 5E-05 &&
+                    if (state.GeneralInput.ActionFactor * state.GeneralInput.CreepCoefficient > 5E-05 &&
                         !state.LoadInput.b7hnK2sku)
                     {
-                        if (state.GeneralInput.oWjhG15LWn)
+                        if (state.GeneralInput.IsLocked)
                         {
                             // QbBypFm4J is the depth of the compressed segment measured from the
                             // plate edge. The angle twaheDY6eB is converted from degrees with
@@ -441,17 +441,17 @@ namespace AnchorDesign
                             // direction given by that angle.
                             if (state.GeneralInput.QbBypFm4J > 0.0)
                             {
-                                state.ExtendedInput.rj2tCECniK[2] =
-                                    state.GeneralInput.JimJJ1tyy *
+                                state.ExtendedInput.ModalWeights[2] =
+                                    state.GeneralInput.CreepCoefficient *
                                     (1.0 + Math.Sin(state.GeneralInput.twaheDY6eB * 0.017453292519943295)) / 2.0;
-                                state.ExtendedInput.omctUn9JHd[2] =
-                                    state.GeneralInput.JimJJ1tyy *
+                                state.ExtendedInput.ModalFactors[2] =
+                                    state.GeneralInput.CreepCoefficient *
                                     (1.0 + Math.Cos(state.GeneralInput.twaheDY6eB * 0.017453292519943295)) / 2.0;
-                                state.FirstX = state.ExtendedInput.rj2tCECniK[2] +
+                                state.FirstX = state.ExtendedInput.ModalWeights[2] +
                                                state.GeneralInput.QbBypFm4J *
                                                Math.Cos(state.GeneralInput.twaheDY6eB * 0.017453292519943295 +
                                                         1.5707963267948966);
-                                state.FirstY = state.ExtendedInput.omctUn9JHd[2] -
+                                state.FirstY = state.ExtendedInput.ModalFactors[2] -
                                                state.GeneralInput.QbBypFm4J *
                                                Math.Sin(state.GeneralInput.twaheDY6eB * 0.017453292519943295 +
                                                         1.5707963267948966);
@@ -459,28 +459,28 @@ namespace AnchorDesign
                                 // 2*sqrt(a*(D - a)). Example: D = 200 and a = 50 give 2*sqrt(7500)
                                 // = 173.2.
                                 state.SecantLength = 2.0 * Math.Sqrt(state.GeneralInput.QbBypFm4J *
-                                                                     (state.GeneralInput.JimJJ1tyy -
+                                                                     (state.GeneralInput.CreepCoefficient -
                                                                       state.GeneralInput.QbBypFm4J));
                                 // Points 0 and 1 are the two ends of that chord, each half the
                                 // chord length from the chord centre in opposite directions.
-                                state.ExtendedInput.rj2tCECniK[0] =
+                                state.ExtendedInput.ModalWeights[0] =
                                     state.FirstX + state.SecantLength *
                                     Math.Cos(state.GeneralInput.twaheDY6eB * 0.017453292519943295) / 2.0;
-                                state.ExtendedInput.omctUn9JHd[0] =
+                                state.ExtendedInput.ModalFactors[0] =
                                     state.FirstY - state.SecantLength *
                                     Math.Sin(state.GeneralInput.twaheDY6eB * 0.017453292519943295) / 2.0;
-                                state.ExtendedInput.rj2tCECniK[1] =
+                                state.ExtendedInput.ModalWeights[1] =
                                     state.FirstX + state.SecantLength *
                                     Math.Cos(state.GeneralInput.twaheDY6eB * 0.017453292519943295 +
                                              3.141592653589793) / 2.0;
-                                state.ExtendedInput.omctUn9JHd[1] =
+                                state.ExtendedInput.ModalFactors[1] =
                                     state.FirstY - state.SecantLength *
                                     Math.Sin(state.GeneralInput.twaheDY6eB * 0.017453292519943295 +
                                              3.141592653589793) / 2.0;
                             }
                         }
-                        else if (state.ExtendedInput.yqsN39pdQ[0] < 0.0 || state.ExtendedInput.yqsN39pdQ[1] < 0.0 ||
-                                 state.ExtendedInput.yqsN39pdQ[2] < 0.0 || state.ExtendedInput.yqsN39pdQ[3] < 0.0)
+                        else if (state.ExtendedInput.NodalDisplacements[0] < 0.0 || state.ExtendedInput.NodalDisplacements[1] < 0.0 ||
+                                 state.ExtendedInput.NodalDisplacements[2] < 0.0 || state.ExtendedInput.NodalDisplacements[3] < 0.0)
                         {
                             // The arrays hold five points, enough for two edge crossings plus up
                             // to three compressed corners.
@@ -513,48 +513,48 @@ namespace AnchorDesign
                                 // An edge gets a crossing point when its two corner values change
                                 // sign. Zero counts with the non-positive side here, but the
                                 // corner collection below counts only values strictly below zero.
-                                if ((state.ExtendedInput.yqsN39pdQ[state.FirstCount - 1] <= 0.0 &&
-                                     state.ExtendedInput.yqsN39pdQ[state.SecondCount - 1] > 0.0) ||
-                                    (state.ExtendedInput.yqsN39pdQ[state.FirstCount - 1] > 0.0 &&
-                                     state.ExtendedInput.yqsN39pdQ[state.SecondCount - 1] <= 0.0))
+                                if ((state.ExtendedInput.NodalDisplacements[state.FirstCount - 1] <= 0.0 &&
+                                     state.ExtendedInput.NodalDisplacements[state.SecondCount - 1] > 0.0) ||
+                                    (state.ExtendedInput.NodalDisplacements[state.FirstCount - 1] > 0.0 &&
+                                     state.ExtendedInput.NodalDisplacements[state.SecondCount - 1] <= 0.0))
                                 {
-                                    state.ExtendedInput.jT6t68gEAR = state.ExtendedInput.jT6t68gEAR + 1;
+                                    state.ExtendedInput.ModalIndex = state.ExtendedInput.ModalIndex + 1;
                                     double startX, startY, endX, endY;
                                     // For a rectangular plate, edges 1 and 3 carry the corner
                                     // values as offsets in y and edges 2 and 4 as offsets in x.
                                     // The crossing is where the line between the offset points
                                     // meets the edge. Example: offsets -10 and +30 across a 200
                                     // long edge cross at 200*10/40 = 50 from the start.
-                                    if (state.GeneralInput.FtNhMZErlt)
+                                    if (state.GeneralInput.IsFailed)
                                     {
                                         switch (corner)
                                         {
                                             case 1:
                                             case 3:
-                                                startX = state.ExtendedInput.KZcdXb3Mf[state.FirstCount - 1];
-                                                startY = state.ExtendedInput.ggl[state.FirstCount - 1] +
-                                                         state.ExtendedInput.yqsN39pdQ[state.FirstCount - 1];
-                                                endX = state.ExtendedInput.KZcdXb3Mf[state.SecondCount - 1];
-                                                endY = state.ExtendedInput.ggl[state.SecondCount - 1] +
-                                                       state.ExtendedInput.yqsN39pdQ[state.SecondCount - 1];
-                                                pointX[state.ExtendedInput.jT6t68gEAR - 1] =
-                                                    startX + (state.ExtendedInput.ggl[state.FirstCount - 1] - startY) *
+                                                startX = state.ExtendedInput.NodalForces[state.FirstCount - 1];
+                                                startY = state.ExtendedInput.NodalResiduals[state.FirstCount - 1] +
+                                                         state.ExtendedInput.NodalDisplacements[state.FirstCount - 1];
+                                                endX = state.ExtendedInput.NodalForces[state.SecondCount - 1];
+                                                endY = state.ExtendedInput.NodalResiduals[state.SecondCount - 1] +
+                                                       state.ExtendedInput.NodalDisplacements[state.SecondCount - 1];
+                                                pointX[state.ExtendedInput.ModalIndex - 1] =
+                                                    startX + (state.ExtendedInput.NodalResiduals[state.FirstCount - 1] - startY) *
                                                     (endX - startX) / (endY - startY);
-                                                pointY[state.ExtendedInput.jT6t68gEAR - 1] =
-                                                    state.ExtendedInput.ggl[state.FirstCount - 1];
+                                                pointY[state.ExtendedInput.ModalIndex - 1] =
+                                                    state.ExtendedInput.NodalResiduals[state.FirstCount - 1];
                                                 break;
                                             default:
-                                                startX = state.ExtendedInput.KZcdXb3Mf[state.FirstCount - 1] +
-                                                         state.ExtendedInput.yqsN39pdQ[state.FirstCount - 1];
-                                                startY = state.ExtendedInput.ggl[state.FirstCount - 1];
-                                                endX = state.ExtendedInput.KZcdXb3Mf[state.SecondCount - 1] +
-                                                       state.ExtendedInput.yqsN39pdQ[state.SecondCount - 1];
-                                                endY = state.ExtendedInput.ggl[state.SecondCount - 1];
-                                                pointY[state.ExtendedInput.jT6t68gEAR - 1] =
-                                                    startY + (state.ExtendedInput.KZcdXb3Mf[state.FirstCount - 1] -
+                                                startX = state.ExtendedInput.NodalForces[state.FirstCount - 1] +
+                                                         state.ExtendedInput.NodalDisplacements[state.FirstCount - 1];
+                                                startY = state.ExtendedInput.NodalResiduals[state.FirstCount - 1];
+                                                endX = state.ExtendedInput.NodalForces[state.SecondCount - 1] +
+                                                       state.ExtendedInput.NodalDisplacements[state.SecondCount - 1];
+                                                endY = state.ExtendedInput.NodalResiduals[state.SecondCount - 1];
+                                                pointY[state.ExtendedInput.ModalIndex - 1] =
+                                                    startY + (state.ExtendedInput.NodalForces[state.FirstCount - 1] -
                                                               startX) * (endY - startY) / (endX - startX);
-                                                pointX[state.ExtendedInput.jT6t68gEAR - 1] =
-                                                    state.ExtendedInput.KZcdXb3Mf[state.FirstCount - 1];
+                                                pointX[state.ExtendedInput.ModalIndex - 1] =
+                                                    state.ExtendedInput.NodalForces[state.FirstCount - 1];
                                                 break;
                                         }
                                     }
@@ -581,33 +581,33 @@ namespace AnchorDesign
                                                 break;
                                         }
 
-                                        startX = state.ExtendedInput.KZcdXb3Mf[state.FirstCount - 1] +
-                                                 state.ExtendedInput.yqsN39pdQ[state.FirstCount - 1] *
+                                        startX = state.ExtendedInput.NodalForces[state.FirstCount - 1] +
+                                                 state.ExtendedInput.NodalDisplacements[state.FirstCount - 1] *
                                                  Math.Sin(state.AngelSide_linePlate);
-                                        startY = state.ExtendedInput.ggl[state.FirstCount - 1] +
-                                                 state.ExtendedInput.yqsN39pdQ[state.FirstCount - 1] *
+                                        startY = state.ExtendedInput.NodalResiduals[state.FirstCount - 1] +
+                                                 state.ExtendedInput.NodalDisplacements[state.FirstCount - 1] *
                                                  Math.Cos(state.AngelSide_linePlate);
-                                        endX = state.ExtendedInput.KZcdXb3Mf[state.SecondCount - 1] +
-                                               state.ExtendedInput.yqsN39pdQ[state.SecondCount - 1] *
+                                        endX = state.ExtendedInput.NodalForces[state.SecondCount - 1] +
+                                               state.ExtendedInput.NodalDisplacements[state.SecondCount - 1] *
                                                Math.Sin(state.AngelSide_linePlate);
-                                        endY = state.ExtendedInput.ggl[state.SecondCount - 1] +
-                                               state.ExtendedInput.yqsN39pdQ[state.SecondCount - 1] *
+                                        endY = state.ExtendedInput.NodalResiduals[state.SecondCount - 1] +
+                                               state.ExtendedInput.NodalDisplacements[state.SecondCount - 1] *
                                                Math.Cos(state.AngelSide_linePlate);
-                                        state.Steigung = (state.ExtendedInput.ggl[state.SecondCount - 1] -
-                                                          state.ExtendedInput.ggl[state.FirstCount - 1]) /
-                                                         (state.ExtendedInput.KZcdXb3Mf[state.SecondCount - 1] -
-                                                          state.ExtendedInput.KZcdXb3Mf[state.FirstCount - 1]);
+                                        state.Steigung = (state.ExtendedInput.NodalResiduals[state.SecondCount - 1] -
+                                                          state.ExtendedInput.NodalResiduals[state.FirstCount - 1]) /
+                                                         (state.ExtendedInput.NodalForces[state.SecondCount - 1] -
+                                                          state.ExtendedInput.NodalForces[state.FirstCount - 1]);
                                         state.SteigungSp = (endY - startY) / (endX - startX);
-                                        pointX[state.ExtendedInput.jT6t68gEAR - 1] =
+                                        pointX[state.ExtendedInput.ModalIndex - 1] =
                                             (startY - state.SteigungSp * startX -
-                                             state.ExtendedInput.ggl[state.FirstCount - 1] +
-                                             state.Steigung * state.ExtendedInput.KZcdXb3Mf[state.FirstCount - 1]) /
+                                             state.ExtendedInput.NodalResiduals[state.FirstCount - 1] +
+                                             state.Steigung * state.ExtendedInput.NodalForces[state.FirstCount - 1]) /
                                             (state.Steigung - state.SteigungSp);
-                                        pointY[state.ExtendedInput.jT6t68gEAR - 1] =
-                                            state.ExtendedInput.ggl[state.FirstCount - 1] +
+                                        pointY[state.ExtendedInput.ModalIndex - 1] =
+                                            state.ExtendedInput.NodalResiduals[state.FirstCount - 1] +
                                             state.Steigung *
-                                            (pointX[state.ExtendedInput.jT6t68gEAR - 1] -
-                                             state.ExtendedInput.KZcdXb3Mf[state.FirstCount - 1]);
+                                            (pointX[state.ExtendedInput.ModalIndex - 1] -
+                                             state.ExtendedInput.NodalForces[state.FirstCount - 1]);
                                     }
                                 }
                             }
@@ -622,13 +622,13 @@ namespace AnchorDesign
                             // order. The reordering below depends on exactly this layout.
                             for (int corner = 1; corner <= 4; corner++)
                             {
-                                if (state.ExtendedInput.yqsN39pdQ[corner - 1] < 0.0)
+                                if (state.ExtendedInput.NodalDisplacements[corner - 1] < 0.0)
                                 {
                                     negativeCornerCount++;
                                     cornerNegative[corner - 1] = true;
-                                    state.ExtendedInput.jT6t68gEAR = state.ExtendedInput.jT6t68gEAR + 1;
-                                    pointX[state.ExtendedInput.jT6t68gEAR - 1] = state.ExtendedInput.KZcdXb3Mf[corner - 1];
-                                    pointY[state.ExtendedInput.jT6t68gEAR - 1] = state.ExtendedInput.ggl[corner - 1];
+                                    state.ExtendedInput.ModalIndex = state.ExtendedInput.ModalIndex + 1;
+                                    pointX[state.ExtendedInput.ModalIndex - 1] = state.ExtendedInput.NodalForces[corner - 1];
+                                    pointY[state.ExtendedInput.ModalIndex - 1] = state.ExtendedInput.NodalResiduals[corner - 1];
                                 }
                             }
 
@@ -636,12 +636,12 @@ namespace AnchorDesign
                             // followed by the corner.
                             if (negativeCornerCount == 1)
                             {
-                                state.ExtendedInput.rj2tCECniK[0] = pointX[0];
-                                state.ExtendedInput.omctUn9JHd[0] = pointY[0];
-                                state.ExtendedInput.rj2tCECniK[1] = pointX[1];
-                                state.ExtendedInput.omctUn9JHd[1] = pointY[1];
-                                state.ExtendedInput.rj2tCECniK[2] = pointX[2];
-                                state.ExtendedInput.omctUn9JHd[2] = pointY[2];
+                                state.ExtendedInput.ModalWeights[0] = pointX[0];
+                                state.ExtendedInput.ModalFactors[0] = pointY[0];
+                                state.ExtendedInput.ModalWeights[1] = pointX[1];
+                                state.ExtendedInput.ModalFactors[1] = pointY[1];
+                                state.ExtendedInput.ModalWeights[2] = pointX[2];
+                                state.ExtendedInput.ModalFactors[2] = pointY[2];
                             }
 
                             // With two compressed corners, the zone is a quadrilateral. The slots
@@ -651,38 +651,38 @@ namespace AnchorDesign
                             {
                                 if (cornerNegative[0] && cornerNegative[1])
                                 {
-                                    state.ExtendedInput.rj2tCECniK[0] = pointX[0];
-                                    state.ExtendedInput.omctUn9JHd[0] = pointY[0];
-                                    state.ExtendedInput.rj2tCECniK[1] = pointX[1];
-                                    state.ExtendedInput.omctUn9JHd[1] = pointY[1];
-                                    state.ExtendedInput.rj2tCECniK[2] = pointX[2];
-                                    state.ExtendedInput.omctUn9JHd[2] = pointY[2];
-                                    state.ExtendedInput.rj2tCECniK[3] = pointX[3];
-                                    state.ExtendedInput.omctUn9JHd[3] = pointY[3];
+                                    state.ExtendedInput.ModalWeights[0] = pointX[0];
+                                    state.ExtendedInput.ModalFactors[0] = pointY[0];
+                                    state.ExtendedInput.ModalWeights[1] = pointX[1];
+                                    state.ExtendedInput.ModalFactors[1] = pointY[1];
+                                    state.ExtendedInput.ModalWeights[2] = pointX[2];
+                                    state.ExtendedInput.ModalFactors[2] = pointY[2];
+                                    state.ExtendedInput.ModalWeights[3] = pointX[3];
+                                    state.ExtendedInput.ModalFactors[3] = pointY[3];
                                 }
 
                                 if ((cornerNegative[1] && cornerNegative[2]) || (cornerNegative[2] && cornerNegative[3]))
                                 {
-                                    state.ExtendedInput.rj2tCECniK[0] = pointX[1];
-                                    state.ExtendedInput.omctUn9JHd[0] = pointY[1];
-                                    state.ExtendedInput.rj2tCECniK[1] = pointX[0];
-                                    state.ExtendedInput.omctUn9JHd[1] = pointY[0];
-                                    state.ExtendedInput.rj2tCECniK[2] = pointX[2];
-                                    state.ExtendedInput.omctUn9JHd[2] = pointY[2];
-                                    state.ExtendedInput.rj2tCECniK[3] = pointX[3];
-                                    state.ExtendedInput.omctUn9JHd[3] = pointY[3];
+                                    state.ExtendedInput.ModalWeights[0] = pointX[1];
+                                    state.ExtendedInput.ModalFactors[0] = pointY[1];
+                                    state.ExtendedInput.ModalWeights[1] = pointX[0];
+                                    state.ExtendedInput.ModalFactors[1] = pointY[0];
+                                    state.ExtendedInput.ModalWeights[2] = pointX[2];
+                                    state.ExtendedInput.ModalFactors[2] = pointY[2];
+                                    state.ExtendedInput.ModalWeights[3] = pointX[3];
+                                    state.ExtendedInput.ModalFactors[3] = pointY[3];
                                 }
 
                                 if (cornerNegative[3] && cornerNegative[0])
                                 {
-                                    state.ExtendedInput.rj2tCECniK[0] = pointX[0];
-                                    state.ExtendedInput.omctUn9JHd[0] = pointY[0];
-                                    state.ExtendedInput.rj2tCECniK[1] = pointX[1];
-                                    state.ExtendedInput.omctUn9JHd[1] = pointY[1];
-                                    state.ExtendedInput.rj2tCECniK[2] = pointX[3];
-                                    state.ExtendedInput.omctUn9JHd[2] = pointY[3];
-                                    state.ExtendedInput.rj2tCECniK[3] = pointX[2];
-                                    state.ExtendedInput.omctUn9JHd[3] = pointY[2];
+                                    state.ExtendedInput.ModalWeights[0] = pointX[0];
+                                    state.ExtendedInput.ModalFactors[0] = pointY[0];
+                                    state.ExtendedInput.ModalWeights[1] = pointX[1];
+                                    state.ExtendedInput.ModalFactors[1] = pointY[1];
+                                    state.ExtendedInput.ModalWeights[2] = pointX[3];
+                                    state.ExtendedInput.ModalFactors[2] = pointY[3];
+                                    state.ExtendedInput.ModalWeights[3] = pointX[2];
+                                    state.ExtendedInput.ModalFactors[3] = pointY[2];
                                 }
                             }
 
@@ -693,58 +693,58 @@ namespace AnchorDesign
                             {
                                 if (cornerNegative[0] && cornerNegative[1] && cornerNegative[2])
                                 {
-                                    state.ExtendedInput.rj2tCECniK[0] = pointX[0];
-                                    state.ExtendedInput.omctUn9JHd[0] = pointY[0];
-                                    state.ExtendedInput.rj2tCECniK[1] = pointX[1];
-                                    state.ExtendedInput.omctUn9JHd[1] = pointY[1];
-                                    state.ExtendedInput.rj2tCECniK[2] = pointX[2];
-                                    state.ExtendedInput.omctUn9JHd[2] = pointY[2];
-                                    state.ExtendedInput.rj2tCECniK[3] = pointX[3];
-                                    state.ExtendedInput.omctUn9JHd[3] = pointY[3];
-                                    state.ExtendedInput.rj2tCECniK[4] = pointX[4];
-                                    state.ExtendedInput.omctUn9JHd[4] = pointY[4];
+                                    state.ExtendedInput.ModalWeights[0] = pointX[0];
+                                    state.ExtendedInput.ModalFactors[0] = pointY[0];
+                                    state.ExtendedInput.ModalWeights[1] = pointX[1];
+                                    state.ExtendedInput.ModalFactors[1] = pointY[1];
+                                    state.ExtendedInput.ModalWeights[2] = pointX[2];
+                                    state.ExtendedInput.ModalFactors[2] = pointY[2];
+                                    state.ExtendedInput.ModalWeights[3] = pointX[3];
+                                    state.ExtendedInput.ModalFactors[3] = pointY[3];
+                                    state.ExtendedInput.ModalWeights[4] = pointX[4];
+                                    state.ExtendedInput.ModalFactors[4] = pointY[4];
                                 }
 
                                 if (cornerNegative[1] && cornerNegative[2] && cornerNegative[3])
                                 {
-                                    state.ExtendedInput.rj2tCECniK[0] = pointX[1];
-                                    state.ExtendedInput.omctUn9JHd[0] = pointY[1];
-                                    state.ExtendedInput.rj2tCECniK[1] = pointX[0];
-                                    state.ExtendedInput.omctUn9JHd[1] = pointY[0];
-                                    state.ExtendedInput.rj2tCECniK[2] = pointX[2];
-                                    state.ExtendedInput.omctUn9JHd[2] = pointY[2];
-                                    state.ExtendedInput.rj2tCECniK[3] = pointX[3];
-                                    state.ExtendedInput.omctUn9JHd[3] = pointY[3];
-                                    state.ExtendedInput.rj2tCECniK[4] = pointX[4];
-                                    state.ExtendedInput.omctUn9JHd[4] = pointY[4];
+                                    state.ExtendedInput.ModalWeights[0] = pointX[1];
+                                    state.ExtendedInput.ModalFactors[0] = pointY[1];
+                                    state.ExtendedInput.ModalWeights[1] = pointX[0];
+                                    state.ExtendedInput.ModalFactors[1] = pointY[0];
+                                    state.ExtendedInput.ModalWeights[2] = pointX[2];
+                                    state.ExtendedInput.ModalFactors[2] = pointY[2];
+                                    state.ExtendedInput.ModalWeights[3] = pointX[3];
+                                    state.ExtendedInput.ModalFactors[3] = pointY[3];
+                                    state.ExtendedInput.ModalWeights[4] = pointX[4];
+                                    state.ExtendedInput.ModalFactors[4] = pointY[4];
                                 }
 
                                 if (cornerNegative[2] && cornerNegative[3] && cornerNegative[0])
                                 {
-                                    state.ExtendedInput.rj2tCECniK[0] = pointX[0];
-                                    state.ExtendedInput.omctUn9JHd[0] = pointY[0];
-                                    state.ExtendedInput.rj2tCECniK[1] = pointX[1];
-                                    state.ExtendedInput.omctUn9JHd[1] = pointY[1];
-                                    state.ExtendedInput.rj2tCECniK[2] = pointX[3];
-                                    state.ExtendedInput.omctUn9JHd[2] = pointY[3];
-                                    state.ExtendedInput.rj2tCECniK[3] = pointX[4];
-                                    state.ExtendedInput.omctUn9JHd[3] = pointY[4];
-                                    state.ExtendedInput.rj2tCECniK[4] = pointX[2];
-                                    state.ExtendedInput.omctUn9JHd[4] = pointY[2];
+                                    state.ExtendedInput.ModalWeights[0] = pointX[0];
+                                    state.ExtendedInput.ModalFactors[0] = pointY[0];
+                                    state.ExtendedInput.ModalWeights[1] = pointX[1];
+                                    state.ExtendedInput.ModalFactors[1] = pointY[1];
+                                    state.ExtendedInput.ModalWeights[2] = pointX[3];
+                                    state.ExtendedInput.ModalFactors[2] = pointY[3];
+                                    state.ExtendedInput.ModalWeights[3] = pointX[4];
+                                    state.ExtendedInput.ModalFactors[3] = pointY[4];
+                                    state.ExtendedInput.ModalWeights[4] = pointX[2];
+                                    state.ExtendedInput.ModalFactors[4] = pointY[2];
                                 }
 
                                 if (cornerNegative[3] && cornerNegative[0] && cornerNegative[1])
                                 {
-                                    state.ExtendedInput.rj2tCECniK[0] = pointX[0];
-                                    state.ExtendedInput.omctUn9JHd[0] = pointY[0];
-                                    state.ExtendedInput.rj2tCECniK[1] = pointX[1];
-                                    state.ExtendedInput.omctUn9JHd[1] = pointY[1];
-                                    state.ExtendedInput.rj2tCECniK[2] = pointX[4];
-                                    state.ExtendedInput.omctUn9JHd[2] = pointY[4];
-                                    state.ExtendedInput.rj2tCECniK[3] = pointX[2];
-                                    state.ExtendedInput.omctUn9JHd[3] = pointY[2];
-                                    state.ExtendedInput.rj2tCECniK[4] = pointX[3];
-                                    state.ExtendedInput.omctUn9JHd[4] = pointY[3];
+                                    state.ExtendedInput.ModalWeights[0] = pointX[0];
+                                    state.ExtendedInput.ModalFactors[0] = pointY[0];
+                                    state.ExtendedInput.ModalWeights[1] = pointX[1];
+                                    state.ExtendedInput.ModalFactors[1] = pointY[1];
+                                    state.ExtendedInput.ModalWeights[2] = pointX[4];
+                                    state.ExtendedInput.ModalFactors[2] = pointY[4];
+                                    state.ExtendedInput.ModalWeights[3] = pointX[2];
+                                    state.ExtendedInput.ModalFactors[3] = pointY[2];
+                                    state.ExtendedInput.ModalWeights[4] = pointX[3];
+                                    state.ExtendedInput.ModalFactors[4] = pointY[3];
                                 }
                             }
                         }
@@ -754,40 +754,40 @@ namespace AnchorDesign
                     // flipped. Otherwise it is scaled by the largest dowel force times 1000 over
                     // 3.1415*mjmtpyQic9*AXFhDTMvfR. The field is overwritten here, so it must hold
                     // the input value when the method starts.
-                    if (state.ExtendedInput.HIetn9U7YS)
+                    if (state.ExtendedInput.IsModalConverged)
                     {
-                        if (state.ExtendedInput.LVVtgweTG2 < 0)
+                        if (state.ExtendedInput.ModalLimitHigh < 0)
                         {
-                            state.ExtendedInput.LVVtgweTG2 = -state.ExtendedInput.LVVtgweTG2;
+                            state.ExtendedInput.ModalLimitHigh = -state.ExtendedInput.ModalLimitHigh;
                         }
                         else
                         {
-                            state.ExtendedInput.LVVtgweTG2 = state.ExtendedInput.LVVtgweTG2 * state.LoadInput.EfBV15VA3 *
+                            state.ExtendedInput.ModalLimitHigh = state.ExtendedInput.ModalLimitHigh * state.LoadInput.EfBV15VA3 *
                                                              1000.0 /
                                                              (3.1415 * state.ExtendedInput.mjmtpyQic9 *
-                                                              state.GeneralInput.AXFhDTMvfR);
+                                                              state.GeneralInput.MomentCapacity);
                         }
 
                         // A negative RJ5twE2KXv defaults to the value just computed, which makes
                         // the ratio below exactly 1.
-                        if (state.ExtendedInput.RJ5twE2KXv < 0)
+                        if (state.ExtendedInput.ModalSpacing < 0)
                         {
-                            state.ExtendedInput.RJ5twE2KXv = state.ExtendedInput.LVVtgweTG2;
+                            state.ExtendedInput.ModalSpacing = state.ExtendedInput.ModalLimitHigh;
                         }
 
                         // The ratio is capped at 1, so this factor can only reduce a resistance.
-                        state.ExtendedInput.pCltB82skq =
-                            Math.Min(state.ExtendedInput.RJ5twE2KXv / state.ExtendedInput.LVVtgweTG2, 1.0);
+                        state.ExtendedInput.ModalSeparation =
+                            Math.Min(state.ExtendedInput.ModalSpacing / state.ExtendedInput.ModalLimitHigh, 1.0);
                     }
                     else
                     {
-                        state.ExtendedInput.pCltB82skq = 1.0;
+                        state.ExtendedInput.ModalSeparation = 1.0;
                     }
 
-                    state.ExtendedInput.ghk = 1.0;
-                    if (state.ExtendedInput.HIetn9U7YS)
+                    state.ExtendedInput.ModalOffset = 1.0;
+                    if (state.ExtendedInput.IsModalConverged)
                     {
-                        state.FaktorSeis = state.ExtendedInput.ghk * state.ExtendedInput.pCltB82skq;
+                        state.FaktorSeis = state.ExtendedInput.ModalOffset * state.ExtendedInput.ModalSeparation;
                     }
                     else
                     {
@@ -805,7 +805,7 @@ namespace AnchorDesign
                                                         state.GeneralInput.T4vbcrv4Z);
                     }
 
-                    state.ExtendedInput.ghl = 1.0;
+                    state.ExtendedInput.ModalOffsetHigh = 1.0;
                     // When the flag is false, hhehrXhvvS is set to 999999, far above any real
                     // value. The Math.Min calls that later take the smaller of
                     // NorkcSpaltenOriginal and hhehrXhvvS then always pick NorkcSpaltenOriginal.
@@ -817,17 +817,17 @@ namespace AnchorDesign
                     }
                     else
                     {
-                        if (state.ExtendedInput.HIetn9U7YS)
+                        if (state.ExtendedInput.IsModalConverged)
                         {
                             // The factor drops to 0.85 when more than one dowel of the whole
                             // anchorage, not just of one group, carries tension.
-                            if (DowelCalculator.CountPositiveEntries(state.GeneralInput.gfv,
+                            if (DowelCalculator.CountPositiveEntries(state.GeneralInput.NodeCount,
                                     state.GeneralInput.gFT40AYXm) > 1)
                             {
-                                state.ExtendedInput.ghl = 0.85;
+                                state.ExtendedInput.ModalOffsetHigh = 0.85;
                             }
 
-                            state.FaktorSeis = state.ExtendedInput.ghl * state.ExtendedInput.pCltB82skq;
+                            state.FaktorSeis = state.ExtendedInput.ModalOffsetHigh * state.ExtendedInput.ModalSeparation;
                         }
                         else
                         {
@@ -847,15 +847,15 @@ namespace AnchorDesign
                     state.ExtendedInput.VYotzq5aeI = 1.0;
                     // With ghi set, the spacing and edge parameters are fixed at 3 and 1.5 times
                     // AXFhDTMvfR. Example: 100 gives 300 and 150.
-                    if (state.ExtendedInput.ghi)
+                    if (state.ExtendedInput.IsModalValid)
                     {
-                        state.GeneralInput.Oqfhq83bTP = 3.0 * state.GeneralInput.AXFhDTMvfR;
-                        state.GeneralInput.i9MhWTZFMv = 1.5 * state.GeneralInput.AXFhDTMvfR;
+                        state.GeneralInput.Oqfhq83bTP = 3.0 * state.GeneralInput.MomentCapacity;
+                        state.GeneralInput.i9MhWTZFMv = 1.5 * state.GeneralInput.MomentCapacity;
                     }
 
                     // A single dowel forms one group whose only member is dowel 1. Member indices
                     // are 1-based throughout.
-                    if (state.GeneralInput.gfv == 1)
+                    if (state.GeneralInput.NodeCount == 1)
                     {
                         state.ExtendedInput.SNSfZ84r8 = 1;
                         state.ExtendedInput.ABKxnu4FN[0] = 1;
@@ -865,12 +865,12 @@ namespace AnchorDesign
                     {
                         state.KSteuer = 0;
                         DowelCalculator.BuildDowelGroups(
-                            state.LoadInput.rE6tXsnHX,
-                            state.LoadInput.TreY8G7Uw,
+                            state.LoadInput.SectionStrains,
+                            state.LoadInput.SectionStresses,
                             state.GeneralInput.gFT40AYXm,
                             state.GeneralInput.gfs,
                             state.GeneralInput.Oqfhq83bTP,
-                            state.GeneralInput.gfv,
+                            state.GeneralInput.NodeCount,
                             state.KSteuer,
                             ref state.ExtendedInput.SNSfZ84r8,
                             ref state.ExtendedInput.ABKxnu4FN,
@@ -900,14 +900,14 @@ namespace AnchorDesign
                             state.SteuerungSonderfallDreiRaender,
                             state.XKoordinateC1, state.XKoordinateC3, state.YKoordinateC2, state.YKoordinateC4,
                             state.GeneralInput.Oqfhq83bTP,
-                            state.GeneralInput.i9MhWTZFMv, state.GeneralInput.AXFhDTMvfR, state.GeneralInput.gfx,
-                            state.GeneralInput.GNTh8gjf86,
-                            state.GeneralInput.cdUh2fNNqO,
-                            state.GeneralInput.C16hSNVGBC,
+                            state.GeneralInput.i9MhWTZFMv, state.GeneralInput.MomentCapacity, state.GeneralInput.StepSize,
+                            state.GeneralInput.MinimumLoad,
+                            state.GeneralInput.MaximumLoad,
+                            state.GeneralInput.LoadIncrement,
                             state.ExtendedInput.ABKxnu4FN,
                             state.ExtendedInput.AfoOiSYIb,
-                            state.LoadInput.rE6tXsnHX,
-                            state.LoadInput.TreY8G7Uw,
+                            state.LoadInput.SectionStrains,
+                            state.LoadInput.SectionStresses,
                             ref state.Hef_Strich,
                             ref state.Scrn_Strich,
                             ref state.Ccrn_Strich,
@@ -915,9 +915,9 @@ namespace AnchorDesign
                         state.KSteuer = 0;
                         DowelCalculator.ComputeOverlapRatio(
                             state.GeneralInput.gFT40AYXm,
-                            state.LoadInput.rE6tXsnHX,
-                            state.LoadInput.TreY8G7Uw,
-                            state.GeneralInput.gfv,
+                            state.LoadInput.SectionStrains,
+                            state.LoadInput.SectionStresses,
+                            state.GeneralInput.NodeCount,
                             group,
                             state.KSteuer,
                             state.Scrn_Strich,
@@ -940,8 +940,8 @@ namespace AnchorDesign
                             state.YKoordinateC2,
                             state.YKoordinateC4,
                             state.GeneralInput.gFT40AYXm,
-                            state.LoadInput.rE6tXsnHX,
-                            state.LoadInput.TreY8G7Uw,
+                            state.LoadInput.SectionStrains,
+                            state.LoadInput.SectionStresses,
                             state.ExtendedInput.ABKxnu4FN,
                             state.ExtendedInput.AfoOiSYIb,
                             ref state.GeneralInput.paJhNTI64U,
@@ -952,18 +952,18 @@ namespace AnchorDesign
                         DowelCalculator.ComputeReductionFactor(
                             ref state.GeneralInput.kDZh4PaIUr,
                             state.GeneralInput.gga,
-                            state.GeneralInput.FtNhMZErlt,
-                            state.GeneralInput.AXFhDTMvfR,
-                            state.GeneralInput.gfx,
-                            state.GeneralInput.GNTh8gjf86,
-                            state.GeneralInput.cdUh2fNNqO,
-                            state.GeneralInput.C16hSNVGBC,
+                            state.GeneralInput.IsFailed,
+                            state.GeneralInput.MomentCapacity,
+                            state.GeneralInput.StepSize,
+                            state.GeneralInput.MinimumLoad,
+                            state.GeneralInput.MaximumLoad,
+                            state.GeneralInput.LoadIncrement,
                             state.GeneralInput.gFT40AYXm,
                             state.GeneralInput.S8VBdPVdk,
-                            state.ExtendedInput.CcPPIdVaw,
-                            state.ExtendedInput.ggk,
-                            state.LoadInput.rE6tXsnHX,
-                            state.LoadInput.TreY8G7Uw,
+                            state.ExtendedInput.Tolerance,
+                            state.ExtendedInput.ResidualNorm,
+                            state.LoadInput.SectionStrains,
+                            state.LoadInput.SectionStresses,
                             group,
                             state.ExtendedInput.ABKxnu4FN,
                             state.ExtendedInput.AfoOiSYIb);
@@ -983,12 +983,12 @@ namespace AnchorDesign
                         state.ExtendedInput.H036TurSj[group - 1] = state.GeneralInput.kDZh4PaIUr;
                         state.ExtendedInput.S8VBdPVdk[group - 1] = state.GeneralInput.F2Hhkp509w;
                         state.ExtendedInput.WZLzTBfWB[group - 1] = state.DuebelSum[group - 1];
-                        if (state.ExtendedInput.HIetn9U7YS)
+                        if (state.ExtendedInput.IsModalConverged)
                         {
                             // The seismic factor is 0.85 with at most one tensioned dowel and 0.75
                             // otherwise. It counts over all dowels, not over this group only.
                             state.ExtendedInput.ZaRtVQZNDj[group - 1] =
-                                DowelCalculator.CountPositiveEntries(state.GeneralInput.gfv,
+                                DowelCalculator.CountPositiveEntries(state.GeneralInput.NodeCount,
                                     state.GeneralInput.gFT40AYXm) <= 1
                                     ? 0.85
                                     : 0.75;
@@ -1005,9 +1005,9 @@ namespace AnchorDesign
                     // wrote.
                     for (int group = 1; group <= state.ExtendedInput.SNSfZ84r8; group++)
                     {
-                        if (state.ExtendedInput.HIetn9U7YS)
+                        if (state.ExtendedInput.IsModalConverged)
                         {
-                            state.FaktorSeis = state.ExtendedInput.ZaRtVQZNDj[group - 1] * state.ExtendedInput.pCltB82skq;
+                            state.FaktorSeis = state.ExtendedInput.ZaRtVQZNDj[group - 1] * state.ExtendedInput.ModalSeparation;
                         }
                         else
                         {
@@ -1041,23 +1041,23 @@ namespace AnchorDesign
                     }
 
                     state.ExtendedInput.cHAYeZ5YHD = 1.0;
-                    if (state.ExtendedInput.ghi)
+                    if (state.ExtendedInput.IsModalValid)
                     {
                         DowelCalculator.DeriveDesignValues(
                             ref state.GeneralInput.He4hX962gl, ref state.GeneralInput.HNphsvPkMR,
-                            ref discardedResistance, ref state.ExtendedInput.IBItFjxZvZ,
+                            ref discardedResistance, ref state.ExtendedInput.ModalMass,
                             ref state.GeneralInput.bIWhpkwWfY,
                             ref state.ExtendedInput.sb7tkCllJc, ref state.ExtendedInput.i8jhUGqOFX,
                             ref state.ExtendedInput.o1bhv5SEjP, ref state.ExtendedInput.NEbh62f5nv,
                             ref state.ExtendedInput.vOChjs58ew,
                             ref state.ExtendedInput.ggz, ref state.ExtendedInput.gha, ref state.GeneralInput.OVpvE7VoH,
                             ref state.GeneralInput.H036TurSj, ref state.ExtendedInput.qRJhJpoYRX,
-                            ref state.ExtendedInput.Fw0hgeAcEV, state.GeneralInput.AXFhDTMvfR,
+                            ref state.ExtendedInput.Fw0hgeAcEV, state.GeneralInput.MomentCapacity,
                             state.ExtendedInput.mjmtpyQic9, state.ExtendedInput.jMMtm6FOpl,
                             state.ExtendedInput.D4gYdL8ZHt, state.GeneralInput.WUR549C1P,
-                            state.GeneralInput.A6BGFyMpM, state.LoadInput.xZ2HgeOSx, state.ExtendedInput.ghi,
-                            state.ExtendedInput.HIetn9U7YS, state.ExtendedInput.ybcFUvLYC);
-                        state.NorkpHerausziehenTR29Original = state.ExtendedInput.IBItFjxZvZ;
+                            state.GeneralInput.LoadCase, state.LoadInput.xZ2HgeOSx, state.ExtendedInput.IsModalValid,
+                            state.ExtendedInput.IsModalConverged, state.ExtendedInput.ybcFUvLYC);
+                        state.NorkpHerausziehenTR29Original = state.ExtendedInput.ModalMass;
                         // A negative qRJhJpoYRX means no value was given, so it is derived here
                         // and capped at 3*AXFhDTMvfR. Fw0hgeAcEV is then half of it. Example:
                         // mjmtpyQic9 = 12 and ggz*o1bhv5SEjP = 100 give 876, capped at 300 for
@@ -1067,15 +1067,15 @@ namespace AnchorDesign
                             state.ExtendedInput.qRJhJpoYRX = 7.3 * state.ExtendedInput.mjmtpyQic9 *
                                                              Math.Sqrt(state.ExtendedInput.ggz *
                                                                        state.ExtendedInput.o1bhv5SEjP);
-                            if (state.ExtendedInput.qRJhJpoYRX > 3.0 * state.GeneralInput.AXFhDTMvfR)
+                            if (state.ExtendedInput.qRJhJpoYRX > 3.0 * state.GeneralInput.MomentCapacity)
                             {
-                                state.ExtendedInput.qRJhJpoYRX = 3.0 * state.GeneralInput.AXFhDTMvfR;
+                                state.ExtendedInput.qRJhJpoYRX = 3.0 * state.GeneralInput.MomentCapacity;
                             }
 
                             state.ExtendedInput.Fw0hgeAcEV = state.ExtendedInput.qRJhJpoYRX / 2.0;
                         }
 
-                        if (state.GeneralInput.gfv == 1)
+                        if (state.GeneralInput.NodeCount == 1)
                         {
                             state.ExtendedInput.hnThytfugm = 1;
                             state.ExtendedInput.Mj4hzmO5K8[0] = 1;
@@ -1085,12 +1085,12 @@ namespace AnchorDesign
                         {
                             state.KSteuer = 0;
                             DowelCalculator.BuildDowelGroups(
-                                state.LoadInput.rE6tXsnHX,
-                                state.LoadInput.TreY8G7Uw,
+                                state.LoadInput.SectionStrains,
+                                state.LoadInput.SectionStresses,
                                 state.GeneralInput.gFT40AYXm,
                                 state.GeneralInput.gfs,
                                 state.ExtendedInput.qRJhJpoYRX,
-                                state.GeneralInput.gfv,
+                                state.GeneralInput.NodeCount,
                                 state.KSteuer,
                                 ref state.ExtendedInput.hnThytfugm,
                                 ref state.ExtendedInput.Mj4hzmO5K8,
@@ -1103,7 +1103,7 @@ namespace AnchorDesign
                             groupSize = state.ExtendedInput.Mj4hzmO5K8[group - 1];
                             // The value is restored for every group for the same reason:
                             // EvaluateRowPattern below changes IBItFjxZvZ by ref.
-                            state.ExtendedInput.IBItFjxZvZ = state.NorkpHerausziehenTR29Original;
+                            state.ExtendedInput.ModalMass = state.NorkpHerausziehenTR29Original;
                             for (int member = 1; member <= groupSize; member++)
                             {
                                 dowelIndex = state.ExtendedInput.xfite9n44O[group - 1][member - 1];
@@ -1117,18 +1117,18 @@ namespace AnchorDesign
                                 state.SteuerungSonderfallDreiRaender,
                                 state.XKoordinateC1, state.XKoordinateC3, state.YKoordinateC2, state.YKoordinateC4,
                                 state.ExtendedInput.qRJhJpoYRX,
-                                state.ExtendedInput.Fw0hgeAcEV, state.GeneralInput.AXFhDTMvfR, state.GeneralInput.gfx,
-                                state.GeneralInput.GNTh8gjf86, state.GeneralInput.cdUh2fNNqO,
-                                state.GeneralInput.C16hSNVGBC, state.ExtendedInput.Mj4hzmO5K8,
-                                state.ExtendedInput.xfite9n44O, state.LoadInput.rE6tXsnHX, state.LoadInput.TreY8G7Uw,
+                                state.ExtendedInput.Fw0hgeAcEV, state.GeneralInput.MomentCapacity, state.GeneralInput.StepSize,
+                                state.GeneralInput.MinimumLoad, state.GeneralInput.MaximumLoad,
+                                state.GeneralInput.LoadIncrement, state.ExtendedInput.Mj4hzmO5K8,
+                                state.ExtendedInput.xfite9n44O, state.LoadInput.SectionStrains, state.LoadInput.SectionStresses,
                                 ref state.Hef_Strich, ref state.Scrn_Strich,
-                                ref state.Ccrn_Strich, ref state.ExtendedInput.IBItFjxZvZ);
+                                ref state.Ccrn_Strich, ref state.ExtendedInput.ModalMass);
                             state.KSteuer = 0;
                             DowelCalculator.ComputeOverlapRatio(
                                 state.GeneralInput.gFT40AYXm,
-                                state.LoadInput.rE6tXsnHX,
-                                state.LoadInput.TreY8G7Uw,
-                                state.GeneralInput.gfv,
+                                state.LoadInput.SectionStrains,
+                                state.LoadInput.SectionStresses,
+                                state.GeneralInput.NodeCount,
                                 group,
                                 state.KSteuer,
                                 state.Scrn_Strich,
@@ -1139,7 +1139,7 @@ namespace AnchorDesign
                                 state.YKoordinateC4,
                                 state.ExtendedInput.Mj4hzmO5K8,
                                 state.ExtendedInput.xfite9n44O,
-                                ref state.ExtendedInput.UrEtDEFAW5,
+                                ref state.ExtendedInput.ModalStiffness,
                                 ref state.ExtendedInput.W2Lt9eyK5O,
                                 ref state.ExtendedInput.ghb);
                             DowelCalculator.ComputeEdgeFactors(
@@ -1151,8 +1151,8 @@ namespace AnchorDesign
                                 state.YKoordinateC2,
                                 state.YKoordinateC4,
                                 state.GeneralInput.gFT40AYXm,
-                                state.LoadInput.rE6tXsnHX,
-                                state.LoadInput.TreY8G7Uw,
+                                state.LoadInput.SectionStrains,
+                                state.LoadInput.SectionStresses,
                                 state.ExtendedInput.Mj4hzmO5K8,
                                 state.ExtendedInput.xfite9n44O,
                                 ref state.ExtendedInput.fwEtolKMoF,
@@ -1162,7 +1162,7 @@ namespace AnchorDesign
                                 ref state.ExtendedInput.ghc);
                             state.AnzahlDuebel = state.ExtendedInput.Mj4hzmO5K8[group - 1];
                             // The prefactor is 11 for uncracked concrete and 7.7 otherwise.
-                            if (state.GeneralInput.A6BGFyMpM == jl.Uncracked)
+                            if (state.GeneralInput.LoadCase == jl.Uncracked)
                             {
                                 state.Vorfaktor = 11.0;
                             }
@@ -1186,11 +1186,11 @@ namespace AnchorDesign
 
                             DowelCalculator.ComputeGapFromPositiveMask(
                                 state.GeneralInput.gFT40AYXm,
-                                state.GeneralInput.FtNhMZErlt,
+                                state.GeneralInput.IsFailed,
                                 group,
                                 state.ExtendedInput.Mj4hzmO5K8[group - 1],
-                                state.LoadInput.rE6tXsnHX,
-                                state.LoadInput.TreY8G7Uw,
+                                state.LoadInput.SectionStrains,
+                                state.LoadInput.SectionStresses,
                                 state.ExtendedInput.xfite9n44O,
                                 state.Scrn_Strich,
                                 ref state.MittlererAchsabstand);
@@ -1205,23 +1205,23 @@ namespace AnchorDesign
                                 state.ExtendedInput.YX2tWkmNim = 1.0;
                             }
 
-                            state.ExtendedInput.pfRtY0raWB = state.ExtendedInput.IBItFjxZvZ * state.ExtendedInput.ghb *
+                            state.ExtendedInput.ModalDamping = state.ExtendedInput.ModalMass * state.ExtendedInput.ghb *
                                                              state.ExtendedInput.fwEtolKMoF * state.ExtendedInput.YX2tWkmNim *
                                                              state.ExtendedInput.OSYt82uvrd * state.ExtendedInput.DTRt2obCAj *
                                                              state.GeneralInput.He4hX962gl;
-                            state.ExtendedInput.PEA1yCG9R[group - 1] = state.ExtendedInput.IBItFjxZvZ;
-                            state.ExtendedInput.nFwCnkihu[group - 1] = state.ExtendedInput.UrEtDEFAW5;
+                            state.ExtendedInput.PEA1yCG9R[group - 1] = state.ExtendedInput.ModalMass;
+                            state.ExtendedInput.nFwCnkihu[group - 1] = state.ExtendedInput.ModalStiffness;
                             state.ExtendedInput.OVpvE7VoH[group - 1] = state.ExtendedInput.W2Lt9eyK5O;
                             state.ExtendedInput.Mi0ax1FjG[group - 1] = state.ExtendedInput.fwEtolKMoF;
                             state.ExtendedInput.GHvh1G47Vu[group - 1] = state.ExtendedInput.YX2tWkmNim;
                             state.ExtendedInput.JimJJ1tyy[group - 1] = state.ExtendedInput.OSYt82uvrd;
                             state.ExtendedInput.GDFw4bkPj[group - 1] = state.ExtendedInput.DTRt2obCAj;
-                            state.ExtendedInput.QbBypFm4J[group - 1] = state.ExtendedInput.pfRtY0raWB;
+                            state.ExtendedInput.QbBypFm4J[group - 1] = state.ExtendedInput.ModalDamping;
                             state.ExtendedInput.twaheDY6eB[group - 1] = state.DuebelSum[group - 1];
-                            if (state.ExtendedInput.HIetn9U7YS)
+                            if (state.ExtendedInput.IsModalConverged)
                             {
                                 state.ExtendedInput.YGitMFwUuI[group - 1] =
-                                    DowelCalculator.CountPositiveEntries(state.GeneralInput.gfv,
+                                    DowelCalculator.CountPositiveEntries(state.GeneralInput.NodeCount,
                                         state.GeneralInput.gFT40AYXm) <= 1
                                         ? 1.0
                                         : 0.85;
@@ -1234,10 +1234,10 @@ namespace AnchorDesign
 
                         for (int group = 1; group <= state.ExtendedInput.hnThytfugm; group++)
                         {
-                            if (state.ExtendedInput.HIetn9U7YS)
+                            if (state.ExtendedInput.IsModalConverged)
                             {
                                 state.FaktorSeis = state.ExtendedInput.YGitMFwUuI[group - 1] *
-                                                   state.ExtendedInput.pCltB82skq;
+                                                   state.ExtendedInput.ModalSeparation;
                             }
                             else
                             {
@@ -1254,16 +1254,16 @@ namespace AnchorDesign
                                 state.LoadInput.I5OTXDYEc[6] = state.DuebelSum[group - 1] /
                                                                (state.FaktorSeis * state.ExtendedInput.QbBypFm4J[group - 1] /
                                                                 state.GeneralInput.H036TurSj);
-                                state.ExtendedInput.pfRtY0raWB = state.ExtendedInput.QbBypFm4J[group - 1];
-                                state.ExtendedInput.IBItFjxZvZ = state.ExtendedInput.PEA1yCG9R[group - 1];
-                                state.ExtendedInput.UrEtDEFAW5 = state.ExtendedInput.nFwCnkihu[group - 1];
+                                state.ExtendedInput.ModalDamping = state.ExtendedInput.QbBypFm4J[group - 1];
+                                state.ExtendedInput.ModalMass = state.ExtendedInput.PEA1yCG9R[group - 1];
+                                state.ExtendedInput.ModalStiffness = state.ExtendedInput.nFwCnkihu[group - 1];
                                 state.ExtendedInput.W2Lt9eyK5O = state.ExtendedInput.OVpvE7VoH[group - 1];
-                                state.ExtendedInput.ghb = state.ExtendedInput.UrEtDEFAW5 / state.ExtendedInput.W2Lt9eyK5O;
+                                state.ExtendedInput.ghb = state.ExtendedInput.ModalStiffness / state.ExtendedInput.W2Lt9eyK5O;
                                 state.ExtendedInput.fwEtolKMoF = state.ExtendedInput.Mi0ax1FjG[group - 1];
                                 state.ExtendedInput.YX2tWkmNim = state.ExtendedInput.GHvh1G47Vu[group - 1];
                                 state.ExtendedInput.OSYt82uvrd = state.ExtendedInput.JimJJ1tyy[group - 1];
                                 state.ExtendedInput.DTRt2obCAj = state.ExtendedInput.GDFw4bkPj[group - 1];
-                                state.ExtendedInput.GiktSUUKW3 = state.ExtendedInput.twaheDY6eB[group - 1];
+                                state.ExtendedInput.ModalVelocity = state.ExtendedInput.twaheDY6eB[group - 1];
                                 state.ExtendedInput.ggt = state.Hef_Strich;
                                 state.ExtendedInput.cHAYeZ5YHD = state.ExtendedInput.YGitMFwUuI[group - 1];
                             }
@@ -1273,7 +1273,7 @@ namespace AnchorDesign
                     state.ExtendedInput.XvOYhyB02e = 1.0;
                     // Without ghi, with cracked concrete and D7ntv66MWk equal to 2, the method
                     // ends here. No splitting check is done. XvOYhyB02e has already been set to 1.
-                    if (!state.ExtendedInput.ghi && state.GeneralInput.A6BGFyMpM == jl.Cracked &&
+                    if (!state.ExtendedInput.IsModalValid && state.GeneralInput.LoadCase == jl.Cracked &&
                         state.ExtendedInput.D7ntv66MWk == 2)
                     {
                         return;
@@ -1307,11 +1307,11 @@ namespace AnchorDesign
                             break;
                     }
 
-                    if (state.ExtendedInput.ghi)
+                    if (state.ExtendedInput.IsModalValid)
                     {
                         DowelCalculator.ComputeCodeFactor(
-                            state.GeneralInput.AXFhDTMvfR,
-                            state.GeneralInput.uPoh3Gxu6R,
+                            state.GeneralInput.MomentCapacity,
+                            state.GeneralInput.StrainLimit,
                             state.ExtendedInput.A6BGFyMpM,
                             state.ExtendedInput.Fw0hgeAcEV,
                             state.ExtendedInput.D7ntv66MWk,
@@ -1319,7 +1319,7 @@ namespace AnchorDesign
                             ref state.GeneralInput.gfo);
                     }
 
-                    if (!state.ExtendedInput.ghi)
+                    if (!state.ExtendedInput.IsModalValid)
                     {
                         if (state.ExtendedInput.D7ntv66MWk == 6)
                         {
@@ -1328,65 +1328,65 @@ namespace AnchorDesign
                             // unchanged. The spacing xr7raZ8Hk is always twice gfo.
                             if (state.GeneralInput.Djgh9tg9dW + 5E-05 > 8.0 && state.GeneralInput.Djgh9tg9dW - 5E-05 < 8.0)
                             {
-                                if (state.GeneralInput.uPoh3Gxu6R <= 99)
+                                if (state.GeneralInput.StrainLimit <= 99)
                                 {
-                                    state.GeneralInput.gfo = 2.4 * state.GeneralInput.AXFhDTMvfR;
+                                    state.GeneralInput.gfo = 2.4 * state.GeneralInput.MomentCapacity;
                                 }
                                 else
                                 {
-                                    state.GeneralInput.gfo = 2.0 * state.GeneralInput.AXFhDTMvfR;
+                                    state.GeneralInput.gfo = 2.0 * state.GeneralInput.MomentCapacity;
                                 }
                             }
 
                             if (state.GeneralInput.Djgh9tg9dW + 5E-05 > 10.0 && state.GeneralInput.Djgh9tg9dW - 5E-05 < 10.0)
                             {
-                                if (state.GeneralInput.uPoh3Gxu6R <= 99)
+                                if (state.GeneralInput.StrainLimit <= 99)
                                 {
-                                    state.GeneralInput.gfo = 2.0 * state.GeneralInput.AXFhDTMvfR;
+                                    state.GeneralInput.gfo = 2.0 * state.GeneralInput.MomentCapacity;
                                 }
 
-                                if (state.GeneralInput.uPoh3Gxu6R > 99 && state.GeneralInput.uPoh3Gxu6R <= 119)
+                                if (state.GeneralInput.StrainLimit > 99 && state.GeneralInput.StrainLimit <= 119)
                                 {
-                                    state.GeneralInput.gfo = 2.4 * state.GeneralInput.AXFhDTMvfR;
+                                    state.GeneralInput.gfo = 2.4 * state.GeneralInput.MomentCapacity;
                                 }
 
-                                if (state.GeneralInput.uPoh3Gxu6R > 119)
+                                if (state.GeneralInput.StrainLimit > 119)
                                 {
-                                    state.GeneralInput.gfo = 1.9 * state.GeneralInput.AXFhDTMvfR;
+                                    state.GeneralInput.gfo = 1.9 * state.GeneralInput.MomentCapacity;
                                 }
                             }
 
                             if (state.GeneralInput.Djgh9tg9dW + 5E-05 > 12.0 && state.GeneralInput.Djgh9tg9dW - 5E-05 < 12.0)
                             {
-                                if (state.GeneralInput.uPoh3Gxu6R <= 119)
+                                if (state.GeneralInput.StrainLimit <= 119)
                                 {
-                                    state.GeneralInput.gfo = 2.0 * state.GeneralInput.AXFhDTMvfR;
+                                    state.GeneralInput.gfo = 2.0 * state.GeneralInput.MomentCapacity;
                                 }
 
-                                if (state.GeneralInput.uPoh3Gxu6R > 119 && state.GeneralInput.uPoh3Gxu6R <= 139)
+                                if (state.GeneralInput.StrainLimit > 119 && state.GeneralInput.StrainLimit <= 139)
                                 {
-                                    state.GeneralInput.gfo = 2.1 * state.GeneralInput.AXFhDTMvfR;
+                                    state.GeneralInput.gfo = 2.1 * state.GeneralInput.MomentCapacity;
                                 }
 
-                                if (state.GeneralInput.uPoh3Gxu6R > 139)
+                                if (state.GeneralInput.StrainLimit > 139)
                                 {
-                                    state.GeneralInput.gfo = 1.5 * state.GeneralInput.AXFhDTMvfR;
+                                    state.GeneralInput.gfo = 1.5 * state.GeneralInput.MomentCapacity;
                                 }
                             }
 
                             if (state.GeneralInput.Djgh9tg9dW + 5E-05 > 16.0 && state.GeneralInput.Djgh9tg9dW - 5E-05 < 16.0)
                             {
-                                state.GeneralInput.gfo = 2.0 * state.GeneralInput.AXFhDTMvfR;
+                                state.GeneralInput.gfo = 2.0 * state.GeneralInput.MomentCapacity;
                             }
 
                             if (state.GeneralInput.Djgh9tg9dW + 5E-05 > 20.0 && state.GeneralInput.Djgh9tg9dW - 5E-05 < 20.0)
                             {
-                                state.GeneralInput.gfo = 2.4 * state.GeneralInput.AXFhDTMvfR;
+                                state.GeneralInput.gfo = 2.4 * state.GeneralInput.MomentCapacity;
                             }
 
                             if (state.GeneralInput.Djgh9tg9dW + 5E-05 > 24.0 && state.GeneralInput.Djgh9tg9dW - 5E-05 < 24.0)
                             {
-                                state.GeneralInput.gfo = 2.2 * state.GeneralInput.AXFhDTMvfR;
+                                state.GeneralInput.gfo = 2.2 * state.GeneralInput.MomentCapacity;
                             }
 
                             state.GeneralInput.xr7raZ8Hk = 2.0 * state.GeneralInput.gfo;
@@ -1399,28 +1399,28 @@ namespace AnchorDesign
                         {
                             state.GeneralInput.Cil3oCDb7 = Math.Min(state.NorkcSpaltenOriginal, state.GeneralInput.hhehrXhvvS);
                             minEdgeDistance = 999999.0;
-                            if (state.GeneralInput.gfx < minEdgeDistance)
+                            if (state.GeneralInput.StepSize < minEdgeDistance)
                             {
-                                minEdgeDistance = state.GeneralInput.gfx;
+                                minEdgeDistance = state.GeneralInput.StepSize;
                             }
 
-                            if (state.GeneralInput.GNTh8gjf86 < minEdgeDistance)
+                            if (state.GeneralInput.MinimumLoad < minEdgeDistance)
                             {
-                                minEdgeDistance = state.GeneralInput.GNTh8gjf86;
+                                minEdgeDistance = state.GeneralInput.MinimumLoad;
                             }
 
-                            if (state.GeneralInput.cdUh2fNNqO < minEdgeDistance)
+                            if (state.GeneralInput.MaximumLoad < minEdgeDistance)
                             {
-                                minEdgeDistance = state.GeneralInput.cdUh2fNNqO;
+                                minEdgeDistance = state.GeneralInput.MaximumLoad;
                             }
 
-                            if (state.GeneralInput.C16hSNVGBC < minEdgeDistance)
+                            if (state.GeneralInput.LoadIncrement < minEdgeDistance)
                             {
-                                minEdgeDistance = state.GeneralInput.C16hSNVGBC;
+                                minEdgeDistance = state.GeneralInput.LoadIncrement;
                             }
 
-                            double effectiveDepth = Math.Min(state.GeneralInput.uPoh3Gxu6R,
-                                state.GeneralInput.AXFhDTMvfR + 1.5 * minEdgeDistance * 1.4142);
+                            double effectiveDepth = Math.Min(state.GeneralInput.StrainLimit,
+                                state.GeneralInput.MomentCapacity + 1.5 * minEdgeDistance * 1.4142);
                             double splittingTerm = 0.0;
                             switch (state.ExtendedInput.D7ntv66MWk)
                             {
@@ -1451,13 +1451,13 @@ namespace AnchorDesign
                             }
 
                             state.GeneralInput.gfo = (splittingTerm + 0.8 *
-                                                      Math.Pow(effectiveDepth - state.GeneralInput.AXFhDTMvfR, 2.0)) /
-                                                     (3.41 * effectiveDepth - 0.59 * state.GeneralInput.AXFhDTMvfR);
+                                                      Math.Pow(effectiveDepth - state.GeneralInput.MomentCapacity, 2.0)) /
+                                                     (3.41 * effectiveDepth - 0.59 * state.GeneralInput.MomentCapacity);
                             state.GeneralInput.xr7raZ8Hk = 2.0 * state.GeneralInput.gfo;
                         }
                     }
 
-                    if (state.GeneralInput.gfv == 1)
+                    if (state.GeneralInput.NodeCount == 1)
                     {
                         state.ExtendedInput.TrTo30XNF = 1;
                         state.ExtendedInput.ggm[0] = 1;
@@ -1467,12 +1467,12 @@ namespace AnchorDesign
                     {
                         state.KSteuer = 0;
                         DowelCalculator.BuildDowelGroups(
-                            state.LoadInput.rE6tXsnHX,
-                            state.LoadInput.TreY8G7Uw,
+                            state.LoadInput.SectionStrains,
+                            state.LoadInput.SectionStresses,
                             state.GeneralInput.gFT40AYXm,
                             state.GeneralInput.gfs,
                             state.GeneralInput.xr7raZ8Hk,
-                            state.GeneralInput.gfv,
+                            state.GeneralInput.NodeCount,
                             state.KSteuer,
                             ref state.ExtendedInput.TrTo30XNF,
                             ref state.ExtendedInput.ggm,
@@ -1485,9 +1485,9 @@ namespace AnchorDesign
                         // IBItFjxZvZ. For types up to 2 or from 6 upward it is the smaller of the
                         // snapshot and hhehrXhvvS. Otherwise it is VfJYoU4VnY scaled by the
                         // concrete factor.
-                        if (state.ExtendedInput.ghi)
+                        if (state.ExtendedInput.IsModalValid)
                         {
-                            state.GeneralInput.Cil3oCDb7 = Math.Min(state.NorkcSpaltenOriginal, state.ExtendedInput.IBItFjxZvZ);
+                            state.GeneralInput.Cil3oCDb7 = Math.Min(state.NorkcSpaltenOriginal, state.ExtendedInput.ModalMass);
                         }
                         else if (state.ExtendedInput.D7ntv66MWk <= 2 || state.ExtendedInput.D7ntv66MWk >= 6)
                         {
@@ -1518,24 +1518,24 @@ namespace AnchorDesign
                         for (int member = 1; member <= groupSize; member++)
                         {
                             dowelIndex = state.ExtendedInput.ONHLj3IJT[group - 1][member - 1];
-                            if (state.LoadInput.rE6tXsnHX[dowelIndex - 1] < minX)
+                            if (state.LoadInput.SectionStrains[dowelIndex - 1] < minX)
                             {
-                                minX = state.LoadInput.rE6tXsnHX[dowelIndex - 1];
+                                minX = state.LoadInput.SectionStrains[dowelIndex - 1];
                             }
 
-                            if (state.LoadInput.rE6tXsnHX[dowelIndex - 1] > maxX)
+                            if (state.LoadInput.SectionStrains[dowelIndex - 1] > maxX)
                             {
-                                maxX = state.LoadInput.rE6tXsnHX[dowelIndex - 1];
+                                maxX = state.LoadInput.SectionStrains[dowelIndex - 1];
                             }
 
-                            if (state.LoadInput.TreY8G7Uw[dowelIndex - 1] < minY)
+                            if (state.LoadInput.SectionStresses[dowelIndex - 1] < minY)
                             {
-                                minY = state.LoadInput.TreY8G7Uw[dowelIndex - 1];
+                                minY = state.LoadInput.SectionStresses[dowelIndex - 1];
                             }
 
-                            if (state.LoadInput.TreY8G7Uw[dowelIndex - 1] > maxY)
+                            if (state.LoadInput.SectionStresses[dowelIndex - 1] > maxY)
                             {
-                                maxY = state.LoadInput.TreY8G7Uw[dowelIndex - 1];
+                                maxY = state.LoadInput.SectionStresses[dowelIndex - 1];
                             }
                         }
 
@@ -1564,12 +1564,12 @@ namespace AnchorDesign
                         // drops out when the nearest edge is at least 1.0*gfo for a single dowel,
                         // or 1.2*gfo for several dowels.
                         bool splittingRelevant = true;
-                        if (state.GeneralInput.A6BGFyMpM == jl.Cracked && state.ExtendedInput.gF3tjb9kHl)
+                        if (state.GeneralInput.LoadCase == jl.Cracked && state.ExtendedInput.gF3tjb9kHl)
                         {
                             splittingRelevant = false;
                         }
 
-                        if (state.GeneralInput.gfv == 1)
+                        if (state.GeneralInput.NodeCount == 1)
                         {
                             if (minEdgeDistance >= 1.0 * state.GeneralInput.gfo)
                             {
@@ -1590,22 +1590,22 @@ namespace AnchorDesign
                                 state.SteuerungSonderfallDreiRaender,
                                 state.XKoordinateC1, state.XKoordinateC3, state.YKoordinateC2, state.YKoordinateC4,
                                 state.GeneralInput.xr7raZ8Hk,
-                                state.GeneralInput.gfo, state.GeneralInput.AXFhDTMvfR, state.GeneralInput.gfx,
-                                state.GeneralInput.GNTh8gjf86,
-                                state.GeneralInput.cdUh2fNNqO,
-                                state.GeneralInput.C16hSNVGBC,
+                                state.GeneralInput.gfo, state.GeneralInput.MomentCapacity, state.GeneralInput.StepSize,
+                                state.GeneralInput.MinimumLoad,
+                                state.GeneralInput.MaximumLoad,
+                                state.GeneralInput.LoadIncrement,
                                 state.ExtendedInput.ggm,
                                 state.ExtendedInput.ONHLj3IJT,
-                                state.LoadInput.rE6tXsnHX,
-                                state.LoadInput.TreY8G7Uw,
+                                state.LoadInput.SectionStrains,
+                                state.LoadInput.SectionStresses,
                                 ref state.Hef_Spalten_Strich, ref state.Scrn_Spalten_Strich, ref state.Ccrn_Spalten_Strich,
                                 ref state.GeneralInput.Cil3oCDb7);
                             state.KSteuer = 0;
                             DowelCalculator.ComputeOverlapRatio(
                                 state.GeneralInput.gFT40AYXm,
-                                state.LoadInput.rE6tXsnHX,
-                                state.LoadInput.TreY8G7Uw,
-                                state.GeneralInput.gfv,
+                                state.LoadInput.SectionStrains,
+                                state.LoadInput.SectionStresses,
+                                state.GeneralInput.NodeCount,
                                 group,
                                 state.KSteuer,
                                 state.Scrn_Spalten_Strich,
@@ -1628,8 +1628,8 @@ namespace AnchorDesign
                                 state.YKoordinateC2,
                                 state.YKoordinateC4,
                                 state.GeneralInput.gFT40AYXm,
-                                state.LoadInput.rE6tXsnHX,
-                                state.LoadInput.TreY8G7Uw,
+                                state.LoadInput.SectionStrains,
+                                state.LoadInput.SectionStresses,
                                 state.ExtendedInput.ggm,
                                 state.ExtendedInput.ONHLj3IJT,
                                 ref state.GeneralInput.TrTo30XNF,
@@ -1641,7 +1641,7 @@ namespace AnchorDesign
                             // ((AXFhDTMvfR + 1.5*c)/thicknessMin)^(2/3) clamped to 1..2. It is
                             // forced to 1 when uPoh3Gxu6R is below A6BGFyMpM. Example: 200/100
                             // gives 1.587.
-                            if (state.GeneralInput.uPoh3Gxu6R < state.ExtendedInput.A6BGFyMpM)
+                            if (state.GeneralInput.StrainLimit < state.ExtendedInput.A6BGFyMpM)
                             {
                                 thicknessMin = state.ExtendedInput.WUR549C1P;
                             }
@@ -1650,13 +1650,13 @@ namespace AnchorDesign
                                 thicknessMin = state.ExtendedInput.A6BGFyMpM;
                             }
 
-                            state.GeneralInput.VHLSAmKGm = Math.Pow(state.GeneralInput.uPoh3Gxu6R / thicknessMin, 0.6666667);
-                            state.LeverArm = Math.Pow((state.GeneralInput.AXFhDTMvfR + 1.5 * minEdgeDistance) / thicknessMin,
+                            state.GeneralInput.VHLSAmKGm = Math.Pow(state.GeneralInput.StrainLimit / thicknessMin, 0.6666667);
+                            state.LeverArm = Math.Pow((state.GeneralInput.MomentCapacity + 1.5 * minEdgeDistance) / thicknessMin,
                                 0.6666666666666666);
                             state.LeverArm = Math.Max(1.0, state.LeverArm);
                             state.LeverArm = Math.Min(2.0, state.LeverArm);
                             state.GeneralInput.VHLSAmKGm = Math.Min(state.GeneralInput.VHLSAmKGm, state.LeverArm);
-                            if (state.GeneralInput.uPoh3Gxu6R < state.ExtendedInput.A6BGFyMpM)
+                            if (state.GeneralInput.StrainLimit < state.ExtendedInput.A6BGFyMpM)
                             {
                                 state.GeneralInput.VHLSAmKGm = 1.0;
                             }
@@ -1677,10 +1677,10 @@ namespace AnchorDesign
                             state.ExtendedInput.aHMhfHy6r6[group - 1] = state.GeneralInput.VHLSAmKGm;
                             state.ExtendedInput.ggs[group - 1] = state.GeneralInput.nMhkrs6cF;
                             state.ExtendedInput.GNTh8gjf86[group - 1] = state.DuebelSum2[group - 1];
-                            if (state.ExtendedInput.HIetn9U7YS)
+                            if (state.ExtendedInput.IsModalConverged)
                             {
                                 state.ExtendedInput.ghg[group - 1] =
-                                    DowelCalculator.CountPositiveEntries(state.GeneralInput.gfv,
+                                    DowelCalculator.CountPositiveEntries(state.GeneralInput.NodeCount,
                                         state.GeneralInput.gFT40AYXm) <= 1
                                         ? 1.0
                                         : 0.85;
@@ -1699,9 +1699,9 @@ namespace AnchorDesign
                     {
                         if (state.ExtendedInput.R8kta7mH3n[group - 1])
                         {
-                            if (state.ExtendedInput.HIetn9U7YS)
+                            if (state.ExtendedInput.IsModalConverged)
                             {
-                                state.FaktorSeis = state.ExtendedInput.ghg[group - 1] * state.ExtendedInput.pCltB82skq;
+                                state.FaktorSeis = state.ExtendedInput.ghg[group - 1] * state.ExtendedInput.ModalSeparation;
                             }
                             else
                             {
@@ -1732,7 +1732,7 @@ namespace AnchorDesign
                                 state.GeneralInput.sHO8u0EIs = state.ExtendedInput.AXFhDTMvfR[group - 1];
                                 state.GeneralInput.GmE2ZEoW2 = state.ExtendedInput.Djgh9tg9dW[group - 1];
                                 state.GeneralInput.VHLSAmKGm = state.ExtendedInput.aHMhfHy6r6[group - 1];
-                                state.ExtendedInput.RLbh7YThEs = state.ExtendedInput.GNTh8gjf86[group - 1];
+                                state.ExtendedInput.MaximumRotation = state.ExtendedInput.GNTh8gjf86[group - 1];
                                 state.ExtendedInput.MpahIAbdTZ = state.Hef_Spalten_Strich;
                                 state.ExtendedInput.XvOYhyB02e = state.ExtendedInput.ghg[group - 1];
                             }
@@ -1751,7 +1751,7 @@ namespace AnchorDesign
                     // Without ghi, for types 2, 3 and 15 with at least one relevant group, the
                     // check is repeated with the modified spacing FK2Y2dxdDB and edge distance
                     // FXRYSai7Kb, using separate local group arrays.
-                    if (!state.ExtendedInput.ghi && anySplittingRelevant &&
+                    if (!state.ExtendedInput.IsModalValid && anySplittingRelevant &&
                         (state.ExtendedInput.D7ntv66MWk == 2 || state.ExtendedInput.D7ntv66MWk == 3 ||
                          state.ExtendedInput.D7ntv66MWk == 15))
                     {
@@ -1801,7 +1801,7 @@ namespace AnchorDesign
 
                         spacingModified = state.ExtendedInput.FK2Y2dxdDB;
                         edgeDistanceModified = state.ExtendedInput.FXRYSai7Kb;
-                        if (state.GeneralInput.gfv == 1)
+                        if (state.GeneralInput.NodeCount == 1)
                         {
                             modifiedGroupCount = 1;
                             groupSizes[0] = 1;
@@ -1811,12 +1811,12 @@ namespace AnchorDesign
                         {
                             state.KSteuer = 0;
                             DowelCalculator.BuildDowelGroups(
-                                state.LoadInput.rE6tXsnHX,
-                                state.LoadInput.TreY8G7Uw,
+                                state.LoadInput.SectionStrains,
+                                state.LoadInput.SectionStresses,
                                 state.GeneralInput.gFT40AYXm,
                                 state.GeneralInput.gfs,
                                 spacingModified,
-                                state.GeneralInput.gfv,
+                                state.GeneralInput.NodeCount,
                                 state.KSteuer,
                                 ref modifiedGroupCount,
                                 ref groupSizes,
@@ -1846,24 +1846,24 @@ namespace AnchorDesign
                             for (int member = 1; member <= groupSize; member++)
                             {
                                 dowelIndex = groupMembers[group - 1][member - 1];
-                                if (state.LoadInput.rE6tXsnHX[dowelIndex - 1] < minX)
+                                if (state.LoadInput.SectionStrains[dowelIndex - 1] < minX)
                                 {
-                                    minX = state.LoadInput.rE6tXsnHX[dowelIndex - 1];
+                                    minX = state.LoadInput.SectionStrains[dowelIndex - 1];
                                 }
 
-                                if (state.LoadInput.rE6tXsnHX[dowelIndex - 1] > maxX)
+                                if (state.LoadInput.SectionStrains[dowelIndex - 1] > maxX)
                                 {
-                                    maxX = state.LoadInput.rE6tXsnHX[dowelIndex - 1];
+                                    maxX = state.LoadInput.SectionStrains[dowelIndex - 1];
                                 }
 
-                                if (state.LoadInput.TreY8G7Uw[dowelIndex - 1] < minY)
+                                if (state.LoadInput.SectionStresses[dowelIndex - 1] < minY)
                                 {
-                                    minY = state.LoadInput.TreY8G7Uw[dowelIndex - 1];
+                                    minY = state.LoadInput.SectionStresses[dowelIndex - 1];
                                 }
 
-                                if (state.LoadInput.TreY8G7Uw[dowelIndex - 1] > maxY)
+                                if (state.LoadInput.SectionStresses[dowelIndex - 1] > maxY)
                                 {
-                                    maxY = state.LoadInput.TreY8G7Uw[dowelIndex - 1];
+                                    maxY = state.LoadInput.SectionStresses[dowelIndex - 1];
                                 }
                             }
 
@@ -1890,7 +1890,7 @@ namespace AnchorDesign
 
                             // Relevance follows the same 1.0 and 1.2 thresholds as above, but
                             // against the modified edge distance.
-                            if (state.GeneralInput.gfv == 1)
+                            if (state.GeneralInput.NodeCount == 1)
                             {
                                 if (minEdgeDistance >= 1.0 * edgeDistanceModified)
                                 {
@@ -1916,19 +1916,19 @@ namespace AnchorDesign
                                     state.SteuerungSonderfallDreiRaender,
                                     state.XKoordinateC1, state.XKoordinateC3, state.YKoordinateC2, state.YKoordinateC4,
                                     spacingModified,
-                                    edgeDistanceModified, state.GeneralInput.AXFhDTMvfR, state.GeneralInput.gfx,
-                                    state.GeneralInput.GNTh8gjf86,
-                                    state.GeneralInput.cdUh2fNNqO,
-                                    state.GeneralInput.C16hSNVGBC, groupSizes,
-                                    groupMembers, state.LoadInput.rE6tXsnHX, state.LoadInput.TreY8G7Uw,
+                                    edgeDistanceModified, state.GeneralInput.MomentCapacity, state.GeneralInput.StepSize,
+                                    state.GeneralInput.MinimumLoad,
+                                    state.GeneralInput.MaximumLoad,
+                                    state.GeneralInput.LoadIncrement, groupSizes,
+                                    groupMembers, state.LoadInput.SectionStrains, state.LoadInput.SectionStresses,
                                     ref state.Hef_Spalten_StrichMod, ref state.Scrn_Spalten_StrichMod,
                                     ref state.Ccrn_Spalten_StrichMod, ref baseResistance);
                                 state.KSteuer = 0;
                                 DowelCalculator.ComputeOverlapRatio(
                                     state.GeneralInput.gFT40AYXm,
-                                    state.LoadInput.rE6tXsnHX,
-                                    state.LoadInput.TreY8G7Uw,
-                                    state.GeneralInput.gfv,
+                                    state.LoadInput.SectionStrains,
+                                    state.LoadInput.SectionStresses,
+                                    state.GeneralInput.NodeCount,
                                     group,
                                     state.KSteuer,
                                     state.Scrn_Spalten_StrichMod,
@@ -1951,8 +1951,8 @@ namespace AnchorDesign
                                     state.YKoordinateC2,
                                     state.YKoordinateC4,
                                     state.GeneralInput.gFT40AYXm,
-                                    state.LoadInput.rE6tXsnHX,
-                                    state.LoadInput.TreY8G7Uw,
+                                    state.LoadInput.SectionStrains,
+                                    state.LoadInput.SectionStresses,
                                     groupSizes,
                                     groupMembers,
                                     ref factor1,
@@ -1960,7 +1960,7 @@ namespace AnchorDesign
                                     ref factor3,
                                     ref auxFactor1,
                                     ref auxFactor2);
-                                if (state.GeneralInput.uPoh3Gxu6R < state.ExtendedInput.A6BGFyMpM)
+                                if (state.GeneralInput.StrainLimit < state.ExtendedInput.A6BGFyMpM)
                                 {
                                     thicknessMin = state.ExtendedInput.WUR549C1P;
                                 }
@@ -1969,13 +1969,13 @@ namespace AnchorDesign
                                     thicknessMin = state.ExtendedInput.A6BGFyMpM;
                                 }
 
-                                thicknessFactor = Math.Pow(state.GeneralInput.uPoh3Gxu6R / thicknessMin, 0.6666667);
-                                state.LeverArm = Math.Pow((state.GeneralInput.AXFhDTMvfR + 1.5 * minEdgeDistance) / thicknessMin,
+                                thicknessFactor = Math.Pow(state.GeneralInput.StrainLimit / thicknessMin, 0.6666667);
+                                state.LeverArm = Math.Pow((state.GeneralInput.MomentCapacity + 1.5 * minEdgeDistance) / thicknessMin,
                                     0.6666666666666666);
                                 state.LeverArm = Math.Max(1.0, state.LeverArm);
                                 state.LeverArm = Math.Min(2.0, state.LeverArm);
                                 thicknessFactor = Math.Min(thicknessFactor, state.LeverArm);
-                                if (state.GeneralInput.uPoh3Gxu6R < state.ExtendedInput.A6BGFyMpM)
+                                if (state.GeneralInput.StrainLimit < state.ExtendedInput.A6BGFyMpM)
                                 {
                                     thicknessFactor = 1.0;
                                 }
@@ -1991,10 +1991,10 @@ namespace AnchorDesign
                                 groupThicknessFactor[group - 1] = thicknessFactor;
                                 groupResistance[group - 1] = resistance;
                                 groupLoadSum[group - 1] = groupLoads[group - 1];
-                                if (state.ExtendedInput.HIetn9U7YS)
+                                if (state.ExtendedInput.IsModalConverged)
                                 {
                                     state.ExtendedInput.K8ntGJD03f[group - 1] =
-                                        DowelCalculator.CountPositiveEntries(state.GeneralInput.gfv,
+                                        DowelCalculator.CountPositiveEntries(state.GeneralInput.NodeCount,
                                             state.GeneralInput.gFT40AYXm) <= 1
                                             ? 1.0
                                             : 0.85;
@@ -2011,10 +2011,10 @@ namespace AnchorDesign
                         {
                             if (groupRelevant[group - 1])
                             {
-                                if (state.ExtendedInput.HIetn9U7YS)
+                                if (state.ExtendedInput.IsModalConverged)
                                 {
                                     state.FaktorSeis = state.ExtendedInput.K8ntGJD03f[group - 1] *
-                                                       state.ExtendedInput.pCltB82skq;
+                                                       state.ExtendedInput.ModalSeparation;
                                 }
                                 else
                                 {
@@ -2055,10 +2055,10 @@ namespace AnchorDesign
                             }
                             else
                             {
-                                if (state.ExtendedInput.HIetn9U7YS)
+                                if (state.ExtendedInput.IsModalConverged)
                                 {
                                     state.FaktorSeis = state.ExtendedInput.K8ntGJD03f[selectedGroup - 1] *
-                                                       state.ExtendedInput.pCltB82skq;
+                                                       state.ExtendedInput.ModalSeparation;
                                 }
                                 else
                                 {
@@ -2079,7 +2079,7 @@ namespace AnchorDesign
                                 state.GeneralInput.sHO8u0EIs = groupFactor2[selectedGroup - 1];
                                 state.GeneralInput.GmE2ZEoW2 = groupFactor3[selectedGroup - 1];
                                 state.GeneralInput.VHLSAmKGm = groupThicknessFactor[selectedGroup - 1];
-                                state.ExtendedInput.RLbh7YThEs = groupLoadSum[selectedGroup - 1];
+                                state.ExtendedInput.MaximumRotation = groupLoadSum[selectedGroup - 1];
                                 state.ExtendedInput.MpahIAbdTZ = state.Hef_Spalten_Strich;
                                 state.ExtendedInput.XvOYhyB02e = state.ExtendedInput.K8ntGJD03f[selectedGroup - 1];
                                 // All 9 slots of the report arrays, together with the group count

@@ -32,22 +32,22 @@ namespace AnchorDesign {
             double steelInteractionMax;
             // Anchors are numbered from 1. Every per-anchor array is read at anchor - 1, so these
             // arrays need at least gfv entries.
-            for (anchor = 1; (anchor <= state.GeneralInput.gfv); anchor = (anchor + 1)) {
-                state.AusnutzungZugStahl[(anchor - 1)] = (state.GeneralInput.gFT40AYXm[(anchor - 1)] / (((state.ExtendedInput.ghk * state.ExtendedInput.pCltB82skq) * state.GeneralInput.LI8hPnSeRn) / state.GeneralInput.T4vbcrv4Z));
+            for (anchor = 1; (anchor <= state.GeneralInput.NodeCount); anchor = (anchor + 1)) {
+                state.AusnutzungZugStahl[(anchor - 1)] = (state.GeneralInput.gFT40AYXm[(anchor - 1)] / (((state.ExtendedInput.ModalOffset * state.ExtendedInput.ModalSeparation) * state.GeneralInput.LI8hPnSeRn) / state.GeneralInput.T4vbcrv4Z));
                 if (!state.GeneralInput.gfp) {
                     state.AusnutzungZugHerausziehen[(anchor - 1)] = 0;
                 }
                 else {
-                    state.AusnutzungZugHerausziehen[(anchor - 1)] = (state.GeneralInput.gFT40AYXm[(anchor - 1)] / (((state.ExtendedInput.ghl * state.ExtendedInput.pCltB82skq) * state.GeneralInput.hhehrXhvvS) / state.GeneralInput.H036TurSj));
+                    state.AusnutzungZugHerausziehen[(anchor - 1)] = (state.GeneralInput.gFT40AYXm[(anchor - 1)] / (((state.ExtendedInput.ModalOffsetHigh * state.ExtendedInput.ModalSeparation) * state.GeneralInput.hhehrXhvvS) / state.GeneralInput.H036TurSj));
                 }
-                if (state.ExtendedInput.ghi) {
+                if (state.ExtendedInput.IsModalValid) {
                     for (group = 1; (group <= state.ExtendedInput.hnThytfugm); group = (group + 1)) {
                         for (member = 1; (member <= state.ExtendedInput.Mj4hzmO5K8[(group - 1)]); member = (member + 1)) {
                             anchorIndex = state.ExtendedInput.xfite9n44O[(group - 1)][(member - 1)];
                             // If an anchor belongs to several groups, the last matching group's
                             // value is kept, not the largest.
                             if ((anchor == anchorIndex)) {
-                                state.AusnutzungZugHerausziehenTR29[(anchor - 1)] = (state.ExtendedInput.twaheDY6eB[(group - 1)] / (((state.ExtendedInput.YGitMFwUuI[(group - 1)] * state.ExtendedInput.pCltB82skq) * state.ExtendedInput.QbBypFm4J[(group - 1)]) / state.GeneralInput.H036TurSj));
+                                state.AusnutzungZugHerausziehenTR29[(anchor - 1)] = (state.ExtendedInput.twaheDY6eB[(group - 1)] / (((state.ExtendedInput.YGitMFwUuI[(group - 1)] * state.ExtendedInput.ModalSeparation) * state.ExtendedInput.QbBypFm4J[(group - 1)]) / state.GeneralInput.H036TurSj));
                             }
                         }
                     }
@@ -56,7 +56,7 @@ namespace AnchorDesign {
                     for (member = 1; (member <= state.ExtendedInput.ABKxnu4FN[(group - 1)]); member = (member + 1)) {
                         anchorIndex = state.ExtendedInput.AfoOiSYIb[(group - 1)][(member - 1)];
                         if ((anchor == anchorIndex)) {
-                            state.AusnutzungZugBetonausbruch[(anchor - 1)] = (state.ExtendedInput.WZLzTBfWB[(group - 1)] / (((state.ExtendedInput.ZaRtVQZNDj[(group - 1)] * state.ExtendedInput.pCltB82skq) * state.ExtendedInput.S8VBdPVdk[(group - 1)]) / state.GeneralInput.OVpvE7VoH));
+                            state.AusnutzungZugBetonausbruch[(anchor - 1)] = (state.ExtendedInput.WZLzTBfWB[(group - 1)] / (((state.ExtendedInput.ZaRtVQZNDj[(group - 1)] * state.ExtendedInput.ModalSeparation) * state.ExtendedInput.S8VBdPVdk[(group - 1)]) / state.GeneralInput.OVpvE7VoH));
                         }
                     }
                 }
@@ -65,7 +65,7 @@ namespace AnchorDesign {
                         for (member = 1; (member <= state.ExtendedInput.ggm[(group - 1)]); member = (member + 1)) {
                             anchorIndex = state.ExtendedInput.ONHLj3IJT[(group - 1)][(member - 1)];
                             if ((anchor == anchorIndex)) {
-                                state.AusnutzungZugSpalten[(anchor - 1)] = (state.ExtendedInput.GNTh8gjf86[(group - 1)] / (((state.ExtendedInput.ghg[(group - 1)] * state.ExtendedInput.pCltB82skq) * state.ExtendedInput.ggs[(group - 1)]) / state.GeneralInput.OVpvE7VoH));
+                                state.AusnutzungZugSpalten[(anchor - 1)] = (state.ExtendedInput.GNTh8gjf86[(group - 1)] / (((state.ExtendedInput.ghg[(group - 1)] * state.ExtendedInput.ModalSeparation) * state.ExtendedInput.ggs[(group - 1)]) / state.GeneralInput.OVpvE7VoH));
                             }
                         }
                     }
@@ -115,7 +115,7 @@ namespace AnchorDesign {
                 }
                 // Both branches compute the same non-TR29 pry-out values. The TR29 pry-out is
                 // computed only when ghi is set.
-                if (state.ExtendedInput.ghi) {
+                if (state.ExtendedInput.IsModalValid) {
                     for (group = 1; (group <= state.ExtendedInput.sHO8u0EIs); group = (group + 1)) {
                         for (member = 1; (member <= state.ExtendedInput.ggn[(group - 1)]); member = (member + 1)) {
                             anchorIndex = state.ExtendedInput.oedRTNtLG[(group - 1)][(member - 1)];
@@ -176,7 +176,7 @@ namespace AnchorDesign {
             edgeMax = 0;
             // The maxima start at 0, so negative or NaN ratios never govern, and an empty anchor
             // set leaves every maximum at 0.
-            for (anchor = 1; (anchor <= state.GeneralInput.gfv); anchor = (anchor + 1)) {
+            for (anchor = 1; (anchor <= state.GeneralInput.NodeCount); anchor = (anchor + 1)) {
                 if ((state.AusnutzungZugHerausziehen[(anchor - 1)] > pullOutMax)) {
                     pullOutMax = state.AusnutzungZugHerausziehen[(anchor - 1)];
                 }
@@ -208,7 +208,7 @@ namespace AnchorDesign {
             // largest t² + s², keeping tension and shear from that same anchor.
             if (!state.LoadInput.ggi) {
                 steelInteractionMax = 0;
-                for (anchor = 1; (anchor <= state.GeneralInput.gfv); anchor = (anchor + 1)) {
+                for (anchor = 1; (anchor <= state.GeneralInput.NodeCount); anchor = (anchor + 1)) {
                     // A strict comparison means that among tied anchors the first one wins.
                     if ((((Math.Pow(state.AusnutzungZugStahl[(anchor - 1)], 2) + Math.Pow(state.AusnutzungQuerStahl[(anchor - 1)], 2)) > steelInteractionMax))) {
                         steelInteractionMax = (Math.Pow(state.AusnutzungZugStahl[(anchor - 1)], 2) + Math.Pow(state.AusnutzungQuerStahl[(anchor - 1)], 2));
@@ -218,7 +218,7 @@ namespace AnchorDesign {
                 }
                 // This must come before the pair updates below, because the non-linear steel
                 // branch overwrites the running utilization.
-                UpdateSteelInteraction(ref state, steelTension, steelShear, state.ExtendedInput.HIetn9U7YS, ref interactionCase, ref interactionFactor, ref combinedUtilization, ref governingTension, ref governingShear, ref hasInteraction);
+                UpdateSteelInteraction(ref state, steelTension, steelShear, state.ExtendedInput.IsModalConverged, ref interactionCase, ref interactionFactor, ref combinedUtilization, ref governingTension, ref governingShear, ref hasInteraction);
                 // A steel shear utilization above 999998 is treated as a failed check. It forces
                 // the 999999 marker, which exceeds any ordinary pair value, so the marker stays
                 // the governing value.
@@ -229,14 +229,14 @@ namespace AnchorDesign {
             // Every tension mode is paired with both shear modes. Each call raises the result only
             // if its pair value is larger, so the governing pair, case and factor come from the
             // largest value.
-            UpdateCombinedUtilization(ref state, pullOutTr29Max, pryoutMax, state.ExtendedInput.HIetn9U7YS, ref interactionCase, ref interactionFactor, ref combinedUtilization, ref governingTension, ref governingShear, ref hasInteraction);
-            UpdateCombinedUtilization(ref state, pullOutTr29Max, edgeMax, state.ExtendedInput.HIetn9U7YS, ref interactionCase, ref interactionFactor, ref combinedUtilization, ref governingTension, ref governingShear, ref hasInteraction);
-            UpdateCombinedUtilization(ref state, coneMax, pryoutMax, state.ExtendedInput.HIetn9U7YS, ref interactionCase, ref interactionFactor, ref combinedUtilization, ref governingTension, ref governingShear, ref hasInteraction);
-            UpdateCombinedUtilization(ref state, coneMax, edgeMax, state.ExtendedInput.HIetn9U7YS, ref interactionCase, ref interactionFactor, ref combinedUtilization, ref governingTension, ref governingShear, ref hasInteraction);
-            UpdateCombinedUtilization(ref state, pullOutMax, pryoutMax, state.ExtendedInput.HIetn9U7YS, ref interactionCase, ref interactionFactor, ref combinedUtilization, ref governingTension, ref governingShear, ref hasInteraction);
-            UpdateCombinedUtilization(ref state, pullOutMax, edgeMax, state.ExtendedInput.HIetn9U7YS, ref interactionCase, ref interactionFactor, ref combinedUtilization, ref governingTension, ref governingShear, ref hasInteraction);
-            UpdateCombinedUtilization(ref state, splittingMax, pryoutMax, state.ExtendedInput.HIetn9U7YS, ref interactionCase, ref interactionFactor, ref combinedUtilization, ref governingTension, ref governingShear, ref hasInteraction);
-            UpdateCombinedUtilization(ref state, splittingMax, edgeMax, state.ExtendedInput.HIetn9U7YS, ref interactionCase, ref interactionFactor, ref combinedUtilization, ref governingTension, ref governingShear, ref hasInteraction);
+            UpdateCombinedUtilization(ref state, pullOutTr29Max, pryoutMax, state.ExtendedInput.IsModalConverged, ref interactionCase, ref interactionFactor, ref combinedUtilization, ref governingTension, ref governingShear, ref hasInteraction);
+            UpdateCombinedUtilization(ref state, pullOutTr29Max, edgeMax, state.ExtendedInput.IsModalConverged, ref interactionCase, ref interactionFactor, ref combinedUtilization, ref governingTension, ref governingShear, ref hasInteraction);
+            UpdateCombinedUtilization(ref state, coneMax, pryoutMax, state.ExtendedInput.IsModalConverged, ref interactionCase, ref interactionFactor, ref combinedUtilization, ref governingTension, ref governingShear, ref hasInteraction);
+            UpdateCombinedUtilization(ref state, coneMax, edgeMax, state.ExtendedInput.IsModalConverged, ref interactionCase, ref interactionFactor, ref combinedUtilization, ref governingTension, ref governingShear, ref hasInteraction);
+            UpdateCombinedUtilization(ref state, pullOutMax, pryoutMax, state.ExtendedInput.IsModalConverged, ref interactionCase, ref interactionFactor, ref combinedUtilization, ref governingTension, ref governingShear, ref hasInteraction);
+            UpdateCombinedUtilization(ref state, pullOutMax, edgeMax, state.ExtendedInput.IsModalConverged, ref interactionCase, ref interactionFactor, ref combinedUtilization, ref governingTension, ref governingShear, ref hasInteraction);
+            UpdateCombinedUtilization(ref state, splittingMax, pryoutMax, state.ExtendedInput.IsModalConverged, ref interactionCase, ref interactionFactor, ref combinedUtilization, ref governingTension, ref governingShear, ref hasInteraction);
+            UpdateCombinedUtilization(ref state, splittingMax, edgeMax, state.ExtendedInput.IsModalConverged, ref interactionCase, ref interactionFactor, ref combinedUtilization, ref governingTension, ref governingShear, ref hasInteraction);
             if ((interactionCase == 1)) {
                 // Case 1 stores the pair value as (t + s) / 1.2, so this one multiplication after
                 // all pairs turns the result back into t + s. Example: t = s = 0.9 gives a stored
@@ -256,8 +256,8 @@ namespace AnchorDesign {
             // The factor is 1.2 only for case 1, and 1 for cases 2, 3 and 5. It stays 0 when no
             // pair was recorded.
             state.LoadInput.I5OTXDYEc[13] = interactionFactor;
-            state.ExtendedInput.Qcwhbxeanb = governingTension;
-            state.ExtendedInput.ggy = governingShear;
+            state.ExtendedInput.TimeStep = governingTension;
+            state.ExtendedInput.TotalTime = governingShear;
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -90,11 +90,11 @@ namespace AnchorDesign10
                 state.DuebelSum2[index - 1] = 0d;
             }
             // Fills SAwhpVgEQC and RpQhs2aV92 among its outputs.
-            AnchorDesign9.AnchorAnalysis.CalculateConcreteParameters(ref state.BaseInput.gjk, ref state.BaseInput.xwahdWPjJV, ref state.BaseInput.SAwhpVgEQC, ref state.BaseInput.RealValue52, ref state.BaseInput.gjj, ref state.ExtendedInput.neKtS64bkY, ref state.ExtendedInput.EA7h99qDVL, ref state.ExtendedInput.EcDhctyqy1, ref state.BaseInput.RealValue27, ref state.BaseInput.RealValue28, ref state.ExtendedInput.qt9hKTrRCY, ref state.ExtendedInput.oJqhAiZD0B, state.BaseInput.RealValue41, state.ExtendedInput.d5tt8sOf86, state.ExtendedInput.h0GtKm77Qd, state.BaseInput.bVGRMorY4, state.BaseInput.yeJ7ygXfb, state.SecondaryInput.EtagRef, state.ExtendedInput.gko, state.ExtendedInput.FlagD, state.ExtendedInput.UX2EDqXBC);
+            AnchorDesign9.AnchorAnalysis.CalculateConcreteParameters(ref state.BaseInput.gjk, ref state.BaseInput.xwahdWPjJV, ref state.BaseInput.SAwhpVgEQC, ref state.BaseInput.RealValue52, ref state.BaseInput.gjj, ref state.ExtendedInput.neKtS64bkY, ref state.ExtendedInput.EA7h99qDVL, ref state.ExtendedInput.EcDhctyqy1, ref state.BaseInput.RealValue27, ref state.BaseInput.RealValue28, ref state.ExtendedInput.qt9hKTrRCY, ref state.ExtendedInput.oJqhAiZD0B, state.BaseInput.RealValue41, state.ExtendedInput.d5tt8sOf86, state.ExtendedInput.h0GtKm77Qd, state.BaseInput.bVGRMorY4, state.BaseInput.RangeDescriptorRef, state.SecondaryInput.EtagRef, state.ExtendedInput.gko, state.ExtendedInput.FlagD, state.ExtendedInput.UX2EDqXBC);
             // Same inputs again, but the third output goes to discardedResistance and the fourth
             // to A4qteGv2aM. SAwhpVgEQC and RpQhs2aV92 therefore keep the results of the call
             // above.
-            AnchorDesign9.AnchorAnalysis.CalculateConcreteParameters(ref state.BaseInput.gjk, ref state.BaseInput.xwahdWPjJV, ref discardedResistance, ref state.ExtendedInput.RealValue21, ref state.BaseInput.gjj, ref state.ExtendedInput.neKtS64bkY, ref state.ExtendedInput.EA7h99qDVL, ref state.ExtendedInput.EcDhctyqy1, ref state.BaseInput.RealValue27, ref state.BaseInput.RealValue28, ref state.ExtendedInput.qt9hKTrRCY, ref state.ExtendedInput.oJqhAiZD0B, state.BaseInput.RealValue41, state.ExtendedInput.d5tt8sOf86, state.ExtendedInput.h0GtKm77Qd, state.BaseInput.bVGRMorY4, state.BaseInput.yeJ7ygXfb, state.SecondaryInput.EtagRef, state.ExtendedInput.gko, state.ExtendedInput.FlagD, state.ExtendedInput.UX2EDqXBC);
+            AnchorDesign9.AnchorAnalysis.CalculateConcreteParameters(ref state.BaseInput.gjk, ref state.BaseInput.xwahdWPjJV, ref discardedResistance, ref state.ExtendedInput.RealValue21, ref state.BaseInput.gjj, ref state.ExtendedInput.neKtS64bkY, ref state.ExtendedInput.EA7h99qDVL, ref state.ExtendedInput.EcDhctyqy1, ref state.BaseInput.RealValue27, ref state.BaseInput.RealValue28, ref state.ExtendedInput.qt9hKTrRCY, ref state.ExtendedInput.oJqhAiZD0B, state.BaseInput.RealValue41, state.ExtendedInput.d5tt8sOf86, state.ExtendedInput.h0GtKm77Qd, state.BaseInput.bVGRMorY4, state.BaseInput.RangeDescriptorRef, state.SecondaryInput.EtagRef, state.ExtendedInput.gko, state.ExtendedInput.FlagD, state.ExtendedInput.UX2EDqXBC);
             // These are snapshots taken before any group loop. ComputeRowInterference rewrites
             // SAwhpVgEQC, giz and A4qteGv2aM through ref for every group, and the group loops
             // below restore them from these copies so that each group starts from the unreduced
@@ -111,9 +111,9 @@ namespace AnchorDesign10
             // axial value times the lever arm. The 0.001 here and the 1000 in the dowel formulas
             // below cancel. Example: O7MilR9Wc = 2, lever 50 and CnUCUfNu5 = 10 give 2 +
             // 0.001·50·10 = 2.5.
-            state.MxSchwerpunktDuebel = state.BaseInput.O7MilR9Wc + 0.001 * (state.XSchwerpunktDuebel - state.ExtendedInput.RealValue03) * state.BaseInput.RealValue18;
+            state.MxSchwerpunktDuebel = state.BaseInput.RealValue20 + 0.001 * (state.XSchwerpunktDuebel - state.ExtendedInput.RealValue03) * state.BaseInput.RealValue18;
             // Same shift about the other axis, with the opposite sign.
-            state.MySchwerpunktDuebel = state.BaseInput.gjb - 0.001 * (state.YSchwerpunktDuebel - state.ExtendedInput.RealValue04) * state.BaseInput.RealValue18;
+            state.MySchwerpunktDuebel = state.BaseInput.RealValue19 - 0.001 * (state.YSchwerpunktDuebel - state.ExtendedInput.RealValue04) * state.BaseInput.RealValue18;
             // Snaps rounding noise to exactly zero, so the pure axial branch and the load test
             // below see no moment.
             if (System.Math.Abs(state.MxSchwerpunktDuebel) < 0.00005d)
@@ -138,7 +138,7 @@ namespace AnchorDesign10
                 state.BaseInput.FlagThree = true;
                 // dPQp1kZb5 switches the check that writes slot 3. It is off under gko and off
                 // when CalculateConcreteParameters returned a negative RpQhs2aV92.
-                if (state.ExtendedInput.gko)
+                if (state.ExtendedInput.FlagF)
                 {
                     state.BaseInput.dPQp1kZb5 = false;
                 }
@@ -156,15 +156,15 @@ namespace AnchorDesign10
                 // = 5000. With CnUCUfNu5 = 10 and MxSchwerpunktDuebel = 1 they get 5 +
                 // 1000·1·50/5000 = 15 and 5 − 10 = −5, and the second is clipped to 0 in
                 // JqmvN7KDi.
-                if (state.SecondaryInput.bkZn9IVxc)
+                if (state.SecondaryInput.FlagThree)
                 {
                     // This branch yields no compression zone, so these results are zeroed instead
                     // of being kept from an earlier call.
                     state.BaseInput.WNPgXJRZ4 = 0d;
-                    state.BaseInput.g2m2rLsrZ = 0d;
+                    state.BaseInput.RealValue35 = 0d;
                     state.ExtendedInput.RealValue01 = 0d;
                     state.ExtendedInput.RealValue02 = 0d;
-                    state.BaseInput.QnfztFnD4 = 0d;
+                    state.BaseInput.RealValue37 = 0d;
                     sumSquaresX = 0d;
                     sumSquaresY = 0d;
                     for (dowel = 1; dowel <= state.BaseInput.CountA; dowel++)
@@ -176,11 +176,11 @@ namespace AnchorDesign10
                     {
                         if (state.BaseInput.CountA == 1)
                         {
-                            state.SecondaryInput.TCnGqwNGo[dowel - 1] = state.BaseInput.RealValue18;
+                            state.SecondaryInput.Vector07[dowel - 1] = state.BaseInput.RealValue18;
                         }
                         else if (System.Math.Abs(state.MxSchwerpunktDuebel) < 0.00005d && System.Math.Abs(state.MySchwerpunktDuebel) < 0.00005d)
                         {
-                            state.SecondaryInput.TCnGqwNGo[dowel - 1] = state.BaseInput.RealValue18 / state.BaseInput.CountA;
+                            state.SecondaryInput.Vector07[dowel - 1] = state.BaseInput.RealValue18 / state.BaseInput.CountA;
                         }
                         else
                         {
@@ -189,32 +189,32 @@ namespace AnchorDesign10
                             // applies when both sums are non-zero.
                             if (System.Math.Abs(sumSquaresY) < 0.00005d)
                             {
-                                state.SecondaryInput.TCnGqwNGo[dowel - 1] = state.BaseInput.RealValue18 / state.BaseInput.CountA + 1000d * state.MxSchwerpunktDuebel * (state.XSchwerpunktDuebel - state.SecondaryInput.Vector02[dowel - 1]) / sumSquaresX;
+                                state.SecondaryInput.Vector07[dowel - 1] = state.BaseInput.RealValue18 / state.BaseInput.CountA + 1000d * state.MxSchwerpunktDuebel * (state.XSchwerpunktDuebel - state.SecondaryInput.Vector02[dowel - 1]) / sumSquaresX;
                             }
                             if (System.Math.Abs(sumSquaresX) < 0.00005d)
                             {
-                                state.SecondaryInput.TCnGqwNGo[dowel - 1] = state.BaseInput.RealValue18 / state.BaseInput.CountA - 1000d * state.MySchwerpunktDuebel * (state.YSchwerpunktDuebel - state.SecondaryInput.Vector03[dowel - 1]) / sumSquaresY;
+                                state.SecondaryInput.Vector07[dowel - 1] = state.BaseInput.RealValue18 / state.BaseInput.CountA - 1000d * state.MySchwerpunktDuebel * (state.YSchwerpunktDuebel - state.SecondaryInput.Vector03[dowel - 1]) / sumSquaresY;
                             }
                             if (System.Math.Abs(sumSquaresX) > 0.00005d && System.Math.Abs(sumSquaresY) > 0.00005d)
                             {
-                                state.SecondaryInput.TCnGqwNGo[dowel - 1] = state.BaseInput.RealValue18 / state.BaseInput.CountA + 1000d * state.MxSchwerpunktDuebel * (state.XSchwerpunktDuebel - state.SecondaryInput.Vector02[dowel - 1]) / sumSquaresX - 1000d * state.MySchwerpunktDuebel * (state.YSchwerpunktDuebel - state.SecondaryInput.Vector03[dowel - 1]) / sumSquaresY;
+                                state.SecondaryInput.Vector07[dowel - 1] = state.BaseInput.RealValue18 / state.BaseInput.CountA + 1000d * state.MxSchwerpunktDuebel * (state.XSchwerpunktDuebel - state.SecondaryInput.Vector02[dowel - 1]) / sumSquaresX - 1000d * state.MySchwerpunktDuebel * (state.YSchwerpunktDuebel - state.SecondaryInput.Vector03[dowel - 1]) / sumSquaresY;
                             }
                         }
                         // Magnitudes under 0.001 count as zero, so rounding noise does not make a
                         // dowel look loaded or compressed.
-                        if (System.Math.Abs(state.SecondaryInput.TCnGqwNGo[dowel - 1]) < 0.001d)
+                        if (System.Math.Abs(state.SecondaryInput.Vector07[dowel - 1]) < 0.001d)
                         {
-                            state.SecondaryInput.TCnGqwNGo[dowel - 1] = 0d;
+                            state.SecondaryInput.Vector07[dowel - 1] = 0d;
                         }
                         // TCnGqwNGo keeps the signed force. JqmvN7KDi, which every later check
                         // sums, holds tension only, so a compressed dowel adds 0.
-                        if (state.SecondaryInput.TCnGqwNGo[dowel - 1] < 0d)
+                        if (state.SecondaryInput.Vector07[dowel - 1] < 0d)
                         {
                             state.BaseInput.Vector04[dowel - 1] = 0d;
                         }
                         else
                         {
-                            state.BaseInput.Vector04[dowel - 1] = state.SecondaryInput.TCnGqwNGo[dowel - 1];
+                            state.BaseInput.Vector04[dowel - 1] = state.SecondaryInput.Vector07[dowel - 1];
                         }
                     }
                 }
@@ -235,8 +235,8 @@ namespace AnchorDesign10
                         state.ExtendedInput.RealValue02 = state.SecondaryInput.Vector03[0];
                     }
                     // By equilibrium, the dowel tensions minus the axial value.
-                    state.BaseInput.g2m2rLsrZ = state.BaseInput.Vector04[0] + state.BaseInput.Vector04[1] - state.BaseInput.RealValue18;
-                    state.BaseInput.QnfztFnD4 = 0d;
+                    state.BaseInput.RealValue35 = state.BaseInput.Vector04[0] + state.BaseInput.Vector04[1] - state.BaseInput.RealValue18;
+                    state.BaseInput.RealValue37 = 0d;
                     state.BaseInput.WNPgXJRZ4 = 0d;
                     state.BaseInput.gjf = 0d;
                     state.DuebelsymmetrieZurXAchse = true;
@@ -248,17 +248,17 @@ namespace AnchorDesign10
                     // JqmvN7KDi, one value per plate corner in OX2qjgqKW, the compression results,
                     // and the bool SecondaryInput.CnUCUfNu5 that the block below may clear.
                     var plateAnalysis = new Anchorage.Solvers.DowelGroupAnalysis();
-                    plateAnalysis.CalculateAnchorPlate(state.BaseInput.RealValue32, state.BaseInput.RealValue33, state.SecondaryInput.RapL7apE2, state.BaseInput.VWJ3sPsbo, state.BaseInput.RealValue18, state.ExtendedInput.RealValue03, state.ExtendedInput.RealValue04, state.ExtendedInput.f2YSu4UnY, state.ExtendedInput.IntValue02, state.ExtendedInput.IntValue01, state.BaseInput.CountA, state.ExtendedInput.RealVector01, state.ExtendedInput.RealVector02, state.SecondaryInput.Vector02, state.SecondaryInput.Vector03, state.ExtendedInput.IntVector07, state.ExtendedInput.IntVector08, state.XSchwerpunktDuebel, state.YSchwerpunktDuebel, state.XSchwerpunktAnkerplatte, state.YSchwerpunktAnkerplatte, state.MxSchwerpunktDuebel, state.MySchwerpunktDuebel, state.BaseInput.FlagSeven, state.BaseInput.FlagNine, state.BaseInput.FlagEight, ref state.ExtendedInput.RealVector03, ref state.ExtendedInput.RealVector04, ref state.BaseInput.g2m2rLsrZ, ref state.ExtendedInput.RealValue01, ref state.ExtendedInput.RealValue02, ref state.BaseInput.QnfztFnD4, ref state.BaseInput.WNPgXJRZ4, ref state.BaseInput.gjf, ref state.BaseInput.Vector04, ref state.SecondaryInput.CnUCUfNu5, ref state.DuebelsymmetrieZurXAchse, ref state.DuebelsymmetrieZurYAchse);
+                    plateAnalysis.CalculateAnchorPlate(state.BaseInput.RealValue32, state.BaseInput.RealValue33, state.SecondaryInput.RapL7apE2, state.BaseInput.VWJ3sPsbo, state.BaseInput.RealValue18, state.ExtendedInput.RealValue03, state.ExtendedInput.RealValue04, state.ExtendedInput.f2YSu4UnY, state.ExtendedInput.IntValue02, state.ExtendedInput.IntValue01, state.BaseInput.CountA, state.ExtendedInput.RealVector01, state.ExtendedInput.RealVector02, state.SecondaryInput.Vector02, state.SecondaryInput.Vector03, state.ExtendedInput.IntVector07, state.ExtendedInput.IntVector08, state.XSchwerpunktDuebel, state.YSchwerpunktDuebel, state.XSchwerpunktAnkerplatte, state.YSchwerpunktAnkerplatte, state.MxSchwerpunktDuebel, state.MySchwerpunktDuebel, state.BaseInput.FlagSeven, state.BaseInput.FlagNine, state.BaseInput.FlagEight, ref state.ExtendedInput.RealVector03, ref state.ExtendedInput.RealVector04, ref state.BaseInput.RealValue35, ref state.ExtendedInput.RealValue01, ref state.ExtendedInput.RealValue02, ref state.BaseInput.RealValue37, ref state.BaseInput.WNPgXJRZ4, ref state.BaseInput.gjf, ref state.BaseInput.Vector04, ref state.SecondaryInput.FlagTwo, ref state.DuebelsymmetrieZurXAchse, ref state.DuebelsymmetrieZurYAchse);
                 }
                 // SecondaryInput.CnUCUfNu5 is a bool, unlike the double BaseInput.CnUCUfNu5. For a
                 // negative axial value, edge stresses σ = N/A ± M/W are formed about the plate
                 // centroid. If all four are negative the whole plate is in compression and the
                 // flag is cleared. If none of the three shape flags is set, the four stresses stay
                 // 0 and the flag is kept.
-                if (state.SecondaryInput.CnUCUfNu5 == trueFlag && state.BaseInput.RealValue18 < 0d)
+                if (state.SecondaryInput.FlagTwo == trueFlag && state.BaseInput.RealValue18 < 0d)
                 {
-                    plateMomentX = state.BaseInput.O7MilR9Wc + 0.001 * (state.XSchwerpunktAnkerplatte - state.ExtendedInput.RealValue03) * state.BaseInput.RealValue18;
-                    plateMomentY = state.BaseInput.gjb - 0.001 * (state.YSchwerpunktAnkerplatte - state.ExtendedInput.RealValue04) * state.BaseInput.RealValue18;
+                    plateMomentX = state.BaseInput.RealValue20 + 0.001 * (state.XSchwerpunktAnkerplatte - state.ExtendedInput.RealValue03) * state.BaseInput.RealValue18;
+                    plateMomentY = state.BaseInput.RealValue19 - 0.001 * (state.YSchwerpunktAnkerplatte - state.ExtendedInput.RealValue04) * state.BaseInput.RealValue18;
                     if (state.BaseInput.FlagSeven)
                     {
                         // Rectangle: A = b·h, with W = b²h/6 about one axis and bh²/6 about the
@@ -298,7 +298,7 @@ namespace AnchorDesign10
                     }
                     if ((stressCorner1 < 0d && stressCorner2 < 0d && stressCorner3 < 0d) && stressCorner4 < 0d)
                     {
-                        state.SecondaryInput.CnUCUfNu5 = false;
+                        state.SecondaryInput.FlagTwo = false;
                     }
                 }
                 // Largest dowel tension. Starting at 0 keeps it non-negative.
@@ -326,10 +326,10 @@ namespace AnchorDesign10
                     {
                         state.BaseInput.WNPgXJRZ4 = 0d;
                     }
-                    state.ExtendedInput.gkp = 0;
+                    state.ExtendedInput.IntValue18 = 0;
                     // The compression zone outline is built only for a plate of non-zero size and
                     // not after the linear split. gkp counts its points in the corner branch.
-                    if (state.BaseInput.RealValue32 * state.BaseInput.RealValue33 > 0.00005d && !state.SecondaryInput.bkZn9IVxc)
+                    if (state.BaseInput.RealValue32 * state.BaseInput.RealValue33 > 0.00005d && !state.SecondaryInput.FlagThree)
                     {
                         // The angle gjf is in degrees (0.017453… is π/180). The compression
                         // boundary is a chord at depth WNPgXJRZ4 from the rim. Point 2 is the rim
@@ -339,17 +339,17 @@ namespace AnchorDesign10
                         {
                             if (state.BaseInput.WNPgXJRZ4 > 0d)
                             {
-                                state.ExtendedInput.rFjtU6gRSv[2] = state.BaseInput.RealValue33 * (1 + System.Math.Sin(state.BaseInput.gjf * 0.017453292519943295d)) / 2d;
-                                state.ExtendedInput.b9gtnPtxjS[2] = state.BaseInput.RealValue33 * (1 + System.Math.Cos(state.BaseInput.gjf * 0.017453292519943295d)) / 2d;
-                                state.X1 = state.ExtendedInput.rFjtU6gRSv[2] + state.BaseInput.WNPgXJRZ4 * System.Math.Cos(state.BaseInput.gjf * 0.017453292519943295d + 1.5707963267948966d);
-                                state.Y1 = state.ExtendedInput.b9gtnPtxjS[2] - state.BaseInput.WNPgXJRZ4 * System.Math.Sin(state.BaseInput.gjf * 0.017453292519943295d + 1.5707963267948966d);
+                                state.ExtendedInput.RealVector74[2] = state.BaseInput.RealValue33 * (1 + System.Math.Sin(state.BaseInput.gjf * 0.017453292519943295d)) / 2d;
+                                state.ExtendedInput.RealVector75[2] = state.BaseInput.RealValue33 * (1 + System.Math.Cos(state.BaseInput.gjf * 0.017453292519943295d)) / 2d;
+                                state.X1 = state.ExtendedInput.RealVector74[2] + state.BaseInput.WNPgXJRZ4 * System.Math.Cos(state.BaseInput.gjf * 0.017453292519943295d + 1.5707963267948966d);
+                                state.Y1 = state.ExtendedInput.RealVector75[2] - state.BaseInput.WNPgXJRZ4 * System.Math.Sin(state.BaseInput.gjf * 0.017453292519943295d + 1.5707963267948966d);
                                 // Chord of a circle of diameter D at depth w is 2·√(w·(D − w)).
                                 // Example: D = 200 and w = 50 give 2·√7500 ≈ 173.2.
                                 state.SecantLength = 2d * System.Math.Sqrt(state.BaseInput.WNPgXJRZ4 * (state.BaseInput.RealValue33 - state.BaseInput.WNPgXJRZ4));
-                                state.ExtendedInput.rFjtU6gRSv[0] = state.X1 + state.SecantLength * System.Math.Cos(state.BaseInput.gjf * 0.017453292519943295d) / 2d;
-                                state.ExtendedInput.b9gtnPtxjS[0] = state.Y1 - state.SecantLength * System.Math.Sin(state.BaseInput.gjf * 0.017453292519943295d) / 2d;
-                                state.ExtendedInput.rFjtU6gRSv[1] = state.X1 + state.SecantLength * System.Math.Cos(state.BaseInput.gjf * 0.017453292519943295d + System.Math.PI) / 2d;
-                                state.ExtendedInput.b9gtnPtxjS[1] = state.Y1 - state.SecantLength * System.Math.Sin(state.BaseInput.gjf * 0.017453292519943295d + System.Math.PI) / 2d;
+                                state.ExtendedInput.RealVector74[0] = state.X1 + state.SecantLength * System.Math.Cos(state.BaseInput.gjf * 0.017453292519943295d) / 2d;
+                                state.ExtendedInput.RealVector75[0] = state.Y1 - state.SecantLength * System.Math.Sin(state.BaseInput.gjf * 0.017453292519943295d) / 2d;
+                                state.ExtendedInput.RealVector74[1] = state.X1 + state.SecantLength * System.Math.Cos(state.BaseInput.gjf * 0.017453292519943295d + System.Math.PI) / 2d;
+                                state.ExtendedInput.RealVector75[1] = state.Y1 - state.SecantLength * System.Math.Sin(state.BaseInput.gjf * 0.017453292519943295d + System.Math.PI) / 2d;
                             }
                         }
                         else if (state.ExtendedInput.RealVector03[0] < 0d || state.ExtendedInput.RealVector03[1] < 0d || state.ExtendedInput.RealVector03[2] < 0d || state.ExtendedInput.RealVector03[3] < 0d)
@@ -381,7 +381,7 @@ namespace AnchorDesign10
                                 // it. An edge with both ends exactly zero gives no crossing.
                                 if ((state.ExtendedInput.RealVector03[state.N1 - 1] <= 0d && state.ExtendedInput.RealVector03[state.N2 - 1] > 0d) || (state.ExtendedInput.RealVector03[state.N1 - 1] > 0d && state.ExtendedInput.RealVector03[state.N2 - 1] <= 0d))
                                 {
-                                    state.ExtendedInput.gkp = state.ExtendedInput.gkp + 1;
+                                    state.ExtendedInput.IntValue18 = state.ExtendedInput.IntValue18 + 1;
                                     // On the rectangular plate, edges 1 and 3 run along x at
                                     // constant y, and edges 2 and 4 run along y at constant x. The
                                     // corner value is added as an offset across the edge, and the
@@ -396,8 +396,8 @@ namespace AnchorDesign10
                                             startY = state.ExtendedInput.RealVector02[state.N1 - 1] + state.ExtendedInput.RealVector03[state.N1 - 1];
                                             endX = state.ExtendedInput.RealVector01[state.N2 - 1];
                                             endY = state.ExtendedInput.RealVector02[state.N2 - 1] + state.ExtendedInput.RealVector03[state.N2 - 1];
-                                            compressionX[state.ExtendedInput.gkp - 1] = startX + (state.ExtendedInput.RealVector02[state.N1 - 1] - startY) * (endX - startX) / (endY - startY);
-                                            compressionY[state.ExtendedInput.gkp - 1] = state.ExtendedInput.RealVector02[state.N1 - 1];
+                                            compressionX[state.ExtendedInput.IntValue18 - 1] = startX + (state.ExtendedInput.RealVector02[state.N1 - 1] - startY) * (endX - startX) / (endY - startY);
+                                            compressionY[state.ExtendedInput.IntValue18 - 1] = state.ExtendedInput.RealVector02[state.N1 - 1];
                                         }
                                         else if (index == 2)
                                         {
@@ -405,8 +405,8 @@ namespace AnchorDesign10
                                             startY = state.ExtendedInput.RealVector02[state.N1 - 1];
                                             endX = state.ExtendedInput.RealVector01[state.N2 - 1] + state.ExtendedInput.RealVector03[state.N2 - 1];
                                             endY = state.ExtendedInput.RealVector02[state.N2 - 1];
-                                            compressionY[state.ExtendedInput.gkp - 1] = startY + (state.ExtendedInput.RealVector01[state.N1 - 1] - startX) * (endY - startY) / (endX - startX);
-                                            compressionX[state.ExtendedInput.gkp - 1] = state.ExtendedInput.RealVector01[state.N1 - 1];
+                                            compressionY[state.ExtendedInput.IntValue18 - 1] = startY + (state.ExtendedInput.RealVector01[state.N1 - 1] - startX) * (endY - startY) / (endX - startX);
+                                            compressionX[state.ExtendedInput.IntValue18 - 1] = state.ExtendedInput.RealVector01[state.N1 - 1];
                                         }
                                         else if (index == 3)
                                         {
@@ -414,8 +414,8 @@ namespace AnchorDesign10
                                             startY = state.ExtendedInput.RealVector02[state.N1 - 1] + state.ExtendedInput.RealVector03[state.N1 - 1];
                                             endX = state.ExtendedInput.RealVector01[state.N2 - 1];
                                             endY = state.ExtendedInput.RealVector02[state.N2 - 1] + state.ExtendedInput.RealVector03[state.N2 - 1];
-                                            compressionX[state.ExtendedInput.gkp - 1] = startX + (state.ExtendedInput.RealVector02[state.N1 - 1] - startY) * (endX - startX) / (endY - startY);
-                                            compressionY[state.ExtendedInput.gkp - 1] = state.ExtendedInput.RealVector02[state.N1 - 1];
+                                            compressionX[state.ExtendedInput.IntValue18 - 1] = startX + (state.ExtendedInput.RealVector02[state.N1 - 1] - startY) * (endX - startX) / (endY - startY);
+                                            compressionY[state.ExtendedInput.IntValue18 - 1] = state.ExtendedInput.RealVector02[state.N1 - 1];
                                         }
                                         else if (index == 4)
                                         {
@@ -423,8 +423,8 @@ namespace AnchorDesign10
                                             startY = state.ExtendedInput.RealVector02[state.N1 - 1];
                                             endX = state.ExtendedInput.RealVector01[state.N2 - 1] + state.ExtendedInput.RealVector03[state.N2 - 1];
                                             endY = state.ExtendedInput.RealVector02[state.N2 - 1];
-                                            compressionY[state.ExtendedInput.gkp - 1] = startY + (state.ExtendedInput.RealVector01[state.N1 - 1] - startX) * (endY - startY) / (endX - startX);
-                                            compressionX[state.ExtendedInput.gkp - 1] = state.ExtendedInput.RealVector01[state.N1 - 1];
+                                            compressionY[state.ExtendedInput.IntValue18 - 1] = startY + (state.ExtendedInput.RealVector01[state.N1 - 1] - startX) * (endY - startY) / (endX - startX);
+                                            compressionX[state.ExtendedInput.IntValue18 - 1] = state.ExtendedInput.RealVector01[state.N1 - 1];
                                         }
                                     }
                                     else
@@ -458,8 +458,8 @@ namespace AnchorDesign10
                                         // intersection of the two lines.
                                         state.Steigung = (state.ExtendedInput.RealVector02[state.N2 - 1] - state.ExtendedInput.RealVector02[state.N1 - 1]) / (state.ExtendedInput.RealVector01[state.N2 - 1] - state.ExtendedInput.RealVector01[state.N1 - 1]);
                                         state.SteigungSp = (endY - startY) / (endX - startX);
-                                        compressionX[state.ExtendedInput.gkp - 1] = (startY - state.SteigungSp * startX - state.ExtendedInput.RealVector02[state.N1 - 1] + state.Steigung * state.ExtendedInput.RealVector01[state.N1 - 1]) / (state.Steigung - state.SteigungSp);
-                                        compressionY[state.ExtendedInput.gkp - 1] = state.ExtendedInput.RealVector02[state.N1 - 1] + state.Steigung * (compressionX[state.ExtendedInput.gkp - 1] - state.ExtendedInput.RealVector01[state.N1 - 1]);
+                                        compressionX[state.ExtendedInput.IntValue18 - 1] = (startY - state.SteigungSp * startX - state.ExtendedInput.RealVector02[state.N1 - 1] + state.Steigung * state.ExtendedInput.RealVector01[state.N1 - 1]) / (state.Steigung - state.SteigungSp);
+                                        compressionY[state.ExtendedInput.IntValue18 - 1] = state.ExtendedInput.RealVector02[state.N1 - 1] + state.Steigung * (compressionX[state.ExtendedInput.IntValue18 - 1] - state.ExtendedInput.RealVector01[state.N1 - 1]);
                                     }
                                 }
                             }
@@ -476,9 +476,9 @@ namespace AnchorDesign10
                                 {
                                     negativeCorners++;
                                     cornerInCompression[index - 1] = true;
-                                    state.ExtendedInput.gkp = state.ExtendedInput.gkp + 1;
-                                    compressionX[state.ExtendedInput.gkp - 1] = state.ExtendedInput.RealVector01[index - 1];
-                                    compressionY[state.ExtendedInput.gkp - 1] = state.ExtendedInput.RealVector02[index - 1];
+                                    state.ExtendedInput.IntValue18 = state.ExtendedInput.IntValue18 + 1;
+                                    compressionX[state.ExtendedInput.IntValue18 - 1] = state.ExtendedInput.RealVector01[index - 1];
+                                    compressionY[state.ExtendedInput.IntValue18 - 1] = state.ExtendedInput.RealVector02[index - 1];
                                 }
                             }
                             // Copies the points into rFjtU6gRSv/b9gtnPtxjS. Crossing points always
@@ -489,102 +489,102 @@ namespace AnchorDesign10
                             // (4,1), corner 1, corner 2.
                             if (negativeCorners == 1)
                             {
-                                state.ExtendedInput.rFjtU6gRSv[0] = compressionX[0];
-                                state.ExtendedInput.b9gtnPtxjS[0] = compressionY[0];
-                                state.ExtendedInput.rFjtU6gRSv[1] = compressionX[1];
-                                state.ExtendedInput.b9gtnPtxjS[1] = compressionY[1];
-                                state.ExtendedInput.rFjtU6gRSv[2] = compressionX[2];
-                                state.ExtendedInput.b9gtnPtxjS[2] = compressionY[2];
+                                state.ExtendedInput.RealVector74[0] = compressionX[0];
+                                state.ExtendedInput.RealVector75[0] = compressionY[0];
+                                state.ExtendedInput.RealVector74[1] = compressionX[1];
+                                state.ExtendedInput.RealVector75[1] = compressionY[1];
+                                state.ExtendedInput.RealVector74[2] = compressionX[2];
+                                state.ExtendedInput.RealVector75[2] = compressionY[2];
                             }
                             if (negativeCorners == 2)
                             {
                                 if (cornerInCompression[0] && cornerInCompression[1])
                                 {
-                                    state.ExtendedInput.rFjtU6gRSv[0] = compressionX[0];
-                                    state.ExtendedInput.b9gtnPtxjS[0] = compressionY[0];
-                                    state.ExtendedInput.rFjtU6gRSv[1] = compressionX[1];
-                                    state.ExtendedInput.b9gtnPtxjS[1] = compressionY[1];
-                                    state.ExtendedInput.rFjtU6gRSv[2] = compressionX[2];
-                                    state.ExtendedInput.b9gtnPtxjS[2] = compressionY[2];
-                                    state.ExtendedInput.rFjtU6gRSv[3] = compressionX[3];
-                                    state.ExtendedInput.b9gtnPtxjS[3] = compressionY[3];
+                                    state.ExtendedInput.RealVector74[0] = compressionX[0];
+                                    state.ExtendedInput.RealVector75[0] = compressionY[0];
+                                    state.ExtendedInput.RealVector74[1] = compressionX[1];
+                                    state.ExtendedInput.RealVector75[1] = compressionY[1];
+                                    state.ExtendedInput.RealVector74[2] = compressionX[2];
+                                    state.ExtendedInput.RealVector75[2] = compressionY[2];
+                                    state.ExtendedInput.RealVector74[3] = compressionX[3];
+                                    state.ExtendedInput.RealVector75[3] = compressionY[3];
                                 }
                                 if ((cornerInCompression[1] && cornerInCompression[2]) || (cornerInCompression[2] && cornerInCompression[3]))
                                 {
-                                    state.ExtendedInput.rFjtU6gRSv[0] = compressionX[1];
-                                    state.ExtendedInput.b9gtnPtxjS[0] = compressionY[1];
-                                    state.ExtendedInput.rFjtU6gRSv[1] = compressionX[0];
-                                    state.ExtendedInput.b9gtnPtxjS[1] = compressionY[0];
-                                    state.ExtendedInput.rFjtU6gRSv[2] = compressionX[2];
-                                    state.ExtendedInput.b9gtnPtxjS[2] = compressionY[2];
-                                    state.ExtendedInput.rFjtU6gRSv[3] = compressionX[3];
-                                    state.ExtendedInput.b9gtnPtxjS[3] = compressionY[3];
+                                    state.ExtendedInput.RealVector74[0] = compressionX[1];
+                                    state.ExtendedInput.RealVector75[0] = compressionY[1];
+                                    state.ExtendedInput.RealVector74[1] = compressionX[0];
+                                    state.ExtendedInput.RealVector75[1] = compressionY[0];
+                                    state.ExtendedInput.RealVector74[2] = compressionX[2];
+                                    state.ExtendedInput.RealVector75[2] = compressionY[2];
+                                    state.ExtendedInput.RealVector74[3] = compressionX[3];
+                                    state.ExtendedInput.RealVector75[3] = compressionY[3];
                                 }
                                 if (cornerInCompression[3] && cornerInCompression[0])
                                 {
-                                    state.ExtendedInput.rFjtU6gRSv[0] = compressionX[0];
-                                    state.ExtendedInput.b9gtnPtxjS[0] = compressionY[0];
-                                    state.ExtendedInput.rFjtU6gRSv[1] = compressionX[1];
-                                    state.ExtendedInput.b9gtnPtxjS[1] = compressionY[1];
-                                    state.ExtendedInput.rFjtU6gRSv[2] = compressionX[3];
-                                    state.ExtendedInput.b9gtnPtxjS[2] = compressionY[3];
-                                    state.ExtendedInput.rFjtU6gRSv[3] = compressionX[2];
-                                    state.ExtendedInput.b9gtnPtxjS[3] = compressionY[2];
+                                    state.ExtendedInput.RealVector74[0] = compressionX[0];
+                                    state.ExtendedInput.RealVector75[0] = compressionY[0];
+                                    state.ExtendedInput.RealVector74[1] = compressionX[1];
+                                    state.ExtendedInput.RealVector75[1] = compressionY[1];
+                                    state.ExtendedInput.RealVector74[2] = compressionX[3];
+                                    state.ExtendedInput.RealVector75[2] = compressionY[3];
+                                    state.ExtendedInput.RealVector74[3] = compressionX[2];
+                                    state.ExtendedInput.RealVector75[3] = compressionY[2];
                                 }
                             }
                             if (negativeCorners == 3)
                             {
                                 if (cornerInCompression[0] && cornerInCompression[1] && cornerInCompression[2])
                                 {
-                                    state.ExtendedInput.rFjtU6gRSv[0] = compressionX[0];
-                                    state.ExtendedInput.b9gtnPtxjS[0] = compressionY[0];
-                                    state.ExtendedInput.rFjtU6gRSv[1] = compressionX[1];
-                                    state.ExtendedInput.b9gtnPtxjS[1] = compressionY[1];
-                                    state.ExtendedInput.rFjtU6gRSv[2] = compressionX[2];
-                                    state.ExtendedInput.b9gtnPtxjS[2] = compressionY[2];
-                                    state.ExtendedInput.rFjtU6gRSv[3] = compressionX[3];
-                                    state.ExtendedInput.b9gtnPtxjS[3] = compressionY[3];
-                                    state.ExtendedInput.rFjtU6gRSv[4] = compressionX[4];
-                                    state.ExtendedInput.b9gtnPtxjS[4] = compressionY[4];
+                                    state.ExtendedInput.RealVector74[0] = compressionX[0];
+                                    state.ExtendedInput.RealVector75[0] = compressionY[0];
+                                    state.ExtendedInput.RealVector74[1] = compressionX[1];
+                                    state.ExtendedInput.RealVector75[1] = compressionY[1];
+                                    state.ExtendedInput.RealVector74[2] = compressionX[2];
+                                    state.ExtendedInput.RealVector75[2] = compressionY[2];
+                                    state.ExtendedInput.RealVector74[3] = compressionX[3];
+                                    state.ExtendedInput.RealVector75[3] = compressionY[3];
+                                    state.ExtendedInput.RealVector74[4] = compressionX[4];
+                                    state.ExtendedInput.RealVector75[4] = compressionY[4];
                                 }
                                 if (cornerInCompression[1] && cornerInCompression[2] && cornerInCompression[3])
                                 {
-                                    state.ExtendedInput.rFjtU6gRSv[0] = compressionX[1];
-                                    state.ExtendedInput.b9gtnPtxjS[0] = compressionY[1];
-                                    state.ExtendedInput.rFjtU6gRSv[1] = compressionX[0];
-                                    state.ExtendedInput.b9gtnPtxjS[1] = compressionY[0];
-                                    state.ExtendedInput.rFjtU6gRSv[2] = compressionX[2];
-                                    state.ExtendedInput.b9gtnPtxjS[2] = compressionY[2];
-                                    state.ExtendedInput.rFjtU6gRSv[3] = compressionX[3];
-                                    state.ExtendedInput.b9gtnPtxjS[3] = compressionY[3];
-                                    state.ExtendedInput.rFjtU6gRSv[4] = compressionX[4];
-                                    state.ExtendedInput.b9gtnPtxjS[4] = compressionY[4];
+                                    state.ExtendedInput.RealVector74[0] = compressionX[1];
+                                    state.ExtendedInput.RealVector75[0] = compressionY[1];
+                                    state.ExtendedInput.RealVector74[1] = compressionX[0];
+                                    state.ExtendedInput.RealVector75[1] = compressionY[0];
+                                    state.ExtendedInput.RealVector74[2] = compressionX[2];
+                                    state.ExtendedInput.RealVector75[2] = compressionY[2];
+                                    state.ExtendedInput.RealVector74[3] = compressionX[3];
+                                    state.ExtendedInput.RealVector75[3] = compressionY[3];
+                                    state.ExtendedInput.RealVector74[4] = compressionX[4];
+                                    state.ExtendedInput.RealVector75[4] = compressionY[4];
                                 }
                                 if (cornerInCompression[2] && cornerInCompression[3] && cornerInCompression[0])
                                 {
-                                    state.ExtendedInput.rFjtU6gRSv[0] = compressionX[0];
-                                    state.ExtendedInput.b9gtnPtxjS[0] = compressionY[0];
-                                    state.ExtendedInput.rFjtU6gRSv[1] = compressionX[1];
-                                    state.ExtendedInput.b9gtnPtxjS[1] = compressionY[1];
-                                    state.ExtendedInput.rFjtU6gRSv[2] = compressionX[3];
-                                    state.ExtendedInput.b9gtnPtxjS[2] = compressionY[3];
-                                    state.ExtendedInput.rFjtU6gRSv[3] = compressionX[4];
-                                    state.ExtendedInput.b9gtnPtxjS[3] = compressionY[4];
-                                    state.ExtendedInput.rFjtU6gRSv[4] = compressionX[2];
-                                    state.ExtendedInput.b9gtnPtxjS[4] = compressionY[2];
+                                    state.ExtendedInput.RealVector74[0] = compressionX[0];
+                                    state.ExtendedInput.RealVector75[0] = compressionY[0];
+                                    state.ExtendedInput.RealVector74[1] = compressionX[1];
+                                    state.ExtendedInput.RealVector75[1] = compressionY[1];
+                                    state.ExtendedInput.RealVector74[2] = compressionX[3];
+                                    state.ExtendedInput.RealVector75[2] = compressionY[3];
+                                    state.ExtendedInput.RealVector74[3] = compressionX[4];
+                                    state.ExtendedInput.RealVector75[3] = compressionY[4];
+                                    state.ExtendedInput.RealVector74[4] = compressionX[2];
+                                    state.ExtendedInput.RealVector75[4] = compressionY[2];
                                 }
                                 if (cornerInCompression[3] && cornerInCompression[0] && cornerInCompression[1])
                                 {
-                                    state.ExtendedInput.rFjtU6gRSv[0] = compressionX[0];
-                                    state.ExtendedInput.b9gtnPtxjS[0] = compressionY[0];
-                                    state.ExtendedInput.rFjtU6gRSv[1] = compressionX[1];
-                                    state.ExtendedInput.b9gtnPtxjS[1] = compressionY[1];
-                                    state.ExtendedInput.rFjtU6gRSv[2] = compressionX[4];
-                                    state.ExtendedInput.b9gtnPtxjS[2] = compressionY[4];
-                                    state.ExtendedInput.rFjtU6gRSv[3] = compressionX[2];
-                                    state.ExtendedInput.b9gtnPtxjS[3] = compressionY[2];
-                                    state.ExtendedInput.rFjtU6gRSv[4] = compressionX[3];
-                                    state.ExtendedInput.b9gtnPtxjS[4] = compressionY[3];
+                                    state.ExtendedInput.RealVector74[0] = compressionX[0];
+                                    state.ExtendedInput.RealVector75[0] = compressionY[0];
+                                    state.ExtendedInput.RealVector74[1] = compressionX[1];
+                                    state.ExtendedInput.RealVector75[1] = compressionY[1];
+                                    state.ExtendedInput.RealVector74[2] = compressionX[4];
+                                    state.ExtendedInput.RealVector75[2] = compressionY[4];
+                                    state.ExtendedInput.RealVector74[3] = compressionX[2];
+                                    state.ExtendedInput.RealVector75[3] = compressionY[2];
+                                    state.ExtendedInput.RealVector74[4] = compressionX[3];
+                                    state.ExtendedInput.RealVector75[4] = compressionY[3];
                                 }
                             }
                         }
@@ -595,23 +595,23 @@ namespace AnchorDesign10
                     // 3.1415. Either way the result is written back into the state.
                     if (state.ExtendedInput.FlagD)
                     {
-                        if (state.ExtendedInput.xoVtut7wi2 < 0d)
+                        if (state.ExtendedInput.RealValue37 < 0d)
                         {
-                            state.ExtendedInput.xoVtut7wi2 = -state.ExtendedInput.xoVtut7wi2;
+                            state.ExtendedInput.RealValue37 = -state.ExtendedInput.RealValue37;
                         }
                         else
                         {
-                            state.ExtendedInput.xoVtut7wi2 = state.ExtendedInput.xoVtut7wi2 * state.SecondaryInput.RealValue25 * 1000d / (3.1415d * state.ExtendedInput.d5tt8sOf86 * state.BaseInput.RealValue41);
+                            state.ExtendedInput.RealValue37 = state.ExtendedInput.RealValue37 * state.SecondaryInput.RealValue25 * 1000d / (3.1415d * state.ExtendedInput.d5tt8sOf86 * state.BaseInput.RealValue41);
                         }
                         // A negative gkr falls back to xoVtut7wi2, which makes the ratio below
                         // exactly 1.
-                        if (state.ExtendedInput.gkr < 0.0d)
+                        if (state.ExtendedInput.RealValue38 < 0.0d)
                         {
-                            state.ExtendedInput.gkr = state.ExtendedInput.xoVtut7wi2;
+                            state.ExtendedInput.RealValue38 = state.ExtendedInput.RealValue37;
                         }
                         // The reduction never exceeds 1. Example: gkr = 8 and xoVtut7wi2 = 10 give
                         // 0.8.
-                        state.ExtendedInput.RealValue39 = System.Math.Min(state.ExtendedInput.gkr / state.ExtendedInput.xoVtut7wi2, 1d);
+                        state.ExtendedInput.RealValue39 = System.Math.Min(state.ExtendedInput.RealValue38 / state.ExtendedInput.RealValue37, 1d);
                     }
                     else
                     {
@@ -664,7 +664,7 @@ namespace AnchorDesign10
                     state.ExtendedInput.aBnt3ULU1N = 1d;
                     // Under gko, the grouping distance and edge distance come from hkJhDfBjDT (3×
                     // and 1.5×). Otherwise the values already in state are used.
-                    if (state.ExtendedInput.gko)
+                    if (state.ExtendedInput.FlagF)
                     {
                         state.BaseInput.P29h8m8sA0 = 3d * state.BaseInput.RealValue41;
                         state.BaseInput.xMVhBka7mP = 1.5d * state.BaseInput.RealValue41;
@@ -698,16 +698,16 @@ namespace AnchorDesign10
                         state.SteuerungSonderfallDreiRaender = 0;
                         // Must run before the overlap and stiffness calls. It sets Hef_Strich,
                         // Scrn_Strich and Ccrn_Strich, which both of those calls take as input.
-                        AnchorDesign9.AnchorAnalysis.ComputeRowInterference(group, state.SteuerungSonderfallDreiRaender, state.XKoordinateC1, state.XKoordinateC3, state.YKoordinateC2, state.YKoordinateC4, state.BaseInput.P29h8m8sA0, state.BaseInput.xMVhBka7mP, state.BaseInput.RealValue41, state.BaseInput.gIUhoAbNXG, state.BaseInput.Dwvh6bSgMM, state.BaseInput.oGdh4IsGna, state.BaseInput.eTNhSG1ehQ, state.ExtendedInput.ntw5b8eSo, state.ExtendedInput.H59IhjcJs, state.SecondaryInput.Vector02, state.SecondaryInput.Vector03, ref state.Hef_Strich, ref state.Scrn_Strich, ref state.Ccrn_Strich, ref state.BaseInput.SAwhpVgEQC);
+                        AnchorDesign9.AnchorAnalysis.ComputeRowInterference(group, state.SteuerungSonderfallDreiRaender, state.XKoordinateC1, state.XKoordinateC3, state.YKoordinateC2, state.YKoordinateC4, state.BaseInput.P29h8m8sA0, state.BaseInput.xMVhBka7mP, state.BaseInput.RealValue41, state.BaseInput.RealValue44, state.BaseInput.RealValue45, state.BaseInput.RealValue46, state.BaseInput.RealValue47, state.ExtendedInput.ntw5b8eSo, state.ExtendedInput.H59IhjcJs, state.SecondaryInput.Vector02, state.SecondaryInput.Vector03, ref state.Hef_Strich, ref state.Scrn_Strich, ref state.Ccrn_Strich, ref state.BaseInput.SAwhpVgEQC);
                         state.KSteuer = 0;
-                        AnchorDesign9.AnchorAnalysis.ComputeOverlapArea(state.BaseInput.Vector04, state.SecondaryInput.Vector02, state.SecondaryInput.Vector03, state.BaseInput.CountA, group, state.KSteuer, state.Scrn_Strich, state.Ccrn_Strich, state.XKoordinateC1, state.XKoordinateC3, state.YKoordinateC2, state.YKoordinateC4, state.ExtendedInput.ntw5b8eSo, state.ExtendedInput.H59IhjcJs, ref state.SecondaryInput.ntw5b8eSo, ref state.SecondaryInput.MmlbUMYVx, ref state.BaseInput.CXZhOG9mId);
+                        AnchorDesign9.AnchorAnalysis.ComputeOverlapArea(state.BaseInput.Vector04, state.SecondaryInput.Vector02, state.SecondaryInput.Vector03, state.BaseInput.CountA, group, state.KSteuer, state.Scrn_Strich, state.Ccrn_Strich, state.XKoordinateC1, state.XKoordinateC3, state.YKoordinateC2, state.YKoordinateC4, state.ExtendedInput.ntw5b8eSo, state.ExtendedInput.H59IhjcJs, ref state.SecondaryInput.RealValue14, ref state.SecondaryInput.RealValue15, ref state.BaseInput.CXZhOG9mId);
                         AnchorDesign9.AnchorAnalysis.ComputeStiffnessFactors(group, state.Scrn_Strich, state.Ccrn_Strich, state.XKoordinateC1, state.XKoordinateC3, state.YKoordinateC2, state.YKoordinateC4, state.BaseInput.Vector04, state.SecondaryInput.Vector02, state.SecondaryInput.Vector03, state.ExtendedInput.ntw5b8eSo, state.ExtendedInput.H59IhjcJs, ref state.BaseInput.Q76hqyE53p, ref state.BaseInput.LHBhy0xkKq, ref state.BaseInput.JhKh5rokoq, ref state.BaseInput.covhhFsN2R, ref state.BaseInput.apFhtWHwwX);
                         // The group resistance is the product of the base value, CXZhOG9mId from
                         // ComputeOverlapArea, three factors from ComputeStiffnessFactors, and gjk.
                         state.BaseInput.gji = state.BaseInput.SAwhpVgEQC * state.BaseInput.CXZhOG9mId * state.BaseInput.Q76hqyE53p * state.BaseInput.LHBhy0xkKq * state.BaseInput.JhKh5rokoq * state.BaseInput.gjk;
                         state.ExtendedInput.bkZn9IVxc[group - 1] = state.BaseInput.SAwhpVgEQC;
-                        state.ExtendedInput.Q6eXQYmZG[group - 1] = state.SecondaryInput.ntw5b8eSo;
-                        state.ExtendedInput.pfA9IOp9t[group - 1] = state.SecondaryInput.MmlbUMYVx;
+                        state.ExtendedInput.Q6eXQYmZG[group - 1] = state.SecondaryInput.RealValue14;
+                        state.ExtendedInput.pfA9IOp9t[group - 1] = state.SecondaryInput.RealValue15;
                         state.ExtendedInput.gjx[group - 1] = state.BaseInput.Q76hqyE53p;
                         state.ExtendedInput.Oahu1X34l[group - 1] = state.BaseInput.LHBhy0xkKq;
                         state.ExtendedInput.gjy[group - 1] = state.BaseInput.JhKh5rokoq;
@@ -745,11 +745,11 @@ namespace AnchorDesign10
                             state.ExtendedInput.udxVZjvDb = 1;
                             state.BaseInput.gji = state.ExtendedInput.VWJ3sPsbo[group - 1];
                             state.BaseInput.SAwhpVgEQC = state.ExtendedInput.bkZn9IVxc[group - 1];
-                            state.SecondaryInput.ntw5b8eSo = state.ExtendedInput.Q6eXQYmZG[group - 1];
-                            state.SecondaryInput.MmlbUMYVx = state.ExtendedInput.pfA9IOp9t[group - 1];
+                            state.SecondaryInput.RealValue14 = state.ExtendedInput.Q6eXQYmZG[group - 1];
+                            state.SecondaryInput.RealValue15 = state.ExtendedInput.pfA9IOp9t[group - 1];
                             // The ratio is rebuilt from the two stored areas so that it belongs to
                             // the governing group.
-                            state.BaseInput.CXZhOG9mId = state.SecondaryInput.ntw5b8eSo / state.SecondaryInput.MmlbUMYVx;
+                            state.BaseInput.CXZhOG9mId = state.SecondaryInput.RealValue14 / state.SecondaryInput.RealValue15;
                             state.BaseInput.Q76hqyE53p = state.ExtendedInput.gjx[group - 1];
                             state.BaseInput.LHBhy0xkKq = state.ExtendedInput.Oahu1X34l[group - 1];
                             state.BaseInput.JhKh5rokoq = state.ExtendedInput.gjy[group - 1];
@@ -761,11 +761,11 @@ namespace AnchorDesign10
                     state.ExtendedInput.u6Gt26mX8Z = 1d;
                     // The gko path for slot 6 repeats the grouping and resistance steps with
                     // qt9hKTrRCY and oJqhAiZD0B as distances, and adds a group factor.
-                    if (state.ExtendedInput.gko)
+                    if (state.ExtendedInput.FlagF)
                     {
                         // Refreshes A4qteGv2aM. Its copy is taken again at once, so every group
                         // below starts from it.
-                        AnchorDesign9.AnchorAnalysis.CalculateConcreteParameters(ref state.BaseInput.gjk, ref state.BaseInput.xwahdWPjJV, ref discardedResistance, ref state.ExtendedInput.RealValue21, ref state.BaseInput.gjj, ref state.ExtendedInput.neKtS64bkY, ref state.ExtendedInput.EA7h99qDVL, ref state.ExtendedInput.EcDhctyqy1, ref state.BaseInput.RealValue27, ref state.BaseInput.RealValue28, ref state.ExtendedInput.qt9hKTrRCY, ref state.ExtendedInput.oJqhAiZD0B, state.BaseInput.RealValue41, state.ExtendedInput.d5tt8sOf86, state.ExtendedInput.h0GtKm77Qd, state.BaseInput.bVGRMorY4, state.BaseInput.yeJ7ygXfb, state.SecondaryInput.EtagRef, state.ExtendedInput.gko, state.ExtendedInput.FlagD, state.ExtendedInput.UX2EDqXBC);
+                        AnchorDesign9.AnchorAnalysis.CalculateConcreteParameters(ref state.BaseInput.gjk, ref state.BaseInput.xwahdWPjJV, ref discardedResistance, ref state.ExtendedInput.RealValue21, ref state.BaseInput.gjj, ref state.ExtendedInput.neKtS64bkY, ref state.ExtendedInput.EA7h99qDVL, ref state.ExtendedInput.EcDhctyqy1, ref state.BaseInput.RealValue27, ref state.BaseInput.RealValue28, ref state.ExtendedInput.qt9hKTrRCY, ref state.ExtendedInput.oJqhAiZD0B, state.BaseInput.RealValue41, state.ExtendedInput.d5tt8sOf86, state.ExtendedInput.h0GtKm77Qd, state.BaseInput.bVGRMorY4, state.BaseInput.RangeDescriptorRef, state.SecondaryInput.EtagRef, state.ExtendedInput.gko, state.ExtendedInput.FlagD, state.ExtendedInput.UX2EDqXBC);
                         state.NorkpHerausziehenTR29Original = state.ExtendedInput.RealValue21;
                         // A negative qt9hKTrRCY is derived here as
                         // 20·d5tt8sOf86·√(EcDhctyqy1/7.5), capped at 3·hkJhDfBjDT, and oJqhAiZD0B
@@ -803,12 +803,12 @@ namespace AnchorDesign10
                             }
                             // Passed as 1 only in this grouping, and as 0 in all the others.
                             state.SteuerungSonderfallDreiRaender = 1;
-                            AnchorDesign9.AnchorAnalysis.ComputeRowInterference(group, state.SteuerungSonderfallDreiRaender, state.XKoordinateC1, state.XKoordinateC3, state.YKoordinateC2, state.YKoordinateC4, state.ExtendedInput.qt9hKTrRCY, state.ExtendedInput.oJqhAiZD0B, state.BaseInput.RealValue41, state.BaseInput.gIUhoAbNXG, state.BaseInput.Dwvh6bSgMM, state.BaseInput.oGdh4IsGna, state.BaseInput.eTNhSG1ehQ, state.ExtendedInput.Hxoh07h3TS, state.ExtendedInput.QqGh3oRA5J, state.SecondaryInput.Vector02, state.SecondaryInput.Vector03, ref state.Hef_Strich, ref state.Scrn_Strich, ref state.Ccrn_Strich, ref state.ExtendedInput.RealValue21);
+                            AnchorDesign9.AnchorAnalysis.ComputeRowInterference(group, state.SteuerungSonderfallDreiRaender, state.XKoordinateC1, state.XKoordinateC3, state.YKoordinateC2, state.YKoordinateC4, state.ExtendedInput.qt9hKTrRCY, state.ExtendedInput.oJqhAiZD0B, state.BaseInput.RealValue41, state.BaseInput.RealValue44, state.BaseInput.RealValue45, state.BaseInput.RealValue46, state.BaseInput.RealValue47, state.ExtendedInput.Hxoh07h3TS, state.ExtendedInput.QqGh3oRA5J, state.SecondaryInput.Vector02, state.SecondaryInput.Vector03, ref state.Hef_Strich, ref state.Scrn_Strich, ref state.Ccrn_Strich, ref state.ExtendedInput.RealValue21);
                             state.KSteuer = 0;
-                            AnchorDesign9.AnchorAnalysis.ComputeOverlapArea(state.BaseInput.Vector04, state.SecondaryInput.Vector02, state.SecondaryInput.Vector03, state.BaseInput.CountA, group, state.KSteuer, state.Scrn_Strich, state.Ccrn_Strich, state.XKoordinateC1, state.XKoordinateC3, state.YKoordinateC2, state.YKoordinateC4, state.ExtendedInput.Hxoh07h3TS, state.ExtendedInput.QqGh3oRA5J, ref state.ExtendedInput.i40thQqTk0, ref state.ExtendedInput.jHTtt5jyMY, ref state.ExtendedInput.m6KtYLPOXd);
+                            AnchorDesign9.AnchorAnalysis.ComputeOverlapArea(state.BaseInput.Vector04, state.SecondaryInput.Vector02, state.SecondaryInput.Vector03, state.BaseInput.CountA, group, state.KSteuer, state.Scrn_Strich, state.Ccrn_Strich, state.XKoordinateC1, state.XKoordinateC3, state.YKoordinateC2, state.YKoordinateC4, state.ExtendedInput.Hxoh07h3TS, state.ExtendedInput.QqGh3oRA5J, ref state.ExtendedInput.RealValue22, ref state.ExtendedInput.jHTtt5jyMY, ref state.ExtendedInput.m6KtYLPOXd);
                             AnchorDesign9.AnchorAnalysis.ComputeStiffnessFactors(group, state.Scrn_Strich, state.Ccrn_Strich, state.XKoordinateC1, state.XKoordinateC3, state.YKoordinateC2, state.YKoordinateC4, state.BaseInput.Vector04, state.SecondaryInput.Vector02, state.SecondaryInput.Vector03, state.ExtendedInput.Hxoh07h3TS, state.ExtendedInput.QqGh3oRA5J, ref state.ExtendedInput.ZO9tEZYExn, ref state.ExtendedInput.CSqtDUc8GJ, ref state.ExtendedInput.MNJtaxoqIx, ref state.ExtendedInput.KBjt6fb2e6, ref state.ExtendedInput.b44t4MlU3Z);
                             state.AnzahlDuebel = state.ExtendedInput.Hxoh07h3TS[group - 1];
-                            if ((int)state.BaseInput.yeJ7ygXfb == 1)
+                            if ((int)state.BaseInput.RangeDescriptorRef == 1)
                             {
                                 state.Vorfaktor = 3.2d;
                             }
@@ -837,15 +837,15 @@ namespace AnchorDesign10
                             {
                                 state.ExtendedInput.yx8toe8qeY = 1d;
                             }
-                            state.ExtendedInput.oqXhzRiZEo = state.ExtendedInput.RealValue21 * state.ExtendedInput.m6KtYLPOXd * state.ExtendedInput.ZO9tEZYExn * state.ExtendedInput.yx8toe8qeY * state.ExtendedInput.CSqtDUc8GJ * state.ExtendedInput.MNJtaxoqIx * state.BaseInput.gjk;
+                            state.ExtendedInput.RealValue20 = state.ExtendedInput.RealValue21 * state.ExtendedInput.m6KtYLPOXd * state.ExtendedInput.ZO9tEZYExn * state.ExtendedInput.yx8toe8qeY * state.ExtendedInput.CSqtDUc8GJ * state.ExtendedInput.MNJtaxoqIx * state.BaseInput.gjk;
                             state.ExtendedInput.TCnGqwNGo[group - 1] = state.ExtendedInput.RealValue21;
-                            state.ExtendedInput.gjw[group - 1] = state.ExtendedInput.i40thQqTk0;
-                            state.ExtendedInput.XYhcRYdwJ[group - 1] = state.ExtendedInput.jHTtt5jyMY;
+                            state.ExtendedInput.gjw[group - 1] = state.ExtendedInput.RealValue22;
+                            state.ExtendedInput.XYhcRYdwJ[group - 1] = state.ExtendedInput.RealValue23;
                             state.ExtendedInput.AFxAiKJId[group - 1] = state.ExtendedInput.ZO9tEZYExn;
                             state.ExtendedInput.r1shGMAjcB[group - 1] = state.ExtendedInput.yx8toe8qeY;
                             state.ExtendedInput.Npn1ev6o8[group - 1] = state.ExtendedInput.CSqtDUc8GJ;
                             state.ExtendedInput.ynR0B9Av3[group - 1] = state.ExtendedInput.MNJtaxoqIx;
-                            state.ExtendedInput.g2m2rLsrZ[group - 1] = state.ExtendedInput.oqXhzRiZEo;
+                            state.ExtendedInput.g2m2rLsrZ[group - 1] = state.ExtendedInput.RealValue20;
                             state.ExtendedInput.QnfztFnD4[group - 1] = state.DuebelSum[group - 1];
                             if (state.ExtendedInput.FlagD)
                             {
@@ -872,16 +872,16 @@ namespace AnchorDesign10
                             if (state.DuebelSum[group - 1] / (state.FaktorSeis * state.ExtendedInput.g2m2rLsrZ[group - 1] / state.BaseInput.RealValue28) > state.SecondaryInput.Vector05[6])
                             {
                                 state.SecondaryInput.Vector05[6] = state.DuebelSum[group - 1] / (state.FaktorSeis * state.ExtendedInput.g2m2rLsrZ[group - 1] / state.BaseInput.RealValue28);
-                                state.ExtendedInput.oqXhzRiZEo = state.ExtendedInput.g2m2rLsrZ[group - 1];
+                                state.ExtendedInput.RealValue20 = state.ExtendedInput.g2m2rLsrZ[group - 1];
                                 state.ExtendedInput.RealValue21 = state.ExtendedInput.TCnGqwNGo[group - 1];
-                                state.ExtendedInput.i40thQqTk0 = state.ExtendedInput.gjw[group - 1];
-                                state.ExtendedInput.jHTtt5jyMY = state.ExtendedInput.XYhcRYdwJ[group - 1];
-                                state.ExtendedInput.m6KtYLPOXd = state.ExtendedInput.i40thQqTk0 / state.ExtendedInput.jHTtt5jyMY;
+                                state.ExtendedInput.RealValue22 = state.ExtendedInput.gjw[group - 1];
+                                state.ExtendedInput.RealValue23 = state.ExtendedInput.XYhcRYdwJ[group - 1];
+                                state.ExtendedInput.m6KtYLPOXd = state.ExtendedInput.RealValue22 / state.ExtendedInput.jHTtt5jyMY;
                                 state.ExtendedInput.ZO9tEZYExn = state.ExtendedInput.AFxAiKJId[group - 1];
                                 state.ExtendedInput.yx8toe8qeY = state.ExtendedInput.r1shGMAjcB[group - 1];
                                 state.ExtendedInput.CSqtDUc8GJ = state.ExtendedInput.Npn1ev6o8[group - 1];
                                 state.ExtendedInput.MNJtaxoqIx = state.ExtendedInput.ynR0B9Av3[group - 1];
-                                state.ExtendedInput.gki = state.ExtendedInput.QnfztFnD4[group - 1];
+                                state.ExtendedInput.RealValue28 = state.ExtendedInput.QnfztFnD4[group - 1];
                                 state.ExtendedInput.iYXhxk3HdE = state.Hef_Strich;
                                 state.ExtendedInput.u6Gt26mX8Z = state.ExtendedInput.aUCtPmsNkx[group - 1];
                             }
@@ -891,7 +891,7 @@ namespace AnchorDesign10
                     // Without gko, with (int)yeJ7ygXfb == 0 and enotGMSFiI from 2 to 4, the whole
                     // splitting part is skipped and slot 4 is left untouched. AjrtgAF29B has
                     // already been set to 1 before this exit.
-                    if (!state.ExtendedInput.gko && (int)state.BaseInput.yeJ7ygXfb == 0 && state.ExtendedInput.enotGMSFiI > 1 && state.ExtendedInput.enotGMSFiI < 5)
+                    if (!state.ExtendedInput.FlagF && (int)state.BaseInput.RangeDescriptorRef == 0 && state.ExtendedInput.enotGMSFiI > 1 && state.ExtendedInput.enotGMSFiI < 5)
                     {
                         return;
                     }
@@ -930,7 +930,7 @@ namespace AnchorDesign10
                     {
                         state.PsiConcrete = 1.55d;
                     }
-                    if (state.ExtendedInput.gko)
+                    if (state.ExtendedInput.FlagF)
                     {
                         // Under gko, ComputeDesignResistance supplies LBWsbJy5g and ubYlkdmD2.
                         // These become the grouping distance and the edge limit for splitting
@@ -1011,7 +1011,7 @@ namespace AnchorDesign10
                         // The base value is restored for every group because
                         // ComputeRowInterference rewrites giz through ref. For enotGMSFiI 3 to 5
                         // without gko, it is nf7YDFWFAH scaled by the concrete class factor.
-                        if (state.ExtendedInput.gko)
+                        if (state.ExtendedInput.FlagF)
                         {
                             state.BaseInput.giz = state.NorkcSpaltenOriginal;
                         }
@@ -1080,11 +1080,11 @@ namespace AnchorDesign10
                         // otherwise. BaseInput and ExtendedInput hold different yeJ7ygXfb fields.
                         // Example: ubYlkdmD2 = 150 needs an edge distance of at least 180.
                         checkSplitting = true;
-                        if ((int)state.BaseInput.yeJ7ygXfb == 0 && state.ExtendedInput.lyGt9Tjuct)
+                        if ((int)state.BaseInput.RangeDescriptorRef == 0 && state.ExtendedInput.lyGt9Tjuct)
                         {
                             checkSplitting = false;
                         }
-                        if (state.ExtendedInput.gko)
+                        if (state.ExtendedInput.FlagF)
                         {
                             if (minEdgeDistance >= 1.2d * state.BaseInput.ubYlkdmD2 && state.BaseInput.RealValue50 >= 2 * state.ExtendedInput.yeJ7ygXfb)
                             {
@@ -1101,16 +1101,16 @@ namespace AnchorDesign10
                             // its entry as it was.
                             state.ExtendedInput.PnZtcyoWQ9[group - 1] = true;
                             state.SteuerungSonderfallDreiRaender = 0;
-                            AnchorDesign9.AnchorAnalysis.ComputeRowInterference(group, state.SteuerungSonderfallDreiRaender, state.XKoordinateC1, state.XKoordinateC3, state.YKoordinateC2, state.YKoordinateC4, state.BaseInput.LBWsbJy5g, state.BaseInput.ubYlkdmD2, state.BaseInput.RealValue41, state.BaseInput.gIUhoAbNXG, state.BaseInput.Dwvh6bSgMM, state.BaseInput.oGdh4IsGna, state.BaseInput.eTNhSG1ehQ, state.ExtendedInput.MmlbUMYVx, state.ExtendedInput.ojSxVWLir, state.SecondaryInput.Vector02, state.SecondaryInput.Vector03, ref state.Hef_Spalten_Strich, ref state.Scrn_Spalten_Strich, ref state.Ccrn_Spalten_Strich, ref state.BaseInput.giz);
+                            AnchorDesign9.AnchorAnalysis.ComputeRowInterference(group, state.SteuerungSonderfallDreiRaender, state.XKoordinateC1, state.XKoordinateC3, state.YKoordinateC2, state.YKoordinateC4, state.BaseInput.LBWsbJy5g, state.BaseInput.ubYlkdmD2, state.BaseInput.RealValue41, state.BaseInput.RealValue44, state.BaseInput.RealValue45, state.BaseInput.RealValue46, state.BaseInput.RealValue47, state.ExtendedInput.MmlbUMYVx, state.ExtendedInput.ojSxVWLir, state.SecondaryInput.Vector02, state.SecondaryInput.Vector03, ref state.Hef_Spalten_Strich, ref state.Scrn_Spalten_Strich, ref state.Ccrn_Spalten_Strich, ref state.BaseInput.giz);
                             state.KSteuer = 0;
-                            AnchorDesign9.AnchorAnalysis.ComputeOverlapArea(state.BaseInput.Vector04, state.SecondaryInput.Vector02, state.SecondaryInput.Vector03, state.BaseInput.CountA, group, state.KSteuer, state.Scrn_Spalten_Strich, state.Ccrn_Spalten_Strich, state.XKoordinateC1, state.XKoordinateC3, state.YKoordinateC2, state.YKoordinateC4, state.ExtendedInput.MmlbUMYVx, state.ExtendedInput.ojSxVWLir, ref state.SecondaryInput.OXWdLEW9e, ref state.SecondaryInput.JqmvN7KDi, ref state.BaseInput.nI0fksYjp);
+                            AnchorDesign9.AnchorAnalysis.ComputeOverlapArea(state.BaseInput.Vector04, state.SecondaryInput.Vector02, state.SecondaryInput.Vector03, state.BaseInput.CountA, group, state.KSteuer, state.Scrn_Spalten_Strich, state.Ccrn_Spalten_Strich, state.XKoordinateC1, state.XKoordinateC3, state.YKoordinateC2, state.YKoordinateC4, state.ExtendedInput.MmlbUMYVx, state.ExtendedInput.ojSxVWLir, ref state.SecondaryInput.RealValue16, ref state.SecondaryInput.RealValue17, ref state.BaseInput.nI0fksYjp);
                             AnchorDesign9.AnchorAnalysis.ComputeStiffnessFactors(group, state.Scrn_Spalten_Strich, state.Ccrn_Spalten_Strich, state.XKoordinateC1, state.XKoordinateC3, state.YKoordinateC2, state.YKoordinateC4, state.BaseInput.Vector04, state.SecondaryInput.Vector02, state.SecondaryInput.Vector03, state.ExtendedInput.MmlbUMYVx, state.ExtendedInput.ojSxVWLir, ref state.BaseInput.giy, ref state.BaseInput.tQY6dcucE, ref state.BaseInput.snv4qe0Fu, ref state.BaseInput.covhhFsN2R, ref state.BaseInput.apFhtWHwwX);
                             // The factor is (gEhhNTSKil/ExtendedInput.yeJ7ygXfb)^(2/3). Under gko
                             // it is clamped between 1 and
                             // (2·hkJhDfBjDT/ExtendedInput.yeJ7ygXfb)^(2/3), otherwise between 1
                             // and 1.5. Example: a ratio of 2 gives 1.587, capped to 1.5 without
                             // gko.
-                            if (state.ExtendedInput.gko)
+                            if (state.ExtendedInput.FlagF)
                             {
                                 state.BaseInput.f2YSu4UnY = System.Math.Pow(state.BaseInput.RealValue50 / state.ExtendedInput.yeJ7ygXfb, 0.6666667d);
                                 if (state.BaseInput.f2YSu4UnY < 1d)
@@ -1138,8 +1138,8 @@ namespace AnchorDesign10
                             // gjk under gko does not reach this product.
                             state.BaseInput.dQlwVnkCQ = state.BaseInput.giz * state.BaseInput.nI0fksYjp * state.BaseInput.giy * state.BaseInput.tQY6dcucE * state.BaseInput.snv4qe0Fu * state.BaseInput.s8rBlHxDa * state.BaseInput.f2YSu4UnY;
                             state.ExtendedInput.gjz[group - 1] = state.BaseInput.giz;
-                            state.ExtendedInput.covhhFsN2R[group - 1] = state.SecondaryInput.OXWdLEW9e;
-                            state.ExtendedInput.apFhtWHwwX[group - 1] = state.SecondaryInput.JqmvN7KDi;
+                            state.ExtendedInput.covhhFsN2R[group - 1] = state.SecondaryInput.RealValue16;
+                            state.ExtendedInput.apFhtWHwwX[group - 1] = state.SecondaryInput.RealValue17;
                             state.ExtendedInput.djfhYpO0o0[group - 1] = state.BaseInput.giy;
                             state.ExtendedInput.gka[group - 1] = state.BaseInput.tQY6dcucE;
                             state.ExtendedInput.hkJhDfBjDT[group - 1] = state.BaseInput.snv4qe0Fu;
@@ -1182,14 +1182,14 @@ namespace AnchorDesign10
                                 state.ExtendedInput.gmY8iUCtY = group;
                                 state.BaseInput.dQlwVnkCQ = state.ExtendedInput.gkb[group - 1];
                                 state.BaseInput.giz = state.ExtendedInput.gjz[group - 1];
-                                state.SecondaryInput.OXWdLEW9e = state.ExtendedInput.covhhFsN2R[group - 1];
-                                state.SecondaryInput.JqmvN7KDi = state.ExtendedInput.apFhtWHwwX[group - 1];
-                                state.BaseInput.nI0fksYjp = state.SecondaryInput.OXWdLEW9e / state.SecondaryInput.JqmvN7KDi;
+                                state.SecondaryInput.RealValue16 = state.ExtendedInput.covhhFsN2R[group - 1];
+                                state.SecondaryInput.RealValue17 = state.ExtendedInput.apFhtWHwwX[group - 1];
+                                state.BaseInput.nI0fksYjp = state.SecondaryInput.RealValue16 / state.SecondaryInput.RealValue17;
                                 state.BaseInput.giy = state.ExtendedInput.djfhYpO0o0[group - 1];
                                 state.BaseInput.tQY6dcucE = state.ExtendedInput.gka[group - 1];
                                 state.BaseInput.snv4qe0Fu = state.ExtendedInput.hkJhDfBjDT[group - 1];
                                 state.BaseInput.f2YSu4UnY = state.ExtendedInput.pkdhagbeNH[group - 1];
-                                state.ExtendedInput.TmUhm3k1uU = state.ExtendedInput.gIUhoAbNXG[group - 1];
+                                state.ExtendedInput.RealValue09 = state.ExtendedInput.gIUhoAbNXG[group - 1];
                                 state.ExtendedInput.AcUhZryp9e = state.Hef_Spalten_Strich;
                                 state.ExtendedInput.AjrtgAF29B = state.ExtendedInput.guotMcQVek[group - 1];
                             }
@@ -1206,7 +1206,7 @@ namespace AnchorDesign10
                     // The modified splitting check runs only without gko, for enotGMSFiI 2 or 3,
                     // and only when at least one group was checked above. Because of the early
                     // return above, this path is reached only with (int)yeJ7ygXfb other than 0.
-                    if (!state.ExtendedInput.gko && state.ExtendedInput.enotGMSFiI > 1 && state.ExtendedInput.enotGMSFiI < 4 && checkSplitting == trueFlag)
+                    if (!state.ExtendedInput.FlagF && state.ExtendedInput.enotGMSFiI > 1 && state.ExtendedInput.enotGMSFiI < 4 && checkSplitting == trueFlag)
                     {
                         modifiedGroupCount = 0;
                         // The local tables allow at most 9 groups of at most 9 dowels. The zeroing
@@ -1333,7 +1333,7 @@ namespace AnchorDesign10
                             {
                                 modifiedGroupChecked[group - 1] = true;
                                 state.SteuerungSonderfallDreiRaender = 0;
-                                AnchorDesign9.AnchorAnalysis.ComputeRowInterference(group, state.SteuerungSonderfallDreiRaender, state.XKoordinateC1, state.XKoordinateC3, state.YKoordinateC2, state.YKoordinateC4, modifiedSpacing, modifiedEdgeDistance, state.BaseInput.RealValue41, state.BaseInput.gIUhoAbNXG, state.BaseInput.Dwvh6bSgMM, state.BaseInput.oGdh4IsGna, state.BaseInput.eTNhSG1ehQ, modifiedGroupSizes, modifiedGroupDowels, state.SecondaryInput.Vector02, state.SecondaryInput.Vector03, ref state.Hef_Spalten_StrichMod, ref state.Scrn_Spalten_StrichMod, ref state.Ccrn_Spalten_StrichMod, ref modifiedBaseResistance);
+                                AnchorDesign9.AnchorAnalysis.ComputeRowInterference(group, state.SteuerungSonderfallDreiRaender, state.XKoordinateC1, state.XKoordinateC3, state.YKoordinateC2, state.YKoordinateC4, modifiedSpacing, modifiedEdgeDistance, state.BaseInput.RealValue41, state.BaseInput.RealValue44, state.BaseInput.RealValue45, state.BaseInput.RealValue46, state.BaseInput.RealValue47, modifiedGroupSizes, modifiedGroupDowels, state.SecondaryInput.Vector02, state.SecondaryInput.Vector03, ref state.Hef_Spalten_StrichMod, ref state.Scrn_Spalten_StrichMod, ref state.Ccrn_Spalten_StrichMod, ref modifiedBaseResistance);
                                 state.KSteuer = 0;
                                 AnchorDesign9.AnchorAnalysis.ComputeOverlapArea(state.BaseInput.Vector04, state.SecondaryInput.Vector02, state.SecondaryInput.Vector03, state.BaseInput.CountA, group, state.KSteuer, state.Scrn_Spalten_StrichMod, state.Ccrn_Spalten_StrichMod, state.XKoordinateC1, state.XKoordinateC3, state.YKoordinateC2, state.YKoordinateC4, modifiedGroupSizes, modifiedGroupDowels, ref modifiedArea, ref modifiedReferenceArea, ref modifiedAreaRatio);
                                 AnchorDesign9.AnchorAnalysis.ComputeStiffnessFactors(group, state.Scrn_Spalten_StrichMod, state.Ccrn_Spalten_StrichMod, state.XKoordinateC1, state.XKoordinateC3, state.YKoordinateC2, state.YKoordinateC4, state.BaseInput.Vector04, state.SecondaryInput.Vector02, state.SecondaryInput.Vector03, modifiedGroupSizes, modifiedGroupDowels, ref modifiedEdgeFactor, ref modifiedShellFactor, ref modifiedEccentricityFactor, ref modifiedExtraFactor1, ref modifiedExtraFactor2);
@@ -1417,14 +1417,14 @@ namespace AnchorDesign10
                                 state.ExtendedInput.gmY8iUCtY = governingGroup;
                                 state.BaseInput.dQlwVnkCQ = modifiedResistances[governingGroup - 1];
                                 state.BaseInput.giz = modifiedBaseResistances[governingGroup - 1];
-                                state.SecondaryInput.OXWdLEW9e = modifiedAreas[governingGroup - 1];
-                                state.SecondaryInput.JqmvN7KDi = modifiedReferenceAreas[governingGroup - 1];
+                                state.SecondaryInput.RealValue16 = modifiedAreas[governingGroup - 1];
+                                state.SecondaryInput.RealValue17 = modifiedReferenceAreas[governingGroup - 1];
                                 state.BaseInput.nI0fksYjp = modifiedAreas[governingGroup - 1] / modifiedReferenceAreas[governingGroup - 1];
                                 state.BaseInput.giy = modifiedEdgeFactors[governingGroup - 1];
                                 state.BaseInput.tQY6dcucE = modifiedShellFactors[governingGroup - 1];
                                 state.BaseInput.snv4qe0Fu = modifiedEccentricityFactors[governingGroup - 1];
                                 state.BaseInput.f2YSu4UnY = modifiedThicknessFactors[governingGroup - 1];
-                                state.ExtendedInput.TmUhm3k1uU = modifiedLoads[governingGroup - 1];
+                                state.ExtendedInput.RealValue09 = modifiedLoads[governingGroup - 1];
                                 state.ExtendedInput.AcUhZryp9e = state.Hef_Spalten_Strich;
                                 state.ExtendedInput.AjrtgAF29B = state.ExtendedInput.m0GtkMVg5X[governingGroup - 1];
                                 // All 9 per-group entries and the grouping itself are replaced.

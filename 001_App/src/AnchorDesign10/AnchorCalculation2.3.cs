@@ -116,7 +116,7 @@ namespace AnchorDesign10
 
             // Fills the direct-load shares (VLastX/Y) and the torsion shares (VMtX/Y) for each
             // anchor. Every resultant below is the sum of the two.
-            AnchorAnalysis.SolveLinearAdjustment(state.SecondaryInput.Vector02, state.SecondaryInput.Vector03, state.ExtendedInput.gjv, state.ExtendedInput.QCtUh74ki, state.BaseInput.CountA, state.BaseInput.bVAhkUGZXA, state.BaseInput.QCtUh74ki, state.BaseInput.bkZn9IVxc, state.ExtendedInput.RealValue03, state.ExtendedInput.RealValue04, state.XSchwerpunktAnkerplatte, state.YSchwerpunktAnkerplatte, ref auxValue1, ref auxValue2, ref state.SecondaryInput.snv4qe0Fu, ref state.SecondaryInput.ORKD49yHF, ref state.VLastX, ref state.VLastY, ref state.VMtX, ref state.VMtY, ref state.Duebelquerkraft);
+            AnchorAnalysis.SolveLinearAdjustment(state.SecondaryInput.Vector02, state.SecondaryInput.Vector03, state.ExtendedInput.FlagArray01, state.ExtendedInput.FlagArray02, state.BaseInput.CountA, state.BaseInput.bVAhkUGZXA, state.BaseInput.QCtUh74ki, state.BaseInput.bkZn9IVxc, state.ExtendedInput.RealValue03, state.ExtendedInput.RealValue04, state.XSchwerpunktAnkerplatte, state.YSchwerpunktAnkerplatte, ref auxValue1, ref auxValue2, ref state.SecondaryInput.snv4qe0Fu, ref state.SecondaryInput.ORKD49yHF, ref state.VLastX, ref state.VLastY, ref state.VMtX, ref state.VMtY, ref state.Duebelquerkraft);
 
             // An anchor's shear resultant is the vector sum of its load and torsion parts. For
             // example, X = 3 and Y = 4 give 5.
@@ -134,21 +134,21 @@ namespace AnchorDesign10
             // only reduce resistance.
             if (state.ExtendedInput.FlagD)
             {
-                if (state.ExtendedInput.CUiYeNmgT2 < 0)
+                if (state.ExtendedInput.RealValue45 < 0)
                 {
-                    state.ExtendedInput.CUiYeNmgT2 = -state.ExtendedInput.CUiYeNmgT2;
+                    state.ExtendedInput.RealValue45 = -state.ExtendedInput.RealValue45;
                 }
                 else
                 {
-                    state.ExtendedInput.CUiYeNmgT2 = state.ExtendedInput.CUiYeNmgT2 * state.SecondaryInput.ORKD49yHF;
+                    state.ExtendedInput.RealValue45 = state.ExtendedInput.RealValue45 * state.SecondaryInput.ORKD49yHF;
                 }
-                if (state.ExtendedInput.gkt < 0)
+                if (state.ExtendedInput.RealValue46 < 0)
                 {
-                    state.ExtendedInput.gkt = state.ExtendedInput.CUiYeNmgT2;
+                    state.ExtendedInput.RealValue46 = state.ExtendedInput.RealValue45;
                 }
                 // If CUiYeNmgT2 ends at zero, the division gives infinity or NaN before Min is
                 // applied.
-                state.ExtendedInput.RealValue36 = Math.Min(state.ExtendedInput.gkt / state.ExtendedInput.CUiYeNmgT2, 1);
+                state.ExtendedInput.RealValue36 = Math.Min(state.ExtendedInput.RealValue46 / state.ExtendedInput.RealValue45, 1);
             }
             else
             {
@@ -194,9 +194,9 @@ namespace AnchorDesign10
                 bool hasLeverArm = false;
                 for (int i = 1; i <= state.BaseInput.CountA; i++)
                 {
-                    if (state.SecondaryInput.bkZn9IVxc)
+                    if (state.SecondaryInput.FlagThree)
                     {
-                        if (Math.Abs(state.SecondaryInput.TCnGqwNGo[i - 1]) > 0)
+                        if (Math.Abs(state.SecondaryInput.Vector07[i - 1]) > 0)
                         {
                             hasLeverArm = true;
                         }
@@ -210,7 +210,7 @@ namespace AnchorDesign10
                 // at U9MPj4lEC, so it never exceeds the plain shear resistance.
                 if (!hasLeverArm)
                 {
-                    state.SecondaryInput.RealValue11 = state.SecondaryInput.gjr * state.SecondaryInput.OX2qjgqKW / state.SecondaryInput.LR2J15gEe;
+                    state.SecondaryInput.RealValue11 = state.SecondaryInput.RealValue29 * state.SecondaryInput.RealValue12 / state.SecondaryInput.RealValue10;
                     if (state.SecondaryInput.RealValue11 > state.SecondaryInput.RealValue23)
                     {
                         state.SecondaryInput.RealValue11 = state.SecondaryInput.RealValue23;
@@ -222,13 +222,13 @@ namespace AnchorDesign10
                 else
                 {
                     state.SecondaryInput.RealValue11 = 0;
-                    if (state.SecondaryInput.bkZn9IVxc)
+                    if (state.SecondaryInput.FlagThree)
                     {
                         for (int i = 1; i <= state.BaseInput.CountA; i++)
                         {
                             // The bending resistance falls linearly as the lever-arm ratio rises.
                             // For example, a ratio of 0.25 leaves 75 % of the full value.
-                            double bendingResistance = state.SecondaryInput.gjr * state.SecondaryInput.OX2qjgqKW * (1 - Math.Abs(state.SecondaryInput.TCnGqwNGo[i - 1]) / (state.BaseInput.RealValue54 / state.BaseInput.RealValue24)) / state.SecondaryInput.LR2J15gEe;
+                            double bendingResistance = state.SecondaryInput.RealValue29 * state.SecondaryInput.RealValue12 * (1 - Math.Abs(state.SecondaryInput.Vector07[i - 1]) / (state.BaseInput.RealValue54 / state.BaseInput.RealValue24)) / state.SecondaryInput.RealValue10;
                             // A resistance of zero or less is replaced by a tiny positive value of
                             // load × pfA9IOp9t / 999999. This avoids division by zero and drives
                             // the utilisation to about 999999, so that anchor governs.
@@ -247,7 +247,7 @@ namespace AnchorDesign10
                             {
                                 state.SecondaryInput.Vector05[7] = state.BaseInput.Vector03[i - 1] / (bendingResistance / state.BaseInput.RealValue26);
                                 state.SecondaryInput.RealValue11 = bendingResistance;
-                                state.ExtendedInput.h7EY47bf2B = Math.Abs(state.SecondaryInput.TCnGqwNGo[i - 1]);
+                                state.ExtendedInput.h7EY47bf2B = Math.Abs(state.SecondaryInput.Vector07[i - 1]);
                                 state.ExtendedInput.gkw = state.BaseInput.Vector03[i - 1];
                             }
                         }
@@ -258,7 +258,7 @@ namespace AnchorDesign10
                         {
                             // Same as the branch above, but the lever arm comes from the
                             // per-anchor array JqmvN7KDi instead of TCnGqwNGo.
-                            double bendingResistance = state.SecondaryInput.gjr * state.SecondaryInput.OX2qjgqKW * (1 - Math.Abs(state.BaseInput.Vector04[i - 1]) / (state.BaseInput.RealValue54 / state.BaseInput.RealValue24)) / state.SecondaryInput.LR2J15gEe;
+                            double bendingResistance = state.SecondaryInput.RealValue29 * state.SecondaryInput.RealValue12 * (1 - Math.Abs(state.BaseInput.Vector04[i - 1]) / (state.BaseInput.RealValue54 / state.BaseInput.RealValue24)) / state.SecondaryInput.RealValue10;
                             if (bendingResistance <= 0)
                             {
                                 bendingResistance = state.BaseInput.Vector03[i - 1] * state.BaseInput.RealValue26 / 999999;
@@ -316,7 +316,7 @@ namespace AnchorDesign10
             // Pull-out check, run only when gko is set. Anchors are clustered by the critical
             // spacing RtEhuYjCTW. Each cluster is checked as a group, or anchor by anchor when
             // FlagCrossingSegments flags it.
-            if (state.ExtendedInput.gko)
+            if (state.ExtendedInput.FlagF)
             {
                 // A negative qt9hKTrRCY means no given spacing. The spacing is then derived from
                 // d5tt8sOf86 and EcDhctyqy1 and capped at 3 × hkJhDfBjDT.
@@ -362,9 +362,9 @@ namespace AnchorDesign10
                         // later governs.
                         state.ExtendedInput.gke = true;
                         state.SteuerungSonderfallDreiRaender = 1;
-                        AnchorAnalysis.ComputeRowInterference(group, state.SteuerungSonderfallDreiRaender, state.XKoordinateC1, state.XKoordinateC3, state.YKoordinateC2, state.YKoordinateC4, state.ExtendedInput.RtEhuYjCTW, state.ExtendedInput.PpWh1NqwGt, state.BaseInput.RealValue41, state.BaseInput.gIUhoAbNXG, state.BaseInput.Dwvh6bSgMM, state.BaseInput.oGdh4IsGna, state.BaseInput.eTNhSG1ehQ, state.ExtendedInput.JqmvN7KDi, state.ExtendedInput.VLum7sFjs, state.SecondaryInput.Vector02, state.SecondaryInput.Vector03, ref state.Hef_Strich, ref state.Scrn_Strich, ref state.Ccrn_Strich, ref state.SecondaryInput.RealValue26);
+                        AnchorAnalysis.ComputeRowInterference(group, state.SteuerungSonderfallDreiRaender, state.XKoordinateC1, state.XKoordinateC3, state.YKoordinateC2, state.YKoordinateC4, state.ExtendedInput.RtEhuYjCTW, state.ExtendedInput.PpWh1NqwGt, state.BaseInput.RealValue41, state.BaseInput.RealValue44, state.BaseInput.RealValue45, state.BaseInput.RealValue46, state.BaseInput.RealValue47, state.ExtendedInput.JqmvN7KDi, state.ExtendedInput.VLum7sFjs, state.SecondaryInput.Vector02, state.SecondaryInput.Vector03, ref state.Hef_Strich, ref state.Scrn_Strich, ref state.Ccrn_Strich, ref state.SecondaryInput.RealValue26);
                         state.KSteuer = 1;
-                        AnchorAnalysis.ComputeOverlapArea(state.BaseInput.Vector04, state.SecondaryInput.Vector02, state.SecondaryInput.Vector03, state.BaseInput.CountA, group, state.KSteuer, state.Scrn_Strich, state.Ccrn_Strich, state.XKoordinateC1, state.XKoordinateC3, state.YKoordinateC2, state.YKoordinateC4, state.ExtendedInput.JqmvN7KDi, state.ExtendedInput.VLum7sFjs, ref state.SecondaryInput.VLum7sFjs, ref state.SecondaryInput.xAjFOep5T, ref state.BaseInput.hLttBjXdh);
+                        AnchorAnalysis.ComputeOverlapArea(state.BaseInput.Vector04, state.SecondaryInput.Vector02, state.SecondaryInput.Vector03, state.BaseInput.CountA, group, state.KSteuer, state.Scrn_Strich, state.Ccrn_Strich, state.XKoordinateC1, state.XKoordinateC3, state.YKoordinateC2, state.YKoordinateC4, state.ExtendedInput.JqmvN7KDi, state.ExtendedInput.VLum7sFjs, ref state.SecondaryInput.RealValue21, ref state.SecondaryInput.RealValue22, ref state.BaseInput.hLttBjXdh);
                         double minX = 999999;
                         double minY = 999999;
                         double maxX = -999999;
@@ -519,7 +519,7 @@ namespace AnchorDesign10
                         }
                         // The prefactor depends on the concrete condition flag (kyaitS or
                         // otherwise) and feeds the group factor for pry-out.
-                        if (state.BaseInput.yeJ7ygXfb == MattyEdge1.kyaitS)
+                        if (state.BaseInput.RangeDescriptorRef == MattyEdge1.kyaitS)
                         {
                             state.Vorfaktor = 3.2;
                         }
@@ -549,8 +549,8 @@ namespace AnchorDesign10
                         // The components are stored per cluster so the governing cluster can be
                         // reported afterwards.
                         state.ExtendedInput.gkj[group - 1] = state.SecondaryInput.RealValue26;
-                        state.ExtendedInput.c1Jtwcg34b[group - 1] = state.SecondaryInput.VLum7sFjs;
-                        state.ExtendedInput.n0lts9hK84[group - 1] = state.SecondaryInput.xAjFOep5T;
+                        state.ExtendedInput.c1Jtwcg34b[group - 1] = state.SecondaryInput.RealValue21;
+                        state.ExtendedInput.n0lts9hK84[group - 1] = state.SecondaryInput.RealValue22;
                         state.ExtendedInput.Eo9tl8rLcK[group - 1] = state.BaseInput.ZlbYnsVXF;
                         state.ExtendedInput.uh0tq14YmK[group - 1] = state.ExtendedInput.ZpQtBHFnuc;
                         state.ExtendedInput.fxZtQTtSxA[group - 1] = state.SecondaryInput.CG0a5it7m;
@@ -740,7 +740,7 @@ namespace AnchorDesign10
 
             // Pry-out uses s_cr = 3 × hef and c_cr = 1.5 × hef. The grouping below clusters
             // anchors by that spacing.
-            if (state.ExtendedInput.gko)
+            if (state.ExtendedInput.FlagF)
             {
                 state.BaseInput.P29h8m8sA0 = 3 * state.BaseInput.RealValue41;
                 state.BaseInput.xMVhBka7mP = 1.5 * state.BaseInput.RealValue41;
@@ -772,9 +772,9 @@ namespace AnchorDesign10
                     state.ExtendedInput.gke = true;
                     // Unlike pull-out (flag 1), the three-edge special case is off here.
                     state.SteuerungSonderfallDreiRaender = 0;
-                    AnchorAnalysis.ComputeRowInterference(group, state.SteuerungSonderfallDreiRaender, state.XKoordinateC1, state.XKoordinateC3, state.YKoordinateC2, state.YKoordinateC4, state.BaseInput.P29h8m8sA0, state.BaseInput.xMVhBka7mP, state.BaseInput.RealValue41, state.BaseInput.gIUhoAbNXG, state.BaseInput.Dwvh6bSgMM, state.BaseInput.oGdh4IsGna, state.BaseInput.eTNhSG1ehQ, state.ExtendedInput.OXWdLEW9e, state.ExtendedInput.wRmZpfKEH, state.SecondaryInput.Vector02, state.SecondaryInput.Vector03, ref state.Hef_Strich, ref state.Scrn_Strich, ref state.Ccrn_Strich, ref state.SecondaryInput.RealValue26);
+                    AnchorAnalysis.ComputeRowInterference(group, state.SteuerungSonderfallDreiRaender, state.XKoordinateC1, state.XKoordinateC3, state.YKoordinateC2, state.YKoordinateC4, state.BaseInput.P29h8m8sA0, state.BaseInput.xMVhBka7mP, state.BaseInput.RealValue41, state.BaseInput.RealValue44, state.BaseInput.RealValue45, state.BaseInput.RealValue46, state.BaseInput.RealValue47, state.ExtendedInput.OXWdLEW9e, state.ExtendedInput.wRmZpfKEH, state.SecondaryInput.Vector02, state.SecondaryInput.Vector03, ref state.Hef_Strich, ref state.Scrn_Strich, ref state.Ccrn_Strich, ref state.SecondaryInput.RealValue26);
                     state.KSteuer = 1;
-                    AnchorAnalysis.ComputeOverlapArea(state.BaseInput.Vector04, state.SecondaryInput.Vector02, state.SecondaryInput.Vector03, state.BaseInput.CountA, group, state.KSteuer, state.Scrn_Strich, state.Ccrn_Strich, state.XKoordinateC1, state.XKoordinateC3, state.YKoordinateC2, state.YKoordinateC4, state.ExtendedInput.OXWdLEW9e, state.ExtendedInput.wRmZpfKEH, ref state.SecondaryInput.VLum7sFjs, ref state.SecondaryInput.xAjFOep5T, ref state.BaseInput.hLttBjXdh);
+                    AnchorAnalysis.ComputeOverlapArea(state.BaseInput.Vector04, state.SecondaryInput.Vector02, state.SecondaryInput.Vector03, state.BaseInput.CountA, group, state.KSteuer, state.Scrn_Strich, state.Ccrn_Strich, state.XKoordinateC1, state.XKoordinateC3, state.YKoordinateC2, state.YKoordinateC4, state.ExtendedInput.OXWdLEW9e, state.ExtendedInput.wRmZpfKEH, ref state.SecondaryInput.RealValue21, ref state.SecondaryInput.RealValue22, ref state.BaseInput.hLttBjXdh);
                     double minX = 999999;
                     double minY = 999999;
                     double maxX = -999999;
@@ -960,8 +960,8 @@ namespace AnchorDesign10
                         }
                     }
                     state.ExtendedInput.Dwvh6bSgMM[group - 1] = state.SecondaryInput.RealValue26;
-                    state.ExtendedInput.oGdh4IsGna[group - 1] = state.SecondaryInput.VLum7sFjs;
-                    state.ExtendedInput.eTNhSG1ehQ[group - 1] = state.SecondaryInput.xAjFOep5T;
+                    state.ExtendedInput.oGdh4IsGna[group - 1] = state.SecondaryInput.RealValue21;
+                    state.ExtendedInput.eTNhSG1ehQ[group - 1] = state.SecondaryInput.RealValue22;
                     state.ExtendedInput.xMVhBka7mP[group - 1] = state.BaseInput.ZlbYnsVXF;
                     state.ExtendedInput.P29h8m8sA0[group - 1] = state.SecondaryInput.CG0a5it7m;
                     state.ExtendedInput.gEhhNTSKil[group - 1] = state.SecondaryInput.nI0fksYjp;
@@ -988,7 +988,7 @@ namespace AnchorDesign10
                         governingBaseValue = state.ExtendedInput.Dwvh6bSgMM[group - 1];
                         governingArea = state.ExtendedInput.oGdh4IsGna[group - 1];
                         governingReferenceArea = state.ExtendedInput.eTNhSG1ehQ[group - 1];
-                        governingAreaRatio = state.SecondaryInput.VLum7sFjs / state.SecondaryInput.xAjFOep5T;
+                        governingAreaRatio = state.SecondaryInput.RealValue21 / state.SecondaryInput.RealValue22;
                         governingEdgeFactor = state.ExtendedInput.xMVhBka7mP[group - 1];
                         governingFactorX = state.ExtendedInput.P29h8m8sA0[group - 1];
                         governingFactorY = state.ExtendedInput.gEhhNTSKil[group - 1];
@@ -1186,8 +1186,8 @@ namespace AnchorDesign10
             // used during the loops.
             state.BaseInput.CG0a5it7m = governingResistance;
             state.SecondaryInput.RealValue26 = governingBaseValue;
-            state.SecondaryInput.VLum7sFjs = governingArea;
-            state.SecondaryInput.xAjFOep5T = governingReferenceArea;
+            state.SecondaryInput.RealValue21 = governingArea;
+            state.SecondaryInput.RealValue22 = governingReferenceArea;
             state.BaseInput.hLttBjXdh = governingAreaRatio;
             state.BaseInput.ZlbYnsVXF = governingEdgeFactor;
             state.SecondaryInput.CG0a5it7m = governingFactorX;
@@ -1196,11 +1196,11 @@ namespace AnchorDesign10
             state.ExtendedInput.gku = governingSeismicFactor;
             // Edge distances for edges 1–4. A value above 999998.9 means there is no edge, and
             // that edge is skipped.
-            state.Cc[0] = state.BaseInput.gIUhoAbNXG;
-            state.Cc[1] = state.BaseInput.Dwvh6bSgMM;
-            state.Cc[2] = state.BaseInput.oGdh4IsGna;
-            state.Cc[3] = state.BaseInput.eTNhSG1ehQ;
-            AnchorAnalysis.ComputeFastenerPositions(state.SecondaryInput.Vector02, state.SecondaryInput.Vector03, state.ExtendedInput.gjv, state.ExtendedInput.QCtUh74ki, state.XKoordinateC1, state.YKoordinateC2, state.XKoordinateC3, state.YKoordinateC4, state.BaseInput.gIUhoAbNXG, state.BaseInput.Dwvh6bSgMM, state.BaseInput.oGdh4IsGna, state.BaseInput.eTNhSG1ehQ, state.BaseInput.CountA, ref state.ExtendedInput.LBWsbJy5g, ref state.ExtendedInput.xAjFOep5T, ref state.ExtendedInput.U9MPj4lEC);
+            state.Cc[0] = state.BaseInput.RealValue44;
+            state.Cc[1] = state.BaseInput.RealValue45;
+            state.Cc[2] = state.BaseInput.RealValue46;
+            state.Cc[3] = state.BaseInput.RealValue47;
+            AnchorAnalysis.ComputeFastenerPositions(state.SecondaryInput.Vector02, state.SecondaryInput.Vector03, state.ExtendedInput.FlagArray01, state.ExtendedInput.FlagArray02, state.XKoordinateC1, state.YKoordinateC2, state.XKoordinateC3, state.YKoordinateC4, state.BaseInput.RealValue44, state.BaseInput.RealValue45, state.BaseInput.RealValue46, state.BaseInput.RealValue47, state.BaseInput.CountA, ref state.ExtendedInput.LBWsbJy5g, ref state.ExtendedInput.IntMatrix05, ref state.ExtendedInput.IntCube01);
 
             int maxXInt = -999999;
             int minXInt = 999999;
@@ -1260,7 +1260,7 @@ namespace AnchorDesign10
             bool isEightAnchorSpecial = false;
             for (int i = 1; i <= state.BaseInput.CountA; i++)
             {
-                if (!state.ExtendedInput.gjv[i - 1] && !state.ExtendedInput.QCtUh74ki[i - 1])
+                if (!state.ExtendedInput.FlagArray01[i - 1] && !state.ExtendedInput.FlagArray02[i - 1])
                 {
                     unrestrainedCount++;
                 }
@@ -1298,7 +1298,7 @@ namespace AnchorDesign10
             {
                 if (state.Cc[edge - 1] > 999998.9)
                 {
-                    int emptyGroupCount = state.ExtendedInput.LBWsbJy5g[edge - 1];
+                    int emptyGroupCount = state.ExtendedInput.IntVector02[edge - 1];
                     for (int group = 1; group <= emptyGroupCount; group++)
                     {
                         state.VXKantenbruch[edge - 1][group - 1] = 0;
@@ -1369,25 +1369,25 @@ namespace AnchorDesign10
                                 break;
                         }
                     }
-                    int groupCount = state.ExtendedInput.LBWsbJy5g[edge - 1];
+                    int groupCount = state.ExtendedInput.IntVector02[edge - 1];
                     for (int group = 1; group <= groupCount; group++)
                     {
                         state.NrGruppe = group;
                         if (edge == 1 || edge == 3)
                         {
-                            AnchorAnalysis.DistributeSharedLoads(edge, state.BaseInput.CountA, isRectangularLayout, state.SecondaryInput.Vector03, state.VLastXTemp, state.VMtXTemp, state.ExtendedInput.LBWsbJy5g, state.ExtendedInput.xAjFOep5T, state.ExtendedInput.U9MPj4lEC, ref state.VRandX);
+                            AnchorAnalysis.DistributeSharedLoads(edge, state.BaseInput.CountA, isRectangularLayout, state.SecondaryInput.Vector03, state.VLastXTemp, state.VMtXTemp, state.ExtendedInput.IntVector02, state.ExtendedInput.IntMatrix05, state.ExtendedInput.IntCube01, ref state.VRandX);
                         }
                         else
                         {
-                            AnchorAnalysis.DistributeSharedLoads(edge, state.BaseInput.CountA, isRectangularLayout, state.SecondaryInput.Vector02, state.VLastYTemp, state.VMtYTemp, state.ExtendedInput.LBWsbJy5g, state.ExtendedInput.xAjFOep5T, state.ExtendedInput.U9MPj4lEC, ref state.VRandY);
+                            AnchorAnalysis.DistributeSharedLoads(edge, state.BaseInput.CountA, isRectangularLayout, state.SecondaryInput.Vector02, state.VLastYTemp, state.VMtYTemp, state.ExtendedInput.IntVector02, state.ExtendedInput.IntMatrix05, state.ExtendedInput.IntCube01, ref state.VRandY);
                         }
                         for (int anchor = 1; anchor <= state.BaseInput.CountA; anchor++)
                         {
                             bool inGroup = false;
-                            int memberCount = state.ExtendedInput.xAjFOep5T[edge - 1][group - 1];
+                            int memberCount = state.ExtendedInput.IntMatrix05[edge - 1][group - 1];
                             for (int member = 1; member <= memberCount; member++)
                             {
-                                if (anchor == state.ExtendedInput.U9MPj4lEC[edge - 1][group - 1][member - 1])
+                                if (anchor == state.ExtendedInput.IntCube01[edge - 1][group - 1][member - 1])
                                 {
                                     inGroup = true;
                                 }
@@ -1419,10 +1419,10 @@ namespace AnchorDesign10
                                 // parallel component counts members only.
                                 state.VXKantenbruch[edge - 1][group - 1] = state.VXKantenbruch[edge - 1][group - 1] + state.VRandX[anchor - 1];
                                 bool inGroup = false;
-                                int memberCount = state.ExtendedInput.xAjFOep5T[edge - 1][group - 1];
+                                int memberCount = state.ExtendedInput.IntMatrix05[edge - 1][group - 1];
                                 for (int member = 1; member <= memberCount; member++)
                                 {
-                                    if (anchor == state.ExtendedInput.U9MPj4lEC[edge - 1][group - 1][member - 1])
+                                    if (anchor == state.ExtendedInput.IntCube01[edge - 1][group - 1][member - 1])
                                     {
                                         inGroup = true;
                                     }
@@ -1439,10 +1439,10 @@ namespace AnchorDesign10
                             {
                                 state.VYKantenbruch[edge - 1][group - 1] = state.VYKantenbruch[edge - 1][group - 1] + state.VRandY[anchor - 1];
                                 bool inGroup = false;
-                                int memberCount = state.ExtendedInput.xAjFOep5T[edge - 1][group - 1];
+                                int memberCount = state.ExtendedInput.IntMatrix05[edge - 1][group - 1];
                                 for (int member = 1; member <= memberCount; member++)
                                 {
-                                    if (anchor == state.ExtendedInput.U9MPj4lEC[edge - 1][group - 1][member - 1])
+                                    if (anchor == state.ExtendedInput.IntCube01[edge - 1][group - 1][member - 1])
                                     {
                                         inGroup = true;
                                     }
@@ -1456,10 +1456,10 @@ namespace AnchorDesign10
                         double positionSum = 0;
                         double loadSum = 0;
                         double momentSum = 0;
-                        int groupMemberCount = state.ExtendedInput.xAjFOep5T[edge - 1][group - 1];
+                        int groupMemberCount = state.ExtendedInput.IntMatrix05[edge - 1][group - 1];
                         for (int member = 1; member <= groupMemberCount; member++)
                         {
-                            int anchor = state.ExtendedInput.U9MPj4lEC[edge - 1][group - 1][member - 1];
+                            int anchor = state.ExtendedInput.IntCube01[edge - 1][group - 1][member - 1];
                             if (edge == 1 || edge == 3)
                             {
                                 positionSum += state.SecondaryInput.Vector03[anchor - 1];
@@ -1481,7 +1481,7 @@ namespace AnchorDesign10
                         {
                             // The group eccentricity is the mean position minus the load-weighted
                             // position. It is zero when the load is near zero.
-                            state.ExzentrizitaetQuerlastGruppe[edge - 1][group - 1] = Math.Abs(positionSum / state.ExtendedInput.xAjFOep5T[edge - 1][group - 1] - momentSum / loadSum);
+                            state.ExzentrizitaetQuerlastGruppe[edge - 1][group - 1] = Math.Abs(positionSum / state.ExtendedInput.IntMatrix05[edge - 1][group - 1] - momentSum / loadSum);
                         }
                         if (Math.Abs(state.ExzentrizitaetQuerlastGruppe[edge - 1][group - 1]) < 5e-05)
                         {
@@ -1504,15 +1504,15 @@ namespace AnchorDesign10
                 }
                 if (edge == 1 || edge == 3)
                 {
-                    AnchorAnalysis.ComputeExtremeDistances(edge, state.BaseInput.CountA, state.Cc, state.SecondaryInput.Vector03, state.ExtendedInput.LBWsbJy5g, state.ExtendedInput.xAjFOep5T, state.ExtendedInput.U9MPj4lEC, ref state.CLinksMassgebend, ref state.CRechtsMassgebend);
-                    AnchorAnalysis.ComputeSegmentDifferences(edge, state.SecondaryInput.Vector03, state.ExtendedInput.LBWsbJy5g, state.ExtendedInput.xAjFOep5T, state.ExtendedInput.U9MPj4lEC, ref groupSpacings, ref state.SMassgebend);
+                    AnchorAnalysis.ComputeExtremeDistances(edge, state.BaseInput.CountA, state.Cc, state.SecondaryInput.Vector03, state.ExtendedInput.IntVector02, state.ExtendedInput.IntMatrix05, state.ExtendedInput.IntCube01, ref state.CLinksMassgebend, ref state.CRechtsMassgebend);
+                    AnchorAnalysis.ComputeSegmentDifferences(edge, state.SecondaryInput.Vector03, state.ExtendedInput.IntVector02, state.ExtendedInput.IntMatrix05, state.ExtendedInput.IntCube01, ref groupSpacings, ref state.SMassgebend);
                 }
                 else
                 {
-                    AnchorAnalysis.ComputeExtremeDistances(edge, state.BaseInput.CountA, state.Cc, state.SecondaryInput.Vector02, state.ExtendedInput.LBWsbJy5g, state.ExtendedInput.xAjFOep5T, state.ExtendedInput.U9MPj4lEC, ref state.CLinksMassgebend, ref state.CRechtsMassgebend);
-                    AnchorAnalysis.ComputeSegmentDifferences(edge, state.SecondaryInput.Vector02, state.ExtendedInput.LBWsbJy5g, state.ExtendedInput.xAjFOep5T, state.ExtendedInput.U9MPj4lEC, ref groupSpacings, ref state.SMassgebend);
+                    AnchorAnalysis.ComputeExtremeDistances(edge, state.BaseInput.CountA, state.Cc, state.SecondaryInput.Vector02, state.ExtendedInput.IntVector02, state.ExtendedInput.IntMatrix05, state.ExtendedInput.IntCube01, ref state.CLinksMassgebend, ref state.CRechtsMassgebend);
+                    AnchorAnalysis.ComputeSegmentDifferences(edge, state.SecondaryInput.Vector02, state.ExtendedInput.IntVector02, state.ExtendedInput.IntMatrix05, state.ExtendedInput.IntCube01, ref groupSpacings, ref state.SMassgebend);
                 }
-                int groupCount = state.ExtendedInput.LBWsbJy5g[edge - 1];
+                int groupCount = state.ExtendedInput.IntVector02[edge - 1];
                 for (int group = 1; group <= groupCount; group++)
                 {
                     // Groups with no edge load are skipped, so their components are never written.
@@ -1520,7 +1520,7 @@ namespace AnchorDesign10
                     {
                         continue;
                     }
-                    int firstAnchor = state.ExtendedInput.U9MPj4lEC[edge - 1][group - 1][0];
+                    int firstAnchor = state.ExtendedInput.IntCube01[edge - 1][group - 1][0];
                     double edgeDistance;
                     if (edge == 1)
                     {
@@ -1590,7 +1590,7 @@ namespace AnchorDesign10
                     double referenceArea = 4.5 * state.Parent.Square(effectiveEdgeDistance);
                     double areaRatio = projectedArea / referenceArea;
                     double crackFactor;
-                    if (state.BaseInput.yeJ7ygXfb == MattyEdge1.kyaitS)
+                    if (state.BaseInput.RangeDescriptorRef == MattyEdge1.kyaitS)
                     {
                         crackFactor = 2.4;
                     }
@@ -1600,7 +1600,7 @@ namespace AnchorDesign10
                     }
                     // The effective length gjh depends on the anchor type. Its fallback of 1e-05
                     // applies only if no type matches.
-                    if (state.ExtendedInput.gko)
+                    if (state.ExtendedInput.FlagF)
                     {
                         state.BaseInput.gjh = 1e-05;
                         if (state.ExtendedInput.bkXYB5gb3d == ungXVIoPb.tPsRpW2MZ)
@@ -1625,7 +1625,7 @@ namespace AnchorDesign10
                     double alpha = 0.1 * Math.Pow(state.BaseInput.gjh / effectiveEdgeDistance, 0.5);
                     double beta = 0.1 * Math.Pow(state.BaseInput.pkdhagbeNH / effectiveEdgeDistance, 0.2);
                     double basicResistance;
-                    if (state.ExtendedInput.gko)
+                    if (state.ExtendedInput.FlagF)
                     {
                         basicResistance = crackFactor * Math.Pow(state.BaseInput.pkdhagbeNH, alpha) * Math.Pow(state.BaseInput.gjh, beta) * Math.Sqrt(concreteStrength) * Math.Pow(effectiveEdgeDistance, 1.5) / 1000;
                     }
@@ -1765,7 +1765,7 @@ namespace AnchorDesign10
                     }
                     // The reinforcement factor KP8hF5RFev applies only outside the kyaitS
                     // condition.
-                    if (state.BaseInput.yeJ7ygXfb == MattyEdge1.kyaitS)
+                    if (state.BaseInput.RangeDescriptorRef == MattyEdge1.kyaitS)
                     {
                         state.BaseInput.KP8hF5RFev = 1;
                     }
@@ -1863,7 +1863,7 @@ namespace AnchorDesign10
             {
                 if (state.Cc[edge - 1] < 999998.9)
                 {
-                    int groupCount = state.ExtendedInput.LBWsbJy5g[edge - 1];
+                    int groupCount = state.ExtendedInput.IntVector02[edge - 1];
                     for (int group = 1; group <= groupCount; group++)
                     {
                         if (state.ExtendedInput.FlagD)
@@ -1882,17 +1882,17 @@ namespace AnchorDesign10
                             state.SecondaryInput.Vector05[9] = state.ExtendedInput.gkg[edge - 1][group - 1] / (state.FaktorSeis * state.ExtendedInput.p9phLTHa5Q[edge - 1][group - 1] / state.BaseInput.RealValue29);
                             state.SecondaryInput.wRmZpfKEH = state.ExtendedInput.KP8hF5RFev[edge - 1][group - 1];
                             state.BaseInput.H59IhjcJs[edge - 1] = state.ExtendedInput.n6ehPChIT1[edge - 1][group - 1];
-                            state.SecondaryInput.H59IhjcJs = state.ExtendedInput.bVAhkUGZXA[edge - 1][group - 1];
-                            state.SecondaryInput.ojSxVWLir = state.ExtendedInput.PyPhMZb6Nf[edge - 1][group - 1];
-                            state.BaseInput.ojSxVWLir[edge - 1] = state.SecondaryInput.H59IhjcJs / state.SecondaryInput.ojSxVWLir;
+                            state.SecondaryInput.RealValue18 = state.ExtendedInput.bVAhkUGZXA[edge - 1][group - 1];
+                            state.SecondaryInput.RealValue19 = state.ExtendedInput.PyPhMZb6Nf[edge - 1][group - 1];
+                            state.BaseInput.ojSxVWLir[edge - 1] = state.SecondaryInput.RealValue18 / state.SecondaryInput.RealValue19;
                             state.BaseInput.wRmZpfKEH[edge - 1] = state.ExtendedInput.hDQhTkvyeY[edge - 1][group - 1];
                             state.BaseInput.VLum7sFjs[edge - 1] = state.ExtendedInput.lTChr7CGBa[edge - 1][group - 1];
                             state.BaseInput.xAjFOep5T[edge - 1] = state.ExtendedInput.Vrrh7dP92X[edge - 1][group - 1];
-                            state.SecondaryInput.gjn[edge - 1] = state.ExtendedInput.tU2hRw8SSK[edge - 1][group - 1];
-                            state.BaseInput.U9MPj4lEC[edge - 1] = state.ExtendedInput.p9phLTHa5Q[edge - 1][group - 1];
-                            state.BaseInput.gjg = edge;
+                            state.SecondaryInput.Vector01[edge - 1] = state.ExtendedInput.tU2hRw8SSK[edge - 1][group - 1];
+                            state.BaseInput.Vector10[edge - 1] = state.ExtendedInput.p9phLTHa5Q[edge - 1][group - 1];
+                            state.BaseInput.CountB = edge;
                             state.ExtendedInput.ubYlkdmD2[edge - 1] = group;
-                            state.SecondaryInput.O7MilR9Wc[edge - 1] = state.ExtendedInput.gkg[edge - 1][group - 1];
+                            state.SecondaryInput.Vector06[edge - 1] = state.ExtendedInput.gkg[edge - 1][group - 1];
                             state.ExtendedInput.eVTtLF7Jyh[edge - 1] = state.ExtendedInput.qnZtVY2B13[edge - 1][group - 1];
                             if (closeSpacingFlags[edge - 1][group - 1] == 1)
                             {

@@ -37,7 +37,7 @@ namespace AnchorDesign10
 					a.AusnutzungZugHerausziehen[anchor - 1] = a.BaseInput.Vector04[anchor - 1] / (a.ExtendedInput.RealValue44 * a.ExtendedInput.RealValue39 * a.BaseInput.RealValue52 / a.BaseInput.RealValue28);
 				}
 				int groupCount, memberCount;
-				if (a.ExtendedInput.gko)
+				if (a.ExtendedInput.FlagF)
 				{
 					groupCount = a.ExtendedInput.BHVhWlTqkC;
 					for (group = 1; group <= groupCount; group++)
@@ -103,13 +103,13 @@ namespace AnchorDesign10
 					// failure.
 					if (a.Cc[group - 1] < 999998.9)
 					{
-						memberCount = a.ExtendedInput.LBWsbJy5g[group - 1];
+						memberCount = a.ExtendedInput.IntVector02[group - 1];
 						for (member = 1; member <= memberCount; member++)
 						{
-							int indexCount = a.ExtendedInput.xAjFOep5T[group - 1][member - 1];
+							int indexCount = a.ExtendedInput.IntMatrix05[group - 1][member - 1];
 							for (index = 1; index <= indexCount; index++)
 							{
-								anchorNo = a.ExtendedInput.U9MPj4lEC[group - 1][member - 1][index - 1];
+								anchorNo = a.ExtendedInput.IntCube01[group - 1][member - 1][index - 1];
 								// Edge entries with a load of 5e-08 or less are ignored entirely,
 								// so they cannot raise the maxima.
 								if (a.ExtendedInput.gkg[group - 1][member - 1] > 5e-08)
@@ -144,7 +144,7 @@ namespace AnchorDesign10
 				}
 				// TR29 pryout is computed only in this branch. The else branch fills only plain
 				// pryout and leaves the TR29 array untouched.
-				if (a.ExtendedInput.gko)
+				if (a.ExtendedInput.FlagF)
 				{
 					groupCount = a.ExtendedInput.tQY6dcucE;
 					for (group = 1; group <= groupCount; group++)
@@ -428,8 +428,8 @@ namespace AnchorDesign10
 
 			// These are the tension and shear of the governing pair, taken before any 1.2
 			// rescaling.
-			a.ExtendedInput.UPyhXrWAXl = governingTension;
-			a.ExtendedInput.LWahH5oGRG = governingShear;
+			a.ExtendedInput.RealValue10 = governingTension;
+			a.ExtendedInput.RealValue11 = governingShear;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

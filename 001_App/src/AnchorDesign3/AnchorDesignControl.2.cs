@@ -29,7 +29,7 @@ namespace AnchorDesign3
             }
             else
             {
-                unitLoader.EdgeDistances[3].SetValue(Units.UnitConversions.ToMetric(value, GetModel().Unit));
+                unitLoader.EdgeDistances[3].SetWeight(Units.UnitConversions.ToMetric(value, GetModel().Unit));
                 // The report shows the value as typed, in the user's unit, not the metric value
                 // that was stored.
                 text = String.Format(DestinationEdit.Properties.DisplayFormat.FormatString, value);

@@ -95,15 +95,15 @@ namespace AnchorDesign3
             // The red or black colour depends only on whether the validator reports an error for
             // the field. It is set on every refresh, so a value that has been fixed goes back to
             // black.
-            AliasEdit.ForeColor = Options.GetValidation().GetEdgeDistance0Error() != null ? Color.Red : Color.Black;
-            HeaderEdit.ForeColor = Options.GetValidation().GetEdgeDistance2Error() != null ? Color.Red : Color.Black;
-            DestinationEdit.ForeColor = Options.GetValidation().GetEdgeDistance3Error() != null ? Color.Red : Color.Black;
-            TargetEdit.ForeColor = Options.GetValidation().GetEdgeDistance1Error() != null ? Color.Red : Color.Black;
-            SourceEdit.ForeColor = Options.GetValidation().GetConcreteThicknessError() != null ? Color.Red : Color.Black;
-            ValueEdit.ForeColor = Options.GetValidation().GetSpacing1Error() != null ? Color.Red : Color.Black;
-            ChannelEdit.ForeColor = Options.GetValidation().GetSpacing2Error() != null ? Color.Red : Color.Black;
-            CodeEdit.ForeColor = Options.GetValidation().GetSpacing6Error() != null ? Color.Red : Color.Black;
-            RouteEdit.ForeColor = Options.GetValidation().GetSpacing7Error() != null ? Color.Red : Color.Black;
+            AliasEdit.ForeColor = Options.Messages.GetEdgeDistance0Error() != null ? Color.Red : Color.Black;
+            HeaderEdit.ForeColor = Options.Messages.GetEdgeDistance2Error() != null ? Color.Red : Color.Black;
+            DestinationEdit.ForeColor = Options.Messages.GetEdgeDistance3Error() != null ? Color.Red : Color.Black;
+            TargetEdit.ForeColor = Options.Messages.GetEdgeDistance1Error() != null ? Color.Red : Color.Black;
+            SourceEdit.ForeColor = Options.Messages.GetConcreteThicknessError() != null ? Color.Red : Color.Black;
+            ValueEdit.ForeColor = Options.Messages.GetSpacing1Error() != null ? Color.Red : Color.Black;
+            ChannelEdit.ForeColor = Options.Messages.GetSpacing2Error() != null ? Color.Red : Color.Black;
+            CodeEdit.ForeColor = Options.Messages.GetSpacing6Error() != null ? Color.Red : Color.Black;
+            RouteEdit.ForeColor = Options.Messages.GetSpacing7Error() != null ? Color.Red : Color.Black;
             EditorBinder.SetTextEditLengthValue(SourceEdit, GetModel().ConcreteThickness, GetModel().Unit);
             // Default spacer height for the plate group. The round-figure branch below raises it
             // from 22 to 43, which fills the space left by the hidden length row.
@@ -148,15 +148,15 @@ namespace AnchorDesign3
                 case AnchorplateFigureKind.UShape:
                     // For None, OwnerEdit and ShapeEdit are not written, so they keep whatever
                     // they showed before.
-                    EditorBinder.SetTextEditLengthValue(OwnerEdit, GetModel().Anchorplate.GetLength(), GetModel().Unit);
-                    EditorBinder.SetTextEditLengthValue(ShapeEdit, GetModel().Anchorplate.GetWidth(), GetModel().Unit);
+                    EditorBinder.SetTextEditLengthValue(OwnerEdit, GetModel().Anchorplate.X(), GetModel().Unit);
+                    EditorBinder.SetTextEditLengthValue(ShapeEdit, GetModel().Anchorplate.X(), GetModel().Unit);
                     LayoutItem23.Visibility = LayoutVisibility.Always;
                     LayoutItem24.Visibility = LayoutVisibility.Always;
                     break;
                 case AnchorplateFigureKind.Circle:
                 case AnchorplateFigureKind.Ring:
                 case AnchorplateFigureKind.Octagon:
-                    EditorBinder.SetTextEditLengthValue(ShapeEdit, GetModel().Anchorplate.GetWidth(), GetModel().Unit);
+                    EditorBinder.SetTextEditLengthValue(ShapeEdit, GetModel().Anchorplate.X(), GetModel().Unit);
                     LayoutItem23.Visibility = LayoutVisibility.Never;
                     LayoutItem24.Visibility = LayoutVisibility.Always;
                     bottomSpacer.MaxSize = new Size(0, 43);
@@ -381,12 +381,12 @@ namespace AnchorDesign3
             // formatting, while the moments use raw values. A moment row is hidden when the loader
             // marks that moment as unavailable. These rows are never set back to Always in this
             // method.
-            EditorBinder.SetTextEditDisplayValue(BindEdit, unitLoader.LoadsAnchor.GetN(), GetModel().Unit);
-            EditorBinder.SetTextEditDisplayValue(AnchorEdit, unitLoader.LoadsAnchor.GetVx(), GetModel().Unit);
-            EditorBinder.SetTextEditDisplayValue(SecondaryEdit, unitLoader.LoadsAnchor.GetVy(), GetModel().Unit);
-            EditorBinder.SetTextEditRawValue(LoadEdit, unitLoader.LoadsAnchor.GetMx(), GetModel().Unit);
-            EditorBinder.SetTextEditRawValue(UnitEdit, unitLoader.LoadsAnchor.GetMy(), GetModel().Unit);
-            EditorBinder.SetTextEditRawValue(PreviewEdit, unitLoader.LoadsAnchor.GetMt(), GetModel().Unit);
+            EditorBinder.SetTextEditDisplayValue(BindEdit, unitLoader.LoadsAnchor.Length(), GetModel().Unit);
+            EditorBinder.SetTextEditDisplayValue(AnchorEdit, unitLoader.LoadsAnchor.Height(), GetModel().Unit);
+            EditorBinder.SetTextEditDisplayValue(SecondaryEdit, unitLoader.LoadsAnchor.Depth(), GetModel().Unit);
+            EditorBinder.SetTextEditRawValue(LoadEdit, unitLoader.LoadsAnchor.OffsetX(), GetModel().Unit);
+            EditorBinder.SetTextEditRawValue(UnitEdit, unitLoader.LoadsAnchor.OffsetY(), GetModel().Unit);
+            EditorBinder.SetTextEditRawValue(PreviewEdit, unitLoader.LoadsAnchor.Rotation(), GetModel().Unit);
             if (!unitLoader.LoadMxIsAvailable) { LayoutItem13.Visibility = LayoutVisibility.Never; }
 
             if (!unitLoader.LoadMyIsAvailable) { UnitLayoutItem.Visibility = LayoutVisibility.Never; }
@@ -396,22 +396,22 @@ namespace AnchorDesign3
             // The second block fills the paired editors. The first set and the second set (N2,
             // Vx2, My2 and so on) sit side by side, and each has its own factor. The same
             // availability flags hide both columns of a moment pair together.
-            EditorBinder.SetTextEditDisplayValue(RegionEdit, unitLoader.LoadsAnchor.GetN(), GetModel().Unit);
-            EditorBinder.SetTextEditDisplayValue(LabelEdit, unitLoader.LoadsAnchor.GetVx(), GetModel().Unit);
-            EditorBinder.SetTextEditDisplayValue(KeyEdit, unitLoader.LoadsAnchor.GetVy(), GetModel().Unit);
+            EditorBinder.SetTextEditDisplayValue(RegionEdit, unitLoader.LoadsAnchor.Length(), GetModel().Unit);
+            EditorBinder.SetTextEditDisplayValue(LabelEdit, unitLoader.LoadsAnchor.Height(), GetModel().Unit);
+            EditorBinder.SetTextEditDisplayValue(KeyEdit, unitLoader.LoadsAnchor.Depth(), GetModel().Unit);
             // The factors are written only if they changed, which avoids raising edit events when
             // the value is the same.
-            EditorBinder.SetEditValueIfChanged(FactorEdit, unitLoader.LoadsAnchor.GetFactor1());
-            EditorBinder.SetTextEditDisplayValue(ScopeEdit, unitLoader.LoadsAnchor.GetN2(), GetModel().Unit);
-            EditorBinder.SetTextEditDisplayValue(TagEdit, unitLoader.LoadsAnchor.GetVx2(), GetModel().Unit);
-            EditorBinder.SetTextEditDisplayValue(GroupEdit, unitLoader.LoadsAnchor.GetVy2(), GetModel().Unit);
-            EditorBinder.SetEditValueIfChanged(LimitEdit, unitLoader.LoadsAnchor.GetFactor2());
-            EditorBinder.SetTextEditRawValue(FilterEdit, unitLoader.LoadsAnchor.GetMx(), GetModel().Unit);
-            EditorBinder.SetTextEditRawValue(EndEdit, unitLoader.LoadsAnchor.GetMx2(), GetModel().Unit);
-            EditorBinder.SetTextEditRawValue(StartEdit, unitLoader.LoadsAnchor.GetMy(), GetModel().Unit);
-            EditorBinder.SetTextEditRawValue(AmountEdit, unitLoader.LoadsAnchor.GetMy2(), GetModel().Unit);
-            EditorBinder.SetTextEditRawValue(ReferenceEdit, unitLoader.LoadsAnchor.GetMt(), GetModel().Unit);
-            EditorBinder.SetTextEditRawValue(NotesEdit, unitLoader.LoadsAnchor.GetMt2(), GetModel().Unit);
+            EditorBinder.SetEditValueIfChanged(FactorEdit, unitLoader.LoadsAnchor.Scale());
+            EditorBinder.SetTextEditDisplayValue(ScopeEdit, unitLoader.LoadsAnchor.LoadX(), GetModel().Unit);
+            EditorBinder.SetTextEditDisplayValue(TagEdit, unitLoader.LoadsAnchor.LoadY(), GetModel().Unit);
+            EditorBinder.SetTextEditDisplayValue(GroupEdit, unitLoader.LoadsAnchor.Moment(), GetModel().Unit);
+            EditorBinder.SetEditValueIfChanged(LimitEdit, unitLoader.LoadsAnchor.Factor());
+            EditorBinder.SetTextEditRawValue(FilterEdit, unitLoader.LoadsAnchor.OffsetX(), GetModel().Unit);
+            EditorBinder.SetTextEditRawValue(EndEdit, unitLoader.LoadsAnchor.Shear(), GetModel().Unit);
+            EditorBinder.SetTextEditRawValue(StartEdit, unitLoader.LoadsAnchor.OffsetY(), GetModel().Unit);
+            EditorBinder.SetTextEditRawValue(AmountEdit, unitLoader.LoadsAnchor.Twist(), GetModel().Unit);
+            EditorBinder.SetTextEditRawValue(ReferenceEdit, unitLoader.LoadsAnchor.Rotation(), GetModel().Unit);
+            EditorBinder.SetTextEditRawValue(NotesEdit, unitLoader.LoadsAnchor.Warp(), GetModel().Unit);
             if (!unitLoader.LoadMxIsAvailable)
             {
                 LayoutItem07.Visibility = LayoutVisibility.Never;

@@ -12,19 +12,19 @@ namespace AnchorDesign3 {
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void UpdateAnchorLabels() {
 			// Switches the panel between its two field layouts based on the LoadsAnchor check. One
-			// branch shows the Bind, Anchor, Secondary, LactocMups, Unit and LayoutItem17 rows
+			// branch shows the Bind, Anchor, Secondary, LoadLayoutItem, Unit and LayoutItem17 rows
 			// with separators 18 to 20. The other branch shows the odd-numbered LayoutItems, the
 			// Guotrt1Ppo, S3StlEkayT and CM5tVkEafr rows, and the even items 06 to 14 with
 			// separators 10 to 15. Each branch sets every item the other branch touches, so the
 			// result does not depend on the previous state.
 			if (this.GetModel()
-				.LoadsAnchor.TdEcfGNuI()) {
+				.LoadsAnchor.IsFlipped()) {
 				// The group caption is rebuilt on every call from the current Length, Force and
 				// Moment units, so calling this again after a unit change keeps the caption
 				// current. The two branches differ in the caption key (20617 vs 20618) and the
 				// decoded joining strings.
 				this.ActionGroup.Text = string.Concat(this.presenter.GetState()
-					.FjmhmK3Tw(20617L),
+					.GetText(20617L),
 					Resources2.StringTable.DecodeString(226030), this.GetModel()
 					.Unit.Length,
 					Resources2.StringTable.DecodeString(226038), this.GetModel()
@@ -49,7 +49,7 @@ namespace AnchorDesign3 {
 				this.BindLayoutItem.Visibility = LayoutVisibility.Always;
 				this.AnchorLayoutItem.Visibility = LayoutVisibility.Always;
 				this.SecondaryLayoutItem.Visibility = LayoutVisibility.Always;
-				this.LactocMups.Visibility = LayoutVisibility.Always;
+				this.LoadLayoutItem.Visibility = LayoutVisibility.Always;
 				this.UnitLayoutItem.Visibility = LayoutVisibility.Always;
 				this.LayoutItem17.Visibility = LayoutVisibility.Always;
 				this.Separator10.Visibility = LayoutVisibility.Never;
@@ -64,7 +64,7 @@ namespace AnchorDesign3 {
 			}
 			else {
 				this.ActionGroup.Text = string.Concat(this.presenter.GetState()
-					.FjmhmK3Tw(20618L),
+					.GetText(20618L),
 					Resources2.StringTable.DecodeString(226060), this.GetModel()
 					.Unit.Length,
 					Resources2.StringTable.DecodeString(226068), this.GetModel()
@@ -89,7 +89,7 @@ namespace AnchorDesign3 {
 				this.BindLayoutItem.Visibility = LayoutVisibility.Never;
 				this.AnchorLayoutItem.Visibility = LayoutVisibility.Never;
 				this.SecondaryLayoutItem.Visibility = LayoutVisibility.Never;
-				this.LactocMups.Visibility = LayoutVisibility.Never;
+				this.LoadLayoutItem.Visibility = LayoutVisibility.Never;
 				this.UnitLayoutItem.Visibility = LayoutVisibility.Never;
 				this.LayoutItem17.Visibility = LayoutVisibility.Never;
 				this.Separator10.Visibility = LayoutVisibility.Always;

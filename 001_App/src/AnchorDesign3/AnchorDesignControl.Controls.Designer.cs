@@ -2,6 +2,13 @@ namespace AnchorDesign3
 {
     partial class AnchorDesignControl
     {
+        private DevExpress.XtraLayout.LayoutControlItem Guotrt1Ppo;
+        private DevExpress.XtraLayout.LayoutControlItem S3StlEkayT;
+        private DevExpress.XtraLayout.LayoutControlItem CM5tVkEafr;
+        private DevExpress.XtraLayout.LayoutControlItem nDEYD6flbc;
+        private DevExpress.XtraLayout.LayoutControlItem ISLYCT2ulX;
+        private DevExpress.XtraEditors.TextEdit FactorEdit;
+
         #region Component Designer generated code
 
         private void InitializeComponent()
@@ -13,6 +20,7 @@ namespace AnchorDesign3
             this.AnchorplateGroup = new DevExpress.XtraLayout.LayoutControlGroup();
             this.ActionGroup = new DevExpress.XtraLayout.LayoutControlGroup();
             this.SeismicLabel = new DevExpress.XtraEditors.LabelControl();
+            this.FactorEdit = new DevExpress.XtraEditors.TextEdit();
             this.SourceEdit = new DevExpress.XtraEditors.ButtonEdit();
             this.TargetEdit = new DevExpress.XtraEditors.ButtonEdit();
             this.DestinationEdit = new DevExpress.XtraEditors.ButtonEdit();
@@ -98,6 +106,11 @@ namespace AnchorDesign3
             this.LayoutItem35 = new DevExpress.XtraLayout.LayoutControlItem();
             this.LayoutItem36 = new DevExpress.XtraLayout.LayoutControlItem();
             this.LayoutItem37 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.Guotrt1Ppo = new DevExpress.XtraLayout.LayoutControlItem();
+            this.S3StlEkayT = new DevExpress.XtraLayout.LayoutControlItem();
+            this.CM5tVkEafr = new DevExpress.XtraLayout.LayoutControlItem();
+            this.nDEYD6flbc = new DevExpress.XtraLayout.LayoutControlItem();
+            this.ISLYCT2ulX = new DevExpress.XtraLayout.LayoutControlItem();
             this.Separator08 = new DevExpress.XtraLayout.SimpleSeparator();
             this.Separator09 = new DevExpress.XtraLayout.SimpleSeparator();
             this.Separator10 = new DevExpress.XtraLayout.SimpleSeparator();
@@ -116,6 +129,7 @@ namespace AnchorDesign3
             // layoutControl
             //
             this.layoutControl.Controls.Add(this.SeismicLabel);
+            this.layoutControl.Controls.Add(this.FactorEdit);
             this.layoutControl.Controls.Add(this.SourceEdit);
             this.layoutControl.Controls.Add(this.TargetEdit);
             this.layoutControl.Controls.Add(this.DestinationEdit);
@@ -214,7 +228,12 @@ namespace AnchorDesign3
             this.LayoutItem34,
             this.LayoutItem35,
             this.LayoutItem36,
-            this.LayoutItem37});
+            this.LayoutItem37,
+            this.Guotrt1Ppo,
+            this.S3StlEkayT,
+            this.CM5tVkEafr,
+            this.nDEYD6flbc,
+            this.ISLYCT2ulX});
             this.AnchorplateGroup.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
             this.AnchorplateWidthItem,
             this.AnchorplateHeightItem,
@@ -225,10 +244,12 @@ namespace AnchorDesign3
             this.SecondaryLayoutItem,
             this.LoadLayoutItem,
             this.UnitLayoutItem});
+            this.ActionGroup.AddItem(string.Empty, this.FactorEdit);
             this.PrimaryGroup.Name = "PrimaryGroup";
             this.AnchorplateGroup.Name = "AnchorplateGroup";
             this.ActionGroup.Name = "ActionGroup";
             this.SeismicLabel.Name = "SeismicLabel";
+            this.FactorEdit.Name = "FactorEdit";
             this.SourceEdit.Name = "SourceEdit";
             this.SourceEdit.ButtonPressed += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.OnAdjustButtonPressed);
             this.SourceEdit.Enter += new System.EventHandler(this.SelectAllOnEnter);
@@ -375,19 +396,18 @@ namespace AnchorDesign3
             this.LayoutItem08.Name = "LayoutItem08";
             this.LayoutItem09.Control = this.StartEdit;
             this.LayoutItem09.Name = "LayoutItem09";
-            this.LayoutItem10.Control = this.SourceEdit;
             this.LayoutItem10.Name = "LayoutItem10";
             this.LayoutItem11.Control = this.ReferenceEdit;
             this.LayoutItem11.Name = "LayoutItem11";
             this.LayoutItem12.Control = this.NotesEdit;
             this.LayoutItem12.Name = "LayoutItem12";
-            this.LayoutItem13.Control = this.TargetEdit;
+            this.LayoutItem13.Control = this.ThicknessEdit;
             this.LayoutItem13.Name = "LayoutItem13";
             this.LayoutItem14.Control = this.LimitEdit;
             this.LayoutItem14.Name = "LayoutItem14";
-            this.LayoutItem15.Control = this.DestinationEdit;
+            this.LayoutItem15.Control = this.BackupEdit;
             this.LayoutItem15.Name = "LayoutItem15";
-            this.LayoutItem16.Control = this.AliasEdit;
+            this.LayoutItem16.Control = this.ExtraEdit;
             this.LayoutItem16.Name = "LayoutItem16";
             this.BindLayoutItem.Control = this.BindEdit;
             this.BindLayoutItem.Name = "BindLayoutItem";
@@ -401,19 +421,15 @@ namespace AnchorDesign3
             this.UnitLayoutItem.Name = "UnitLayoutItem";
             this.LayoutItem17.Control = this.PreviewEdit;
             this.LayoutItem17.Name = "LayoutItem17";
-            this.LayoutItem18.Control = this.HeaderEdit;
+            this.LayoutItem18.Control = this.TargetEdit;
             this.LayoutItem18.Name = "LayoutItem18";
-            this.LayoutItem19.Control = this.ScopeEdit;
+            this.LayoutItem19.Control = this.SourceEdit;
             this.LayoutItem19.Name = "LayoutItem19";
-            this.LayoutItem20.Control = this.ThicknessEdit;
             this.LayoutItem20.Name = "LayoutItem20";
-            this.LayoutItem21.Control = this.AmountEdit;
             this.LayoutItem21.Name = "LayoutItem21";
-            this.LayoutItem22.Control = this.TagEdit;
+            this.LayoutItem22.Control = this.DestinationEdit;
             this.LayoutItem22.Name = "LayoutItem22";
-            this.LayoutItem23.Control = this.ModeEdit;
             this.LayoutItem23.Name = "LayoutItem23";
-            this.LayoutItem24.Control = this.RouteEdit;
             this.LayoutItem24.Name = "LayoutItem24";
             this.LayoutItem25.Control = this.ConfirmEdit;
             this.LayoutItem25.Name = "LayoutItem25";
@@ -423,24 +439,34 @@ namespace AnchorDesign3
             this.LayoutItem27.Name = "LayoutItem27";
             this.LayoutItem28.Control = this.ChannelEdit;
             this.LayoutItem28.Name = "LayoutItem28";
-            this.LayoutItem29.Control = this.OffsetEdit;
+            this.LayoutItem29.Control = this.RouteEdit;
             this.LayoutItem29.Name = "LayoutItem29";
             this.LayoutItem30.Control = this.OriginEdit;
             this.LayoutItem30.Name = "LayoutItem30";
-            this.LayoutItem31.Control = this.DetailEdit;
+            this.LayoutItem31.Control = this.ModeEdit;
             this.LayoutItem31.Name = "LayoutItem31";
-            this.LayoutItem32.Control = this.ExtraEdit;
+            this.LayoutItem32.Control = this.DetailEdit;
             this.LayoutItem32.Name = "LayoutItem32";
-            this.LayoutItem33.Control = this.BackupEdit;
+            this.LayoutItem33.Control = this.OffsetEdit;
             this.LayoutItem33.Name = "LayoutItem33";
-            this.LayoutItem34.Control = this.TimeEdit;
+            this.LayoutItem34.Control = this.SlotEdit;
             this.LayoutItem34.Name = "LayoutItem34";
             this.LayoutItem35.Control = this.LevelEdit;
             this.LayoutItem35.Name = "LayoutItem35";
             this.LayoutItem36.Control = this.ZoneEdit;
             this.LayoutItem36.Name = "LayoutItem36";
-            this.LayoutItem37.Control = this.SlotEdit;
+            this.LayoutItem37.Control = this.TimeEdit;
             this.LayoutItem37.Name = "LayoutItem37";
+            this.Guotrt1Ppo.Control = this.ScopeEdit;
+            this.Guotrt1Ppo.Name = "Guotrt1Ppo";
+            this.S3StlEkayT.Control = this.TagEdit;
+            this.S3StlEkayT.Name = "S3StlEkayT";
+            this.CM5tVkEafr.Control = this.AmountEdit;
+            this.CM5tVkEafr.Name = "CM5tVkEafr";
+            this.nDEYD6flbc.Control = this.HeaderEdit;
+            this.nDEYD6flbc.Name = "nDEYD6flbc";
+            this.ISLYCT2ulX.Control = this.AliasEdit;
+            this.ISLYCT2ulX.Name = "ISLYCT2ulX";
             //
             // AnchorDesignControl
             //

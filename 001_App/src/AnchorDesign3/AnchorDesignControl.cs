@@ -13,8 +13,8 @@ namespace AnchorDesign3
 			// The edited value is converted with the model's current unit and then stored. The
 			// message pairs the layout item's caption with the value formatted by the editor's own
 			// display format, so it shows what the user typed, not the converted number.
-			unitLoader.LoadsAnchor.cmw(Units.UnitConversions.lCrRutlKA(EditorHelpers.EditorUtilities.uabrN73pb(a), GetModel().Unit));
-			NotifyIfAllowed(presenter.GetState().FjmhmK3Tw(21344L) + Resources2.StringTable.DecodeString(224904) + ((DevExpress.XtraLayout.BaseLayoutItem)LayoutItem17).Text, string.Format(((DevExpress.XtraEditors.Repository.RepositoryItem)PreviewEdit.Properties).DisplayFormat.FormatString, EditorHelpers.EditorUtilities.uabrN73pb(a)), false);
+			unitLoader.LoadsAnchor.SetRotation(Units.UnitConversions.lCrRutlKA(EditorHelpers.EditorUtilities.uabrN73pb(a), GetModel().Unit));
+			NotifyIfAllowed(presenter.GetState().GetText(21344L) + Resources2.StringTable.DecodeString(224904) + ((DevExpress.XtraLayout.BaseLayoutItem)LayoutItem17).Text, string.Format(((DevExpress.XtraEditors.Repository.RepositoryItem)PreviewEdit.Properties).DisplayFormat.FormatString, EditorHelpers.EditorUtilities.uabrN73pb(a)), false);
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -22,43 +22,43 @@ namespace AnchorDesign3
 		{
 			// The value is converted from the model unit before being stored. The report shows the
 			// unconverted value.
-			unitLoader.LoadsAnchor.Fbm76VG2S(Units.UnitConversions.PoundForceToNewtons(EditorHelpers.EditorUtilities.uabrN73pb(a), GetModel().Unit));
-			NotifyIfAllowed(presenter.GetState().FjmhmK3Tw(28513L) + Resources2.StringTable.DecodeString(224910) + ((DevExpress.XtraLayout.BaseLayoutItem)LayoutItem01).Text, string.Format(((DevExpress.XtraEditors.Repository.RepositoryItem)RegionEdit.Properties).DisplayFormat.FormatString, EditorHelpers.EditorUtilities.uabrN73pb(a)), false);
+			unitLoader.LoadsAnchor.SetLength(Units.UnitConversions.PoundForceToNewtons(EditorHelpers.EditorUtilities.uabrN73pb(a), GetModel().Unit));
+			NotifyIfAllowed(presenter.GetState().GetText(28513L) + Resources2.StringTable.DecodeString(224910) + ((DevExpress.XtraLayout.BaseLayoutItem)LayoutItem01).Text, string.Format(((DevExpress.XtraEditors.Repository.RepositoryItem)RegionEdit.Properties).DisplayFormat.FormatString, EditorHelpers.EditorUtilities.uabrN73pb(a)), false);
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void OnSlabCoverChanged(object a, System.EventArgs b)
 		{
-			unitLoader.LoadsAnchor.kt10K8Zl0(Units.UnitConversions.PoundForceToNewtons(EditorHelpers.EditorUtilities.uabrN73pb(a), GetModel().Unit));
-			NotifyIfAllowed(presenter.GetState().FjmhmK3Tw(21724L) + Resources2.StringTable.DecodeString(224916) + ((DevExpress.XtraLayout.BaseLayoutItem)LayoutItem03).Text, string.Format(((DevExpress.XtraEditors.Repository.RepositoryItem)LabelEdit.Properties).DisplayFormat.FormatString, EditorHelpers.EditorUtilities.uabrN73pb(a)), false);
+			unitLoader.LoadsAnchor.SetHeight(Units.UnitConversions.PoundForceToNewtons(EditorHelpers.EditorUtilities.uabrN73pb(a), GetModel().Unit));
+			NotifyIfAllowed(presenter.GetState().GetText(21724L) + Resources2.StringTable.DecodeString(224916) + ((DevExpress.XtraLayout.BaseLayoutItem)LayoutItem03).Text, string.Format(((DevExpress.XtraEditors.Repository.RepositoryItem)LabelEdit.Properties).DisplayFormat.FormatString, EditorHelpers.EditorUtilities.uabrN73pb(a)), false);
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void OnSlabSpanChanged(object a, System.EventArgs b)
 		{
-			unitLoader.LoadsAnchor.ScN3M8ogn(Units.UnitConversions.PoundForceToNewtons(EditorHelpers.EditorUtilities.uabrN73pb(a), GetModel().Unit));
-			NotifyIfAllowed(presenter.GetState().FjmhmK3Tw(21724L) + Resources2.StringTable.DecodeString(224922) + ((DevExpress.XtraLayout.BaseLayoutItem)LayoutItem05).Text, string.Format(((DevExpress.XtraEditors.Repository.RepositoryItem)KeyEdit.Properties).DisplayFormat.FormatString, EditorHelpers.EditorUtilities.uabrN73pb(a)), false);
+			unitLoader.LoadsAnchor.SetDepth(Units.UnitConversions.PoundForceToNewtons(EditorHelpers.EditorUtilities.uabrN73pb(a), GetModel().Unit));
+			NotifyIfAllowed(presenter.GetState().GetText(21724L) + Resources2.StringTable.DecodeString(224922) + ((DevExpress.XtraLayout.BaseLayoutItem)LayoutItem05).Text, string.Format(((DevExpress.XtraEditors.Repository.RepositoryItem)KeyEdit.Properties).DisplayFormat.FormatString, EditorHelpers.EditorUtilities.uabrN73pb(a)), false);
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void OnColumnCoverChanged(object a, System.EventArgs b)
 		{
-			unitLoader.LoadsAnchor.vjNIJ7kUr(Units.UnitConversions.lCrRutlKA(EditorHelpers.EditorUtilities.uabrN73pb(a), GetModel().Unit));
-			NotifyIfAllowed(presenter.GetState().FjmhmK3Tw(21344L) + Resources2.StringTable.DecodeString(224928) + ((DevExpress.XtraLayout.BaseLayoutItem)LayoutItem07).Text, string.Format(((DevExpress.XtraEditors.Repository.RepositoryItem)FilterEdit.Properties).DisplayFormat.FormatString, EditorHelpers.EditorUtilities.uabrN73pb(a)), false);
+			unitLoader.LoadsAnchor.SetOffsetX(Units.UnitConversions.lCrRutlKA(EditorHelpers.EditorUtilities.uabrN73pb(a), GetModel().Unit));
+			NotifyIfAllowed(presenter.GetState().GetText(21344L) + Resources2.StringTable.DecodeString(224928) + ((DevExpress.XtraLayout.BaseLayoutItem)LayoutItem07).Text, string.Format(((DevExpress.XtraEditors.Repository.RepositoryItem)FilterEdit.Properties).DisplayFormat.FormatString, EditorHelpers.EditorUtilities.uabrN73pb(a)), false);
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void OnColumnSpanChanged(object a, System.EventArgs b)
 		{
-			unitLoader.LoadsAnchor.fCtZoewsa(Units.UnitConversions.lCrRutlKA(EditorHelpers.EditorUtilities.uabrN73pb(a), GetModel().Unit));
-			NotifyIfAllowed(presenter.GetState().FjmhmK3Tw(21344L) + Resources2.StringTable.DecodeString(224934) + ((DevExpress.XtraLayout.BaseLayoutItem)LayoutItem09).Text, string.Format(((DevExpress.XtraEditors.Repository.RepositoryItem)StartEdit.Properties).DisplayFormat.FormatString, EditorHelpers.EditorUtilities.uabrN73pb(a)), false);
+			unitLoader.LoadsAnchor.SetOffsetY(Units.UnitConversions.lCrRutlKA(EditorHelpers.EditorUtilities.uabrN73pb(a), GetModel().Unit));
+			NotifyIfAllowed(presenter.GetState().GetText(21344L) + Resources2.StringTable.DecodeString(224934) + ((DevExpress.XtraLayout.BaseLayoutItem)LayoutItem09).Text, string.Format(((DevExpress.XtraEditors.Repository.RepositoryItem)StartEdit.Properties).DisplayFormat.FormatString, EditorHelpers.EditorUtilities.uabrN73pb(a)), false);
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void OnWallCoverChanged(object a, System.EventArgs b)
 		{
-			unitLoader.LoadsAnchor.cmw(Units.UnitConversions.lCrRutlKA(EditorHelpers.EditorUtilities.uabrN73pb(a), GetModel().Unit));
-			NotifyIfAllowed(presenter.GetState().FjmhmK3Tw(21344L) + Resources2.StringTable.DecodeString(224940) + ((DevExpress.XtraLayout.BaseLayoutItem)LayoutItem11).Text, string.Format(((DevExpress.XtraEditors.Repository.RepositoryItem)ReferenceEdit.Properties).DisplayFormat.FormatString, EditorHelpers.EditorUtilities.uabrN73pb(a)), false);
+			unitLoader.LoadsAnchor.SetRotation(Units.UnitConversions.lCrRutlKA(EditorHelpers.EditorUtilities.uabrN73pb(a), GetModel().Unit));
+			NotifyIfAllowed(presenter.GetState().GetText(21344L) + Resources2.StringTable.DecodeString(224940) + ((DevExpress.XtraLayout.BaseLayoutItem)LayoutItem11).Text, string.Format(((DevExpress.XtraEditors.Repository.RepositoryItem)ReferenceEdit.Properties).DisplayFormat.FormatString, EditorHelpers.EditorUtilities.uabrN73pb(a)), false);
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -66,8 +66,8 @@ namespace AnchorDesign3
 		{
 			// The thickness is stored exactly as entered, with no unit conversion, unlike the
 			// cover and span handlers.
-			unitLoader.LoadsAnchor.cmy(EditorHelpers.EditorUtilities.uabrN73pb(a));
-			NotifyIfAllowed(presenter.GetState().FjmhmK3Tw(28514L) + Resources2.StringTable.DecodeString(224946) + ((DevExpress.XtraLayout.BaseLayoutItem)LayoutItem13).Text, string.Format(((DevExpress.XtraEditors.Repository.RepositoryItem)LothumNUjC.Properties).DisplayFormat.FormatString, EditorHelpers.EditorUtilities.uabrN73pb(a)), false);
+			unitLoader.LoadsAnchor.SetScale(EditorHelpers.EditorUtilities.uabrN73pb(a));
+			NotifyIfAllowed(presenter.GetState().GetText(28514L) + Resources2.StringTable.DecodeString(224946) + ((DevExpress.XtraLayout.BaseLayoutItem)LayoutItem13).Text, string.Format(((DevExpress.XtraEditors.Repository.RepositoryItem)ThicknessEdit.Properties).DisplayFormat.FormatString, EditorHelpers.EditorUtilities.uabrN73pb(a)), false);
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -75,22 +75,22 @@ namespace AnchorDesign3
 		{
 			// The value is converted with the model's current unit, so a change of unit between
 			// edits changes the stored number for the same typed value.
-			unitLoader.LoadsAnchor.lCrRutlKA(Units.UnitConversions.PoundForceToNewtons(EditorHelpers.EditorUtilities.uabrN73pb(a), GetModel().Unit));
-			NotifyIfAllowed(presenter.GetState().FjmhmK3Tw(28513L) + Resources2.StringTable.DecodeString(224952) + ((DevExpress.XtraLayout.BaseLayoutItem)Guotrt1Ppo).Text, string.Format(((DevExpress.XtraEditors.Repository.RepositoryItem)ScopeEdit.Properties).DisplayFormat.FormatString, EditorHelpers.EditorUtilities.uabrN73pb(a)), false);
+			unitLoader.LoadsAnchor.SetLoadX(Units.UnitConversions.PoundForceToNewtons(EditorHelpers.EditorUtilities.uabrN73pb(a), GetModel().Unit));
+			NotifyIfAllowed(presenter.GetState().GetText(28513L) + Resources2.StringTable.DecodeString(224952) + ((DevExpress.XtraLayout.BaseLayoutItem)Guotrt1Ppo).Text, string.Format(((DevExpress.XtraEditors.Repository.RepositoryItem)ScopeEdit.Properties).DisplayFormat.FormatString, EditorHelpers.EditorUtilities.uabrN73pb(a)), false);
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void OnFootingSpanChanged(object a, System.EventArgs b)
 		{
-			unitLoader.LoadsAnchor.ikJsOgk1Z(Units.UnitConversions.PoundForceToNewtons(EditorHelpers.EditorUtilities.uabrN73pb(a), GetModel().Unit));
-			NotifyIfAllowed(presenter.GetState().FjmhmK3Tw(21724L) + Resources2.StringTable.DecodeString(224958) + ((DevExpress.XtraLayout.BaseLayoutItem)S3StlEkayT).Text, string.Format(((DevExpress.XtraEditors.Repository.RepositoryItem)TagEdit.Properties).DisplayFormat.FormatString, EditorHelpers.EditorUtilities.uabrN73pb(a)), false);
+			unitLoader.LoadsAnchor.SetLoadY(Units.UnitConversions.PoundForceToNewtons(EditorHelpers.EditorUtilities.uabrN73pb(a), GetModel().Unit));
+			NotifyIfAllowed(presenter.GetState().GetText(21724L) + Resources2.StringTable.DecodeString(224958) + ((DevExpress.XtraLayout.BaseLayoutItem)S3StlEkayT).Text, string.Format(((DevExpress.XtraEditors.Repository.RepositoryItem)TagEdit.Properties).DisplayFormat.FormatString, EditorHelpers.EditorUtilities.uabrN73pb(a)), false);
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void OnPileCoverChanged(object a, System.EventArgs b)
 		{
-			unitLoader.LoadsAnchor.wAWjKHGH6(Units.UnitConversions.PoundForceToNewtons(EditorHelpers.EditorUtilities.uabrN73pb(a), GetModel().Unit));
-			NotifyIfAllowed(presenter.GetState().FjmhmK3Tw(21724L) + Resources2.StringTable.DecodeString(224964) + ((DevExpress.XtraLayout.BaseLayoutItem)LayoutItem06).Text, string.Format(((DevExpress.XtraEditors.Repository.RepositoryItem)GroupEdit.Properties).DisplayFormat.FormatString, EditorHelpers.EditorUtilities.uabrN73pb(a)), false);
+			unitLoader.LoadsAnchor.SetMoment(Units.UnitConversions.PoundForceToNewtons(EditorHelpers.EditorUtilities.uabrN73pb(a), GetModel().Unit));
+			NotifyIfAllowed(presenter.GetState().GetText(21724L) + Resources2.StringTable.DecodeString(224964) + ((DevExpress.XtraLayout.BaseLayoutItem)LayoutItem06).Text, string.Format(((DevExpress.XtraEditors.Repository.RepositoryItem)GroupEdit.Properties).DisplayFormat.FormatString, EditorHelpers.EditorUtilities.uabrN73pb(a)), false);
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -98,22 +98,22 @@ namespace AnchorDesign3
 		{
 			// Each handler reads the editor value twice, once to store it and once to report it.
 			// Both reads happen with no edit in between, so they agree.
-			unitLoader.LoadsAnchor.d0T52WeDN(Units.UnitConversions.lCrRutlKA(EditorHelpers.EditorUtilities.uabrN73pb(a), GetModel().Unit));
-			NotifyIfAllowed(presenter.GetState().FjmhmK3Tw(21344L) + Resources2.StringTable.DecodeString(224970) + ((DevExpress.XtraLayout.BaseLayoutItem)LayoutItem08).Text, string.Format(((DevExpress.XtraEditors.Repository.RepositoryItem)EndEdit.Properties).DisplayFormat.FormatString, EditorHelpers.EditorUtilities.uabrN73pb(a)), false);
+			unitLoader.LoadsAnchor.SetShear(Units.UnitConversions.lCrRutlKA(EditorHelpers.EditorUtilities.uabrN73pb(a), GetModel().Unit));
+			NotifyIfAllowed(presenter.GetState().GetText(21344L) + Resources2.StringTable.DecodeString(224970) + ((DevExpress.XtraLayout.BaseLayoutItem)LayoutItem08).Text, string.Format(((DevExpress.XtraEditors.Repository.RepositoryItem)EndEdit.Properties).DisplayFormat.FormatString, EditorHelpers.EditorUtilities.uabrN73pb(a)), false);
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void OnBracketCoverChanged(object a, System.EventArgs b)
 		{
-			unitLoader.LoadsAnchor.k00ijfX7I(Units.UnitConversions.lCrRutlKA(EditorHelpers.EditorUtilities.uabrN73pb(a), GetModel().Unit));
-			NotifyIfAllowed(presenter.GetState().FjmhmK3Tw(21344L) + Resources2.StringTable.DecodeString(224976) + ((DevExpress.XtraLayout.BaseLayoutItem)CM5tVkEafr).Text, string.Format(((DevExpress.XtraEditors.Repository.RepositoryItem)AmountEdit.Properties).DisplayFormat.FormatString, EditorHelpers.EditorUtilities.uabrN73pb(a)), false);
+			unitLoader.LoadsAnchor.SetTwist(Units.UnitConversions.lCrRutlKA(EditorHelpers.EditorUtilities.uabrN73pb(a), GetModel().Unit));
+			NotifyIfAllowed(presenter.GetState().GetText(21344L) + Resources2.StringTable.DecodeString(224976) + ((DevExpress.XtraLayout.BaseLayoutItem)CM5tVkEafr).Text, string.Format(((DevExpress.XtraEditors.Repository.RepositoryItem)AmountEdit.Properties).DisplayFormat.FormatString, EditorHelpers.EditorUtilities.uabrN73pb(a)), false);
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void OnBracketSpanChanged(object a, System.EventArgs b)
 		{
-			unitLoader.LoadsAnchor.EvWvJKZxA(Units.UnitConversions.lCrRutlKA(EditorHelpers.EditorUtilities.uabrN73pb(a), GetModel().Unit));
-			NotifyIfAllowed(presenter.GetState().FjmhmK3Tw(21344L) + Resources2.StringTable.DecodeString(224982) + ((DevExpress.XtraLayout.BaseLayoutItem)LayoutItem12).Text, string.Format(((DevExpress.XtraEditors.Repository.RepositoryItem)NotesEdit.Properties).DisplayFormat.FormatString, EditorHelpers.EditorUtilities.uabrN73pb(a)), false);
+			unitLoader.LoadsAnchor.SetWarp(Units.UnitConversions.lCrRutlKA(EditorHelpers.EditorUtilities.uabrN73pb(a), GetModel().Unit));
+			NotifyIfAllowed(presenter.GetState().GetText(21344L) + Resources2.StringTable.DecodeString(224982) + ((DevExpress.XtraLayout.BaseLayoutItem)LayoutItem12).Text, string.Format(((DevExpress.XtraEditors.Repository.RepositoryItem)NotesEdit.Properties).DisplayFormat.FormatString, EditorHelpers.EditorUtilities.uabrN73pb(a)), false);
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -121,8 +121,8 @@ namespace AnchorDesign3
 		{
 			// The raft thickness is likewise stored without conversion. This is the same field the
 			// 1.5 button sets.
-			unitLoader.LoadsAnchor.cmz(EditorHelpers.EditorUtilities.uabrN73pb(a));
-			NotifyIfAllowed(presenter.GetState().FjmhmK3Tw(28514L) + Resources2.StringTable.DecodeString(224988) + ((DevExpress.XtraLayout.BaseLayoutItem)LayoutItem14).Text, string.Format(((DevExpress.XtraEditors.Repository.RepositoryItem)LimitEdit.Properties).DisplayFormat.FormatString, EditorHelpers.EditorUtilities.uabrN73pb(a)), false);
+			unitLoader.LoadsAnchor.SetFactor(EditorHelpers.EditorUtilities.uabrN73pb(a));
+			NotifyIfAllowed(presenter.GetState().GetText(28514L) + Resources2.StringTable.DecodeString(224988) + ((DevExpress.XtraLayout.BaseLayoutItem)LayoutItem14).Text, string.Format(((DevExpress.XtraEditors.Repository.RepositoryItem)LimitEdit.Properties).DisplayFormat.FormatString, EditorHelpers.EditorUtilities.uabrN73pb(a)), false);
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -262,13 +262,13 @@ namespace AnchorDesign3
 					// A fixed 1.35 is written directly into the model, bypassing the editor. It is
 					// not unit-converted, which matches how the thickness handler above stores its
 					// raw value.
-					unitLoader.LoadsAnchor.cmy(1.35);
+					unitLoader.LoadsAnchor.SetScale(1.35);
 				}
 				else if (tag == Resources2.StringTable.DecodeString(225300))
 				{
 					// A fixed 1.5 is written directly and unconverted, in the same way as the raft
 					// thickness handler.
-					unitLoader.LoadsAnchor.cmz(1.5);
+					unitLoader.LoadsAnchor.SetFactor(1.5);
 				}
 			}
 		}
@@ -281,7 +281,7 @@ namespace AnchorDesign3
 			double value = EditorHelpers.EditorUtilities.GetEditDoubleOrNaN(a);
 			// This default text is reported only when the edit is empty. A valid number replaces
 			// it below.
-			string text = presenter.GetState().FjmhmK3Tw(28470L);
+			string text = presenter.GetState().GetText(28470L);
 			if (double.IsNaN(value))
 			{
 				unitLoader.EdgeDistances[2].MkiYVrt7h(true);
@@ -295,7 +295,7 @@ namespace AnchorDesign3
 				text = string.Format(((DevExpress.XtraEditors.Repository.RepositoryItem)HeaderEdit.Properties).DisplayFormat.FormatString, value);
 			}
 			// The report is sent on both paths, so clearing a field is reported as well.
-			NotifyIfAllowed(presenter.GetState().FjmhmK3Tw(21305L) + Resources2.StringTable.DecodeString(225324) + ((DevExpress.XtraLayout.BaseLayoutItem)nDEYD6flbc).Text, text, false);
+			NotifyIfAllowed(presenter.GetState().GetText(21305L) + Resources2.StringTable.DecodeString(225324) + ((DevExpress.XtraLayout.BaseLayoutItem)nDEYD6flbc).Text, text, false);
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -303,7 +303,7 @@ namespace AnchorDesign3
 		{
 			// NaN marks an empty edit. It sets slot 0's flag and keeps the previous distance.
 			double value = EditorHelpers.EditorUtilities.GetEditDoubleOrNaN(a);
-			string text = presenter.GetState().FjmhmK3Tw(28470L);
+			string text = presenter.GetState().GetText(28470L);
 			if (double.IsNaN(value))
 			{
 				unitLoader.EdgeDistances[0].MkiYVrt7h(true);
@@ -315,7 +315,7 @@ namespace AnchorDesign3
 				unitLoader.EdgeDistances[0].jwiSp43ep(Units.UnitConversions.ToMetric(value, GetModel().Unit));
 				text = string.Format(((DevExpress.XtraEditors.Repository.RepositoryItem)AliasEdit.Properties).DisplayFormat.FormatString, value);
 			}
-			NotifyIfAllowed(presenter.GetState().FjmhmK3Tw(21305L) + Resources2.StringTable.DecodeString(225330) + ((DevExpress.XtraLayout.BaseLayoutItem)ISLYCT2ulX).Text, text, false);
+			NotifyIfAllowed(presenter.GetState().GetText(21305L) + Resources2.StringTable.DecodeString(225330) + ((DevExpress.XtraLayout.BaseLayoutItem)ISLYCT2ulX).Text, text, false);
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -323,7 +323,7 @@ namespace AnchorDesign3
 		{
 			// NaN marks an empty edit. It sets slot 1's flag and keeps the previous distance.
 			double value = EditorHelpers.EditorUtilities.GetEditDoubleOrNaN(a);
-			string text = presenter.GetState().FjmhmK3Tw(28470L);
+			string text = presenter.GetState().GetText(28470L);
 			if (double.IsNaN(value))
 			{
 				unitLoader.EdgeDistances[1].MkiYVrt7h(true);
@@ -335,7 +335,7 @@ namespace AnchorDesign3
 				unitLoader.EdgeDistances[1].jwiSp43ep(Units.UnitConversions.ToMetric(value, GetModel().Unit));
 				text = string.Format(((DevExpress.XtraEditors.Repository.RepositoryItem)TargetEdit.Properties).DisplayFormat.FormatString, value);
 			}
-			NotifyIfAllowed(presenter.GetState().FjmhmK3Tw(21305L) + Resources2.StringTable.DecodeString(225336) + ((DevExpress.XtraLayout.BaseLayoutItem)LayoutItem18).Text, text, false);
+			NotifyIfAllowed(presenter.GetState().GetText(21305L) + Resources2.StringTable.DecodeString(225336) + ((DevExpress.XtraLayout.BaseLayoutItem)LayoutItem18).Text, text, false);
 		}
 	}
 }

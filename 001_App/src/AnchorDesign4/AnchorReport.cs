@@ -87,39 +87,39 @@ public class AnchorReport
         // The document gets the current resource source so it can resolve texts. GetAnchor must
         // already be set, or the document receives null.
         SettingsXmlDocument document = new SettingsXmlDocument(GetAnchor());
-        document.AddTextValue(StringTable.DecodeString(9988), StringTable.DecodeString(10006), a.Code());
-        document.AddTextValue(StringTable.DecodeString(10046), StringTable.DecodeString(10064), a.Description());
-        document.AddTextValue(StringTable.DecodeString(10108), StringTable.DecodeString(10126), a.Source());
-        document.AddDateValue(StringTable.DecodeString(10158), StringTable.DecodeString(10176), a.ModifiedAt());
-        document.AddTextValue(StringTable.DecodeString(10202), StringTable.DecodeString(10222), a.Key());
-        document.AddTextValue(StringTable.DecodeString(10256), StringTable.DecodeString(10276), a.Label());
-        document.AddTextValue(StringTable.DecodeString(10304), StringTable.DecodeString(10324), a.Version());
-        document.AddTextValue(StringTable.DecodeString(10356), StringTable.DecodeString(10376), a.Owner());
-        document.AddTextValue(StringTable.DecodeString(10412), StringTable.DecodeString(10432), a.Tag());
-        document.AddTextValue(StringTable.DecodeString(10466), StringTable.DecodeString(10486), a.Path());
-        document.AddIntValue(StringTable.DecodeString(10522), StringTable.DecodeString(10542), (int)a.HeaderAlignment());
-        document.AddTextValue(StringTable.DecodeString(10586), StringTable.DecodeString(10606), a.Url());
-        document.AddIntValue(StringTable.DecodeString(10642), StringTable.DecodeString(10662), (int)a.FooterAlignment());
-        document.AddTextValue(StringTable.DecodeString(10706), StringTable.DecodeString(10726), a.Format());
-        document.AddTextValue(StringTable.DecodeString(10756), StringTable.DecodeString(10776), a.Color());
-        document.AddTextValue(StringTable.DecodeString(10812), StringTable.DecodeString(10832), a.Region());
-        document.AddTextValue(StringTable.DecodeString(10868), StringTable.DecodeString(10888), a.Group());
+        document.AddTextValue(StringTable.DecodeString(9988), StringTable.DecodeString(10006), a.Code);
+        document.AddTextValue(StringTable.DecodeString(10046), StringTable.DecodeString(10064), a.Description);
+        document.AddTextValue(StringTable.DecodeString(10108), StringTable.DecodeString(10126), a.Source);
+        document.AddDateValue(StringTable.DecodeString(10158), StringTable.DecodeString(10176), a.ModifiedAt);
+        document.AddTextValue(StringTable.DecodeString(10202), StringTable.DecodeString(10222), a.Key);
+        document.AddTextValue(StringTable.DecodeString(10256), StringTable.DecodeString(10276), a.Label);
+        document.AddTextValue(StringTable.DecodeString(10304), StringTable.DecodeString(10324), a.Version);
+        document.AddTextValue(StringTable.DecodeString(10356), StringTable.DecodeString(10376), a.Owner);
+        document.AddTextValue(StringTable.DecodeString(10412), StringTable.DecodeString(10432), a.Tag);
+        document.AddTextValue(StringTable.DecodeString(10466), StringTable.DecodeString(10486), a.Path);
+        document.AddIntValue(StringTable.DecodeString(10522), StringTable.DecodeString(10542), (int)a.HeaderAlignment);
+        document.AddTextValue(StringTable.DecodeString(10586), StringTable.DecodeString(10606), a.Url);
+        document.AddIntValue(StringTable.DecodeString(10642), StringTable.DecodeString(10662), (int)a.FooterAlignment);
+        document.AddTextValue(StringTable.DecodeString(10706), StringTable.DecodeString(10726), a.Format);
+        document.AddTextValue(StringTable.DecodeString(10756), StringTable.DecodeString(10776), a.Color);
+        document.AddTextValue(StringTable.DecodeString(10812), StringTable.DecodeString(10832), a.Region);
+        document.AddTextValue(StringTable.DecodeString(10868), StringTable.DecodeString(10888), a.Group);
         // The picture is stored as Base64 PNG text so it fits in a text entry. LoadFile reverses
         // it with FromBase64Image.
-        document.AddTextValue(StringTable.DecodeString(10916), StringTable.DecodeString(10936), UnitConversions.ToBase64Image(a.Picture(), ImageFormat.Png));
-        document.AddTextValue(StringTable.DecodeString(10964), StringTable.DecodeString(10984), a.Title());
-        document.AddTextValue(StringTable.DecodeString(11018), StringTable.DecodeString(11038), a.Subtitle());
-        document.AddTextValue(StringTable.DecodeString(11066), StringTable.DecodeString(11086), a.Author());
-        document.AddTextValue(StringTable.DecodeString(11118), StringTable.DecodeString(11138), a.Publisher());
-        document.AddTextValue(StringTable.DecodeString(11174), StringTable.DecodeString(11194), a.Category());
-        document.AddTextValue(StringTable.DecodeString(11228), StringTable.DecodeString(11248), a.Location());
-        document.AddIntValue(StringTable.DecodeString(11284), StringTable.DecodeString(11304), (int)a.LeftAlignment());
-        document.AddTextValue(StringTable.DecodeString(11348), StringTable.DecodeString(11368), a.Reference());
-        document.AddIntValue(StringTable.DecodeString(11404), StringTable.DecodeString(11424), (int)a.RightAlignment());
-        document.AddTextValue(StringTable.DecodeString(11468), StringTable.DecodeString(11488), a.Notes());
-        document.AddTextValue(StringTable.DecodeString(11518), StringTable.DecodeString(11538), a.Comment());
-        document.AddTextValue(StringTable.DecodeString(11574), StringTable.DecodeString(11594), a.Edition());
-        document.AddTextValue(StringTable.DecodeString(11630), StringTable.DecodeString(11650), a.Isbn());
+        document.AddTextValue(StringTable.DecodeString(10916), StringTable.DecodeString(10936), UnitConversions.ToBase64Image(a.Picture, ImageFormat.Png));
+        document.AddTextValue(StringTable.DecodeString(10964), StringTable.DecodeString(10984), a.Title);
+        document.AddTextValue(StringTable.DecodeString(11018), StringTable.DecodeString(11038), a.Subtitle);
+        document.AddTextValue(StringTable.DecodeString(11066), StringTable.DecodeString(11086), a.Author);
+        document.AddTextValue(StringTable.DecodeString(11118), StringTable.DecodeString(11138), a.Publisher);
+        document.AddTextValue(StringTable.DecodeString(11174), StringTable.DecodeString(11194), a.Category);
+        document.AddTextValue(StringTable.DecodeString(11228), StringTable.DecodeString(11248), a.Location);
+        document.AddIntValue(StringTable.DecodeString(11284), StringTable.DecodeString(11304), (int)a.LeftAlignment);
+        document.AddTextValue(StringTable.DecodeString(11348), StringTable.DecodeString(11368), a.Reference);
+        document.AddIntValue(StringTable.DecodeString(11404), StringTable.DecodeString(11424), (int)a.RightAlignment);
+        document.AddTextValue(StringTable.DecodeString(11468), StringTable.DecodeString(11488), a.Notes);
+        document.AddTextValue(StringTable.DecodeString(11518), StringTable.DecodeString(11538), a.Comment);
+        document.AddTextValue(StringTable.DecodeString(11574), StringTable.DecodeString(11594), a.Edition);
+        document.AddTextValue(StringTable.DecodeString(11630), StringTable.DecodeString(11650), a.Isbn);
         // Enum values are stored as their integer values throughout. Renumbering any of these
         // enums changes what older files load as.
         document.AddIntValue(StringTable.DecodeString(11678), StringTable.DecodeString(11696), (int)a.GetGeometry());
@@ -181,22 +181,22 @@ public class AnchorReport
         document.AddIntValue(StringTable.DecodeString(14240), StringTable.DecodeString(14258), (int)a.AnchorplateSteel);
         document.AddTextValue(StringTable.DecodeString(14294), StringTable.DecodeString(14312), FormatDouble(a.AnchorplateFyk));
         document.AddBoolValue(StringTable.DecodeString(14344), StringTable.DecodeString(14362), a.AllowCloseToEdge);
-        document.AddIntValue(StringTable.DecodeString(14398), StringTable.DecodeString(14416), (int)a.Details());
-        document.AddTextValue(StringTable.DecodeString(14430), StringTable.DecodeString(14442), FormatDouble(a.LoadsAnchor.GetLoad1()));
-        document.AddTextValue(StringTable.DecodeString(14450), StringTable.DecodeString(14462), FormatDouble(a.LoadsAnchor.GetLoad2()));
-        document.AddTextValue(StringTable.DecodeString(14472), StringTable.DecodeString(14484), FormatDouble(a.LoadsAnchor.GetLoad3()));
-        document.AddTextValue(StringTable.DecodeString(14494), StringTable.DecodeString(14506), FormatDouble(a.LoadsAnchor.GetLoad4()));
-        document.AddTextValue(StringTable.DecodeString(14516), StringTable.DecodeString(14528), FormatDouble(a.LoadsAnchor.GetLoad5()));
-        document.AddTextValue(StringTable.DecodeString(14538), StringTable.DecodeString(14550), FormatDouble(a.LoadsAnchor.GetLoad6()));
-        document.AddBoolValue(StringTable.DecodeString(14560), StringTable.DecodeString(14578), a.LoadsAnchor.GetSplitLoads());
-        document.AddTextValue(StringTable.DecodeString(14608), StringTable.DecodeString(14620), FormatDouble(a.LoadsAnchor.GetSecondLoad1()));
-        document.AddTextValue(StringTable.DecodeString(14628), StringTable.DecodeString(14640), FormatDouble(a.LoadsAnchor.GetSecondLoad2()));
-        document.AddTextValue(StringTable.DecodeString(14650), StringTable.DecodeString(14662), FormatDouble(a.LoadsAnchor.GetSecondLoad3()));
-        document.AddTextValue(StringTable.DecodeString(14672), StringTable.DecodeString(14684), FormatDouble(a.LoadsAnchor.GetSecondLoad4()));
-        document.AddTextValue(StringTable.DecodeString(14694), StringTable.DecodeString(14706), FormatDouble(a.LoadsAnchor.GetSecondLoad5()));
-        document.AddTextValue(StringTable.DecodeString(14716), StringTable.DecodeString(14728), FormatDouble(a.LoadsAnchor.GetSecondLoad6()));
-        document.AddTextValue(StringTable.DecodeString(14738), StringTable.DecodeString(14750), FormatDouble(a.LoadsAnchor.GetVariableFactor()));
-        document.AddTextValue(StringTable.DecodeString(14766), StringTable.DecodeString(14778), FormatDouble(a.LoadsAnchor.GetPermanentFactor()));
+        document.AddIntValue(StringTable.DecodeString(14398), StringTable.DecodeString(14416), (int)a.Details);
+        document.AddTextValue(StringTable.DecodeString(14430), StringTable.DecodeString(14442), FormatDouble(a.LoadsAnchor.Length()));
+        document.AddTextValue(StringTable.DecodeString(14450), StringTable.DecodeString(14462), FormatDouble(a.LoadsAnchor.Height()));
+        document.AddTextValue(StringTable.DecodeString(14472), StringTable.DecodeString(14484), FormatDouble(a.LoadsAnchor.Depth()));
+        document.AddTextValue(StringTable.DecodeString(14494), StringTable.DecodeString(14506), FormatDouble(a.LoadsAnchor.OffsetX()));
+        document.AddTextValue(StringTable.DecodeString(14516), StringTable.DecodeString(14528), FormatDouble(a.LoadsAnchor.OffsetY()));
+        document.AddTextValue(StringTable.DecodeString(14538), StringTable.DecodeString(14550), FormatDouble(a.LoadsAnchor.Rotation()));
+        document.AddBoolValue(StringTable.DecodeString(14560), StringTable.DecodeString(14578), a.LoadsAnchor.IsFlipped());
+        document.AddTextValue(StringTable.DecodeString(14608), StringTable.DecodeString(14620), FormatDouble(a.LoadsAnchor.LoadX()));
+        document.AddTextValue(StringTable.DecodeString(14628), StringTable.DecodeString(14640), FormatDouble(a.LoadsAnchor.LoadY()));
+        document.AddTextValue(StringTable.DecodeString(14650), StringTable.DecodeString(14662), FormatDouble(a.LoadsAnchor.Moment()));
+        document.AddTextValue(StringTable.DecodeString(14672), StringTable.DecodeString(14684), FormatDouble(a.LoadsAnchor.Shear()));
+        document.AddTextValue(StringTable.DecodeString(14694), StringTable.DecodeString(14706), FormatDouble(a.LoadsAnchor.Twist()));
+        document.AddTextValue(StringTable.DecodeString(14716), StringTable.DecodeString(14728), FormatDouble(a.LoadsAnchor.Warp()));
+        document.AddTextValue(StringTable.DecodeString(14738), StringTable.DecodeString(14750), FormatDouble(a.LoadsAnchor.Factor()));
+        document.AddTextValue(StringTable.DecodeString(14766), StringTable.DecodeString(14778), FormatDouble(a.LoadsAnchor.Scale()));
         document.AddIntValue(StringTable.DecodeString(14794), StringTable.DecodeString(14806), (int)a.SeismicCategorie);
         // The seismic detail values are written only when a category is set. LoadFile applies the
         // same condition, so a None category leaves those properties untouched on load.
@@ -209,14 +209,14 @@ public class AnchorReport
 
         // Edge distances are addressed by index 0 to 3, so EdgeDistances must hold at least four
         // items, or GetItem fails here and in LoadFile.
-        document.AddTextValue(StringTable.DecodeString(14992), StringTable.DecodeString(15014), FormatDouble(a.EdgeDistances[0].GetDistance()));
-        document.AddTextValue(StringTable.DecodeString(15046), StringTable.DecodeString(15068), FormatDouble(a.EdgeDistances[1].GetDistance()));
-        document.AddTextValue(StringTable.DecodeString(15100), StringTable.DecodeString(15122), FormatDouble(a.EdgeDistances[2].GetDistance()));
-        document.AddTextValue(StringTable.DecodeString(15154), StringTable.DecodeString(15176), FormatDouble(a.EdgeDistances[3].GetDistance()));
-        document.AddBoolValue(StringTable.DecodeString(15208), StringTable.DecodeString(15230), a.EdgeDistances[0].GetFlag());
-        document.AddBoolValue(StringTable.DecodeString(15278), StringTable.DecodeString(15300), a.EdgeDistances[1].GetFlag());
-        document.AddBoolValue(StringTable.DecodeString(15348), StringTable.DecodeString(15370), a.EdgeDistances[2].GetFlag());
-        document.AddBoolValue(StringTable.DecodeString(15418), StringTable.DecodeString(15440), a.EdgeDistances[3].GetFlag());
+        document.AddTextValue(StringTable.DecodeString(14992), StringTable.DecodeString(15014), FormatDouble(a.EdgeDistances[0].GetWeight()));
+        document.AddTextValue(StringTable.DecodeString(15046), StringTable.DecodeString(15068), FormatDouble(a.EdgeDistances[1].GetWeight()));
+        document.AddTextValue(StringTable.DecodeString(15100), StringTable.DecodeString(15122), FormatDouble(a.EdgeDistances[2].GetWeight()));
+        document.AddTextValue(StringTable.DecodeString(15154), StringTable.DecodeString(15176), FormatDouble(a.EdgeDistances[3].GetWeight()));
+        document.AddBoolValue(StringTable.DecodeString(15208), StringTable.DecodeString(15230), a.EdgeDistances[0].GetChecked());
+        document.AddBoolValue(StringTable.DecodeString(15278), StringTable.DecodeString(15300), a.EdgeDistances[1].GetChecked());
+        document.AddBoolValue(StringTable.DecodeString(15348), StringTable.DecodeString(15370), a.EdgeDistances[2].GetChecked());
+        document.AddBoolValue(StringTable.DecodeString(15418), StringTable.DecodeString(15440), a.EdgeDistances[3].GetChecked());
         document.AddTextValue(StringTable.DecodeString(15488), StringTable.DecodeString(15510), FormatDouble(a.Anchorplate.X()));
         document.AddTextValue(StringTable.DecodeString(15546), StringTable.DecodeString(15568), FormatDouble(a.Anchorplate.Y()));
         document.AddTextValue(StringTable.DecodeString(15606), StringTable.DecodeString(15628), FormatDouble(a.AnchorplateThickness));
@@ -283,21 +283,21 @@ public class AnchorReport
             document.AddIntValue(StringTable.DecodeString(17408), StringTable.DecodeString(17422), (int)a.Manufacturer_ModulRebar);
             document.AddShortValue(StringTable.DecodeString(17460), StringTable.DecodeString(17474), a.TemperatureRangeRebar.ShortTimeValue);
             document.AddShortValue(StringTable.DecodeString(17528), StringTable.DecodeString(17542), a.TemperatureRangeRebar.LongTimeValue);
-            document.AddTextValue(StringTable.DecodeString(17594), StringTable.DecodeString(17616), FormatDouble(a.LoadsRebar.GetLoad1()));
-            document.AddTextValue(StringTable.DecodeString(17624), StringTable.DecodeString(17646), FormatDouble(a.LoadsRebar.GetLoad2()));
-            document.AddTextValue(StringTable.DecodeString(17656), StringTable.DecodeString(17678), FormatDouble(a.LoadsRebar.GetLoad3()));
-            document.AddTextValue(StringTable.DecodeString(17688), StringTable.DecodeString(17710), FormatDouble(a.LoadsRebar.GetLoad4()));
-            document.AddTextValue(StringTable.DecodeString(17720), StringTable.DecodeString(17742), FormatDouble(a.LoadsRebar.GetLoad5()));
-            document.AddTextValue(StringTable.DecodeString(17752), StringTable.DecodeString(17774), FormatDouble(a.LoadsRebar.GetLoad6()));
-            document.AddBoolValue(StringTable.DecodeString(17784), StringTable.DecodeString(17806), a.LoadsRebar.GetSplitLoads());
-            document.AddTextValue(StringTable.DecodeString(17836), StringTable.DecodeString(17858), FormatDouble(a.LoadsRebar.GetSecondLoad1()));
-            document.AddTextValue(StringTable.DecodeString(17866), StringTable.DecodeString(17888), FormatDouble(a.LoadsRebar.GetSecondLoad2()));
-            document.AddTextValue(StringTable.DecodeString(17898), StringTable.DecodeString(17920), FormatDouble(a.LoadsRebar.GetSecondLoad3()));
-            document.AddTextValue(StringTable.DecodeString(17930), StringTable.DecodeString(17952), FormatDouble(a.LoadsRebar.GetSecondLoad4()));
-            document.AddTextValue(StringTable.DecodeString(17962), StringTable.DecodeString(17984), FormatDouble(a.LoadsRebar.GetSecondLoad5()));
-            document.AddTextValue(StringTable.DecodeString(17994), StringTable.DecodeString(18016), FormatDouble(a.LoadsRebar.GetSecondLoad6()));
-            document.AddTextValue(StringTable.DecodeString(18026), StringTable.DecodeString(18048), FormatDouble(a.LoadsRebar.GetVariableFactor()));
-            document.AddTextValue(StringTable.DecodeString(18064), StringTable.DecodeString(18086), FormatDouble(a.LoadsRebar.GetPermanentFactor()));
+            document.AddTextValue(StringTable.DecodeString(17594), StringTable.DecodeString(17616), FormatDouble(a.LoadsRebar.Length()));
+            document.AddTextValue(StringTable.DecodeString(17624), StringTable.DecodeString(17646), FormatDouble(a.LoadsRebar.Height()));
+            document.AddTextValue(StringTable.DecodeString(17656), StringTable.DecodeString(17678), FormatDouble(a.LoadsRebar.Depth()));
+            document.AddTextValue(StringTable.DecodeString(17688), StringTable.DecodeString(17710), FormatDouble(a.LoadsRebar.OffsetX()));
+            document.AddTextValue(StringTable.DecodeString(17720), StringTable.DecodeString(17742), FormatDouble(a.LoadsRebar.OffsetY()));
+            document.AddTextValue(StringTable.DecodeString(17752), StringTable.DecodeString(17774), FormatDouble(a.LoadsRebar.Rotation()));
+            document.AddBoolValue(StringTable.DecodeString(17784), StringTable.DecodeString(17806), a.LoadsRebar.IsFlipped());
+            document.AddTextValue(StringTable.DecodeString(17836), StringTable.DecodeString(17858), FormatDouble(a.LoadsRebar.LoadX()));
+            document.AddTextValue(StringTable.DecodeString(17866), StringTable.DecodeString(17888), FormatDouble(a.LoadsRebar.LoadY()));
+            document.AddTextValue(StringTable.DecodeString(17898), StringTable.DecodeString(17920), FormatDouble(a.LoadsRebar.Moment()));
+            document.AddTextValue(StringTable.DecodeString(17930), StringTable.DecodeString(17952), FormatDouble(a.LoadsRebar.Shear()));
+            document.AddTextValue(StringTable.DecodeString(17962), StringTable.DecodeString(17984), FormatDouble(a.LoadsRebar.Twist()));
+            document.AddTextValue(StringTable.DecodeString(17994), StringTable.DecodeString(18016), FormatDouble(a.LoadsRebar.Warp()));
+            document.AddTextValue(StringTable.DecodeString(18026), StringTable.DecodeString(18048), FormatDouble(a.LoadsRebar.Factor()));
+            document.AddTextValue(StringTable.DecodeString(18064), StringTable.DecodeString(18086), FormatDouble(a.LoadsRebar.Scale()));
             document.AddIntValue(StringTable.DecodeString(18102), StringTable.DecodeString(18116), (int)a.BelastungPro);
             document.AddTextValue(StringTable.DecodeString(18144), StringTable.DecodeString(18158), FormatDouble(a.Querdruck));
             // Theta is stored as an integer. LoadFile uses 30 when it is missing.
@@ -427,40 +427,40 @@ public class AnchorReport
             // With SkipProjectData set, all project and report fields keep their current values.
             if ((h & ProfileValidation.ProfileFile.LoadOptions.SkipProjectData) != ProfileValidation.ProfileFile.LoadOptions.SkipProjectData)
             {
-                b.Code(document.GetValue(StringTable.DecodeString(19342), StringTable.DecodeString(19360)));
-                b.Description(document.GetValue(StringTable.DecodeString(19400), StringTable.DecodeString(19418)));
-                b.Source(document.GetValue(StringTable.DecodeString(19462), StringTable.DecodeString(19480)));
+                b.Code = document.GetValue(StringTable.DecodeString(19342), StringTable.DecodeString(19360));
+                b.Description = document.GetValue(StringTable.DecodeString(19400), StringTable.DecodeString(19418));
+                b.Source = document.GetValue(StringTable.DecodeString(19462), StringTable.DecodeString(19480));
                 // A missing or unreadable modification date falls back to today's date, not to an
                 // empty value.
-                b.ModifiedAt(document.GetDateValue(StringTable.DecodeString(19512), StringTable.DecodeString(19530), DateTime.Today));
-                b.Key(document.GetValue(StringTable.DecodeString(19556), StringTable.DecodeString(19576)));
-                b.Label(document.GetValue(StringTable.DecodeString(19610), StringTable.DecodeString(19630)));
-                b.Version(document.GetValue(StringTable.DecodeString(19658), StringTable.DecodeString(19678)));
-                b.Owner(document.GetValue(StringTable.DecodeString(19710), StringTable.DecodeString(19730)));
-                b.Tag(document.GetValue(StringTable.DecodeString(19766), StringTable.DecodeString(19786)));
-                b.Path(document.GetValue(StringTable.DecodeString(19820), StringTable.DecodeString(19840)));
+                b.ModifiedAt = document.GetDateValue(StringTable.DecodeString(19512), StringTable.DecodeString(19530), DateTime.Today);
+                b.Key = document.GetValue(StringTable.DecodeString(19556), StringTable.DecodeString(19576));
+                b.Label = document.GetValue(StringTable.DecodeString(19610), StringTable.DecodeString(19630));
+                b.Version = document.GetValue(StringTable.DecodeString(19658), StringTable.DecodeString(19678));
+                b.Owner = document.GetValue(StringTable.DecodeString(19710), StringTable.DecodeString(19730));
+                b.Tag = document.GetValue(StringTable.DecodeString(19766), StringTable.DecodeString(19786));
+                b.Path = document.GetValue(StringTable.DecodeString(19820), StringTable.DecodeString(19840));
                 // Alignments default to 0 when the key is missing.
-                b.HeaderAlignment((Layout.Alignment2)document.GetIntValue(StringTable.DecodeString(19876), StringTable.DecodeString(19896), 0));
-                b.Url(document.GetValue(StringTable.DecodeString(19940), StringTable.DecodeString(19960)));
-                b.FooterAlignment((Layout.Alignment2)document.GetIntValue(StringTable.DecodeString(19996), StringTable.DecodeString(20016), 0));
-                b.Format(document.GetValue(StringTable.DecodeString(20060), StringTable.DecodeString(20080)));
-                b.Color(document.GetValue(StringTable.DecodeString(20110), StringTable.DecodeString(20130)));
-                b.Region(document.GetValue(StringTable.DecodeString(20166), StringTable.DecodeString(20186)));
-                b.Group(document.GetValue(StringTable.DecodeString(20222), StringTable.DecodeString(20242)));
-                b.Picture(UnitConversions.FromBase64Image(document.GetValue(StringTable.DecodeString(20270), StringTable.DecodeString(20290))));
-                b.Title(document.GetValue(StringTable.DecodeString(20318), StringTable.DecodeString(20338)));
-                b.Subtitle(document.GetValue(StringTable.DecodeString(20372), StringTable.DecodeString(20392)));
-                b.Author(document.GetValue(StringTable.DecodeString(20420), StringTable.DecodeString(20440)));
-                b.Publisher(document.GetValue(StringTable.DecodeString(20472), StringTable.DecodeString(20492)));
-                b.Category(document.GetValue(StringTable.DecodeString(20528), StringTable.DecodeString(20548)));
-                b.Location(document.GetValue(StringTable.DecodeString(20582), StringTable.DecodeString(20602)));
-                b.LeftAlignment((Layout.Alignment2)document.GetIntValue(StringTable.DecodeString(20638), StringTable.DecodeString(20658), 0));
-                b.Reference(document.GetValue(StringTable.DecodeString(20702), StringTable.DecodeString(20722)));
-                b.RightAlignment((Layout.Alignment2)document.GetIntValue(StringTable.DecodeString(20758), StringTable.DecodeString(20778), 0));
-                b.Notes(document.GetValue(StringTable.DecodeString(20822), StringTable.DecodeString(20842)));
-                b.Comment(document.GetValue(StringTable.DecodeString(20872), StringTable.DecodeString(20892)));
-                b.Edition(document.GetValue(StringTable.DecodeString(20928), StringTable.DecodeString(20948)));
-                b.Isbn(document.GetValue(StringTable.DecodeString(20984), StringTable.DecodeString(21004)));
+                b.HeaderAlignment = (Layout.Alignment2)document.GetIntValue(StringTable.DecodeString(19876), StringTable.DecodeString(19896), 0);
+                b.Url = document.GetValue(StringTable.DecodeString(19940), StringTable.DecodeString(19960));
+                b.FooterAlignment = (Layout.Alignment2)document.GetIntValue(StringTable.DecodeString(19996), StringTable.DecodeString(20016), 0);
+                b.Format = document.GetValue(StringTable.DecodeString(20060), StringTable.DecodeString(20080));
+                b.Color = document.GetValue(StringTable.DecodeString(20110), StringTable.DecodeString(20130));
+                b.Region = document.GetValue(StringTable.DecodeString(20166), StringTable.DecodeString(20186));
+                b.Group = document.GetValue(StringTable.DecodeString(20222), StringTable.DecodeString(20242));
+                b.Picture = UnitConversions.FromBase64Image(document.GetValue(StringTable.DecodeString(20270), StringTable.DecodeString(20290)));
+                b.Title = document.GetValue(StringTable.DecodeString(20318), StringTable.DecodeString(20338));
+                b.Subtitle = document.GetValue(StringTable.DecodeString(20372), StringTable.DecodeString(20392));
+                b.Author = document.GetValue(StringTable.DecodeString(20420), StringTable.DecodeString(20440));
+                b.Publisher = document.GetValue(StringTable.DecodeString(20472), StringTable.DecodeString(20492));
+                b.Category = document.GetValue(StringTable.DecodeString(20528), StringTable.DecodeString(20548));
+                b.Location = document.GetValue(StringTable.DecodeString(20582), StringTable.DecodeString(20602));
+                b.LeftAlignment = (Layout.Alignment2)document.GetIntValue(StringTable.DecodeString(20638), StringTable.DecodeString(20658), 0);
+                b.Reference = document.GetValue(StringTable.DecodeString(20702), StringTable.DecodeString(20722));
+                b.RightAlignment = (Layout.Alignment2)document.GetIntValue(StringTable.DecodeString(20758), StringTable.DecodeString(20778), 0);
+                b.Notes = document.GetValue(StringTable.DecodeString(20822), StringTable.DecodeString(20842));
+                b.Comment = document.GetValue(StringTable.DecodeString(20872), StringTable.DecodeString(20892));
+                b.Edition = document.GetValue(StringTable.DecodeString(20928), StringTable.DecodeString(20948));
+                b.Isbn = document.GetValue(StringTable.DecodeString(20984), StringTable.DecodeString(21004));
             }
 
             long profileId;
@@ -592,7 +592,7 @@ public class AnchorReport
             }
 
             // Details default to 1, not 0, when the key is missing.
-            b.Details((Catalog3.AnchorKind)document.GetIntValue(StringTable.DecodeString(23116), StringTable.DecodeString(23134), 1));
+            b.Details = (Catalog3.AnchorKind)document.GetIntValue(StringTable.DecodeString(23116), StringTable.DecodeString(23134), 1);
             if ((h & ProfileValidation.ProfileFile.LoadOptions.SkipDesignSettings) == 0)
             {
                 b.LoadReversalX = document.GetIntValue(StringTable.DecodeString(23148), StringTable.DecodeString(23166), 0);
@@ -607,21 +607,21 @@ public class AnchorReport
                 b.AnchorplateFyk = ParseDouble(document.GetValue(StringTable.DecodeString(23526), StringTable.DecodeString(23544)));
                 // A missing close-to-edge entry reads as false.
                 b.AllowCloseToEdge = document.ContainsFlag(StringTable.DecodeString(23576), StringTable.DecodeString(23594), false);
-                b.LoadsAnchor.SetLoad1(ParseDouble(document.GetValue(StringTable.DecodeString(23630), StringTable.DecodeString(23642))));
-                b.LoadsAnchor.SetLoad2(ParseDouble(document.GetValue(StringTable.DecodeString(23650), StringTable.DecodeString(23662))));
-                b.LoadsAnchor.SetLoad3(ParseDouble(document.GetValue(StringTable.DecodeString(23672), StringTable.DecodeString(23684))));
-                b.LoadsAnchor.SetLoad4(ParseDouble(document.GetValue(StringTable.DecodeString(23694), StringTable.DecodeString(23706))));
-                b.LoadsAnchor.SetLoad5(ParseDouble(document.GetValue(StringTable.DecodeString(23716), StringTable.DecodeString(23728))));
-                b.LoadsAnchor.SetLoad6(ParseDouble(document.GetValue(StringTable.DecodeString(23738), StringTable.DecodeString(23750))));
-                b.LoadsAnchor.SetSplitLoads(document.ContainsText(StringTable.DecodeString(23760), StringTable.DecodeString(23778)));
-                b.LoadsAnchor.SetSecondLoad1(ParseDouble(document.GetValue(StringTable.DecodeString(23808), StringTable.DecodeString(23820))));
-                b.LoadsAnchor.SetSecondLoad2(ParseDouble(document.GetValue(StringTable.DecodeString(23828), StringTable.DecodeString(23840))));
-                b.LoadsAnchor.SetSecondLoad3(ParseDouble(document.GetValue(StringTable.DecodeString(23850), StringTable.DecodeString(23862))));
-                b.LoadsAnchor.SetSecondLoad4(ParseDouble(document.GetValue(StringTable.DecodeString(23872), StringTable.DecodeString(23884))));
-                b.LoadsAnchor.SetSecondLoad5(ParseDouble(document.GetValue(StringTable.DecodeString(23894), StringTable.DecodeString(23906))));
-                b.LoadsAnchor.SetSecondLoad6(ParseDouble(document.GetValue(StringTable.DecodeString(23916), StringTable.DecodeString(23928))));
-                b.LoadsAnchor.SetVariableFactor(ParseDouble(document.GetValue(StringTable.DecodeString(23938), StringTable.DecodeString(23950))));
-                b.LoadsAnchor.SetPermanentFactor(ParseDouble(document.GetValue(StringTable.DecodeString(23966), StringTable.DecodeString(23978))));
+                b.LoadsAnchor.SetLength(ParseDouble(document.GetValue(StringTable.DecodeString(23630), StringTable.DecodeString(23642))));
+                b.LoadsAnchor.SetHeight(ParseDouble(document.GetValue(StringTable.DecodeString(23650), StringTable.DecodeString(23662))));
+                b.LoadsAnchor.SetDepth(ParseDouble(document.GetValue(StringTable.DecodeString(23672), StringTable.DecodeString(23684))));
+                b.LoadsAnchor.SetOffsetX(ParseDouble(document.GetValue(StringTable.DecodeString(23694), StringTable.DecodeString(23706))));
+                b.LoadsAnchor.SetOffsetY(ParseDouble(document.GetValue(StringTable.DecodeString(23716), StringTable.DecodeString(23728))));
+                b.LoadsAnchor.SetRotation(ParseDouble(document.GetValue(StringTable.DecodeString(23738), StringTable.DecodeString(23750))));
+                b.LoadsAnchor.SetFlipped(document.ContainsText(StringTable.DecodeString(23760), StringTable.DecodeString(23778)));
+                b.LoadsAnchor.SetLoadX(ParseDouble(document.GetValue(StringTable.DecodeString(23808), StringTable.DecodeString(23820))));
+                b.LoadsAnchor.SetLoadY(ParseDouble(document.GetValue(StringTable.DecodeString(23828), StringTable.DecodeString(23840))));
+                b.LoadsAnchor.SetMoment(ParseDouble(document.GetValue(StringTable.DecodeString(23850), StringTable.DecodeString(23862))));
+                b.LoadsAnchor.SetShear(ParseDouble(document.GetValue(StringTable.DecodeString(23872), StringTable.DecodeString(23884))));
+                b.LoadsAnchor.SetTwist(ParseDouble(document.GetValue(StringTable.DecodeString(23894), StringTable.DecodeString(23906))));
+                b.LoadsAnchor.SetWarp(ParseDouble(document.GetValue(StringTable.DecodeString(23916), StringTable.DecodeString(23928))));
+                b.LoadsAnchor.SetFactor(ParseDouble(document.GetValue(StringTable.DecodeString(23938), StringTable.DecodeString(23950))));
+                b.LoadsAnchor.SetScale(ParseDouble(document.GetValue(StringTable.DecodeString(23966), StringTable.DecodeString(23978))));
                 // Seismic detail values are read only for a category other than None, matching how
                 // BuildDocument writes them.
                 b.SeismicCategorie = (Seismic.SeismicCategory)document.GetIntValue(StringTable.DecodeString(23994), StringTable.DecodeString(24006), 0);
@@ -635,14 +635,14 @@ public class AnchorReport
 
             // Edge distances, rotation, plate geometry, spacings, eccentricities and hole type are
             // always read, whatever options are set.
-            b.EdgeDistances[0].SetDistance(ParseDouble(document.GetValue(StringTable.DecodeString(24208), StringTable.DecodeString(24230))));
-            b.EdgeDistances[1].SetDistance(ParseDouble(document.GetValue(StringTable.DecodeString(24262), StringTable.DecodeString(24284))));
-            b.EdgeDistances[2].SetDistance(ParseDouble(document.GetValue(StringTable.DecodeString(24316), StringTable.DecodeString(24338))));
-            b.EdgeDistances[3].SetDistance(ParseDouble(document.GetValue(StringTable.DecodeString(24370), StringTable.DecodeString(24392))));
-            b.EdgeDistances[0].SetFlag(document.ContainsText(StringTable.DecodeString(24424), StringTable.DecodeString(24446)));
-            b.EdgeDistances[1].SetFlag(document.ContainsText(StringTable.DecodeString(24494), StringTable.DecodeString(24516)));
-            b.EdgeDistances[2].SetFlag(document.ContainsText(StringTable.DecodeString(24564), StringTable.DecodeString(24586)));
-            b.EdgeDistances[3].SetFlag(document.ContainsText(StringTable.DecodeString(24634), StringTable.DecodeString(24656)));
+            b.EdgeDistances[0].SetWeight(ParseDouble(document.GetValue(StringTable.DecodeString(24208), StringTable.DecodeString(24230))));
+            b.EdgeDistances[1].SetWeight(ParseDouble(document.GetValue(StringTable.DecodeString(24262), StringTable.DecodeString(24284))));
+            b.EdgeDistances[2].SetWeight(ParseDouble(document.GetValue(StringTable.DecodeString(24316), StringTable.DecodeString(24338))));
+            b.EdgeDistances[3].SetWeight(ParseDouble(document.GetValue(StringTable.DecodeString(24370), StringTable.DecodeString(24392))));
+            b.EdgeDistances[0].SetChecked(document.ContainsText(StringTable.DecodeString(24424), StringTable.DecodeString(24446)));
+            b.EdgeDistances[1].SetChecked(document.ContainsText(StringTable.DecodeString(24494), StringTable.DecodeString(24516)));
+            b.EdgeDistances[2].SetChecked(document.ContainsText(StringTable.DecodeString(24564), StringTable.DecodeString(24586)));
+            b.EdgeDistances[3].SetChecked(document.ContainsText(StringTable.DecodeString(24634), StringTable.DecodeString(24656)));
             b.Rotation = (RotationAngle.RotationAngle)document.GetIntValue(StringTable.DecodeString(24704), StringTable.DecodeString(24722), 0);
             // Plate size is rebuilt from two stored values in X, Y order, matching Anchorplate.X
             // and Y on save.
@@ -713,24 +713,24 @@ public class AnchorReport
                 // When the manufacturer entry is missing, it takes the geometry value already set
                 // on the record.
                 b.Manufacturer_ModulRebar = (CodeKinds.GalleryItemCode)document.GetIntValue(StringTable.DecodeString(26596), StringTable.DecodeString(26610), (int)b.GetGeometry());
-                b.LoadsRebar.SetLoad1(ParseDouble(document.GetValue(StringTable.DecodeString(26648), StringTable.DecodeString(26670), StringTable.DecodeString(26678))));
-                b.LoadsRebar.SetLoad2(ParseDouble(document.GetValue(StringTable.DecodeString(26684), StringTable.DecodeString(26706), StringTable.DecodeString(26716))));
-                b.LoadsRebar.SetLoad3(ParseDouble(document.GetValue(StringTable.DecodeString(26722), StringTable.DecodeString(26744), StringTable.DecodeString(26754))));
-                b.LoadsRebar.SetLoad4(ParseDouble(document.GetValue(StringTable.DecodeString(26760), StringTable.DecodeString(26782), StringTable.DecodeString(26792))));
-                b.LoadsRebar.SetLoad5(ParseDouble(document.GetValue(StringTable.DecodeString(26798), StringTable.DecodeString(26820), StringTable.DecodeString(26830))));
-                b.LoadsRebar.SetLoad6(ParseDouble(document.GetValue(StringTable.DecodeString(26836), StringTable.DecodeString(26858), StringTable.DecodeString(26868))));
-                b.LoadsRebar.SetSplitLoads(document.ContainsText(StringTable.DecodeString(26874), StringTable.DecodeString(26896)));
-                b.LoadsRebar.SetSecondLoad1(ParseDouble(document.GetValue(StringTable.DecodeString(26926), StringTable.DecodeString(26948), StringTable.DecodeString(26956))));
-                b.LoadsRebar.SetSecondLoad2(ParseDouble(document.GetValue(StringTable.DecodeString(26962), StringTable.DecodeString(26984), StringTable.DecodeString(26994))));
-                b.LoadsRebar.SetSecondLoad3(ParseDouble(document.GetValue(StringTable.DecodeString(27000), StringTable.DecodeString(27022), StringTable.DecodeString(27032))));
-                b.LoadsRebar.SetSecondLoad4(ParseDouble(document.GetValue(StringTable.DecodeString(27038), StringTable.DecodeString(27060), StringTable.DecodeString(27070))));
-                b.LoadsRebar.SetSecondLoad5(ParseDouble(document.GetValue(StringTable.DecodeString(27076), StringTable.DecodeString(27098), StringTable.DecodeString(27108))));
-                b.LoadsRebar.SetSecondLoad6(ParseDouble(document.GetValue(StringTable.DecodeString(27114), StringTable.DecodeString(27136), StringTable.DecodeString(27146))));
+                b.LoadsRebar.SetLength(ParseDouble(document.GetValue(StringTable.DecodeString(26648), StringTable.DecodeString(26670), StringTable.DecodeString(26678))));
+                b.LoadsRebar.SetHeight(ParseDouble(document.GetValue(StringTable.DecodeString(26684), StringTable.DecodeString(26706), StringTable.DecodeString(26716))));
+                b.LoadsRebar.SetDepth(ParseDouble(document.GetValue(StringTable.DecodeString(26722), StringTable.DecodeString(26744), StringTable.DecodeString(26754))));
+                b.LoadsRebar.SetOffsetX(ParseDouble(document.GetValue(StringTable.DecodeString(26760), StringTable.DecodeString(26782), StringTable.DecodeString(26792))));
+                b.LoadsRebar.SetOffsetY(ParseDouble(document.GetValue(StringTable.DecodeString(26798), StringTable.DecodeString(26820), StringTable.DecodeString(26830))));
+                b.LoadsRebar.SetRotation(ParseDouble(document.GetValue(StringTable.DecodeString(26836), StringTable.DecodeString(26858), StringTable.DecodeString(26868))));
+                b.LoadsRebar.SetFlipped(document.ContainsText(StringTable.DecodeString(26874), StringTable.DecodeString(26896)));
+                b.LoadsRebar.SetLoadX(ParseDouble(document.GetValue(StringTable.DecodeString(26926), StringTable.DecodeString(26948), StringTable.DecodeString(26956))));
+                b.LoadsRebar.SetLoadY(ParseDouble(document.GetValue(StringTable.DecodeString(26962), StringTable.DecodeString(26984), StringTable.DecodeString(26994))));
+                b.LoadsRebar.SetMoment(ParseDouble(document.GetValue(StringTable.DecodeString(27000), StringTable.DecodeString(27022), StringTable.DecodeString(27032))));
+                b.LoadsRebar.SetShear(ParseDouble(document.GetValue(StringTable.DecodeString(27038), StringTable.DecodeString(27060), StringTable.DecodeString(27070))));
+                b.LoadsRebar.SetTwist(ParseDouble(document.GetValue(StringTable.DecodeString(27076), StringTable.DecodeString(27098), StringTable.DecodeString(27108))));
+                b.LoadsRebar.SetWarp(ParseDouble(document.GetValue(StringTable.DecodeString(27114), StringTable.DecodeString(27136), StringTable.DecodeString(27146))));
                 // The factor defaults are formatted with the invariant culture so ParseDouble
                 // reads them on any locale. Here a missing variable factor becomes 1.5 and a
                 // missing permanent factor becomes 1.35.
-                b.LoadsRebar.SetVariableFactor(ParseDouble(document.GetValue(StringTable.DecodeString(27152), StringTable.DecodeString(27174), 1.5.ToString(CultureInfo.InvariantCulture))));
-                b.LoadsRebar.SetPermanentFactor(ParseDouble(document.GetValue(StringTable.DecodeString(27190), StringTable.DecodeString(27212), 1.35.ToString(CultureInfo.InvariantCulture))));
+                b.LoadsRebar.SetFactor(ParseDouble(document.GetValue(StringTable.DecodeString(27152), StringTable.DecodeString(27174), 1.5.ToString(CultureInfo.InvariantCulture))));
+                b.LoadsRebar.SetScale(ParseDouble(document.GetValue(StringTable.DecodeString(27190), StringTable.DecodeString(27212), 1.35.ToString(CultureInfo.InvariantCulture))));
                 b.BelastungPro = (BNJEthB2FFIyW3iZs9F.LoadKind)document.GetIntValue(StringTable.DecodeString(27228), StringTable.DecodeString(27242), 0);
                 b.Querdruck = ParseDouble(document.GetValue(StringTable.DecodeString(27270), StringTable.DecodeString(27284), StringTable.DecodeString(27306)));
                 b.Theta = document.GetIntValue(StringTable.DecodeString(27312), StringTable.DecodeString(27326), 30);
@@ -746,13 +746,13 @@ public class AnchorReport
                     new MemberEntry<Charting.ChartSeries, string>(b.BauteilAuflager, StringTable.DecodeString(27602))
                 })
                 {
-                    member.Bauteil.SetLength(ParseDouble(document.GetValueOrDefault(member.Ident, StringTable.DecodeString(27636), StringTable.DecodeString(27654))));
+                    member.Bauteil.SetLength(ParseDouble(document.GetValue(member.Ident, StringTable.DecodeString(27636), StringTable.DecodeString(27654))));
                     // The default for the second dimension depends on which member's section is
                     // being read, so one member gets a different fallback than the other two.
-                    member.Bauteil.SetDepth(ParseDouble(document.GetValueOrDefault(member.Ident, StringTable.DecodeString(27666), (member.Ident == StringTable.DecodeString(27684)) ? StringTable.DecodeString(27728) : StringTable.DecodeString(27718))));
-                    member.Bauteil.SetHeight(ParseDouble(document.GetValueOrDefault(member.Ident, StringTable.DecodeString(27738), StringTable.DecodeString(27756))));
-                    member.Bauteil.SetRailSpacing(ParseDouble(document.GetValueOrDefault(member.Ident, StringTable.DecodeString(27766), StringTable.DecodeString(27796))));
-                    member.Bauteil.SetRailWidth(ParseDouble(document.GetValueOrDefault(member.Ident, StringTable.DecodeString(27802), StringTable.DecodeString(27832))));
+                    member.Bauteil.SetDepth(ParseDouble(document.GetValue(member.Ident, StringTable.DecodeString(27666), (member.Ident == StringTable.DecodeString(27684)) ? StringTable.DecodeString(27728) : StringTable.DecodeString(27718))));
+                    member.Bauteil.SetHeight(ParseDouble(document.GetValue(member.Ident, StringTable.DecodeString(27738), StringTable.DecodeString(27756))));
+                    member.Bauteil.SetRailSpacing(ParseDouble(document.GetValue(member.Ident, StringTable.DecodeString(27766), StringTable.DecodeString(27796))));
+                    member.Bauteil.SetRailWidth(ParseDouble(document.GetValue(member.Ident, StringTable.DecodeString(27802), StringTable.DecodeString(27832))));
                     // Layer sections are found by member section name plus suffix, matching the
                     // names built in BuildDocument.
                     foreach (LayerEntry<Control.ControlUnit, string> layer in new LayerEntry<Control.ControlUnit, string>[2]

@@ -408,13 +408,13 @@ namespace AnchorDesign5
         {
             componentX = 0d;
             componentY = 0d;
-            LoadCase.YieldStrength = snapshot.Length;
-            componentX = snapshot.Width;
-            componentY = snapshot.Height;
-            LoadCase.UltimateStrength = snapshot.OffsetY;
-            LoadCase.CrackWidth = snapshot.OffsetX;
+            LoadCase.YieldStrength = snapshot.Length();
+            componentX = snapshot.Depth();
+            componentY = snapshot.Height();
+            LoadCase.UltimateStrength = snapshot.OffsetY();
+            LoadCase.CrackWidth = snapshot.OffsetX();
             // The rotation is stored with its sign flipped.
-            LoadCase.CoverDepth = -snapshot.Rotation;
+            LoadCase.CoverDepth = -snapshot.Rotation();
             // With a single anchor the rotation term is dropped. Without an anchor plate, the
             // eccentricities are dropped as well.
             if (DesignInput.AnchorCount == 1)
@@ -481,8 +481,8 @@ namespace AnchorDesign5
         /// </summary>
         public void RunBasicDesign(BeamSection.SectionSnapshot snapshot)
         {
-            Output.ModalFrequency = snapshot.Factor;
-            Output.AppliedMoment = snapshot.Moment;
+            Output.ModalFrequency = snapshot.Factor();
+            Output.ModalPeriod = snapshot.Moment();
             // Per-node results are zeroed first so values from the previous snapshot cannot leak
             // into this one.
             for (int i = 0; i < Results.SectionNodeList.Length; i++)
@@ -716,13 +716,13 @@ namespace AnchorDesign5
             switch (DesignInput.SeismicCategorie)
             {
                 case SeismicCategory.None:
-                    Output.IsSeismic = false;
+                    Output.IsModalConverged = false;
                     break;
                 // C1 has no displacement limits, so those four values are set to -1. The C1
                 // resistances replace the static ones set above.
                 case SeismicCategory.C1:
-                    Output.IsSeismic = true;
-                    Output.HasDisplacementLimits = false;
+                    Output.IsModalConverged = true;
+                    Output.IsModalScaled = false;
                     Output.ModalLimitHigh = -1d;
                     Output.ModalSpacing = -1d;
                     Output.ModalSlope = -1d;
@@ -739,8 +739,8 @@ namespace AnchorDesign5
                 // C2 takes its displacement limits from the anchor and from the design input, and
                 // uses its own resistance set.
                 case SeismicCategory.C2:
-                    Output.IsSeismic = true;
-                    Output.HasDisplacementLimits = true;
+                    Output.IsModalConverged = true;
+                    Output.IsModalScaled = true;
                     Output.ModalLimitHigh = anchor.GetPrimaryExposure().GetTensionDisplacementC2();
                     Output.ModalSpacing = DesignInput.SeismicDlsTension;
                     Output.ModalSlope = anchor.GetPrimaryExposure().GetShearDisplacementC2();
@@ -944,8 +944,8 @@ namespace AnchorDesign5
         /// </summary>
         private void SetBasicGeometry()
         {
-            LoadCase.ActionFactor = DesignInput.Anchorplate.X;
-            LoadCase.CreepCoefficient = DesignInput.Anchorplate.Y;
+            LoadCase.ActionFactor = DesignInput.Anchorplate.X();
+            LoadCase.CreepCoefficient = DesignInput.Anchorplate.Y();
             LoadCase.IsConverged = DesignInput.Attachment == 0 && DesignInput.AnchorplateAvailable;
             LoadCase.IsLocked = false;
             LoadCase.IsFailed = false;
@@ -967,15 +967,15 @@ namespace AnchorDesign5
                     LoadCase.IsValid = true;
                     break;
             }
-            Output.ScaleFactor = DesignInput.LoadingPoint.X;
-            Output.ModelMaterial = DesignInput.LoadingPoint.Y;
+            Output.ScaleFactor = DesignInput.LoadingPoint.GetX();
+            Output.ModelMaterial = DesignInput.LoadingPoint.GetY();
             LoadCase.NodeCount = DesignInput.AnchorCount;
             Results.SectionStrains = SimulationInputs.NewZeroVector9();
             Results.SectionStresses = SimulationInputs.NewZeroVector9();
             for (int i = 0; i < DesignInput.AnchorCount; i++)
             {
-                Results.SectionStrains[i] = DesignInput.AnchorPositions[i].X;
-                Results.SectionStresses[i] = DesignInput.AnchorPositions[i].Y;
+                Results.SectionStrains[i] = DesignInput.AnchorPositions[i].GetX();
+                Results.SectionStresses[i] = DesignInput.AnchorPositions[i].GetY();
             }
             Output.BoundaryNodes = WorkspaceBuffers.NewZeroIntArray4();
             Output.FixedDofs = WorkspaceBuffers.NewZeroIntArray4();
@@ -990,10 +990,10 @@ namespace AnchorDesign5
                     Output.NodeTotal = 4;
                     Output.ElementTotal = 4;
                     Output.NodalForces[0] = 0d;
-                    Output.NodalResiduals[0] = DesignInput.Anchorplate.X;
-                    Output.NodalForces[1] = DesignInput.Anchorplate.Y;
-                    Output.NodalResiduals[1] = DesignInput.Anchorplate.X;
-                    Output.NodalForces[2] = DesignInput.Anchorplate.Y;
+                    Output.NodalResiduals[0] = DesignInput.Anchorplate.X();
+                    Output.NodalForces[1] = DesignInput.Anchorplate.Y();
+                    Output.NodalResiduals[1] = DesignInput.Anchorplate.X();
+                    Output.NodalForces[2] = DesignInput.Anchorplate.Y();
                     Output.NodalResiduals[2] = 0d;
                     Output.NodalForces[3] = 0d;
                     Output.NodalResiduals[3] = 0d;
@@ -1018,12 +1018,12 @@ namespace AnchorDesign5
                 Output.NodeTotal = 4;
                 Output.ElementTotal = 4;
                 Output.NodalForces[0] = 0d;
-                Output.NodalResiduals[0] = DesignInput.Anchorplate.X / 2d;
-                Output.NodalForces[1] = DesignInput.Anchorplate.Y / 2d;
-                Output.NodalResiduals[1] = DesignInput.Anchorplate.X;
-                Output.NodalForces[2] = DesignInput.Anchorplate.Y;
-                Output.NodalResiduals[2] = DesignInput.Anchorplate.X / 2d;
-                Output.NodalForces[3] = DesignInput.Anchorplate.Y / 2d;
+                Output.NodalResiduals[0] = DesignInput.Anchorplate.X() / 2d;
+                Output.NodalForces[1] = DesignInput.Anchorplate.Y() / 2d;
+                Output.NodalResiduals[1] = DesignInput.Anchorplate.X();
+                Output.NodalForces[2] = DesignInput.Anchorplate.Y();
+                Output.NodalResiduals[2] = DesignInput.Anchorplate.X() / 2d;
+                Output.NodalForces[3] = DesignInput.Anchorplate.Y() / 2d;
                 Output.NodalResiduals[3] = 0d;
                 Output.BoundaryNodes[0] = 1;
                 Output.FixedDofs[0] = 2;
@@ -1071,12 +1071,12 @@ namespace AnchorDesign5
         {
             componentX = 0d;
             componentY = 0d;
-            InputGroup.RealValue18 = snapshot.Length;
-            componentX = snapshot.Width;
-            componentY = snapshot.Height;
-            InputGroup.RealValue19 = snapshot.OffsetY;
-            InputGroup.RealValue20 = snapshot.OffsetX;
-            InputGroup.RealValue21 = -snapshot.Rotation;
+            InputGroup.RealValue18 = snapshot.Length();
+            componentX = snapshot.Depth();
+            componentY = snapshot.Height();
+            InputGroup.RealValue19 = snapshot.OffsetY();
+            InputGroup.RealValue20 = snapshot.OffsetX();
+            InputGroup.RealValue21 = -snapshot.Rotation();
             if (DesignInput.AnchorCount == 1)
             {
                 InputGroup.RealValue21 = 0d;
@@ -1134,8 +1134,8 @@ namespace AnchorDesign5
         /// </summary>
         public void RunAlternateDesign(BeamSection.SectionSnapshot snapshot)
         {
-            Flags.RealValue18 = snapshot.Factor;
-            Flags.RealValue19 = snapshot.Moment;
+            Flags.RealValue18 = snapshot.Factor();
+            Flags.RealValue19 = snapshot.Moment();
             for (int i = 0; i < ResultState.Vector05.Length; i++)
             {
                 ResultState.Vector05[i] = 0d;
@@ -1226,8 +1226,8 @@ namespace AnchorDesign5
             InputGroup.RangeDescriptorRef = DesignInput.ConcreteState;
             InputGroup.EngineStateRef = DesignInput.ReinforcmentEdge;
             InputGroup.BoundaryProviderRef = DesignInput.ReinforcmentSpacingETAG;
-            Flags.SupplementalReinforcement = DesignInput.ReinforcementSupplemental;
-            InputGroup.ShrinkageValue = anchor.GetSectionData().GetShrinkage();
+            Flags.FlagH = DesignInput.ReinforcementSupplemental;
+            InputGroup.RealValue34 = anchor.GetSectionData().GetShrinkage();
             InputGroup.RealValue42 = anchor.GetSectionData().GetThickness();
             InputGroup.RealValue41 = anchor.HefSelected;
             Flags.ResultRecordRef = anchor.GetPrimaryExposure().GetResultRecord();
@@ -1521,8 +1521,8 @@ namespace AnchorDesign5
         /// </summary>
         private void SetAlternateGeometry()
         {
-            InputGroup.RealValue32 = DesignInput.Anchorplate.X;
-            InputGroup.RealValue33 = DesignInput.Anchorplate.Y;
+            InputGroup.RealValue32 = DesignInput.Anchorplate.X();
+            InputGroup.RealValue33 = DesignInput.Anchorplate.Y();
             InputGroup.FlagSix = DesignInput.Attachment == 0 && DesignInput.AnchorplateAvailable;
             InputGroup.FlagEight = false;
             InputGroup.FlagSeven = false;
@@ -1544,15 +1544,15 @@ namespace AnchorDesign5
                     InputGroup.FlagNine = true;
                     break;
             }
-            Flags.RealValue03 = DesignInput.LoadingPoint.X;
-            Flags.RealValue04 = DesignInput.LoadingPoint.Y;
+            Flags.RealValue03 = DesignInput.LoadingPoint.GetX();
+            Flags.RealValue04 = DesignInput.LoadingPoint.GetY();
             InputGroup.CountA = DesignInput.AnchorCount;
             ResultState.Vector02 = SimulationInputs.NewZeroVector9();
             ResultState.Vector03 = SimulationInputs.NewZeroVector9();
             for (int i = 0; i < DesignInput.AnchorCount; i++)
             {
-                ResultState.Vector02[i] = DesignInput.AnchorPositions[i].X;
-                ResultState.Vector03[i] = DesignInput.AnchorPositions[i].Y;
+                ResultState.Vector02[i] = DesignInput.AnchorPositions[i].GetX();
+                ResultState.Vector03[i] = DesignInput.AnchorPositions[i].GetY();
             }
             Flags.IntVector07 = WorkspaceBuffers.NewZeroIntArray4();
             Flags.IntVector08 = WorkspaceBuffers.NewZeroIntArray4();
@@ -1565,10 +1565,10 @@ namespace AnchorDesign5
                     Flags.IntValue01 = 4;
                     Flags.IntValue02 = 4;
                     Flags.RealVector01[0] = 0d;
-                    Flags.RealVector02[0] = DesignInput.Anchorplate.X;
-                    Flags.RealVector01[1] = DesignInput.Anchorplate.Y;
-                    Flags.RealVector02[1] = DesignInput.Anchorplate.X;
-                    Flags.RealVector01[2] = DesignInput.Anchorplate.Y;
+                    Flags.RealVector02[0] = DesignInput.Anchorplate.X();
+                    Flags.RealVector01[1] = DesignInput.Anchorplate.Y();
+                    Flags.RealVector02[1] = DesignInput.Anchorplate.X();
+                    Flags.RealVector01[2] = DesignInput.Anchorplate.Y();
                     Flags.RealVector02[2] = 0d;
                     Flags.RealVector01[3] = 0d;
                     Flags.RealVector02[3] = 0d;
@@ -1591,12 +1591,12 @@ namespace AnchorDesign5
                 Flags.IntValue01 = 4;
                 Flags.IntValue02 = 4;
                 Flags.RealVector01[0] = 0d;
-                Flags.RealVector02[0] = DesignInput.Anchorplate.X / 2d;
-                Flags.RealVector01[1] = DesignInput.Anchorplate.Y / 2d;
-                Flags.RealVector02[1] = DesignInput.Anchorplate.X;
-                Flags.RealVector01[2] = DesignInput.Anchorplate.Y;
-                Flags.RealVector02[2] = DesignInput.Anchorplate.X / 2d;
-                Flags.RealVector01[3] = DesignInput.Anchorplate.Y / 2d;
+                Flags.RealVector02[0] = DesignInput.Anchorplate.X() / 2d;
+                Flags.RealVector01[1] = DesignInput.Anchorplate.Y() / 2d;
+                Flags.RealVector02[1] = DesignInput.Anchorplate.X();
+                Flags.RealVector01[2] = DesignInput.Anchorplate.Y();
+                Flags.RealVector02[2] = DesignInput.Anchorplate.X() / 2d;
+                Flags.RealVector01[3] = DesignInput.Anchorplate.Y() / 2d;
                 Flags.RealVector02[3] = 0d;
                 Flags.IntVector07[0] = 1;
                 Flags.IntVector08[0] = 2;

@@ -44,7 +44,7 @@ namespace AnchorDesign6
             // Seismic designs print a header row, the characteristic resistance over the safety
             // factor, and then a second pair of rows applying seismic, additional and gap factors.
             // Non-seismic designs print one label row and one value row.
-            if (shearCheck.GetGeometry().IsSeismic)
+            if (shearCheck.GetGeometry().IsModalConverged)
 			{
 				outputString += FillFiveValues(string.Empty, string.Empty, FillOptionalValues(Resources2.StringTable.DecodeString(1032766), "", Resources2.StringTable.DecodeString(1032772)) + FillOptionalValues(Resources2.StringTable.DecodeString(1032794), "", Resources2.StringTable.DecodeString(1032812)), Resources2.StringTable.DecodeString(1032830), FillOptionalValues(Resources2.StringTable.DecodeString(1032836), "", Resources2.StringTable.DecodeString(1032842)));
                 // Only the shear safety factor is used in the seismic case, even with bending,

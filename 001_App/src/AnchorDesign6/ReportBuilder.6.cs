@@ -16,7 +16,7 @@ namespace AnchorDesign6
             DowelShearCheck check = FindMaxShearEntry(ResultIndex.PullOutAdhesive);
             if (check == null)
                 return "";
-            if (!check.GetGeometry().IsAdhesiveAnchor)
+            if (!check.GetGeometry().IsModalValid)
                 return string.Empty;
             // Only adhesive (bonded) anchors get a pull-out section; any other geometry yields an
             // empty string, just like a missing result entry.

@@ -284,7 +284,7 @@ namespace AnchorDesign8
                             // Anchorplate.Diameter() is read from the old value before the new
                             // vector is assigned, so the size is derived from the plate as it was
                             // on entry.
-                            Anchorplate = new Vector2D(Anchorplate.Diameter(), Anchorplate.Diameter());
+                            Anchorplate = new Vector2D(Anchorplate.X(), Anchorplate.X());
                             AnchorplateFigure = AnchorplateFigureKind.RectangularPlate;
                             AnchorCount = 1;
                             SlottedHoleType = SlottedHoleKind.None;
@@ -293,7 +293,7 @@ namespace AnchorDesign8
                         case HolePatternKind.HolePattern2:
                         {
                             AnchorplateAvailable = true;
-                            Anchorplate = new Vector2D(Anchorplate.Diameter(), Anchorplate.Diameter());
+                            Anchorplate = new Vector2D(Anchorplate.X(), Anchorplate.X());
                             AnchorplateFigure = AnchorplateFigureKind.RectangularPlate;
                             AnchorCount = 2;
                             SlottedHoleType = SlottedHoleKind.None;
@@ -302,7 +302,7 @@ namespace AnchorDesign8
                         case HolePatternKind.HolePattern3:
                         {
                             AnchorplateAvailable = true;
-                            Anchorplate = new Vector2D(Anchorplate.Diameter(), Anchorplate.Diameter());
+                            Anchorplate = new Vector2D(Anchorplate.X(), Anchorplate.X());
                             AnchorplateFigure = AnchorplateFigureKind.RectangularPlate;
                             AnchorCount = 2;
                             SlottedHoleType = SlottedHoleKind.Num2d3;
@@ -311,7 +311,7 @@ namespace AnchorDesign8
                         case HolePatternKind.HolePattern5:
                         {
                             AnchorplateAvailable = true;
-                            Anchorplate = new Vector2D(Anchorplate.Diameter(), Anchorplate.Diameter());
+                            Anchorplate = new Vector2D(Anchorplate.X(), Anchorplate.X());
                             AnchorplateFigure = AnchorplateFigureKind.RectangularPlate;
                             AnchorCount = 3;
                             SlottedHoleType = SlottedHoleKind.None;
@@ -320,7 +320,7 @@ namespace AnchorDesign8
                         case HolePatternKind.HolePattern8:
                         {
                             AnchorplateAvailable = true;
-                            Anchorplate = new Vector2D(Anchorplate.Diameter(), Anchorplate.Diameter());
+                            Anchorplate = new Vector2D(Anchorplate.X(), Anchorplate.X());
                             AnchorplateFigure = AnchorplateFigureKind.RectangularPlate;
                             AnchorCount = 4;
                             SlottedHoleType = SlottedHoleKind.None;
@@ -332,7 +332,7 @@ namespace AnchorDesign8
                         case HolePatternKind.HolePattern9:
                         {
                             AnchorplateAvailable = true;
-                            Anchorplate = new Vector2D(Anchorplate.Diameter(), Anchorplate.Diameter());
+                            Anchorplate = new Vector2D(Anchorplate.X(), Anchorplate.X());
                             AnchorplateFigure = AnchorplateFigureKind.RectangularGrid;
                             AnchorCount = 4;
                             SlottedHoleType = SlottedHoleKind.None;
@@ -341,7 +341,7 @@ namespace AnchorDesign8
                         case HolePatternKind.HolePattern10:
                         {
                             AnchorplateAvailable = true;
-                            Anchorplate = new Vector2D(Anchorplate.Diameter(), Anchorplate.Diameter());
+                            Anchorplate = new Vector2D(Anchorplate.X(), Anchorplate.X());
                             AnchorplateFigure = AnchorplateFigureKind.RectangularPlate;
                             AnchorCount = 4;
                             SlottedHoleType = SlottedHoleKind.Num2d3;
@@ -352,7 +352,7 @@ namespace AnchorDesign8
                         case HolePatternKind.HolePattern13:
                         {
                             AnchorplateAvailable = true;
-                            Anchorplate = new Vector2D(Anchorplate.Diameter(), Anchorplate.Diameter());
+                            Anchorplate = new Vector2D(Anchorplate.X(), Anchorplate.X());
                             AnchorplateFigure = AnchorplateFigureKind.RectangularGrid;
                             AnchorCount = 6;
                             SlottedHoleType = SlottedHoleKind.None;
@@ -361,7 +361,7 @@ namespace AnchorDesign8
                         case HolePatternKind.HolePattern17:
                         {
                             AnchorplateAvailable = true;
-                            Anchorplate = new Vector2D(Anchorplate.Diameter(), Anchorplate.Diameter());
+                            Anchorplate = new Vector2D(Anchorplate.X(), Anchorplate.X());
                             AnchorplateFigure = AnchorplateFigureKind.RectangularPlate;
                             AnchorCount = 8;
                             SlottedHoleType = SlottedHoleKind.None;
@@ -370,7 +370,7 @@ namespace AnchorDesign8
                         case HolePatternKind.HolePattern18:
                         {
                             AnchorplateAvailable = true;
-                            Anchorplate = new Vector2D(Anchorplate.Diameter(), Anchorplate.Diameter());
+                            Anchorplate = new Vector2D(Anchorplate.X(), Anchorplate.X());
                             AnchorplateFigure = AnchorplateFigureKind.RectangularGrid;
                             AnchorCount = 8;
                             SlottedHoleType = SlottedHoleKind.None;
@@ -379,7 +379,7 @@ namespace AnchorDesign8
                         case HolePatternKind.HolePattern26:
                         {
                             AnchorplateAvailable = true;
-                            Anchorplate = new Vector2D(Anchorplate.Diameter(), Anchorplate.Diameter());
+                            Anchorplate = new Vector2D(Anchorplate.X(), Anchorplate.X());
                             AnchorplateFigure = AnchorplateFigureKind.RectangularGrid;
                             AnchorCount = 10;
                             SlottedHoleType = SlottedHoleKind.None;
@@ -388,7 +388,7 @@ namespace AnchorDesign8
                         case HolePatternKind.HolePattern31:
                         {
                             AnchorplateAvailable = true;
-                            Anchorplate = new Vector2D(Anchorplate.Diameter(), Anchorplate.Diameter());
+                            Anchorplate = new Vector2D(Anchorplate.X(), Anchorplate.X());
                             AnchorplateFigure = AnchorplateFigureKind.RectangularGrid;
                             AnchorCount = 12;
                             SlottedHoleType = SlottedHoleKind.None;
@@ -411,7 +411,7 @@ namespace AnchorDesign8
                         case HolePatternKind.HolePattern2:
                         {
                             AnchorplateAvailable = true;
-                            Anchorplate = new Vector2D(Anchorplate.Diameter(), Anchorplate.Diameter());
+                            Anchorplate = new Vector2D(Anchorplate.X(), Anchorplate.X());
                             AnchorplateFigure = AnchorplateFigureKind.Tri;
                             AnchorCount = 2;
                             SlottedHoleType = SlottedHoleKind.None;
@@ -420,7 +420,7 @@ namespace AnchorDesign8
                         case HolePatternKind.HolePattern9:
                         {
                             AnchorplateAvailable = true;
-                            Anchorplate = new Vector2D(Anchorplate.Diameter(), Anchorplate.Diameter());
+                            Anchorplate = new Vector2D(Anchorplate.X(), Anchorplate.X());
                             AnchorplateFigure = AnchorplateFigureKind.Tri;
                             AnchorCount = 4;
                             SlottedHoleType = SlottedHoleKind.None;

@@ -68,7 +68,7 @@ namespace AnchorDesign8 {
             if (AnchorCount > 1) {
                max += snapshot.Rotation();
             }
-            max += snapshot.Width()*( ax.GetX()/1000d) + snapshot.Height()*(ax.GetY()/1000d);
+            max += snapshot.Depth()*( ax.GetX()/1000d) + snapshot.Height()*(ax.GetY()/1000d);
             // The first snapshot whose sum is not near zero ends the check; later snapshots are
             // not examined.
             if (!Units.UnitConversions.IsNearZero(max)) {
@@ -140,7 +140,7 @@ namespace AnchorDesign8 {
          get {
             // With no snapshots at all the loop does not run and the load counts as zero.
             foreach (var snapshot in LoadsAnchor.EnumerateSnapshots(LoadReversalX, LoadReversalY)) {
-               if (!Units.UnitConversions.IsNearZero(snapshot.Width())) {
+               if (!Units.UnitConversions.IsNearZero(snapshot.Depth())) {
                   return false;
                }
             }
@@ -265,10 +265,10 @@ namespace AnchorDesign8 {
       /// An unlimited edge is reported as 999999 so that the concrete checks see an edge far enough
       /// away to have no effect.
       /// </summary>
-      double ConcreteGeometry.IConcreteGeometry.C1 => !EdgeDistances[0].IsUnlimited() ? EdgeDistances[0].GetDistance() : 999999;
-      double ConcreteGeometry.IConcreteGeometry.C2 => !EdgeDistances[1].IsUnlimited() ? EdgeDistances[1].GetDistance() : 999999;
-      double ConcreteGeometry.IConcreteGeometry.C3 => !EdgeDistances[2].IsUnlimited() ? EdgeDistances[2].GetDistance() : 999999;
-      double ConcreteGeometry.IConcreteGeometry.C4 => !EdgeDistances[3].IsUnlimited() ? EdgeDistances[3].GetDistance() : 999999;
+      double ConcreteGeometry.IConcreteGeometry.C1 => !EdgeDistances[0].IsUnlimited() ? EdgeDistances[0].GetWeight() : 999999;
+      double ConcreteGeometry.IConcreteGeometry.C2 => !EdgeDistances[1].IsUnlimited() ? EdgeDistances[1].GetWeight() : 999999;
+      double ConcreteGeometry.IConcreteGeometry.C3 => !EdgeDistances[2].IsUnlimited() ? EdgeDistances[2].GetWeight() : 999999;
+      double ConcreteGeometry.IConcreteGeometry.C4 => !EdgeDistances[3].IsUnlimited() ? EdgeDistances[3].GetWeight() : 999999;
       double ConcreteGeometry.IConcreteGeometry.Sx {
          get {
             double? maxSlottedDistance = GetMinimumAnchorSpacing();
@@ -396,10 +396,10 @@ namespace AnchorDesign8 {
             {
                // Distances are stored before the edges are marked unlimited, so switching an edge
                // back to limited later shows 130 rather than an older value.
-               EdgeDistances[0].SetDistance(130);
-               EdgeDistances[1].SetDistance(130);
-               EdgeDistances[2].SetDistance(130);
-               EdgeDistances[3].SetDistance(130);
+               EdgeDistances[0].SetWeight(130);
+               EdgeDistances[1].SetWeight(130);
+               EdgeDistances[2].SetWeight(130);
+               EdgeDistances[3].SetWeight(130);
             }
             {
                EdgeDistances[0].SetUnlimited(true);

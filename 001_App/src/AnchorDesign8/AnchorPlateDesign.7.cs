@@ -218,7 +218,7 @@ namespace AnchorDesign8
                 BauteilBestand.SetParameter6(5000);
                 BauteilBestand.SetRailSpacing(0);
                 BauteilBestand.SetRailWidth(0);
-                LoadsRebar.w41bUsbYO(true);
+                LoadsRebar.SetFlipped(true);
                 LoadsRebar.SetLength(0);
                 LoadsRebar.SetDepth(0);
                 LoadsRebar.SetOffsetX(0);

@@ -15,12 +15,12 @@ namespace AnchorDesign8
       /// </summary>
       internal double GetPrimaryValue(Vector2 v)
       {
-        return v.Addd3EUen();
+        return v.GetX();
       }
 
       internal double GetSecondaryValue(Vector2 v)
       {
-        return v.Addd3EUen();
+        return v.GetX();
       }
 
       /// <summary>

@@ -120,7 +120,7 @@ namespace AnchorLoadReports
                 // force-weighted anchor position minus half the plate width or height. Example:
                 // forces 10 and 30 at x = 0 and x = 200 give 6000 / 40 = 150, and on a 200-wide
                 // plate that is 150 - 100 = 50.
-                cellTensionCentroidValue.Text = (SummeMomentX / gmeMoment - ReportModel().Anchorplate.GetWidth() / 2).NormalizeToMetric(ReportModel().Unit).ToString(ReportModel().Unit.PrecisionLength) + " / " + (SummeMomentY / gmeMoment - ReportModel().Anchorplate.GetHeight() / 2).NormalizeToMetric(ReportModel().Unit).ToString(ReportModel().Unit.PrecisionLength) + " " + ReportModel().Unit.Length;
+                cellTensionCentroidValue.Text = (SummeMomentX / gmeMoment - ReportModel().Anchorplate.X() / 2).NormalizeToMetric(ReportModel().Unit).ToString(ReportModel().Unit.PrecisionLength) + " / " + (SummeMomentY / gmeMoment - ReportModel().Anchorplate.Y() / 2).NormalizeToMetric(ReportModel().Unit).ToString(ReportModel().Unit.PrecisionLength) + " " + ReportModel().Unit.Length;
             }
 
             // This check runs after the stress cells are filled, so a zero Diameter overwrites the
@@ -140,7 +140,7 @@ namespace AnchorLoadReports
                 // compression force.
                 cellCompressionValue.Text = (-design.Diameter).ToString(ReportModel().Unit.PrecisionForce);
                 cellCompressionUnit.Text = ReportModel().Unit.Force;
-                cellCompressionCentroidValue.Text = (design.SummeDbEx - ReportModel().Anchorplate.GetWidth() / 2).NormalizeToMetric(ReportModel().Unit).ToString(ReportModel().Unit.PrecisionLength) + " / " + (design.SummeDbEy - ReportModel().Anchorplate.GetHeight() / 2).NormalizeToMetric(ReportModel().Unit).ToString(ReportModel().Unit.PrecisionLength) + " " + ReportModel().Unit.Length;
+                cellCompressionCentroidValue.Text = (design.SummeDbEx - ReportModel().Anchorplate.X() / 2).NormalizeToMetric(ReportModel().Unit).ToString(ReportModel().Unit.PrecisionLength) + " / " + (design.SummeDbEy - ReportModel().Anchorplate.Y() / 2).NormalizeToMetric(ReportModel().Unit).ToString(ReportModel().Unit.PrecisionLength) + " " + ReportModel().Unit.Length;
             }
         }
 

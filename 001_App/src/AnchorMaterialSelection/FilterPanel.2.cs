@@ -237,7 +237,7 @@ namespace AnchorMaterialSelection
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ApplyGradeFilter(object sender, EventArgs e) {
-            List<HeadKind> res = (from CheckedListBoxItem i in this.checkedComboD.Properties.Items where i.CheckState == CheckState.Checked select (HeadKind)i.Value).ToList<HeadKind>();
+            List<HeadKind> res = (from CheckedListBoxItem i in this.gradeChecklist.Properties.Items where i.CheckState == CheckState.Checked select (HeadKind)i.Value).ToList<HeadKind>();
             if (this.gradeFilter == null) {
                 this.gradeFilter = new FilteredSelection(o => res.Contains(o.HeadType), false);
                 this.ContentProvider.AddFilter(this.gradeFilter);

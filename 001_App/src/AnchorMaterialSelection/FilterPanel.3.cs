@@ -269,14 +269,14 @@ namespace AnchorMaterialSelection
 			RefreshLimitCombos();
 			// The limit filter is added only once the user first moves the minimum, so an
 			// untouched picker never narrows the list.
-			if (vU4hT9LAYP == null)
+			if (lowerLimitFilter == null)
 			{
-				vU4hT9LAYP = new FilteredSelection(limitState.MeetsMinDnom, false);
-				ContentProvider.AddFilter(vU4hT9LAYP);
+				lowerLimitFilter = new FilteredSelection(limitState.MeetsMinDnom, false);
+				ContentProvider.AddFilter(lowerLimitFilter);
 			}
 			else
 			{
-				ContentProvider.UpdateFilter(vU4hT9LAYP, limitState.MeetsMinDnomCopy);
+				ContentProvider.UpdateFilter(lowerLimitFilter, limitState.MeetsMinDnomCopy);
 			}
 		}
 
@@ -331,20 +331,20 @@ namespace AnchorMaterialSelection
 						// Besides each product's own minimum and maximum, every whole number
 						// strictly between them is offered. For example, a range of 40.5 to 44
 						// gives 40.5, 41, 42, 43 and 44.
-						for (double num = 0.0; num < element.GetRangeState().GetMaximum(); num += 1.0)
+						for (double num = 0.0; num < element.GetRangeState().MaxHef(); num += 1.0)
 						{
-							if (num > element.GetRangeState().GetMinimum() && !list.Contains(num))
+							if (num > element.GetRangeState().MinHef() && !list.Contains(num))
 							{
 								list.Add(num);
 							}
 						}
-						if (!list.Contains(element.GetRangeState().GetMinimum()))
+						if (!list.Contains(element.GetRangeState().MinHef()))
 						{
-							list.Add(element.GetRangeState().GetMinimum());
+							list.Add(element.GetRangeState().MinHef());
 						}
-						if (!list.Contains(element.GetRangeState().GetMaximum()))
+						if (!list.Contains(element.GetRangeState().MaxHef()))
 						{
-							list.Add(element.GetRangeState().GetMaximum());
+							list.Add(element.GetRangeState().MaxHef());
 						}
 					}
 				}

@@ -72,7 +72,7 @@ namespace AnchorMaterialSelection {
             FixingGroup fixingGroup;
             IAnchorCatalogItem anchor;
 
-            ContentProvider.FetchByID(AnchorFilter.AnchorId, out group, out fixingGroup, out anchor);
+            ContentProvider.LocateItem(AnchorFilter.AnchorId, out group, out fixingGroup, out anchor);
 
             // Both update scopes are opened before any box is checked, so the many check-state
             // changes below do not refilter one at a time. The finally block closes them in
@@ -141,38 +141,38 @@ namespace AnchorMaterialSelection {
                 // block still ends both updates.
                 switch (anchor.HeadType) {
                     case HeadKind.Round: {
-                            this.checkedComboD.Properties.Items[6].CheckState = CheckState.Checked;
+                            this.gradeChecklist.Properties.Items[6].CheckState = CheckState.Checked;
                         }
                         break;
                     case HeadKind.CounterSunk: {
-                            this.checkedComboD.Properties.Items[5].CheckState = CheckState.Checked;
+                            this.gradeChecklist.Properties.Items[5].CheckState = CheckState.Checked;
                         }
                         break;
                     case HeadKind.Extended: {
-                            this.checkedComboD.Properties.Items[4].CheckState = CheckState.Checked;
+                            this.gradeChecklist.Properties.Items[4].CheckState = CheckState.Checked;
                         }
                         break;
                     case HeadKind.Hexagon: {
-                            this.checkedComboD.Properties.Items[1].CheckState = CheckState.Checked;
+                            this.gradeChecklist.Properties.Items[1].CheckState = CheckState.Checked;
                         }
                         break;
                     case HeadKind.ASpecial: {
-                            this.checkedComboD.Properties.Items[0].CheckState = CheckState.Checked;
+                            this.gradeChecklist.Properties.Items[0].CheckState = CheckState.Checked;
                         }
                         break;
                     case HeadKind.Square: {
-                            this.checkedComboD.Properties.Items[2].CheckState = CheckState.Checked;
+                            this.gradeChecklist.Properties.Items[2].CheckState = CheckState.Checked;
                         }
                         break;
                     case HeadKind.Rectangular: {
                             throw new ArgumentOutOfRangeException(ThemeColors.StoredText + StringTable.DecodeString(256386));
                         }
                     case HeadKind.Hex_Hex: {
-                            this.checkedComboD.Properties.Items[3].CheckState = CheckState.Checked;
+                            this.gradeChecklist.Properties.Items[3].CheckState = CheckState.Checked;
                         }
                         break;
                     case HeadKind.Round_Square: {
-                            this.checkedComboD.Properties.Items[3].CheckState = CheckState.Checked;
+                            this.gradeChecklist.Properties.Items[3].CheckState = CheckState.Checked;
                         }
                         break;
                     default:
@@ -380,7 +380,7 @@ namespace AnchorMaterialSelection {
                 // Runs after the rebuild so the flags filter reads the fresh tree.
                 ApplyFlagsFilter(null, null);
 
-                foreach (DevExpress.XtraEditors.Controls.CheckedListBoxItem item in this.checkedComboD.Properties.Items)
+                foreach (DevExpress.XtraEditors.Controls.CheckedListBoxItem item in this.gradeChecklist.Properties.Items)
                     item.CheckState = CheckState.Checked;
 
                 // A range from 0 to double.MaxValue leaves height unbounded. RefreshLimitCombos

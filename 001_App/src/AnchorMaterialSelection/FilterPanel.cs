@@ -77,38 +77,38 @@ namespace AnchorMaterialSelection
         private IContainer components;
         private LayoutControl layoutControl;
         private LayoutControlGroup rootGroup;
-        private LayoutControlGroup filterGroup;
-        private LayoutControlGroup optionsGroup;
-        private LayoutControlItem layoutItem1;
-        private LayoutControlItem layoutItem2;
-        private LayoutControlItem layoutItem3;
-        private LayoutControlItem layoutItem4;
-        private EmptySpaceItem emptySpaceItem1;
+        private LayoutControlGroup generalGroup;
+        private LayoutControlGroup propertiesGroup;
+        private LayoutControlItem gradeChecklistItem;
+        private LayoutControlItem checkedComboAItem;
+        private LayoutControlItem checkedComboBItem;
+        private LayoutControlItem materialLookupItem;
+        private EmptySpaceItem buttonSpacer;
         private ImageCollection imageList;
         private ImageComboBoxEdit imageComboB;
         private ImageComboBoxEdit imageComboA;
-        private LayoutControlItem layoutItem5;
-        private LayoutControlItem layoutItem6;
+        private LayoutControlItem imageComboAItem;
+        private LayoutControlItem imageComboBItem;
         private ImageComboBoxEdit hefMaxCombo;
         private ImageComboBoxEdit hefMinCombo;
-        private LayoutControlItem layoutItem7;
-        private LayoutControlItem layoutItem8;
+        private LayoutControlItem hefMinItem;
+        private LayoutControlItem hefMaxItem;
         private TreeListLookUpEdit materialLookup;
         private TreeList anchorTree;
-        private LayoutControlItem layoutItem9;
+        private LayoutControlItem approvalChecklistItem;
         private TreeListColumn nameColumn;
         private SimpleSeparator separator1;
         private SimpleSeparator separator2;
-        private LayoutControlItem layoutItem10;
+        private LayoutControlItem checkedComboCItem;
         private SimpleSeparator separator3;
         private SimpleButton selectAllButton;
-        private LayoutControlItem layoutItem11;
-        private EmptySpaceItem emptySpaceItem2;
+        private LayoutControlItem selectAllButtonItem;
+        private EmptySpaceItem bottomSpacer;
         protected internal CheckedComboBoxEdit checkedComboA;
         protected internal CheckedComboBoxEdit checkedComboB;
         protected internal CheckedComboBoxEdit approvalChecklist;
         protected internal CheckedComboBoxEdit checkedComboC;
-        protected internal CheckedComboBoxEdit checkedComboD;
+        protected internal CheckedComboBoxEdit gradeChecklist;
 
         /// <summary>
         /// The maximum height starts at double.MaxValue, so there is no upper height limit until
@@ -309,18 +309,18 @@ namespace AnchorMaterialSelection
         /// </summary>
         private void ApplyLocalizedTexts()
         {
-            this.filterGroup.Text = this.localizer.GetState().GetText(20947L);
-            this.layoutItem2.Text = this.localizer.GetState().GetText(20946L);
-            this.layoutItem3.Text = this.localizer.GetState().GetText(20945L);
-            this.layoutItem4.Text = this.localizer.GetState().GetText(20944L);
-            this.layoutItem9.Text = this.localizer.GetState().GetText(20985L);
-            this.optionsGroup.Text = this.localizer.GetState().GetText(20942L);
-            this.layoutItem10.Text = this.localizer.GetState().GetText(20556L);
-            this.layoutItem1.Text = this.localizer.GetState().GetText(20551L);
-            this.layoutItem5.Text = this.localizer.GetState().GetText(20552L) + ":";
-            this.layoutItem7.Text = this.localizer.GetState().GetText(20554L) + ":";
-            this.layoutItem6.Text = this.localizer.GetState().GetText(20941L);
-            this.layoutItem8.Text = this.localizer.GetState().GetText(20941L);
+            this.generalGroup.Text = this.localizer.GetState().GetText(20947L);
+            this.checkedComboAItem.Text = this.localizer.GetState().GetText(20946L);
+            this.checkedComboBItem.Text = this.localizer.GetState().GetText(20945L);
+            this.materialLookupItem.Text = this.localizer.GetState().GetText(20944L);
+            this.approvalChecklistItem.Text = this.localizer.GetState().GetText(20985L);
+            this.propertiesGroup.Text = this.localizer.GetState().GetText(20942L);
+            this.checkedComboCItem.Text = this.localizer.GetState().GetText(20556L);
+            this.gradeChecklistItem.Text = this.localizer.GetState().GetText(20551L);
+            this.imageComboAItem.Text = this.localizer.GetState().GetText(20552L) + ":";
+            this.hefMinItem.Text = this.localizer.GetState().GetText(20554L) + ":";
+            this.imageComboBItem.Text = this.localizer.GetState().GetText(20941L);
+            this.hefMaxItem.Text = this.localizer.GetState().GetText(20941L);
             this.approvalChecklist.Properties.Items[0].Description = "\t" + this.localizer.GetState().GetText(20957L);
             this.approvalChecklist.Properties.Items[1].Description = "\t" + this.localizer.GetState().GetText(21056L);
             this.approvalChecklist.Properties.Items[2].Description = "\t" + this.localizer.GetState().GetText(20956L);
@@ -336,14 +336,14 @@ namespace AnchorMaterialSelection
             this.checkedComboC.Properties.Items[0].Description = "\t" + this.localizer.GetState().GetText(21801L) + " (generates CSV tables)";
             this.checkedComboC.Properties.Items[1].Description = "\t" + this.localizer.GetState().GetText(20866L) + " may be summed over connections (generates DXF drawings)";
             this.checkedComboC.Refresh();
-            this.checkedComboD.Properties.Items[0].Description = "\t" + this.localizer.GetState().GetText(20954L);
-            this.checkedComboD.Properties.Items[1].Description = "\t" + this.localizer.GetState().GetText(21723L);
-            this.checkedComboD.Properties.Items[2].Description = "\t" + this.localizer.GetState().GetText(21722L);
-            this.checkedComboD.Properties.Items[3].Description = "\t" + this.localizer.GetState().GetText(21721L);
-            this.checkedComboD.Properties.Items[4].Description = "\t" + this.localizer.GetState().GetText(22851L);
-            this.checkedComboD.Properties.Items[5].Description = "\t" + this.localizer.GetState().GetText(25924L);
-            this.checkedComboD.Properties.Items[6].Description = "\t" + this.localizer.GetState().GetText(20953L);
-            this.checkedComboD.Refresh();
+            this.gradeChecklist.Properties.Items[0].Description = "\t" + this.localizer.GetState().GetText(20954L);
+            this.gradeChecklist.Properties.Items[1].Description = "\t" + this.localizer.GetState().GetText(21723L);
+            this.gradeChecklist.Properties.Items[2].Description = "\t" + this.localizer.GetState().GetText(21722L);
+            this.gradeChecklist.Properties.Items[3].Description = "\t" + this.localizer.GetState().GetText(21721L);
+            this.gradeChecklist.Properties.Items[4].Description = "\t" + this.localizer.GetState().GetText(22851L);
+            this.gradeChecklist.Properties.Items[5].Description = "\t" + this.localizer.GetState().GetText(25924L);
+            this.gradeChecklist.Properties.Items[6].Description = "\t" + this.localizer.GetState().GetText(20953L);
+            this.gradeChecklist.Refresh();
             this.UpdateNodeValues();
             this.selectAllButton.Text = this.localizer.GetState().GetText(20789L);
             // The select-all captions use GetText on the source directly, while the other captions
@@ -352,7 +352,7 @@ namespace AnchorMaterialSelection
             this.checkedComboB.Properties.SelectAllItemCaption = "(" + this.localizer.GetText(20392L) + ")";
             this.approvalChecklist.Properties.SelectAllItemCaption = "(" + this.localizer.GetText(20392L) + ")";
             this.checkedComboC.Properties.SelectAllItemCaption = "(" + this.localizer.GetText(20392L) + ")";
-            this.checkedComboD.Properties.SelectAllItemCaption = "(" + this.localizer.GetText(20392L) + ")";
+            this.gradeChecklist.Properties.SelectAllItemCaption = "(" + this.localizer.GetText(20392L) + ")";
             // Node captions are rebuilt only after headerChecked has been given a value. Each
             // child node's Tag must hold a FlagSet.FlagValue, or the cast throws.
             if (this.headerChecked.HasValue)
@@ -428,7 +428,7 @@ namespace AnchorMaterialSelection
 
         public void ShowComboD()
         {
-            this.checkedComboD.ShowPopup();
+            this.gradeChecklist.ShowPopup();
         }
 
         public void FocusImageComboA()

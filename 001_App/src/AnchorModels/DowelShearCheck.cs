@@ -86,7 +86,7 @@ namespace AnchorModels {
 			switch (kind) {
 			case ResultKind.ResultIndex.Pull_Out_Failure_single: {
 					//tensile capacity
-					if (GetGeometry().HIetn9U7YS)
+					if (GetGeometry().IsModalConverged)
 						return ShearStrengthSteel / GetInput().SteelArea * GetGeometry().ModalOffset * GetGeometry().ModalSeparation;
 					else
 						return ShearStrengthSteel / GetInput().SteelArea;
@@ -97,7 +97,7 @@ namespace AnchorModels {
 			case ResultKind.ResultIndex.Concrete_Cone_Family: {
 					// Versagensart Kegelausbruch
 					//tensile capacity
-					if (GetGeometry().HIetn9U7YS)
+					if (GetGeometry().IsModalConverged)
 						return ShearStrengthConcrete / GetInput().TorsionConstant * GetGeometry().ModalScale * GetGeometry().ModalSeparation;
 					else
 						return ShearStrengthConcrete / GetInput().TorsionConstant;
@@ -105,7 +105,7 @@ namespace AnchorModels {
 			// Pull-out group and the adhesive pull-out single case both divide by WarpingConstant.
 			case ResultKind.ResultIndex.Pull_Out_Failure_Group: {
 					//tensile capacity
-					if (GetGeometry().HIetn9U7YS)
+					if (GetGeometry().IsModalConverged)
 						return ShearStrengthPryout / GetInput().WarpingConstant * GetGeometry().ModalOffsetHigh * GetGeometry().ModalSeparation;
 					else
 						return ShearStrengthPryout / GetInput().WarpingConstant;
@@ -114,14 +114,14 @@ namespace AnchorModels {
 			case ResultKind.ResultIndex.Concrete_Cone_Group: {
 					// Versagensart Kegelausbruch
 					//tensile capacity
-					if (GetGeometry().HIetn9U7YS)
+					if (GetGeometry().IsModalConverged)
 						return Nrkc_Spalten / GetInput().TorsionConstant * GetGeometry().ModalGain * GetGeometry().ModalSeparation;
 					else
 						return Nrkc_Spalten / GetInput().TorsionConstant;
 				}
 			case ResultKind.ResultIndex.Pull_Out_Failure_AC_Single: {
 					//tensile capacity of adhesive anchors
-					if (GetGeometry().HIetn9U7YS)
+					if (GetGeometry().IsModalConverged)
 						return NrkpHerausziehenAdhesive / GetInput().WarpingConstant * GetGeometry().ModalBias * GetGeometry().ModalSeparation;
 					else
 						return NrkpHerausziehenAdhesive / GetInput().WarpingConstant;
@@ -139,7 +139,7 @@ namespace AnchorModels {
 						capacity = UtilizationTensionSum().SectionIsCracked ? Vrks_Biegung / GetInput().ShearArea : Vrks_rechn / GetInput().ConcreteArea;
 					// This case uses a three-factor product without ModalSeparation, unlike the
 					// tension cases above.
-					if (GetGeometry().HIetn9U7YS)
+					if (GetGeometry().IsModalConverged)
 						return capacity * GetGeometry().ModalLimitLow * GetGeometry().ModalTwist * GetGeometry().ModalSkew;
 					else
 						return capacity;
@@ -148,7 +148,7 @@ namespace AnchorModels {
 			// need at least ElementCount entries.
 			case ResultKind.ResultIndex.Steel_Strength_Single_group: {
 					//shear capacity	
-					if (GetGeometry().HIetn9U7YS)
+					if (GetGeometry().IsModalConverged)
 						return Vrkc_Rand[GetInput().ElementCount - 1] / GetInput().Factor * GetGeometry().ModalLimitLow * GetGeometry().ModalScratchAA[GetInput().ElementCount - 1] * GetGeometry().ModalSkew;
 					else
 						return Vrkc_Rand[GetInput().ElementCount - 1] / GetInput().Factor;
@@ -159,7 +159,7 @@ namespace AnchorModels {
 			case ResultKind.ResultIndex.Pryout_Failure_Group: {
 					// Versagensart Betonausbruch auf der lastabgewandten Seite
 					//shear capacity 
-					if (GetGeometry().HIetn9U7YS)
+					if (GetGeometry().IsModalConverged)
 						return Vrkc_Pryout / UtilizationTensionSum().SectionInertia * GetGeometry().ModalLimitLow * GetGeometry().ModalShear * GetGeometry().ModalSkew;
 					else
 						return Vrkc_Pryout / UtilizationTensionSum().SectionInertia;
@@ -173,7 +173,7 @@ namespace AnchorModels {
 		/// The partial load factors come from the workspace and are passed on without conversion.
 		/// </summary>
 		public override double GammaG { get { return GetGeometry().ModalFrequency; } }
-		public override double GammaQ { get { return GetGeometry().PafttM5Fma; } }
+		public override double GammaQ { get { return GetGeometry().ModalPeriod; } }
 		/// <summary>
 		/// Input values are always taken in the default unit system, while output uses the system
 		/// chosen at construction.
@@ -298,7 +298,7 @@ namespace AnchorModels {
 		/// <summary>
 		/// Adhesive areas follow the same double conversion as the section areas above.
 		/// </summary>
-		public override double AcNHerausziehenAdhesive { get { return UnitConversions.NormalizeToMetric(UnitConversions.NormalizeToMetric(GetGeometry().UrEtDEFAW5, UnitOutput), UnitOutput); } }
+		public override double AcNHerausziehenAdhesive { get { return UnitConversions.NormalizeToMetric(UnitConversions.NormalizeToMetric(GetGeometry().ModalStiffness, UnitOutput), UnitOutput); } }
 		public override double AocNHerausziehenAdhesive { get { return UnitConversions.NormalizeToMetric(UnitConversions.NormalizeToMetric(GetGeometry().ModalParticipation, UnitOutput), UnitOutput); } }
 		public override double NrkpHerausziehenAdhesive { get { return UnitConversions.NormalizeToPoundForce(GetGeometry().ModalDamping, UnitOutput); } }
 		public override double NorkpHerausziehenAdhesive { get { return UnitConversions.NormalizeToPoundForce(GetGeometry().ModalMass, UnitOutput); } }
@@ -341,7 +341,7 @@ namespace AnchorModels {
 		public override double[] XPunkt { get { return UnitConversions.NormalizeArrayToMetric(GetGeometry().NodalForces, UnitOutput); } }
 		public override double[] YPunkt { get { return UnitConversions.NormalizeArrayToMetric(GetGeometry().NodalResiduals, UnitOutput); } }
 		public override double[] XPunktDruckzone { get { return UnitConversions.NormalizeArrayToMetric(GetGeometry().ModalWeights, UnitOutput); } }
-		public override double[] YPunktDruckzone { get { return UnitConversions.NormalizeArrayToMetric(GetGeometry().omctUn9JHd, UnitOutput); } }
+		public override double[] YPunktDruckzone { get { return UnitConversions.NormalizeArrayToMetric(GetGeometry().ModalFactors, UnitOutput); } }
 		public override double[] SigmaPunkt { get { return UnitConversions.ToDensityUnitArray(GetGeometry().NodalDisplacements, UnitOutput); } }
 		public override double XLastangriff { get { return UnitConversions.NormalizeToMetric(GetGeometry().ScaleFactor, UnitOutput); } }
 		public override double YLastangriff { get { return UnitConversions.NormalizeToMetric(GetGeometry().ModelMaterial, UnitOutput); } }

@@ -29,7 +29,7 @@ namespace AnchorPatterns
                 // Offset that centres the spacing span on the plate length. Example: Length 400
                 // and TotalSpacingX 200 give d = 100. The circle centre is then at d + SpacingX1/2
                 // on both axes, so it is taken as lying on the diagonal of a square plate.
-                double d = (theAnchorplateInput.Anchorplate.Length() - theAnchorplateInput.Spacings.FirstHalfTotal()) / 2;
+                double d = (theAnchorplateInput.Anchorplate.X() - theAnchorplateInput.Spacings.FirstHalfTotal()) / 2;
                 // Anchor i sits at angle i/N of a full turn, counted from the +X direction.
                 // Example: N = 6, SpacingX1 = 200, d = 100 gives a centre of (200, 200) and radius
                 // 100. Anchor 0 is at (300, 200) and anchor 1 at (250, about 286.6). The order
@@ -40,7 +40,7 @@ namespace AnchorPatterns
             else
             {
                 //To prevent the innermost anchors lying outside the anchorplate boundaries, the basis position is calculated considering the Basicspacing in the anchorplate dimensions.
-                double d = (theAnchorplateInput.Anchorplate.GetX() - theAnchorplateInput.Spacings.SecondHalfTotal()) / 2;
+                double d = (theAnchorplateInput.Anchorplate.Y() - theAnchorplateInput.Spacings.SecondHalfTotal()) / 2;
                 // The same ring is used here, but the angle is shifted by a quarter turn so anchor
                 // 0 starts at the top (+Y) rather than on the right. Example: N = 8 and SpacingY1
                 // = 160 give a radius of 80. Anchor 0 is at (centre, centre + 80). The offset d
@@ -76,11 +76,11 @@ namespace AnchorPatterns
                 // Centres the total X spacing on the plate length and then shifts it by the anchor
                 // eccentricity. Example: Length 300, TotalSpacingX 200 and eccentricity X 10 give
                 // xPos = 50 + 10 = 60.
-                xPos = (theAnchorplateInput.Anchorplate.Length() - theAnchorplateInput.Spacings.FirstHalfTotal()) / 2 + theAnchorplateInput.EccentricityAnchors.GetX();
+                xPos = (theAnchorplateInput.Anchorplate.X() - theAnchorplateInput.Spacings.FirstHalfTotal()) / 2 + theAnchorplateInput.EccentricityAnchors.GetX();
                 // Same centring across the plate in Y, using the plate's X extent and
                 // TotalSpacingY. Example: 250 and 150 with eccentricity Y -5 give yPos = 50 - 5 =
                 // 45.
-                yPos = (theAnchorplateInput.Anchorplate.GetX() - theAnchorplateInput.Spacings.SecondHalfTotal()) / 2 + theAnchorplateInput.EccentricityAnchors.GetY();
+                yPos = (theAnchorplateInput.Anchorplate.Y() - theAnchorplateInput.Spacings.SecondHalfTotal()) / 2 + theAnchorplateInput.EccentricityAnchors.GetY();
             }
             // A negative AnchorCount throws OverflowException here. Zero gives an empty array, and
             // the switch then writes nothing.

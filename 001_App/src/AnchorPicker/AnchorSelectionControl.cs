@@ -409,7 +409,7 @@ namespace AnchorPicker {
 										// range, meaning the maximum is strictly greater than the
 										// minimum. It uses the value 0.0, so it cannot match a
 										// real depth.
-										if (!this.GetProjectData().HefAuto && anchor.GetRangeState().GetMaximumEmbedment() > anchor.GetRangeState().GetMinimumEmbedment()) {
+										if (!this.GetProjectData().HefAuto && anchor.GetRangeState().MaxHef() > anchor.GetRangeState().MinHef()) {
 											configureHEF = new ImageComboBoxItem("< " + this.languageData.GetText(22029) + " >", 0.0);
 											hefList.Add(configureHEF);
 										}

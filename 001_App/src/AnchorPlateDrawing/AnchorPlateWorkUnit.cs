@@ -415,28 +415,28 @@ namespace AnchorPlateDrawing
             // Example: plate length 250, total X spacing 150 and eccentricity 10 give X = (250 -
             // 150) / 2 + 10 = 60. The same rule applies to Y with the plate's second measure, and
             // Z is always 0.
-            return new Point3D(((Settings.Anchorplate.Length() - Settings.RealSpacingsAllX) / 2) + Settings.EccentricityAnchors.Addd3EUen(), ((Settings.Anchorplate.Addd3EUen() - Settings.RealSpacingsAllY) / 2) + Settings.EccentricityAnchors.GetY(), 0); 
+            return new Point3D(((Settings.Anchorplate.X() - Settings.RealSpacingsAllX) / 2) + Settings.EccentricityAnchors.GetX(), ((Settings.Anchorplate.Y() - Settings.RealSpacingsAllY) / 2) + Settings.EccentricityAnchors.GetY(), 0); 
         }
 
         /// <summary>
         /// This is the X edge distance on the side the eccentricity moves toward. It equals the X
         /// of AnchorStartPoint.
         /// </summary>
-        private double AnchorCenterXPlus() { return ((Settings.Anchorplate.Length() - Settings.RealSpacingsAllX) / 2) + Settings.EccentricityAnchors.Addd3EUen(); }
+        private double AnchorCenterXPlus() { return ((Settings.Anchorplate.X() - Settings.RealSpacingsAllX) / 2) + Settings.EccentricityAnchors.GetX(); }
         /// <summary>
         /// This is the opposite X edge distance. With the numbers above it is 50 - 10 = 40, and
         /// added to the other side it gives 100, the total X edge room.
         /// </summary>
-        private double AnchorCenterXMinus() { return ((Settings.Anchorplate.Length() - Settings.RealSpacingsAllX) / 2) - Settings.EccentricityAnchors.Addd3EUen(); }
+        private double AnchorCenterXMinus() { return ((Settings.Anchorplate.X() - Settings.RealSpacingsAllX) / 2) - Settings.EccentricityAnchors.GetX(); }
         /// <summary>
         /// This is the Y counterpart of AnchorCenterXPlus and equals the Y of AnchorStartPoint.
         /// </summary>
-        private double AnchorCenterYPlus() { return ((Settings.Anchorplate.Addd3EUen() - Settings.RealSpacingsAllY) / 2) + Settings.EccentricityAnchors.GetY(); }
+        private double AnchorCenterYPlus() { return ((Settings.Anchorplate.Y() - Settings.RealSpacingsAllY) / 2) + Settings.EccentricityAnchors.GetY(); }
         /// <summary>
         /// This is the Y counterpart of AnchorCenterXMinus. A result below zero means the anchor
         /// group reaches past that plate edge.
         /// </summary>
-        private double AnchorCenterYMinus() { return ((Settings.Anchorplate.Addd3EUen() - Settings.RealSpacingsAllY) / 2) - Settings.EccentricityAnchors.GetY(); }
+        private double AnchorCenterYMinus() { return ((Settings.Anchorplate.Y() - Settings.RealSpacingsAllY) / 2) - Settings.EccentricityAnchors.GetY(); }
 
         #endregion
     }

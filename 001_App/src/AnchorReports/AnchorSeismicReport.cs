@@ -107,7 +107,7 @@ namespace AnchorReports
                     // Only Standard, Reinforced and Structural write a side prefix. Any other kind
                     // falls through, writes nothing, and still gets the empty paragraph below.
                     JxA5dfqenmhwOQaaN1O.AnchorKind lengthPosition =
-                        Theme().FindItem(ReportModel().AnchorId).Setting().Kind();
+                        Theme().FindItem(ReportModel().AnchorId).GetPrimaryExposure().Kind();
                     switch (lengthPosition)
                     {
                         case JxA5dfqenmhwOQaaN1O.AnchorKind.Standard:
@@ -246,7 +246,7 @@ namespace AnchorReports
                     if (isRow)
                     {
                         JxA5dfqenmhwOQaaN1O.AnchorKind lengthPosition =
-                            Theme().FindItem(ReportModel().AnchorId).Setting().Kind();
+                            Theme().FindItem(ReportModel().AnchorId).GetPrimaryExposure().Kind();
                         switch (lengthPosition)
                         {
                             case JxA5dfqenmhwOQaaN1O.AnchorKind.Standard:
@@ -614,7 +614,7 @@ namespace AnchorReports
                     // Unlike the dowel design, any kind other than Standard or Reinforced throws
                     // here, including Structural.
                     JxA5dfqenmhwOQaaN1O.AnchorKind lengthPosition =
-                        Theme().FindItem(ReportModel().AnchorId).Setting().Kind();
+                        Theme().FindItem(ReportModel().AnchorId).GetPrimaryExposure().Kind();
                     switch (lengthPosition)
                     {
                         case JxA5dfqenmhwOQaaN1O.AnchorKind.Standard:
@@ -742,7 +742,7 @@ namespace AnchorReports
                     if (isRow)
                     {
                         JxA5dfqenmhwOQaaN1O.AnchorKind lengthPosition =
-                            Theme().FindItem(ReportModel().AnchorId).Setting().Kind();
+                            Theme().FindItem(ReportModel().AnchorId).GetPrimaryExposure().Kind();
                         // A row group is accepted only for Standard and Reinforced. Any other kind
                         // throws.
                         switch (lengthPosition)
@@ -793,8 +793,8 @@ namespace AnchorReports
                             ratio = viewModel.GetGeometry().ActionSide2[i] / (viewModel.GetGeometry().ResistanceSide2[i] / viewModel.GetInput().PartialSafetyFactor);
                             if (ReportModel().SeismicCategorie != Seismic.SeismicCategory.None)
                             {
-                                ratio /= viewModel.GetGeometry().AlphaGap
-                                         * viewModel.GetGeometry().AlphaSeis
+                                ratio /= viewModel.GetGeometry().ModalLimitLow
+                                         * viewModel.GetGeometry().ModalSkew
                                          * viewModel.GetGeometry().AlphaEqSide2[i];
                             }
                             // A ratio of exactly 1 passes.
@@ -811,10 +811,10 @@ namespace AnchorReports
                             {
                                 if (ReportModel().SeismicCategorie == Seismic.SeismicCategory.C2)
                                 {
-                                    htmlBuilder.AddItem("γInst = " + viewModel.GetGeometry().AlphaGap.ToString());
+                                    htmlBuilder.AddItem("γInst = " + viewModel.GetGeometry().ModalLimitLow.ToString());
                                     htmlBuilder.AddItem("");
                                 }
-                                htmlBuilder.AddItem("γInst = " + viewModel.GetGeometry().AlphaSeis.ToString());
+                                htmlBuilder.AddItem("γInst = " + viewModel.GetGeometry().ModalSkew.ToString());
                                 htmlBuilder.AddItem("γFRes = ");
                                 htmlBuilder.AddItem(viewModel.GetGeometry().AlphaEqSide2[i].ToString());
                                 htmlBuilder.AddItem("");
@@ -829,7 +829,7 @@ namespace AnchorReports
                             {
                                 // The printed seismic design resistance includes all three alphas,
                                 // so action divided by it equals the ratio.
-                                htmlBuilder.AddItem(" = " + Units.UnitConversions.NormalizeToPoundForce(viewModel.GetGeometry().AlphaSeis * viewModel.GetGeometry().AlphaEqSide2[i] * viewModel.GetGeometry().AlphaGap * viewModel.GetGeometry().ResistanceSide2[i] / viewModel.GetInput().PartialSafetyFactor, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
+                                htmlBuilder.AddItem(" = " + Units.UnitConversions.NormalizeToPoundForce(viewModel.GetGeometry().ModalSkew * viewModel.GetGeometry().AlphaEqSide2[i] * viewModel.GetGeometry().ModalLimitLow * viewModel.GetGeometry().ResistanceSide2[i] / viewModel.GetInput().PartialSafetyFactor, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
                             }
                         }
                         else
@@ -849,8 +849,8 @@ namespace AnchorReports
                             ratio = viewModel.GetGeometry().ActionSide1[i] / (viewModel.GetGeometry().ResistanceSide1[i] / viewModel.GetInput().PartialSafetyFactor);
                             if (ReportModel().SeismicCategorie != Seismic.SeismicCategory.None)
                             {
-                                ratio /= viewModel.GetGeometry().AlphaGap
-                                         * viewModel.GetGeometry().AlphaSeis
+                                ratio /= viewModel.GetGeometry().ModalLimitLow
+                                         * viewModel.GetGeometry().ModalSkew
                                          * viewModel.GetGeometry().AlphaEqSide1[i];
                             }
                             if (ratio > 1)
@@ -866,10 +866,10 @@ namespace AnchorReports
                             {
                                 if (ReportModel().SeismicCategorie == Seismic.SeismicCategory.C2)
                                 {
-                                    htmlBuilder.AddItem("γInst = " + viewModel.GetGeometry().AlphaGap.ToString());
+                                    htmlBuilder.AddItem("γInst = " + viewModel.GetGeometry().ModalLimitLow.ToString());
                                     htmlBuilder.AddItem("");
                                 }
-                                htmlBuilder.AddItem("γInst = " + viewModel.GetGeometry().AlphaSeis.ToString());
+                                htmlBuilder.AddItem("γInst = " + viewModel.GetGeometry().ModalSkew.ToString());
                                 htmlBuilder.AddItem("γFRes = ");
                                 htmlBuilder.AddItem(viewModel.GetGeometry().AlphaEqSide1[i].ToString());
                                 htmlBuilder.AddItem("");
@@ -882,7 +882,7 @@ namespace AnchorReports
                             }
                             else
                             {
-                                htmlBuilder.AddItem(" = " + Units.UnitConversions.NormalizeToPoundForce(viewModel.GetGeometry().AlphaSeis * viewModel.GetGeometry().AlphaEqSide1[i] * viewModel.GetGeometry().AlphaGap * viewModel.GetGeometry().ResistanceSide1[i] / viewModel.GetInput().PartialSafetyFactor, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
+                                htmlBuilder.AddItem(" = " + Units.UnitConversions.NormalizeToPoundForce(viewModel.GetGeometry().ModalSkew * viewModel.GetGeometry().AlphaEqSide1[i] * viewModel.GetGeometry().ModalLimitLow * viewModel.GetGeometry().ResistanceSide1[i] / viewModel.GetInput().PartialSafetyFactor, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
                             }
                         }
                         htmlBuilder.NewParagraph();
@@ -925,8 +925,8 @@ namespace AnchorReports
                                 anchorRatio = viewModel.GetGeometry().AnchorActionSide2[anchorIndex] / (viewModel.GetGeometry().AnchorResistanceSide2[anchorIndex] / viewModel.GetInput().PartialSafetyFactor);
                                 if (ReportModel().SeismicCategorie != Seismic.SeismicCategory.None)
                                 {
-                                    anchorRatio /= viewModel.GetGeometry().AlphaGap
-                                                   * viewModel.GetGeometry().AlphaSeis
+                                    anchorRatio /= viewModel.GetGeometry().ModalLimitLow
+                                                   * viewModel.GetGeometry().ModalSkew
                                                    * viewModel.GetGeometry().AnchorAlphaEqSide2[anchorIndex];
                                 }
                                 if (anchorRatio > 1)
@@ -942,10 +942,10 @@ namespace AnchorReports
                                 {
                                     if (ReportModel().SeismicCategorie == Seismic.SeismicCategory.C2)
                                     {
-                                        htmlBuilder.AddItem(viewModel.GetGeometry().AlphaGap.ToString());
+                                        htmlBuilder.AddItem(viewModel.GetGeometry().ModalLimitLow.ToString());
                                         htmlBuilder.AddItem("");
                                     }
-                                    htmlBuilder.AddItem(viewModel.GetGeometry().AlphaSeis.ToString());
+                                    htmlBuilder.AddItem(viewModel.GetGeometry().ModalSkew.ToString());
                                     htmlBuilder.AddItem("");
                                     htmlBuilder.AddItem(viewModel.GetGeometry().AnchorAlphaEqSide2[anchorIndex].ToString());
                                     htmlBuilder.AddItem("");
@@ -958,7 +958,7 @@ namespace AnchorReports
                                 }
                                 else
                                 {
-                                    htmlBuilder.AddItem(Units.UnitConversions.NormalizeToPoundForce(viewModel.GetGeometry().AlphaSeis * viewModel.GetGeometry().AnchorAlphaEqSide2[anchorIndex] * viewModel.GetGeometry().AlphaGap * viewModel.GetGeometry().AnchorResistanceSide2[anchorIndex] / viewModel.GetInput().PartialSafetyFactor, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
+                                    htmlBuilder.AddItem(Units.UnitConversions.NormalizeToPoundForce(viewModel.GetGeometry().ModalSkew * viewModel.GetGeometry().AnchorAlphaEqSide2[anchorIndex] * viewModel.GetGeometry().ModalLimitLow * viewModel.GetGeometry().AnchorResistanceSide2[anchorIndex] / viewModel.GetInput().PartialSafetyFactor, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
                                 }
                             }
                             else
@@ -978,8 +978,8 @@ namespace AnchorReports
                                 anchorRatio = viewModel.GetGeometry().AnchorActionSide1[anchorIndex] / (viewModel.GetGeometry().AnchorResistanceSide1[anchorIndex] / viewModel.GetInput().PartialSafetyFactor);
                                 if (ReportModel().SeismicCategorie != Seismic.SeismicCategory.None)
                                 {
-                                    anchorRatio /= viewModel.GetGeometry().AlphaGap
-                                                   * viewModel.GetGeometry().AlphaSeis
+                                    anchorRatio /= viewModel.GetGeometry().ModalLimitLow
+                                                   * viewModel.GetGeometry().ModalSkew
                                                    * viewModel.GetGeometry().AnchorAlphaEqSide1[anchorIndex];
                                 }
                                 if (anchorRatio > 1)
@@ -995,10 +995,10 @@ namespace AnchorReports
                                 {
                                     if (ReportModel().SeismicCategorie == Seismic.SeismicCategory.C2)
                                     {
-                                        htmlBuilder.AddItem(viewModel.GetGeometry().AlphaGap.ToString());
+                                        htmlBuilder.AddItem(viewModel.GetGeometry().ModalLimitLow.ToString());
                                         htmlBuilder.AddItem("");
                                     }
-                                    htmlBuilder.AddItem(viewModel.GetGeometry().AlphaSeis.ToString());
+                                    htmlBuilder.AddItem(viewModel.GetGeometry().ModalSkew.ToString());
                                     htmlBuilder.AddItem("");
                                     htmlBuilder.AddItem(viewModel.GetGeometry().AnchorAlphaEqSide1[anchorIndex].ToString());
                                     htmlBuilder.AddItem("");
@@ -1011,7 +1011,7 @@ namespace AnchorReports
                                 }
                                 else
                                 {
-                                    htmlBuilder.AddItem(Units.UnitConversions.NormalizeToPoundForce(viewModel.GetGeometry().AlphaSeis * viewModel.GetGeometry().AnchorAlphaEqSide1[anchorIndex] * viewModel.GetGeometry().AlphaGap * viewModel.GetGeometry().AnchorResistanceSide1[anchorIndex] / viewModel.GetInput().PartialSafetyFactor, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
+                                    htmlBuilder.AddItem(Units.UnitConversions.NormalizeToPoundForce(viewModel.GetGeometry().ModalSkew * viewModel.GetGeometry().AnchorAlphaEqSide1[anchorIndex] * viewModel.GetGeometry().ModalLimitLow * viewModel.GetGeometry().AnchorResistanceSide1[anchorIndex] / viewModel.GetInput().PartialSafetyFactor, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
                                 }
                             }
                             htmlBuilder.NewParagraph();

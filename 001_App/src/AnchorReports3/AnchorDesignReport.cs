@@ -177,7 +177,7 @@ namespace AnchorReports3 {
             Theme().LocateItem(ReportModel().AnchorId, out FilterGroup steel, out FixingGroup concrete, out FireProtectedElement annexA);
             // Rebars are selected for the chosen embedment depth, the minimum fixture thickness
             // and the seismic category.
-            var rebars = annexA.GetRangeState().SelectRebars(annexA.HefSelected, ReportModel().TfixMin, ReportModel().SeismicCategorie).ToList();
+            var rebars = annexA.GetRangeState().FindSegmentsWithFallback(annexA.HefSelected, ReportModel().TfixMin, ReportModel().SeismicCategorie).ToList();
             // The overflow flag must be taken before the list is cut to the maximum. Otherwise the
             // count could never exceed the limit, and the note at the end would never appear.
             var tooManyRebars = rebars.Count > FontProvider().GetSize();
@@ -697,20 +697,20 @@ namespace AnchorReports3 {
 
                 case AnchorplateShape.I:
                     typ = string.Format(DataSource().GetText(20594L) + StringTable.DecodeString(1071736),
-                        UnitConversions.NormalizeToMetric(ReportModel().Anchorplate.GetWidth(), ReportModel().Unit).ToString(ReportModel().Unit.PrecisionLength),
-                        UnitConversions.NormalizeToMetric(ReportModel().Anchorplate.GetHeight(), ReportModel().Unit).ToString(ReportModel().Unit.PrecisionLength),
+                        UnitConversions.NormalizeToMetric(ReportModel().Anchorplate.X(), ReportModel().Unit).ToString(ReportModel().Unit.PrecisionLength),
+                        UnitConversions.NormalizeToMetric(ReportModel().Anchorplate.Y(), ReportModel().Unit).ToString(ReportModel().Unit.PrecisionLength),
                         UnitConversions.NormalizeToMetric(ReportModel().AnchorplateThickness, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionLength));
                     break;
 
                 case AnchorplateShape.T:
                     typ = string.Format(DataSource().GetText(20593L) + StringTable.DecodeString(1071772),
-                        UnitConversions.NormalizeToMetric(ReportModel().Anchorplate.GetHeight(), ReportModel().Unit).ToString(ReportModel().Unit.PrecisionLength),
+                        UnitConversions.NormalizeToMetric(ReportModel().Anchorplate.Y(), ReportModel().Unit).ToString(ReportModel().Unit.PrecisionLength),
                         UnitConversions.NormalizeToMetric(ReportModel().AnchorplateThickness, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionLength));
                     break;
 
                 case AnchorplateShape.Flat:
                     typ = string.Format(DataSource().GetText(20592L) + StringTable.DecodeString(1071798),
-                        UnitConversions.NormalizeToMetric(ReportModel().Anchorplate.GetHeight(), ReportModel().Unit).ToString(ReportModel().Unit.PrecisionLength),
+                        UnitConversions.NormalizeToMetric(ReportModel().Anchorplate.Y(), ReportModel().Unit).ToString(ReportModel().Unit.PrecisionLength),
                         UnitConversions.NormalizeToMetric(ReportModel().AnchorplateThickness, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionLength));
                     break;
 
@@ -1130,7 +1130,7 @@ namespace AnchorReports3 {
                     profileLabelCell.Text = DataSource().GetText(21249L) + StringTable.DecodeString(1072318);
                     // A missing profile prints a fixed text. Otherwise the text for the profile
                     // chain position is shown, followed by the profile itself.
-                    profileValueCell.Text = ReportModel().Profil == null ? DataSource().GetText(21972L) : DataSource().GetText(((ProfileChain)ReportModel().Profil.GetChain()).Position()) +
+                    profileValueCell.Text = ReportModel().Profil == null ? DataSource().GetText(21972L) : DataSource().GetText(((ProfileChain)ReportModel().Profil.Material).Position()) +
                                                                                                          StringTable.DecodeString(1072324) + DataSource().GetText(22423L) + StringTable.DecodeString(1072334) + ReportModel().Profil?.ToString();
 
                     remarkLabelCell.Text = DataSource().GetText(21248L) + StringTable.DecodeString(1072342);

@@ -414,7 +414,7 @@ namespace AnchorTreeUi {
                 // The corner marker appears only when the anchor's two range-state values differ.
                 // This is the same test that OnShowingEditor uses to allow editing the embedment
                 // cell.
-                if (anchor != null && !UnitConversions.AlmostEquals(anchor.GetRangeState().m4ifkPwRL(), anchor.GetRangeState().fAri6Ea6K())) {
+                if (anchor != null && !UnitConversions.AlmostEquals(anchor.GetRangeState().MinHef(), anchor.GetRangeState().MaxHef())) {
                     e.Graphics.DrawImage(MelvaRa.Properties.Resources.Corner6, e.Bounds.Right - MelvaRa.Properties.Resources.Corner6.Width, e.Bounds.Bottom - MelvaRa.Properties.Resources.Corner6.Height);
                 }
             }
@@ -777,7 +777,7 @@ namespace AnchorTreeUi {
                     return;
                 }
                 FireProtectedElement anchor = (FireProtectedElement)anchorTree.FocusedNode[StringTable.DecodeString(263560)];
-                e.Cancel = UnitConversions.AlmostEquals(anchor.GetRangeState().m4ifkPwRL(), anchor.GetRangeState().fAri6Ea6K());
+                e.Cancel = UnitConversions.AlmostEquals(anchor.GetRangeState().MinHef(), anchor.GetRangeState().MaxHef());
             }
         }
 
@@ -791,7 +791,7 @@ namespace AnchorTreeUi {
                     // An automatic-embedment entry with value 0.0 is offered only when the depth
                     // is fixed and the range allows a choice. The same item is added both before
                     // and after the depth list, so it appears at both ends.
-                    if (!Calculation.HefAuto && anchor.GetRangeState().fAri6Ea6K() > anchor.GetRangeState().m4ifkPwRL()) {
+                    if (!Calculation.HefAuto && anchor.GetRangeState().MaxHef() > anchor.GetRangeState().MinHef()) {
                         imageComboBoxItem = new ImageComboBoxItem(CalculationModel.GetText(22029L), 0.0);
                         list.Add(imageComboBoxItem);
                     }
@@ -900,18 +900,18 @@ namespace AnchorTreeUi {
                 if (designer.Messages.HasKindOneOrTwoErrors()) {
                     a += StringTable.DecodeString(263748) + string.Join<sksoSpBnHsFL5YaCd0C.TaggedRecord>(StringTable.DecodeString(263768), (IEnumerable<sksoSpBnHsFL5YaCd0C.TaggedRecord>)designer.Messages) + StringTable.DecodeString(263780);
                 }
-                if (designer.TextSource.AcUhZryp9e()) {
+                if (designer.TextSource.HasTensionFailure()) {
                     // The wording is chosen against the user's limit: tension times 100 above the
                     // limit uses the first text. For example, 0.85 against a limit of 80 gives 85
                     // > 80.
                     msg = tension * 100.0 > Calculation.CustomizedUtilisation ? StringTable.DecodeString(263792) : StringTable.DecodeString(263826);
                     a += StringTable.DecodeString(263856) + calculationModel.GetState().GetText(21297L) + StringTable.DecodeString(263868) + msg + UnitConversions.ToDisplayString(tension) + StringTable.DecodeString(263884);
                 }
-                if (designer.TextSource.KP8hF5RFev()) {
+                if (designer.TextSource.HasShearFailure()) {
                     msg = shear * 100.0 > Calculation.CustomizedUtilisation ? StringTable.DecodeString(263912) : StringTable.DecodeString(263946);
                     a += StringTable.DecodeString(263976) + calculationModel.GetState().GetText(21290L) + StringTable.DecodeString(263988) + msg + UnitConversions.ToDisplayString(shear) + StringTable.DecodeString(264004);
                 }
-                if (designer.TextSource.bVAhkUGZXA()) {
+                if (designer.TextSource.HasCombinedFailure()) {
                     msg = pullout * 100.0 > Calculation.CustomizedUtilisation ? StringTable.DecodeString(264032) : StringTable.DecodeString(264066);
                     a += StringTable.DecodeString(264096) + calculationModel.GetState().GetText(21228L) + StringTable.DecodeString(264108) + msg + UnitConversions.ToDisplayString(pullout) + StringTable.DecodeString(264124);
                 }
@@ -928,10 +928,10 @@ namespace AnchorTreeUi {
             }
             AnchorCheck check = new AnchorCheck(Calculation, new ErrorCollection(), anchorOut, new LengthFormatter(calculationModel.GetText), AppSettings.GetInstance().GetReportAuthor());
             string pattern = StringTable.DecodeString(264206);
-            FireProtectedElement.ThicknessSet thicknesses = check.twaheDY6eB();
+            FireProtectedElement.ThicknessSet thicknesses = check.EffectiveTensionResistance();
             double num = UnitConversions.NormalizeToMetric(thicknesses.GetMinValue(), Calculation.Unit);
             string str4 = num.ToString(Calculation.Unit.PrecisionLength);
-            num = UnitConversions.NormalizeToMetric(check.ShearResistance.E3RlCgkj0(), Calculation.Unit);
+            num = UnitConversions.NormalizeToMetric(check.ShearResistance().GetLowerBound(), Calculation.Unit);
             string btText = string.Format(pattern, str4, num.ToString(Calculation.Unit.PrecisionLength));
             // Products without an approval get an extra note in the lower tooltip text.
             if (anchorOut.HasApproval != true) {

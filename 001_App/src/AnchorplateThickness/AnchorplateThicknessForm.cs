@@ -399,7 +399,7 @@ namespace AnchorplateThickness
 
             // Initiale Plattendicke
             double thicknessCies = UnitConversions.IsNearZero(_Nachweise.AnchorplateThickness) ?
-                0.02 * Math.Max(_Nachweise.Anchorplate.dE3qmTsgG(), _Nachweise.Anchorplate.Addd3EUen()) :
+                0.02 * Math.Max(_Nachweise.Anchorplate.X(), _Nachweise.Anchorplate.Y()) :
                 _Nachweise.AnchorplateThickness;
 
             int i6 = 0;
@@ -692,7 +692,7 @@ namespace AnchorplateThickness
             // Mesh
             ProfileMap mesh =
                     (_Nachweise.AnchorplateFigure == AnchorplateFigureKind.Circle || _Nachweise.AnchorplateFigure == AnchorplateFigureKind.Ring) ?
-                    ProfileMap.CreateEllipse(_Nachweise.Anchorplate.dE3qmTsgG(), 2 * xend / SearchRange) :
+                    ProfileMap.CreateEllipse(_Nachweise.Anchorplate.X(), 2 * xend / SearchRange) :
                     (_Nachweise.AnchorplateFigure == AnchorplateFigureKind.Diamond ? ProfileMap.CreateDiamond(_Nachweise.Anchorplate, 2 * xend / SearchRange) :
                     ProfileMap.CreateRectangle(_Nachweise.Anchorplate, 2 * xend / SearchRange));
             mesh.SnapToGrid(_Nachweise.LoadingPoint);
@@ -835,7 +835,7 @@ namespace AnchorplateThickness
                         // Mesh coordinates are divided by 1000 before they reach the solver, which
                         // InitSolver sets to consistent metric units.
                         node1.setCoordinates(
-                            node.GetPosition().Addd3EUen() * 0.001,
+                            node.GetPosition().GetX() * 0.001,
                             node.GetPosition().GetY() * 0.001,
                             0);
                         nodes.Add(node1);
@@ -946,7 +946,7 @@ namespace AnchorplateThickness
                         if (mesh.Shape() == ProfileMap.RegionShape.Circle)
                         {
                             // Ankerplatte rund
-                            double R = _Nachweise.Anchorplate.dE3qmTsgG() / 2;
+                            double R = _Nachweise.Anchorplate.X() / 2;
                             double rad = Math.Sqrt(Math.Pow(R - node.GetPositionX(), 2) + Math.Pow(R - node.GetPositionY(), 2));
                             // For a round plate, nodes farther than R from the centre point (R, R)
                             // are skipped, so only nodes inside the circle receive pressure.
@@ -960,11 +960,11 @@ namespace AnchorplateThickness
                             double MaxYPos;
                             // For a diamond plate, the allowed Y band narrows linearly toward the
                             // left and right tips. Nodes outside the band are skipped.
-                            if (node.GetPositionX() < _Nachweise.Anchorplate.dE3qmTsgG() / 2)
+                            if (node.GetPositionX() < _Nachweise.Anchorplate.X() / 2)
                             {
-                                MinYPos = _Nachweise.Anchorplate.dE3qmTsgG() / 2 -
+                                MinYPos = _Nachweise.Anchorplate.X() / 2 -
                                     node.GetPositionX();
-                                MaxYPos = _Nachweise.Anchorplate.dE3qmTsgG() / 2 +
+                                MaxYPos = _Nachweise.Anchorplate.X() / 2 +
                                     node.GetPositionX();
                                 if (node.GetPositionY() < MinYPos) continue;
                                 if (node.GetPositionY() > MaxYPos) continue;
@@ -972,9 +972,9 @@ namespace AnchorplateThickness
                             else
                             {
                                 MinYPos = 0 +
-                                    (node.GetPositionX() - _Nachweise.Anchorplate.dE3qmTsgG() / 2);
-                                MaxYPos = _Nachweise.Anchorplate.dE3qmTsgG() -
-                                    (node.GetPositionX() - _Nachweise.Anchorplate.dE3qmTsgG() / 2);
+                                    (node.GetPositionX() - _Nachweise.Anchorplate.X() / 2);
+                                MaxYPos = _Nachweise.Anchorplate.X() -
+                                    (node.GetPositionX() - _Nachweise.Anchorplate.X() / 2);
                                 if (node.GetPositionY() < MinYPos) continue;
                                 if (node.GetPositionY() > MaxYPos) continue;
                             }
@@ -983,11 +983,11 @@ namespace AnchorplateThickness
                         // interpolated along Y on two opposite edges, then along X between those
                         // two results. This assumes the corner order used by SigmaPunkt.
                         double sigmaoben = sigmaP[3] + (sigmaP[0] - sigmaP[3]) * node.GetPositionY() /
-                            _Nachweise.Anchorplate.Addd3EUen();
+                            _Nachweise.Anchorplate.Y();
                         double sigmaunten = sigmaP[2] + (sigmaP[1] - sigmaP[2]) * node.GetPositionY() /
-                            _Nachweise.Anchorplate.Addd3EUen();
+                            _Nachweise.Anchorplate.Y();
                         double sigmares = sigmaoben + (sigmaunten - sigmaoben) * node.GetPositionX() /
-                            _Nachweise.Anchorplate.dE3qmTsgG();
+                            _Nachweise.Anchorplate.X();
                         // add a normal load case
                         if (sigmares < 0)
                         {

@@ -146,7 +146,7 @@ namespace AnchorplateUi {
       // both rows are hidden otherwise.
       layoutControlItem3.Visibility = GetSettings().BendingAvailable ? DevExpress.XtraLayout.Utils.LayoutVisibility.Always : DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
       layoutControlItem1.Visibility = GetSettings().BendingAvailable ? DevExpress.XtraLayout.Utils.LayoutVisibility.Always : DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
-      EditorBinder.DisplayLength(textEdit1, GetSettings().DistanceConcreteAnchorplate, GetSettings().Unit);
+      EditorBinder.SetTextEditLength(textEdit1, GetSettings().DistanceConcreteAnchorplate, GetSettings().Unit);
       bool isDefaultUnit = GetSettings().Unit == UnitSystem.CreateDefaultUnits();
       int editDelay = GetEditOptions().EditDelay;
       EditorUtilities.ConfigureNumericTextEdit(textEdit1.Properties, false, isDefaultUnit, editDelay);

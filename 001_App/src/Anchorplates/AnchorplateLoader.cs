@@ -79,35 +79,35 @@ namespace Anchorplates
             // with a missing value read as 0. Otherwise the edge is marked as default.
             if (this.isTypeExtensometer(manager.GetSectionTextOr(Resources2.StringTable.DecodeString(506962), Resources2.StringTable.DecodeString(506984), Resources2.StringTable.DecodeString(507006))))
             {
-                anchor.EdgeDistances[0].SetValue(manager.GetSectionInt(Resources2.StringTable.DecodeString(507018), Resources2.StringTable.DecodeString(507040), 0));
+                anchor.EdgeDistances[0].SetWeight(manager.GetSectionInt(Resources2.StringTable.DecodeString(507018), Resources2.StringTable.DecodeString(507040), 0));
             }
             else
             {
-                anchor.EdgeDistances[0].SetDefault(true);
+                anchor.EdgeDistances[0].SetChecked(true);
             }
             if (this.isTypeExtensometer(manager.GetSectionTextOr(Resources2.StringTable.DecodeString(507054), Resources2.StringTable.DecodeString(507076), Resources2.StringTable.DecodeString(507098))))
             {
-                anchor.EdgeDistances[1].SetValue(manager.GetSectionInt(Resources2.StringTable.DecodeString(507110), Resources2.StringTable.DecodeString(507132), 0));
+                anchor.EdgeDistances[1].SetWeight(manager.GetSectionInt(Resources2.StringTable.DecodeString(507110), Resources2.StringTable.DecodeString(507132), 0));
             }
             else
             {
-                anchor.EdgeDistances[1].SetDefault(true);
+                anchor.EdgeDistances[1].SetChecked(true);
             }
             if (this.isTypeExtensometer(manager.GetSectionTextOr(Resources2.StringTable.DecodeString(507146), Resources2.StringTable.DecodeString(507168), Resources2.StringTable.DecodeString(507190))))
             {
-                anchor.EdgeDistances[2].SetValue(manager.GetSectionInt(Resources2.StringTable.DecodeString(507202), Resources2.StringTable.DecodeString(507224), 0));
+                anchor.EdgeDistances[2].SetWeight(manager.GetSectionInt(Resources2.StringTable.DecodeString(507202), Resources2.StringTable.DecodeString(507224), 0));
             }
             else
             {
-                anchor.EdgeDistances[2].SetDefault(true);
+                anchor.EdgeDistances[2].SetChecked(true);
             }
             if (this.isTypeExtensometer(manager.GetSectionTextOr(Resources2.StringTable.DecodeString(507238), Resources2.StringTable.DecodeString(507260), Resources2.StringTable.DecodeString(507282))))
             {
-                anchor.EdgeDistances[3].SetValue(manager.GetSectionInt(Resources2.StringTable.DecodeString(507294), Resources2.StringTable.DecodeString(507316), 0));
+                anchor.EdgeDistances[3].SetWeight(manager.GetSectionInt(Resources2.StringTable.DecodeString(507294), Resources2.StringTable.DecodeString(507316), 0));
             }
             else
             {
-                anchor.EdgeDistances[3].SetDefault(true);
+                anchor.EdgeDistances[3].SetChecked(true);
             }
             anchor.ConcreteThickness = manager.GetSectionInt(Resources2.StringTable.DecodeString(507330), Resources2.StringTable.DecodeString(507352), 0);
             anchor.Attachment = AttachmentSettings.AttachmentKind.Attached;
@@ -499,7 +499,7 @@ namespace Anchorplates
                 // plate X = 300 and FirstHalfTotal = 200 give a margin of 50, so a read value of
                 // 60 gives X = 10. The Y component is subtracted the other way round: margin minus
                 // read value.
-                anchor.EccentricityAnchors = new Vector2(manager.GetSectionInt(Resources2.StringTable.DecodeString(509068), Resources2.StringTable.DecodeString(509090), 0) - ((anchor.Anchorplate.X - anchor.Spacings.FirstHalfTotal()) / 2.0), ((anchor.Anchorplate.Y - anchor.Spacings.SecondHalfTotal()) / 2.0) - manager.GetSectionInt(Resources2.StringTable.DecodeString(509102), Resources2.StringTable.DecodeString(509124), 0));
+                anchor.EccentricityAnchors = new Vector2(manager.GetSectionInt(Resources2.StringTable.DecodeString(509068), Resources2.StringTable.DecodeString(509090), 0) - ((anchor.Anchorplate.X() - anchor.Spacings.FirstHalfTotal()) / 2.0), ((anchor.Anchorplate.Y() - anchor.Spacings.SecondHalfTotal()) / 2.0) - manager.GetSectionInt(Resources2.StringTable.DecodeString(509102), Resources2.StringTable.DecodeString(509124), 0));
             }
             anchor.LoadsAnchor.SetActive(!this.isTypeExtensometer(manager.GetSectionTextOr(Resources2.StringTable.DecodeString(509136), Resources2.StringTable.DecodeString(509148), Resources2.StringTable.DecodeString(509170))));
             // Each load below follows the same pattern: one flag picks the sign and one text gives

@@ -265,7 +265,7 @@ namespace BandedGridPages
         accordion.SelectedElement = firstElement;
         // The handler is attached here and detached in HandleFormClosing. Session must be set
         // before the form loads, or this line throws and the error path in the catch block runs.
-        Session.Changed += OnOpenCloseClick;
+        Session.Changed += HandleIdleTick;
         RefreshBarCaptions();
         ClearAccordionSelection();
       }
@@ -320,7 +320,7 @@ namespace BandedGridPages
       accordion.SelectedElement = navOpenItem;
       ClearAllGrids();
       ReloadData(true);
-      Session.Changed -= OnOpenCloseClick;
+      Session.Changed -= HandleIdleTick;
       BusyChanged -= HandleBusyChanged;
       StatusChanged -= ApplyStatusAppearance;
       // A wait form left open by an unfinished busy state is closed so it does not stay on screen

@@ -125,11 +125,11 @@ namespace BatchProcessing
 
                 // The result value is cast to int and compared with 1. Values above 1 select one
                 // label, and values of 0 or 1 select the other.
-                var str = (int)proxyCheck.uabrN73pb() > 1
+                var str = (int)proxyCheck.GetStatus() > 1
                     ? StringTable.DecodeString(1170482)
                     : StringTable.DecodeString(1170440);
 
-                var str2 = DescribeResult(proxyCheck.uabrN73pb());
+                var str2 = DescribeResult(proxyCheck.GetStatus());
 
                 progressInfoBase.dPQp1kZb5().Add(
                     new LogEntry(

@@ -152,54 +152,54 @@ namespace BatchProcessing
 					{
 						case TaskKind.Step1:
 							ShowLabelText(stage1Header, res.GetNumber().ToString() + DecodeString(1154894) + res.GetTitle());
-							UpdateHelper.SetStateLabel(stage1Bar, CheckState2.Pending);
+							UpdateHelper.ShowStatus(stage1Bar, CheckState2.Pending);
 							ShowLabelText(stage1Detail, res.GetDescription());
 							break;
 						case TaskKind.Step2:
 							ShowLabelText(stage2Header, res.GetNumber().ToString() + DecodeString(1154902) +
 							res.GetTitle());
-							UpdateHelper.SetStateLabel(stage2Bar, CheckState2.Pending);
+							UpdateHelper.ShowStatus(stage2Bar, CheckState2.Pending);
 							ShowLabelText(stage2Detail, res.GetDescription());
 							break;
 						case TaskKind.Step3:
 							ShowLabelText(stage3Header, res.GetNumber().ToString() + DecodeString(1154910) +
 							res.GetTitle());
-							UpdateHelper.SetStateLabel(stage3Bar, CheckState2.Pending);
+							UpdateHelper.ShowStatus(stage3Bar, CheckState2.Pending);
 							ShowLabelText(stage3Detail, res.GetDescription());
 							break;
 						case TaskKind.Step4:
 							ShowLabelText(stage4Header, res.GetNumber().ToString() + DecodeString(1154918) +
 							res.GetTitle());
-							UpdateHelper.SetStateLabel(stage4Bar, CheckState2.Pending);
+							UpdateHelper.ShowStatus(stage4Bar, CheckState2.Pending);
 							ShowLabelText(stage4Detail, res.GetDescription());
 							break;
 						case TaskKind.Step5:
 							ShowLabelText(stage5Header, res.GetNumber().ToString() + DecodeString(1154926) +
 							res.GetTitle());
-							UpdateHelper.SetStateLabel(stage5Bar, CheckState2.Pending);
+							UpdateHelper.ShowStatus(stage5Bar, CheckState2.Pending);
 							ShowLabelText(stage5Detail, res.GetDescription());
 							break;
 						case TaskKind.Step6:
 							ShowLabelText(stage6Header, res.GetNumber().ToString() + DecodeString(1154934) +
 							res.GetTitle());
-							UpdateHelper.SetStateLabel(stage6Bar, CheckState2.Pending);
+							UpdateHelper.ShowStatus(stage6Bar, CheckState2.Pending);
 							ShowLabelText(stage6Detail, res.GetDescription());
 							break;
 						case TaskKind.Step7:
 							ShowLabelText(stage7Header, res.GetNumber().ToString() + DecodeString(1154942) +
 							res.GetTitle());
-							UpdateHelper.SetStateLabel(stage7Bar, CheckState2.Pending);
+							UpdateHelper.ShowStatus(stage7Bar, CheckState2.Pending);
 							ShowLabelText(stage7Detail, res.GetDescription());
 							break;
 					case TaskKind.Step8:
 							ShowLabelText(stage8Header, res.GetNumber().ToString() + DecodeString(1154950) +
 							res.GetTitle());
-							UpdateHelper.SetStateLabel(stage8Bar, CheckState2.Pending);
+							UpdateHelper.ShowStatus(stage8Bar, CheckState2.Pending);
 							ShowLabelText(stage8Detail, res.GetDescription());
 							break;
 						case TaskKind.Step9:
 							ShowLabelText(stage9Header, res.GetNumber().ToString() + DecodeString(1154958) + res.GetTitle());
-							UpdateHelper.SetStateLabel(stage9Bar, CheckState2.Pending);
+							UpdateHelper.ShowStatus(stage9Bar, CheckState2.Pending);
 							ShowLabelText(stage9Detail, res.GetDescription());
 							break;
 					}

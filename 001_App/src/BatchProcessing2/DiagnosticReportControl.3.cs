@@ -46,7 +46,7 @@ namespace BatchProcessing2
                     job.GetEntries().Add(new Logging.LogEntry("Log file last write date", string.Format("{0}", logFile.LastWriteTime.ToString())));
                     // lastDate must be set before the query is enumerated, because Matches runs
                     // only when the lines are read.
-                    lineFilter.lastDate = UpdateHelper.ReadLastDate(targetFilePath, 2);
+                    lineFilter.lastDate = UpdateHelper.GetLastLineDate(targetFilePath, 2);
 
                     // This query is lazy. Each enumeration reads the file again: once for the
                     // memo's ToArray and again in the loop below, both with the same lineFilter.

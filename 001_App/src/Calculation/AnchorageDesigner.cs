@@ -168,9 +168,9 @@ namespace Calculation
             input.AutomaticModeResult = AutomaticMode.None;
             // Nothing to optimise when neither layer is both present and non-fixed. The method
             // returns the message text without touching any arrangement.
-            if (!input.BauteilNeu.GetPrimaryUnit().IsPresent() || input.BauteilNeu.GetPrimaryUnit().GetAnchorType() == AnchorType.Fixed)
+            if (!input.BauteilNeu.GetPrimaryUnit().GetArmed() || input.BauteilNeu.GetPrimaryUnit().GetKind() == AnchorType.Fixed)
             {
-                if (!input.BauteilNeu.GetSecondaryUnit().IsPresent() || input.BauteilNeu.GetSecondaryUnit().GetAnchorType() == AnchorType.Fixed)
+                if (!input.BauteilNeu.GetSecondaryUnit().GetArmed() || input.BauteilNeu.GetSecondaryUnit().GetKind() == AnchorType.Fixed)
                 {
                     return StringTable.DecodeString(1027922);
                 }
@@ -178,31 +178,31 @@ namespace Calculation
 
             // The original arrangement is saved so it can be restored if the search finds no
             // acceptable cell.
-            int originalTopCount = input.BauteilNeu.GetPrimaryUnit().GetBarCount();
-            double originalTopSpacing = input.BauteilNeu.GetPrimaryUnit().GetSpacing();
-            double originalTopStart = input.BauteilNeu.GetPrimaryUnit().GetStartDistance();
-            double originalTopEnd = input.BauteilNeu.GetPrimaryUnit().GetEndDistance();
-            int originalBottomCount = input.BauteilNeu.GetSecondaryUnit().GetBarCount();
-            double originalBottomSpacing = input.BauteilNeu.GetSecondaryUnit().GetSpacing();
-            double originalBottomStart = input.BauteilNeu.GetSecondaryUnit().GetStartDistance();
-            double originalBottomEnd = input.BauteilNeu.GetSecondaryUnit().GetEndDistance();
+            int originalTopCount = input.BauteilNeu.GetPrimaryUnit().GetPriority();
+            double originalTopSpacing = input.BauteilNeu.GetPrimaryUnit().GetRate();
+            double originalTopStart = input.BauteilNeu.GetPrimaryUnit().GetOffset();
+            double originalTopEnd = input.BauteilNeu.GetPrimaryUnit().GetSpan();
+            int originalBottomCount = input.BauteilNeu.GetSecondaryUnit().GetPriority();
+            double originalBottomSpacing = input.BauteilNeu.GetSecondaryUnit().GetRate();
+            double originalBottomStart = input.BauteilNeu.GetSecondaryUnit().GetOffset();
+            double originalBottomEnd = input.BauteilNeu.GetSecondaryUnit().GetSpan();
             // By default the range collapses to the current spacing, so a layer without automatic
             // straight bars keeps its spacing during the search.
-            double maxTopSpacing = input.BauteilNeu.GetPrimaryUnit().GetSpacing();
-            double minTopSpacing = input.BauteilNeu.GetPrimaryUnit().GetSpacing();
-            double maxBottomSpacing = input.BauteilNeu.GetSecondaryUnit().GetSpacing();
-            double minBottomSpacing = input.BauteilNeu.GetSecondaryUnit().GetSpacing();
+            double maxTopSpacing = input.BauteilNeu.GetPrimaryUnit().GetRate();
+            double minTopSpacing = input.BauteilNeu.GetPrimaryUnit().GetRate();
+            double maxBottomSpacing = input.BauteilNeu.GetSecondaryUnit().GetRate();
+            double minBottomSpacing = input.BauteilNeu.GetSecondaryUnit().GetRate();
             bool spacingRangeUsed = false;
 
             // Only present, automatic, straight layers are searched over spacings from 50 to 300.
-            if (input.BauteilNeu.GetPrimaryUnit().IsPresent() && input.BauteilNeu.GetPrimaryUnit().GetAnchorType() == AnchorType.Automatic && input.BauteilNeu.GetPrimaryUnit().GetBendType() == BendType.Straight)
+            if (input.BauteilNeu.GetPrimaryUnit().GetArmed() && input.BauteilNeu.GetPrimaryUnit().GetKind() == AnchorType.Automatic && input.BauteilNeu.GetPrimaryUnit().GetVariant() == BendType.Straight)
             {
                 maxTopSpacing = 300d;
                 minTopSpacing = 50d;
                 spacingRangeUsed = true;
             }
 
-            if (input.BauteilNeu.GetSecondaryUnit().IsPresent() && input.BauteilNeu.GetSecondaryUnit().GetAnchorType() == AnchorType.Automatic && input.BauteilNeu.GetSecondaryUnit().GetBendType() == BendType.Straight)
+            if (input.BauteilNeu.GetSecondaryUnit().GetArmed() && input.BauteilNeu.GetSecondaryUnit().GetKind() == AnchorType.Automatic && input.BauteilNeu.GetSecondaryUnit().GetVariant() == BendType.Straight)
             {
                 maxBottomSpacing = 300d;
                 minBottomSpacing = 50d;
@@ -212,17 +212,17 @@ namespace Calculation
             RebarItem topItem;
             // The TryFindByDiameter results are not checked here. topItem and bottomItem are used
             // below as found.
-            stock.TryFindByDiameter(input.BauteilNeu.GetPrimaryUnit().GetDiameter(), out topItem);
+            stock.TryFindByDiameter(input.BauteilNeu.GetPrimaryUnit().GetBaseValue(), out topItem);
             RebarItem bottomItem;
-            stock.TryFindByDiameter(input.BauteilNeu.GetSecondaryUnit().GetDiameter(), out bottomItem);
+            stock.TryFindByDiameter(input.BauteilNeu.GetSecondaryUnit().GetBaseValue(), out bottomItem);
 
             List<string> log = new List<string> { StringTable.DecodeString(1027964) };
 
             // The shortest bar is taken as a 10-diameter segment and the longest as the stock
             // maximum segment. Together they bound how much width the bars may occupy.
-            double topShortLength = topItem.CalculateRebarLength(input, 10d * input.BauteilNeu.GetPrimaryUnit().GetDiameter());
+            double topShortLength = topItem.CalculateRebarLength(input, 10d * input.BauteilNeu.GetPrimaryUnit().GetBaseValue());
             double topLongLength = topItem.CalculateRebarLength(input, topItem.GetMaxSegmentLength(input));
-            double bottomShortLength = bottomItem.CalculateRebarLength(input, 10d * input.BauteilNeu.GetSecondaryUnit().GetDiameter());
+            double bottomShortLength = bottomItem.CalculateRebarLength(input, 10d * input.BauteilNeu.GetSecondaryUnit().GetBaseValue());
             double bottomLongLength = bottomItem.CalculateRebarLength(input, bottomItem.GetMaxSegmentLength(input));
             log.Add(string.Format(StringTable.DecodeString(1027986), topShortLength, topLongLength));
             log.Add(string.Format(StringTable.DecodeString(1028046), bottomShortLength, bottomLongLength));
@@ -230,10 +230,10 @@ namespace Calculation
             // Width left for bar centres once both bar lengths and one diameter are deducted.
             // Example: width 1000, short length 200, diameter 12 gives 588. At spacing 150 that
             // allows floor(588 / 150) + 1 = 4 bars.
-            double topAvailableMax = input.BauteilNeu.GetLength() - 2d * topShortLength - input.BauteilNeu.GetPrimaryUnit().GetDiameter();
-            double topAvailableMin = input.BauteilNeu.GetLength() - 2d * topLongLength - input.BauteilNeu.GetPrimaryUnit().GetDiameter();
-            double bottomAvailableMax = input.BauteilNeu.GetLength() - 2d * bottomShortLength - input.BauteilNeu.GetSecondaryUnit().GetDiameter();
-            double bottomAvailableMin = input.BauteilNeu.GetLength() - 2d * bottomLongLength - input.BauteilNeu.GetSecondaryUnit().GetDiameter();
+            double topAvailableMax = input.BauteilNeu.GetLength() - 2d * topShortLength - input.BauteilNeu.GetPrimaryUnit().GetBaseValue();
+            double topAvailableMin = input.BauteilNeu.GetLength() - 2d * topLongLength - input.BauteilNeu.GetPrimaryUnit().GetBaseValue();
+            double bottomAvailableMax = input.BauteilNeu.GetLength() - 2d * bottomShortLength - input.BauteilNeu.GetSecondaryUnit().GetBaseValue();
+            double bottomAvailableMin = input.BauteilNeu.GetLength() - 2d * bottomLongLength - input.BauteilNeu.GetSecondaryUnit().GetBaseValue();
 
             ParameterGrid grid = new ParameterGrid(minTopSpacing, maxTopSpacing, minBottomSpacing, maxBottomSpacing);
 
@@ -266,8 +266,8 @@ namespace Calculation
 
                     try
                     {
-                        topBars = input.BauteilNeu.GetPrimaryUnit().GetAnchorType() == AnchorType.Fixed
-                            ? input.BauteilNeu.GetPrimaryUnit().GetBarCount()
+                        topBars = input.BauteilNeu.GetPrimaryUnit().GetKind() == AnchorType.Fixed
+                            ? input.BauteilNeu.GetPrimaryUnit().GetPriority()
                             : UnitConversions.ToInt32(Math.Floor(topAvailableMax / topTrialSpacing)) + 1;
 
                         // The top count starts high and drops by one per pass. For each top count,
@@ -276,27 +276,27 @@ namespace Calculation
                         // layer is still checked once with its own count.
                         do
                         {
-                            if (input.BauteilNeu.GetPrimaryUnit().GetAnchorType() == AnchorType.Automatic)
+                            if (input.BauteilNeu.GetPrimaryUnit().GetKind() == AnchorType.Automatic)
                             {
                                 // Centres the bars in the width: start and end get the same
                                 // margin. Example: width 1000, diameter 12, 4 bars at 150 gives
                                 // (1000 - 12 - 450) / 2 = 269 on each side.
-                                topStart = (input.BauteilNeu.GetLength() - input.BauteilNeu.GetPrimaryUnit().GetDiameter() - (topBars - 1) * topTrialSpacing) / 2d;
-                                topEnd = input.BauteilNeu.GetLength() - input.BauteilNeu.GetPrimaryUnit().GetDiameter() - (topBars - 1) * topTrialSpacing - topStart;
-                                input.BauteilNeu.GetPrimaryUnit().SetArrangement(topBars, topTrialSpacing, topStart, topEnd);
+                                topStart = (input.BauteilNeu.GetLength() - input.BauteilNeu.GetPrimaryUnit().GetBaseValue() - (topBars - 1) * topTrialSpacing) / 2d;
+                                topEnd = input.BauteilNeu.GetLength() - input.BauteilNeu.GetPrimaryUnit().GetBaseValue() - (topBars - 1) * topTrialSpacing - topStart;
+                                input.BauteilNeu.GetPrimaryUnit().InitializeRates(topBars, topTrialSpacing, topStart, topEnd);
                             }
 
-                            bottomBars = input.BauteilNeu.GetSecondaryUnit().GetAnchorType() == AnchorType.Fixed
-                                ? input.BauteilNeu.GetSecondaryUnit().GetBarCount()
+                            bottomBars = input.BauteilNeu.GetSecondaryUnit().GetKind() == AnchorType.Fixed
+                                ? input.BauteilNeu.GetSecondaryUnit().GetPriority()
                                 : UnitConversions.ToInt32(Math.Floor(bottomAvailableMax / bottomTrialSpacing)) + 1;
 
                             do
                             {
-                                if (input.BauteilNeu.GetSecondaryUnit().GetAnchorType() == AnchorType.Automatic)
+                                if (input.BauteilNeu.GetSecondaryUnit().GetKind() == AnchorType.Automatic)
                                 {
-                                    bottomStart = (input.BauteilNeu.GetLength() - input.BauteilNeu.GetSecondaryUnit().GetDiameter() - (bottomBars - 1) * bottomTrialSpacing) / 2d;
-                                    bottomEnd = input.BauteilNeu.GetLength() - input.BauteilNeu.GetSecondaryUnit().GetDiameter() - (bottomBars - 1) * bottomTrialSpacing - bottomStart;
-                                    input.BauteilNeu.GetSecondaryUnit().SetArrangement(bottomBars, bottomTrialSpacing, bottomStart, bottomEnd);
+                                    bottomStart = (input.BauteilNeu.GetLength() - input.BauteilNeu.GetSecondaryUnit().GetBaseValue() - (bottomBars - 1) * bottomTrialSpacing) / 2d;
+                                    bottomEnd = input.BauteilNeu.GetLength() - input.BauteilNeu.GetSecondaryUnit().GetBaseValue() - (bottomBars - 1) * bottomTrialSpacing - bottomStart;
+                                    input.BauteilNeu.GetSecondaryUnit().InitializeRates(bottomBars, bottomTrialSpacing, bottomStart, bottomEnd);
                                 }
 
                                 log.Add(string.Format(StringTable.DecodeString(1028326), topBars, bottomBars));
@@ -320,7 +320,7 @@ namespace Calculation
                                 }
 
                                 bottomBars--;
-                            } while (input.BauteilNeu.GetSecondaryUnit().GetAnchorType() == AnchorType.Automatic && bottomBars >= minBottomBars);
+                            } while (input.BauteilNeu.GetSecondaryUnit().GetKind() == AnchorType.Automatic && bottomBars >= minBottomBars);
 
                             if (solved)
                             {
@@ -328,7 +328,7 @@ namespace Calculation
                             }
 
                             topBars--;
-                        } while (input.BauteilNeu.GetPrimaryUnit().GetAnchorType() == AnchorType.Automatic && topBars >= minTopBars);
+                        } while (input.BauteilNeu.GetPrimaryUnit().GetKind() == AnchorType.Automatic && topBars >= minTopBars);
                     }
                     catch (Exception exception)
                     {
@@ -342,18 +342,18 @@ namespace Calculation
                     // the length baseline.
                     if (GetSolutions().IsRecoverable())
                     {
-                        double topUtilization = input.BauteilNeu.GetPrimaryUnit().IsPresent() ? GetPrimaryUtilization(topItem) : 0d;
-                        double bottomUtilization = input.BauteilNeu.GetSecondaryUnit().IsPresent() ? GetSecondaryUtilization(bottomItem) : 0d;
-                        double topRatio = input.BauteilNeu.GetPrimaryUnit().IsPresent() ? ComputePrimaryRatio() : 0d;
-                        double bottomRatio = input.BauteilNeu.GetSecondaryUnit().IsPresent() ? ComputeSecondaryRatio() : 0d;
-                        double existingTopRatio = input.BauteilBestand.GetPrimaryUnit().IsPresent() ? ComputeExistingRatio() : 0d;
-                        double existingBottomRatio = input.BauteilBestand.GetSecondaryUnit().IsPresent() ? ComputeExistingSecondaryRatio() : 0d;
+                        double topUtilization = input.BauteilNeu.GetPrimaryUnit().GetArmed() ? GetPrimaryUtilization(topItem) : 0d;
+                        double bottomUtilization = input.BauteilNeu.GetSecondaryUnit().GetArmed() ? GetSecondaryUtilization(bottomItem) : 0d;
+                        double topRatio = input.BauteilNeu.GetPrimaryUnit().GetArmed() ? ComputePrimaryRatio() : 0d;
+                        double bottomRatio = input.BauteilNeu.GetSecondaryUnit().GetArmed() ? ComputeSecondaryRatio() : 0d;
+                        double existingTopRatio = input.BauteilBestand.GetPrimaryUnit().GetArmed() ? ComputeExistingRatio() : 0d;
+                        double existingBottomRatio = input.BauteilBestand.GetSecondaryUnit().GetArmed() ? ComputeExistingSecondaryRatio() : 0d;
                         double newRatio = Math.Max(topRatio, bottomRatio);
                         double maxRatio = Math.Max(Math.Max(newRatio, existingTopRatio), existingBottomRatio);
                         // Total bar length is the bar count times the required anchorage length
                         // for each layer. An absent layer contributes zero.
-                        double totalLength = (input.BauteilNeu.GetPrimaryUnit().IsPresent() ? topBars : 0) * GetPrimaryAnchorageLength(topItem)
-                            + (input.BauteilNeu.GetSecondaryUnit().IsPresent() ? bottomBars : 0) * GetSecondaryAnchorageLength(bottomItem);
+                        double totalLength = (input.BauteilNeu.GetPrimaryUnit().GetArmed() ? topBars : 0) * GetPrimaryAnchorageLength(topItem)
+                            + (input.BauteilNeu.GetSecondaryUnit().GetArmed() ? bottomBars : 0) * GetSecondaryAnchorageLength(bottomItem);
 
                         log.Add(StringTable.DecodeString(1028456) + topRatio.ToString(StringTable.DecodeString(1028492)) + StringTable.DecodeString(1028500) + topUtilization.ToString(StringTable.DecodeString(1028530)));
                         log.Add(StringTable.DecodeString(1028538) + bottomRatio.ToString(StringTable.DecodeString(1028574)) + StringTable.DecodeString(1028582) + bottomUtilization.ToString(StringTable.DecodeString(1028612)));
@@ -411,28 +411,28 @@ namespace Calculation
                     input.AutomaticModeResult = AutomaticMode.Failed;
                 }
 
-                if (input.BauteilNeu.GetPrimaryUnit().GetAnchorType() == AnchorType.Automatic)
+                if (input.BauteilNeu.GetPrimaryUnit().GetKind() == AnchorType.Automatic)
                 {
                     int count = UnitConversions.ToInt32(Math.Floor(topAvailableMax / originalTopSpacing)) + 1;
-                    double start = (input.BauteilNeu.GetLength() - input.BauteilNeu.GetPrimaryUnit().GetDiameter() - (count - 1) * originalTopSpacing) / 2d;
-                    double end = input.BauteilNeu.GetLength() - input.BauteilNeu.GetPrimaryUnit().GetDiameter() - (count - 1) * originalTopSpacing - start;
-                    input.BauteilNeu.GetPrimaryUnit().SetArrangement(count, originalTopSpacing, start, end);
+                    double start = (input.BauteilNeu.GetLength() - input.BauteilNeu.GetPrimaryUnit().GetBaseValue() - (count - 1) * originalTopSpacing) / 2d;
+                    double end = input.BauteilNeu.GetLength() - input.BauteilNeu.GetPrimaryUnit().GetBaseValue() - (count - 1) * originalTopSpacing - start;
+                    input.BauteilNeu.GetPrimaryUnit().InitializeRates(count, originalTopSpacing, start, end);
                 }
                 else
                 {
-                    input.BauteilNeu.GetPrimaryUnit().SetArrangement(originalTopCount, originalTopSpacing, originalTopStart, originalTopEnd);
+                    input.BauteilNeu.GetPrimaryUnit().InitializeRates(originalTopCount, originalTopSpacing, originalTopStart, originalTopEnd);
                 }
 
-                if (input.BauteilNeu.GetSecondaryUnit().GetAnchorType() == AnchorType.Automatic)
+                if (input.BauteilNeu.GetSecondaryUnit().GetKind() == AnchorType.Automatic)
                 {
                     int count = UnitConversions.ToInt32(Math.Floor(bottomAvailableMax / originalBottomSpacing)) + 1;
-                    double start = (input.BauteilNeu.GetLength() - input.BauteilNeu.GetSecondaryUnit().GetDiameter() - (count - 1) * originalBottomSpacing) / 2d;
-                    double end = input.BauteilNeu.GetLength() - input.BauteilNeu.GetSecondaryUnit().GetDiameter() - (count - 1) * originalBottomSpacing - start;
-                    input.BauteilNeu.GetSecondaryUnit().SetArrangement(count, originalBottomSpacing, start, end);
+                    double start = (input.BauteilNeu.GetLength() - input.BauteilNeu.GetSecondaryUnit().GetBaseValue() - (count - 1) * originalBottomSpacing) / 2d;
+                    double end = input.BauteilNeu.GetLength() - input.BauteilNeu.GetSecondaryUnit().GetBaseValue() - (count - 1) * originalBottomSpacing - start;
+                    input.BauteilNeu.GetSecondaryUnit().InitializeRates(count, originalBottomSpacing, start, end);
                 }
                 else
                 {
-                    input.BauteilNeu.GetSecondaryUnit().SetArrangement(originalBottomCount, originalBottomSpacing, originalBottomStart, originalBottomEnd);
+                    input.BauteilNeu.GetSecondaryUnit().InitializeRates(originalBottomCount, originalBottomSpacing, originalBottomStart, originalBottomEnd);
                 }
             }
             else
@@ -440,17 +440,17 @@ namespace Calculation
                 input.AutomaticModeResult = AutomaticMode.Success;
                 double width = input.BauteilNeu.GetLength();
 
-                if (input.BauteilNeu.GetPrimaryUnit().GetAnchorType() == AnchorType.Automatic)
+                if (input.BauteilNeu.GetPrimaryUnit().GetKind() == AnchorType.Automatic)
                 {
                     // The bar count is rebuilt from the chosen margins. Example: (1000 - 269 -
                     // 269) / 150 = 3.08, which rounds to 3, giving 4 bars. Rounding instead of
                     // flooring absorbs the bar diameter left inside that width.
-                    input.BauteilNeu.GetPrimaryUnit().SetArrangement(UnitConversions.RoundToInt32((width - best.GetSpacing() - best.GetDepth()) / bestTopSpacing) + 1, bestTopSpacing, best.GetSpacing(), best.GetDepth());
+                    input.BauteilNeu.GetPrimaryUnit().InitializeRates(UnitConversions.RoundToInt32((width - best.GetSpacing() - best.GetDepth()) / bestTopSpacing) + 1, bestTopSpacing, best.GetSpacing(), best.GetDepth());
                 }
 
-                if (input.BauteilNeu.GetSecondaryUnit().GetAnchorType() == AnchorType.Automatic)
+                if (input.BauteilNeu.GetSecondaryUnit().GetKind() == AnchorType.Automatic)
                 {
-                    input.BauteilNeu.GetSecondaryUnit().SetArrangement(UnitConversions.RoundToInt32((width - best.GetArea() - best.GetFraction()) / bestBottomSpacing) + 1, bestBottomSpacing, best.GetArea(), best.GetFraction());
+                    input.BauteilNeu.GetSecondaryUnit().InitializeRates(UnitConversions.RoundToInt32((width - best.GetArea() - best.GetFraction()) / bestBottomSpacing) + 1, bestBottomSpacing, best.GetArea(), best.GetFraction());
                 }
             }
 
@@ -466,7 +466,7 @@ namespace Calculation
         {
             string text = OptimizeArrangement(stock);
             OnResultCalculated(new StringPairEventArgs(text, string.Empty));
-            GetInput().NotifyComponentChanged(GetInput().BauteilNeu, false);
+            GetInput().UpdateComponent(GetInput().BauteilNeu, false);
             UpdateAnchorages(stock);
         }
 
@@ -501,16 +501,16 @@ namespace Calculation
 
             RebarItem item;
 
-            if (GetInput().BauteilNeu.GetPrimaryUnit().IsEnabled() && !GetInput().BauteilNeu.GetPrimaryUnit().HasFixedLength() && stock.TryFindByDiameter(GetInput().BauteilNeu.GetPrimaryUnit().GetDiameter(), out item))
+            if (GetInput().BauteilNeu.GetPrimaryUnit().GetIsReady() && !GetInput().BauteilNeu.GetPrimaryUnit().GetEnabled() && stock.TryFindByDiameter(GetInput().BauteilNeu.GetPrimaryUnit().GetBaseValue(), out item))
             {
                 // The computed length is capped at the stock maximum segment length. Layers with a
                 // fixed length are left alone.
-                GetInput().BauteilNeu.GetPrimaryUnit().SetLength(Math.Min(GetPrimaryAnchorageLength(item), item.GetMaxSegmentLength(GetInput())));
+                GetInput().BauteilNeu.GetPrimaryUnit().ApplyGain(Math.Min(GetPrimaryAnchorageLength(item), item.GetMaxSegmentLength(GetInput())));
             }
 
-            if (GetInput().BauteilNeu.GetSecondaryUnit().IsEnabled() && !GetInput().BauteilNeu.GetSecondaryUnit().HasFixedLength() && stock.TryFindByDiameter(GetInput().BauteilNeu.GetSecondaryUnit().GetDiameter(), out item))
+            if (GetInput().BauteilNeu.GetSecondaryUnit().GetIsReady() && !GetInput().BauteilNeu.GetSecondaryUnit().GetEnabled() && stock.TryFindByDiameter(GetInput().BauteilNeu.GetSecondaryUnit().GetBaseValue(), out item))
             {
-                GetInput().BauteilNeu.GetSecondaryUnit().SetLength(Math.Min(GetSecondaryAnchorageLength(item), item.GetMaxSegmentLength(GetInput())));
+                GetInput().BauteilNeu.GetSecondaryUnit().ApplyGain(Math.Min(GetSecondaryAnchorageLength(item), item.GetMaxSegmentLength(GetInput())));
             }
 
             checker.RunSecondaryChecks(this);
@@ -614,23 +614,23 @@ namespace Calculation
             // The areas are reset before filling, so slots beyond the current bar count stay zero.
             state.Rates = SimulationState.CreateZeroedDoubles();
 
-            if (component.GetPrimaryUnit().IsPresent())
+            if (component.GetPrimaryUnit().GetArmed())
             {
-                for (int index = 0; index < component.GetPrimaryUnit().GetBarCount(); index++)
+                for (int index = 0; index < component.GetPrimaryUnit().GetPriority(); index++)
                 {
-                    state.Rates[index] = Math.Pow(component.GetPrimaryUnit().GetEffectiveDiameter(), 2d) * Math.PI * 0.25;
+                    state.Rates[index] = Math.Pow(component.GetPrimaryUnit().GetEffectiveValue(), 2d) * Math.PI * 0.25;
                 }
             }
 
             // Bottom bars follow the top bars in the arrays. This offset must match the one used
             // in SetUpGeometry.
-            int offset = component.GetPrimaryUnit().IsPresent() ? component.GetPrimaryUnit().GetBarCount() : 0;
+            int offset = component.GetPrimaryUnit().GetArmed() ? component.GetPrimaryUnit().GetPriority() : 0;
 
-            if (component.GetSecondaryUnit().IsPresent())
+            if (component.GetSecondaryUnit().GetArmed())
             {
-                for (int index = offset; index < offset + component.GetSecondaryUnit().GetBarCount(); index++)
+                for (int index = offset; index < offset + component.GetSecondaryUnit().GetPriority(); index++)
                 {
-                    state.Rates[index] = Math.Pow(component.GetSecondaryUnit().GetEffectiveDiameter(), 2d) * Math.PI * 0.25;
+                    state.Rates[index] = Math.Pow(component.GetSecondaryUnit().GetEffectiveValue(), 2d) * Math.PI * 0.25;
                 }
             }
         }
@@ -640,9 +640,9 @@ namespace Calculation
         /// </summary>
         private static void TransferForces(SimulationState source, ChartSeries sourceComponent, SimulationState target, ChartSeries targetComponent)
         {
-            if (sourceComponent.GetPrimaryUnit().IsPresent() && targetComponent.GetPrimaryUnit().IsPresent())
+            if (sourceComponent.GetPrimaryUnit().GetArmed() && targetComponent.GetPrimaryUnit().GetArmed())
             {
-                int sourceCount = sourceComponent.GetPrimaryUnit().GetBarCount();
+                int sourceCount = sourceComponent.GetPrimaryUnit().GetPriority();
                 int activeCount = 0;
                 double maxFee = 0d;
                 double minFee = 0d;
@@ -658,7 +658,7 @@ namespace Calculation
                     maxBalance = Math.Max(maxBalance, source.Balances[index]);
                 }
 
-                for (int index = 0; index < targetComponent.GetPrimaryUnit().GetBarCount(); index++)
+                for (int index = 0; index < targetComponent.GetPrimaryUnit().GetPriority(); index++)
                 {
                     if (target.IsValid[index])
                     {
@@ -666,7 +666,7 @@ namespace Calculation
                     }
                 }
 
-                for (int index = 0; index < targetComponent.GetPrimaryUnit().GetBarCount(); index++)
+                for (int index = 0; index < targetComponent.GetPrimaryUnit().GetPriority(); index++)
                 {
                     if (!target.IsValid[index])
                     {
@@ -689,11 +689,11 @@ namespace Calculation
                 }
             }
 
-            if (sourceComponent.GetSecondaryUnit().IsPresent() && targetComponent.GetSecondaryUnit().IsPresent())
+            if (sourceComponent.GetSecondaryUnit().GetArmed() && targetComponent.GetSecondaryUnit().GetArmed())
             {
-                int sourceCount = sourceComponent.GetSecondaryUnit().GetBarCount();
+                int sourceCount = sourceComponent.GetSecondaryUnit().GetPriority();
                 int activeCount = 0;
-                int offset = sourceComponent.GetPrimaryUnit().IsEnabled() ? sourceComponent.GetPrimaryUnit().GetBarCount() : 0;
+                int offset = sourceComponent.GetPrimaryUnit().GetIsReady() ? sourceComponent.GetPrimaryUnit().GetPriority() : 0;
                 double maxFee = 0d;
                 double minFee = 0d;
                 double maxBalance = 0d;
@@ -705,9 +705,9 @@ namespace Calculation
                     maxBalance = Math.Max(maxBalance, source.Balances[index + offset]);
                 }
 
-                offset = targetComponent.GetPrimaryUnit().IsEnabled() ? targetComponent.GetPrimaryUnit().GetBarCount() : 0;
+                offset = targetComponent.GetPrimaryUnit().GetIsReady() ? targetComponent.GetPrimaryUnit().GetPriority() : 0;
 
-                for (int index = 0; index < targetComponent.GetSecondaryUnit().GetBarCount(); index++)
+                for (int index = 0; index < targetComponent.GetSecondaryUnit().GetPriority(); index++)
                 {
                     if (target.IsValid[index + offset])
                     {
@@ -715,7 +715,7 @@ namespace Calculation
                     }
                 }
 
-                for (int index = 0; index < targetComponent.GetSecondaryUnit().GetBarCount(); index++)
+                for (int index = 0; index < targetComponent.GetSecondaryUnit().GetPriority(); index++)
                 {
                     if (!target.IsValid[index + offset])
                     {
@@ -765,8 +765,8 @@ namespace Calculation
 
             snapshot.Tolerance = 0.5 * state.Cap;
             snapshot.Confidence = 0.5 * state.Floor;
-            state.PeriodCount = (component.GetPrimaryUnit().IsPresent() ? component.GetPrimaryUnit().GetBarCount() : 0)
-                + (component.GetSecondaryUnit().IsPresent() ? component.GetSecondaryUnit().GetBarCount() : 0);
+            state.PeriodCount = (component.GetPrimaryUnit().GetArmed() ? component.GetPrimaryUnit().GetPriority() : 0)
+                + (component.GetSecondaryUnit().GetArmed() ? component.GetSecondaryUnit().GetPriority() : 0);
             parameters.Grid = SimulationState.CreateZeroedDoubles();
             parameters.Samples = SimulationState.CreateZeroedDoubles();
             // IsActive marks top-layer bars and IsLocked marks bottom-layer bars. The load and
@@ -776,25 +776,25 @@ namespace Calculation
             state.IsLocked = ResultsSnapshot.CreateFalseBoolArray();
             state.IsValid = ResultsSnapshot.CreateFalseBoolArray();
 
-            double spacing = component.GetPrimaryUnit().GetEffectiveSpacing();
+            double spacing = component.GetPrimaryUnit().GetEffectiveRate();
 
-            if (component.GetPrimaryUnit().IsPresent())
+            if (component.GetPrimaryUnit().GetArmed())
             {
-                for (int index = 0; index < component.GetPrimaryUnit().GetBarCount(); index++)
+                for (int index = 0; index < component.GetPrimaryUnit().GetPriority(); index++)
                 {
                     // Bar centre across the width is start distance + d/2 + index * spacing.
                     // Example: 50 + 6 + 2 * 150 = 356.
-                    parameters.Grid[index] = component.GetPrimaryUnit().GetStartDistance() + 0.5 * component.GetPrimaryUnit().GetEffectiveDiameter() + index * spacing;
+                    parameters.Grid[index] = component.GetPrimaryUnit().GetOffset() + 0.5 * component.GetPrimaryUnit().GetEffectiveValue() + index * spacing;
 
                     // For the existing component of a corner connection, bars are placed about
                     // mid-depth using side cover. Otherwise top bars sit at height - cover - d/2.
                     if (type == ConnectionType.CornerConnection && isExisting)
                     {
-                        parameters.Samples[index] = 0.5 * state.Floor + component.GetPrimaryUnit().GetSideCover();
+                        parameters.Samples[index] = 0.5 * state.Floor + component.GetPrimaryUnit().GetThreshold();
                     }
                     else
                     {
-                        parameters.Samples[index] = state.Floor - component.GetPrimaryUnit().GetTopCover() - 0.5 * component.GetPrimaryUnit().GetEffectiveDiameter();
+                        parameters.Samples[index] = state.Floor - component.GetPrimaryUnit().GetWeight() - 0.5 * component.GetPrimaryUnit().GetEffectiveValue();
                     }
 
                     state.IsActive[index] = true;
@@ -802,22 +802,22 @@ namespace Calculation
                 }
             }
 
-            spacing = component.GetSecondaryUnit().GetEffectiveSpacing();
-            int offset = component.GetPrimaryUnit().IsPresent() ? component.GetPrimaryUnit().GetBarCount() : 0;
+            spacing = component.GetSecondaryUnit().GetEffectiveRate();
+            int offset = component.GetPrimaryUnit().GetArmed() ? component.GetPrimaryUnit().GetPriority() : 0;
 
-            if (component.GetSecondaryUnit().IsPresent())
+            if (component.GetSecondaryUnit().GetArmed())
             {
-                for (int index = 0; index < component.GetSecondaryUnit().GetBarCount(); index++)
+                for (int index = 0; index < component.GetSecondaryUnit().GetPriority(); index++)
                 {
-                    parameters.Grid[index + offset] = component.GetSecondaryUnit().GetStartDistance() + 0.5 * component.GetSecondaryUnit().GetEffectiveDiameter() + index * spacing;
+                    parameters.Grid[index + offset] = component.GetSecondaryUnit().GetOffset() + 0.5 * component.GetSecondaryUnit().GetEffectiveValue() + index * spacing;
 
                     if (type == ConnectionType.CornerConnection && isExisting)
                     {
-                        parameters.Samples[index + offset] = 0.5 * state.Floor - component.GetSecondaryUnit().GetSideCover();
+                        parameters.Samples[index + offset] = 0.5 * state.Floor - component.GetSecondaryUnit().GetThreshold();
                     }
                     else
                     {
-                        parameters.Samples[index + offset] = component.GetSecondaryUnit().GetBottomCover() + 0.5 * component.GetSecondaryUnit().GetEffectiveDiameter();
+                        parameters.Samples[index + offset] = component.GetSecondaryUnit().GetTolerance() + 0.5 * component.GetSecondaryUnit().GetEffectiveValue();
                     }
 
                     state.IsLocked[index + offset] = true;
@@ -895,12 +895,12 @@ namespace Calculation
         private void ApplyShearTension(SimulationState state, ChartSeries component, ConnectionType type, double factor)
         {
             // With no shear force the balances keep whatever CalculateForces left in them.
-            if (UnitConversions.IsNearZero(GetInput().LoadsRebar.ComputeSnapshot().GetShearForce()))
+            if (UnitConversions.IsNearZero(GetInput().LoadsRebar.ComputeSnapshot().Depth()))
             {
                 return;
             }
 
-            double tension = GetInput().LoadsRebar.ComputeSnapshot().GetShearForce() * 0.5 * GetStrutCotangent() * factor;
+            double tension = GetInput().LoadsRebar.ComputeSnapshot().Depth() * 0.5 * GetStrutCotangent() * factor;
             bool topTension = false;
             bool bottomTension = false;
 
@@ -923,9 +923,9 @@ namespace Calculation
                     break;
             }
 
-            if (component.GetPrimaryUnit().IsEnabled() && topTension)
+            if (component.GetPrimaryUnit().GetIsReady() && topTension)
             {
-                int count = component.GetPrimaryUnit().GetBarCount();
+                int count = component.GetPrimaryUnit().GetPriority();
 
                 for (int index = 0; index < count; index++)
                 {
@@ -933,10 +933,10 @@ namespace Calculation
                 }
             }
 
-            if (component.GetSecondaryUnit().IsEnabled() && bottomTension)
+            if (component.GetSecondaryUnit().GetIsReady() && bottomTension)
             {
-                int count = component.GetSecondaryUnit().GetBarCount();
-                int offset = component.GetPrimaryUnit().IsEnabled() ? component.GetPrimaryUnit().GetBarCount() : 0;
+                int count = component.GetSecondaryUnit().GetPriority();
+                int offset = component.GetPrimaryUnit().GetIsReady() ? component.GetPrimaryUnit().GetPriority() : 0;
 
                 for (int index = 0; index < count; index++)
                 {
@@ -1124,18 +1124,18 @@ namespace Calculation
         /// </summary>
         public double GetPrimaryAnchorageLength(RebarItem item)
         {
-            if (GetInput().BauteilNeu.GetPrimaryUnit().IsPresent() && GetInput().BauteilBestand.GetPrimaryUnit().IsPresent())
+            if (GetInput().BauteilNeu.GetPrimaryUnit().GetArmed() && GetInput().BauteilBestand.GetPrimaryUnit().GetArmed())
             {
                 double designLength = GetDesignValueMax(item);
                 double offset;
 
                 if (GetInput().TypeBewehrungsanschluss == ConnectionType.CornerConnection)
                 {
-                    offset = GetInput().BauteilBestand.GetPrimaryUnit().GetTopCover();
+                    offset = GetInput().BauteilBestand.GetPrimaryUnit().GetWeight();
                 }
                 else
                 {
-                    offset = GetInput().BauteilBestand.GetPrimaryUnit().GetEmbedmentDepth();
+                    offset = GetInput().BauteilBestand.GetPrimaryUnit().GetGain();
                 }
 
                 double distance = GetAdjustedDistance();
@@ -1147,18 +1147,18 @@ namespace Calculation
 
         public double GetSecondaryAnchorageLength(RebarItem item)
         {
-            if (GetInput().BauteilNeu.GetSecondaryUnit().IsPresent() && GetInput().BauteilBestand.GetSecondaryUnit().IsPresent())
+            if (GetInput().BauteilNeu.GetSecondaryUnit().GetArmed() && GetInput().BauteilBestand.GetSecondaryUnit().GetArmed())
             {
                 double designLength = GetSecondaryDesignLength(item);
                 double offset;
 
                 if (GetInput().TypeBewehrungsanschluss == ConnectionType.CornerConnection)
                 {
-                    offset = GetInput().BauteilBestand.GetSecondaryUnit().GetBottomCover();
+                    offset = GetInput().BauteilBestand.GetSecondaryUnit().GetTolerance();
                 }
                 else
                 {
-                    offset = GetInput().BauteilBestand.GetSecondaryUnit().GetEmbedmentDepth();
+                    offset = GetInput().BauteilBestand.GetSecondaryUnit().GetGain();
                 }
 
                 double distance = GetSecondaryAdjustedDistance();
@@ -1181,7 +1181,7 @@ namespace Calculation
 
         public double GetSupportOffset()
         {
-            return GetInput().BauteilNeu.GetHeight() - GetInput().BauteilNeu.GetPrimaryUnit().GetTopCover() - GetInput().BauteilNeu.GetPrimaryUnit().GetEffectiveDiameter() / 2d;
+            return GetInput().BauteilNeu.GetHeight() - GetInput().BauteilNeu.GetPrimaryUnit().GetWeight() - GetInput().BauteilNeu.GetPrimaryUnit().GetEffectiveValue() / 2d;
         }
 
         /// <summary>
@@ -1271,19 +1271,19 @@ namespace Calculation
         public double ComputeBarDistance()
         {
             IRebarDesign input = GetInput();
-            int newCount = input.BauteilNeu.GetPrimaryUnit().GetBarCount();
-            int existingCount = input.BauteilBestand.GetPrimaryUnit().GetBarCount();
+            int newCount = input.BauteilNeu.GetPrimaryUnit().GetPriority();
+            int existingCount = input.BauteilBestand.GetPrimaryUnit().GetPriority();
             double[] newPositions = new double[newCount];
             double[] existingPositions = new double[existingCount];
 
             for (int index = 0; index < newCount; index++)
             {
-                newPositions[index] = input.BauteilNeu.GetPrimaryUnit().GetStartDistance() + 0.5 * input.BauteilNeu.GetPrimaryUnit().GetDiameter() + index * input.BauteilNeu.GetPrimaryUnit().GetSpacing();
+                newPositions[index] = input.BauteilNeu.GetPrimaryUnit().GetOffset() + 0.5 * input.BauteilNeu.GetPrimaryUnit().GetBaseValue() + index * input.BauteilNeu.GetPrimaryUnit().GetRate();
             }
 
             for (int index = 0; index < existingCount; index++)
             {
-                existingPositions[index] = input.BauteilBestand.GetPrimaryUnit().GetStartDistance() + 0.5 * input.BauteilBestand.GetPrimaryUnit().GetEffectiveDiameter() + index * input.BauteilBestand.GetPrimaryUnit().GetEffectiveSpacing()
+                existingPositions[index] = input.BauteilBestand.GetPrimaryUnit().GetOffset() + 0.5 * input.BauteilBestand.GetPrimaryUnit().GetEffectiveValue() + index * input.BauteilBestand.GetPrimaryUnit().GetEffectiveRate()
                     - (input.BauteilBestand.GetLength() - input.BauteilNeu.GetLength()) / 2d - input.BauteilNeu.GetRailSpacing();
             }
 
@@ -1338,7 +1338,7 @@ namespace Calculation
 
             // The vertical offset between bar centres comes from the covers. Its correction
             // depends on the connection type, and any unlisted type throws.
-            double vertical = input.BauteilNeu.GetPrimaryUnit().GetTopCover() + input.BauteilNeu.GetPrimaryUnit().GetDiameter() / 2d - input.BauteilBestand.GetPrimaryUnit().GetTopCover() - input.BauteilBestand.GetPrimaryUnit().GetEffectiveDiameter() / 2d;
+            double vertical = input.BauteilNeu.GetPrimaryUnit().GetWeight() + input.BauteilNeu.GetPrimaryUnit().GetBaseValue() / 2d - input.BauteilBestand.GetPrimaryUnit().GetWeight() - input.BauteilBestand.GetPrimaryUnit().GetEffectiveValue() / 2d;
 
             switch (input.TypeBewehrungsanschluss)
             {
@@ -1351,9 +1351,9 @@ namespace Calculation
                     vertical += (input.BauteilBestand.GetDepth() - input.BauteilNeu.GetDepth()) / 2d + input.BauteilNeu.GetRailWidth();
                     break;
                 case ConnectionType.CornerConnection:
-                    vertical = input.BauteilNeu.GetPrimaryUnit().GetTopCover() + input.BauteilNeu.GetPrimaryUnit().GetDiameter() / 2d
-                        - (input.BauteilNeu.GetDepth() / 2d - input.BauteilBestand.GetPrimaryUnit().GetSideCover() - input.BauteilBestand.GetPrimaryUnit().GetEffectiveDiameter() / 2d)
-                        - input.BauteilBestand.GetPrimaryUnit().GetEffectiveDiameter() / 2d;
+                    vertical = input.BauteilNeu.GetPrimaryUnit().GetWeight() + input.BauteilNeu.GetPrimaryUnit().GetBaseValue() / 2d
+                        - (input.BauteilNeu.GetDepth() / 2d - input.BauteilBestand.GetPrimaryUnit().GetThreshold() - input.BauteilBestand.GetPrimaryUnit().GetEffectiveValue() / 2d)
+                        - input.BauteilBestand.GetPrimaryUnit().GetEffectiveValue() / 2d;
                     break;
                 case ConnectionType.ColumnConnection:
                 case ConnectionType.CantileverConnection:
@@ -1364,7 +1364,7 @@ namespace Calculation
 
             // The centre distance less both radii, and never negative.
             double distance = Math.Sqrt(lateral * lateral + vertical * vertical);
-            return Math.Max(0d, distance - 0.5 * input.BauteilNeu.GetPrimaryUnit().GetDiameter() - 0.5 * input.BauteilBestand.GetPrimaryUnit().GetEffectiveDiameter());
+            return Math.Max(0d, distance - 0.5 * input.BauteilNeu.GetPrimaryUnit().GetBaseValue() - 0.5 * input.BauteilBestand.GetPrimaryUnit().GetEffectiveValue());
         }
 
         public double GetAdjustedDistance()
@@ -1372,7 +1372,7 @@ namespace Calculation
             double distance = ComputeBarDistance();
             // Only distance beyond 4 times the smaller diameter adds length. Example: 80 - 4 * 12
             // = 32, and anything below 48 adds 0.
-            return Math.Max(0d, distance - 4d * Math.Min(GetInput().BauteilNeu.GetPrimaryUnit().GetDiameter(), GetInput().BauteilBestand.GetPrimaryUnit().GetEffectiveDiameter()));
+            return Math.Max(0d, distance - 4d * Math.Min(GetInput().BauteilNeu.GetPrimaryUnit().GetBaseValue(), GetInput().BauteilBestand.GetPrimaryUnit().GetEffectiveValue()));
         }
 
         /// <summary>
@@ -1381,19 +1381,19 @@ namespace Calculation
         public double ComputeSecondaryBarDistance()
         {
             IRebarDesign input = GetInput();
-            int newCount = input.BauteilNeu.GetSecondaryUnit().GetBarCount();
-            int existingCount = input.BauteilBestand.GetSecondaryUnit().GetBarCount();
+            int newCount = input.BauteilNeu.GetSecondaryUnit().GetPriority();
+            int existingCount = input.BauteilBestand.GetSecondaryUnit().GetPriority();
             double[] newPositions = new double[newCount];
             double[] existingPositions = new double[existingCount];
 
             for (int index = 0; index < newCount; index++)
             {
-                newPositions[index] = input.BauteilNeu.GetSecondaryUnit().GetStartDistance() + 0.5 * input.BauteilNeu.GetSecondaryUnit().GetDiameter() + index * input.BauteilNeu.GetSecondaryUnit().GetSpacing();
+                newPositions[index] = input.BauteilNeu.GetSecondaryUnit().GetOffset() + 0.5 * input.BauteilNeu.GetSecondaryUnit().GetBaseValue() + index * input.BauteilNeu.GetSecondaryUnit().GetRate();
             }
 
             for (int index = 0; index < existingCount; index++)
             {
-                existingPositions[index] = input.BauteilBestand.GetSecondaryUnit().GetStartDistance() + 0.5 * input.BauteilBestand.GetSecondaryUnit().GetEffectiveDiameter() + index * input.BauteilBestand.GetSecondaryUnit().GetEffectiveSpacing()
+                existingPositions[index] = input.BauteilBestand.GetSecondaryUnit().GetOffset() + 0.5 * input.BauteilBestand.GetSecondaryUnit().GetEffectiveValue() + index * input.BauteilBestand.GetSecondaryUnit().GetEffectiveRate()
                     - (input.BauteilBestand.GetLength() - input.BauteilNeu.GetLength()) / 2d - input.BauteilNeu.GetRailSpacing();
             }
 
@@ -1444,7 +1444,7 @@ namespace Calculation
                 lateral = Math.Max(lateral, gap);
             }
 
-            double vertical = input.BauteilNeu.GetSecondaryUnit().GetBottomCover() + input.BauteilNeu.GetSecondaryUnit().GetDiameter() / 2d - input.BauteilBestand.GetSecondaryUnit().GetBottomCover() - input.BauteilBestand.GetSecondaryUnit().GetEffectiveDiameter() / 2d;
+            double vertical = input.BauteilNeu.GetSecondaryUnit().GetTolerance() + input.BauteilNeu.GetSecondaryUnit().GetBaseValue() / 2d - input.BauteilBestand.GetSecondaryUnit().GetTolerance() - input.BauteilBestand.GetSecondaryUnit().GetEffectiveValue() / 2d;
 
             switch (input.TypeBewehrungsanschluss)
             {
@@ -1457,9 +1457,9 @@ namespace Calculation
                     vertical += (input.BauteilBestand.GetDepth() - input.BauteilNeu.GetDepth()) / 2d - input.BauteilNeu.GetRailWidth();
                     break;
                 case ConnectionType.CornerConnection:
-                    vertical = input.BauteilNeu.GetSecondaryUnit().GetBottomCover() + input.BauteilNeu.GetSecondaryUnit().GetDiameter() / 2d
-                        - (input.BauteilNeu.GetDepth() / 2d - input.BauteilBestand.GetSecondaryUnit().GetSideCover() - input.BauteilBestand.GetSecondaryUnit().GetEffectiveDiameter() / 2d)
-                        - input.BauteilBestand.GetSecondaryUnit().GetEffectiveDiameter() / 2d;
+                    vertical = input.BauteilNeu.GetSecondaryUnit().GetTolerance() + input.BauteilNeu.GetSecondaryUnit().GetBaseValue() / 2d
+                        - (input.BauteilNeu.GetDepth() / 2d - input.BauteilBestand.GetSecondaryUnit().GetThreshold() - input.BauteilBestand.GetSecondaryUnit().GetEffectiveValue() / 2d)
+                        - input.BauteilBestand.GetSecondaryUnit().GetEffectiveValue() / 2d;
                     break;
                 case ConnectionType.ColumnConnection:
                 case ConnectionType.CantileverConnection:
@@ -1469,13 +1469,13 @@ namespace Calculation
             }
 
             double distance = Math.Sqrt(lateral * lateral + vertical * vertical);
-            return Math.Max(0d, distance - 0.5 * input.BauteilNeu.GetSecondaryUnit().GetDiameter() - 0.5 * input.BauteilBestand.GetSecondaryUnit().GetEffectiveDiameter());
+            return Math.Max(0d, distance - 0.5 * input.BauteilNeu.GetSecondaryUnit().GetBaseValue() - 0.5 * input.BauteilBestand.GetSecondaryUnit().GetEffectiveValue());
         }
 
         public double GetSecondaryAdjustedDistance()
         {
             double distance = ComputeSecondaryBarDistance();
-            return Math.Max(0d, distance - 4d * Math.Min(GetInput().BauteilNeu.GetSecondaryUnit().GetDiameter(), GetInput().BauteilBestand.GetSecondaryUnit().GetEffectiveDiameter()));
+            return Math.Max(0d, distance - 4d * Math.Min(GetInput().BauteilNeu.GetSecondaryUnit().GetBaseValue(), GetInput().BauteilBestand.GetSecondaryUnit().GetEffectiveValue()));
         }
 
         public double GetPrimaryUtilization(RebarItem item)
@@ -1483,9 +1483,9 @@ namespace Calculation
             double required = GetPrimaryAnchorageLength(item);
             double provided;
 
-            if (GetInput().BauteilNeu.GetPrimaryUnit().HasFixedLength())
+            if (GetInput().BauteilNeu.GetPrimaryUnit().GetEnabled())
             {
-                provided = GetInput().BauteilNeu.GetPrimaryUnit().GetFixedLength();
+                provided = GetInput().BauteilNeu.GetPrimaryUnit().GetGain();
             }
             else
             {
@@ -1503,9 +1503,9 @@ namespace Calculation
             double required = GetSecondaryAnchorageLength(item);
             double provided;
 
-            if (GetInput().BauteilNeu.GetSecondaryUnit().HasFixedLength())
+            if (GetInput().BauteilNeu.GetSecondaryUnit().GetEnabled())
             {
-                provided = GetInput().BauteilNeu.GetSecondaryUnit().GetFixedLength();
+                provided = GetInput().BauteilNeu.GetSecondaryUnit().GetGain();
             }
             else
             {
@@ -1529,9 +1529,9 @@ namespace Calculation
         public double ComputePrimaryRatioParts(out double stress, out double strength)
         {
             double force = 1000d * GetSecondaryExtentA();
-            double area = Math.Pow(GetInput().BauteilNeu.GetPrimaryUnit().GetDiameter(), 2d) * Math.PI * 0.25;
+            double area = Math.Pow(GetInput().BauteilNeu.GetPrimaryUnit().GetBaseValue(), 2d) * Math.PI * 0.25;
             stress = force / area;
-            strength = GetInput().BauteilNeu.GetPrimaryUnit().GetYieldStrength() / AnchorageCalculation.GetSteelSafetyFactor();
+            strength = GetInput().BauteilNeu.GetPrimaryUnit().GetLimit() / AnchorageCalculation.GetSteelSafetyFactor();
 
             if (stress < -5e-05)
             {
@@ -1550,9 +1550,9 @@ namespace Calculation
         public double ComputeSecondaryRatioParts(out double stress, out double strength)
         {
             double force = 1000d * GetSecondaryExtentB();
-            double area = Math.Pow(GetInput().BauteilNeu.GetSecondaryUnit().GetDiameter(), 2d) * Math.PI * 0.25;
+            double area = Math.Pow(GetInput().BauteilNeu.GetSecondaryUnit().GetBaseValue(), 2d) * Math.PI * 0.25;
             stress = force / area;
-            strength = GetInput().BauteilNeu.GetSecondaryUnit().GetYieldStrength() / AnchorageCalculation.GetSteelSafetyFactor();
+            strength = GetInput().BauteilNeu.GetSecondaryUnit().GetLimit() / AnchorageCalculation.GetSteelSafetyFactor();
 
             if (stress < -5e-05)
             {
@@ -1571,9 +1571,9 @@ namespace Calculation
         public double ComputeExistingRatioParts(out double stress, out double strength)
         {
             double force = 1000d * GetPrimaryExtentA();
-            double area = Math.Pow(GetInput().BauteilBestand.GetPrimaryUnit().GetEffectiveDiameter(), 2d) * Math.PI * 0.25;
+            double area = Math.Pow(GetInput().BauteilBestand.GetPrimaryUnit().GetEffectiveValue(), 2d) * Math.PI * 0.25;
             stress = force / area;
-            strength = GetInput().BauteilBestand.GetPrimaryUnit().GetYieldStrength() / AnchorageCalculation.GetSteelSafetyFactor();
+            strength = GetInput().BauteilBestand.GetPrimaryUnit().GetLimit() / AnchorageCalculation.GetSteelSafetyFactor();
 
             if (stress < -5e-05)
             {
@@ -1592,9 +1592,9 @@ namespace Calculation
         public double ComputeExistingSecondaryRatioParts(out double stress, out double strength)
         {
             double force = 1000d * GetPrimaryExtentB();
-            double area = Math.Pow(GetInput().BauteilBestand.GetSecondaryUnit().GetEffectiveDiameter(), 2d) * Math.PI * 0.25;
+            double area = Math.Pow(GetInput().BauteilBestand.GetSecondaryUnit().GetEffectiveValue(), 2d) * Math.PI * 0.25;
             stress = force / area;
-            strength = GetInput().BauteilBestand.GetSecondaryUnit().GetYieldStrength() / AnchorageCalculation.GetSteelSafetyFactor();
+            strength = GetInput().BauteilBestand.GetSecondaryUnit().GetLimit() / AnchorageCalculation.GetSteelSafetyFactor();
 
             if (stress < -5e-05)
             {

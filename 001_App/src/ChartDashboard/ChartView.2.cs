@@ -27,7 +27,7 @@ namespace ChartDashboard
             // A single designer is built once and reused for every size. Results read from it
             // within a pass belong to the most recent UpdateAnchorages call only.
             AnchorageDesigner det = new AnchorageDesigner(GetDataSource());
-            StockList rFam = GetChartSettings().FindStockList(GetDataSource().RebarFamId);
+            StockList rFam = GetChartSettings().FindFamily(GetDataSource().RebarFamId);
 
             // Without a matching stock list, the title, the file and the chart are all left
             // unchanged.
@@ -41,13 +41,13 @@ namespace ChartDashboard
                 // and formatted with the current culture and the unit's own precision. The moment
                 // uses ToPoundForce, while the forces use NormalizeToPoundForce.
                 chart.Titles[0].Text = string.Format(Resources2.StringTable.DecodeString(870396),
-                    LocalizedText.Instance().Lookup(26068L), rFam.Finish().GetName(), rFam.Title(),
+                    LocalizedText.Instance().Lookup(26068L), rFam.Finish.Name(), rFam.Title,
                     LocalizedText.Instance().Lookup(26081L),
-                    UnitConversions.NormalizeToMetric(GetDataSource().BauteilNeu.GetPrimaryUnit().GetLength(), GetDataSource().Unit).ToString(GetDataSource().Unit.PrecisionLength),
-                    UnitConversions.NormalizeToMetric(GetDataSource().BauteilNeu.GetSecondaryUnit().GetLength(), GetDataSource().Unit).ToString(GetDataSource().Unit.PrecisionLength),
-                    UnitConversions.NormalizeToPoundForce(GetDataSource().LoadsRebar.GetNormalForce(), GetDataSource().Unit).ToString(GetDataSource().Unit.PrecisionForce), GetDataSource().Unit.Force,
-                    UnitConversions.NormalizeToPoundForce(GetDataSource().LoadsRebar.GetShearForce(), GetDataSource().Unit).ToString(GetDataSource().Unit.PrecisionForce), GetDataSource().Unit.Force,
-                    UnitConversions.ToPoundForce(GetDataSource().LoadsRebar.GetBendingMoment(), GetDataSource().Unit).ToString(GetDataSource().Unit.PrecisionMoment), GetDataSource().Unit.Moment,
+                    UnitConversions.NormalizeToMetric(GetDataSource().BauteilNeu.GetPrimaryUnit().GetGain(), GetDataSource().Unit).ToString(GetDataSource().Unit.PrecisionLength),
+                    UnitConversions.NormalizeToMetric(GetDataSource().BauteilNeu.GetSecondaryUnit().GetGain(), GetDataSource().Unit).ToString(GetDataSource().Unit.PrecisionLength),
+                    UnitConversions.NormalizeToPoundForce(GetDataSource().LoadsRebar.Length(), GetDataSource().Unit).ToString(GetDataSource().Unit.PrecisionForce), GetDataSource().Unit.Force,
+                    UnitConversions.NormalizeToPoundForce(GetDataSource().LoadsRebar.Depth(), GetDataSource().Unit).ToString(GetDataSource().Unit.PrecisionForce), GetDataSource().Unit.Force,
+                    UnitConversions.ToPoundForce(GetDataSource().LoadsRebar.OffsetX(), GetDataSource().Unit).ToString(GetDataSource().Unit.PrecisionMoment), GetDataSource().Unit.Moment,
                     GetDataSource().Unit.Length);
 
                 // If the schema has no root, nothing is written and any existing file is left in
@@ -58,7 +58,7 @@ namespace ChartDashboard
                 {
                     // When the primary side is disabled, no sizes are processed and no series are
                     // added. The file is still written, holding only the root.
-                    if (GetDataSource().BauteilNeu.GetPrimaryUnit().IsEnabled())
+                    if (GetDataSource().BauteilNeu.GetPrimaryUnit().GetArmed())
                     {
                         // The series are bound before the loop, and AddSeriesToChart runs after
                         // all sizes have been written.
@@ -77,10 +77,10 @@ namespace ChartDashboard
                             // The same scale is applied to both sides. On each pass the primary
                             // and secondary bars share one diameter, and after the loop the data
                             // source keeps the last size in the list.
-                            GetDataSource().BauteilNeu.GetPrimaryUnit().SetDiameter(h.GetScale());
+                            GetDataSource().BauteilNeu.GetPrimaryUnit().SetBaseValue(h.GetScale());
 
                             GetDataSource().Operations3D = dy.Operations3DMode.outputCheckingCompositeFinished;
-                            GetDataSource().BauteilNeu.GetSecondaryUnit().SetDiameter(h.GetScale());
+                            GetDataSource().BauteilNeu.GetSecondaryUnit().SetBaseValue(h.GetScale());
 
                             // The design runs against the whole stock list after both diameters
                             // are set. The result flag picks the branch below, while the issue
@@ -129,10 +129,10 @@ namespace ChartDashboard
 
                                 // The bar counts are read from the element after UpdateAnchorages,
                                 // so they belong to the size just designed.
-                                int iStgN = GetDataSource().BauteilNeu.GetPrimaryUnit().GetBarCount();
+                                int iStgN = GetDataSource().BauteilNeu.GetPrimaryUnit().GetPriority();
                                 AddElement(xLewis, Resources2.StringTable.DecodeString(870962), iStgN.ToString());
 
-                                int iStgS = GetDataSource().BauteilNeu.GetSecondaryUnit().GetBarCount();
+                                int iStgS = GetDataSource().BauteilNeu.GetSecondaryUnit().GetPriority();
                                 AddElement(xLewis, Resources2.StringTable.DecodeString(870994), iStgS.ToString());
 
                                 // This is the circle area of GetCoverTop taken as a diameter,
@@ -217,7 +217,7 @@ namespace ChartDashboard
                                     // or both. The running counts number the entries separately
                                     // per side, so the same issue can carry different numbers in
                                     // the two tables.
-                                    switch (det.GetSolutions()[j].Label())
+                                    switch (det.GetSolutions()[j].GetTag())
                                     {
                                         // A label of None still raises both counts and appends a
                                         // fixed text, but it has no number. The counts therefore
@@ -233,56 +233,56 @@ namespace ChartDashboard
                                             LFN++;
                                             LF += Resources2.StringTable.DecodeString(871822) + LFN.ToString() + Resources2.StringTable.DecodeString(871856) +
                                                 string.Format(LocalizedText.Instance().Lookup(26218L) + Resources2.StringTable.DecodeString(871882) + GetDataSource().Unit.Length,
-                                                UnitConversions.NormalizeToMetric(det.GetSolutions()[j].Id(), GetDataSource().Unit).ToString(GetDataSource().Unit.PrecisionLength));
+                                                UnitConversions.NormalizeToMetric(det.GetSolutions()[j].GetScore(), GetDataSource().Unit).ToString(GetDataSource().Unit.PrecisionLength));
                                             break;
 
                                         case ErrorKind.SecondaryLengthLimit:
                                             LFNS++;
                                             LF2 += Resources2.StringTable.DecodeString(871978) + LFNS.ToString() + Resources2.StringTable.DecodeString(872012) +
                                                 string.Format(LocalizedText.Instance().Lookup(26218L) + Resources2.StringTable.DecodeString(872038) + GetDataSource().Unit.Length,
-                                                UnitConversions.NormalizeToMetric(det.GetSolutions()[j].Id(), GetDataSource().Unit).ToString(GetDataSource().Unit.PrecisionLength));
+                                                UnitConversions.NormalizeToMetric(det.GetSolutions()[j].GetScore(), GetDataSource().Unit).ToString(GetDataSource().Unit.PrecisionLength));
                                             break;
 
                                         case ErrorKind.PrimaryBendLength:
                                             LFN++;
                                             LF += Resources2.StringTable.DecodeString(872134) + LFN.ToString() + Resources2.StringTable.DecodeString(872168) +
                                                 string.Format(LocalizedText.Instance().Lookup(26217L) + Resources2.StringTable.DecodeString(872194) + GetDataSource().Unit.Length,
-                                                UnitConversions.NormalizeToMetric(det.GetSolutions()[j].Id(), GetDataSource().Unit).ToString(GetDataSource().Unit.PrecisionLength));
+                                                UnitConversions.NormalizeToMetric(det.GetSolutions()[j].GetScore(), GetDataSource().Unit).ToString(GetDataSource().Unit.PrecisionLength));
                                             break;
 
                                         case ErrorKind.SecondaryBendLength:
                                             LFNS++;
                                             LF2 += Resources2.StringTable.DecodeString(872290) + LFNS.ToString() + Resources2.StringTable.DecodeString(872324) +
                                                 string.Format(LocalizedText.Instance().Lookup(26217L) + Resources2.StringTable.DecodeString(872350) + GetDataSource().Unit.Length,
-                                                UnitConversions.NormalizeToMetric(det.GetSolutions()[j].Id(), GetDataSource().Unit).ToString(GetDataSource().Unit.PrecisionLength));
+                                                UnitConversions.NormalizeToMetric(det.GetSolutions()[j].GetScore(), GetDataSource().Unit).ToString(GetDataSource().Unit.PrecisionLength));
                                             break;
 
                                         case ErrorKind.PrimaryHookLength:
                                             LFN++;
                                             LF += Resources2.StringTable.DecodeString(872446) + LFN.ToString() + Resources2.StringTable.DecodeString(872480) +
                                                 string.Format(LocalizedText.Instance().Lookup(26216L) + Resources2.StringTable.DecodeString(872506) + GetDataSource().Unit.Length,
-                                                UnitConversions.NormalizeToMetric(det.GetSolutions()[j].Id(), GetDataSource().Unit).ToString(GetDataSource().Unit.PrecisionLength));
+                                                UnitConversions.NormalizeToMetric(det.GetSolutions()[j].GetScore(), GetDataSource().Unit).ToString(GetDataSource().Unit.PrecisionLength));
                                             break;
 
                                         case ErrorKind.PrimaryEdgeLength:
                                             LFN++;
                                             LF += Resources2.StringTable.DecodeString(872604) + LFN.ToString() + Resources2.StringTable.DecodeString(872638) +
                                                 string.Format(LocalizedText.Instance().Lookup(26215L) + Resources2.StringTable.DecodeString(872664) + GetDataSource().Unit.Length,
-                                                UnitConversions.NormalizeToMetric(det.GetSolutions()[j].Id(), GetDataSource().Unit).ToString(GetDataSource().Unit.PrecisionLength));
+                                                UnitConversions.NormalizeToMetric(det.GetSolutions()[j].GetScore(), GetDataSource().Unit).ToString(GetDataSource().Unit.PrecisionLength));
                                             break;
 
                                         case ErrorKind.SecondaryHookLength:
                                             LFNS++;
                                             LF2 += Resources2.StringTable.DecodeString(872762) + LFNS.ToString() + Resources2.StringTable.DecodeString(872796) +
                                                 string.Format(LocalizedText.Instance().Lookup(26216L) + Resources2.StringTable.DecodeString(872822) + GetDataSource().Unit.Length,
-                                                UnitConversions.NormalizeToMetric(det.GetSolutions()[j].Id(), GetDataSource().Unit).ToString(GetDataSource().Unit.PrecisionLength));
+                                                UnitConversions.NormalizeToMetric(det.GetSolutions()[j].GetScore(), GetDataSource().Unit).ToString(GetDataSource().Unit.PrecisionLength));
                                             break;
 
                                         case ErrorKind.SecondaryEdgeLength:
                                             LFNS++;
                                             LF2 += Resources2.StringTable.DecodeString(872920) + LFNS.ToString() + Resources2.StringTable.DecodeString(872954) +
                                                 string.Format(LocalizedText.Instance().Lookup(26215L) + Resources2.StringTable.DecodeString(872980) + GetDataSource().Unit.Length,
-                                                UnitConversions.NormalizeToMetric(det.GetSolutions()[j].Id(), GetDataSource().Unit).ToString(GetDataSource().Unit.PrecisionLength));
+                                                UnitConversions.NormalizeToMetric(det.GetSolutions()[j].GetScore(), GetDataSource().Unit).ToString(GetDataSource().Unit.PrecisionLength));
                                             break;
 
                                         case ErrorKind.SpacingLength:
@@ -290,10 +290,10 @@ namespace ChartDashboard
                                             LFNS++;
                                             LF += Resources2.StringTable.DecodeString(873390) + LFN.ToString() + Resources2.StringTable.DecodeString(873424) +
                                                 string.Format(LocalizedText.Instance().Lookup(26219L) + Resources2.StringTable.DecodeString(873450) + GetDataSource().Unit.Length,
-                                                UnitConversions.NormalizeToMetric(det.GetSolutions()[j].Id(), GetDataSource().Unit).ToString(GetDataSource().Unit.PrecisionLength));
+                                                UnitConversions.NormalizeToMetric(det.GetSolutions()[j].GetScore(), GetDataSource().Unit).ToString(GetDataSource().Unit.PrecisionLength));
                                             LF2 += Resources2.StringTable.DecodeString(873546) + LFNS.ToString() + Resources2.StringTable.DecodeString(873580) +
                                                 string.Format(LocalizedText.Instance().Lookup(26219L) + Resources2.StringTable.DecodeString(873606) + GetDataSource().Unit.Length,
-                                                UnitConversions.NormalizeToMetric(det.GetSolutions()[j].Id(), GetDataSource().Unit).ToString(GetDataSource().Unit.PrecisionLength));
+                                                UnitConversions.NormalizeToMetric(det.GetSolutions()[j].GetScore(), GetDataSource().Unit).ToString(GetDataSource().Unit.PrecisionLength));
                                             break;
 
                                         case ErrorKind.CoverLength:
@@ -301,10 +301,10 @@ namespace ChartDashboard
                                             LFNS++;
                                             LF += Resources2.StringTable.DecodeString(873078) + LFN.ToString() + Resources2.StringTable.DecodeString(873112) +
                                                 string.Format(LocalizedText.Instance().Lookup(26220L) + Resources2.StringTable.DecodeString(873138) + GetDataSource().Unit.Length,
-                                                UnitConversions.NormalizeToMetric(det.GetSolutions()[j].Id(), GetDataSource().Unit).ToString(GetDataSource().Unit.PrecisionLength));
+                                                UnitConversions.NormalizeToMetric(det.GetSolutions()[j].GetScore(), GetDataSource().Unit).ToString(GetDataSource().Unit.PrecisionLength));
                                             LF2 += Resources2.StringTable.DecodeString(873234) + LFNS.ToString() + Resources2.StringTable.DecodeString(873268) +
                                                 string.Format(LocalizedText.Instance().Lookup(26220L) + Resources2.StringTable.DecodeString(873294) + GetDataSource().Unit.Length,
-                                                UnitConversions.NormalizeToMetric(det.GetSolutions()[j].Id(), GetDataSource().Unit).ToString(GetDataSource().Unit.PrecisionLength));
+                                                UnitConversions.NormalizeToMetric(det.GetSolutions()[j].GetScore(), GetDataSource().Unit).ToString(GetDataSource().Unit.PrecisionLength));
                                             break;
 
                                         case ErrorKind.BarCountLimit:
@@ -385,18 +385,18 @@ namespace ChartDashboard
                                             LFN++;
                                             LFNS++;
                                             LF += Resources2.StringTable.DecodeString(875866) + LFN.ToString() + Resources2.StringTable.DecodeString(875900) +
-                                                string.Format(LocalizedText.Instance().Lookup(26402L), UnitConversions.ToInt32(det.GetSolutions()[j].Id()));
+                                                string.Format(LocalizedText.Instance().Lookup(26402L), UnitConversions.ToInt32(det.GetSolutions()[j].GetScore()));
                                             LF2 += Resources2.StringTable.DecodeString(875926) + LFNS.ToString() + Resources2.StringTable.DecodeString(875960) +
-                                                string.Format(LocalizedText.Instance().Lookup(26402L), UnitConversions.ToInt32(det.GetSolutions()[j].Id()));
+                                                string.Format(LocalizedText.Instance().Lookup(26402L), UnitConversions.ToInt32(det.GetSolutions()[j].GetScore()));
                                             break;
 
                                         case ErrorKind.MaximumDiameter:
                                             LFN++;
                                             LFNS++;
                                             LF += Resources2.StringTable.DecodeString(875986) + LFN.ToString() + Resources2.StringTable.DecodeString(876020) +
-                                                string.Format(LocalizedText.Instance().Lookup(26402L), UnitConversions.ToInt32(det.GetSolutions()[j].Id()));
+                                                string.Format(LocalizedText.Instance().Lookup(26402L), UnitConversions.ToInt32(det.GetSolutions()[j].GetScore()));
                                             LF2 += Resources2.StringTable.DecodeString(876046) + LFNS.ToString() + Resources2.StringTable.DecodeString(876080) +
-                                                string.Format(LocalizedText.Instance().Lookup(26402L), UnitConversions.ToInt32(det.GetSolutions()[j].Id()));
+                                                string.Format(LocalizedText.Instance().Lookup(26402L), UnitConversions.ToInt32(det.GetSolutions()[j].GetScore()));
                                             break;
 
                                         case ErrorKind.DiameterNotAvailable:
@@ -454,8 +454,8 @@ namespace ChartDashboard
                                             LFN++;
                                             LF += Resources2.StringTable.DecodeString(874914) + LFN.ToString() + Resources2.StringTable.DecodeString(874948) +
                                                 LocalizedText.GetText(26445L) + string.Format(Resources2.StringTable.DecodeString(874974),
-                                                UnitConversions.NormalizeToMetric(det.GetSolutions()[j].Id(), GetDataSource().Unit).ToString(GetDataSource().Unit.PrecisionLength),
-                                                UnitConversions.NormalizeToMetric(det.GetSolutions()[j].SecondValue(), GetDataSource().Unit).ToString(GetDataSource().Unit.PrecisionLength),
+                                                UnitConversions.NormalizeToMetric(det.GetSolutions()[j].GetScore(), GetDataSource().Unit).ToString(GetDataSource().Unit.PrecisionLength),
+                                                UnitConversions.NormalizeToMetric(det.GetSolutions()[j].GetValue(), GetDataSource().Unit).ToString(GetDataSource().Unit.PrecisionLength),
                                                 GetDataSource().Unit.Length, GetDataSource().Unit.Length);
                                             break;
 
@@ -463,8 +463,8 @@ namespace ChartDashboard
                                             LFNS++;
                                             LF2 += Resources2.StringTable.DecodeString(875270) + LFNS.ToString() + Resources2.StringTable.DecodeString(875304) +
                                                 LocalizedText.GetText(26445L) + string.Format(Resources2.StringTable.DecodeString(875330),
-                                                UnitConversions.NormalizeToMetric(det.GetSolutions()[j].Id(), GetDataSource().Unit).ToString(GetDataSource().Unit.PrecisionLength),
-                                                UnitConversions.NormalizeToMetric(det.GetSolutions()[j].SecondValue(), GetDataSource().Unit).ToString(GetDataSource().Unit.PrecisionLength),
+                                                UnitConversions.NormalizeToMetric(det.GetSolutions()[j].GetScore(), GetDataSource().Unit).ToString(GetDataSource().Unit.PrecisionLength),
+                                                UnitConversions.NormalizeToMetric(det.GetSolutions()[j].GetValue(), GetDataSource().Unit).ToString(GetDataSource().Unit.PrecisionLength),
                                                 GetDataSource().Unit.Length, GetDataSource().Unit.Length);
                                             break;
 
@@ -482,22 +482,22 @@ namespace ChartDashboard
                                             LFNS++;
                                             LF += Resources2.StringTable.DecodeString(873702) + LFN.ToString() + Resources2.StringTable.DecodeString(873736) +
                                                 string.Format(LocalizedText.Instance().Lookup(26204L) + Resources2.StringTable.DecodeString(873762) + GetDataSource().Unit.Length,
-                                                UnitConversions.NormalizeToMetric(det.GetSolutions()[j].Id(), GetDataSource().Unit).ToString(GetDataSource().Unit.PrecisionLength));
+                                                UnitConversions.NormalizeToMetric(det.GetSolutions()[j].GetScore(), GetDataSource().Unit).ToString(GetDataSource().Unit.PrecisionLength));
                                             LF2 += Resources2.StringTable.DecodeString(873858) + LFNS.ToString() + Resources2.StringTable.DecodeString(873892) +
                                                 string.Format(LocalizedText.Instance().Lookup(26204L) + Resources2.StringTable.DecodeString(873918) + GetDataSource().Unit.Length,
-                                                UnitConversions.NormalizeToMetric(det.GetSolutions()[j].Id(), GetDataSource().Unit).ToString(GetDataSource().Unit.PrecisionLength));
+                                                UnitConversions.NormalizeToMetric(det.GetSolutions()[j].GetScore(), GetDataSource().Unit).ToString(GetDataSource().Unit.PrecisionLength));
                                             break;
 
                                         // This label adds an entry only for a side that is enabled
                                         // and uses hooked anchorage. If neither side qualifies, it
                                         // adds nothing and leaves both counts unchanged.
                                         case ErrorKind.AnchorTypeUnsupported:
-                                            if (GetDataSource().BauteilNeu.GetPrimaryUnit().IsEnabled() && GetDataSource().BauteilNeu.GetPrimaryUnit().GetAnchorType() == DeliveryModes.AnchorType.Hooked)
+                                            if (GetDataSource().BauteilNeu.GetPrimaryUnit().GetArmed() && GetDataSource().BauteilNeu.GetPrimaryUnit().GetKind() == DeliveryModes.AnchorType.Hooked)
                                             {
                                                 LFN++;
                                                 LF += Resources2.StringTable.DecodeString(876630) + LFN.ToString() + Resources2.StringTable.DecodeString(876664) + LocalizedText.GetText(26444L);
                                             }
-                                            if (GetDataSource().BauteilNeu.GetSecondaryUnit().IsEnabled() && GetDataSource().BauteilNeu.GetSecondaryUnit().GetAnchorType() == DeliveryModes.AnchorType.Hooked)
+                                            if (GetDataSource().BauteilNeu.GetSecondaryUnit().GetArmed() && GetDataSource().BauteilNeu.GetSecondaryUnit().GetKind() == DeliveryModes.AnchorType.Hooked)
                                             {
                                                 LFNS++;
                                                 LF2 += Resources2.StringTable.DecodeString(876690) + LFNS.ToString() + Resources2.StringTable.DecodeString(876724) + LocalizedText.GetText(26444L);
@@ -509,10 +509,10 @@ namespace ChartDashboard
                                             LFNS++;
                                             LF += Resources2.StringTable.DecodeString(876750) + LFN.ToString() + Resources2.StringTable.DecodeString(876784) +
                                                 LocalizedText.GetText(26452L) + string.Format(Resources2.StringTable.DecodeString(876810),
-                                                UnitConversions.NormalizeToMetric(det.GetSolutions()[j].Id(), GetDataSource().Unit).ToString(GetDataSource().Unit.PrecisionLength), GetDataSource().Unit.Length);
+                                                UnitConversions.NormalizeToMetric(det.GetSolutions()[j].GetScore(), GetDataSource().Unit).ToString(GetDataSource().Unit.PrecisionLength), GetDataSource().Unit.Length);
                                             LF2 += Resources2.StringTable.DecodeString(876912) + LFNS.ToString() + Resources2.StringTable.DecodeString(876946) +
                                                 LocalizedText.GetText(26452L) + string.Format(Resources2.StringTable.DecodeString(876972),
-                                                UnitConversions.NormalizeToMetric(det.GetSolutions()[j].Id(), GetDataSource().Unit).ToString(GetDataSource().Unit.PrecisionLength), GetDataSource().Unit.Length);
+                                                UnitConversions.NormalizeToMetric(det.GetSolutions()[j].GetScore(), GetDataSource().Unit).ToString(GetDataSource().Unit.PrecisionLength), GetDataSource().Unit.Length);
                                             break;
 
                                         case ErrorKind.NoSolution:
@@ -528,36 +528,36 @@ namespace ChartDashboard
                                         case ErrorKind.PrimaryStressUpper:
                                             LFN++;
                                             LF += Resources2.StringTable.DecodeString(877194) + LFN.ToString() + Resources2.StringTable.DecodeString(877228) + LocalizedText.GetText(26475L) +
-                                                string.Format(Resources2.StringTable.DecodeString(877254) + (det.GetSolutions()[j].Id() > 0 ? Resources2.StringTable.DecodeString(877396) : Resources2.StringTable.DecodeString(877390)) + Resources2.StringTable.DecodeString(877402),
-                                                UnitConversions.ToDensityUnit(det.GetSolutions()[j].Id(), GetDataSource().Unit).ToString(GetDataSource().Unit.PrecisionPressure),
-                                                UnitConversions.ToDensityUnit(det.GetSolutions()[j].SecondValue(), GetDataSource().Unit).ToString(GetDataSource().Unit.PrecisionPressure),
+                                                string.Format(Resources2.StringTable.DecodeString(877254) + (det.GetSolutions()[j].GetScore() > 0 ? Resources2.StringTable.DecodeString(877396) : Resources2.StringTable.DecodeString(877390)) + Resources2.StringTable.DecodeString(877402),
+                                                UnitConversions.ToDensityUnit(det.GetSolutions()[j].GetScore(), GetDataSource().Unit).ToString(GetDataSource().Unit.PrecisionPressure),
+                                                UnitConversions.ToDensityUnit(det.GetSolutions()[j].GetValue(), GetDataSource().Unit).ToString(GetDataSource().Unit.PrecisionPressure),
                                                 GetDataSource().Unit.Pressure);
                                             break;
 
                                         case ErrorKind.SecondaryStressUpper:
                                             LFNS++;
                                             LF2 += Resources2.StringTable.DecodeString(877534) + LFNS.ToString() + Resources2.StringTable.DecodeString(877568) + LocalizedText.GetText(26475L) +
-                                                string.Format(Resources2.StringTable.DecodeString(877594) + (det.GetSolutions()[j].Id() > 0 ? Resources2.StringTable.DecodeString(877736) : Resources2.StringTable.DecodeString(877730)) + Resources2.StringTable.DecodeString(877742),
-                                                UnitConversions.ToDensityUnit(det.GetSolutions()[j].Id(), GetDataSource().Unit).ToString(GetDataSource().Unit.PrecisionPressure),
-                                                UnitConversions.ToDensityUnit(det.GetSolutions()[j].SecondValue(), GetDataSource().Unit).ToString(GetDataSource().Unit.PrecisionPressure),
+                                                string.Format(Resources2.StringTable.DecodeString(877594) + (det.GetSolutions()[j].GetScore() > 0 ? Resources2.StringTable.DecodeString(877736) : Resources2.StringTable.DecodeString(877730)) + Resources2.StringTable.DecodeString(877742),
+                                                UnitConversions.ToDensityUnit(det.GetSolutions()[j].GetScore(), GetDataSource().Unit).ToString(GetDataSource().Unit.PrecisionPressure),
+                                                UnitConversions.ToDensityUnit(det.GetSolutions()[j].GetValue(), GetDataSource().Unit).ToString(GetDataSource().Unit.PrecisionPressure),
                                                 GetDataSource().Unit.Pressure);
                                             break;
 
                                         case ErrorKind.PrimaryStressLower:
                                             LFN++;
                                             LF += Resources2.StringTable.DecodeString(877874) + LFN.ToString() + Resources2.StringTable.DecodeString(877908) + LocalizedText.GetText(26475L) +
-                                                string.Format(Resources2.StringTable.DecodeString(877934) + (det.GetSolutions()[j].Id() > 0 ? Resources2.StringTable.DecodeString(878076) : Resources2.StringTable.DecodeString(878070)) + Resources2.StringTable.DecodeString(878082),
-                                                UnitConversions.ToDensityUnit(det.GetSolutions()[j].Id(), GetDataSource().Unit).ToString(GetDataSource().Unit.PrecisionPressure),
-                                                UnitConversions.ToDensityUnit(det.GetSolutions()[j].SecondValue(), GetDataSource().Unit).ToString(GetDataSource().Unit.PrecisionPressure),
+                                                string.Format(Resources2.StringTable.DecodeString(877934) + (det.GetSolutions()[j].GetScore() > 0 ? Resources2.StringTable.DecodeString(878076) : Resources2.StringTable.DecodeString(878070)) + Resources2.StringTable.DecodeString(878082),
+                                                UnitConversions.ToDensityUnit(det.GetSolutions()[j].GetScore(), GetDataSource().Unit).ToString(GetDataSource().Unit.PrecisionPressure),
+                                                UnitConversions.ToDensityUnit(det.GetSolutions()[j].GetValue(), GetDataSource().Unit).ToString(GetDataSource().Unit.PrecisionPressure),
                                                 GetDataSource().Unit.Pressure);
                                             break;
 
                                         case ErrorKind.SecondaryStressLower:
                                             LFNS++;
                                             LF2 += Resources2.StringTable.DecodeString(878214) + LFNS.ToString() + Resources2.StringTable.DecodeString(878248) + LocalizedText.GetText(26475L) +
-                                                string.Format(Resources2.StringTable.DecodeString(878274) + (det.GetSolutions()[j].Id() > 0 ? Resources2.StringTable.DecodeString(878416) : Resources2.StringTable.DecodeString(878410)) + Resources2.StringTable.DecodeString(878422),
-                                                UnitConversions.ToDensityUnit(det.GetSolutions()[j].Id(), GetDataSource().Unit).ToString(GetDataSource().Unit.PrecisionPressure),
-                                                UnitConversions.ToDensityUnit(det.GetSolutions()[j].SecondValue(), GetDataSource().Unit).ToString(GetDataSource().Unit.PrecisionPressure),
+                                                string.Format(Resources2.StringTable.DecodeString(878274) + (det.GetSolutions()[j].GetScore() > 0 ? Resources2.StringTable.DecodeString(878416) : Resources2.StringTable.DecodeString(878410)) + Resources2.StringTable.DecodeString(878422),
+                                                UnitConversions.ToDensityUnit(det.GetSolutions()[j].GetScore(), GetDataSource().Unit).ToString(GetDataSource().Unit.PrecisionPressure),
+                                                UnitConversions.ToDensityUnit(det.GetSolutions()[j].GetValue(), GetDataSource().Unit).ToString(GetDataSource().Unit.PrecisionPressure),
                                                 GetDataSource().Unit.Pressure);
                                             break;
 

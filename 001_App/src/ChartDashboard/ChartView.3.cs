@@ -35,8 +35,8 @@ namespace ChartDashboard
         private void AddSeriesToChart()
         {
             ((BatchNotifier)(object)GetDataSource()).BeginUpdate();
-            GetDataSource().BauteilNeu.GetPrimaryUnit().AddState(componentSeries, StringTable.DecodeString(878946));
-            GetDataSource().BauteilNeu.GetSecondaryUnit().AddState(secondarySeriesList, StringTable.DecodeString(878972));
+            GetDataSource().BauteilNeu.GetPrimaryUnit().RestoreFrom(componentSeries, StringTable.DecodeString(878946));
+            GetDataSource().BauteilNeu.GetSecondaryUnit().RestoreFrom(secondarySeriesList, StringTable.DecodeString(878972));
             ((BatchNotifier)(object)GetDataSource()).EndUpdate();
         }
 

@@ -26,64 +26,64 @@ namespace ChartDashboard {
             SeriesBase series = GetSeries1();
             // Series are paired: odd-numbered series carry the first part's name and even-numbered
             // series the second part's name.
-            series.LegendText = GetDataSource().BauteilNeu.GetPrimaryUnit().GetDisplayName();
+            series.LegendText = GetDataSource().BauteilNeu.GetPrimaryUnit().GetLabel();
             series.Label.TextPattern = Resources2.StringTable.DecodeString(883050);
             series.CrosshairLabelPattern = model.GetState().GetText(26366L) + Resources2.StringTable.DecodeString(883064);
 
             series = GetSeries2();
-            series.LegendText = GetDataSource().BauteilNeu.GetSecondaryUnit().GetDisplayName();
+            series.LegendText = GetDataSource().BauteilNeu.GetSecondaryUnit().GetLabel();
             series.Label.TextPattern = Resources2.StringTable.DecodeString(883096);
             series.CrosshairLabelPattern = model.GetState().GetText(26366L) + Resources2.StringTable.DecodeString(883110);
 
             // forces
             series = GetSeries3();
-            series.LegendText = GetDataSource().BauteilNeu.GetPrimaryUnit().GetDisplayName();
+            series.LegendText = GetDataSource().BauteilNeu.GetPrimaryUnit().GetLabel();
             // Force and length series append the unit symbol from the data source, so their labels
             // follow the chosen unit.
             series.Label.TextPattern = Resources2.StringTable.DecodeString(883142) + GetDataSource().Unit.Force;
             series.CrosshairLabelPattern = model.GetState().GetText(26359L) + Resources2.StringTable.DecodeString(883154) + GetDataSource().Unit.Force;
 
             series = GetSeries4();
-            series.LegendText = GetDataSource().BauteilNeu.GetSecondaryUnit().GetDisplayName();
+            series.LegendText = GetDataSource().BauteilNeu.GetSecondaryUnit().GetLabel();
             series.Label.TextPattern = Resources2.StringTable.DecodeString(883184) + GetDataSource().Unit.Force;
             series.CrosshairLabelPattern = model.GetState().GetText(26359L) + Resources2.StringTable.DecodeString(883196) + GetDataSource().Unit.Force;
 
             // lengths
             series = GetSeries5();
-            series.LegendText = GetDataSource().BauteilNeu.GetPrimaryUnit().GetDisplayName();
+            series.LegendText = GetDataSource().BauteilNeu.GetPrimaryUnit().GetLabel();
             series.Label.TextPattern = Resources2.StringTable.DecodeString(883226) + GetDataSource().Unit.Length;
             series.CrosshairLabelPattern = model.GetState().GetText(26244L) + Resources2.StringTable.DecodeString(883238) + GetDataSource().Unit.Length;
 
             series = GetSeries6();
-            series.LegendText = GetDataSource().BauteilNeu.GetSecondaryUnit().GetDisplayName();
+            series.LegendText = GetDataSource().BauteilNeu.GetSecondaryUnit().GetLabel();
             series.Label.TextPattern = Resources2.StringTable.DecodeString(883268) + GetDataSource().Unit.Length;
             series.CrosshairLabelPattern = model.GetState().GetText(26244L) + Resources2.StringTable.DecodeString(883280) + GetDataSource().Unit.Length;
 
             series = GetSeries7();
-            series.LegendText = GetDataSource().BauteilNeu.GetPrimaryUnit().GetDisplayName();
+            series.LegendText = GetDataSource().BauteilNeu.GetPrimaryUnit().GetLabel();
             series.Label.TextPattern = Resources2.StringTable.DecodeString(883310);
             series.CrosshairLabelPattern = model.GetState().GetText(26082L) + Resources2.StringTable.DecodeString(883324);
 
             series = GetSeries8();
-            series.LegendText = GetDataSource().BauteilNeu.GetSecondaryUnit().GetDisplayName();
+            series.LegendText = GetDataSource().BauteilNeu.GetSecondaryUnit().GetLabel();
             series.Label.TextPattern = Resources2.StringTable.DecodeString(883356);
             series.CrosshairLabelPattern = model.GetState().GetText(26082L) + Resources2.StringTable.DecodeString(883370);
 
             series = GetSeries9();
-            series.LegendText = model.GetState().GetText(26368L) + Resources2.StringTable.DecodeString(883402) + GetDataSource().BauteilNeu.GetPrimaryUnit().GetDisplayName();
+            series.LegendText = model.GetState().GetText(26368L) + Resources2.StringTable.DecodeString(883402) + GetDataSource().BauteilNeu.GetPrimaryUnit().GetLabel();
             series.CrosshairLabelPattern = model.GetState().GetText(26369L) + Resources2.StringTable.DecodeString(883412);
 
             series = GetSeries10();
-            series.LegendText = model.GetState().GetText(26368L) + Resources2.StringTable.DecodeString(883452) + GetDataSource().BauteilNeu.GetSecondaryUnit().GetDisplayName();
+            series.LegendText = model.GetState().GetText(26368L) + Resources2.StringTable.DecodeString(883452) + GetDataSource().BauteilNeu.GetSecondaryUnit().GetLabel();
             series.CrosshairLabelPattern = model.GetState().GetText(26369L) + Resources2.StringTable.DecodeString(883462);
 
             series = GetSeries11();
-            series.LegendText = GetDataSource().BauteilNeu.GetPrimaryUnit().GetDisplayName();
+            series.LegendText = GetDataSource().BauteilNeu.GetPrimaryUnit().GetLabel();
             series.Label.TextPattern = Resources2.StringTable.DecodeString(883502);
             series.CrosshairLabelPattern = model.GetState().GetText(26367L) + Resources2.StringTable.DecodeString(883524);
 
             series = GetSeries12();
-            series.LegendText = GetDataSource().BauteilNeu.GetSecondaryUnit().GetDisplayName();
+            series.LegendText = GetDataSource().BauteilNeu.GetSecondaryUnit().GetLabel();
             series.Label.TextPattern = Resources2.StringTable.DecodeString(883558);
             series.CrosshairLabelPattern = model.GetState().GetText(26367L) + Resources2.StringTable.DecodeString(883580);
 

@@ -36,7 +36,7 @@ namespace Interpolation
             Points.Add(new Vector2(x, y));
             // Points are kept sorted by x after every insert; the edge checks below rely on
             // Points[0] having the smallest x and the last point the largest.
-            Points.Sort((Vector2 first, Vector2 second) => first.Addd3EUen().CompareTo(second.Addd3EUen()));
+            Points.Sort((Vector2 first, Vector2 second) => first.GetX().CompareTo(second.GetX()));
         }
 
         public double Estimate(double currentValue)
@@ -50,17 +50,17 @@ namespace Interpolation
             {
                 // A single point below the target gives a quarter of its x, otherwise four times
                 // it, e.g. x=10, y<target gives 2.5.
-                return Points[0].Addd3EUen() * ((Points[0].GetY() < GetTargetValue()) ? 0.25 : 4.0);
+                return Points[0].GetX() * ((Points[0].GetY() < GetTargetValue()) ? 0.25 : 4.0);
             }
             // If even the smallest x gives y under the target, the estimate steps well below the
             // data range.
             if (Points[0].GetY() < GetTargetValue())
             {
-                return Points[0].Addd3EUen() * 0.25;
+                return Points[0].GetX() * 0.25;
             }
             if (Points[Points.Count - 1].GetY() > GetTargetValue())
             {
-                return Points[Points.Count - 1].Addd3EUen() * 4.0;
+                return Points[Points.Count - 1].GetX() * 4.0;
             }
             int nearest = 0;
             double nearestDistance = Math.Abs(Points[nearest].GetY() - GetTargetValue());
@@ -75,7 +75,7 @@ namespace Interpolation
             }
             // Reflects currentValue away from the x of the point whose y is closest to the target,
             // e.g. current 6, nearest x 4 gives 8.
-            return 2.0 * currentValue - Points[nearest].Addd3EUen();
+            return 2.0 * currentValue - Points[nearest].GetX();
         }
 
         public double SolveForX()
@@ -89,15 +89,15 @@ namespace Interpolation
             {
                 // Same edge handling as Estimate with halving and doubling instead of the factors
                 // 4 and 1/4, e.g. x=10 gives 5 or 20.
-                return Points[0].Addd3EUen() * ((Points[0].GetY() < GetTargetValue()) ? 0.5 : 2.0);
+                return Points[0].GetX() * ((Points[0].GetY() < GetTargetValue()) ? 0.5 : 2.0);
             }
             if (Points[0].GetY() < GetTargetValue())
             {
-                return Points[0].Addd3EUen() * 0.5;
+                return Points[0].GetX() * 0.5;
             }
             if (Points[Points.Count - 1].GetY() > GetTargetValue())
             {
-                return Points[Points.Count - 1].Addd3EUen() * 2.0;
+                return Points[Points.Count - 1].GetX() * 2.0;
             }
             int nearest = 0;
             double nearestDistance = Math.Abs(Points[nearest].GetY() - GetTargetValue());
@@ -134,17 +134,17 @@ namespace Interpolation
                 secondNeighbor = nearest - 1;
             }
             // Equal x values give division by zero; sorting does not prevent duplicate x.
-            double slope = (Points[neighbor].GetY() - Points[nearest].GetY()) / (Points[neighbor].Addd3EUen() - Points[nearest].Addd3EUen());
+            double slope = (Points[neighbor].GetY() - Points[nearest].GetY()) / (Points[neighbor].GetX() - Points[nearest].GetX());
             if (secondNeighbor >= 0)
             {
                 double secondSlope;
                 if (secondNeighbor < nearest)
                 {
-                    secondSlope = (Points[Math.Min(nearest, neighbor)].GetY() - Points[secondNeighbor].GetY()) / (Points[Math.Min(nearest, neighbor)].Addd3EUen() - Points[secondNeighbor].Addd3EUen());
+                    secondSlope = (Points[Math.Min(nearest, neighbor)].GetY() - Points[secondNeighbor].GetY()) / (Points[Math.Min(nearest, neighbor)].GetX() - Points[secondNeighbor].GetX());
                 }
                 else
                 {
-                    secondSlope = (Points[secondNeighbor].GetY() - Points[Math.Max(nearest, neighbor)].GetY()) / (Points[secondNeighbor].Addd3EUen() - Points[Math.Max(nearest, neighbor)].Addd3EUen());
+                    secondSlope = (Points[secondNeighbor].GetY() - Points[Math.Max(nearest, neighbor)].GetY()) / (Points[secondNeighbor].GetX() - Points[Math.Max(nearest, neighbor)].GetX());
                 }
                 double neighborDistance = Math.Abs(Points[neighbor].GetY() - GetTargetValue());
                 double secondNeighborDistance = Math.Abs(Points[secondNeighbor].GetY() - GetTargetValue());
@@ -154,18 +154,18 @@ namespace Interpolation
                 slope = neighborDistance / (neighborDistance + secondNeighborDistance) * slope + secondNeighborDistance / (neighborDistance + secondNeighborDistance) * secondSlope;
             }
             // One Newton-style step from the nearest point: x - (y - target)/slope.
-            double result = Points[nearest].Addd3EUen() - (Points[nearest].GetY() - GetTargetValue()) / slope;
+            double result = Points[nearest].GetX() - (Points[nearest].GetY() - GetTargetValue()) / slope;
             if (secondNeighbor < 0)
             {
                 // A step outside the used points, or one from a zero slope giving infinity, falls
                 // back to the midpoint of the bracketing x values. A NaN result passes these
                 // checks unchanged.
-                if (result < Math.Min(Points[nearest].Addd3EUen(), Points[neighbor].Addd3EUen()) || result > Math.Max(Points[nearest].Addd3EUen(), Points[neighbor].Addd3EUen()))
+                if (result < Math.Min(Points[nearest].GetX(), Points[neighbor].GetX()) || result > Math.Max(Points[nearest].GetX(), Points[neighbor].GetX()))
                 {
-                    result = (Points[nearest].Addd3EUen() + Points[neighbor].Addd3EUen()) / 2.0;
+                    result = (Points[nearest].GetX() + Points[neighbor].GetX()) / 2.0;
                 }
             }
-            else if (result < Math.Min(Math.Min(Points[nearest].Addd3EUen(), Points[neighbor].Addd3EUen()), Points[secondNeighbor].Addd3EUen()) || result > Math.Max(Math.Max(Points[nearest].Addd3EUen(), Points[neighbor].Addd3EUen()), Points[secondNeighbor].Addd3EUen()))
+            else if (result < Math.Min(Math.Min(Points[nearest].GetX(), Points[neighbor].GetX()), Points[secondNeighbor].GetX()) || result > Math.Max(Math.Max(Points[nearest].GetX(), Points[neighbor].GetX()), Points[secondNeighbor].GetX()))
             {
                 double otherX;
                 // Picks as the midpoint partner whichever neighbour lies on the target's side of
@@ -174,22 +174,22 @@ namespace Interpolation
                 {
                     if (GetTargetValue() > Points[nearest].GetY())
                     {
-                        otherX = Points[secondNeighbor].Addd3EUen();
+                        otherX = Points[secondNeighbor].GetX();
                     }
                     else
                     {
-                        otherX = Points[neighbor].Addd3EUen();
+                        otherX = Points[neighbor].GetX();
                     }
                 }
                 else if (GetTargetValue() > Points[nearest].GetY())
                 {
-                    otherX = Points[neighbor].Addd3EUen();
+                    otherX = Points[neighbor].GetX();
                 }
                 else
                 {
-                    otherX = Points[secondNeighbor].Addd3EUen();
+                    otherX = Points[secondNeighbor].GetX();
                 }
-                result = (Points[nearest].Addd3EUen() + otherX) / 2.0;
+                result = (Points[nearest].GetX() + otherX) / 2.0;
             }
             return result;
         }

@@ -41,7 +41,7 @@ namespace Mesh
         internal double GetPositionX()
         {
             // Addd3EUen is used everywhere as the x component of a Vector2.
-            return GetPosition().Addd3EUen();
+            return GetPosition().GetX();
         }
 
         internal double GetPositionY()

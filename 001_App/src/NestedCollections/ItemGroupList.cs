@@ -35,7 +35,7 @@ namespace NestedCollections
             {
                 foreach (var d in group)
                 {
-                    if (d.Id == id)
+                    if (d.Id() == id)
                     {
                         return d;
                     }

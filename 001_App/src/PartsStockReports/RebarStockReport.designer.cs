@@ -68,7 +68,7 @@ namespace PartsStockReports {
 							ReportModel().BauteilBestand.GetPrimaryUnit().GetEffectiveValue().ToString(Units2.UnitSystem.CreateDefaultUnits().PrecisionLength);
 						lengthExisting1Cell.Text =
 							Units.UnitConversions.NormalizeToMetric(
-									ReportModel().BauteilBestand.GetPrimaryUnit().wAWjKHGH6(),
+									ReportModel().BauteilBestand.GetPrimaryUnit().GetEffectiveRate(),
 									ReportModel().Unit).ToString(
 										ReportModel().Unit.PrecisionLength);
 						dimension1Existing1Cell.Text =
@@ -121,7 +121,7 @@ namespace PartsStockReports {
 								Units2.UnitSystem.CreateDefaultUnits().PrecisionLength);
 						lengthExisting2Cell.Text =
 							Units.UnitConversions.NormalizeToMetric(
-								ReportModel().BauteilBestand.GetSecondaryUnit().wAWjKHGH6(),
+								ReportModel().BauteilBestand.GetSecondaryUnit().GetEffectiveRate(),
 								ReportModel().Unit).ToString(
 									ReportModel().Unit.PrecisionLength);
 						dimension1Existing2Cell.Text =

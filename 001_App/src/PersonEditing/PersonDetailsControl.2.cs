@@ -24,7 +24,7 @@ namespace PersonEditing
             sectionSixEdit.EditValue = string.Empty;
             linkedInEdit.EditValue = string.Empty;
             instagramEdit.EditValue = string.Empty;
-            cagteTRhmj.EditValue = string.Empty;
+            detailsHeaderEdit.EditValue = string.Empty;
             PrimaryChoiceEdit.EditValue = string.Empty;
             SecondaryChoiceEdit.EditValue = string.Empty;
             firstButtonEdit.EditValue = string.Empty;
@@ -174,7 +174,7 @@ namespace PersonEditing
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void OnTypeChanged(object sender, EventArgs e)
         {
-            GetModel().rEg9AOZHL(EditorUtilities.GetEditValue(sender).ToString());
+            GetModel().Key = EditorUtilities.GetEditValue(sender).ToString();
             if (EditorUtilities.GetEditValue(sender).ToString().ToLower() == Resources2.StringTable.DecodeString(291454))
             {
                 GetModel().BeginUpdate();
@@ -202,7 +202,7 @@ namespace PersonEditing
             sectionSixEdit.EditValue = Resources2.StringTable.DecodeString(291866);
             linkedInEdit.EditValue = Resources2.StringTable.DecodeString(291874);
             instagramEdit.EditValue = Resources2.StringTable.DecodeString(291888);
-            cagteTRhmj.EditValue = Resources2.StringTable.DecodeString(291906);
+            detailsHeaderEdit.EditValue = Resources2.StringTable.DecodeString(291906);
             this.SetItemCaption(Resources2.StringTable.DecodeString(291930), global::Layout.Alignment2.VpE);
             PrimaryChoiceEdit.EditValue = Resources2.StringTable.DecodeString(291966);
             this.SetItemCaption(Resources2.StringTable.DecodeString(291996), global::Layout.Alignment2.Kex);
@@ -237,22 +237,22 @@ namespace PersonEditing
             DevExpress.XtraLayout.LayoutControlItem item = this.postCodeItem;
             if (itemName == Resources2.StringTable.DecodeString(292610))
             {
-                this.GetModel().cnz(alignment);
+                this.GetModel().HeaderAlignment = alignment;
                 item = this.postCodeItem;
             }
             else if (itemName == Resources2.StringTable.DecodeString(292646))
             {
-                this.GetModel().U00oSplvN(alignment);
+                this.GetModel().FooterAlignment = alignment;
                 item = this.secondaryItem;
             }
             else if (itemName == Resources2.StringTable.DecodeString(292682))
             {
-                this.GetModel().cod(alignment);
+                this.GetModel().LeftAlignment = alignment;
                 item = this.occupationItem;
             }
             else if (itemName == Resources2.StringTable.DecodeString(292718))
             {
-                this.GetModel().coe(alignment);
+                this.GetModel().RightAlignment = alignment;
                 item = this.quaternaryItem;
             }
             // Only VpE, Gw3 and Kex are handled, with icon indexes 31, 35 and 40. Any other value

@@ -18,7 +18,7 @@ namespace PersonEditing
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         void OnAddItemRequested(object a, EventArgs b)
-        { GetModel().Addd3EUen(EditorUtilities.GetEditValue(a).ToString()); }
+        { GetModel().Code = EditorUtilities.GetEditValue(a).ToString(); }
         /// <summary>
         /// The cast unboxes the edit value, so it must be a boxed DateTime. A null value throws a
         /// NullReferenceException, and any other type throws an InvalidCastException. A nullable
@@ -26,50 +26,50 @@ namespace PersonEditing
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         void OnDateSelected(object a, EventArgs b)
-        { GetModel().dE3qmTsgG((DateTime)EditorUtilities.GetEditValue(a)); }
+        { GetModel().ModifiedAt = (DateTime)EditorUtilities.GetEditValue(a); }
         [MethodImpl(MethodImplOptions.NoInlining)]
         void OnItemRenamed(object a, EventArgs b)
-        { GetModel().cnu(EditorUtilities.GetEditValue(a).ToString()); }
+        { GetModel().Description = EditorUtilities.GetEditValue(a).ToString(); }
         /// <summary>
         /// Like the other text handlers, this passes the editor value's ToString form. A non-string
         /// edit value reaches the model as its text representation.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         void OnTagSubmitted(object a, EventArgs b)
-        { GetModel().VFLJFCqR6(EditorUtilities.GetEditValue(a).ToString()); }
+        { GetModel().Source = EditorUtilities.GetEditValue(a).ToString(); }
         [MethodImpl(MethodImplOptions.NoInlining)]
         void OnRemoveRequested(object a, EventArgs b)
-        { GetModel().rEg9AOZHL(EditorUtilities.GetEditValue(a).ToString()); }
+        { GetModel().Key = EditorUtilities.GetEditValue(a).ToString(); }
         [MethodImpl(MethodImplOptions.NoInlining)]
         void OnSearchChanged(object a, EventArgs b)
-        { GetModel().cnv(EditorUtilities.GetEditValue(a).ToString()); }
+        { GetModel().Label = EditorUtilities.GetEditValue(a).ToString(); }
         [MethodImpl(MethodImplOptions.NoInlining)]
         void OnFilterApplied(object a, EventArgs b)
-        { GetModel().fQagWaDhc(EditorUtilities.GetEditValue(a).ToString()); }
+        { GetModel().Version = EditorUtilities.GetEditValue(a).ToString(); }
         [MethodImpl(MethodImplOptions.NoInlining)]
         void OnDetailEdited(object a, EventArgs b)
-        { GetModel().EfDm4dfho(EditorUtilities.GetEditValue(a).ToString()); }
+        { GetModel().Owner = EditorUtilities.GetEditValue(a).ToString(); }
         [MethodImpl(MethodImplOptions.NoInlining)]
         void OnSortChanged(object a, EventArgs b)
-        { GetModel().cnw(EditorUtilities.GetEditValue(a).ToString()); }
+        { GetModel().Region = EditorUtilities.GetEditValue(a).ToString(); }
         [MethodImpl(MethodImplOptions.NoInlining)]
         void OnCategoryChosen(object a, EventArgs b)
-        { GetModel().wcRC3sd1Y(EditorUtilities.GetEditValue(a).ToString()); }
+        { GetModel().Group = EditorUtilities.GetEditValue(a).ToString(); }
         [MethodImpl(MethodImplOptions.NoInlining)]
         void OnNoteEdited(object a, EventArgs b)
-        { GetModel().cny(EditorUtilities.GetEditValue(a).ToString()); }
+        { GetModel().Tag = EditorUtilities.GetEditValue(a).ToString(); }
         [MethodImpl(MethodImplOptions.NoInlining)]
         void OnLabelCleared(object a, EventArgs b)
-        { GetModel().Bq68ORV9S(EditorUtilities.GetEditValue(a).ToString()); }
+        { GetModel().Path = EditorUtilities.GetEditValue(a).ToString(); }
         [MethodImpl(MethodImplOptions.NoInlining)]
         void OnCommentAdded(object a, EventArgs b)
-        { GetModel().uVbMjTrEF(EditorUtilities.GetEditValue(a).ToString()); }
+        { GetModel().Url = EditorUtilities.GetEditValue(a).ToString(); }
         [MethodImpl(MethodImplOptions.NoInlining)]
         void OnOwnerAssigned(object a, EventArgs b)
-        { GetModel().aC4AySYq8(EditorUtilities.GetEditValue(a).ToString()); }
+        { GetModel().Format = EditorUtilities.GetEditValue(a).ToString(); }
         [MethodImpl(MethodImplOptions.NoInlining)]
         void OnSolutionSelected(object a, EventArgs b)
-        { GetModel().SolpEiavT(EditorUtilities.GetEditValue(a).ToString()); }
+        { GetModel().Color = EditorUtilities.GetEditValue(a).ToString(); }
         /// <summary>
         /// This reads photoEdit.Image directly and ignores the sender, so it is tied to that one
         /// control whatever event it is wired to. A null image is passed on unchanged, because no
@@ -77,45 +77,45 @@ namespace PersonEditing
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         void OnImageChanged(object a, EventArgs b)
-        { GetModel().Y19OV8Nbp(photoEdit.Image); }
+        { GetModel().Picture = photoEdit.Image; }
         /// <summary>
         /// Same pattern as the other text handlers: the sender's current value is read at event
         /// time and forwarded as text.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         void OnSourceUpdated(object a, EventArgs b)
-        { GetModel().kDmKKiVJF(EditorUtilities.GetEditValue(a).ToString());}
+        { GetModel().Title = EditorUtilities.GetEditValue(a).ToString();}
         [MethodImpl(MethodImplOptions.NoInlining)]
         void OnTargetPicked(object a, EventArgs b)
-        { GetModel().mvuzeL6Ks(EditorUtilities.GetEditValue(a).ToString()); }
+        { GetModel().Subtitle = EditorUtilities.GetEditValue(a).ToString(); }
         [MethodImpl(MethodImplOptions.NoInlining)]
         void OnStatusChanged(object a, EventArgs b)
-        { GetModel().b4MhtgxDhb(EditorUtilities.GetEditValue(a).ToString()); }
+        { GetModel().Author = EditorUtilities.GetEditValue(a).ToString(); }
         [MethodImpl(MethodImplOptions.NoInlining)]
         void OnPriorityChanged(object a, EventArgs b)
-        { GetModel().agYhD2vIKZ(EditorUtilities.GetEditValue(a).ToString()); }
+        { GetModel().Publisher = EditorUtilities.GetEditValue(a).ToString(); }
         [MethodImpl(MethodImplOptions.NoInlining)]
         void OnReviewRequested(object a, EventArgs b)
-        { GetModel().fPihrZbNtH(EditorUtilities.GetEditValue(a).ToString()); }
+        { GetModel().Edition = EditorUtilities.GetEditValue(a).ToString(); }
         [MethodImpl(MethodImplOptions.NoInlining)]
         void OnArchiveRequested(object a, EventArgs b)
-        { GetModel().xqphUtfgMb(EditorUtilities.GetEditValue(a).ToString()); }
+        { GetModel().Isbn = EditorUtilities.GetEditValue(a).ToString(); }
         [MethodImpl(MethodImplOptions.NoInlining)]
         void OnShareRequested(object a, EventArgs b)
-        { GetModel().FESh6VLjOx(EditorUtilities.GetEditValue(a).ToString()); }
+        { GetModel().Category = EditorUtilities.GetEditValue(a).ToString(); }
         [MethodImpl(MethodImplOptions.NoInlining)]
         void OnCopyRequested(object a, EventArgs b)
-        { GetModel().coc(EditorUtilities.GetEditValue(a).ToString()); }
+        { GetModel().Location = EditorUtilities.GetEditValue(a).ToString(); }
         [MethodImpl(MethodImplOptions.NoInlining)]
         void OnRestoreRequested(object a, EventArgs b)
-        { GetModel().UgOhuee4ix(EditorUtilities.GetEditValue(a).ToString()); }
+        { GetModel().Reference = EditorUtilities.GetEditValue(a).ToString(); }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         void OnLinkAdded(object a, EventArgs b)
-        { GetModel().I7WhX8ur01(EditorUtilities.GetEditValue(a).ToString()); }
+        { GetModel().Notes = EditorUtilities.GetEditValue(a).ToString(); }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         void OnTagRemoved(object a, EventArgs b)
-        { GetModel().cog(EditorUtilities.GetEditValue(a).ToString()); }
+        { GetModel().Comment = EditorUtilities.GetEditValue(a).ToString(); }
     }
 }

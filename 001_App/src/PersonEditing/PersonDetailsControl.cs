@@ -27,7 +27,7 @@ namespace PersonEditing
         private System.ComponentModel.IContainer components;
         private DevExpress.XtraLayout.LayoutControlGroup mainGroup;
         private DevExpress.XtraLayout.LayoutControlItem titleItem;
-        private DevExpress.XtraLayout.LayoutControlItem captionItem;
+        private DevExpress.XtraLayout.LayoutControlItem sectionSevenItem;
         private DevExpress.XtraEditors.MemoEdit notesEdit;
         private DevExpress.XtraLayout.LayoutControlGroup headerGroup;
         private DevExpress.XtraLayout.LayoutControlItem nameItem;
@@ -44,7 +44,7 @@ namespace PersonEditing
         private DevExpress.XtraLayout.LayoutControlItem postCodeItem;
         private DevExpress.XtraLayout.LayoutControlItem secondaryItem;
         private DevExpress.XtraLayout.LayoutControlItem detailsItem;
-        private DevExpress.XtraLayout.LayoutControlGroup detailsGroup;
+        private DevExpress.XtraLayout.LayoutControlGroup headerContainerGroup;
         private DevExpress.XtraEditors.ButtonEdit firstButtonEdit;
         private DevExpress.XtraEditors.ButtonEdit lastNameEdit;
         private DevExpress.XtraLayout.LayoutControlItem lastNameItem;
@@ -66,14 +66,14 @@ namespace PersonEditing
         private DevExpress.XtraLayout.LayoutControlItem photoItem;
         private DevExpress.XtraEditors.SimpleButton saveButton;
         private DevExpress.XtraEditors.SimpleButton cancelButton;
-        private DevExpress.XtraLayout.LayoutControlItem saveButtonItem;
+        private DevExpress.XtraLayout.LayoutControlItem loadButtonItem;
         private DevExpress.XtraLayout.LayoutControlItem cancelButtonItem;
         private DevExpress.XtraLayout.LayoutControlGroup buttonGroup;
         private DevExpress.XtraLayout.SimpleSeparator firstSeparator;
         private DevExpress.XtraLayout.SimpleSeparator secondSeparator;
         private DevExpress.XtraLayout.LayoutControlGroup settingsGroup;
         private DevExpress.XtraLayout.SplitterItem splitterItem;
-        private DevExpress.XtraLayout.EmptySpaceItem topEmptySpaceItem;
+        private DevExpress.XtraLayout.EmptySpaceItem bottomSpacerItem;
         private DevExpress.XtraLayout.LayoutControlGroup socialGroup;
         private DevExpress.XtraLayout.LayoutControlGroup historyGroup;
         private DevExpress.XtraLayout.EmptySpaceItem historyEmptySpaceItem;
@@ -88,7 +88,7 @@ namespace PersonEditing
         private DevExpress.XtraEditors.ButtonEdit sectionTwoEdit;
         private DevExpress.XtraEditors.ButtonEdit linkedInEdit;
         private DevExpress.XtraEditors.ButtonEdit instagramEdit;
-        private DevExpress.XtraEditors.ButtonEdit twitterEdit;
+        private DevExpress.XtraEditors.ButtonEdit detailsHeaderEdit;
         private DevExpress.XtraEditors.ButtonEdit sectionSixEdit;
         private DevExpress.XtraEditors.ButtonEdit sectionSevenEdit;
         private DevExpress.XtraEditors.ButtonEdit descriptionEdit;
@@ -137,10 +137,10 @@ namespace PersonEditing
             firstSearch.EditValueChanged += OnRemoveRequested;
             facebookEdit.EditValueChanged += OnSearchChanged;
             sectionTwoEdit.EditValueChanged += OnFilterApplied;
-            sectionSixEdit.EditValueChanged += OnSectionSixChanged;
+            sectionSixEdit.EditValueChanged += OnDetailEdited;
             linkedInEdit.EditValueChanged += OnSortChanged;
             instagramEdit.EditValueChanged += OnCategoryChosen;
-            twitterEdit.EditValueChanged += OnNoteEdited;
+            detailsHeaderEdit.EditValueChanged += OnNoteEdited;
             PrimaryChoiceEdit.EditValueChanged += OnLabelCleared;
             SecondaryChoiceEdit.EditValueChanged += OnCommentAdded;
             firstButtonEdit.EditValueChanged += OnOwnerAssigned;
@@ -231,7 +231,7 @@ namespace PersonEditing
             // Some text IDs are used twice, for example for the search, e-mail and phone captions
             // of both sections, so one translation fills both places.
             this.headerGroup.Text = this.GetLocalization().GetText(21449L);
-            this.captionItem.Text = this.GetLocalization().GetText(20641L);
+            this.sectionSevenItem.Text = this.GetLocalization().GetText(20641L);
             this.summaryItem.Text = this.GetLocalization().GetText(21361L);
             this.titleItem.Text = this.GetLocalization().GetText(21365L);
             this.nameItem.Text = this.GetLocalization().GetText(21364L);
@@ -245,8 +245,8 @@ namespace PersonEditing
             this.detailsHeaderItem.Text = this.GetLocalization().GetText(21366L);
             // These captions are set by item name through SetItemCaption together with the
             // record's alignment, not through a field reference.
-            SetItemCaption(Resources2.StringTable.DecodeString(291076), this.GetModel().HeaderAlignment());
-            SetItemCaption(Resources2.StringTable.DecodeString(291112), this.GetModel().FooterAlignment());
+            SetItemCaption(Resources2.StringTable.DecodeString(291076), this.GetModel().HeaderAlignment);
+            SetItemCaption(Resources2.StringTable.DecodeString(291112), this.GetModel().FooterAlignment);
             this.detailsItem.Text = this.GetLocalization().GetText(21240L);
             this.lastNameItem.Text = this.GetLocalization().GetText(20638L);
             this.cancelButton.Text = this.GetLocalization().GetText(20675L);
@@ -259,8 +259,8 @@ namespace PersonEditing
             this.dateOfBirthItem.Text = this.GetLocalization().GetText(21354L);
             this.employerItem.Text = this.GetLocalization().GetText(21353L);
             this.addressHeaderItem.Text = this.GetLocalization().GetText(21366L);
-            SetItemCaption(Resources2.StringTable.DecodeString(291148), this.GetModel().LeftAlignment());
-            SetItemCaption(Resources2.StringTable.DecodeString(291184), this.GetModel().RightAlignment());
+            SetItemCaption(Resources2.StringTable.DecodeString(291148), this.GetModel().LeftAlignment);
+            SetItemCaption(Resources2.StringTable.DecodeString(291184), this.GetModel().RightAlignment);
             this.genderItem.Text = this.GetLocalization().GetText(21240L);
             this.nationalityItem.Text = this.GetLocalization().GetText(20638L);
             this.socialGroup.Text = this.GetLocalization().GetText(21363L);
@@ -322,44 +322,44 @@ namespace PersonEditing
         {
             // Null text from the record is shown as an empty string, so the editors never hold
             // null for these fields.
-            this.sectionSevenEdit.EditValue = (object) (this.GetModel().Code() ?? string.Empty);
-            this.DateField.EditValue = (object) this.GetModel().ModifiedAt();
-            this.descriptionEdit.EditValue = (object) (this.GetModel().Description() ?? string.Empty);
-            this.notesEdit.EditValue = (object) (this.GetModel().Source() ?? string.Empty);
-            this.firstSearch.EditValue = (object) (this.GetModel().Key() ?? string.Empty);
-            this.facebookEdit.EditValue = (object) (this.GetModel().Label() ?? string.Empty);
-            this.sectionTwoEdit.EditValue = (object) (this.GetModel().Version() ?? string.Empty);
-            this.sectionSixEdit.EditValue = (object) (this.GetModel().Owner() ?? string.Empty);
-            this.linkedInEdit.EditValue = (object) (this.GetModel().Region() ?? string.Empty);
-            this.instagramEdit.EditValue = (object) (this.GetModel().Group() ?? string.Empty);
-            this.twitterEdit.EditValue = (object) (this.GetModel().Keywords() ?? string.Empty);
-            this.PrimaryChoiceEdit.EditValue = (object) (this.GetModel().Kind() ?? string.Empty);
-            this.SecondaryChoiceEdit.EditValue = (object) (this.GetModel().Url() ?? string.Empty);
-            this.firstButtonEdit.EditValue = (object) (this.GetModel().Format() ?? string.Empty);
-            this.lastNameEdit.EditValue = (object) (this.GetModel().Color() ?? string.Empty);
+            this.sectionSevenEdit.EditValue = (object) (this.GetModel().Code ?? string.Empty);
+            this.DateField.EditValue = (object) this.GetModel().ModifiedAt;
+            this.descriptionEdit.EditValue = (object) (this.GetModel().Description ?? string.Empty);
+            this.notesEdit.EditValue = (object) (this.GetModel().Source ?? string.Empty);
+            this.firstSearch.EditValue = (object) (this.GetModel().Key ?? string.Empty);
+            this.facebookEdit.EditValue = (object) (this.GetModel().Label ?? string.Empty);
+            this.sectionTwoEdit.EditValue = (object) (this.GetModel().Version ?? string.Empty);
+            this.sectionSixEdit.EditValue = (object) (this.GetModel().Owner ?? string.Empty);
+            this.linkedInEdit.EditValue = (object) (this.GetModel().Region ?? string.Empty);
+            this.instagramEdit.EditValue = (object) (this.GetModel().Group ?? string.Empty);
+            this.detailsHeaderEdit.EditValue = (object) (this.GetModel().Tag ?? string.Empty);
+            this.PrimaryChoiceEdit.EditValue = (object) (this.GetModel().Path ?? string.Empty);
+            this.SecondaryChoiceEdit.EditValue = (object) (this.GetModel().Url ?? string.Empty);
+            this.firstButtonEdit.EditValue = (object) (this.GetModel().Format ?? string.Empty);
+            this.lastNameEdit.EditValue = (object) (this.GetModel().Color ?? string.Empty);
             // The picture is passed through as is; a missing picture leaves the editor empty.
             PictureEdit pictureEdit = this.photoEdit;
-            object obj1 = (object) this.GetModel().Picture();
+            object obj1 = (object) this.GetModel().Picture;
             if (obj1 == null)
                 obj1 = (object) (Image) null;
             pictureEdit.EditValue = obj1;
-            this.photoSearchEdit.EditValue = (object) (this.GetModel().Title() ?? string.Empty);
-            this.detailOneEdit.EditValue = (object) (this.GetModel().Subtitle() ?? string.Empty);
-            this.detailTwoEdit.EditValue = (object) (this.GetModel().Author() ?? string.Empty);
-            this.detailThreeEdit.EditValue = (object) (this.GetModel().Publisher() ?? string.Empty);
-            this.detailFourEdit.EditValue = (object) (this.GetModel().Edition() ?? string.Empty);
-            this.cityEdit.EditValue = (object) (this.GetModel().Series() ?? string.Empty);
-            this.countryEdit.EditValue = (object) (this.GetModel().Category() ?? string.Empty);
-            this.DetailChoiceEdit.EditValue = (object) (this.GetModel().Location() ?? string.Empty);
-            this.LastDetailChoiceEdit.EditValue = (object) (this.GetModel().Reference() ?? string.Empty);
-            this.dateOfBirthEdit.EditValue = (object) (this.GetModel().Notes() ?? string.Empty);
-            this.lastButtonEdit.EditValue = (object) (this.GetModel().Comment() ?? string.Empty);
+            this.photoSearchEdit.EditValue = (object) (this.GetModel().Title ?? string.Empty);
+            this.detailOneEdit.EditValue = (object) (this.GetModel().Subtitle ?? string.Empty);
+            this.detailTwoEdit.EditValue = (object) (this.GetModel().Author ?? string.Empty);
+            this.detailThreeEdit.EditValue = (object) (this.GetModel().Publisher ?? string.Empty);
+            this.detailFourEdit.EditValue = (object) (this.GetModel().Edition ?? string.Empty);
+            this.cityEdit.EditValue = (object) (this.GetModel().Isbn ?? string.Empty);
+            this.countryEdit.EditValue = (object) (this.GetModel().Category ?? string.Empty);
+            this.DetailChoiceEdit.EditValue = (object) (this.GetModel().Location ?? string.Empty);
+            this.LastDetailChoiceEdit.EditValue = (object) (this.GetModel().Reference ?? string.Empty);
+            this.dateOfBirthEdit.EditValue = (object) (this.GetModel().Notes ?? string.Empty);
+            this.lastButtonEdit.EditValue = (object) (this.GetModel().Comment ?? string.Empty);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void OnSelectionChanged(object sender, EventArgs e)
         {
-            this.profileModel.AddItem(EditorHelpers.EditorUtilities.GetEditValue((object) sender).ToString());
+            this.profileModel.Code = EditorHelpers.EditorUtilities.GetEditValue((object) sender).ToString();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -149,7 +149,7 @@ namespace ProductReports {
                     drawWatermark = this.Theme().FindGroup(this.ReportModel().AnchorId).iLj2d4IO9();
                     break;
                 case Catalog3.AnchorKind.RebarConnector:
-                    drawWatermark = this.RebarDocument().FindFamily(this.ReportModel().RebarFamId).BcKC1R4Pb();
+                    drawWatermark = this.RebarDocument().FindFamily(this.ReportModel().RebarFamId).IsAvailable;
                     break;
                 default:
                     throw new ArgumentOutOfRangeException();

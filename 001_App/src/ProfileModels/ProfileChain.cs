@@ -74,7 +74,7 @@ namespace ProfileModels
 		public ProfileChain(TypedDataSets.AnchorDataSet.AnchorRow2 row, Design2.DesignMethod2 method, TextLookup.ITextProvider textProvider)
         {
 			SetSource(textProvider);
-			SetGroupId(row.Score);
+			GroupId = row.Score;
 			// An undefined method value is rejected before any text fields are read; the builder
 			// makes the same check per detail row.
 			if (Enum.IsDefined(typeof(Design2.DesignMethod2), method))

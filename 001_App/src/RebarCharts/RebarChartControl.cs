@@ -357,17 +357,17 @@ namespace RebarCharts
 
                 chart.Titles[0].Text = string.Format(StringTable.DecodeString(889864),
                     model.GetState().GetText(26068L),
-                    family.Finish().evt(),
-                    family.Title(),
+                    family.Finish.Name(),
+                    family.Title,
                     Component.BauteilNeu.GetPrimaryUnit().GetBaseValue(),
                     Component.BauteilNeu.GetSecondaryUnit().GetBaseValue(),
                     model.GetState().GetText(26081L),
                     startLength.ToString(Component.Unit.PrecisionLength),
                     maxLength.ToString(Component.Unit.PrecisionLength),
                     Component.Unit.Length,
-                    UnitConversions.NormalizeToPoundForce(Component.LoadsRebar.tfj6Q7opP(), Component.Unit).ToString(Component.Unit.PrecisionForce), Component.Unit.Force,
-                    UnitConversions.NormalizeToPoundForce(Component.LoadsRebar.qWxuQla1v(), Component.Unit).ToString(Component.Unit.PrecisionForce), Component.Unit.Force,
-                    UnitConversions.ToPoundForce(Component.LoadsRebar.f8g2jj7mW(), Component.Unit).ToString(Component.Unit.PrecisionMoment), Component.Unit.Moment
+                    UnitConversions.NormalizeToPoundForce(Component.LoadsRebar.Length(), Component.Unit).ToString(Component.Unit.PrecisionForce), Component.Unit.Force,
+                    UnitConversions.NormalizeToPoundForce(Component.LoadsRebar.Depth(), Component.Unit).ToString(Component.Unit.PrecisionForce), Component.Unit.Force,
+                    UnitConversions.ToPoundForce(Component.LoadsRebar.OffsetX(), Component.Unit).ToString(Component.Unit.PrecisionMoment), Component.Unit.Moment
                     );
 
                 // Root of elements
@@ -460,7 +460,7 @@ namespace RebarCharts
                             {
                                 for (int index = 0; index < designer.GetSolutions().on9rfwtIE(); index++)
                                 {
-                                    switch (designer.GetSolutions()[index].qaihJ2e0e())
+                                    switch (designer.GetSolutions()[index].GetTag())
                                     {
                                         case ErrorKind.None:
                                             // A solution without an error still counts against
@@ -473,60 +473,60 @@ namespace RebarCharts
                                         case ErrorKind.Left:
                                             firstCount++;
 
-                                            firstText.Append(StringTable.DecodeString(890536) + firstCount.ToString() + StringTable.DecodeString(890570) + string.Format(model.GetState().GetText(26218L) + StringTable.DecodeString(890596) + Component.Unit.Length, UnitConversions.NormalizeToMetric(designer.GetSolutions()[index].dE3qmTsgG(), Component.Unit).ToString(Component.Unit.PrecisionLength)));
+                                            firstText.Append(StringTable.DecodeString(890536) + firstCount.ToString() + StringTable.DecodeString(890570) + string.Format(model.GetState().GetText(26218L) + StringTable.DecodeString(890596) + Component.Unit.Length, UnitConversions.NormalizeToMetric(designer.GetSolutions()[index].GetScore(), Component.Unit).ToString(Component.Unit.PrecisionLength)));
                                             break;
                                         case ErrorKind.Right:
                                             secondCount++;
 
-                                            secondText.Append(StringTable.DecodeString(890692) + secondCount.ToString() + StringTable.DecodeString(890726) + string.Format(model.GetState().GetText(26218L) + StringTable.DecodeString(890752) + Component.Unit.Length, UnitConversions.NormalizeToMetric(designer.GetSolutions()[index].dE3qmTsgG(), Component.Unit).ToString(Component.Unit.PrecisionLength)));
+                                            secondText.Append(StringTable.DecodeString(890692) + secondCount.ToString() + StringTable.DecodeString(890726) + string.Format(model.GetState().GetText(26218L) + StringTable.DecodeString(890752) + Component.Unit.Length, UnitConversions.NormalizeToMetric(designer.GetSolutions()[index].GetScore(), Component.Unit).ToString(Component.Unit.PrecisionLength)));
                                             break;
                                         case ErrorKind.Bottom_Left:
                                             firstCount++;
 
-                                            firstText.Append(StringTable.DecodeString(890848) + firstCount.ToString() + StringTable.DecodeString(890882) + string.Format(model.GetState().GetText(26217L) + StringTable.DecodeString(890908) + Component.Unit.Length, UnitConversions.NormalizeToMetric(designer.GetSolutions()[index].dE3qmTsgG(), Component.Unit).ToString(Component.Unit.PrecisionLength)));
+                                            firstText.Append(StringTable.DecodeString(890848) + firstCount.ToString() + StringTable.DecodeString(890882) + string.Format(model.GetState().GetText(26217L) + StringTable.DecodeString(890908) + Component.Unit.Length, UnitConversions.NormalizeToMetric(designer.GetSolutions()[index].GetScore(), Component.Unit).ToString(Component.Unit.PrecisionLength)));
                                             break;
                                         case ErrorKind.Bottom_Right:
                                             secondCount++;
 
-                                            secondText.Append(StringTable.DecodeString(891004) + secondCount.ToString() + StringTable.DecodeString(891038) + string.Format(model.GetState().GetText(26217L) + StringTable.DecodeString(891064) + Component.Unit.Length, UnitConversions.NormalizeToMetric(designer.GetSolutions()[index].dE3qmTsgG(), Component.Unit).ToString(Component.Unit.PrecisionLength)));
+                                            secondText.Append(StringTable.DecodeString(891004) + secondCount.ToString() + StringTable.DecodeString(891038) + string.Format(model.GetState().GetText(26217L) + StringTable.DecodeString(891064) + Component.Unit.Length, UnitConversions.NormalizeToMetric(designer.GetSolutions()[index].GetScore(), Component.Unit).ToString(Component.Unit.PrecisionLength)));
                                             break;
                                         case ErrorKind.Top_Left:
                                             firstCount++;
 
-                                            firstText.Append(StringTable.DecodeString(891160) + firstCount.ToString() + StringTable.DecodeString(891194) + string.Format(model.GetState().GetText(26216L) + StringTable.DecodeString(891220) + Component.Unit.Length, UnitConversions.NormalizeToMetric(designer.GetSolutions()[index].dE3qmTsgG(), Component.Unit).ToString(Component.Unit.PrecisionLength)));
+                                            firstText.Append(StringTable.DecodeString(891160) + firstCount.ToString() + StringTable.DecodeString(891194) + string.Format(model.GetState().GetText(26216L) + StringTable.DecodeString(891220) + Component.Unit.Length, UnitConversions.NormalizeToMetric(designer.GetSolutions()[index].GetScore(), Component.Unit).ToString(Component.Unit.PrecisionLength)));
                                             break;
                                         case ErrorKind.Corner_Left:
                                             firstCount++;
 
-                                            firstText.Append(StringTable.DecodeString(891318) + firstCount.ToString() + StringTable.DecodeString(891352) + string.Format(model.GetState().GetText(26215L) + StringTable.DecodeString(891378) + Component.Unit.Length, UnitConversions.NormalizeToMetric(designer.GetSolutions()[index].dE3qmTsgG(), Component.Unit).ToString(Component.Unit.PrecisionLength)));
+                                            firstText.Append(StringTable.DecodeString(891318) + firstCount.ToString() + StringTable.DecodeString(891352) + string.Format(model.GetState().GetText(26215L) + StringTable.DecodeString(891378) + Component.Unit.Length, UnitConversions.NormalizeToMetric(designer.GetSolutions()[index].GetScore(), Component.Unit).ToString(Component.Unit.PrecisionLength)));
                                             break;
                                         case ErrorKind.Top_Right:
                                             secondCount++;
 
-                                            secondText.Append(StringTable.DecodeString(891476) + secondCount.ToString() + StringTable.DecodeString(891510) + string.Format(model.GetState().GetText(26216L) + StringTable.DecodeString(891536) + Component.Unit.Length, UnitConversions.NormalizeToMetric(designer.GetSolutions()[index].dE3qmTsgG(), Component.Unit).ToString(Component.Unit.PrecisionLength)));
+                                            secondText.Append(StringTable.DecodeString(891476) + secondCount.ToString() + StringTable.DecodeString(891510) + string.Format(model.GetState().GetText(26216L) + StringTable.DecodeString(891536) + Component.Unit.Length, UnitConversions.NormalizeToMetric(designer.GetSolutions()[index].GetScore(), Component.Unit).ToString(Component.Unit.PrecisionLength)));
                                             break;
                                         case ErrorKind.Corner_Right:
                                             secondCount++;
 
-                                            secondText.Append(StringTable.DecodeString(891634) + secondCount.ToString() + StringTable.DecodeString(891668) + string.Format(model.GetState().GetText(26215L) + StringTable.DecodeString(891694) + Component.Unit.Length, UnitConversions.NormalizeToMetric(designer.GetSolutions()[index].dE3qmTsgG(), Component.Unit).ToString(Component.Unit.PrecisionLength)));
+                                            secondText.Append(StringTable.DecodeString(891634) + secondCount.ToString() + StringTable.DecodeString(891668) + string.Format(model.GetState().GetText(26215L) + StringTable.DecodeString(891694) + Component.Unit.Length, UnitConversions.NormalizeToMetric(designer.GetSolutions()[index].GetScore(), Component.Unit).ToString(Component.Unit.PrecisionLength)));
                                             break;
                                         case ErrorKind.Bottom_Both:
                                             firstCount++; secondCount++;
 
-                                            firstText.Append(StringTable.DecodeString(891792) + firstCount.ToString() + StringTable.DecodeString(891826) + string.Format(model.GetState().GetText(26220L) + StringTable.DecodeString(891852) + Component.Unit.Length, UnitConversions.NormalizeToMetric(designer.GetSolutions()[index].dE3qmTsgG(), Component.Unit).ToString(Component.Unit.PrecisionLength)));
-                                            secondText.Append(StringTable.DecodeString(891948) + secondCount.ToString() + StringTable.DecodeString(891982) + string.Format(model.GetState().GetText(26220L) + StringTable.DecodeString(892008) + Component.Unit.Length, UnitConversions.NormalizeToMetric(designer.GetSolutions()[index].dE3qmTsgG(), Component.Unit).ToString(Component.Unit.PrecisionLength)));
+                                            firstText.Append(StringTable.DecodeString(891792) + firstCount.ToString() + StringTable.DecodeString(891826) + string.Format(model.GetState().GetText(26220L) + StringTable.DecodeString(891852) + Component.Unit.Length, UnitConversions.NormalizeToMetric(designer.GetSolutions()[index].GetScore(), Component.Unit).ToString(Component.Unit.PrecisionLength)));
+                                            secondText.Append(StringTable.DecodeString(891948) + secondCount.ToString() + StringTable.DecodeString(891982) + string.Format(model.GetState().GetText(26220L) + StringTable.DecodeString(892008) + Component.Unit.Length, UnitConversions.NormalizeToMetric(designer.GetSolutions()[index].GetScore(), Component.Unit).ToString(Component.Unit.PrecisionLength)));
                                             break;
                                         case ErrorKind.Top_Both:
                                             firstCount++; secondCount++;
 
-                                            firstText.Append(StringTable.DecodeString(892104) + firstCount.ToString() + StringTable.DecodeString(892138) + string.Format(model.GetState().GetText(26219L) + StringTable.DecodeString(892164) + Component.Unit.Length, UnitConversions.NormalizeToMetric(designer.GetSolutions()[index].dE3qmTsgG(), Component.Unit).ToString(Component.Unit.PrecisionLength)));
-                                            secondText.Append(StringTable.DecodeString(892260) + secondCount.ToString() + StringTable.DecodeString(892294) + string.Format(model.GetState().GetText(26219L) + StringTable.DecodeString(892320) + Component.Unit.Length, UnitConversions.NormalizeToMetric(designer.GetSolutions()[index].dE3qmTsgG(), Component.Unit).ToString(Component.Unit.PrecisionLength)));
+                                            firstText.Append(StringTable.DecodeString(892104) + firstCount.ToString() + StringTable.DecodeString(892138) + string.Format(model.GetState().GetText(26219L) + StringTable.DecodeString(892164) + Component.Unit.Length, UnitConversions.NormalizeToMetric(designer.GetSolutions()[index].GetScore(), Component.Unit).ToString(Component.Unit.PrecisionLength)));
+                                            secondText.Append(StringTable.DecodeString(892260) + secondCount.ToString() + StringTable.DecodeString(892294) + string.Format(model.GetState().GetText(26219L) + StringTable.DecodeString(892320) + Component.Unit.Length, UnitConversions.NormalizeToMetric(designer.GetSolutions()[index].GetScore(), Component.Unit).ToString(Component.Unit.PrecisionLength)));
                                             break;
                                         case ErrorKind.Corner_Both:
                                             firstCount++; secondCount++;
 
-                                            firstText.Append(StringTable.DecodeString(892416) + firstCount.ToString() + StringTable.DecodeString(892450) + string.Format(model.GetState().GetText(26204L) + StringTable.DecodeString(892476) + Component.Unit.Length, UnitConversions.NormalizeToMetric(designer.GetSolutions()[index].dE3qmTsgG(), Component.Unit).ToString(Component.Unit.PrecisionLength)));
-                                            secondText.Append(StringTable.DecodeString(892572) + secondCount.ToString() + StringTable.DecodeString(892606) + string.Format(model.GetState().GetText(26204L) + StringTable.DecodeString(892632) + Component.Unit.Length, UnitConversions.NormalizeToMetric(designer.GetSolutions()[index].dE3qmTsgG(), Component.Unit).ToString(Component.Unit.PrecisionLength)));
+                                            firstText.Append(StringTable.DecodeString(892416) + firstCount.ToString() + StringTable.DecodeString(892450) + string.Format(model.GetState().GetText(26204L) + StringTable.DecodeString(892476) + Component.Unit.Length, UnitConversions.NormalizeToMetric(designer.GetSolutions()[index].GetScore(), Component.Unit).ToString(Component.Unit.PrecisionLength)));
+                                            secondText.Append(StringTable.DecodeString(892572) + secondCount.ToString() + StringTable.DecodeString(892606) + string.Format(model.GetState().GetText(26204L) + StringTable.DecodeString(892632) + Component.Unit.Length, UnitConversions.NormalizeToMetric(designer.GetSolutions()[index].GetScore(), Component.Unit).ToString(Component.Unit.PrecisionLength)));
                                             break;
                                         case ErrorKind.Both_Under_N:
                                             firstCount++; secondCount++;
@@ -586,12 +586,12 @@ namespace RebarCharts
                                         case ErrorKind.Overlap_Left:
                                             firstCount++;
 
-                                            firstText.Append(StringTable.DecodeString(893628) + firstCount.ToString() + StringTable.DecodeString(893662) + model.GetText(26445L) + string.Format(StringTable.DecodeString(893688), UnitConversions.NormalizeToMetric(designer.GetSolutions()[index].dE3qmTsgG(), Component.Unit).ToString(Component.Unit.PrecisionLength), UnitConversions.NormalizeToMetric(designer.GetSolutions()[index].Addd3EUen(), Component.Unit).ToString(Component.Unit.PrecisionLength), Component.Unit.Length, Component.Unit.Length));
+                                            firstText.Append(StringTable.DecodeString(893628) + firstCount.ToString() + StringTable.DecodeString(893662) + model.GetText(26445L) + string.Format(StringTable.DecodeString(893688), UnitConversions.NormalizeToMetric(designer.GetSolutions()[index].GetScore(), Component.Unit).ToString(Component.Unit.PrecisionLength), UnitConversions.NormalizeToMetric(designer.GetSolutions()[index].GetValue(), Component.Unit).ToString(Component.Unit.PrecisionLength), Component.Unit.Length, Component.Unit.Length));
                                             break;
                                         case ErrorKind.Overlap_Right:
                                             secondCount++;
 
-                                            secondText.Append(StringTable.DecodeString(893984) + secondCount.ToString() + StringTable.DecodeString(894018) + model.GetText(26445L) + string.Format(StringTable.DecodeString(894044), UnitConversions.NormalizeToMetric(designer.GetSolutions()[index].dE3qmTsgG(), Component.Unit).ToString(Component.Unit.PrecisionLength), UnitConversions.NormalizeToMetric(designer.GetSolutions()[index].Addd3EUen(), Component.Unit).ToString(Component.Unit.PrecisionLength), Component.Unit.Length, Component.Unit.Length));
+                                            secondText.Append(StringTable.DecodeString(893984) + secondCount.ToString() + StringTable.DecodeString(894018) + model.GetText(26445L) + string.Format(StringTable.DecodeString(894044), UnitConversions.NormalizeToMetric(designer.GetSolutions()[index].GetScore(), Component.Unit).ToString(Component.Unit.PrecisionLength), UnitConversions.NormalizeToMetric(designer.GetSolutions()[index].GetValue(), Component.Unit).ToString(Component.Unit.PrecisionLength), Component.Unit.Length, Component.Unit.Length));
                                             break;
                                         case ErrorKind.Bottom_Both_Under_TrueM:
                                             firstCount++; secondCount++;
@@ -608,14 +608,14 @@ namespace RebarCharts
                                         case ErrorKind.UpV:
                                             firstCount++; secondCount++;
 
-                                            firstText.Append(StringTable.DecodeString(894580) + firstCount.ToString() + StringTable.DecodeString(894614) + string.Format(model.GetState().GetText(26402L), UnitConversions.ToInt32(designer.GetSolutions()[index].dE3qmTsgG())));
-                                            secondText.Append(StringTable.DecodeString(894640) + secondCount.ToString() + StringTable.DecodeString(894674) + string.Format(model.GetState().GetText(26402L), UnitConversions.ToInt32(designer.GetSolutions()[index].dE3qmTsgG())));
+                                            firstText.Append(StringTable.DecodeString(894580) + firstCount.ToString() + StringTable.DecodeString(894614) + string.Format(model.GetState().GetText(26402L), UnitConversions.ToInt32(designer.GetSolutions()[index].GetScore())));
+                                            secondText.Append(StringTable.DecodeString(894640) + secondCount.ToString() + StringTable.DecodeString(894674) + string.Format(model.GetState().GetText(26402L), UnitConversions.ToInt32(designer.GetSolutions()[index].GetScore())));
                                             break;
                                         case ErrorKind.DownV:
                                             firstCount++; secondCount++;
 
-                                            firstText.Append(StringTable.DecodeString(894700) + firstCount.ToString() + StringTable.DecodeString(894734) + string.Format(model.GetState().GetText(26402L), UnitConversions.ToInt32(designer.GetSolutions()[index].dE3qmTsgG())));
-                                            secondText.Append(StringTable.DecodeString(894760) + secondCount.ToString() + StringTable.DecodeString(894794) + string.Format(model.GetState().GetText(26402L), UnitConversions.ToInt32(designer.GetSolutions()[index].dE3qmTsgG())));
+                                            firstText.Append(StringTable.DecodeString(894700) + firstCount.ToString() + StringTable.DecodeString(894734) + string.Format(model.GetState().GetText(26402L), UnitConversions.ToInt32(designer.GetSolutions()[index].GetScore())));
+                                            secondText.Append(StringTable.DecodeString(894760) + secondCount.ToString() + StringTable.DecodeString(894794) + string.Format(model.GetState().GetText(26402L), UnitConversions.ToInt32(designer.GetSolutions()[index].GetScore())));
                                             break;
                                         case ErrorKind.Shear:
                                             firstCount++; secondCount++;
@@ -659,8 +659,8 @@ namespace RebarCharts
                                         case ErrorKind.MaxLength:
                                             firstCount++; secondCount++;
 
-                                            firstText.Append(StringTable.DecodeString(895464) + firstCount.ToString() + StringTable.DecodeString(895498) + model.GetText(26452L) + string.Format(StringTable.DecodeString(895524), UnitConversions.NormalizeToMetric(designer.GetSolutions()[index].dE3qmTsgG(), Component.Unit).ToString(Component.Unit.PrecisionLength), Component.Unit.Length));
-                                            secondText.Append(StringTable.DecodeString(895626) + secondCount.ToString() + StringTable.DecodeString(895660) + model.GetText(26452L) + string.Format(StringTable.DecodeString(895686), UnitConversions.NormalizeToMetric(designer.GetSolutions()[index].dE3qmTsgG(), Component.Unit).ToString(Component.Unit.PrecisionLength), Component.Unit.Length));
+                                            firstText.Append(StringTable.DecodeString(895464) + firstCount.ToString() + StringTable.DecodeString(895498) + model.GetText(26452L) + string.Format(StringTable.DecodeString(895524), UnitConversions.NormalizeToMetric(designer.GetSolutions()[index].GetScore(), Component.Unit).ToString(Component.Unit.PrecisionLength), Component.Unit.Length));
+                                            secondText.Append(StringTable.DecodeString(895626) + secondCount.ToString() + StringTable.DecodeString(895660) + model.GetText(26452L) + string.Format(StringTable.DecodeString(895686), UnitConversions.NormalizeToMetric(designer.GetSolutions()[index].GetScore(), Component.Unit).ToString(Component.Unit.PrecisionLength), Component.Unit.Length));
                                             break;
                                         case ErrorKind.Solver:
                                             firstCount++; secondCount++;
@@ -671,22 +671,22 @@ namespace RebarCharts
                                         case ErrorKind.UpVCorner_Left:
                                             firstCount++;
 
-                                            firstText.Append(StringTable.DecodeString(895908) + firstCount.ToString() + StringTable.DecodeString(895942) + model.GetText(26475L) + string.Format(StringTable.DecodeString(895968) + (designer.GetSolutions()[index].dE3qmTsgG() > 0d ? StringTable.DecodeString(896110) : StringTable.DecodeString(896104)) + StringTable.DecodeString(896116), UnitConversions.ToDensityUnit(designer.GetSolutions()[index].dE3qmTsgG(), Component.Unit).ToString(Component.Unit.PrecisionPressure), UnitConversions.ToDensityUnit(designer.GetSolutions()[index].Addd3EUen(), Component.Unit).ToString(Component.Unit.PrecisionPressure), Component.Unit.Pressure));
+                                            firstText.Append(StringTable.DecodeString(895908) + firstCount.ToString() + StringTable.DecodeString(895942) + model.GetText(26475L) + string.Format(StringTable.DecodeString(895968) + (designer.GetSolutions()[index].GetScore() > 0d ? StringTable.DecodeString(896110) : StringTable.DecodeString(896104)) + StringTable.DecodeString(896116), UnitConversions.ToDensityUnit(designer.GetSolutions()[index].GetScore(), Component.Unit).ToString(Component.Unit.PrecisionPressure), UnitConversions.ToDensityUnit(designer.GetSolutions()[index].GetValue(), Component.Unit).ToString(Component.Unit.PrecisionPressure), Component.Unit.Pressure));
                                             break;
                                         case ErrorKind.UpVCorner_Right:
                                             secondCount++;
 
-                                            secondText.Append(StringTable.DecodeString(896248) + secondCount.ToString() + StringTable.DecodeString(896282) + model.GetText(26475L) + string.Format(StringTable.DecodeString(896308) + (designer.GetSolutions()[index].dE3qmTsgG() > 0d ? StringTable.DecodeString(896450) : StringTable.DecodeString(896444)) + StringTable.DecodeString(896456), UnitConversions.ToDensityUnit(designer.GetSolutions()[index].dE3qmTsgG(), Component.Unit).ToString(Component.Unit.PrecisionPressure), UnitConversions.ToDensityUnit(designer.GetSolutions()[index].Addd3EUen(), Component.Unit).ToString(Component.Unit.PrecisionPressure), Component.Unit.Pressure));
+                                            secondText.Append(StringTable.DecodeString(896248) + secondCount.ToString() + StringTable.DecodeString(896282) + model.GetText(26475L) + string.Format(StringTable.DecodeString(896308) + (designer.GetSolutions()[index].GetScore() > 0d ? StringTable.DecodeString(896450) : StringTable.DecodeString(896444)) + StringTable.DecodeString(896456), UnitConversions.ToDensityUnit(designer.GetSolutions()[index].GetScore(), Component.Unit).ToString(Component.Unit.PrecisionPressure), UnitConversions.ToDensityUnit(designer.GetSolutions()[index].GetValue(), Component.Unit).ToString(Component.Unit.PrecisionPressure), Component.Unit.Pressure));
                                             break;
                                         case ErrorKind.DownVCorner_Left:
                                             firstCount++;
 
-                                            firstText.Append(StringTable.DecodeString(896588) + firstCount.ToString() + StringTable.DecodeString(896622) + model.GetText(26475L) + string.Format(StringTable.DecodeString(896648) + (designer.GetSolutions()[index].dE3qmTsgG() > 0d ? StringTable.DecodeString(896790) : StringTable.DecodeString(896784)) + StringTable.DecodeString(896796), UnitConversions.ToDensityUnit(designer.GetSolutions()[index].dE3qmTsgG(), Component.Unit).ToString(Component.Unit.PrecisionPressure), UnitConversions.ToDensityUnit(designer.GetSolutions()[index].Addd3EUen(), Component.Unit).ToString(Component.Unit.PrecisionPressure), Component.Unit.Pressure));
+                                            firstText.Append(StringTable.DecodeString(896588) + firstCount.ToString() + StringTable.DecodeString(896622) + model.GetText(26475L) + string.Format(StringTable.DecodeString(896648) + (designer.GetSolutions()[index].GetScore() > 0d ? StringTable.DecodeString(896790) : StringTable.DecodeString(896784)) + StringTable.DecodeString(896796), UnitConversions.ToDensityUnit(designer.GetSolutions()[index].GetScore(), Component.Unit).ToString(Component.Unit.PrecisionPressure), UnitConversions.ToDensityUnit(designer.GetSolutions()[index].GetValue(), Component.Unit).ToString(Component.Unit.PrecisionPressure), Component.Unit.Pressure));
                                             break;
                                         case ErrorKind.DownVCorner_Right:
                                             secondCount++;
 
-                                            secondText.Append(StringTable.DecodeString(896928) + secondCount.ToString() + StringTable.DecodeString(896962) + model.GetText(26475L) + string.Format(StringTable.DecodeString(896988) + (designer.GetSolutions()[index].dE3qmTsgG() > 0d ? StringTable.DecodeString(897130) : StringTable.DecodeString(897124)) + StringTable.DecodeString(897136), UnitConversions.ToDensityUnit(designer.GetSolutions()[index].dE3qmTsgG(), Component.Unit).ToString(Component.Unit.PrecisionPressure), UnitConversions.ToDensityUnit(designer.GetSolutions()[index].Addd3EUen(), Component.Unit).ToString(Component.Unit.PrecisionPressure), Component.Unit.Pressure));
+                                            secondText.Append(StringTable.DecodeString(896928) + secondCount.ToString() + StringTable.DecodeString(896962) + model.GetText(26475L) + string.Format(StringTable.DecodeString(896988) + (designer.GetSolutions()[index].GetScore() > 0d ? StringTable.DecodeString(897130) : StringTable.DecodeString(897124)) + StringTable.DecodeString(897136), UnitConversions.ToDensityUnit(designer.GetSolutions()[index].GetScore(), Component.Unit).ToString(Component.Unit.PrecisionPressure), UnitConversions.ToDensityUnit(designer.GetSolutions()[index].GetValue(), Component.Unit).ToString(Component.Unit.PrecisionPressure), Component.Unit.Pressure));
                                             break;
                                         // Any kind not listed here counts against both bars and
                                         // gets a generic text.

@@ -66,7 +66,7 @@ namespace RebarDesign
         public RebarItem(long unitSystem, string fxFullPath, long idBridgeConcreteStandard)
             : base(unitSystem, fxFullPath)
         {
-            SetUnitSystem(unitSystem);
+            SetId(unitSystem);
             SetSequence(idBridgeConcreteStandard);
 
             SetTemperatureEntries(new List<SensorVector>());

@@ -100,10 +100,10 @@ namespace RebarDesign3
       // These four values are cleared for every connection type, before the type-specific defaults
       // are written.
       this.GetSelectedElement().BeginUpdate();
-      this.GetSelectedElement().LoadsRebar.IsComplete = true;
-      this.GetSelectedElement().LoadsRebar.BewehrungskorbDurchmesser = 0.0;
-      this.GetSelectedElement().LoadsRebar.DistanzOx = 0.0;
-      this.GetSelectedElement().LoadsRebar.DistanzMinOx = 0.0;
+      this.GetSelectedElement().LoadsRebar.SetFlipped(true);
+      this.GetSelectedElement().LoadsRebar.SetLength(0.0);
+      this.GetSelectedElement().LoadsRebar.SetDepth(0.0);
+      this.GetSelectedElement().LoadsRebar.SetOffsetX(0.0);
       switch (this.GetSelectedElement().TypeBewehrungsanschluss)
       {
         case ConnectionType.NothingConnected:
@@ -142,168 +142,168 @@ namespace RebarDesign3
     /// </summary>
     private void ApplyConnectionType1()
     {
-      this.GetSelectedElement().BauteilBestand.Breite = 1000.0;
-      this.GetSelectedElement().BauteilBestand.Hoehe = 1200.0;
-      this.GetSelectedElement().BauteilBestand.Bueg = 250.0;
-      this.GetSelectedElement().BauteilBestand.AB_links.Mb = 50.0;
-      this.GetSelectedElement().BauteilBestand.AB_rechts.Mb = 50.0;
-      this.GetSelectedElement().BauteilBestand.AB_links.BetonUeberEnd = 30.0;
-      this.GetSelectedElement().BauteilBestand.AB_rechts.BetonUeberEnd = 30.0;
-      this.GetSelectedElement().BauteilBestand.AB_links.DoDynConcreteCoverAB = true;
-      this.GetSelectedElement().BauteilBestand.AB_rechts.DoDynConcreteCoverAB = true;
-      this.GetSelectedElement().BauteilNeu.Breite = 1000.0;
-      this.GetSelectedElement().BauteilNeu.Hoehe = 500.0;
-      this.GetSelectedElement().BauteilNeu.Bueg = 250.0;
-      this.GetSelectedElement().BauteilNeu.AB_links.Mb = 80.0;
-      this.GetSelectedElement().BauteilNeu.AB_rechts.Mb = 80.0;
-      this.GetSelectedElement().BauteilNeu.AB_links.Ueberstand = 300.0;
-      this.GetSelectedElement().BauteilNeu.AB_rechts.Ueberstand = 200.0;
-      this.GetSelectedElement().BauteilNeu.AB_links.DoDynConcreteCoverAB = true;
-      this.GetSelectedElement().BauteilNeu.AB_rechts.DoDynConcreteCoverAB = true;
+      this.GetSelectedElement().BauteilBestand.SetLength(1000.0);
+      this.GetSelectedElement().BauteilBestand.SetDepth(1200.0);
+      this.GetSelectedElement().BauteilBestand.SetHeight(250.0);
+      this.GetSelectedElement().BauteilBestand.GetPrimaryUnit().SetWeight(50.0);
+      this.GetSelectedElement().BauteilBestand.GetSecondaryUnit().SetTolerance(50.0);
+      this.GetSelectedElement().BauteilBestand.GetPrimaryUnit().SetThreshold(30.0);
+      this.GetSelectedElement().BauteilBestand.GetSecondaryUnit().SetThreshold(30.0);
+      this.GetSelectedElement().BauteilBestand.GetPrimaryUnit().SetArmed(true);
+      this.GetSelectedElement().BauteilBestand.GetSecondaryUnit().SetArmed(true);
+      this.GetSelectedElement().BauteilNeu.SetLength(1000.0);
+      this.GetSelectedElement().BauteilNeu.SetDepth(500.0);
+      this.GetSelectedElement().BauteilNeu.SetHeight(250.0);
+      this.GetSelectedElement().BauteilNeu.GetPrimaryUnit().SetWeight(80.0);
+      this.GetSelectedElement().BauteilNeu.GetSecondaryUnit().SetTolerance(80.0);
+      this.GetSelectedElement().BauteilNeu.GetPrimaryUnit().SetGain(300.0);
+      this.GetSelectedElement().BauteilNeu.GetSecondaryUnit().SetGain(200.0);
+      this.GetSelectedElement().BauteilNeu.GetPrimaryUnit().SetArmed(true);
+      this.GetSelectedElement().BauteilNeu.GetSecondaryUnit().SetArmed(true);
     }
 
     private void ApplyConnectionType2()
     {
-      this.GetSelectedElement().BauteilBestand.Breite = 1000.0;
-      this.GetSelectedElement().BauteilBestand.Hoehe = 1200.0;
-      this.GetSelectedElement().BauteilBestand.Bueg = 250.0;
-      this.GetSelectedElement().BauteilBestand.AB_links.Mb = 50.0;
-      this.GetSelectedElement().BauteilBestand.AB_rechts.Mb = 50.0;
-      this.GetSelectedElement().BauteilBestand.AB_links.BetonUeberEnd = 30.0;
-      this.GetSelectedElement().BauteilBestand.AB_rechts.BetonUeberEnd = 30.0;
-      this.GetSelectedElement().BauteilBestand.AB_links.DoDynConcreteCoverAB = true;
-      this.GetSelectedElement().BauteilBestand.AB_rechts.DoDynConcreteCoverAB = true;
-      this.GetSelectedElement().BauteilNeu.Breite = 1000.0;
-      this.GetSelectedElement().BauteilNeu.Hoehe = 500.0;
-      this.GetSelectedElement().BauteilNeu.Bueg = 250.0;
-      this.GetSelectedElement().BauteilNeu.AB_links.Mb = 80.0;
-      this.GetSelectedElement().BauteilNeu.AB_rechts.Mb = 80.0;
-      this.GetSelectedElement().BauteilNeu.AB_links.Ueberstand = 300.0;
-      this.GetSelectedElement().BauteilNeu.AB_rechts.Ueberstand = 200.0;
-      this.GetSelectedElement().BauteilNeu.AB_links.DoDynConcreteCoverAB = true;
-      this.GetSelectedElement().BauteilNeu.AB_rechts.DoDynConcreteCoverAB = true;
+      this.GetSelectedElement().BauteilBestand.SetLength(1000.0);
+      this.GetSelectedElement().BauteilBestand.SetDepth(1200.0);
+      this.GetSelectedElement().BauteilBestand.SetHeight(250.0);
+      this.GetSelectedElement().BauteilBestand.GetPrimaryUnit().SetWeight(50.0);
+      this.GetSelectedElement().BauteilBestand.GetSecondaryUnit().SetTolerance(50.0);
+      this.GetSelectedElement().BauteilBestand.GetPrimaryUnit().SetThreshold(30.0);
+      this.GetSelectedElement().BauteilBestand.GetSecondaryUnit().SetThreshold(30.0);
+      this.GetSelectedElement().BauteilBestand.GetPrimaryUnit().SetArmed(true);
+      this.GetSelectedElement().BauteilBestand.GetSecondaryUnit().SetArmed(true);
+      this.GetSelectedElement().BauteilNeu.SetLength(1000.0);
+      this.GetSelectedElement().BauteilNeu.SetDepth(500.0);
+      this.GetSelectedElement().BauteilNeu.SetHeight(250.0);
+      this.GetSelectedElement().BauteilNeu.GetPrimaryUnit().SetWeight(80.0);
+      this.GetSelectedElement().BauteilNeu.GetSecondaryUnit().SetTolerance(80.0);
+      this.GetSelectedElement().BauteilNeu.GetPrimaryUnit().SetGain(300.0);
+      this.GetSelectedElement().BauteilNeu.GetSecondaryUnit().SetGain(200.0);
+      this.GetSelectedElement().BauteilNeu.GetPrimaryUnit().SetArmed(true);
+      this.GetSelectedElement().BauteilNeu.GetSecondaryUnit().SetArmed(true);
     }
 
     private void ApplyConnectionType3()
     {
-      this.GetSelectedElement().BauteilBestand.Breite = 1000.0;
-      this.GetSelectedElement().BauteilBestand.Hoehe = 1500.0;
-      this.GetSelectedElement().BauteilBestand.Bueg = 400.0;
-      this.GetSelectedElement().BauteilBestand.AB_links.Mb = 20.0;
-      this.GetSelectedElement().BauteilBestand.AB_rechts.Mb = 20.0;
-      this.GetSelectedElement().BauteilBestand.AB_links.BetonUeberEnd = 30.0;
-      this.GetSelectedElement().BauteilBestand.AB_rechts.BetonUeberEnd = 30.0;
-      this.GetSelectedElement().BauteilBestand.AB_links.DoDynConcreteCoverAB = true;
-      this.GetSelectedElement().BauteilBestand.AB_rechts.DoDynConcreteCoverAB = true;
-      this.GetSelectedElement().BauteilNeu.Breite = 1000.0;
-      this.GetSelectedElement().BauteilNeu.Hoehe = 250.0;
-      this.GetSelectedElement().BauteilNeu.Bueg = 500.0;
+      this.GetSelectedElement().BauteilBestand.SetLength(1000.0);
+      this.GetSelectedElement().BauteilBestand.SetDepth(1500.0);
+      this.GetSelectedElement().BauteilBestand.SetHeight(400.0);
+      this.GetSelectedElement().BauteilBestand.GetPrimaryUnit().SetWeight(20.0);
+      this.GetSelectedElement().BauteilBestand.GetSecondaryUnit().SetTolerance(20.0);
+      this.GetSelectedElement().BauteilBestand.GetPrimaryUnit().SetThreshold(30.0);
+      this.GetSelectedElement().BauteilBestand.GetSecondaryUnit().SetThreshold(30.0);
+      this.GetSelectedElement().BauteilBestand.GetPrimaryUnit().SetArmed(true);
+      this.GetSelectedElement().BauteilBestand.GetSecondaryUnit().SetArmed(true);
+      this.GetSelectedElement().BauteilNeu.SetLength(1000.0);
+      this.GetSelectedElement().BauteilNeu.SetDepth(250.0);
+      this.GetSelectedElement().BauteilNeu.SetHeight(500.0);
       // Only the type 3 to 6 defaults reset SchraegAnfang; types 1, 2 and 7 leave its current
       // value in place.
-      this.GetSelectedElement().BauteilNeu.SchraegAnfang = 0.0;
-      this.GetSelectedElement().BauteilNeu.AB_links.Mb = 50.0;
-      this.GetSelectedElement().BauteilNeu.AB_rechts.Mb = 50.0;
-      this.GetSelectedElement().BauteilNeu.AB_links.Ueberstand = 200.0;
-      this.GetSelectedElement().BauteilNeu.AB_rechts.Ueberstand = 200.0;
-      this.GetSelectedElement().BauteilNeu.AB_links.DoDynConcreteCoverAB = true;
-      this.GetSelectedElement().BauteilNeu.AB_rechts.DoDynConcreteCoverAB = true;
+      this.GetSelectedElement().BauteilNeu.SetRailSpacing(0.0);
+      this.GetSelectedElement().BauteilNeu.GetPrimaryUnit().SetWeight(50.0);
+      this.GetSelectedElement().BauteilNeu.GetSecondaryUnit().SetTolerance(50.0);
+      this.GetSelectedElement().BauteilNeu.GetPrimaryUnit().SetGain(200.0);
+      this.GetSelectedElement().BauteilNeu.GetSecondaryUnit().SetGain(200.0);
+      this.GetSelectedElement().BauteilNeu.GetPrimaryUnit().SetArmed(true);
+      this.GetSelectedElement().BauteilNeu.GetSecondaryUnit().SetArmed(true);
     }
 
     private void ApplyConnectionType4()
     {
-      this.GetSelectedElement().BauteilBestand.Breite = 1000.0;
-      this.GetSelectedElement().BauteilBestand.Hoehe = 1500.0;
-      this.GetSelectedElement().BauteilBestand.Bueg = 350.0;
-      this.GetSelectedElement().BauteilBestand.AB_links.Mb = 50.0;
-      this.GetSelectedElement().BauteilBestand.AB_rechts.Mb = 50.0;
-      this.GetSelectedElement().BauteilBestand.AB_links.BetonUeberEnd = 30.0;
-      this.GetSelectedElement().BauteilBestand.AB_rechts.BetonUeberEnd = 30.0;
-      this.GetSelectedElement().BauteilBestand.AB_links.DoDynConcreteCoverAB = true;
-      this.GetSelectedElement().BauteilBestand.AB_rechts.DoDynConcreteCoverAB = true;
-      this.GetSelectedElement().BauteilNeu.Breite = 1000.0;
-      this.GetSelectedElement().BauteilNeu.Hoehe = 250.0;
-      this.GetSelectedElement().BauteilNeu.Bueg = 500.0;
-      this.GetSelectedElement().BauteilNeu.SchraegAnfang = 0.0;
-      this.GetSelectedElement().BauteilNeu.AB_links.Mb = 80.0;
-      this.GetSelectedElement().BauteilNeu.AB_rechts.Mb = 80.0;
-      this.GetSelectedElement().BauteilNeu.AB_links.Ueberstand = 200.0;
-      this.GetSelectedElement().BauteilNeu.AB_rechts.Ueberstand = 200.0;
-      this.GetSelectedElement().BauteilNeu.AB_links.DoDynConcreteCoverAB = true;
-      this.GetSelectedElement().BauteilNeu.AB_rechts.DoDynConcreteCoverAB = true;
+      this.GetSelectedElement().BauteilBestand.SetLength(1000.0);
+      this.GetSelectedElement().BauteilBestand.SetDepth(1500.0);
+      this.GetSelectedElement().BauteilBestand.SetHeight(350.0);
+      this.GetSelectedElement().BauteilBestand.GetPrimaryUnit().SetWeight(50.0);
+      this.GetSelectedElement().BauteilBestand.GetSecondaryUnit().SetTolerance(50.0);
+      this.GetSelectedElement().BauteilBestand.GetPrimaryUnit().SetThreshold(30.0);
+      this.GetSelectedElement().BauteilBestand.GetSecondaryUnit().SetThreshold(30.0);
+      this.GetSelectedElement().BauteilBestand.GetPrimaryUnit().SetArmed(true);
+      this.GetSelectedElement().BauteilBestand.GetSecondaryUnit().SetArmed(true);
+      this.GetSelectedElement().BauteilNeu.SetLength(1000.0);
+      this.GetSelectedElement().BauteilNeu.SetDepth(250.0);
+      this.GetSelectedElement().BauteilNeu.SetHeight(500.0);
+      this.GetSelectedElement().BauteilNeu.SetRailSpacing(0.0);
+      this.GetSelectedElement().BauteilNeu.GetPrimaryUnit().SetWeight(80.0);
+      this.GetSelectedElement().BauteilNeu.GetSecondaryUnit().SetTolerance(80.0);
+      this.GetSelectedElement().BauteilNeu.GetPrimaryUnit().SetGain(200.0);
+      this.GetSelectedElement().BauteilNeu.GetSecondaryUnit().SetGain(200.0);
+      this.GetSelectedElement().BauteilNeu.GetPrimaryUnit().SetArmed(true);
+      this.GetSelectedElement().BauteilNeu.GetSecondaryUnit().SetArmed(true);
     }
 
     private void ApplyConnectionType5()
     {
-      // Here the existing member is shallow (Hoehe 250) with Bueg 1200, the reverse of the
+      // Here the existing member is shallow (depth 250) with height 1200, the reverse of the
       // proportions used for types 1, 2 and 7.
-      this.GetSelectedElement().BauteilBestand.Breite = 1000.0;
-      this.GetSelectedElement().BauteilBestand.Hoehe = 250.0;
-      this.GetSelectedElement().BauteilBestand.Bueg = 1200.0;
-      this.GetSelectedElement().BauteilBestand.AB_links.Mb = 50.0;
-      this.GetSelectedElement().BauteilBestand.AB_rechts.Mb = 50.0;
-      this.GetSelectedElement().BauteilBestand.AB_links.BetonUeberEnd = 30.0;
-      this.GetSelectedElement().BauteilBestand.AB_rechts.BetonUeberEnd = 30.0;
-      this.GetSelectedElement().BauteilBestand.AB_links.DoDynConcreteCoverAB = true;
-      this.GetSelectedElement().BauteilBestand.AB_rechts.DoDynConcreteCoverAB = true;
-      this.GetSelectedElement().BauteilNeu.Breite = 1000.0;
-      this.GetSelectedElement().BauteilNeu.Hoehe = 250.0;
-      this.GetSelectedElement().BauteilNeu.Bueg = 500.0;
-      this.GetSelectedElement().BauteilNeu.SchraegAnfang = 0.0;
-      this.GetSelectedElement().BauteilNeu.AB_links.Mb = 80.0;
-      this.GetSelectedElement().BauteilNeu.AB_rechts.Mb = 80.0;
-      this.GetSelectedElement().BauteilNeu.AB_links.Ueberstand = 300.0;
-      this.GetSelectedElement().BauteilNeu.AB_rechts.Ueberstand = 200.0;
-      this.GetSelectedElement().BauteilNeu.AB_links.DoDynConcreteCoverAB = true;
-      this.GetSelectedElement().BauteilNeu.AB_rechts.DoDynConcreteCoverAB = true;
+      this.GetSelectedElement().BauteilBestand.SetLength(1000.0);
+      this.GetSelectedElement().BauteilBestand.SetDepth(250.0);
+      this.GetSelectedElement().BauteilBestand.SetHeight(1200.0);
+      this.GetSelectedElement().BauteilBestand.GetPrimaryUnit().SetWeight(50.0);
+      this.GetSelectedElement().BauteilBestand.GetSecondaryUnit().SetTolerance(50.0);
+      this.GetSelectedElement().BauteilBestand.GetPrimaryUnit().SetThreshold(30.0);
+      this.GetSelectedElement().BauteilBestand.GetSecondaryUnit().SetThreshold(30.0);
+      this.GetSelectedElement().BauteilBestand.GetPrimaryUnit().SetArmed(true);
+      this.GetSelectedElement().BauteilBestand.GetSecondaryUnit().SetArmed(true);
+      this.GetSelectedElement().BauteilNeu.SetLength(1000.0);
+      this.GetSelectedElement().BauteilNeu.SetDepth(250.0);
+      this.GetSelectedElement().BauteilNeu.SetHeight(500.0);
+      this.GetSelectedElement().BauteilNeu.SetRailSpacing(0.0);
+      this.GetSelectedElement().BauteilNeu.GetPrimaryUnit().SetWeight(80.0);
+      this.GetSelectedElement().BauteilNeu.GetSecondaryUnit().SetTolerance(80.0);
+      this.GetSelectedElement().BauteilNeu.GetPrimaryUnit().SetGain(300.0);
+      this.GetSelectedElement().BauteilNeu.GetSecondaryUnit().SetGain(200.0);
+      this.GetSelectedElement().BauteilNeu.GetPrimaryUnit().SetArmed(true);
+      this.GetSelectedElement().BauteilNeu.GetSecondaryUnit().SetArmed(true);
     }
 
     private void ApplyConnectionType6()
     {
-      this.GetSelectedElement().BauteilBestand.Breite = 1000.0;
-      this.GetSelectedElement().BauteilBestand.Hoehe = 200.0;
-      this.GetSelectedElement().BauteilBestand.Bueg = 1000.0;
-      this.GetSelectedElement().BauteilBestand.AB_links.Mb = 50.0;
-      this.GetSelectedElement().BauteilBestand.AB_rechts.Mb = 50.0;
-      this.GetSelectedElement().BauteilBestand.AB_links.BetonUeberEnd = 30.0;
-      this.GetSelectedElement().BauteilBestand.AB_rechts.BetonUeberEnd = 30.0;
-      this.GetSelectedElement().BauteilBestand.AB_links.DoDynConcreteCoverAB = true;
-      this.GetSelectedElement().BauteilBestand.AB_rechts.DoDynConcreteCoverAB = true;
-      this.GetSelectedElement().BauteilNeu.Breite = 1000.0;
-      this.GetSelectedElement().BauteilNeu.Hoehe = 500.0;
-      this.GetSelectedElement().BauteilNeu.Bueg = 250.0;
-      this.GetSelectedElement().BauteilNeu.SchraegAnfang = 0.0;
-      this.GetSelectedElement().BauteilNeu.AB_links.Mb = 80.0;
-      this.GetSelectedElement().BauteilNeu.AB_rechts.Mb = 80.0;
-      this.GetSelectedElement().BauteilNeu.AB_links.Ueberstand = 160.0;
-      this.GetSelectedElement().BauteilNeu.AB_rechts.Ueberstand = 160.0;
-      this.GetSelectedElement().BauteilNeu.AB_links.DoDynConcreteCoverAB = true;
-      this.GetSelectedElement().BauteilNeu.AB_rechts.DoDynConcreteCoverAB = true;
+      this.GetSelectedElement().BauteilBestand.SetLength(1000.0);
+      this.GetSelectedElement().BauteilBestand.SetDepth(200.0);
+      this.GetSelectedElement().BauteilBestand.SetHeight(1000.0);
+      this.GetSelectedElement().BauteilBestand.GetPrimaryUnit().SetWeight(50.0);
+      this.GetSelectedElement().BauteilBestand.GetSecondaryUnit().SetTolerance(50.0);
+      this.GetSelectedElement().BauteilBestand.GetPrimaryUnit().SetThreshold(30.0);
+      this.GetSelectedElement().BauteilBestand.GetSecondaryUnit().SetThreshold(30.0);
+      this.GetSelectedElement().BauteilBestand.GetPrimaryUnit().SetArmed(true);
+      this.GetSelectedElement().BauteilBestand.GetSecondaryUnit().SetArmed(true);
+      this.GetSelectedElement().BauteilNeu.SetLength(1000.0);
+      this.GetSelectedElement().BauteilNeu.SetDepth(500.0);
+      this.GetSelectedElement().BauteilNeu.SetHeight(250.0);
+      this.GetSelectedElement().BauteilNeu.SetRailSpacing(0.0);
+      this.GetSelectedElement().BauteilNeu.GetPrimaryUnit().SetWeight(80.0);
+      this.GetSelectedElement().BauteilNeu.GetSecondaryUnit().SetTolerance(80.0);
+      this.GetSelectedElement().BauteilNeu.GetPrimaryUnit().SetGain(160.0);
+      this.GetSelectedElement().BauteilNeu.GetSecondaryUnit().SetGain(160.0);
+      this.GetSelectedElement().BauteilNeu.GetPrimaryUnit().SetArmed(true);
+      this.GetSelectedElement().BauteilNeu.GetSecondaryUnit().SetArmed(true);
     }
 
     /// <summary>
-    /// Matches the type 1 and 2 defaults except that the left side of the existing member has
-    /// DoDynConcreteCoverAB turned off.
+    /// Matches the type 1 and 2 defaults except that the existing member's primary unit is
+    /// left unarmed.
     /// </summary>
     private void ApplyConnectionType7()
     {
-      this.GetSelectedElement().BauteilBestand.Breite = 1000.0;
-      this.GetSelectedElement().BauteilBestand.Hoehe = 1200.0;
-      this.GetSelectedElement().BauteilBestand.Bueg = 250.0;
-      this.GetSelectedElement().BauteilBestand.AB_links.Mb = 50.0;
-      this.GetSelectedElement().BauteilBestand.AB_rechts.Mb = 50.0;
-      this.GetSelectedElement().BauteilBestand.AB_links.BetonUeberEnd = 30.0;
-      this.GetSelectedElement().BauteilBestand.AB_rechts.BetonUeberEnd = 30.0;
-      this.GetSelectedElement().BauteilBestand.AB_links.DoDynConcreteCoverAB = false;
-      this.GetSelectedElement().BauteilBestand.AB_rechts.DoDynConcreteCoverAB = true;
-      this.GetSelectedElement().BauteilNeu.Breite = 1000.0;
-      this.GetSelectedElement().BauteilNeu.Hoehe = 500.0;
-      this.GetSelectedElement().BauteilNeu.Bueg = 250.0;
-      this.GetSelectedElement().BauteilNeu.AB_links.Mb = 80.0;
-      this.GetSelectedElement().BauteilNeu.AB_rechts.Mb = 80.0;
-      this.GetSelectedElement().BauteilNeu.AB_links.Ueberstand = 300.0;
-      this.GetSelectedElement().BauteilNeu.AB_rechts.Ueberstand = 200.0;
-      this.GetSelectedElement().BauteilNeu.AB_links.DoDynConcreteCoverAB = true;
-      this.GetSelectedElement().BauteilNeu.AB_rechts.DoDynConcreteCoverAB = true;
+      this.GetSelectedElement().BauteilBestand.SetLength(1000.0);
+      this.GetSelectedElement().BauteilBestand.SetDepth(1200.0);
+      this.GetSelectedElement().BauteilBestand.SetHeight(250.0);
+      this.GetSelectedElement().BauteilBestand.GetPrimaryUnit().SetWeight(50.0);
+      this.GetSelectedElement().BauteilBestand.GetSecondaryUnit().SetTolerance(50.0);
+      this.GetSelectedElement().BauteilBestand.GetPrimaryUnit().SetThreshold(30.0);
+      this.GetSelectedElement().BauteilBestand.GetSecondaryUnit().SetThreshold(30.0);
+      this.GetSelectedElement().BauteilBestand.GetPrimaryUnit().SetArmed(false);
+      this.GetSelectedElement().BauteilBestand.GetSecondaryUnit().SetArmed(true);
+      this.GetSelectedElement().BauteilNeu.SetLength(1000.0);
+      this.GetSelectedElement().BauteilNeu.SetDepth(500.0);
+      this.GetSelectedElement().BauteilNeu.SetHeight(250.0);
+      this.GetSelectedElement().BauteilNeu.GetPrimaryUnit().SetWeight(80.0);
+      this.GetSelectedElement().BauteilNeu.GetSecondaryUnit().SetTolerance(80.0);
+      this.GetSelectedElement().BauteilNeu.GetPrimaryUnit().SetGain(300.0);
+      this.GetSelectedElement().BauteilNeu.GetSecondaryUnit().SetGain(200.0);
+      this.GetSelectedElement().BauteilNeu.GetPrimaryUnit().SetArmed(true);
+      this.GetSelectedElement().BauteilNeu.GetSecondaryUnit().SetArmed(true);
     }
 
     /// <summary>
@@ -314,13 +314,13 @@ namespace RebarDesign3
     public void ShowDrillingGuideAlert()
     {
       AlertInfo info = new AlertInfo("Lastdatei", "Beiträge, Lasten des Verstärkungsbauteils auf Null setzen, keine Bohrschablone", (Image) Resources.comment_info32);
-      this.lTVcktad8c.Show(this.ParentForm, info);
+      this.alertControl.Show(this.ParentForm, info);
       Localization3.AppPaths.Apply("URHLj3viXGWmlLlXCnQ");
       this.GetSelectedElement().BeginUpdate();
       this.GetSelectedElement().BelastungPro = LoadKind.LoadsInConcrete;
       this.GetSelectedElement().DrillingGuide = true;
-      this.GetSelectedElement().BauteilNeu.AB_links.Beg(StockStates.BendType.BreiteBeigesetzt_HoheUnveraendert);
-      this.GetSelectedElement().BauteilNeu.AB_rechts.Beg(StockStates.BendType.BreiteBeigesetzt_HoheUnveraendert);
+      this.GetSelectedElement().BauteilNeu.GetPrimaryUnit().SetVariant(StockStates.BendType.BreiteBeigesetzt_HoheUnveraendert);
+      this.GetSelectedElement().BauteilNeu.GetSecondaryUnit().SetVariant(StockStates.BendType.BreiteBeigesetzt_HoheUnveraendert);
       this.GetSelectedElement().EndUpdate();
     }
 

@@ -35,7 +35,7 @@ namespace RebarDesign3
             this.ReportPageGroup.Text = this.localizer.GetState().GetText(26381);
 
             this.PageNavigationItem.Caption = this.localizer.GetState().GetText(26048);
-            this.DRiJ2rDjce.Caption = this.localizer.GetState().GetText(26047);
+            this.LoadItem.Caption = this.localizer.GetState().GetText(26047);
             this.CrossPressureItem.Caption = this.localizer.GetState().GetText(26046);
             this.PageCountItem.Caption = this.localizer.GetState().GetText(26481);
             // The fixed suffix follows the table text, so a translation must not add its own
@@ -56,7 +56,7 @@ namespace RebarDesign3
 
             this.ClipboardPageGroup.Text = this.localizer.GetState().GetText(21165);
             this.DocumentPageGroup.Text = this.localizer.GetState().GetText(21163);
-            this.EttcLRiaey.Text = this.localizer.GetState().GetText(21162);
+            this.PagesPageGroup.Text = this.localizer.GetState().GetText(21162);
             this.ExportPageGroup.Text = this.localizer.GetState().GetText(21347);
             this.ZoomInItem.Caption = this.localizer.GetState().GetText(21161);
             this.ZoomOutItem.Caption = this.localizer.GetState().GetText(21160);

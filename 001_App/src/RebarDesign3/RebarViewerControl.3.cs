@@ -149,7 +149,7 @@ namespace RebarDesign3
 			// selection.
 			PropertyLayoutControl.Element = a;
 			MainRibbon.SetElement(a);
-			SummaryPanel.SetElement(a);
+			detailView.SetElement(a);
 			Component.SetElement(a);
 			Model.Element = a;
 			// Forces one refresh with a "CurrentMember" replace change and a null sender.

@@ -63,10 +63,10 @@ namespace RebarDesign3
 		private void HandleModelChanged(object sender, EventArgs e)
 		{
 			((BatchNotifier)this.GetSelectedElement()).BeginUpdate();
-			this.GetSelectedElement().BauteilNeu.GetPrimaryUnit().SetAnchorType(AnchorType.Hook);
-			this.GetSelectedElement().BauteilNeu.GetPrimaryUnit().SetBendType(BendType.Angled);
-			this.GetSelectedElement().BauteilNeu.GetSecondaryUnit().SetAnchorType(AnchorType.Hook);
-			this.GetSelectedElement().BauteilNeu.GetSecondaryUnit().SetBendType(BendType.Angled);
+			this.GetSelectedElement().BauteilNeu.GetPrimaryUnit().SetKind(AnchorType.Hook);
+			this.GetSelectedElement().BauteilNeu.GetPrimaryUnit().SetVariant(BendType.Angled);
+			this.GetSelectedElement().BauteilNeu.GetSecondaryUnit().SetKind(AnchorType.Hook);
+			this.GetSelectedElement().BauteilNeu.GetSecondaryUnit().SetVariant(BendType.Angled);
 			this.GetSelectedElement().BauteilNeu.GetPrimaryUnit().SetPosition(this.Model.GetSelectedPosition());
 			this.GetSelectedElement().BauteilNeu.GetSecondaryUnit().SetPosition(this.Model.GetSelectedPosition());
 			((BatchNotifier)this.GetSelectedElement()).EndUpdate();

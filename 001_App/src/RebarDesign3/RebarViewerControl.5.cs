@@ -96,19 +96,19 @@ namespace RebarDesign3
                             // The format string is built at runtime from the unit's
                             // PrecisionForce, so the number of decimals follows the selected
                             // element's unit settings.
-                            SendStatusMessage(Resources2.StringTable.DecodeString(952846), string.Format(Resources2.StringTable.DecodeString(952890) + GetSelectedElement().Unit.PrecisionForce + Resources2.StringTable.DecodeString(952900) + GetSelectedElement().Unit.Force, UnitConversions.NormalizeToPoundForce(GetSelectedElement().LoadsRebar.GetFirstForce(), GetSelectedElement().Unit)), false);
+                            SendStatusMessage(Resources2.StringTable.DecodeString(952846), string.Format(Resources2.StringTable.DecodeString(952890) + GetSelectedElement().Unit.PrecisionForce + Resources2.StringTable.DecodeString(952900) + GetSelectedElement().Unit.Force, UnitConversions.NormalizeToPoundForce(GetSelectedElement().LoadsRebar.Length(), GetSelectedElement().Unit)), false);
                         }
                         if (entity.GroupIndex == EntityIndexes.GetFlags())
                         {
                             GetSelectedElement().LoadsRebar.RefreshSecondForce();
-                            SendStatusMessage(Resources2.StringTable.DecodeString(952908), string.Format(Resources2.StringTable.DecodeString(952948) + GetSelectedElement().Unit.PrecisionForce + Resources2.StringTable.DecodeString(952958) + GetSelectedElement().Unit.Force, UnitConversions.NormalizeToPoundForce(GetSelectedElement().LoadsRebar.GetSecondForce(), GetSelectedElement().Unit)), false);
+                            SendStatusMessage(Resources2.StringTable.DecodeString(952908), string.Format(Resources2.StringTable.DecodeString(952948) + GetSelectedElement().Unit.PrecisionForce + Resources2.StringTable.DecodeString(952958) + GetSelectedElement().Unit.Force, UnitConversions.NormalizeToPoundForce(GetSelectedElement().LoadsRebar.Depth(), GetSelectedElement().Unit)), false);
                         }
                         if (entity.GroupIndex == EntityIndexes.GetChannel())
                         {
                             GetSelectedElement().LoadsRebar.RefreshMoment();
                             // The moment goes through UnitConversions.ToPoundForce, while the two
                             // forces above use NormalizeToPoundForce.
-                            SendStatusMessage(Resources2.StringTable.DecodeString(952966), string.Format(Resources2.StringTable.DecodeString(953010) + GetSelectedElement().Unit.PrecisionMoment + Resources2.StringTable.DecodeString(953020) + GetSelectedElement().Unit.Moment, UnitConversions.ToPoundForce(GetSelectedElement().LoadsRebar.GetMoment(), GetSelectedElement().Unit)), false);
+                            SendStatusMessage(Resources2.StringTable.DecodeString(952966), string.Format(Resources2.StringTable.DecodeString(953010) + GetSelectedElement().Unit.PrecisionMoment + Resources2.StringTable.DecodeString(953020) + GetSelectedElement().Unit.Moment, UnitConversions.ToPoundForce(GetSelectedElement().LoadsRebar.OffsetX(), GetSelectedElement().Unit)), false);
                         }
                         if (entity.GroupIndex == EntityIndexes.GetBatch())
                         {

@@ -96,7 +96,7 @@ private void RefreshRebarFamilies( object sender, ChangeEventArgs e ) {
                         new DevExpress.XtraEditors.Controls.ImageComboBoxItem(localizer.GetState().GetText(26056), LoadKind.PerMeter, -1),
                         new DevExpress.XtraEditors.Controls.ImageComboBoxItem(localizer.GetState().GetText(26057), LoadKind.PerBar, -1)});
 
-            DRiJ2rDjce.EditValue = GetSelectedElement().BelastungPro;
+            LoadItem.EditValue = GetSelectedElement().BelastungPro;
 
             // Each connection type checks its own ribbon item and assigns captions to both layers
             // of the existing and new parts. The pairs are either GetTitle/TyitZi0UvK or
@@ -254,7 +254,7 @@ private void RefreshRebarFamilies( object sender, ChangeEventArgs e ) {
                             rebarGalleryItem = new DevExpress.XtraBars.Ribbon.GalleryItem() {
                                 Caption = manufacturers.Description(),
                                 Description =  rebarFam.Label(),
-                                Image = rebarFam.Photo(),
+                                Image = rebarFam.Photo,
                                 Value = rebarFam,
                                 Checked = GetSelectedElement().RebarFamId ==  rebarFam.Id()
 
@@ -323,7 +323,7 @@ private void RefreshRebarFamilies( object sender, ChangeEventArgs e ) {
                 familyItem.EditValue = null;
                 familyButton.Caption = "( ) IMPERIAL";
             } else {
-                familyItem.EditValue = galleryGroup.Photo();
+                familyItem.EditValue = galleryGroup.Photo;
                 familyButton.Caption = galleryGroup.Label();
             }
 
@@ -416,7 +416,7 @@ private void ApplyRebarFamily( StockList galleryItemGroup ) {
                 GetSelectedElement().RebarFam = galleryItemGroup;
 
                 // The manufacturer code is taken from the Id of the family's Finish.
-                GetSelectedElement().Manufacturer_ModulRebar = (GalleryItemCode)galleryItemGroup.Finish().Id();
+                GetSelectedElement().Manufacturer_ModulRebar = (GalleryItemCode)galleryItemGroup.Finish.Id();
 
                 // If the new family has no bar for the current diameter, the bar falls back to the
                 // scale of the family's last item. Each layer of the new part is checked on its

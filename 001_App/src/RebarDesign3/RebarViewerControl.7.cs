@@ -36,8 +36,8 @@ namespace RebarDesign3
                 // The first layer gets a ratio only when the new part's first component is present
                 // and its diameter exists in the family. The found rebarItem is then passed to the
                 // existing-layer utilization.
-                if (GetSelectedElement().BauteilNeu.GetPrimaryUnit().IsPresent()
-                    && rebarFamily.TryFindByDiameter(GetSelectedElement().BauteilNeu.GetPrimaryUnit().GetDiameter(), out rebarItem))
+                if (GetSelectedElement().BauteilNeu.GetPrimaryUnit().GetArmed()
+                    && rebarFamily.TryFindByDiameter(GetSelectedElement().BauteilNeu.GetPrimaryUnit().GetBaseValue(), out rebarItem))
                 {
                     SetUtilizationCaption(NewFirstLayerItem, designer.ComputePrimaryRatio(), Resources2.StringTable.DecodeString(953746));
                     SetUtilizationCaption(ExistingFirstLayerItem, designer.GetPrimaryUtilization(rebarItem), Resources2.StringTable.DecodeString(953754));
@@ -50,8 +50,8 @@ namespace RebarDesign3
 
                 // rebarItem is reused here. Its value from the first-layer lookup is overwritten
                 // only when TryFindByDiameter succeeds for the second component.
-                if (GetSelectedElement().BauteilNeu.GetSecondaryUnit().IsPresent()
-                    && rebarFamily.TryFindByDiameter(GetSelectedElement().BauteilNeu.GetSecondaryUnit().GetDiameter(), out rebarItem))
+                if (GetSelectedElement().BauteilNeu.GetSecondaryUnit().GetArmed()
+                    && rebarFamily.TryFindByDiameter(GetSelectedElement().BauteilNeu.GetSecondaryUnit().GetBaseValue(), out rebarItem))
                 {
                     // The new second layer goes through SetUltimateUtilizationCaption, unlike the
                     // other three captions, which use SetUtilizationCaption.
@@ -93,25 +93,25 @@ namespace RebarDesign3
 
             // These tooltips depend only on the selected element and the localizer, not on the
             // design result, so they are set whether or not the anchorage update succeeded.
-            ToolTipHelper.SetSuperTip(NewFirstLayerItem, localizer.GetState().GetText(26350L) + Resources2.StringTable.DecodeString(953842) + localizer.GetState().GetText(26068L), GetSelectedElement().BauteilNeu.GetPrimaryUnit().GetDisplayName() + Resources2.StringTable.DecodeString(953850) + localizer.GetState().GetText(26349L), null, string.Empty, string.Empty, null, false, 300);
-            ToolTipHelper.SetSuperTip(NewSecondLayerItem, localizer.GetState().GetText(26350L) + Resources2.StringTable.DecodeString(953860) + localizer.GetState().GetText(26068L), GetSelectedElement().BauteilNeu.GetSecondaryUnit().GetDisplayName() + Resources2.StringTable.DecodeString(953868) + localizer.GetState().GetText(26349L), null, string.Empty, string.Empty, null, false, 300);
+            ToolTipHelper.SetSuperTip(NewFirstLayerItem, localizer.GetState().GetText(26350L) + Resources2.StringTable.DecodeString(953842) + localizer.GetState().GetText(26068L), GetSelectedElement().BauteilNeu.GetPrimaryUnit().GetLabel() + Resources2.StringTable.DecodeString(953850) + localizer.GetState().GetText(26349L), null, string.Empty, string.Empty, null, false, 300);
+            ToolTipHelper.SetSuperTip(NewSecondLayerItem, localizer.GetState().GetText(26350L) + Resources2.StringTable.DecodeString(953860) + localizer.GetState().GetText(26068L), GetSelectedElement().BauteilNeu.GetSecondaryUnit().GetLabel() + Resources2.StringTable.DecodeString(953868) + localizer.GetState().GetText(26349L), null, string.Empty, string.Empty, null, false, 300);
 
             string lagePlanMeldung = "";
             // The lead text is chosen by whether the existing part has a first component. The
             // display name after it comes from the new part's first component.
-            if (GetSelectedElement().BauteilBestand.GetPrimaryUnit().IsPresent()) { lagePlanMeldung = localizer.GetState().GetText(26420L); } else { lagePlanMeldung = localizer.GetState().GetText(26419L); }
-            ToolTipHelper.SetSuperTip(ExistingFirstLayerItem, localizer.GetState().GetText(26350L), lagePlanMeldung + Resources2.StringTable.DecodeString(953878) + GetSelectedElement().BauteilNeu.GetPrimaryUnit().GetDisplayName() + Resources2.StringTable.DecodeString(953890) + localizer.GetState().GetText(26244L), null, string.Empty, string.Empty, null, false, 300);
-            if (GetSelectedElement().BauteilBestand.GetSecondaryUnit().IsPresent()) { lagePlanMeldung = localizer.GetState().GetText(26420L); } else { lagePlanMeldung = localizer.GetState().GetText(26419L); }
-            ToolTipHelper.SetSuperTip(ExistingSecondLayerItem, localizer.GetState().GetText(26350L), lagePlanMeldung + Resources2.StringTable.DecodeString(953900) + GetSelectedElement().BauteilNeu.GetSecondaryUnit().GetDisplayName() + Resources2.StringTable.DecodeString(953912) + localizer.GetState().GetText(26244L), null, string.Empty, string.Empty, null, false, 300);
+            if (GetSelectedElement().BauteilBestand.GetPrimaryUnit().GetArmed()) { lagePlanMeldung = localizer.GetState().GetText(26420L); } else { lagePlanMeldung = localizer.GetState().GetText(26419L); }
+            ToolTipHelper.SetSuperTip(ExistingFirstLayerItem, localizer.GetState().GetText(26350L), lagePlanMeldung + Resources2.StringTable.DecodeString(953878) + GetSelectedElement().BauteilNeu.GetPrimaryUnit().GetLabel() + Resources2.StringTable.DecodeString(953890) + localizer.GetState().GetText(26244L), null, string.Empty, string.Empty, null, false, 300);
+            if (GetSelectedElement().BauteilBestand.GetSecondaryUnit().GetArmed()) { lagePlanMeldung = localizer.GetState().GetText(26420L); } else { lagePlanMeldung = localizer.GetState().GetText(26419L); }
+            ToolTipHelper.SetSuperTip(ExistingSecondLayerItem, localizer.GetState().GetText(26350L), lagePlanMeldung + Resources2.StringTable.DecodeString(953900) + GetSelectedElement().BauteilNeu.GetSecondaryUnit().GetLabel() + Resources2.StringTable.DecodeString(953912) + localizer.GetState().GetText(26244L), null, string.Empty, string.Empty, null, false, 300);
 
             // BeginUpdate batches the changes to the group texts and item visibility that follow,
             // and EndUpdate applies them at once. Every path from here reaches EndUpdate, unless a
             // call in between throws.
             PropertyLayoutControl.ContentLayout.BeginUpdate();
-            PropertyLayoutControl.ComparisonGroup.Text = GetSelectedElement().BauteilBestand.GetPrimaryUnit().GetDisplayName();
-            PropertyLayoutControl.SecondGroup.Text = GetSelectedElement().BauteilBestand.GetSecondaryUnit().GetDisplayName();
-            PropertyLayoutControl.DifferenceGroup.Text = GetSelectedElement().BauteilNeu.GetPrimaryUnit().GetDisplayName();
-            PropertyLayoutControl.DetailsGroup.Text = GetSelectedElement().BauteilNeu.GetSecondaryUnit().GetDisplayName();
+            PropertyLayoutControl.ComparisonGroup.Text = GetSelectedElement().BauteilBestand.GetPrimaryUnit().GetLabel();
+            PropertyLayoutControl.SecondGroup.Text = GetSelectedElement().BauteilBestand.GetSecondaryUnit().GetLabel();
+            PropertyLayoutControl.DifferenceGroup.Text = GetSelectedElement().BauteilNeu.GetPrimaryUnit().GetLabel();
+            PropertyLayoutControl.DetailsGroup.Text = GetSelectedElement().BauteilNeu.GetSecondaryUnit().GetLabel();
 
             // All items are hidden first, so only the error kinds found in this run end up visible
             // and nothing from an earlier element remains.
@@ -144,9 +144,9 @@ namespace RebarDesign3
             error = designer.GetSolutions().FindError(XDhV8gBXLleMnj5oDbs.ErrorKind.LengthJ);
             if (error != null) { PropertyLayoutControl.ShowLengthJ(error.GetScore()); }
             error = designer.GetSolutions().FindError(XDhV8gBXLleMnj5oDbs.ErrorKind.LengthRange);
-            if (error != null) { PropertyLayoutControl.ShowLengthRange(error.GetScore(), error.GetLimit()); }
+            if (error != null) { PropertyLayoutControl.ShowLengthRange(error.GetScore(), error.GetValue()); }
             error = designer.GetSolutions().FindError(XDhV8gBXLleMnj5oDbs.ErrorKind.LengthRangeAlt);
-            if (error != null) { PropertyLayoutControl.ShowLengthRangeAlt(error.GetScore(), error.GetLimit()); }
+            if (error != null) { PropertyLayoutControl.ShowLengthRangeAlt(error.GetScore(), error.GetValue()); }
             error = designer.GetSolutions().FindError(XDhV8gBXLleMnj5oDbs.ErrorKind.MessageC);
             if (error != null) { PropertyLayoutControl.ShowMessageC(); }
             error = designer.GetSolutions().FindError(XDhV8gBXLleMnj5oDbs.ErrorKind.ValueMessage);
@@ -188,16 +188,16 @@ namespace RebarDesign3
             error = designer.GetSolutions().FindError(XDhV8gBXLleMnj5oDbs.ErrorKind.Notes);
             // One Notes record can show two panels: the notes for a bonded first component and the
             // details for a bonded second component. Each check is made on its own.
-            if (error != null && GetSelectedElement().BauteilNeu.GetPrimaryUnit().IsPresent() && GetSelectedElement().BauteilNeu.GetPrimaryUnit().GetAnchorType() == DeliveryModes.AnchorType.Bonded) { PropertyLayoutControl.ShowNotes(); }
-            if (error != null && GetSelectedElement().BauteilNeu.GetSecondaryUnit().IsPresent() && GetSelectedElement().BauteilNeu.GetSecondaryUnit().GetAnchorType() == DeliveryModes.AnchorType.Bonded) { PropertyLayoutControl.ShowDetails(); }
+            if (error != null && GetSelectedElement().BauteilNeu.GetPrimaryUnit().GetArmed() && GetSelectedElement().BauteilNeu.GetPrimaryUnit().GetKind() == DeliveryModes.AnchorType.Bonded) { PropertyLayoutControl.ShowNotes(); }
+            if (error != null && GetSelectedElement().BauteilNeu.GetSecondaryUnit().GetArmed() && GetSelectedElement().BauteilNeu.GetSecondaryUnit().GetKind() == DeliveryModes.AnchorType.Bonded) { PropertyLayoutControl.ShowDetails(); }
             error = designer.GetSolutions().FindError(XDhV8gBXLleMnj5oDbs.ErrorKind.RangeResult);
-            if (error != null) { PropertyLayoutControl.ShowRangeResult(error.GetScore(), error.GetLimit()); }
+            if (error != null) { PropertyLayoutControl.ShowRangeResult(error.GetScore(), error.GetValue()); }
             error = designer.GetSolutions().FindError(XDhV8gBXLleMnj5oDbs.ErrorKind.PressureRange);
-            if (error != null) { PropertyLayoutControl.ShowPressureRange(error.GetScore(), error.GetLimit()); }
+            if (error != null) { PropertyLayoutControl.ShowPressureRange(error.GetScore(), error.GetValue()); }
             error = designer.GetSolutions().FindError(XDhV8gBXLleMnj5oDbs.ErrorKind.PressurePair);
-            if (error != null) { PropertyLayoutControl.ShowPressurePair(error.GetScore(), error.GetLimit()); }
+            if (error != null) { PropertyLayoutControl.ShowPressurePair(error.GetScore(), error.GetValue()); }
             error = designer.GetSolutions().FindError(XDhV8gBXLleMnj5oDbs.ErrorKind.Difference);
-            if (error != null) { PropertyLayoutControl.ShowDifference(error.GetScore(), error.GetLimit()); }
+            if (error != null) { PropertyLayoutControl.ShowDifference(error.GetScore(), error.GetValue()); }
 
             PropertyLayoutControl.ContentLayout.EndUpdate();
 
@@ -233,10 +233,10 @@ namespace RebarDesign3
                 Viewport.RotateDown(10);
                 Viewport.ZoomFit();
                 Viewport.SaveView(ref Camera);
-                SetMainLayerVisible(GetSelectedElement().BauteilBestand.GetPrimaryUnit().IsVisible());
-                SetSecondaryLayerVisible(GetSelectedElement().BauteilBestand.GetSecondaryUnit().IsVisible());
-                SetTertiaryLayerVisible(GetSelectedElement().BauteilNeu.GetPrimaryUnit().IsVisible());
-                SetExtraLayerVisible(GetSelectedElement().BauteilNeu.GetSecondaryUnit().IsVisible());
+                SetMainLayerVisible(GetSelectedElement().BauteilBestand.GetPrimaryUnit().GetArmed());
+                SetSecondaryLayerVisible(GetSelectedElement().BauteilBestand.GetSecondaryUnit().GetArmed());
+                SetTertiaryLayerVisible(GetSelectedElement().BauteilNeu.GetPrimaryUnit().GetArmed());
+                SetExtraLayerVisible(GetSelectedElement().BauteilNeu.GetSecondaryUnit().GetArmed());
                 // The flag is cleared so the saved camera and the layer visibility are not reset
                 // on later calls.
                 NeedsInitialView = false;

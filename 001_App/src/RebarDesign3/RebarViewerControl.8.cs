@@ -84,7 +84,7 @@ namespace RebarDesign3
 		{
 			GetSelectedElement().BelastungPro = (LoadKind)((BarEditItem)sender).EditValue;
 			string displayText = LoadImageCombo.GetDisplayText(GetSelectedElement().BelastungPro);
-			SendStatusMessage(DRiJ2rDjce.Caption, displayText, false);
+			SendStatusMessage(LoadItem.Caption, displayText, false);
 		}
 
 		private void OnPressureChanged(object sender, EventArgs e)
@@ -191,11 +191,11 @@ namespace RebarDesign3
 		{
 			lastKey = Keys.Space;
 			ApplyButton.Tag = EntityIndexes.GetMode();
-			OYofYseeA4.Caption = localizer.GetState().GetText(26045L);
+			TitleItem.Caption = localizer.GetState().GetText(26045L);
 			ForceItem.Caption = StringTable.DecodeString(954454) + GetSelectedElement().Unit.Force + StringTable.DecodeString(954464);
 			// The mask is configured from the element's own unit, which matches the unit name
 			// placed in the caption.
-			EditorBinder.ConfigureBarForceMask(ForceItem, GetSelectedElement().LoadsRebar.tfj6Q7opP(), GetSelectedElement().Unit);
+			EditorBinder.ConfigureBarForceMask(ForceItem, GetSelectedElement().LoadsRebar.Length(), GetSelectedElement().Unit);
 			ForceMiniToolbar.Show(MousePosition);
 			if (AutoShowCheck.Checked)
 			{
@@ -207,9 +207,9 @@ namespace RebarDesign3
 		{
 			lastKey = Keys.Space;
 			ApplyButton.Tag = EntityIndexes.GetFlags();
-			OYofYseeA4.Caption = localizer.GetState().GetText(26044L);
+			TitleItem.Caption = localizer.GetState().GetText(26044L);
 			ForceItem.Caption = StringTable.DecodeString(954470) + GetSelectedElement().Unit.Force + StringTable.DecodeString(954480);
-			EditorBinder.ConfigureBarForceMask(ForceItem, GetSelectedElement().LoadsRebar.qWxuQla1v(), GetSelectedElement().Unit);
+			EditorBinder.ConfigureBarForceMask(ForceItem, GetSelectedElement().LoadsRebar.Depth(), GetSelectedElement().Unit);
 			ForceMiniToolbar.Show(MousePosition);
 			if (AutoShowCheck.Checked)
 			{
@@ -221,11 +221,11 @@ namespace RebarDesign3
 		{
 			lastKey = Keys.Space;
 			ApplyButton.Tag = EntityIndexes.GetChannel();
-			OYofYseeA4.Caption = localizer.GetState().GetText(26388L);
+			TitleItem.Caption = localizer.GetState().GetText(26388L);
 			ForceItem.Caption = StringTable.DecodeString(954486) + GetSelectedElement().Unit.Moment + StringTable.DecodeString(954496);
 			// This is the moment variant. It reuses ForceItem but uses the moment unit and the
 			// moment mask.
-			EditorBinder.ConfigureBarMomentMask(ForceItem, GetSelectedElement().LoadsRebar.f8g2jj7mW(), GetSelectedElement().Unit);
+			EditorBinder.ConfigureBarMomentMask(ForceItem, GetSelectedElement().LoadsRebar.OffsetX(), GetSelectedElement().Unit);
 			ForceMiniToolbar.Show(MousePosition);
 			if (AutoShowCheck.Checked)
 			{

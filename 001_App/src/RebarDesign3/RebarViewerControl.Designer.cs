@@ -103,10 +103,12 @@ namespace RebarDesign3
             this.HandToolItem = new DevExpress.XtraPrinting.Preview.PrintPreviewBarItem();
             this.ClipboardPageGroup = new DevExpress.XtraPrinting.Preview.PrintPreviewRibbonPageGroup();
             this.DocumentPageGroup = new DevExpress.XtraPrinting.Preview.PrintPreviewRibbonPageGroup();
+            this.PagesPageGroup = new DevExpress.XtraPrinting.Preview.PrintPreviewRibbonPageGroup();
             this.ExportPageGroup = new DevExpress.XtraPrinting.Preview.PrintPreviewRibbonPageGroup();
             this.PreviewPage = new DevExpress.XtraPrinting.Preview.PrintPreviewRibbonPage();
             this.DeleteItem = new DevExpress.XtraBars.BarButtonItem();
             this.ParametersPageGroup = new DevExpress.XtraBars.Ribbon.RibbonPageGroup();
+            this.tbpageRotateImage = new DevExpress.XtraTab.XtraTabPage();
             this.typeThreeCheck = new DevExpress.XtraBars.BarCheckItem();
             this.EditItem = new DevExpress.XtraBars.BarButtonItem();
             this.feedbackButton = new DevExpress.XtraBars.BarButtonItem();
@@ -119,6 +121,7 @@ namespace RebarDesign3
             this.OutlineTabPage = new DevExpress.XtraTab.XtraTabPage();
             this.PropertyLayoutControl = new App.Measurement.Views.MeasurementPanel();
             this.ModelItem = new DevExpress.XtraBars.BarButtonItem();
+            this.alertControl = new DevExpress.XtraBars.Alerter.AlertControl(this.components);
             this.ReportPageGroup = new DevExpress.XtraBars.Ribbon.RibbonPageGroup();
             this.ModelButton = new DevExpress.XtraBars.BarButtonItem();
             this.LoadsPage = new DevExpress.XtraTab.XtraTabPage();
@@ -230,10 +233,12 @@ namespace RebarDesign3
             this.HandToolItem.Name = "HandToolItem";
             this.ClipboardPageGroup.Name = "ClipboardPageGroup";
             this.DocumentPageGroup.Name = "DocumentPageGroup";
+            this.PagesPageGroup.Name = "PagesPageGroup";
             this.ExportPageGroup.Name = "ExportPageGroup";
             this.PreviewPage.Name = "PreviewPage";
             this.DeleteItem.Name = "DeleteItem";
             this.ParametersPageGroup.Name = "ParametersPageGroup";
+            this.tbpageRotateImage.Name = "tbpageRotateImage";
             this.typeThreeCheck.Name = "typeThreeCheck";
             this.EditItem.Name = "EditItem";
             this.feedbackButton.Name = "feedbackButton";
@@ -365,6 +370,7 @@ namespace RebarDesign3
             this.PrintPage.Groups.Add(this.exportPageGroup);
             this.PreviewPage.Groups.Add(this.ClipboardPageGroup);
             this.PreviewPage.Groups.Add(this.DocumentPageGroup);
+            this.PreviewPage.Groups.Add(this.PagesPageGroup);
             this.PreviewPage.Groups.Add(this.ExportPageGroup);
             this.FilePageGroup.ItemLinks.Add(this.WarningButton);
             this.FilePageGroup.ItemLinks.Add(this.ModelButton);
@@ -472,7 +478,7 @@ namespace RebarDesign3
             this.SummaryMemo.Dock = System.Windows.Forms.DockStyle.Fill;
             this.DetailsMemo.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tabControl.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.tabControl.TabPages.AddRange(new DevExpress.XtraTab.XtraTabPage[] { this.ParametersTabPage, this.LoadsPage, this.BookmarksTabPage, this.DetailTabPage });
+            this.tabControl.TabPages.AddRange(new DevExpress.XtraTab.XtraTabPage[] { this.ParametersTabPage, this.LoadsPage, this.BookmarksTabPage, this.DetailTabPage, this.tbpageRotateImage });
             this.ParametersTabPage.Controls.Add(this.MainRibbon);
             this.MainRibbon.Dock = System.Windows.Forms.DockStyle.Fill;
             this.LoadsPage.Controls.Add(this.Component);

@@ -470,7 +470,7 @@ namespace RebarDesign3
 		public DevExpress.XtraPrinting.Preview.PrintPreviewRibbonPage PreviewPage;
 		private DevExpress.XtraBars.BarButtonItem DeleteItem;
 		private DevExpress.XtraBars.Ribbon.RibbonPageGroup ParametersPageGroup;
-		public DevExpress.XtraTab.XtraTabPage ChartTabPage;
+		public DevExpress.XtraTab.XtraTabPage tbpageRotateImage;
 		private DevExpress.XtraBars.BarCheckItem typeThreeCheck;
 		public DevExpress.XtraBars.BarButtonItem EditItem;
 		private DevExpress.XtraBars.BarButtonItem feedbackButton;

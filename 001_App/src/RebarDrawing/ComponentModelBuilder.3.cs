@@ -1049,7 +1049,7 @@ namespace RebarDrawing {
             frontMesh.Selectable = true;
             frontMesh.GroupIndex = GetScene().gEhhULLKfP();
 
-            if (GetProject().LoadsRebar.AtfQo9UaZ().qaihJ2e0e() < 0) {
+            if (GetProject().LoadsRebar.ComputeSnapshot().Depth() < 0) {
                 frontMesh.Rotate(Utility.DegToRad(90), Vector3D.AxisZ);
                 // When the arrow is flipped, it is moved back by its shaft length plus its cone
                 // height, so its tip still ends at LowerPoint.
@@ -1061,7 +1061,7 @@ namespace RebarDrawing {
 
             // The force is converted to the project unit, and its absolute value is formatted at
             // the force precision.
-            LabelImage = Formatting2.LabelTextFactory.yslqytV5M(Math.Abs(UnitConversions.NormalizeToPoundForce(GetProject().LoadsRebar.AtfQo9UaZ().qaihJ2e0e(), GetProject().Unit)).ToString(GetProject().Unit.PrecisionForce)
+            LabelImage = Formatting2.LabelTextFactory.yslqytV5M(Math.Abs(UnitConversions.NormalizeToPoundForce(GetProject().LoadsRebar.ComputeSnapshot().Depth(), GetProject().Unit)).ToString(GetProject().Unit.PrecisionForce)
                      + Resources2.StringTable.DecodeString( 1009700 ) + GetProject().Unit.Force, SubtitleFont, LabelColor);
 
 
@@ -1089,7 +1089,7 @@ namespace RebarDrawing {
             // The axial arrow follows the same rule as the arrow above: the sign picks the
             // rotation, and a negative value moves the arrow back by its length so it still ends
             // at BottomPoint.
-            if (GetProject().LoadsRebar.AtfQo9UaZ().Addd3EUen() > 0) {
+            if (GetProject().LoadsRebar.ComputeSnapshot().Length() > 0) {
                 topMesh.Rotate(Utility.DegToRad(90), Vector3D.AxisY);
                 topMesh.Translate(BottomPoint.X, BottomPoint.Y, BottomPoint.Z);
             } else {
@@ -1097,7 +1097,7 @@ namespace RebarDrawing {
                 topMesh.Translate(BottomPoint.X, BottomPoint.Y, BottomPoint.Z - LabelOffset - ConeHeight);
             }
 
-            LabelImage = Formatting2.LabelTextFactory.yslqytV5M(Math.Abs(UnitConversions.NormalizeToPoundForce(GetProject().LoadsRebar.AtfQo9UaZ().Addd3EUen(), GetProject().Unit)).ToString(GetProject().Unit.PrecisionForce)
+            LabelImage = Formatting2.LabelTextFactory.yslqytV5M(Math.Abs(UnitConversions.NormalizeToPoundForce(GetProject().LoadsRebar.ComputeSnapshot().Length(), GetProject().Unit)).ToString(GetProject().Unit.PrecisionForce)
                 + Resources2.StringTable.DecodeString( 1009726 ) + GetProject().Unit.Force, SubtitleFont, LabelColor);
 
             noteLeader = new LeaderAndImage(BottomPoint.X, BottomPoint.Y, BottomPoint.Z - LabelOffset - ConeHeight, LabelImage, Color.Black, new Vector2D(55, -20));

@@ -717,7 +717,7 @@ namespace RebarDrawing
 			// The sign of the load sets the arrow direction: a negative value points it the other
 			// way and moves its base so the tip still ends at LowerPoint. The label always shows
 			// the magnitude.
-			if (this.GetProject().LoadsRebar.AtfQo9UaZ().qaihJ2e0e() < 0)
+			if (this.GetProject().LoadsRebar.ComputeSnapshot().Depth() < 0)
 			{
 				this.frontMesh.Rotate(Utility.DegToRad(90.0), Vector3D.AxisZ);
 				this.frontMesh.Translate(this.LowerPoint.X, this.LowerPoint.Y - this.LabelOffset - this.ConeHeight, this.LowerPoint.Z);
@@ -729,7 +729,7 @@ namespace RebarDrawing
 			}
 
 			// Abs keeps the label positive because the direction is already shown by the arrow.
-			double shearForce = Math.Abs(UnitConversions.NormalizeToPoundForce(this.GetProject().LoadsRebar.AtfQo9UaZ().qaihJ2e0e(), this.GetProject().Unit));
+			double shearForce = Math.Abs(UnitConversions.NormalizeToPoundForce(this.GetProject().LoadsRebar.ComputeSnapshot().Depth(), this.GetProject().Unit));
 
 			this.LabelImage = Formatting2.LabelTextFactory.yslqytV5M(shearForce.ToString(this.GetProject().Unit.PrecisionForce) + Resources2.StringTable.DecodeString(1010024) + this.GetProject().Unit.Force, this.SubtitleFont, this.LabelColor);
 			// The leader is anchored at the far end of the arrow, so it stays clear of the member
@@ -752,7 +752,7 @@ namespace RebarDrawing
 			this.topMesh.GroupIndex = this.GetScene().XdfhRy6igm();
 			// A positive value points the arrow toward +Z from BottomPoint. Otherwise the arrow is
 			// flipped and pulled back by its full length, so its tip lands on BottomPoint.
-			if (this.GetProject().LoadsRebar.AtfQo9UaZ().Addd3EUen() > 0)
+			if (this.GetProject().LoadsRebar.ComputeSnapshot().Length() > 0)
 			{
 				this.topMesh.Rotate(Utility.DegToRad(90.0), Vector3D.AxisY);
 				this.topMesh.Translate(this.BottomPoint.X, this.BottomPoint.Y, this.BottomPoint.Z);
@@ -763,7 +763,7 @@ namespace RebarDrawing
 				this.topMesh.Translate(this.BottomPoint.X, this.BottomPoint.Y, this.BottomPoint.Z - this.LabelOffset - this.ConeHeight);
 			}
 
-			double axialForce = Math.Abs(UnitConversions.NormalizeToPoundForce(this.GetProject().LoadsRebar.AtfQo9UaZ().Addd3EUen(), this.GetProject().Unit));
+			double axialForce = Math.Abs(UnitConversions.NormalizeToPoundForce(this.GetProject().LoadsRebar.ComputeSnapshot().Length(), this.GetProject().Unit));
 
 			this.LabelImage = Formatting2.LabelTextFactory.yslqytV5M(axialForce.ToString(this.GetProject().Unit.PrecisionForce) + Resources2.StringTable.DecodeString(1010050) + this.GetProject().Unit.Force, this.SubtitleFont, this.LabelColor);
 			// The label offset and alignment mirror the first leader, so the two force labels do

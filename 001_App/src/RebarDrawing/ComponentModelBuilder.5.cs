@@ -462,19 +462,19 @@ private void BuildGeometry(BackgroundWorker worker)
 	{
 		/// Lasten Bestand
 		/// ***************************************************************************************
-		switch (GetProject().BauteilBestand.GetPrimaryUnit().GetLayoutKind())
+		switch (GetProject().BauteilBestand.GetPrimaryUnit().GetMode())
 		{
 			case BarLayouts.LayoutKind.BarsOnly:
 				{
-					barDiameter = GetProject().BauteilBestand.GetPrimaryUnit().GetBarDiameter();
-					barSpacing = GetProject().BauteilBestand.GetPrimaryUnit().GetBarSpacing();
+					barDiameter = GetProject().BauteilBestand.GetPrimaryUnit().GetBaseValue();
+					barSpacing = GetProject().BauteilBestand.GetPrimaryUnit().GetRate();
 				}
 				break;
 			case BarLayouts.LayoutKind.OpenStirrups:
 			case BarLayouts.LayoutKind.ClosedStirrups:
 				{
-					barDiameter = GetProject().BauteilBestand.GetPrimaryUnit().GetMainBarDiameter();
-					barSpacing = GetProject().BauteilBestand.GetPrimaryUnit().GetMainBarSpacing();
+					barDiameter = GetProject().BauteilBestand.GetPrimaryUnit().GetAlternateValue();
+					barSpacing = GetProject().BauteilBestand.GetPrimaryUnit().GetAlternateRate();
 				}
 				break;
 			default:
@@ -487,16 +487,16 @@ private void BuildGeometry(BackgroundWorker worker)
 		// The bar starts 0.01 inside the lateral cover and is 0.02 shorter than width minus cover.
 		// Its far end therefore stops 0.01 short of the opposite face. For example, width 100 and
 		// cover 5 give a length of 94.98, running from Y = -44.99 to 49.99.
-		barLength = GetProject().BauteilBestand.GetDepth() - GetProject().BauteilBestand.GetPrimaryUnit().GetLateralCover() - 0.02;
+		barLength = GetProject().BauteilBestand.GetDepth() - GetProject().BauteilBestand.GetPrimaryUnit().GetThreshold() - 0.02;
 
-		for (var i = 0; i < GetProject().BauteilBestand.GetPrimaryUnit().GetBarCount(); ++i)
+		for (var i = 0; i < GetProject().BauteilBestand.GetPrimaryUnit().GetPriority(); ++i)
 		{
 			// X steps from the left cover by half a diameter plus 0.1, then by one spacing per
 			// bar. Z puts the bar axis below the top face by front cover, half a diameter and 0.2.
 			blockOrigin = new Point3D(
-				-BestandHalfExtents.X - GetProject().BauteilNeu.GetRailSpacing() + GetProject().BauteilBestand.GetPrimaryUnit().GetLeftCover() + barDiameter / 2 + 0.1 + i * barSpacing,
-				-BestandHalfExtents.Y + GetProject().BauteilBestand.GetPrimaryUnit().GetLateralCover() + 0.01,
-				-barDiameter / 2 - GetProject().BauteilBestand.GetPrimaryUnit().GetFrontCover() - 0.2);
+				-BestandHalfExtents.X - GetProject().BauteilNeu.GetRailSpacing() + GetProject().BauteilBestand.GetPrimaryUnit().GetOffset() + barDiameter / 2 + 0.1 + i * barSpacing,
+				-BestandHalfExtents.Y + GetProject().BauteilBestand.GetPrimaryUnit().GetThreshold() + 0.01,
+				-barDiameter / 2 - GetProject().BauteilBestand.GetPrimaryUnit().GetWeight() - 0.2);
 
 			blockScale = new Point3D(
 				blockOrigin.X,
@@ -510,7 +510,7 @@ private void BuildGeometry(BackgroundWorker worker)
 			if (i == 0)
 			{
 				flangeSolid = Solid.CreateBox(
-					((GetProject().BauteilBestand.GetPrimaryUnit().GetBarCount() - 1) * barSpacing) + barDiameter,
+					((GetProject().BauteilBestand.GetPrimaryUnit().GetPriority() - 1) * barSpacing) + barDiameter,
 					barLength + 2,
 					barDiameter + 2);
 				flangeSolid.Translate(
@@ -575,13 +575,13 @@ private void BuildGeometry(BackgroundWorker worker)
 		}
 
 		/// ---> Bügel
-		if (GetProject().BauteilBestand.GetPrimaryUnit().GetLayoutKind() == BarLayouts.LayoutKind.OpenStirrups ||
-			GetProject().BauteilBestand.GetPrimaryUnit().GetLayoutKind() == BarLayouts.LayoutKind.ClosedStirrups)
+		if (GetProject().BauteilBestand.GetPrimaryUnit().GetMode() == BarLayouts.LayoutKind.OpenStirrups ||
+			GetProject().BauteilBestand.GetPrimaryUnit().GetMode() == BarLayouts.LayoutKind.ClosedStirrups)
 		{
-			barDiameter = GetProject().BauteilBestand.GetPrimaryUnit().GetStirrupDiameter();
-			barSpacing = GetProject().BauteilBestand.GetPrimaryUnit().GetStirrupSpacing();
+			barDiameter = GetProject().BauteilBestand.GetPrimaryUnit().GetMaxValue();
+			barSpacing = GetProject().BauteilBestand.GetPrimaryUnit().GetDelay();
 			// The stirrup range is the width less the lateral cover and one stirrup diameter.
-			var stirrupRange = GetProject().BauteilBestand.GetDepth() - GetProject().BauteilBestand.GetPrimaryUnit().GetLateralCover() - barDiameter;
+			var stirrupRange = GetProject().BauteilBestand.GetDepth() - GetProject().BauteilBestand.GetPrimaryUnit().GetThreshold() - barDiameter;
 
 			// Flooring fits whole spacings into the range. The loop then runs count + 1 times, and
 			// the leftover length is split equally on both sides. For example, a range of 50 with
@@ -596,8 +596,8 @@ private void BuildGeometry(BackgroundWorker worker)
 			{
 				var stirrupOrigin = new Point3D(
 					-BestandHalfExtents.X - GetProject().BauteilNeu.GetRailSpacing() + GetProject().MindestBetonDeckung,
-					-BestandHalfExtents.Y + i * barSpacing + GetProject().BauteilBestand.GetPrimaryUnit().GetLateralCover() + barDiameter / 2 + stirrupMargin,
-					-barDiameter / 2 - GetProject().BauteilBestand.GetPrimaryUnit().GetFrontCover() - GetProject().BauteilBestand.GetPrimaryUnit().GetMainBarDiameter() + 0.01);
+					-BestandHalfExtents.Y + i * barSpacing + GetProject().BauteilBestand.GetPrimaryUnit().GetThreshold() + barDiameter / 2 + stirrupMargin,
+					-barDiameter / 2 - GetProject().BauteilBestand.GetPrimaryUnit().GetWeight() - GetProject().BauteilBestand.GetPrimaryUnit().GetAlternateValue() + 0.01);
 
 				var stirrupMesh = Mesh.CreateCylinder(
 					barDiameter / 2,
@@ -634,19 +634,19 @@ private void BuildGeometry(BackgroundWorker worker)
 		/// Lasten Neu
 		/// ***************************************************************************************
 
-		switch (GetProject().BauteilBestand.GetSecondaryUnit().GetLayoutKind())
+		switch (GetProject().BauteilBestand.GetSecondaryUnit().GetMode())
 		{
 			case BarLayouts.LayoutKind.BarsOnly:
 				{
-					barDiameter = GetProject().BauteilBestand.GetSecondaryUnit().GetBarDiameter();
-					barSpacing = GetProject().BauteilBestand.GetSecondaryUnit().GetBarSpacing();
+					barDiameter = GetProject().BauteilBestand.GetSecondaryUnit().GetBaseValue();
+					barSpacing = GetProject().BauteilBestand.GetSecondaryUnit().GetRate();
 				}
 				break;
 			case BarLayouts.LayoutKind.OpenStirrups:
 			case BarLayouts.LayoutKind.ClosedStirrups:
 				{
-					barDiameter = GetProject().BauteilBestand.GetSecondaryUnit().GetMainBarDiameter();
-					barSpacing = GetProject().BauteilBestand.GetSecondaryUnit().GetMainBarSpacing();
+					barDiameter = GetProject().BauteilBestand.GetSecondaryUnit().GetAlternateValue();
+					barSpacing = GetProject().BauteilBestand.GetSecondaryUnit().GetAlternateRate();
 				}
 				break;
 			default:
@@ -656,14 +656,14 @@ private void BuildGeometry(BackgroundWorker worker)
 
 		textureScale = GetBarTextureScale(barDiameter);
 		bendRadius = GetBarBendRadius(barDiameter);
-		barLength = GetProject().BauteilBestand.GetDepth() - GetProject().BauteilBestand.GetSecondaryUnit().GetLateralCover() - 0.02;
+		barLength = GetProject().BauteilBestand.GetDepth() - GetProject().BauteilBestand.GetSecondaryUnit().GetThreshold() - 0.02;
 
-		for (var i = 0; i < GetProject().BauteilBestand.GetSecondaryUnit().GetBarCount(); ++i)
+		for (var i = 0; i < GetProject().BauteilBestand.GetSecondaryUnit().GetPriority(); ++i)
 		{
 			blockOrigin = new Point3D(
-				-BestandHalfExtents.X - GetProject().BauteilNeu.GetRailSpacing() + GetProject().BauteilBestand.GetSecondaryUnit().GetLeftCover() + barDiameter / 2 + 0.1 + i * barSpacing,
-				-BestandHalfExtents.Y + GetProject().BauteilBestand.GetSecondaryUnit().GetLateralCover() + 0.01,
-				-GetProject().BauteilBestand.GetHeight() + barDiameter / 2 + 0.2 + GetProject().BauteilBestand.GetSecondaryUnit().GetBackCover());
+				-BestandHalfExtents.X - GetProject().BauteilNeu.GetRailSpacing() + GetProject().BauteilBestand.GetSecondaryUnit().GetOffset() + barDiameter / 2 + 0.1 + i * barSpacing,
+				-BestandHalfExtents.Y + GetProject().BauteilBestand.GetSecondaryUnit().GetThreshold() + 0.01,
+				-GetProject().BauteilBestand.GetHeight() + barDiameter / 2 + 0.2 + GetProject().BauteilBestand.GetSecondaryUnit().GetTolerance());
 
 			blockScale = new Point3D(
 				blockOrigin.X,
@@ -673,7 +673,7 @@ private void BuildGeometry(BackgroundWorker worker)
 			if (i == 0)
 			{
 				boltSolid = Solid.CreateBox(
-					((GetProject().BauteilBestand.GetSecondaryUnit().GetBarCount() - 1) * barSpacing) + barDiameter,
+					((GetProject().BauteilBestand.GetSecondaryUnit().GetPriority() - 1) * barSpacing) + barDiameter,
 					barLength + 2,
 					barDiameter + 2);
 				boltSolid.Translate(
@@ -734,12 +734,12 @@ private void BuildGeometry(BackgroundWorker worker)
 		}
 
 		/// ---> Bügel
-		if (GetProject().BauteilBestand.GetSecondaryUnit().GetLayoutKind() == BarLayouts.LayoutKind.OpenStirrups ||
-		GetProject().BauteilBestand.GetSecondaryUnit().GetLayoutKind() == BarLayouts.LayoutKind.ClosedStirrups)
+		if (GetProject().BauteilBestand.GetSecondaryUnit().GetMode() == BarLayouts.LayoutKind.OpenStirrups ||
+		GetProject().BauteilBestand.GetSecondaryUnit().GetMode() == BarLayouts.LayoutKind.ClosedStirrups)
 		{
-			barDiameter = GetProject().BauteilBestand.GetSecondaryUnit().GetStirrupDiameter();
-			barSpacing = GetProject().BauteilBestand.GetSecondaryUnit().GetStirrupSpacing();
-			var stirrupRange = GetProject().BauteilBestand.GetDepth() - GetProject().BauteilBestand.GetSecondaryUnit().GetLateralCover() - barDiameter;
+			barDiameter = GetProject().BauteilBestand.GetSecondaryUnit().GetMaxValue();
+			barSpacing = GetProject().BauteilBestand.GetSecondaryUnit().GetDelay();
+			var stirrupRange = GetProject().BauteilBestand.GetDepth() - GetProject().BauteilBestand.GetSecondaryUnit().GetThreshold() - barDiameter;
 
 			var stirrupCount = UnitConversions.ToInt32(Math.Floor(stirrupRange / barSpacing));
 			var stirrupMargin = (stirrupRange - stirrupCount * barSpacing) / 2;
@@ -751,8 +751,8 @@ private void BuildGeometry(BackgroundWorker worker)
 			{
 				var stirrupOrigin = new Point3D(
 					-BestandHalfExtents.X - GetProject().BauteilNeu.GetRailSpacing() + GetProject().MindestBetonDeckung,
-					-BestandHalfExtents.Y + i * barSpacing + GetProject().BauteilBestand.GetSecondaryUnit().GetLateralCover() + barDiameter / 2 + stirrupMargin,
-					-GetProject().BauteilBestand.GetHeight() + barDiameter / 2 + 0.3 + GetProject().BauteilBestand.GetSecondaryUnit().GetBackCover() + GetProject().BauteilBestand.GetSecondaryUnit().GetMainBarDiameter());
+					-BestandHalfExtents.Y + i * barSpacing + GetProject().BauteilBestand.GetSecondaryUnit().GetThreshold() + barDiameter / 2 + stirrupMargin,
+					-GetProject().BauteilBestand.GetHeight() + barDiameter / 2 + 0.3 + GetProject().BauteilBestand.GetSecondaryUnit().GetTolerance() + GetProject().BauteilBestand.GetSecondaryUnit().GetAlternateValue());
 
 				var stirrupMesh = Mesh.CreateCylinder(
 					barDiameter / 2,
@@ -786,29 +786,29 @@ private void BuildGeometry(BackgroundWorker worker)
 
 	/// Befestigung Neu
 	/// ***************************************************************************************
-	textureScale = GetBarTextureScale(GetProject().BauteilNeu.GetPrimaryUnit().GetBarDiameter());
-	bendRadius = GetBarBendRadius(GetProject().BauteilNeu.GetPrimaryUnit().GetBarDiameter());
+	textureScale = GetBarTextureScale(GetProject().BauteilNeu.GetPrimaryUnit().GetBaseValue());
+	bendRadius = GetBarBendRadius(GetProject().BauteilNeu.GetPrimaryUnit().GetBaseValue());
 
 	// The connecting bars stand vertically. They start at minus the embedment depth, inside the
 	// existing member below Z = 0, and rise through the new member's height less 0.1.
-	barLength = GetProject().BauteilNeu.GetHeight() + GetProject().BauteilNeu.GetPrimaryUnit().GetEmbedmentDepth() - 0.1;
-	barDiameter = GetProject().BauteilNeu.GetPrimaryUnit().GetBarDiameter();
-	barSpacing = GetProject().BauteilNeu.GetPrimaryUnit().GetBarSpacing();
+	barLength = GetProject().BauteilNeu.GetHeight() + GetProject().BauteilNeu.GetPrimaryUnit().GetGain() - 0.1;
+	barDiameter = GetProject().BauteilNeu.GetPrimaryUnit().GetBaseValue();
+	barSpacing = GetProject().BauteilNeu.GetPrimaryUnit().GetRate();
 
-	for (var i = 0; i < GetProject().BauteilNeu.GetPrimaryUnit().GetBarCount(); ++i)
+	for (var i = 0; i < GetProject().BauteilNeu.GetPrimaryUnit().GetPriority(); ++i)
 	{
 		// Y places this row behind the new member's front face by the front cover, half a diameter
 		// and 0.01. This is the new member's frame, which is centred without the offset.
 		blockOrigin = new Point3D(
 			-NeuHalfExtents.X +
-			GetProject().BauteilNeu.GetPrimaryUnit().GetLeftCover() +
-			GetProject().BauteilNeu.GetPrimaryUnit().GetBarDiameter() / 2 +
-			0.1 + i * GetProject().BauteilNeu.GetPrimaryUnit().GetBarSpacing(),
+			GetProject().BauteilNeu.GetPrimaryUnit().GetOffset() +
+			GetProject().BauteilNeu.GetPrimaryUnit().GetBaseValue() / 2 +
+			0.1 + i * GetProject().BauteilNeu.GetPrimaryUnit().GetRate(),
 			-NeuHalfExtents.Y +
-			GetProject().BauteilNeu.GetPrimaryUnit().GetFrontCover() +
-			GetProject().BauteilNeu.GetPrimaryUnit().GetBarDiameter() / 2 +
+			GetProject().BauteilNeu.GetPrimaryUnit().GetWeight() +
+			GetProject().BauteilNeu.GetPrimaryUnit().GetBaseValue() / 2 +
 			0.01,
-			-GetProject().BauteilNeu.GetPrimaryUnit().GetEmbedmentDepth());
+			-GetProject().BauteilNeu.GetPrimaryUnit().GetGain());
 
 		// Here the end point differs from the origin only in Z, because these cylinders are never
 		// rotated and keep the +Z direction of CreateCylinder.
@@ -818,7 +818,7 @@ private void BuildGeometry(BackgroundWorker worker)
 		{
 			// The enclosing box is sized like the horizontal ones, but its long side is Z here:
 			// the bar length plus a margin of 2.
-			frameSolid = Solid.CreateBox(((GetProject().BauteilNeu.GetPrimaryUnit().GetBarCount() - 1) * barSpacing) + barDiameter,
+			frameSolid = Solid.CreateBox(((GetProject().BauteilNeu.GetPrimaryUnit().GetPriority() - 1) * barSpacing) + barDiameter,
 				barDiameter + 2,
 				barLength + 2);
 			frameSolid.Translate(
@@ -828,7 +828,7 @@ private void BuildGeometry(BackgroundWorker worker)
 		}
 		///
 		var anchorMesh = Mesh.CreateCylinder(
-			GetProject().BauteilNeu.GetPrimaryUnit().GetBarDiameter() / 2,
+			GetProject().BauteilNeu.GetPrimaryUnit().GetBaseValue() / 2,
 			new Point3D(0, 0, 0),
 			new Point3D(0, 0, barLength),
 			cylinderSlices,
@@ -848,7 +848,7 @@ private void BuildGeometry(BackgroundWorker worker)
 		sideMeshes.Add(anchorMesh);
 
 		Mesh startCap = Mesh.CreateCylinder(
-			GetProject().BauteilNeu.GetPrimaryUnit().GetBarDiameter() / 2,
+			GetProject().BauteilNeu.GetPrimaryUnit().GetBaseValue() / 2,
 			new Point3D(0, 0, 0),
 			new Point3D(0, 0, 0.2),
 			cylinderSlices,
@@ -862,7 +862,7 @@ private void BuildGeometry(BackgroundWorker worker)
 		sideMeshes.Add(startCap);
 
 		Mesh endCap = Mesh.CreateCylinder(
-			GetProject().BauteilNeu.GetPrimaryUnit().GetBarDiameter() / 2,
+			GetProject().BauteilNeu.GetPrimaryUnit().GetBaseValue() / 2,
 			new Point3D(0, 0, 0),
 			new Point3D(0, 0, 0.2),
 			cylinderSlices,
@@ -879,36 +879,36 @@ private void BuildGeometry(BackgroundWorker worker)
 
 	/// Befestigung Bestand
 	/// ***************************************************************************************
-	textureScale = GetBarTextureScale(GetProject().BauteilNeu.GetSecondaryUnit().GetBarDiameter());
-	bendRadius = GetBarBendRadius(GetProject().BauteilNeu.GetSecondaryUnit().GetBarDiameter());
+	textureScale = GetBarTextureScale(GetProject().BauteilNeu.GetSecondaryUnit().GetBaseValue());
+	bendRadius = GetBarBendRadius(GetProject().BauteilNeu.GetSecondaryUnit().GetBaseValue());
 
 	// The secondary anchor row uses the full height plus embedment, with no 0.1 deduction.
-	barLength = GetProject().BauteilNeu.GetHeight() + GetProject().BauteilNeu.GetSecondaryUnit().GetEmbedmentDepth();
-	barDiameter = GetProject().BauteilNeu.GetSecondaryUnit().GetBarDiameter();
-	barSpacing = GetProject().BauteilNeu.GetSecondaryUnit().GetBarSpacing();
+	barLength = GetProject().BauteilNeu.GetHeight() + GetProject().BauteilNeu.GetSecondaryUnit().GetGain();
+	barDiameter = GetProject().BauteilNeu.GetSecondaryUnit().GetBaseValue();
+	barSpacing = GetProject().BauteilNeu.GetSecondaryUnit().GetRate();
 
-	for (var i = 0; i < GetProject().BauteilNeu.GetSecondaryUnit().GetBarCount(); ++i)
+	for (var i = 0; i < GetProject().BauteilNeu.GetSecondaryUnit().GetPriority(); ++i)
 	{
 		// Y is measured back from the rear face by the back cover, half a diameter and 0.1, so
 		// this row sits opposite the primary row.
 		blockOrigin = new Point3D(
 			-NeuHalfExtents.X +
-			GetProject().BauteilNeu.GetSecondaryUnit().GetLeftCover() +
-			GetProject().BauteilNeu.GetSecondaryUnit().GetBarDiameter() / 2 +
-			0.1 + i * GetProject().BauteilNeu.GetSecondaryUnit().GetBarSpacing(),
+			GetProject().BauteilNeu.GetSecondaryUnit().GetOffset() +
+			GetProject().BauteilNeu.GetSecondaryUnit().GetBaseValue() / 2 +
+			0.1 + i * GetProject().BauteilNeu.GetSecondaryUnit().GetRate(),
 			-NeuHalfExtents.Y +
 			GetProject().BauteilNeu.GetDepth() -
-			GetProject().BauteilNeu.GetSecondaryUnit().GetBackCover() -
-			GetProject().BauteilNeu.GetSecondaryUnit().GetBarDiameter() / 2 -
+			GetProject().BauteilNeu.GetSecondaryUnit().GetTolerance() -
+			GetProject().BauteilNeu.GetSecondaryUnit().GetBaseValue() / 2 -
 			0.1,
-			-GetProject().BauteilNeu.GetSecondaryUnit().GetEmbedmentDepth());
+			-GetProject().BauteilNeu.GetSecondaryUnit().GetGain());
 
 		blockScale = new Point3D(blockOrigin.X, blockOrigin.Y, blockOrigin.Z + barLength);
 
 		if (i == 0)
 		{
 			leverSolid = Solid.CreateBox(
-				((GetProject().BauteilNeu.GetSecondaryUnit().GetBarCount() - 1) * barSpacing) + barDiameter,
+				((GetProject().BauteilNeu.GetSecondaryUnit().GetPriority() - 1) * barSpacing) + barDiameter,
 				barDiameter + 2,
 				barLength + 2);
 			leverSolid.Translate(
@@ -918,7 +918,7 @@ private void BuildGeometry(BackgroundWorker worker)
 		}
 		///
 		var anchorMesh = Mesh.CreateCylinder(
-			GetProject().BauteilNeu.GetSecondaryUnit().GetBarDiameter() / 2,
+			GetProject().BauteilNeu.GetSecondaryUnit().GetBaseValue() / 2,
 			new Point3D(0, 0, 0),
 			new Point3D(0, 0, barLength),
 			cylinderSlices,
@@ -940,7 +940,7 @@ private void BuildGeometry(BackgroundWorker worker)
 		extraMeshes.Add(anchorMesh);
 
 		Mesh startCap = Mesh.CreateCylinder(
-			GetProject().BauteilNeu.GetSecondaryUnit().GetBarDiameter() / 2,
+			GetProject().BauteilNeu.GetSecondaryUnit().GetBaseValue() / 2,
 			new Point3D(0, 0, 0),
 			new Point3D(0, 0, 0.2),
 			cylinderSlices,
@@ -952,7 +952,7 @@ private void BuildGeometry(BackgroundWorker worker)
 		extraMeshes.Add(startCap);
 
 		Mesh endCap = Mesh.CreateCylinder(
-			GetProject().BauteilNeu.GetSecondaryUnit().GetBarDiameter() / 2,
+			GetProject().BauteilNeu.GetSecondaryUnit().GetBaseValue() / 2,
 			new Point3D(0, 0, 0),
 			new Point3D(0, 0, 0.2),
 			cylinderSlices,
@@ -974,7 +974,7 @@ private void BuildGeometry(BackgroundWorker worker)
 
 	/// Seite Links
 	nutSolid = Solid.CreateBox(
-		Math.Max(2, GetProject().BauteilBestand.GetPrimaryUnit().GetLeftCover()),
+		Math.Max(2, GetProject().BauteilBestand.GetPrimaryUnit().GetOffset()),
 		GetProject().BauteilBestand.GetDepth(),
 		BestandHalfExtents.Z);
 	// This keeps the existing member's X shift and also drops the box by the joint offset.
@@ -985,11 +985,11 @@ private void BuildGeometry(BackgroundWorker worker)
 
 	/// Seite Rechts
 	bracketSolid = Solid.CreateBox(
-		Math.Max(2, GetProject().BauteilBestand.GetPrimaryUnit().GetRightCover()),
+		Math.Max(2, GetProject().BauteilBestand.GetPrimaryUnit().GetSpan()),
 		GetProject().BauteilBestand.GetDepth(),
 		BestandHalfExtents.Z);
 	bracketSolid.Translate(
-		BestandHalfExtents.X - GetProject().BauteilBestand.GetPrimaryUnit().GetRightCover() - GetProject().BauteilNeu.GetRailSpacing(),
+		BestandHalfExtents.X - GetProject().BauteilBestand.GetPrimaryUnit().GetSpan() - GetProject().BauteilNeu.GetRailSpacing(),
 		-BestandHalfExtents.Y,
 		-BestandHalfExtents.Z - GetProject().BauteilNeu.GetRailWidth());
 
@@ -997,17 +997,17 @@ private void BuildGeometry(BackgroundWorker worker)
 	capSolid = Solid.CreateBox(
 		GetProject().BauteilBestand.GetLength(),
 		GetProject().BauteilBestand.GetDepth(),
-		Math.Max(2, GetProject().BauteilBestand.GetPrimaryUnit().GetFrontCover()));
+		Math.Max(2, GetProject().BauteilBestand.GetPrimaryUnit().GetWeight()));
 	capSolid.Translate(
 		-BestandHalfExtents.X - GetProject().BauteilNeu.GetRailSpacing(),
 		-BestandHalfExtents.Y,
-		-GetProject().BauteilBestand.GetPrimaryUnit().GetFrontCover() - GetProject().BauteilNeu.GetRailWidth());
+		-GetProject().BauteilBestand.GetPrimaryUnit().GetWeight() - GetProject().BauteilNeu.GetRailWidth());
 
 	/// Seite Hinten
 	plateSolid = Solid.CreateBox(
 		GetProject().BauteilBestand.GetLength(),
 		GetProject().BauteilBestand.GetDepth(),
-		Math.Max(2, GetProject().BauteilBestand.GetSecondaryUnit().GetBackCover()));
+		Math.Max(2, GetProject().BauteilBestand.GetSecondaryUnit().GetTolerance()));
 	plateSolid.Translate(
 		-BestandHalfExtents.X - GetProject().BauteilNeu.GetRailSpacing(),
 		-BestandHalfExtents.Y,
@@ -1018,11 +1018,11 @@ private void BuildGeometry(BackgroundWorker worker)
 	ribSolid.Translate(
 		-BestandHalfExtents.X - GetProject().BauteilNeu.GetRailSpacing(),
 		-BestandHalfExtents.Y,
-		-GetProject().BauteilBestand.GetPrimaryUnit().GetLateralCover() - GetProject().BauteilNeu.GetRailWidth());
+		-GetProject().BauteilBestand.GetPrimaryUnit().GetThreshold() - GetProject().BauteilNeu.GetRailWidth());
 
 	/// Unten
 	bottomCutSolid = Solid.CreateBox(
-		Math.Max(2, GetProject().BauteilBestand.GetSecondaryUnit().GetLeftCover()),
+		Math.Max(2, GetProject().BauteilBestand.GetSecondaryUnit().GetOffset()),
 		GetProject().BauteilBestand.GetDepth(),
 		BestandHalfExtents.Z);
 	bottomCutSolid.Translate(
@@ -1032,11 +1032,11 @@ private void BuildGeometry(BackgroundWorker worker)
 
 	/// Seite Rechts
 	railSolid = Solid.CreateBox(
-		Math.Max(2, GetProject().BauteilBestand.GetSecondaryUnit().GetRightCover()),
+		Math.Max(2, GetProject().BauteilBestand.GetSecondaryUnit().GetSpan()),
 		GetProject().BauteilBestand.GetDepth(),
 		BestandHalfExtents.Z);
 	railSolid.Translate(
-		BestandHalfExtents.X - GetProject().BauteilBestand.GetSecondaryUnit().GetRightCover() - GetProject().BauteilNeu.GetRailSpacing(),
+		BestandHalfExtents.X - GetProject().BauteilBestand.GetSecondaryUnit().GetSpan() - GetProject().BauteilNeu.GetRailSpacing(),
 		-BestandHalfExtents.Y,
 		-GetProject().BauteilBestand.GetHeight() - GetProject().BauteilNeu.GetRailWidth());
 
@@ -1045,65 +1045,65 @@ private void BuildGeometry(BackgroundWorker worker)
 	coverSolid.Translate(
 		-BestandHalfExtents.X - GetProject().BauteilNeu.GetRailSpacing(),
 		-BestandHalfExtents.Y,
-		-GetProject().BauteilBestand.GetSecondaryUnit().GetLateralCover() - GetProject().BauteilNeu.GetRailWidth());
+		-GetProject().BauteilBestand.GetSecondaryUnit().GetThreshold() - GetProject().BauteilNeu.GetRailWidth());
 
 	/// ABSCHNITTE NEU
 	/// ***************************************************************************************
 	/// Seite Links
 	wheelSolid = Solid.CreateBox(
-		Math.Max(2, GetProject().BauteilNeu.GetPrimaryUnit().GetLeftCover()),
+		Math.Max(2, GetProject().BauteilNeu.GetPrimaryUnit().GetOffset()),
 		NeuHalfExtents.Y,
 		GetProject().BauteilNeu.GetHeight());
 	wheelSolid.Translate(-NeuHalfExtents.X, -NeuHalfExtents.Y, 0);
 
 	/// Seite Rechts
 	shellSolid = Solid.CreateBox(
-		Math.Max(2, GetProject().BauteilNeu.GetPrimaryUnit().GetRightCover()),
+		Math.Max(2, GetProject().BauteilNeu.GetPrimaryUnit().GetSpan()),
 		NeuHalfExtents.Y,
 		GetProject().BauteilNeu.GetHeight());
 	shellSolid.Translate(
-		NeuHalfExtents.X - GetProject().BauteilNeu.GetPrimaryUnit().GetRightCover(),
+		NeuHalfExtents.X - GetProject().BauteilNeu.GetPrimaryUnit().GetSpan(),
 		-NeuHalfExtents.Y,
 		0);
 
 	/// Seite Vorne
 	hingeSolid = Solid.CreateBox(
 		GetProject().BauteilNeu.GetLength(),
-		Math.Max(2, GetProject().BauteilNeu.GetPrimaryUnit().GetFrontCover()),
+		Math.Max(2, GetProject().BauteilNeu.GetPrimaryUnit().GetWeight()),
 		GetProject().BauteilNeu.GetHeight());
 	hingeSolid.Translate(-NeuHalfExtents.X, -NeuHalfExtents.Y, 0);
 
 	/// Seite Hinten
 	knobSolid = Solid.CreateBox(
 		GetProject().BauteilNeu.GetLength(),
-		Math.Max(2, GetProject().BauteilNeu.GetSecondaryUnit().GetBackCover()),
+		Math.Max(2, GetProject().BauteilNeu.GetSecondaryUnit().GetTolerance()),
 		GetProject().BauteilNeu.GetHeight());
 	knobSolid.Translate(
 		-NeuHalfExtents.X,
-		NeuHalfExtents.Y - GetProject().BauteilNeu.GetSecondaryUnit().GetBackCover(),
+		NeuHalfExtents.Y - GetProject().BauteilNeu.GetSecondaryUnit().GetTolerance(),
 		0);
 
 	/// Oben
 	springSolid = Solid.CreateBox(
 		GetProject().BauteilNeu.GetLength(),
 		NeuHalfExtents.Y,
-		Math.Max(2, GetProject().BauteilNeu.GetPrimaryUnit().GetEmbedmentDepth()));
-	springSolid.Translate(-NeuHalfExtents.X, -NeuHalfExtents.Y, -GetProject().BauteilNeu.GetPrimaryUnit().GetEmbedmentDepth());
+		Math.Max(2, GetProject().BauteilNeu.GetPrimaryUnit().GetGain()));
+	springSolid.Translate(-NeuHalfExtents.X, -NeuHalfExtents.Y, -GetProject().BauteilNeu.GetPrimaryUnit().GetGain());
 
 	/// Unten
 	axleSolid = Solid.CreateBox(
-		Math.Max(2, GetProject().BauteilNeu.GetSecondaryUnit().GetLeftCover()),
+		Math.Max(2, GetProject().BauteilNeu.GetSecondaryUnit().GetOffset()),
 		NeuHalfExtents.Y,
 		GetProject().BauteilNeu.GetHeight());
 	axleSolid.Translate(-NeuHalfExtents.X, 0, 0);
 
 	/// Seite Rechts
 	tubeSolid = Solid.CreateBox(
-		Math.Max(2, GetProject().BauteilNeu.GetSecondaryUnit().GetRightCover()),
+		Math.Max(2, GetProject().BauteilNeu.GetSecondaryUnit().GetSpan()),
 		NeuHalfExtents.Y,
 		GetProject().BauteilNeu.GetHeight());
 	tubeSolid.Translate(
-		NeuHalfExtents.X - GetProject().BauteilNeu.GetSecondaryUnit().GetRightCover(),
+		NeuHalfExtents.X - GetProject().BauteilNeu.GetSecondaryUnit().GetSpan(),
 		0,
 		0);
 
@@ -1111,11 +1111,11 @@ private void BuildGeometry(BackgroundWorker worker)
 	clampSolid = Solid.CreateBox(
 		GetProject().BauteilNeu.GetLength(),
 		NeuHalfExtents.Y,
-		Math.Max(2, GetProject().BauteilNeu.GetSecondaryUnit().GetEmbedmentDepth()));
+		Math.Max(2, GetProject().BauteilNeu.GetSecondaryUnit().GetGain()));
 	clampSolid.Translate(
 		-NeuHalfExtents.X,
 		0,
-		-GetProject().BauteilNeu.GetSecondaryUnit().GetEmbedmentDepth());
+		-GetProject().BauteilNeu.GetSecondaryUnit().GetGain());
 
 	///
 	StartPoint = new Point3D(-BestandHalfExtents.X - frontHeight, 0, 0);
@@ -1179,7 +1179,7 @@ private void BuildGeometry(BackgroundWorker worker)
 	// A negative shear turns the arrow the other way and shifts it by its full length, so its tip
 	// still ends at LowerPoint. The label shows the absolute value, so the arrow direction alone
 	// carries the sign.
-	if (GetProject().LoadsRebar.GetDesignForces().GetShearForce() < 0)
+	if (GetProject().LoadsRebar.ComputeSnapshot().Depth() < 0)
 	{
 		topMesh.Rotate(Utility.DegToRad(90), Vector3D.AxisZ);
 		topMesh.Translate(LowerPoint.X, LowerPoint.Y - LabelOffset - ConeHeight, LowerPoint.Z);
@@ -1194,7 +1194,7 @@ private void BuildGeometry(BackgroundWorker worker)
 	// unit's force precision, with the unit name on a second line.
 	LabelImage = Formatting2.LabelTextFactory.CreateTextImage(
 		Math.Abs(UnitConversions.NormalizeToPoundForce(
-			GetProject().LoadsRebar.GetDesignForces().GetShearForce(),
+			GetProject().LoadsRebar.ComputeSnapshot().Depth(),
 			GetProject().Unit))
 		.ToString(GetProject().Unit.PrecisionForce) +
 		"\n" + GetProject().Unit.Force,
@@ -1235,7 +1235,7 @@ private void BuildGeometry(BackgroundWorker worker)
 
 	// For a negative normal force, the arrow is turned about Y and lifted by its full length, so
 	// it points down onto TopPoint. Otherwise it starts at TopPoint and points away from it.
-	if (GetProject().LoadsRebar.GetDesignForces().GetNormalForce() < 0)
+	if (GetProject().LoadsRebar.ComputeSnapshot().Length() < 0)
 	{
 		frontMesh.Rotate(Utility.DegToRad(90), Vector3D.AxisY);
 		frontMesh.Translate(TopPoint.X, TopPoint.Y, TopPoint.Z + LabelOffset + ConeHeight);
@@ -1248,7 +1248,7 @@ private void BuildGeometry(BackgroundWorker worker)
 
 	LabelImage = Formatting2.LabelTextFactory.CreateTextImage(
 		Math.Abs(UnitConversions.NormalizeToPoundForce(
-			GetProject().LoadsRebar.GetDesignForces().GetNormalForce(),
+			GetProject().LoadsRebar.ComputeSnapshot().Length(),
 			GetProject().Unit))
 		.ToString(GetProject().Unit.PrecisionForce) +
 		"\n" + GetProject().Unit.Force,

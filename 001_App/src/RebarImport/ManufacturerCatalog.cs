@@ -115,7 +115,7 @@ namespace RebarImport
                                 throw new ArgumentOutOfRangeException();
                         }
                         var family = new StockList(familyRow.Id, familyRow.Title, index);
-                        family.SetManufacturer(manufacturer);
+                        family.Finish = manufacturer;
                         if (!familyRow.IsVersionNull())
                         {
                             // Single throws if the image table has no row, or more than one row,
@@ -130,7 +130,7 @@ namespace RebarImport
                                     }).Content))
                                     images.Add(familyRow.PhotoId, Image.FromStream(memoryStream));
                             }
-                            family.SetPhoto(images[familyRow.PhotoId]);
+                            family.Photo = images[familyRow.PhotoId];
                         }
                         if (!familyRow.IsStatusNull())
                         {
@@ -143,9 +143,9 @@ namespace RebarImport
                                     }).Content))
                                     images.Add(familyRow.ThumbnailId, Image.FromStream(memoryStream));
                             }
-                            family.SetThumbnail(images[familyRow.ThumbnailId]);
+                            family.Thumbnail = images[familyRow.ThumbnailId];
                         }
-                        family.SetIsGeneric(familyRow.Quantity == 2);
+                        family.IsAvailable = familyRow.Quantity == 2;
                         family.SetFirstValue(familyRow.FirstValue);
                         family.SetSecondValue(familyRow.SecondValue);
                         family.SetThirdValue(familyRow.ThirdValue);
@@ -156,13 +156,13 @@ namespace RebarImport
                             modifiedDate = familyRow.ModifiedDate;
                         else
                             modifiedDate = null;
-                        family.SetModifiedDate(modifiedDate);
+                        family.ExpiresOn = modifiedDate;
                         DateTime? createdDate;
                         if (!familyRow.IsCreatedDateNull())
                             createdDate = familyRow.CreatedDate;
                         else
                             createdDate = null;
-                        family.SetCreatedDate(createdDate);
+                        family.CreatedOn = createdDate;
                         manufacturer.Add(family);
                         // Families are also kept in a flat list so that rebar rows can find their
                         // family without walking every manufacturer.
@@ -230,7 +230,7 @@ namespace RebarImport
                                 figure.SetPreviewImage(images[rebarRow.Elapsed]);
                             }
                             else
-                                figure.SetPreviewImage(activeFamily.Photo());
+                                figure.SetPreviewImage(activeFamily.Photo);
                             // The detail image falls back to the family thumbnail in the same way.
                             if (!rebarRow.IsFirstLongNull())
                             {
@@ -246,14 +246,14 @@ namespace RebarImport
                                 figure.SetDetailImage(images[rebarRow.FirstLong]);
                             }
                             else
-                                figure.SetDetailImage(activeFamily.Thumbnail());
+                                figure.SetDetailImage(activeFamily.Thumbnail);
                             activeFamily.Add(figure);
                             rebarItems.Add(figure);
                             // A family with no photo of its own takes the first rebar picture it
                             // meets. Rebar items added earlier in that family keep their null
                             // preview image.
-                            if (activeFamily.Photo() == null && !rebarRow.IsElapsedNull())
-                                activeFamily.SetPhoto(images[rebarRow.Elapsed]);
+                            if (activeFamily.Photo == null && !rebarRow.IsElapsedNull())
+                                activeFamily.Photo = images[rebarRow.Elapsed];
                             ++index;
                         }
                     }

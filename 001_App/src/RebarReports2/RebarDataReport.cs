@@ -345,33 +345,33 @@ namespace RebarReports2
             // The existing-concrete line appears only when one of its bounds is set. The
             // new-concrete line further down is always added, so cellUsage holds one or two lines
             // joined by Environment.NewLine.
-            if (ReportModel().BauteilBestand.GetSecondaryUnit().IsSet() || ReportModel().BauteilBestand.GetPrimaryUnit().IsSet())
+            if (ReportModel().BauteilBestand.GetSecondaryUnit().GetArmed() || ReportModel().BauteilBestand.GetPrimaryUnit().GetArmed())
             {
                 // The usage line can print only one strength per concrete state. Differing lower
                 // and upper strengths therefore stop the report rather than print one of them. The
                 // comparison uses AlmostEquals, so a difference within that tolerance still counts
                 // as equal.
-                if (!UnitConversions.AlmostEquals(ReportModel().BauteilBestand.GetSecondaryUnit().Strength(), ReportModel().BauteilBestand.GetPrimaryUnit().Strength()))
+                if (!UnitConversions.AlmostEquals(ReportModel().BauteilBestand.GetSecondaryUnit().GetLimit(), ReportModel().BauteilBestand.GetPrimaryUnit().GetLimit()))
                 {
                     throw new NotImplementedException(StringTable.DecodeString(1064446));
                 }
 
                 useBau.Add(string.Format(DataSource().GetText(26143L /* Existing concrete using at the installation of the anchor ({0} {1})*/)
                     + StringTable.DecodeString(1064614),
-                    UnitConversions.ToDensityUnit(ReportModel().BauteilBestand.GetSecondaryUnit().Strength(), ReportModel().Unit).ToString(ReportModel().Unit.PrecisionPressure),
+                    UnitConversions.ToDensityUnit(ReportModel().BauteilBestand.GetSecondaryUnit().GetLimit(), ReportModel().Unit).ToString(ReportModel().Unit.PrecisionPressure),
                     ReportModel().Unit.Pressure));
             }
 
             // Unlike the existing concrete above, the new concrete is checked and printed without
             // an IsSet test, so its bounds are expected to carry a strength.
-            if (!UnitConversions.AlmostEquals(ReportModel().BauteilNeu.GetSecondaryUnit().Strength(), ReportModel().BauteilNeu.GetPrimaryUnit().Strength()))
+            if (!UnitConversions.AlmostEquals(ReportModel().BauteilNeu.GetSecondaryUnit().GetLimit(), ReportModel().BauteilNeu.GetPrimaryUnit().GetLimit()))
             {
                 throw new NotImplementedException(StringTable.DecodeString(1064646));
             }
 
             useBau.Add(string.Format(DataSource().GetText(26142L /*Newly placed concrete using during usage of the anchor ({0} {1})*/)
                 + StringTable.DecodeString(1064802),
-                UnitConversions.ToDensityUnit(ReportModel().BauteilNeu.GetSecondaryUnit().Strength(), ReportModel().Unit).ToString(ReportModel().Unit.PrecisionPressure),
+                UnitConversions.ToDensityUnit(ReportModel().BauteilNeu.GetSecondaryUnit().GetLimit(), ReportModel().Unit).ToString(ReportModel().Unit.PrecisionPressure),
                 ReportModel().Unit.Pressure));
 
             cellUsage.Text = string.Join(Environment.NewLine, useBau);
@@ -478,10 +478,10 @@ namespace RebarReports2
 
             // The lookups use TryFindByDiameter with the keys of the current model's bounds. A
             // bound that is not set leaves its variable null.
-            if (RebarTable().GetInput().BauteilNeu.GetSecondaryUnit().IsSet())
-                _RebarData.TryFindByDiameter(RebarTable().GetInput().BauteilNeu.GetSecondaryUnit().Key(), out oldMat);
-            if (RebarTable().GetInput().BauteilNeu.GetPrimaryUnit().IsSet())
-                _RebarData.TryFindByDiameter(RebarTable().GetInput().BauteilNeu.GetPrimaryUnit().Key(), out newMat);
+            if (RebarTable().GetInput().BauteilNeu.GetSecondaryUnit().GetArmed())
+                _RebarData.TryFindByDiameter(RebarTable().GetInput().BauteilNeu.GetSecondaryUnit().GetBaseValue(), out oldMat);
+            if (RebarTable().GetInput().BauteilNeu.GetPrimaryUnit().GetArmed())
+                _RebarData.TryFindByDiameter(RebarTable().GetInput().BauteilNeu.GetPrimaryUnit().GetBaseValue(), out newMat);
 
             // The first item found wins. oldMat is taken from the lower key of BauteilNeu and
             // newMat from the upper key, so the lower key decides whenever both lookups succeed.

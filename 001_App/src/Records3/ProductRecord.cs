@@ -645,8 +645,8 @@ namespace Records3
             BeginUpdate();
             // Both load sets are refreshed before the notification is queued, so listeners
             // reacting to it read the refreshed loads.
-            LoadsAnchor.MkiYVrt7h();
-            LoadsRebar.MkiYVrt7h();
+            LoadsAnchor.ResetAll();
+            LoadsRebar.ResetAll();
             // The kind is All rather than Property, telling listeners that everything may have
             // changed, not one named value.
             QueueChange(Resources2.StringTable.DecodeString(517164),

@@ -35,11 +35,11 @@ namespace SectionGeometry
 			innenKontur[3] = new Vector2(-(Length() - Density()) / 2, (Thickness() - Density()) / 2);
 			if (Size() > 0)
             {
-                ausenKontur = GeometryHelper.Fillet(ausenKontur, new int[] { 0, 1, 2, 3 }, new double[] { Size(), Size(), Size(), Size() });
+                ausenKontur = GeometryHelper.RoundCorners(ausenKontur, new int[] { 0, 1, 2, 3 }, new double[] { Size(), Size(), Size(), Size() });
             }
             if (WallThickness() > 0)
             {
-                innenKontur = GeometryHelper.Fillet(innenKontur, new int[] { 0, 1, 2, 3 }, new double[] { WallThickness(), WallThickness(), WallThickness(), WallThickness() });
+                innenKontur = GeometryHelper.RoundCorners(innenKontur, new int[] { 0, 1, 2, 3 }, new double[] { WallThickness(), WallThickness(), WallThickness(), WallThickness() });
             }
         }
 

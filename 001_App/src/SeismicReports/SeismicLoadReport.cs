@@ -292,7 +292,7 @@ namespace SeismicReports
             {
                 if (ReportModel().SeismicCategorie == SeismicCategory.Zone_2)
                 {
-                    html.AddItem(StringTable.DecodeString(1099636) + shearCheck.GetGeometry().AlphaGap.ToString(StringTable.DecodeString(1099642)));
+                    html.AddItem(StringTable.DecodeString(1099636) + shearCheck.GetGeometry().ModalLimitLow.ToString(StringTable.DecodeString(1099642)));
                     html.AddItem(StringTable.DecodeString(1099650));
                 }
 
@@ -314,7 +314,7 @@ namespace SeismicReports
             else
             {
                 html.AddItem(StringTable.DecodeString(1099750) +
-                              (shearCheck.GetGeometry().AlphaSeismic * shearCheck.GetGeometry().AlphaGap * shearCheck.ShearStrengthSteel / shearCheck.GetInput().GammaMs).ToString(ReportModel().Unit.PrecisionForce) + StringTable.DecodeString(1099760) + ReportModel().Unit.Force);
+                              (shearCheck.GetGeometry().AlphaSeismic * shearCheck.GetGeometry().ModalLimitLow * shearCheck.ShearStrengthSteel / shearCheck.GetInput().GammaMs).ToString(ReportModel().Unit.PrecisionForce) + StringTable.DecodeString(1099760) + ReportModel().Unit.Force);
             }
 
             html.CloseBlock();

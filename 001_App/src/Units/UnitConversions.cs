@@ -242,7 +242,7 @@ public static class UnitConversions
     [MethodImpl(MethodImplOptions.NoInlining)]
     public static double NormalizeIntToMetric(this int a, UnitSystem b)
     {
-        return a.NormalizeToMetric(b);
+        return ((double)a).NormalizeToMetric(b);
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -372,7 +372,7 @@ public static class UnitConversions
     [MethodImpl(MethodImplOptions.NoInlining)]
     public static double ScaleIntToUnit(this int a, UnitSystem b)
     {
-        return a.ScaleMetricToUnit(b);
+        return ((double)a).ScaleMetricToUnit(b);
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]

@@ -48,7 +48,7 @@ namespace Views
                     return;
                 }
 
-                Presenter.Ut9ccgTBT(value);
+                Presenter.CalculationModel = value;
                 Binder.SetTranslator(value);
                 Adapter.TextModel = value;
                 // Each assignment of a new non-null source adds one handler to it. A source that

@@ -1,4 +1,4 @@
-// Stand-in for DevExpress: DevExpress.Utils menus, flyout panel, colors, behaviors, animation and drawing enums (plain holders on WinForms).
+// Stand-in for DevExpress: DevExpress.Utils menus, flyout panel, colors, behaviors, animation and drawing helpers (plain holders on WinForms).
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -152,23 +152,5 @@ namespace DevExpress.Utils.Drawing
         public void DrawString(string s, Font font, Brush brush, Rectangle r, StringFormat format) { Graphics.DrawString(s, font, brush, r, format); }
         public void DrawImage(Image image, Rectangle r) { Graphics.DrawImage(image, r); }
         public void Dispose() { }
-    }
-}
-
-namespace DevExpress.Data
-{
-    public enum CustomSummaryProcess { Start, Calculate, Finalize }
-
-    public class CustomSummaryEventArgs : EventArgs
-    {
-        public CustomSummaryEventArgs() { }
-        public int RowHandle { get; set; }
-        public object FieldValue { get; set; }
-        public object Item { get; set; }
-        public CustomSummaryProcess SummaryProcess { get; set; }
-        public object TotalValue { get; set; }
-        public bool IsTotalSummary { get; set; } = true;
-        public bool IsGroupSummary { get { return !IsTotalSummary; } }
-        public object GetValue(string fieldName) { return null; }
     }
 }

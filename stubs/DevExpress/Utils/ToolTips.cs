@@ -171,7 +171,6 @@ namespace DevExpress.Utils
             tip.SetToolTip(control, text);
             foreach (Control child in control.Controls) SetToolTip(child, text);
         }
-        public void SetTitle(Control control, string title) { }
 
         public void ShowHint(ToolTipControllerShowEventArgs args, Control control)
         {

@@ -125,6 +125,14 @@ namespace DevExpress.XtraEditors.Repository
         internal void RaiseValidating(object sender, CancelEventArgs e) { Validating?.Invoke(sender, e); }
     }
 
+    public class RepositoryItemCollection : List<RepositoryItem> { }
+
+    /// <summary>Repository items shared by several controls (grids take them as their external repository).</summary>
+    public class PersistentRepository : Component
+    {
+        public RepositoryItemCollection Items { get; } = new RepositoryItemCollection();
+    }
+
     public class RepositoryItemTextEdit : RepositoryItem
     {
         public event InvalidValueExceptionEventHandler InvalidValue;

@@ -70,7 +70,9 @@ namespace DevExpress.XtraEditors
         public object Tag { get; set; }
         public bool Visible { get; set; } = true;
         public bool Enabled { get; set; } = true;
-        public bool Checked { get; set; }
+        bool isChecked;
+        public event EventHandler CheckedChanged;
+        public bool Checked { get { return isChecked; } set { if (isChecked == value) return; isChecked = value; CheckedChanged?.Invoke(this, EventArgs.Empty); } }
         public string Text { get { return Elements.Count > 0 ? Elements[0].Text : string.Empty; } set { if (Elements.Count == 0) Elements.Add(new TileItemElement()); Elements[0].Text = value; } }
         public TileItemSize ItemSize { get; set; }
         public Padding Padding { get; set; }

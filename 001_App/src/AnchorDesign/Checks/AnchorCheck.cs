@@ -104,14 +104,14 @@ namespace AnchorDesign.Checks
             switch (this.Data().AnchorplateShape)
             {
                 case PlateShape.AnchorplateShape.Rectangle:
-                    RectangleF anchorPlate = new RectangleF(0.0f, 0.0f, (float)this.Data().Anchorplate.GetWidth(), (float)this.Data().Anchorplate.GetHeight());
+                    RectangleF anchorPlate = new RectangleF(0.0f, 0.0f, (float)this.Data().Anchorplate.X(), (float)this.Data().Anchorplate.Y());
                     // RectangleF.Contains excludes the right and bottom edges, so an anchor on
                     // those edges counts as outside. The round case below also rejects an anchor
                     // at exactly radius r.
                     flag = this.Data().AnchorPositions.All(pos => anchorPlate.Contains(pos.ToPointF()));
                     break;
                 case PlateShape.AnchorplateShape.Round:
-                    double r = this.Data().Anchorplate.GetWidth() / 2.0;
+                    double r = this.Data().Anchorplate.X() / 2.0;
                     Vector2 center = new Vector2(r, r);
                     flag = this.Data().AnchorPositions.All(pos => (center - pos).Length() < r);
                     break;
@@ -122,11 +122,11 @@ namespace AnchorDesign.Checks
                     // square.
                     PointF[] points = new PointF[5]
                     {
-            new PointF(-0.00005f, (float) this.Data().Anchorplate.GetWidth() / 2f),
-            new PointF((float) this.Data().Anchorplate.GetWidth() / 2f, (float) this.Data().Anchorplate.GetWidth() + 0.00005f),
-            new PointF((float) this.Data().Anchorplate.GetWidth() + 0.00005f, (float) this.Data().Anchorplate.GetWidth() / 2f),
-            new PointF((float) this.Data().Anchorplate.GetWidth() / 2f, -0.00005f),
-            new PointF(-0.00005f, (float) this.Data().Anchorplate.GetWidth() / 2f)
+            new PointF(-0.00005f, (float) this.Data().Anchorplate.X() / 2f),
+            new PointF((float) this.Data().Anchorplate.X() / 2f, (float) this.Data().Anchorplate.X() + 0.00005f),
+            new PointF((float) this.Data().Anchorplate.X() + 0.00005f, (float) this.Data().Anchorplate.X() / 2f),
+            new PointF((float) this.Data().Anchorplate.X() / 2f, -0.00005f),
+            new PointF(-0.00005f, (float) this.Data().Anchorplate.X() / 2f)
                     };
                     // Path point types: a start point, three line segments, then a line with the
                     // close-subpath flag set.
@@ -172,10 +172,10 @@ namespace AnchorDesign.Checks
             // The plate rectangle is centred on the origin here, unlike the containment check, and
             // is widened by Tolerance/4 on each side. This lets profile vertices lying exactly on
             // the plate edge pass.
-            var region = new RectangleF((float)(-this.Data().Anchorplate.GetWidth() / 2.0 - Tolerance / 4.0),
-                                            (float)(-this.Data().Anchorplate.GetHeight() / 2.0 - Tolerance / 4.0),
-                                            (float)(this.Data().Anchorplate.GetWidth() + Tolerance / 2.0),
-                                            (float)(this.Data().Anchorplate.GetHeight() + Tolerance / 2.0));
+            var region = new RectangleF((float)(-this.Data().Anchorplate.X() / 2.0 - Tolerance / 4.0),
+                                            (float)(-this.Data().Anchorplate.Y() / 2.0 - Tolerance / 4.0),
+                                            (float)(this.Data().Anchorplate.X() + Tolerance / 2.0),
+                                            (float)(this.Data().Anchorplate.Y() + Tolerance / 2.0));
             foreach (var point in vertices)
             {
                 if (!region.Contains(
@@ -204,10 +204,10 @@ namespace AnchorDesign.Checks
             // spacing 200 and eccentricity X 10 give 60 for index 0 and 40 for index 2.
             double[] numArray = new double[4]
             {
-        (this.Data().Anchorplate.GetWidth() - this.Data().Spacings.FirstHalfTotal()) / 2.0 + this.Data().EccentricityAnchors.GetX(),
-        (this.Data().Anchorplate.GetHeight() - this.Data().Spacings.SecondHalfTotal()) / 2.0 - this.Data().EccentricityAnchors.GetY(),
-        (this.Data().Anchorplate.GetWidth() - this.Data().Spacings.FirstHalfTotal()) / 2.0 - this.Data().EccentricityAnchors.GetX(),
-        (this.Data().Anchorplate.GetHeight() - this.Data().Spacings.SecondHalfTotal()) / 2.0 + this.Data().EccentricityAnchors.GetY()
+        (this.Data().Anchorplate.X() - this.Data().Spacings.FirstHalfTotal()) / 2.0 + this.Data().EccentricityAnchors.GetX(),
+        (this.Data().Anchorplate.Y() - this.Data().Spacings.SecondHalfTotal()) / 2.0 - this.Data().EccentricityAnchors.GetY(),
+        (this.Data().Anchorplate.X() - this.Data().Spacings.FirstHalfTotal()) / 2.0 - this.Data().EccentricityAnchors.GetX(),
+        (this.Data().Anchorplate.Y() - this.Data().Spacings.SecondHalfTotal()) / 2.0 + this.Data().EccentricityAnchors.GetY()
             };
             for (int index = 0; index < 4; ++index)
             {
@@ -240,7 +240,7 @@ namespace AnchorDesign.Checks
                 return true;
             foreach (BeamSection.SectionSnapshot snapshot in this.Data().LoadsAnchor.GetSnapshots())
             {
-                if (!UnitConversions.IsNearZero(snapshot.Length()) || !UnitConversions.IsNearZero(snapshot.Height()) || !UnitConversions.IsNearZero(snapshot.Width()))
+                if (!UnitConversions.IsNearZero(snapshot.Length()) || !UnitConversions.IsNearZero(snapshot.Height()) || !UnitConversions.IsNearZero(snapshot.Depth()))
                     return true;
             }
             TaggedRecord failure = new TaggedRecord();
@@ -319,7 +319,7 @@ namespace AnchorDesign.Checks
                 // fails the check.
                 if (!UnitConversions.IsNearZero(snapshot.Height()) & slottedY)
                     flag1 = false;
-                if (!UnitConversions.IsNearZero(snapshot.Width()) & slottedX)
+                if (!UnitConversions.IsNearZero(snapshot.Depth()) & slottedX)
                     flag1 = false;
             }
             if (flag1)
@@ -815,22 +815,22 @@ namespace AnchorDesign.Checks
                 case FigureKinds.AnchorplateFigureKind.X:
                 case FigureKinds.AnchorplateFigureKind.FX:
                 case FigureKinds.AnchorplateFigureKind.TheQuest:
-                    double distanceX = Math.Min(a.GetX(), this.Data().Anchorplate.GetWidth() - a.GetX());
-                    double distanceY = Math.Min(a.GetY(), this.Data().Anchorplate.GetHeight() - a.GetY());
+                    double distanceX = Math.Min(a.GetX(), this.Data().Anchorplate.X() - a.GetX());
+                    double distanceY = Math.Min(a.GetY(), this.Data().Anchorplate.Y() - a.GetY());
                     return Math.Min(distanceX, distanceY);
                 case FigureKinds.AnchorplateFigureKind.Round:
                 case FigureKinds.AnchorplateFigureKind.F8:
                     // Distance from the point to the inscribed circle of diameter width, taken as
                     // the radius minus the distance from the centre. A point outside the circle
                     // gives a negative value.
-                    return this.Data().Anchorplate.GetWidth() / 2.0 - (new Vector2(this.Data().Anchorplate.GetWidth() / 2.0, this.Data().Anchorplate.GetWidth() / 2.0) - a).Length();
+                    return this.Data().Anchorplate.X() / 2.0 - (new Vector2(this.Data().Anchorplate.X() / 2.0, this.Data().Anchorplate.X() / 2.0) - a).Length();
                 case FigureKinds.AnchorplateFigureKind.Round2:
                     Vector2[] plPoints = new Vector2[4]
                     {
-                        new Vector2(0.0, this.Data().Anchorplate.GetWidth() / 2.0),
-                        new Vector2(this.Data().Anchorplate.GetWidth() / 2.0, this.Data().Anchorplate.GetWidth()),
-                        new Vector2(this.Data().Anchorplate.GetWidth(), this.Data().Anchorplate.GetWidth() / 2.0),
-                        new Vector2(this.Data().Anchorplate.GetWidth() / 2.0, 0.0)
+                        new Vector2(0.0, this.Data().Anchorplate.X() / 2.0),
+                        new Vector2(this.Data().Anchorplate.X() / 2.0, this.Data().Anchorplate.X()),
+                        new Vector2(this.Data().Anchorplate.X(), this.Data().Anchorplate.X() / 2.0),
+                        new Vector2(this.Data().Anchorplate.X() / 2.0, 0.0)
                     };
                     double minDistance = double.MaxValue;
                     // Smallest distance to the four diamond edges. The modulo closes the last edge

@@ -416,7 +416,7 @@ public partial class AnchorDetailsForm : AnchorSelectionControl
 		{
 			return;
 		}
-		List<MelvaRa.Filter.TechDoc> array = designation2.TechnicalDocuments().Select<MelvaRa.Filter.TechDoc, MelvaRa.Filter.TechDoc>(TranslateDoc).ToList();
+		List<MelvaRa.Filter.TechDoc> array = designation2.GetTechDocs().Select<MelvaRa.Filter.TechDoc, MelvaRa.Filter.TechDoc>(TranslateDoc).ToList();
 		techDocGrid.DataSource = array;
 		linkColumn.BestFit();
 		webLinksButton.Enabled = array.Any();

@@ -16,6 +16,12 @@ namespace Anchorage.Bond
             this.structuralMember = value;
         }
 
+        public ConcreteBondAnchorage(Control.ControlUnit rebar, RebarDesign2.IRebarDesign design, double load)
+            : base(rebar, design, load, 1.0, design.Querdruck)
+        {
+            this.SetStructuralMember(design);
+        }
+
         /// <summary>
         /// This hides the base GetLoad rather than overriding it, so base-class methods such as the
         /// factor checks still read the stored load. Here the value depends only on the concrete

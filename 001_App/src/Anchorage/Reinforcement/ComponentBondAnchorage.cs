@@ -14,6 +14,12 @@ namespace Anchorage.Reinforcement
             this.anchor = value;
         }
 
+        public ComponentBondAnchorage(Control.ControlUnit rebar, RebarDesign2.IRebarDesign design, RebarGeometry.IRebarGeometry anchor, double load)
+            : base(rebar, design, load, 1.0, design.Querdruck)
+        {
+            this.SetAnchor(anchor);
+        }
+
         public override double BemessungswertVerbundfestigkeit
         {
             get

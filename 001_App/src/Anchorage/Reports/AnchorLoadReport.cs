@@ -93,7 +93,7 @@ namespace Anchorage.Reports {
       var bDoesNormVersionHaveAdditionalReinforcementForPmax = false;
       switch (ReportModel().DesignMethod) {
         case Design2.DesignMethod2.LimitStress: {
-            var DA0Secs = Layout().TextSource.dPQp1kZb5(ModelTypes.ResultKind.ResultIndex.Dowels, true);
+            var DA0Secs = Layout().TextSource.FindMaxTensionEntry(ModelTypes.ResultKind.ResultIndex.Dowels, true);
 
             bDoesNormVersionHaveAdditionalReinforcementForPmax = DA0Secs.UtilizationShearTotal() > 1;
 
@@ -110,7 +110,7 @@ namespace Anchorage.Reports {
         // design calculation.
         case Design2.DesignMethod2.Item2:
         case Design2.DesignMethod2.Item23: {
-            var DG0Secs = Layout().TextSource.LR2J15gEe(ModelTypes.ResultKind.ResultIndex.Dowels, true);
+            var DG0Secs = Layout().TextSource.FindMaxShearEntry(ModelTypes.ResultKind.ResultIndex.Dowels, true);
 
             bDoesNormVersionHaveAdditionalReinforcementForPmax = DG0Secs.UtilizationShearTotal() > 1;
 
@@ -241,7 +241,7 @@ namespace Anchorage.Reports {
       // The number of reinforcements in this section. It is used as the loop bound, so every
       // per-reinforcement array indexed by [section][i] below must hold at least this many
       // entries.
-      var NumberOfDesignReinforcements = calc.GetFactors().LBWsbJy5g[section];
+      var NumberOfDesignReinforcements = calc.GetFactors().IntVector02[section];
 
       // A count of 1 prints a single heading. Any other count, including zero, prints a heading
       // that contains the count.
@@ -277,7 +277,7 @@ namespace Anchorage.Reports {
           HSI.AddItem(DataSource().GetText(21277) + Resources2.StringTable.DecodeString(1078638)).CG0a5it7m();
           // Only the first xAjFOep5T[section][i] entries of the array are joined. Any entries past
           // that count are not printed.
-          HSI.AddItem(string.Join(Resources2.StringTable.DecodeString(1078644), calc.GetFactors().U9MPj4lEC[section][i].Take(calc.GetFactors().xAjFOep5T[section][i]))).CG0a5it7m();
+          HSI.AddItem(string.Join(Resources2.StringTable.DecodeString(1078644), calc.GetFactors().IntCube01[section][i].Take(calc.GetFactors().IntMatrix05[section][i]))).CG0a5it7m();
           
           HSI.ORKD49yHF();
 

@@ -17,6 +17,12 @@ namespace Anchorage.Splice
             this.reinforcingAnchor = value;
         }
 
+        public LapSpliceAnchorage(Control.ControlUnit rebar, RebarDesign2.IRebarDesign design, RebarGeometry.IRebarGeometry anchor, double load)
+            : base(rebar, design, load, 1.0, design.Querdruck)
+        {
+            this.SetReinforcingAnchor(anchor);
+        }
+
         /// <summary>
         /// This fixed 1.0 enters GetBondCapacity as a neutral factor. It hides the base GetLoad
         /// only for calls made through this class.

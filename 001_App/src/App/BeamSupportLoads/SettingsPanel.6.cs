@@ -49,12 +49,12 @@ namespace App.BeamSupportLoads
             {
                 if (checkEdit == flipHorizontalCheck)
                 {
-                    AddHistoryEntry(GroupSupportSettings.Text + " / " + fontLabel.Text + " / " + CheckSupportA.Text,
+                    RecordSnapshot(GroupSupportSettings.Text + " / " + fontLabel.Text + " / " + CheckSupportA.Text,
                                    flipHorizontalCheck.Text + " = " + rotationCombo.Text, false);
                 }
                 if (checkEdit == snapCheck)
                 {
-                    AddHistoryEntry(GroupSupportSettings.Text + " / " + fontLabel.Text + " / " + CheckSupportA.Text,
+                    RecordSnapshot(GroupSupportSettings.Text + " / " + fontLabel.Text + " / " + CheckSupportA.Text,
                                    snapCheck.Text + " = " + ImageChoice1.Text, false);
                 }                
                 if (checkEdit == flipVerticalCheck)
@@ -65,7 +65,7 @@ namespace App.BeamSupportLoads
                                                       interpolationCombo.Text + " = " + NumericInput32.Text + ", " +
                                                       flipCombo.Text;
 
-                    AddHistoryEntry(GroupSupportSettings.Text + " / " + fontLabel.Text + " / " + CheckSupportA.Text,
+                    RecordSnapshot(GroupSupportSettings.Text + " / " + fontLabel.Text + " / " + CheckSupportA.Text,
                                    value, false);
                 }
             }
@@ -94,13 +94,13 @@ namespace App.BeamSupportLoads
             {
                 if (checkEdit == CornerVisibleCheck)
                 {
-                    AddHistoryEntry(GroupSupportSettings.Text + " / " + CheckSupportA.Text,
+                    RecordSnapshot(GroupSupportSettings.Text + " / " + CheckSupportA.Text,
                                    curveLabel.Text + " = " + NumericInput06.Text, false);
                 }
 
                 if (checkEdit == CornerEnabledCheck)
                 {
-                    AddHistoryEntry(GroupSupportSettings.Text + " / " + CheckSupportA.Text,
+                    RecordSnapshot(GroupSupportSettings.Text + " / " + CheckSupportA.Text,
                                    rateLabel.Text + " / " + ShadowOffsetSpin.Text, false);
                 }
             }
@@ -110,7 +110,7 @@ namespace App.BeamSupportLoads
         {
             double value = ToDoubleOrNaN(sender);
             GetViewModel().BauteilBestand.GetPrimaryUnit().SetBaseValue(value);
-            AddHistoryEntry(GroupSupportSettings.Text + " / " + fontLabel.Text + " / " + CheckSupportA.Text,
+            RecordSnapshot(GroupSupportSettings.Text + " / " + fontLabel.Text + " / " + CheckSupportA.Text,
                            flipHorizontalCheck.Text + " = " + rotationCombo.Text, false);
         }
 
@@ -121,12 +121,12 @@ namespace App.BeamSupportLoads
         [MethodImpl(MethodImplOptions.NoInlining)] private void SetTolerance(object sender, EventArgs e)
         {
             double value = ToDoubleOrNaN(sender);
-            GetViewModel().BauteilBestand.GetPrimaryUnit().SetTolerance(value);
+            GetViewModel().BauteilBestand.GetPrimaryUnit().SetMaxValue(value);
             string value2 = flipVerticalCheck.Text + " = " + NumericInput31.Text + ", " +
                                       interpolationCombo.Text + " = " + NumericInput32.Text + ", " +
                                       flipCombo.Text;
 
-            AddHistoryEntry(GroupSupportSettings.Text + " / " + fontLabel.Text + " / " + CheckSupportA.Text,
+            RecordSnapshot(GroupSupportSettings.Text + " / " + fontLabel.Text + " / " + CheckSupportA.Text,
                            value2, false);
         }
 
@@ -137,7 +137,7 @@ namespace App.BeamSupportLoads
             string value2 = flipVerticalCheck.Text + " = " + NumericInput31.Text + ", " +
                                       interpolationCombo.Text + " = " + NumericInput32.Text + ", " +
                                       flipCombo.Text;
-            AddHistoryEntry(GroupSupportSettings.Text + " / " + fontLabel.Text + " / " + CheckSupportA.Text,
+            RecordSnapshot(GroupSupportSettings.Text + " / " + fontLabel.Text + " / " + CheckSupportA.Text,
                 value2, false);
         }
 
@@ -154,7 +154,7 @@ namespace App.BeamSupportLoads
             string value2 = flipVerticalCheck.Text + " = " + string.Format(NumericInput31.Properties.DisplayFormat.FormatString, value) + ", " + 
                                                                interpolationCombo.Text + " = " + NumericInput32.Text + ", " + 
                                                                flipCombo.Text;
-            AddHistoryEntry(GroupSupportSettings.Text + " / " + fontLabel.Text + " / " + CheckSupportA.Text,
+            RecordSnapshot(GroupSupportSettings.Text + " / " + fontLabel.Text + " / " + CheckSupportA.Text,
                 value2, false);
         }
 
@@ -169,7 +169,7 @@ namespace App.BeamSupportLoads
             string value2 = flipVerticalCheck.Text + " = " + NumericInput31.Text + ", " +
                                       interpolationCombo.Text + " = " + string.Format(NumericInput32.Properties.DisplayFormat.FormatString, value) + ", " +
                                       flipCombo.Text;
-            AddHistoryEntry(GroupSupportSettings.Text + " / " + fontLabel.Text + " / " + CheckSupportA.Text,
+            RecordSnapshot(GroupSupportSettings.Text + " / " + fontLabel.Text + " / " + CheckSupportA.Text,
                 value2, false);
         }
 
@@ -181,7 +181,7 @@ namespace App.BeamSupportLoads
         {
             GetViewModel().BauteilBestand.GetPrimaryUnit().SetSource((PackageModels.LoadCaseKind)EditorUtilities.GetEditValue(sender));
 
-            AddHistoryEntry(GroupSupportSettings.Text + " / " + fontLabel.Text + " / " + CheckSupportA.Text,
+            RecordSnapshot(GroupSupportSettings.Text + " / " + fontLabel.Text + " / " + CheckSupportA.Text,
                            snapCheck.Text + " = " + ImageChoice1.Text, false);
         }
 
@@ -190,7 +190,7 @@ namespace App.BeamSupportLoads
             // Reads the combo directly rather than the sender, so the stored value and the logged
             // text both come from GlowStyleCombo.
             GetViewModel().BauteilBestand.GetPrimaryUnit().SetChannel((BondCondition.BondPosition)GlowStyleCombo.EditValue);
-            AddHistoryEntry(GroupSupportSettings.Text + " / " + sizeLabel.Text + " / " + CheckSupportA.Text,
+            RecordSnapshot(GroupSupportSettings.Text + " / " + sizeLabel.Text + " / " + CheckSupportA.Text,
                            GlowStyleCombo.Text, false);
         }
 
@@ -199,7 +199,7 @@ namespace App.BeamSupportLoads
             // As with the manufacturer, the combo's EditValue must be a BondCondition for this
             // cast to hold.
             GetViewModel().BauteilBestand.GetPrimaryUnit().SetProfile((MountingModels.BondCondition)OriginCombo.EditValue);
-            AddHistoryEntry(GroupSupportSettings.Text + " / " + weightLabel.Text + " / " + CheckSupportA.Text,
+            RecordSnapshot(GroupSupportSettings.Text + " / " + weightLabel.Text + " / " + CheckSupportA.Text,
                            OriginCombo.Text, false);
         }
 
@@ -209,7 +209,7 @@ namespace App.BeamSupportLoads
             GetViewModel().BauteilBestand.GetPrimaryUnit().SetRate(UnitConversions.ToMetric(value, GetViewModel().Unit));
             // Converted to metric for the model, and logged in the entered unit via
             // NumericInput06's display format.
-            AddHistoryEntry(GroupSupportSettings.Text + " / " + CheckSupportA.Text, curveLabel.Text + " = " + string.Format(NumericInput06.Properties.DisplayFormat.FormatString, value), false);
+            RecordSnapshot(GroupSupportSettings.Text + " / " + CheckSupportA.Text, curveLabel.Text + " = " + string.Format(NumericInput06.Properties.DisplayFormat.FormatString, value), false);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)] private void SetPinCount(object sender, EventArgs e)
@@ -218,7 +218,7 @@ namespace App.BeamSupportLoads
             // Convert.ToInt32 rounds halves to even, so 2.5 becomes 2 and 3.5 becomes 4. A value
             // outside the int range, or NaN, throws OverflowException.
             GetViewModel().BauteilBestand.GetPrimaryUnit().SetPriority(System.Convert.ToInt32(value));
-            AddHistoryEntry(GroupSupportSettings.Text + " / " + rateLabel.Text + " / " + CheckSupportA.Text,
+            RecordSnapshot(GroupSupportSettings.Text + " / " + rateLabel.Text + " / " + CheckSupportA.Text,
                             string.Format(ShadowOffsetSpin.Properties.DisplayFormat.FormatString, value), false);
         }
 
@@ -228,7 +228,7 @@ namespace App.BeamSupportLoads
             GetViewModel().BauteilBestand.GetPrimaryUnit().SetThreshold(UnitConversions.ToMetric(value, GetViewModel().Unit));
             // The layout item text is trimmed so padding in the item caption does not appear in
             // the history path.
-            AddHistoryEntry(GroupSupportSettings.Text + " / " + hintLabel.Text + " / " + previewLabel.Text + " / " + ItemFirstSection.Text.Trim() + " / " + CheckSupportA.Text,
+            RecordSnapshot(GroupSupportSettings.Text + " / " + hintLabel.Text + " / " + previewLabel.Text + " / " + ItemFirstSection.Text.Trim() + " / " + CheckSupportA.Text,
                             string.Format(NumericInput08.Properties.DisplayFormat.FormatString, value), false);
         }
 
@@ -236,7 +236,7 @@ namespace App.BeamSupportLoads
         {
             double value = EditorUtilities.GetDoubleValue(sender);
             GetViewModel().BauteilBestand.GetPrimaryUnit().SetOffset(UnitConversions.ToMetric(value, GetViewModel().Unit));
-            AddHistoryEntry(GroupSupportSettings.Text + " / " + hintLabel.Text + " / " + unitLabel.Text + " / " + borderItem.Text.Trim() + " / " + CheckSupportA.Text,
+            RecordSnapshot(GroupSupportSettings.Text + " / " + hintLabel.Text + " / " + unitLabel.Text + " / " + borderItem.Text.Trim() + " / " + CheckSupportA.Text,
                             string.Format(GammaSpin.Properties.DisplayFormat.FormatString, value), false);
         }
 
@@ -244,7 +244,7 @@ namespace App.BeamSupportLoads
         {
             double value = EditorUtilities.GetDoubleValue(sender);
             GetViewModel().BauteilBestand.GetPrimaryUnit().SetSpan(UnitConversions.ToMetric(value, GetViewModel().Unit));
-            AddHistoryEntry(GroupSupportSettings.Text + " / " + hintLabel.Text + " / " + valueLabel.Text + " / " + shadowItem.Text.Trim() + " / " + CheckSupportA.Text,
+            RecordSnapshot(GroupSupportSettings.Text + " / " + hintLabel.Text + " / " + valueLabel.Text + " / " + shadowItem.Text.Trim() + " / " + CheckSupportA.Text,
                             string.Format(ExposureSpin.Properties.DisplayFormat.FormatString, value), false);
         }
 
@@ -252,7 +252,7 @@ namespace App.BeamSupportLoads
         {
             double value = EditorUtilities.GetDoubleValue(sender);
             GetViewModel().BauteilBestand.GetPrimaryUnit().SetWeight(UnitConversions.ToMetric(value, GetViewModel().Unit));
-            AddHistoryEntry(GroupSupportSettings.Text + " / " + hintLabel.Text + " / " + nameLabel.Text + " / " + opacityItem.Text.Trim() + " / " + CheckSupportA.Text,
+            RecordSnapshot(GroupSupportSettings.Text + " / " + hintLabel.Text + " / " + nameLabel.Text + " / " + opacityItem.Text.Trim() + " / " + CheckSupportA.Text,
                             string.Format(NumericInput11.Properties.DisplayFormat.FormatString, value), false);
         }
 
@@ -260,7 +260,7 @@ namespace App.BeamSupportLoads
         {
             double value = EditorUtilities.GetDoubleValue(sender);
             GetViewModel().BauteilBestand.GetPrimaryUnit().SetScale(UnitConversions.ToMetric(value, GetViewModel().Unit));
-            AddHistoryEntry(GroupSupportSettings.Text + " / " + hintLabel.Text + " / " + insetLabel.Text + " / " + InsetLeftItem.Text.Trim() + " / " + CheckSupportA.Text,
+            RecordSnapshot(GroupSupportSettings.Text + " / " + hintLabel.Text + " / " + insetLabel.Text + " / " + InsetLeftItem.Text.Trim() + " / " + CheckSupportA.Text,
                             string.Format(FilterRadiusSpin.Properties.DisplayFormat.FormatString, value), false);
         }
 
@@ -268,10 +268,10 @@ namespace App.BeamSupportLoads
         {
             // The filter state is set first and then read back for the log. The "Ja"/"Nein" entry
             // therefore reflects what the model holds, not just the box.
-            GetViewModel().BauteilBestand.GetSecondaryUnit().SetEnabled(CheckSupportB.Checked);
+            GetViewModel().BauteilBestand.GetSecondaryUnit().SetArmed(CheckSupportB.Checked);
             UpdateItemVisibility();
 
-            AddHistoryEntry(GroupSupportSettings.Text + " / " + LabelSupportStart.Text + " / " + CheckSupportB.Text,
+            RecordSnapshot(GroupSupportSettings.Text + " / " + LabelSupportStart.Text + " / " + CheckSupportB.Text,
                            GetViewModel().BauteilBestand.GetSecondaryUnit().GetArmed() ? "Ja" : "Nein", false);
         }
 
@@ -288,7 +288,7 @@ namespace App.BeamSupportLoads
                 GetViewModel().BauteilBestand.GetPrimaryUnit().SetStage(GetViewModel().Unit == UnitSystem.CreateDefaultUnits() ? DisplayModels.BrushStyle.Metric : DisplayModels.BrushStyle.Imperial);
                 ((BatchNotifier)GetViewModel()).EndUpdate();
 
-                AddHistoryEntry(GroupSupportSettings.Text + " / " + unitSelectionLabel.Text,
+                RecordSnapshot(GroupSupportSettings.Text + " / " + unitSelectionLabel.Text,
                                ShadowColorEdit.Text, false);
             }
         }

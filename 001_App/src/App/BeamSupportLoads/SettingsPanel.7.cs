@@ -27,13 +27,13 @@ namespace App.BeamSupportLoads
                 // Both the not-ok and the ok query get the same style inside one batch, so
                 // listeners see a single update. The default unit system selects flexible; any
                 // other unit system selects flexible_and_free_layout.
-                GetViewModel().BauteilBestand.GetSecondaryUnit().set_value_for_all_data_rows(GetViewModel().Unit == UnitSystem.CreateDefaultUnits() ? DisplayModels.BrushStyle.flexible : DisplayModels.BrushStyle.flexible_and_free_layout);
-                GetViewModel().BauteilBestand.GetPrimaryUnit().set_value_for_all_data_rows(GetViewModel().Unit == UnitSystem.CreateDefaultUnits() ? DisplayModels.BrushStyle.flexible : DisplayModels.BrushStyle.flexible_and_free_layout);
+                GetViewModel().BauteilBestand.GetSecondaryUnit().SetStage(GetViewModel().Unit == UnitSystem.CreateDefaultUnits() ? DisplayModels.BrushStyle.flexible : DisplayModels.BrushStyle.flexible_and_free_layout);
+                GetViewModel().BauteilBestand.GetPrimaryUnit().SetStage(GetViewModel().Unit == UnitSystem.CreateDefaultUnits() ? DisplayModels.BrushStyle.flexible : DisplayModels.BrushStyle.flexible_and_free_layout);
                 ((BatchNotifier)(object)GetViewModel()).EndUpdate();
 
                 // The log is written after EndUpdate, so an entry appears only once the batch has
                 // finished.
-                SetModusLog_legacy(GroupSupportSettings.Text + StringTable.DecodeString(906532) + roundingLabel.Text, ShadowColorEdit.Text, false);
+                RecordSnapshot(GroupSupportSettings.Text + StringTable.DecodeString(906532) + roundingLabel.Text, ShadowColorEdit.Text, false);
             }
         }
 
@@ -46,11 +46,11 @@ namespace App.BeamSupportLoads
             if (retryEnabledCheck.Checked)
             {
                 ((BatchNotifier)(object)GetViewModel()).BeginUpdate();
-                GetViewModel().BauteilBestand.GetSecondaryUnit().set_value_for_all_data_rows(DisplayModels.BrushStyle.planed);
-                GetViewModel().BauteilBestand.GetPrimaryUnit().set_value_for_all_data_rows(DisplayModels.BrushStyle.planed);
+                GetViewModel().BauteilBestand.GetSecondaryUnit().SetStage(DisplayModels.BrushStyle.planed);
+                GetViewModel().BauteilBestand.GetPrimaryUnit().SetStage(DisplayModels.BrushStyle.planed);
                 ((BatchNotifier)(object)GetViewModel()).EndUpdate();
 
-                SetModusLog_legacy(GroupSupportSettings.Text + StringTable.DecodeString(906540) + roundingLabel.Text,
+                RecordSnapshot(GroupSupportSettings.Text + StringTable.DecodeString(906540) + roundingLabel.Text,
                     retryEnabledCheck.Text + StringTable.DecodeString(906548) + ShadowColorEdit.Text, false);
             }
         }
@@ -65,10 +65,10 @@ namespace App.BeamSupportLoads
             double currentInput = UnitConversions.ScaleMetricToUnit(EditorUtilities.GetDoubleValue(sender), GetViewModel().Unit);
 
             ((BatchNotifier)(object)GetViewModel()).BeginUpdate();
-            GetViewModel().BauteilBestand.GetSecondaryUnit().set_value_for_all_components(currentInput);
-            GetViewModel().BauteilBestand.GetPrimaryUnit().set_value_for_all_components(currentInput);
+            GetViewModel().BauteilBestand.GetSecondaryUnit().SetLimit(currentInput);
+            GetViewModel().BauteilBestand.GetPrimaryUnit().SetLimit(currentInput);
             ((BatchNotifier)(object)GetViewModel()).EndUpdate();
-            SetModusLog_legacy(GroupSupportSettings.Text + StringTable.DecodeString(906554) + roundingLabel.Text,
+            RecordSnapshot(GroupSupportSettings.Text + StringTable.DecodeString(906554) + roundingLabel.Text,
                 retryEnabledCheck.Text + StringTable.DecodeString(906562) + ShadowColorEdit.Text, false);
         }
 
@@ -86,17 +86,17 @@ namespace App.BeamSupportLoads
 
             if (presetEnabledCheck.Checked)
             {
-                GetViewModel().BauteilBestand.GetSecondaryUnit().set_modus_for_all_components(BarLayouts.LayoutKind.Single);
+                GetViewModel().BauteilBestand.GetSecondaryUnit().SetMode(BarLayouts.LayoutKind.Single);
             }
             if (presetLockCheck.Checked)
             {
-                GetViewModel().BauteilBestand.GetSecondaryUnit().set_modus_for_all_components(BarLayouts.LayoutKind.Pair);
-                GetViewModel().BauteilBestand.GetSecondaryUnit().set_anchor_type_for_all_components(DeliveryModes.AnchorType.Clipped);
+                GetViewModel().BauteilBestand.GetSecondaryUnit().SetMode(BarLayouts.LayoutKind.Pair);
+                GetViewModel().BauteilBestand.GetSecondaryUnit().SetKind(DeliveryModes.AnchorType.Clipped);
             }
             if (presetVisibleCheck.Checked)
             {
-                GetViewModel().BauteilBestand.GetSecondaryUnit().set_modus_for_all_components(BarLayouts.LayoutKind.Custom);
-                GetViewModel().BauteilBestand.GetSecondaryUnit().set_anchor_type_for_all_components(DeliveryModes.AnchorType.Clipped);
+                GetViewModel().BauteilBestand.GetSecondaryUnit().SetMode(BarLayouts.LayoutKind.Custom);
+                GetViewModel().BauteilBestand.GetSecondaryUnit().SetKind(DeliveryModes.AnchorType.Clipped);
             }
             ((BatchNotifier)(object)GetViewModel()).EndUpdate();
             presetLayout.EndUpdate();
@@ -112,12 +112,12 @@ namespace App.BeamSupportLoads
             {
                 if (chkEdit == presetEnabledCheck)
                 {
-                    SetModusLog_legacy(GroupSupportSettings.Text + StringTable.DecodeString(906568) + fontLabel.Text + StringTable.DecodeString(906576) + CheckSupportB.Text, presetEnabledCheck.Text + StringTable.DecodeString(906582) + presetSizeCombo.Text, false);
+                    RecordSnapshot(GroupSupportSettings.Text + StringTable.DecodeString(906568) + fontLabel.Text + StringTable.DecodeString(906576) + CheckSupportB.Text, presetEnabledCheck.Text + StringTable.DecodeString(906582) + presetSizeCombo.Text, false);
                 }
 
                 if (chkEdit == presetLockCheck)
                 {
-                    SetModusLog_legacy(GroupSupportSettings.Text + StringTable.DecodeString(906588) + fontLabel.Text + StringTable.DecodeString(906596) + CheckSupportB.Text, presetLockCheck.Text + StringTable.DecodeString(906602) + ImageChoice2.Text, false);
+                    RecordSnapshot(GroupSupportSettings.Text + StringTable.DecodeString(906588) + fontLabel.Text + StringTable.DecodeString(906596) + CheckSupportB.Text, presetLockCheck.Text + StringTable.DecodeString(906602) + ImageChoice2.Text, false);
                 }
 
                 if (chkEdit == presetVisibleCheck)
@@ -125,7 +125,7 @@ namespace App.BeamSupportLoads
                     // The log lists the current text of every custom-mode editor, so each entry
                     // records the whole custom setup and not just the option that changed.
                     string log = presetVisibleCheck.Text + StringTable.DecodeString(906608) + DistortSpin.Text + StringTable.DecodeString(906614) + presetCombo.Text + StringTable.DecodeString(906624) + NumericInput34.Text + StringTable.DecodeString(906634) + presetTypeCombo.Text;
-                    SetModusLog_legacy(GroupSupportSettings.Text + StringTable.DecodeString(906644) + fontLabel.Text + StringTable.DecodeString(906652) + CheckSupportB.Text, log, false);
+                    RecordSnapshot(GroupSupportSettings.Text + StringTable.DecodeString(906644) + fontLabel.Text + StringTable.DecodeString(906652) + CheckSupportB.Text, log, false);
                 }
             }
         }
@@ -138,11 +138,11 @@ namespace App.BeamSupportLoads
         {
             if (CornerClipCheck.Checked)
             {
-                GetViewModel().BauteilBestand.GetSecondaryUnit().set_anchor_type_for_all_components(DeliveryModes.AnchorType.Clipped);
+                GetViewModel().BauteilBestand.GetSecondaryUnit().SetKind(DeliveryModes.AnchorType.Clipped);
             }
             else
             {
-                GetViewModel().BauteilBestand.GetSecondaryUnit().set_anchor_type_for_all_components(DeliveryModes.AnchorType.Free);
+                GetViewModel().BauteilBestand.GetSecondaryUnit().SetKind(DeliveryModes.AnchorType.Free);
             }
 
             UpdateItemVisibility();
@@ -152,11 +152,11 @@ namespace App.BeamSupportLoads
             {
                 if (chkEdit.Checked)
                 {
-                    SetModusLog_legacy(GroupSupportSettings.Text + StringTable.DecodeString(906658) + CheckSupportB.Text, curveLabel.Text + StringTable.DecodeString(906696) + BrightnessSpin.Text, false);
+                    RecordSnapshot(GroupSupportSettings.Text + StringTable.DecodeString(906658) + CheckSupportB.Text, curveLabel.Text + StringTable.DecodeString(906696) + BrightnessSpin.Text, false);
                 }
                 else
                 {
-                    SetModusLog_legacy(GroupSupportSettings.Text + StringTable.DecodeString(906702) + CheckSupportB.Text, rateLabel.Text + StringTable.DecodeString(906740) + BorderWidthSpin.Text, false);
+                    RecordSnapshot(GroupSupportSettings.Text + StringTable.DecodeString(906702) + CheckSupportB.Text, rateLabel.Text + StringTable.DecodeString(906740) + BorderWidthSpin.Text, false);
                 }
             }
         }
@@ -167,26 +167,26 @@ namespace App.BeamSupportLoads
             // and the ok query keeps its values.
             double currentInput = ToDoubleOrNaN(sender);
 
-            GetViewModel().BauteilBestand.GetSecondaryUnit().set_amount_for_all_components(currentInput);
-            SetModusLog_legacy(GroupSupportSettings.Text + StringTable.DecodeString(906746) + fontLabel.Text + StringTable.DecodeString(906754) + CheckSupportB.Text, presetEnabledCheck.Text + StringTable.DecodeString(906760) + presetSizeCombo.Text, false);
+            GetViewModel().BauteilBestand.GetSecondaryUnit().SetBaseValue(currentInput);
+            RecordSnapshot(GroupSupportSettings.Text + StringTable.DecodeString(906746) + fontLabel.Text + StringTable.DecodeString(906754) + CheckSupportB.Text, presetEnabledCheck.Text + StringTable.DecodeString(906760) + presetSizeCombo.Text, false);
         }
 
         private void OnDirectionChanged(object sender, EventArgs e)
         {
             // The edit value is cast straight to the enum. A null or non-enum value throws here,
             // before any component is changed.
-            GetViewModel().BauteilBestand.GetSecondaryUnit().set_direction_for_all_components((PackageModels.LoadCaseKind)EditorUtilities.GetEditValue(sender));
-            SetModusLog_legacy(GroupSupportSettings.Text + StringTable.DecodeString(906766) + fontLabel.Text + StringTable.DecodeString(906774) + CheckSupportB.Text, presetLockCheck.Text + StringTable.DecodeString(906780) + ImageChoice2.Text, false);
+            GetViewModel().BauteilBestand.GetSecondaryUnit().SetSource((PackageModels.LoadCaseKind)EditorUtilities.GetEditValue(sender));
+            RecordSnapshot(GroupSupportSettings.Text + StringTable.DecodeString(906766) + fontLabel.Text + StringTable.DecodeString(906774) + CheckSupportB.Text, presetLockCheck.Text + StringTable.DecodeString(906780) + ImageChoice2.Text, false);
         }
 
         private void OnPriceEdited(object sender, EventArgs e)
         {
             double currentInput = ToDoubleOrNaN(sender);
 
-            GetViewModel().BauteilBestand.GetSecondaryUnit().set_price_for_all_components(currentInput);
+            GetViewModel().BauteilBestand.GetSecondaryUnit().SetAlternateValue(currentInput);
 
             string log = presetVisibleCheck.Text + StringTable.DecodeString(906786) + DistortSpin.Text + StringTable.DecodeString(906792) + presetCombo.Text + StringTable.DecodeString(906802) + NumericInput34.Text + StringTable.DecodeString(906812) + presetTypeCombo.Text;
-            SetModusLog_legacy(GroupSupportSettings.Text + StringTable.DecodeString(906822) + fontLabel.Text + StringTable.DecodeString(906830) + CheckSupportB.Text, log, false);
+            RecordSnapshot(GroupSupportSettings.Text + StringTable.DecodeString(906822) + fontLabel.Text + StringTable.DecodeString(906830) + CheckSupportB.Text, log, false);
         }
 
         private void OnFormattedValueEdited(object sender, EventArgs e)
@@ -195,10 +195,10 @@ namespace App.BeamSupportLoads
 
             // The stock stores the metric value. The log below formats the number as the user
             // entered it, in display units, using the editor's display format string.
-            GetViewModel().BauteilBestand.GetSecondaryUnit().set_life_cycle(UnitConversions.ToMetric(currentInput, GetViewModel().Unit));
+            GetViewModel().BauteilBestand.GetSecondaryUnit().SetAlternateRate(UnitConversions.ToMetric(currentInput, GetViewModel().Unit));
 
             string log = presetVisibleCheck.Text + StringTable.DecodeString(906836) + string.Format(DistortSpin.Properties.DisplayFormat.FormatString, currentInput) + StringTable.DecodeString(906842) + presetCombo.Text + StringTable.DecodeString(906852) + NumericInput34.Text + StringTable.DecodeString(906862) + presetTypeCombo.Text;
-            SetModusLog_legacy(GroupSupportSettings.Text + StringTable.DecodeString(906872) + fontLabel.Text + StringTable.DecodeString(906880) + CheckSupportB.Text, log, false);
+            RecordSnapshot(GroupSupportSettings.Text + StringTable.DecodeString(906872) + fontLabel.Text + StringTable.DecodeString(906880) + CheckSupportB.Text, log, false);
         }
 
         private void OnRateEdited(object sender, EventArgs e)
@@ -207,10 +207,10 @@ namespace App.BeamSupportLoads
 
             // Like the amount, this is stored without unit conversion and only for the not-ok
             // query.
-            GetViewModel().BauteilBestand.GetSecondaryUnit().set_rate_for_all_components(currentInput);
+            GetViewModel().BauteilBestand.GetSecondaryUnit().SetScale(currentInput);
 
             string log = presetVisibleCheck.Text + StringTable.DecodeString(906886) + DistortSpin.Text + StringTable.DecodeString(906892) + presetCombo.Text + StringTable.DecodeString(906902) + NumericInput34.Text + StringTable.DecodeString(906912) + presetTypeCombo.Text;
-            SetModusLog_legacy(GroupSupportSettings.Text + StringTable.DecodeString(906922) + fontLabel.Text + StringTable.DecodeString(906930) + CheckSupportB.Text, log, false);
+            RecordSnapshot(GroupSupportSettings.Text + StringTable.DecodeString(906922) + fontLabel.Text + StringTable.DecodeString(906930) + CheckSupportB.Text, log, false);
         }
 
         private void OnLimitEdited(object sender, EventArgs e)
@@ -219,24 +219,24 @@ namespace App.BeamSupportLoads
 
             // The stock gets the metric value. The log shows the entered value, formatted with the
             // NumericInput34 display format, rather than that editor's text.
-            GetViewModel().BauteilBestand.GetSecondaryUnit().set_density(UnitConversions.ToMetric(currentInput, GetViewModel().Unit));
+            GetViewModel().BauteilBestand.GetSecondaryUnit().SetDelay(UnitConversions.ToMetric(currentInput, GetViewModel().Unit));
 
             string log = presetVisibleCheck.Text + StringTable.DecodeString(906936) + DistortSpin.Text + StringTable.DecodeString(906942) + presetCombo.Text + StringTable.DecodeString(906952) + string.Format(NumericInput34.Properties.DisplayFormat.FormatString, currentInput) + StringTable.DecodeString(906962) + presetTypeCombo.Text;
-            SetModusLog_legacy(GroupSupportSettings.Text + StringTable.DecodeString(906972) + fontLabel.Text + StringTable.DecodeString(906980) + CheckSupportB.Text, log, false);
+            RecordSnapshot(GroupSupportSettings.Text + StringTable.DecodeString(906972) + fontLabel.Text + StringTable.DecodeString(906980) + CheckSupportB.Text, log, false);
         }
 
         private void OnCategorySelected(object sender, EventArgs e)
         {
             // The combo edit value is cast directly. An empty selection makes the cast throw
             // before the stock is touched.
-            GetViewModel().BauteilBestand.GetSecondaryUnit().set_category_for_all_components((BondCondition.BondPosition)bondPositionCombo.EditValue);
-            SetModusLog_legacy(GroupSupportSettings.Text + StringTable.DecodeString(906986) + sizeLabel.Text + StringTable.DecodeString(906994) + CheckSupportB.Text, bondPositionCombo.Text, false);
+            GetViewModel().BauteilBestand.GetSecondaryUnit().SetChannel((BondCondition.BondPosition)bondPositionCombo.EditValue);
+            RecordSnapshot(GroupSupportSettings.Text + StringTable.DecodeString(906986) + sizeLabel.Text + StringTable.DecodeString(906994) + CheckSupportB.Text, bondPositionCombo.Text, false);
         }
 
         private void OnGradeSelected(object sender, EventArgs e)
         {
-            GetViewModel().BauteilBestand.GetSecondaryUnit().set_grade_for_all_components((MountingModels.BondCondition)originModeCombo.EditValue);
-            SetModusLog_legacy(GroupSupportSettings.Text + StringTable.DecodeString(907000) + weightLabel.Text + StringTable.DecodeString(907008) + CheckSupportB.Text, originModeCombo.Text, false);
+            GetViewModel().BauteilBestand.GetSecondaryUnit().SetProfile((MountingModels.BondCondition)originModeCombo.EditValue);
+            RecordSnapshot(GroupSupportSettings.Text + StringTable.DecodeString(907000) + weightLabel.Text + StringTable.DecodeString(907008) + CheckSupportB.Text, originModeCombo.Text, false);
         }
 
         private void OnThresholdEdited(object sender, EventArgs e)
@@ -245,8 +245,8 @@ namespace App.BeamSupportLoads
 
             // The stock gets the metric value. The log shows the entered value, formatted with the
             // BrightnessSpin display format.
-            GetViewModel().BauteilBestand.GetSecondaryUnit().set_threshold_for_all_components(UnitConversions.ToMetric(currentInput, GetViewModel().Unit));
-            SetModusLog_legacy(GroupSupportSettings.Text + StringTable.DecodeString(907014) + CheckSupportB.Text, curveLabel.Text + StringTable.DecodeString(907052) + string.Format(BrightnessSpin.Properties.DisplayFormat.FormatString, currentInput), false);
+            GetViewModel().BauteilBestand.GetSecondaryUnit().SetRate(UnitConversions.ToMetric(currentInput, GetViewModel().Unit));
+            RecordSnapshot(GroupSupportSettings.Text + StringTable.DecodeString(907014) + CheckSupportB.Text, curveLabel.Text + StringTable.DecodeString(907052) + string.Format(BrightnessSpin.Properties.DisplayFormat.FormatString, currentInput), false);
         }
 
         private void OnCountEdited(object sender, EventArgs e)
@@ -256,8 +256,8 @@ namespace App.BeamSupportLoads
             // Convert.ToInt32 rounds halves to the nearest even number, so 2.5 becomes 2 and 3.5
             // becomes 4. A value outside the Int32 range throws OverflowException before the stock
             // changes.
-            GetViewModel().BauteilBestand.GetSecondaryUnit().set_count_for_all_components(Convert.ToInt32(currentInput));
-            SetModusLog_legacy(GroupSupportSettings.Text + StringTable.DecodeString(907058) + rateLabel.Text + StringTable.DecodeString(907066) + CheckSupportB.Text, string.Format(BorderWidthSpin.Properties.DisplayFormat.FormatString, currentInput), false);
+            GetViewModel().BauteilBestand.GetSecondaryUnit().SetPriority(Convert.ToInt32(currentInput));
+            RecordSnapshot(GroupSupportSettings.Text + StringTable.DecodeString(907058) + rateLabel.Text + StringTable.DecodeString(907066) + CheckSupportB.Text, string.Format(BorderWidthSpin.Properties.DisplayFormat.FormatString, currentInput), false);
         }
 
         private void OnWeightEdited(object sender, EventArgs e)
@@ -267,10 +267,10 @@ namespace App.BeamSupportLoads
             // Weight, length, width and height all share this pattern. The metric value goes to
             // the not-ok query only, and the log shows the entered value in display units,
             // formatted with that editor's display format string.
-            GetViewModel().BauteilBestand.GetSecondaryUnit().set_weight_for_all_components(UnitConversions.ToMetric(currentInput, GetViewModel().Unit));
+            GetViewModel().BauteilBestand.GetSecondaryUnit().SetThreshold(UnitConversions.ToMetric(currentInput, GetViewModel().Unit));
             // The section captions are trimmed so that padding in the layout item text does not
             // end up in the log.
-            SetModusLog_legacy(GroupSupportSettings.Text + StringTable.DecodeString(907072) + hintLabel.Text + StringTable.DecodeString(907080) + previewLabel.Text + StringTable.DecodeString(907086) + ItemSecondSection.Text.Trim() + StringTable.DecodeString(907092) + CheckSupportB.Text,
+            RecordSnapshot(GroupSupportSettings.Text + StringTable.DecodeString(907072) + hintLabel.Text + StringTable.DecodeString(907080) + previewLabel.Text + StringTable.DecodeString(907086) + ItemSecondSection.Text.Trim() + StringTable.DecodeString(907092) + CheckSupportB.Text,
                 string.Format(BlurRadiusSpin.Properties.DisplayFormat.FormatString, currentInput), false);
         }
 
@@ -278,8 +278,8 @@ namespace App.BeamSupportLoads
         {
             double currentInput = EditorUtilities.GetDoubleValue(sender);
 
-            GetViewModel().BauteilBestand.GetSecondaryUnit().set_length_for_all_components(UnitConversions.ToMetric(currentInput, GetViewModel().Unit));
-            SetModusLog_legacy(GroupSupportSettings.Text + StringTable.DecodeString(907098) + hintLabel.Text + StringTable.DecodeString(907106) + unitLabel.Text + StringTable.DecodeString(907112) + cornerItem.Text.Trim() + StringTable.DecodeString(907118) + CheckSupportB.Text,
+            GetViewModel().BauteilBestand.GetSecondaryUnit().SetOffset(UnitConversions.ToMetric(currentInput, GetViewModel().Unit));
+            RecordSnapshot(GroupSupportSettings.Text + StringTable.DecodeString(907098) + hintLabel.Text + StringTable.DecodeString(907106) + unitLabel.Text + StringTable.DecodeString(907112) + cornerItem.Text.Trim() + StringTable.DecodeString(907118) + CheckSupportB.Text,
                 string.Format(BlurStrengthSpin.Properties.DisplayFormat.FormatString, currentInput), false);
         }
 
@@ -287,8 +287,8 @@ namespace App.BeamSupportLoads
         {
             double currentInput = EditorUtilities.GetDoubleValue(sender);
 
-            GetViewModel().BauteilBestand.GetSecondaryUnit().set_width_for_all_components(UnitConversions.ToMetric(currentInput, GetViewModel().Unit));
-            SetModusLog_legacy(GroupSupportSettings.Text + StringTable.DecodeString(907124) + hintLabel.Text + StringTable.DecodeString(907132) + valueLabel.Text + StringTable.DecodeString(907138) + marginItem.Text.Trim() + StringTable.DecodeString(907144) + CheckSupportB.Text,
+            GetViewModel().BauteilBestand.GetSecondaryUnit().SetSpan(UnitConversions.ToMetric(currentInput, GetViewModel().Unit));
+            RecordSnapshot(GroupSupportSettings.Text + StringTable.DecodeString(907124) + hintLabel.Text + StringTable.DecodeString(907132) + valueLabel.Text + StringTable.DecodeString(907138) + marginItem.Text.Trim() + StringTable.DecodeString(907144) + CheckSupportB.Text,
                 string.Format(NumericInput15.Properties.DisplayFormat.FormatString, currentInput), false);
         }
 
@@ -296,8 +296,8 @@ namespace App.BeamSupportLoads
         {
             double currentInput = EditorUtilities.GetDoubleValue(sender);
 
-            GetViewModel().BauteilBestand.GetSecondaryUnit().set_height_for_all_components(UnitConversions.ToMetric(currentInput, GetViewModel().Unit));
-            SetModusLog_legacy(GroupSupportSettings.Text + StringTable.DecodeString(907150) + hintLabel.Text + StringTable.DecodeString(907158) + nameLabel.Text + StringTable.DecodeString(907164) + paddingItem.Text.Trim() + StringTable.DecodeString(907170) + CheckSupportB.Text,
+            GetViewModel().BauteilBestand.GetSecondaryUnit().SetTolerance(UnitConversions.ToMetric(currentInput, GetViewModel().Unit));
+            RecordSnapshot(GroupSupportSettings.Text + StringTable.DecodeString(907150) + hintLabel.Text + StringTable.DecodeString(907158) + nameLabel.Text + StringTable.DecodeString(907164) + paddingItem.Text.Trim() + StringTable.DecodeString(907170) + CheckSupportB.Text,
                 string.Format(NoiseSpin.Properties.DisplayFormat.FormatString, currentInput), false);
         }
 

@@ -46,7 +46,7 @@ namespace App.BeamSupportLoads
         {
             // RefreshState runs after the model change and before logging, so the log entry reads
             // the enabled state as the model now holds it.
-            this.GetViewModel().BauteilNeu.GetSecondaryUnit().SetEnabled(BorderVisibleCheck.Checked);
+            this.GetViewModel().BauteilNeu.GetSecondaryUnit().SetArmed(BorderVisibleCheck.Checked);
             this.RefreshState();
             this.LogChange(InsetGroup.Text + "; " + directionLabel.Text + " " + BorderVisibleCheck.Text, this.GetViewModel().BauteilNeu.GetSecondaryUnit().GetArmed() ? Resources2.StringTable.DecodeString(908004) : Resources2.StringTable.DecodeString(907970), false);
         }
@@ -141,12 +141,12 @@ namespace App.BeamSupportLoads
             // checked now.
             if (this.historyPinCheck.Checked)
             {
-                this.GetViewModel().BauteilNeu.GetSecondaryUnit().SetMode(StockStates.BendType.Wall);
+                this.GetViewModel().BauteilNeu.GetSecondaryUnit().SetVariant(StockStates.BendType.Wall);
                 this.historyRootNoteItem.Enabled = false;
             }
             if (this.historyFlagCheck.Checked)
             {
-                this.GetViewModel().BauteilNeu.GetSecondaryUnit().SetMode(StockStates.BendType.Slab);
+                this.GetViewModel().BauteilNeu.GetSecondaryUnit().SetVariant(StockStates.BendType.Slab);
                 this.historyRootNoteItem.Enabled = true;
             }
 

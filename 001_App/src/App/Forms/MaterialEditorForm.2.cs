@@ -75,7 +75,7 @@ namespace App.Forms
 			this.applyButton.Text = AppHelper.LookupOrPrefix(this.GetLabels(), StringTable.DecodeString(424168));
 			this.helpButton.Text = AppHelper.LookupOrPrefix(this.GetLabels(), StringTable.DecodeString(424214));
 			this.nameItem.Text = string.Format(AppHelper.BuildLookupKey(this.GetResources(), StringTable.DecodeString(424264), 1), AppHelper.LookupOrPrefix(this.GetLabels(), StringTable.DecodeString(424278)));
-			this.pewt5W1ZHL.Text = string.Format(AppHelper.BuildLookupKey(this.GetResources(), StringTable.DecodeString(424300), 1), AppHelper.LookupOrPrefix(this.GetLabels(), StringTable.DecodeString(424314)));
+			this.valueItem.Text = string.Format(AppHelper.BuildLookupKey(this.GetResources(), StringTable.DecodeString(424300), 1), AppHelper.LookupOrPrefix(this.GetLabels(), StringTable.DecodeString(424314)));
 			this.descriptionItem.Text = string.Format(AppHelper.BuildLookupKey(this.GetResources(), StringTable.DecodeString(424348), 1), AppHelper.LookupOrPrefix(this.GetLabels(), StringTable.DecodeString(424362)));
 			this.dateItem.Text = string.Format(AppHelper.BuildLookupKey(this.GetResources(), StringTable.DecodeString(424378), 1), AppHelper.LookupOrPrefix(this.GetLabels(), StringTable.DecodeString(424392)));
 			this.filterItem.Text = string.Format(AppHelper.BuildLookupKey(this.GetResources(), StringTable.DecodeString(424414), 1), AppHelper.LookupOrPrefix(this.GetLabels(), StringTable.DecodeString(424428)));
@@ -87,7 +87,7 @@ namespace App.Forms
 			this.totalItem.Text = string.Format(AppHelper.BuildLookupKey(this.GetResources(), StringTable.DecodeString(424626), 1), AppHelper.LookupOrPrefix(this.GetLabels(), StringTable.DecodeString(424640))) + StringTable.DecodeString(424670);
 			this.headerLabelItem.Text = string.Format(AppHelper.BuildLookupKey(this.GetResources(), StringTable.DecodeString(424676), 1), AppHelper.LookupOrPrefix(this.GetLabels(), StringTable.DecodeString(424688)));
 			this.nameItem2.Text = string.Format(AppHelper.BuildLookupKey(this.GetResources(), StringTable.DecodeString(424714), 1), AppHelper.LookupOrPrefix(this.GetLabels(), StringTable.DecodeString(424742)));
-			this.cphtG3cird.Properties.NullValuePrompt = AppHelper.LookupOrPrefix(this.GetLabels(), StringTable.DecodeString(424768));
+			this.materialComboBox.Properties.NullValuePrompt = AppHelper.LookupOrPrefix(this.GetLabels(), StringTable.DecodeString(424768));
 			this.enftKBc1th.Text = string.Format(AppHelper.BuildLookupKey(this.GetResources(), StringTable.DecodeString(424802), 1), AppHelper.LookupOrPrefix(this.GetLabels(), StringTable.DecodeString(424830)));
 			this.checkItem.Text = string.Format(AppHelper.BuildLookupKey(this.GetResources(), StringTable.DecodeString(424860), 1), AppHelper.LookupOrPrefix(this.GetLabels(), StringTable.DecodeString(424888)));
 			this.S6UtrrV5sh.Properties.NullValuePrompt = AppHelper.LookupOrPrefix(this.GetLabels(), StringTable.DecodeString(424906));

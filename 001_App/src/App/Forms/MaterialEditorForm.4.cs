@@ -40,7 +40,7 @@ namespace App.Forms
                 return false;
             }
 
-            var materialFamilyId = Convert.ToInt32(((ImageComboBoxItem)(this.cphtG3cird.SelectedItem)).Value);
+            var materialFamilyId = Convert.ToInt32(((ImageComboBoxItem)(this.materialComboBox.SelectedItem)).Value);
 
             // Single throws unless exactly one cached record has this priority, so the family
             // chosen in the combo must exist in LookupTables.
@@ -198,7 +198,7 @@ namespace App.Forms
         /// </summary>
         private void SaveNewMaterial()
         {
-            var materialFamilyId = Convert.ToInt32(((ImageComboBoxItem)(this.cphtG3cird.SelectedItem)).Value);
+            var materialFamilyId = Convert.ToInt32(((ImageComboBoxItem)(this.materialComboBox.SelectedItem)).Value);
             var materialFamily = LookupTables.CachedRecords.Single(o => o.GetPriority() == materialFamilyId);
             var diameter = Convert.ToInt32(orderSpinEdit.Value);
             var tensileStrength = S6UtrrV5sh.Text;
@@ -263,7 +263,7 @@ namespace App.Forms
 
         private void UpdateMaterial()
         {
-            var materialFamilyId = Convert.ToInt32(((ImageComboBoxItem)(this.cphtG3cird.SelectedItem)).Value);
+            var materialFamilyId = Convert.ToInt32(((ImageComboBoxItem)(this.materialComboBox.SelectedItem)).Value);
             // The result is discarded; the call only enforces that exactly one cached record
             // matches the family, and it throws otherwise.
             LookupTables.CachedRecords.Single(o => o.GetPriority() == materialFamilyId);

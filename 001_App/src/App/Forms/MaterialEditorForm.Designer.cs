@@ -2,6 +2,8 @@ namespace App.Forms
 {
     partial class MaterialEditorForm
     {
+        private DevExpress.XtraEditors.TextEdit numberTextEdit;
+
         #region Windows Form Designer generated code
 
         private void InitializeComponent()
@@ -17,7 +19,8 @@ namespace App.Forms
             this.dateColumn = new DevExpress.XtraTreeList.Columns.TreeListColumn();
             this.defaultColumn = new DevExpress.XtraTreeList.Columns.TreeListColumn();
             this.statusColumn = new DevExpress.XtraTreeList.Columns.TreeListColumn();
-            this.materialTreeItem = new DevExpress.XtraLayout.LayoutControlItem();
+            this.enftKBc1th = new DevExpress.XtraLayout.LayoutControlItem();
+            this.numberTextEdit = new DevExpress.XtraEditors.TextEdit();
             this.orderSpinEdit = new DevExpress.XtraEditors.SpinEdit();
             this.nameItem2 = new DevExpress.XtraLayout.LayoutControlItem();
             this.activeCheckBox = new DevExpress.XtraEditors.CheckEdit();
@@ -113,6 +116,8 @@ namespace App.Forms
             this.valueTextEdit.Name = "valueTextEdit";
             this.descriptionTextEdit.Name = "descriptionTextEdit";
             this.S6UtrrV5sh.Name = "S6UtrrV5sh";
+            this.numberTextEdit.Name = "numberTextEdit";
+            this.numberTextEdit.Properties.ReadOnly = true;
             this.filterTextEdit.Name = "filterTextEdit";
             this.keyTextEdit.Name = "keyTextEdit";
             this.searchTextEdit.Name = "searchTextEdit";
@@ -134,27 +139,27 @@ namespace App.Forms
             this.materialTree, this.orderSpinEdit, this.activeCheckBox, this.materialComboBox, this.categoryCombo,
             this.labelComboBox, this.nameTextEdit, this.valueTextEdit, this.descriptionTextEdit, this.S6UtrrV5sh,
             this.filterTextEdit, this.keyTextEdit, this.searchTextEdit, this.commentTextEdit, this.urlTextEdit,
-            this.aliasTextEdit, this.browseButton, this.newButton, this.deleteButton, this.helpLink});
+            this.aliasTextEdit, this.numberTextEdit, this.browseButton, this.newButton, this.deleteButton, this.helpLink});
             this.layoutControl.Dock = System.Windows.Forms.DockStyle.Fill;
             this.layoutControl.Name = "layoutControl";
             this.layoutControl.Root = this.rootGroup;
+            this.rootGroup.AddItem(string.Empty, this.materialTree).TextVisible = false;
             this.rootGroup.GroupBordersVisible = false;
             this.rootGroup.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
-            this.headerLabelItem, this.materialTreeItem, this.nameItem2, this.checkItem, this.addItem,
+            this.headerLabelItem, this.nameItem2, this.enftKBc1th, this.checkItem, this.addItem,
             this.categoryItem, this.okItem, this.nameItem, this.valueItem, this.descriptionItem, this.dateItem,
             this.filterItem, this.keyItem, this.priorityItem, this.commentItem, this.totalItem, this.aliasItem,
             this.browseItem, this.newItem, this.deleteItem, this.helpItem});
-            this.materialTreeItem.Control = this.materialTree;
-            this.materialTreeItem.TextVisible = false;
             this.nameItem2.Control = this.orderSpinEdit;
             this.checkItem.Control = this.activeCheckBox;
-            this.addItem.Control = this.materialComboBox;
+            this.enftKBc1th.Control = this.materialComboBox;
+            this.addItem.Control = this.S6UtrrV5sh;
             this.categoryItem.Control = this.categoryCombo;
             this.okItem.Control = this.labelComboBox;
             this.nameItem.Control = this.nameTextEdit;
             this.valueItem.Control = this.valueTextEdit;
             this.descriptionItem.Control = this.descriptionTextEdit;
-            this.dateItem.Control = this.S6UtrrV5sh;
+            this.dateItem.Control = this.numberTextEdit;
             this.filterItem.Control = this.filterTextEdit;
             this.keyItem.Control = this.keyTextEdit;
             this.priorityItem.Control = this.searchTextEdit;

@@ -86,7 +86,7 @@ namespace App.Forms
         private SimpleLabelItem headerLabelItem;
         private LayoutControlItem nameItem2;
         private DevExpress.XtraLayout.SimpleSeparator separator;
-        private LayoutControlItem materialTreeItem;
+        private LayoutControlItem enftKBc1th;
         private LayoutControlItem checkItem;
         private LayoutControlItem addItem;
         private LayoutControlItem categoryItem;

@@ -73,7 +73,7 @@ namespace App.Forms2
 				},
 				{
 					StringTable.DecodeString(462592),
-					GetViewerBridge().GetState().FjmhmK3Tw(21115L)
+					GetViewerBridge().GetState().GetText(21115L)
 				},
 				{
 					StringTable.DecodeString(462616),
@@ -125,7 +125,7 @@ namespace App.Forms2
 				},
 				{
 					StringTable.DecodeString(463296),
-					GetViewerBridge().GetState().FjmhmK3Tw(29085L)
+					GetViewerBridge().GetState().GetText(29085L)
 				},
 				{
 					StringTable.DecodeString(463334),
@@ -153,19 +153,19 @@ namespace App.Forms2
 				},
 				{
 					StringTable.DecodeString(463758),
-					GetViewerBridge().GetState().FjmhmK3Tw(29092L)
+					GetViewerBridge().GetState().GetText(29092L)
 				},
 				{
 					StringTable.DecodeString(463796),
-					GetViewerBridge().GetState().FjmhmK3Tw(29219L)
+					GetViewerBridge().GetState().GetText(29219L)
 				},
 				{
 					StringTable.DecodeString(463842),
-					GetViewerBridge().GetState().FjmhmK3Tw(29093L)
+					GetViewerBridge().GetState().GetText(29093L)
 				},
 				{
 					StringTable.DecodeString(463878),
-					GetViewerBridge().GetState().FjmhmK3Tw(29094L)
+					GetViewerBridge().GetState().GetText(29094L)
 				},
 				{
 					StringTable.DecodeString(463912),
@@ -193,11 +193,11 @@ namespace App.Forms2
 				},
 				{
 					StringTable.DecodeString(464348),
-					GetViewerBridge().GetState().FjmhmK3Tw(29984L)
+					GetViewerBridge().GetState().GetText(29984L)
 				},
 				{
 					StringTable.DecodeString(464382),
-					GetViewerBridge().GetState().FjmhmK3Tw(29983L)
+					GetViewerBridge().GetState().GetText(29983L)
 				}
 			};
 		}
@@ -288,7 +288,7 @@ namespace App.Forms2
 				},
 				{
 					StringTable.DecodeString(465442),
-					GetViewerBridge().GetState().FjmhmK3Tw(29152L)
+					GetViewerBridge().GetState().GetText(29152L)
 				},
 				{
 					StringTable.DecodeString(465470),

@@ -39,19 +39,19 @@ namespace App.Forms2
             // missing caption key therefore throws KeyNotFoundException and aborts the whole
             // table. The same holds for every string.Format entry and for the plain captionTexts
             // entries further down.
-            labels.Add(Resources2.StringTable.DecodeString(466918), string.Format(GetViewerBridge().GetState().Translate(29107L), captionTexts[Resources2.StringTable.DecodeString(466946)]));
-            labels.Add(Resources2.StringTable.DecodeString(466958), string.Format(GetViewerBridge().GetState().Translate(29108L), captionTexts[Resources2.StringTable.DecodeString(466984)]));
-            labels.Add(Resources2.StringTable.DecodeString(466996), string.Format(GetViewerBridge().GetState().Translate(29111L), captionTexts[Resources2.StringTable.DecodeString(467040)]));
+            labels.Add(Resources2.StringTable.DecodeString(466918), string.Format(GetViewerBridge().GetState().GetText(29107L), captionTexts[Resources2.StringTable.DecodeString(466946)]));
+            labels.Add(Resources2.StringTable.DecodeString(466958), string.Format(GetViewerBridge().GetState().GetText(29108L), captionTexts[Resources2.StringTable.DecodeString(466984)]));
+            labels.Add(Resources2.StringTable.DecodeString(466996), string.Format(GetViewerBridge().GetState().GetText(29111L), captionTexts[Resources2.StringTable.DecodeString(467040)]));
             labels.Add(Resources2.StringTable.DecodeString(467052), AppHelper.LookupOrPrefix(captionTexts, Resources2.StringTable.DecodeString(467070)));
             labels.Add(Resources2.StringTable.DecodeString(467088), AppHelper.LookupOrPrefix(captionTexts, Resources2.StringTable.DecodeString(467120)));
             labels.Add(Resources2.StringTable.DecodeString(467152), AppHelper.LookupOrPrefix(captionTexts, Resources2.StringTable.DecodeString(467178)));
             labels.Add(Resources2.StringTable.DecodeString(467204), AppHelper.LookupOrPrefix(captionTexts, Resources2.StringTable.DecodeString(467228)));
-            labels.Add(Resources2.StringTable.DecodeString(467252), string.Format(GetViewerBridge().GetState().Translate(29112L), captionTexts[Resources2.StringTable.DecodeString(467282)]));
+            labels.Add(Resources2.StringTable.DecodeString(467252), string.Format(GetViewerBridge().GetState().GetText(29112L), captionTexts[Resources2.StringTable.DecodeString(467282)]));
             // A translated text with no caption involved. The value is whatever the translator
             // returns for the id.
-            labels.Add(Resources2.StringTable.DecodeString(467294), GetViewerBridge().GetState().Translate(29116L));
+            labels.Add(Resources2.StringTable.DecodeString(467294), GetViewerBridge().GetState().GetText(29116L));
             labels.Add(Resources2.StringTable.DecodeString(467332), AppHelper.LookupOrPrefix(captionTexts, Resources2.StringTable.DecodeString(467366)));
-            labels.Add(Resources2.StringTable.DecodeString(467400), string.Format(GetViewerBridge().GetState().Translate(29118L), captionTexts[Resources2.StringTable.DecodeString(467430)]));
+            labels.Add(Resources2.StringTable.DecodeString(467400), string.Format(GetViewerBridge().GetState().GetText(29118L), captionTexts[Resources2.StringTable.DecodeString(467430)]));
             labels.Add(Resources2.StringTable.DecodeString(467442), AppHelper.LookupOrPrefix(captionTexts, Resources2.StringTable.DecodeString(467486)));
             labels.Add(Resources2.StringTable.DecodeString(467530), AppHelper.LookupOrPrefix(captionTexts, Resources2.StringTable.DecodeString(467562)));
             labels.Add(Resources2.StringTable.DecodeString(467594), AppHelper.LookupOrPrefix(captionTexts, Resources2.StringTable.DecodeString(467628)));
@@ -60,11 +60,11 @@ namespace App.Forms2
             labels.Add(Resources2.StringTable.DecodeString(467796), AppHelper.LookupOrPrefix(captionTexts, Resources2.StringTable.DecodeString(467832)));
             labels.Add(Resources2.StringTable.DecodeString(467862), AppHelper.LookupOrPrefix(captionTexts, Resources2.StringTable.DecodeString(467906)));
             labels.Add(Resources2.StringTable.DecodeString(467944), AppHelper.LookupOrPrefix(captionTexts, Resources2.StringTable.DecodeString(467984)));
-            labels.Add(Resources2.StringTable.DecodeString(468018), GetViewerBridge().GetState().Translate(29121L));
-            labels.Add(Resources2.StringTable.DecodeString(468052), GetViewerBridge().GetState().Translate(29122L));
-            labels.Add(Resources2.StringTable.DecodeString(468090), GetViewerBridge().GetState().Translate(29123L));
-            labels.Add(Resources2.StringTable.DecodeString(468132), GetViewerBridge().GetState().Translate(29124L));
-            labels.Add(Resources2.StringTable.DecodeString(468178), GetViewerBridge().GetState().Translate(29125L));
+            labels.Add(Resources2.StringTable.DecodeString(468018), GetViewerBridge().GetState().GetText(29121L));
+            labels.Add(Resources2.StringTable.DecodeString(468052), GetViewerBridge().GetState().GetText(29122L));
+            labels.Add(Resources2.StringTable.DecodeString(468090), GetViewerBridge().GetState().GetText(29123L));
+            labels.Add(Resources2.StringTable.DecodeString(468132), GetViewerBridge().GetState().GetText(29124L));
+            labels.Add(Resources2.StringTable.DecodeString(468178), GetViewerBridge().GetState().GetText(29125L));
             labels.Add(Resources2.StringTable.DecodeString(468228), AppHelper.LookupOrPrefix(captionTexts, Resources2.StringTable.DecodeString(468250)));
             labels.Add(Resources2.StringTable.DecodeString(468272), AppHelper.LookupOrPrefix(captionTexts, Resources2.StringTable.DecodeString(468306)));
             labels.Add(Resources2.StringTable.DecodeString(468340), AppHelper.LookupOrPrefix(captionTexts, Resources2.StringTable.DecodeString(468356)));
@@ -74,12 +74,12 @@ namespace App.Forms2
             labels.Add(Resources2.StringTable.DecodeString(468544), AppHelper.LookupOrPrefix(captionTexts, Resources2.StringTable.DecodeString(468574)));
             labels.Add(Resources2.StringTable.DecodeString(468604), AppHelper.LookupOrPrefix(captionTexts, Resources2.StringTable.DecodeString(468632)));
             labels.Add(Resources2.StringTable.DecodeString(468660), AppHelper.LookupOrPrefix(captionTexts, Resources2.StringTable.DecodeString(468686)));
-            labels.Add(Resources2.StringTable.DecodeString(468712), GetViewerBridge().GetState().Translate(29126L));
+            labels.Add(Resources2.StringTable.DecodeString(468712), GetViewerBridge().GetState().GetText(29126L));
             labels.Add(Resources2.StringTable.DecodeString(468740), AppHelper.LookupOrPrefix(captionTexts, Resources2.StringTable.DecodeString(468766)));
             labels.Add(Resources2.StringTable.DecodeString(468792), AppHelper.LookupOrPrefix(captionTexts, Resources2.StringTable.DecodeString(468822)));
             // This entry's translation id is outside the 29xxx range that the surrounding entries
             // use.
-            labels.Add(Resources2.StringTable.DecodeString(468852), GetViewerBridge().GetState().Translate(21156L));
+            labels.Add(Resources2.StringTable.DecodeString(468852), GetViewerBridge().GetState().GetText(21156L));
             labels.Add(Resources2.StringTable.DecodeString(468870), AppHelper.LookupOrPrefix(captionTexts, Resources2.StringTable.DecodeString(468894)));
             labels.Add(Resources2.StringTable.DecodeString(468918), AppHelper.LookupOrPrefix(captionTexts, Resources2.StringTable.DecodeString(468948)));
             labels.Add(Resources2.StringTable.DecodeString(468972), AppHelper.LookupOrPrefix(captionTexts, Resources2.StringTable.DecodeString(469012)));
@@ -88,39 +88,39 @@ namespace App.Forms2
             labels.Add(Resources2.StringTable.DecodeString(469046), captionTexts[Resources2.StringTable.DecodeString(469070)]);
             labels.Add(Resources2.StringTable.DecodeString(469100), captionTexts[Resources2.StringTable.DecodeString(469120)]);
             labels.Add(Resources2.StringTable.DecodeString(469146), captionTexts[Resources2.StringTable.DecodeString(469174)]);
-            labels.Add(Resources2.StringTable.DecodeString(469208), string.Format(GetViewerBridge().GetState().Translate(29130L), captionTexts[Resources2.StringTable.DecodeString(469246)]));
-            labels.Add(Resources2.StringTable.DecodeString(469258), string.Format(GetViewerBridge().GetState().Translate(29131L), captionTexts[Resources2.StringTable.DecodeString(469300)]));
-            labels.Add(Resources2.StringTable.DecodeString(469312), string.Format(GetViewerBridge().GetState().Translate(29132L), captionTexts[Resources2.StringTable.DecodeString(469350)]));
-            labels.Add(Resources2.StringTable.DecodeString(469362), string.Format(GetViewerBridge().GetState().Translate(29133L), captionTexts[Resources2.StringTable.DecodeString(469404)]));
+            labels.Add(Resources2.StringTable.DecodeString(469208), string.Format(GetViewerBridge().GetState().GetText(29130L), captionTexts[Resources2.StringTable.DecodeString(469246)]));
+            labels.Add(Resources2.StringTable.DecodeString(469258), string.Format(GetViewerBridge().GetState().GetText(29131L), captionTexts[Resources2.StringTable.DecodeString(469300)]));
+            labels.Add(Resources2.StringTable.DecodeString(469312), string.Format(GetViewerBridge().GetState().GetText(29132L), captionTexts[Resources2.StringTable.DecodeString(469350)]));
+            labels.Add(Resources2.StringTable.DecodeString(469362), string.Format(GetViewerBridge().GetState().GetText(29133L), captionTexts[Resources2.StringTable.DecodeString(469404)]));
             // This string.Format call has no arguments. The translated text is returned as it is
             // unless it contains a placeholder such as "{0}", and in that case Format throws
             // FormatException.
-            labels.Add(Resources2.StringTable.DecodeString(469416), string.Format(GetViewerBridge().GetState().Translate(29100L)));
-            labels.Add(Resources2.StringTable.DecodeString(469462), GetViewerBridge().GetState().Translate(29134L));
+            labels.Add(Resources2.StringTable.DecodeString(469416), string.Format(GetViewerBridge().GetState().GetText(29100L)));
+            labels.Add(Resources2.StringTable.DecodeString(469462), GetViewerBridge().GetState().GetText(29134L));
             labels.Add(Resources2.StringTable.DecodeString(469496), AppHelper.LookupOrPrefix(captionTexts, Resources2.StringTable.DecodeString(469534)));
             labels.Add(Resources2.StringTable.DecodeString(469572), AppHelper.LookupOrPrefix(captionTexts, Resources2.StringTable.DecodeString(469598)));
-            labels.Add(Resources2.StringTable.DecodeString(469624), GetViewerBridge().GetState().Translate(29136L));
+            labels.Add(Resources2.StringTable.DecodeString(469624), GetViewerBridge().GetState().GetText(29136L));
             labels.Add(Resources2.StringTable.DecodeString(469648), AppHelper.LookupOrPrefix(captionTexts, Resources2.StringTable.DecodeString(469680)));
             labels.Add(Resources2.StringTable.DecodeString(469712), AppHelper.LookupOrPrefix(captionTexts, Resources2.StringTable.DecodeString(469744)));
-            labels.Add(Resources2.StringTable.DecodeString(469776), string.Format(GetViewerBridge().GetState().Translate(29145L), captionTexts[Resources2.StringTable.DecodeString(469820)]));
-            labels.Add(Resources2.StringTable.DecodeString(469832), string.Format(GetViewerBridge().GetState().Translate(29146L), captionTexts[Resources2.StringTable.DecodeString(469886)]));
+            labels.Add(Resources2.StringTable.DecodeString(469776), string.Format(GetViewerBridge().GetState().GetText(29145L), captionTexts[Resources2.StringTable.DecodeString(469820)]));
+            labels.Add(Resources2.StringTable.DecodeString(469832), string.Format(GetViewerBridge().GetState().GetText(29146L), captionTexts[Resources2.StringTable.DecodeString(469886)]));
             labels.Add(Resources2.StringTable.DecodeString(469898), AppHelper.LookupOrPrefix(captionTexts, Resources2.StringTable.DecodeString(469936)));
             labels.Add(Resources2.StringTable.DecodeString(469974), AppHelper.LookupOrPrefix(captionTexts, Resources2.StringTable.DecodeString(470008)));
             labels.Add(Resources2.StringTable.DecodeString(470042), AppHelper.LookupOrPrefix(captionTexts, Resources2.StringTable.DecodeString(470084)));
-            labels.Add(Resources2.StringTable.DecodeString(470126), GetViewerBridge().GetState().Translate(29142L));
-            labels.Add(Resources2.StringTable.DecodeString(470158), GetViewerBridge().GetState().Translate(29143L));
-            labels.Add(Resources2.StringTable.DecodeString(470190), string.Format(GetViewerBridge().GetState().Translate(29144L), captionTexts[Resources2.StringTable.DecodeString(470226)]));
-            labels.Add(Resources2.StringTable.DecodeString(470238), GetViewerBridge().GetState().Translate(29147L));
-            labels.Add(Resources2.StringTable.DecodeString(470278), GetViewerBridge().GetState().Translate(29148L));
-            labels.Add(Resources2.StringTable.DecodeString(470324), string.Format(GetViewerBridge().GetState().Translate(29149L), captionTexts[Resources2.StringTable.DecodeString(470364)]));
-            labels.Add(Resources2.StringTable.DecodeString(470376), GetViewerBridge().GetState().Translate(29150L));
+            labels.Add(Resources2.StringTable.DecodeString(470126), GetViewerBridge().GetState().GetText(29142L));
+            labels.Add(Resources2.StringTable.DecodeString(470158), GetViewerBridge().GetState().GetText(29143L));
+            labels.Add(Resources2.StringTable.DecodeString(470190), string.Format(GetViewerBridge().GetState().GetText(29144L), captionTexts[Resources2.StringTable.DecodeString(470226)]));
+            labels.Add(Resources2.StringTable.DecodeString(470238), GetViewerBridge().GetState().GetText(29147L));
+            labels.Add(Resources2.StringTable.DecodeString(470278), GetViewerBridge().GetState().GetText(29148L));
+            labels.Add(Resources2.StringTable.DecodeString(470324), string.Format(GetViewerBridge().GetState().GetText(29149L), captionTexts[Resources2.StringTable.DecodeString(470364)]));
+            labels.Add(Resources2.StringTable.DecodeString(470376), GetViewerBridge().GetState().GetText(29150L));
             // This format string receives two caption values, so the translated text for 29151 may
             // use {0} and {1}. If it used {2}, Format would throw FormatException.
-            labels.Add(Resources2.StringTable.DecodeString(470430), string.Format(GetViewerBridge().GetState().Translate(29151L), captionTexts[Resources2.StringTable.DecodeString(470478)], captionTexts[Resources2.StringTable.DecodeString(470490)]));
-            labels.Add(Resources2.StringTable.DecodeString(470502), GetViewerBridge().GetState().Translate(29272L));
-            labels.Add(Resources2.StringTable.DecodeString(470538), GetViewerBridge().GetState().Translate(29273L));
-            labels.Add(Resources2.StringTable.DecodeString(470574), GetViewerBridge().GetState().Translate(29274L));
-            labels.Add(Resources2.StringTable.DecodeString(470602), string.Format(GetViewerBridge().GetState().Translate(29275L), captionTexts[Resources2.StringTable.DecodeString(470648)]));
+            labels.Add(Resources2.StringTable.DecodeString(470430), string.Format(GetViewerBridge().GetState().GetText(29151L), captionTexts[Resources2.StringTable.DecodeString(470478)], captionTexts[Resources2.StringTable.DecodeString(470490)]));
+            labels.Add(Resources2.StringTable.DecodeString(470502), GetViewerBridge().GetState().GetText(29272L));
+            labels.Add(Resources2.StringTable.DecodeString(470538), GetViewerBridge().GetState().GetText(29273L));
+            labels.Add(Resources2.StringTable.DecodeString(470574), GetViewerBridge().GetState().GetText(29274L));
+            labels.Add(Resources2.StringTable.DecodeString(470602), string.Format(GetViewerBridge().GetState().GetText(29275L), captionTexts[Resources2.StringTable.DecodeString(470648)]));
             // Unlike the other formatted entries, this one takes its format string from GetText on
             // the bridge rather than from GetTranslator().Translate. Each format string must use
             // no placeholder index higher than 0, because only one argument is passed, and

@@ -144,20 +144,20 @@ namespace App.Results
             }
             // Each report page is shown only if the text source provides it, and the same flags
             // gate navigation below, so a hidden page is never loaded.
-            summaryTabPage.PageVisible = _result.TextSource.AcUhZryp9e();
-            detailsTabPage.PageVisible = _result.TextSource.KP8hF5RFev();
-            historyTabPage.PageVisible = _result.TextSource.bVAhkUGZXA();
+            summaryTabPage.PageVisible = _result.TextSource.HasTensionFailure();
+            detailsTabPage.PageVisible = _result.TextSource.HasShearFailure();
+            historyTabPage.PageVisible = _result.TextSource.HasCombinedFailure();
             TabControl.ShowTabHeader = DevExpress.Utils.DefaultBoolean.True;
             // When the check passes, the errors page can still appear, with the warning icon, for
             // messages that do not block the result.
             errorsTabPage.PageVisible = GetReport().Messages.cko();
             errorsTabPage.Image = MelvaRa.Properties.Resources.Warn24;
 
-            if (_result.TextSource.AcUhZryp9e())
+            if (_result.TextSource.HasTensionFailure())
                 summaryBrowser.Navigate(GetReport().Heading);
-            if (_result.TextSource.KP8hF5RFev())
+            if (_result.TextSource.HasShearFailure())
                 detailsBrowser.Navigate(GetReport().Subtitle);
-            if (_result.TextSource.bVAhkUGZXA())
+            if (_result.TextSource.HasCombinedFailure())
                 historyBrowser.Navigate(GetReport().Footnote);
         }
         private void _setBlazeErrors(AnchorDesigner _result)
@@ -263,25 +263,25 @@ namespace App.Results
 
         private void btnEdgeDistance0_Click(object sender, EventArgs e)
         {
-            GetReport().DesignInput.EdgeDistances.Addd3EUen(0)
+            GetReport().DesignInput.EdgeDistances[0]
                 .jwiSp43ep(GetReport().Messages.tfj6Q7opP().Addd3EUen());
         }
 
         private void btnEdgeDistance1_Click(object sender, EventArgs e)
         {
-            GetReport().DesignInput.EdgeDistances.Addd3EUen(1)
+            GetReport().DesignInput.EdgeDistances[1]
                 .jwiSp43ep(GetReport().Messages.rEg9AOZHL().Addd3EUen());
         }
 
         private void btnEdgeDistance2_Click(object sender, EventArgs e)
         {
-            GetReport().DesignInput.EdgeDistances.Addd3EUen(2)
+            GetReport().DesignInput.EdgeDistances[2]
                 .jwiSp43ep(GetReport().Messages.WBlxodHVk().Addd3EUen());
         }
 
         private void btnEdgeDistance3_Click(object sender, EventArgs e)
         {
-            GetReport().DesignInput.EdgeDistances.Addd3EUen(3)
+            GetReport().DesignInput.EdgeDistances[3]
                 .jwiSp43ep(GetReport().Messages.kt10K8Zl0().Addd3EUen());
         }
 
@@ -311,8 +311,8 @@ namespace App.Results
             GetReport().DesignInput.Spacings
                 = GetReport().DesignInput.Spacings = SparseSample.CreateAll(
                 tia, toe,
-                GetReport().DesignInput.Spacings.w41bUsbYO(),
-               GetReport().DesignInput.Spacings.lCrRutlKA(),
+                GetReport().DesignInput.Spacings.ThirdValue(),
+               GetReport().DesignInput.Spacings.FourthValue(),
                GetReport().DesignInput.Spacings.FifthValue(),
                toio, tac,
                 GetReport().DesignInput.Spacings.EighthValue(),
@@ -325,7 +325,7 @@ namespace App.Results
             var sel = GetReport().Messages.First(er => er.GetTag() == ErrorFlags.Flag4096);
             // Only the slot returned by PTyDj1u9l() receives the suggestion. The four per-side
             // buttons above target fixed indexes 0 to 3.
-            GetReport().DesignInput.EdgeDistances.PTyDj1u9l().jwiSp43ep(sel.Addd3EUen());
+            GetReport().DesignInput.EdgeDistances.LightestUnchecked().jwiSp43ep(sel.Addd3EUen());
         }
 
         private void btnApplyMinSpacing_Click(object sender, EventArgs e)

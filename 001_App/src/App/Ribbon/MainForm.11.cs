@@ -23,11 +23,11 @@ namespace App.Ribbon {
             layoutHost.ImageSource.CadMeasurement=MeasurementSettings.CadMeasurementKind.ShearKeyType.Standard;
             layoutHost.ImageSource.ArrowHeadType=default(devDept.Eyeshot.Entities.arrowheadType);
             layoutHost.ImageSource.backgroundStyle.ZdI976QrS(ThemeColors.BaseFontSize);
-            layoutHost.ImageSource.backgroundStyle.IL7PPZWiH(ThemeColors.LineSpacingFactor);
+            layoutHost.ImageSource.backgroundStyle.SetLineWeight(ThemeColors.LineSpacingFactor);
             // The font is rebuilt from the current size returned by bfw() and is always bold. Only
             // the family comes from the string table.
-            layoutHost.ImageSource.backgroundStyle.cZJmUPVmC(new Font(Resources2.StringTable.DecodeString(47522), layoutHost.ImageSource.backgroundStyle.bfw(), FontStyle.Bold));
-            layoutHost.ImageSource.backgroundStyle.Wc5BdjJEr(ThemeColors.SmallFontSize);
+            layoutHost.ImageSource.backgroundStyle.SetLabelFont(new Font(Resources2.StringTable.DecodeString(47522), layoutHost.ImageSource.backgroundStyle.GetTextScale(), FontStyle.Bold));
+            layoutHost.ImageSource.backgroundStyle.SetTextScale(ThemeColors.SmallFontSize);
             // These assignments set the form's editors back to their defaults alongside the
             // viewer.
             gridVisibleCheckEdit.Checked=true;
@@ -71,13 +71,13 @@ namespace App.Ribbon {
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ApplyAxisColor(object a, EventArgs b) {
-            layoutHost.ImageSource.backgroundStyle.QgqybyH3V((Color)gridAxisColorEdit.EditValue);
+            layoutHost.ImageSource.backgroundStyle.SetGridColor((Color)gridAxisColorEdit.EditValue);
             layoutHost.ImageSource.RefreshLoads(false);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ApplyBackgroundColor(object a, EventArgs b) {
-            layoutHost.ImageSource.backgroundStyle.JykclkfZ8((Color)backgroundColorEdit.EditValue);
+            layoutHost.ImageSource.backgroundStyle.SetBackColor((Color)backgroundColorEdit.EditValue);
             layoutHost.ImageSource.RefreshLoads(false);
         }
 
@@ -126,13 +126,13 @@ namespace App.Ribbon {
                     layoutHost.ImageSource.Viewport.Viewports[0].Grid.ColorAxisX=ThemeColors.ShadowColor;
                     layoutHost.ImageSource.Viewport.Viewports[0].Grid.ColorAxisY=ThemeColors.ShadowColor;
                 } else if(c==Resources2.StringTable.DecodeString(47718)) {
-                    layoutHost.ImageSource.backgroundStyle.cZJmUPVmC(new Font(Resources2.StringTable.DecodeString(49108),layoutHost.ImageSource.backgroundStyle.bfw(),FontStyle.Bold));
+                    layoutHost.ImageSource.backgroundStyle.SetLabelFont(new Font(Resources2.StringTable.DecodeString(49108),layoutHost.ImageSource.backgroundStyle.GetTextScale(),FontStyle.Bold));
                     layoutHost.ImageSource.RefreshLoads(false);
                 } else if(c==Resources2.StringTable.DecodeString(47752)) {
-                    layoutHost.ImageSource.backgroundStyle.Wc5BdjJEr(ThemeColors.SmallFontSize);
+                    layoutHost.ImageSource.backgroundStyle.SetTextScale(ThemeColors.SmallFontSize);
                     // Keeps the current font family and rebuilds the font so the size that was
                     // just set takes effect.
-                    layoutHost.ImageSource.backgroundStyle.cZJmUPVmC(new Font(layoutHost.ImageSource.backgroundStyle.cKIV9a5gy().Name,layoutHost.ImageSource.backgroundStyle.bfw(),FontStyle.Bold));
+                    layoutHost.ImageSource.backgroundStyle.SetLabelFont(new Font(layoutHost.ImageSource.backgroundStyle.GetLabelFont().Name,layoutHost.ImageSource.backgroundStyle.GetTextScale(),FontStyle.Bold));
                     layoutHost.ImageSource.RefreshLoads(false);
                 } else if(c==Resources2.StringTable.DecodeString(47782)) {
                     layoutHost.ImageSource.backgroundStyle.Mpb4cs0ge(ThemeColors.SelectionBlue);
@@ -141,13 +141,13 @@ namespace App.Ribbon {
                     layoutHost.ImageSource.backgroundStyle.QaQlgjMCA(ThemeColors.MutedAmber);
                     layoutHost.ImageSource.RefreshLoads(false);
                 } else if(c==Resources2.StringTable.DecodeString(47896)) {
-                    layoutHost.ImageSource.backgroundStyle.QgqybyH3V(ThemeColors.OverlayGray);
+                    layoutHost.ImageSource.backgroundStyle.SetGridColor(ThemeColors.OverlayGray);
                     layoutHost.ImageSource.RefreshLoads(false);
                 } else if(c==Resources2.StringTable.DecodeString(47946)) {
                     layoutHost.ImageSource.backgroundStyle.Gp5GcvtOB(ThemeColors.AmberColor);
                     layoutHost.ImageSource.RefreshLoads(false);
                 } else if(c==Resources2.StringTable.DecodeString(47992)) {
-                    layoutHost.ImageSource.backgroundStyle.JykclkfZ8(ThemeColors.HighlightCyan);
+                    layoutHost.ImageSource.backgroundStyle.SetBackColor(ThemeColors.HighlightCyan);
                     layoutHost.ImageSource.RefreshLoads(false);
                 } else if(c==Resources2.StringTable.DecodeString(48058)) {
                     // Each pair of transparency branches uses the same step with opposite signs,
@@ -181,7 +181,7 @@ namespace App.Ribbon {
                     layoutHost.ImageSource.backgroundStyle.ZdI976QrS(ThemeColors.BaseFontSize);
                     layoutHost.ImageSource.RefreshLoads(false);
                 } else if(c==Resources2.StringTable.DecodeString(49040)) {
-                    layoutHost.ImageSource.backgroundStyle.IL7PPZWiH(ThemeColors.LineSpacingFactor);
+                    layoutHost.ImageSource.backgroundStyle.SetLineWeight(ThemeColors.LineSpacingFactor);
                     layoutHost.ImageSource.RefreshLoads(false);
                 }
 
@@ -210,7 +210,7 @@ namespace App.Ribbon {
         private void ApplyLineWidth(object a, EventArgs b) {
             // EditValue must be a boxed float here, because an unboxing cast does not convert
             // numeric types.
-            layoutHost.ImageSource.backgroundStyle.IL7PPZWiH((float)fillStyleComboBox.EditValue);
+            layoutHost.ImageSource.backgroundStyle.SetLineWeight((float)fillStyleComboBox.EditValue);
             layoutHost.ImageSource.RefreshLoads(false);
         }
 
@@ -224,16 +224,16 @@ namespace App.Ribbon {
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ApplyFontFamily(object a, EventArgs b) {
             string c=fontEdit.EditValue.ToString();
-            layoutHost.ImageSource.backgroundStyle.cZJmUPVmC(new Font(c,layoutHost.ImageSource.backgroundStyle.bfw(),FontStyle.Bold));
+            layoutHost.ImageSource.backgroundStyle.SetLabelFont(new Font(c,layoutHost.ImageSource.backgroundStyle.GetTextScale(),FontStyle.Bold));
             layoutHost.ImageSource.RefreshLoads(false);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ApplyFontSize(object a, EventArgs b) {
-            layoutHost.ImageSource.backgroundStyle.Wc5BdjJEr((float)fontSizeEdit.EditValue);
+            layoutHost.ImageSource.backgroundStyle.SetTextScale((float)imageComboBoxEdit8.EditValue);
             // The font object is rebuilt after the size change so that it uses the new size while
             // keeping the current family.
-            layoutHost.ImageSource.backgroundStyle.cZJmUPVmC(new Font(layoutHost.ImageSource.backgroundStyle.cKIV9a5gy().Name,layoutHost.ImageSource.backgroundStyle.bfw(),FontStyle.Bold));
+            layoutHost.ImageSource.backgroundStyle.SetLabelFont(new Font(layoutHost.ImageSource.backgroundStyle.GetLabelFont().Name,layoutHost.ImageSource.backgroundStyle.GetTextScale(),FontStyle.Bold));
             layoutHost.ImageSource.RefreshLoads(false);
         }
 
@@ -271,7 +271,7 @@ namespace App.Ribbon {
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void OnTurn15Click(object a, DevExpress.XtraBars.ItemClickEventArgs b) {
-            layoutHost.ImageSource.HhrNopOF2(15);
+            layoutHost.ImageSource.RotateUpBy(15);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

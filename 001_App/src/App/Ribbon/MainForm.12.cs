@@ -25,22 +25,22 @@ namespace App.Ribbon
         {
             // Item 0 of generalOptionsList is never read here, so the drawing options start at
             // index 1; inserting or reordering list items shifts every mapping below.
-            layoutHost.ImageSource.ShowTooltips = this.generalOptionsList.Items[1].CheckState == CheckState.Checked;
-            layoutHost.ImageSource.ShowFlags = this.generalOptionsList.Items[2].CheckState == CheckState.Checked;
-            layoutHost.ImageSource.ShowLabels = this.generalOptionsList.Items[3].CheckState == CheckState.Checked;
-            layoutHost.ImageSource.ShowValues = this.generalOptionsList.Items[4].CheckState == CheckState.Checked;
-            layoutHost.ImageSource.ShowUnits = this.generalOptionsList.Items[5].CheckState == CheckState.Checked;
+            layoutHost.ImageSource.ScaleLayerVisible = this.generalOptionsList.Items[1].CheckState == CheckState.Checked;
+            layoutHost.ImageSource.ShowLoads = this.generalOptionsList.Items[2].CheckState == CheckState.Checked;
+            layoutHost.ImageSource.LabelLayerVisible = this.generalOptionsList.Items[3].CheckState == CheckState.Checked;
+            layoutHost.ImageSource.MaterialLayerVisible = this.generalOptionsList.Items[4].CheckState == CheckState.Checked;
+            layoutHost.ImageSource.LoadLayerVisible = this.generalOptionsList.Items[5].CheckState == CheckState.Checked;
             // Frame and title block depend on units: when units are turned off, items 6 and 7 are
             // unchecked before they are read, so ShowFrame and ShowTitleBlock also become false.
-            if (layoutHost.ImageSource.ShowUnits == false)
+            if (layoutHost.ImageSource.LoadLayerVisible == false)
             {
                 this.generalOptionsList.Items[6].CheckState = CheckState.Unchecked;
                 this.generalOptionsList.Items[7].CheckState = CheckState.Unchecked;
             }
             // This must stay after the units check above; reading items 6 and 7 first would copy
             // their stale checked state into the drawing.
-            layoutHost.ImageSource.ShowFrame = this.generalOptionsList.Items[6].CheckState == CheckState.Checked;
-            layoutHost.ImageSource.ShowTitleBlock = this.generalOptionsList.Items[7].CheckState == CheckState.Checked;
+            layoutHost.ImageSource.AnchorLayerVisible = this.generalOptionsList.Items[6].CheckState == CheckState.Checked;
+            layoutHost.ImageSource.SupportLayerVisible = this.generalOptionsList.Items[7].CheckState == CheckState.Checked;
 
         }
 
@@ -50,13 +50,13 @@ namespace App.Ribbon
             // The combo's items start at index 0, one lower than generalOptionsList, so index n
             // here matches index n + 1 in the list. Unlike the list handler, turning off units
             // does not clear frame or title block here.
-            layoutHost.ImageSource.ShowTooltips = this.alignmentCheckedComboBox.Items[0].CheckState == CheckState.Checked;
-            layoutHost.ImageSource.ShowFlags = this.alignmentCheckedComboBox.Items[1].CheckState == CheckState.Checked;
-            layoutHost.ImageSource.ShowLabels = this.alignmentCheckedComboBox.Items[2].CheckState == CheckState.Checked;
-            layoutHost.ImageSource.ShowValues = this.alignmentCheckedComboBox.Items[3].CheckState == CheckState.Checked;
-            layoutHost.ImageSource.ShowUnits = this.alignmentCheckedComboBox.Items[4].CheckState == CheckState.Checked;
-            layoutHost.ImageSource.ShowFrame = this.alignmentCheckedComboBox.Items[5].CheckState == CheckState.Checked;
-            layoutHost.ImageSource.ShowTitleBlock = this.alignmentCheckedComboBox.Items[6].CheckState == CheckState.Checked;
+            layoutHost.ImageSource.ScaleLayerVisible = this.alignmentCheckedComboBox.Items[0].CheckState == CheckState.Checked;
+            layoutHost.ImageSource.ShowLoads = this.alignmentCheckedComboBox.Items[1].CheckState == CheckState.Checked;
+            layoutHost.ImageSource.LabelLayerVisible = this.alignmentCheckedComboBox.Items[2].CheckState == CheckState.Checked;
+            layoutHost.ImageSource.MaterialLayerVisible = this.alignmentCheckedComboBox.Items[3].CheckState == CheckState.Checked;
+            layoutHost.ImageSource.LoadLayerVisible = this.alignmentCheckedComboBox.Items[4].CheckState == CheckState.Checked;
+            layoutHost.ImageSource.AnchorLayerVisible = this.alignmentCheckedComboBox.Items[5].CheckState == CheckState.Checked;
+            layoutHost.ImageSource.SupportLayerVisible = this.alignmentCheckedComboBox.Items[6].CheckState == CheckState.Checked;
 
         }
 
@@ -107,11 +107,11 @@ namespace App.Ribbon
         {
             // As in the general list, index 0 is skipped and the options start at index 1. Item 2
             // goes to the saved settings rather than the drawing view.
-            layoutHost.ImageSource.ShowDimensionLines = this.shadowOptionsList.Items[1].CheckState == CheckState.Checked;
+            layoutHost.ImageSource.ShowGrid = this.shadowOptionsList.Items[1].CheckState == CheckState.Checked;
             this.settings.ShadowVisible = this.shadowOptionsList.Items[2].CheckState == CheckState.Checked;
-            layoutHost.ImageSource.ShowMarkers = this.shadowOptionsList.Items[3].CheckState == CheckState.Checked;
-            layoutHost.ImageSource.ShowMeasurements = this.shadowOptionsList.Items[4].CheckState == CheckState.Checked;
-            layoutHost.ImageSource.ShowSummary = this.shadowOptionsList.Items[5].CheckState == CheckState.Checked;
+            layoutHost.ImageSource.PlanarReflections = this.shadowOptionsList.Items[3].CheckState == CheckState.Checked;
+            layoutHost.ImageSource.ViewCubeVisible = this.shadowOptionsList.Items[4].CheckState == CheckState.Checked;
+            layoutHost.ImageSource.CoordinateSystemVisible = this.shadowOptionsList.Items[5].CheckState == CheckState.Checked;
         }
 
         
@@ -120,11 +120,11 @@ namespace App.Ribbon
         {
             // The combo uses indices 0 to 4 for the same five options that the shadow list holds
             // at 1 to 5.
-            layoutHost.ImageSource.ShowDimensionLines = this.shadowComboEdit.Items[0].CheckState == CheckState.Checked;
+            layoutHost.ImageSource.ShowGrid = this.shadowComboEdit.Items[0].CheckState == CheckState.Checked;
             this.settings.ShadowVisible = this.shadowComboEdit.Items[1].CheckState == CheckState.Checked;
-            layoutHost.ImageSource.ShowMarkers = this.shadowComboEdit.Items[2].CheckState == CheckState.Checked;
-            layoutHost.ImageSource.ShowMeasurements = this.shadowComboEdit.Items[3].CheckState == CheckState.Checked;
-            layoutHost.ImageSource.ShowSummary = this.shadowComboEdit.Items[4].CheckState == CheckState.Checked;
+            layoutHost.ImageSource.PlanarReflections = this.shadowComboEdit.Items[2].CheckState == CheckState.Checked;
+            layoutHost.ImageSource.ViewCubeVisible = this.shadowComboEdit.Items[3].CheckState == CheckState.Checked;
+            layoutHost.ImageSource.CoordinateSystemVisible = this.shadowComboEdit.Items[4].CheckState == CheckState.Checked;
         }
 
         
@@ -231,7 +231,7 @@ namespace App.Ribbon
         {
             // The slider value is scaled by 2/100, so 50 gives 1.0 and 100 gives 2.0. The anchor
             // plate settings are then applied so the drawing picks up the new factor.
-            layoutHost.ImageSource.ZoomFactorOne = Convert.ToInt32(zoomTrackBarOne.EditValue) * 2.0 / 100.0;
+            layoutHost.ImageSource.XScale = Convert.ToInt32(zoomTrackBarOne.EditValue) * 2.0 / 100.0;
             ApplyAnchorplateSettings();
         }
 
@@ -240,7 +240,7 @@ namespace App.Ribbon
         void OnZoomTrackBarTwoChanged(object a, System.EventArgs b)
         {
             // This uses the same 2/100 scaling; the slider here is zoomTrackBarSmall.
-            layoutHost.ImageSource.ZoomFactorTwo = Convert.ToInt32(zoomTrackBarSmall.EditValue) * 2.0 / 100.0;
+            layoutHost.ImageSource.YScale = Convert.ToInt32(zoomTrackBarSmall.EditValue) * 2.0 / 100.0;
             ApplyAnchorplateSettings();
         }
 
@@ -249,7 +249,7 @@ namespace App.Ribbon
         void OnZoomTrackBarThreeChanged(object a, System.EventArgs b)
         {
             // This uses the same 2/100 scaling; the slider here is zoomTrackBarTall.
-            layoutHost.ImageSource.ZoomFactorThree = Convert.ToInt32(zoomTrackBarTall.EditValue) * 2.0 / 100.0;
+            layoutHost.ImageSource.ZScale = Convert.ToInt32(zoomTrackBarTall.EditValue) * 2.0 / 100.0;
             ApplyAnchorplateSettings();
         }
 
@@ -257,7 +257,7 @@ namespace App.Ribbon
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]        
         void OnZoomTrackBarFourChanged(object a, System.EventArgs b)
         {
-            layoutHost.ImageSource.ZoomFactorFour = Convert.ToInt32(zoomTrackBarFour.EditValue) * 2.0 / 100.0;
+            layoutHost.ImageSource.MomentXScale = Convert.ToInt32(zoomTrackBarFour.EditValue) * 2.0 / 100.0;
             ApplyAnchorplateSettings();
         }
 
@@ -266,7 +266,7 @@ namespace App.Ribbon
         void OnZoomTrackBarSixChanged(object a, System.EventArgs b)
         {
             // This uses the same 2/100 scaling; ZoomFactorSix is driven by zoomTrackBarMini.
-            layoutHost.ImageSource.ZoomFactorSix = Convert.ToInt32(zoomTrackBarMini.EditValue) * 2.0 / 100.0;
+            layoutHost.ImageSource.MomentYScale = Convert.ToInt32(zoomTrackBarMini.EditValue) * 2.0 / 100.0;
             ApplyAnchorplateSettings();
         }
 
@@ -276,7 +276,7 @@ namespace App.Ribbon
         {
             // This uses the same 2/100 scaling; ZoomFactorFive is driven by zoomTrackBar, and this
             // handler sits after the Six handler in the file.
-            layoutHost.ImageSource.ZoomFactorFive = Convert.ToInt32(zoomTrackBar.EditValue) * 2.0 / 100.0;
+            layoutHost.ImageSource.MomentZScale = Convert.ToInt32(zoomTrackBar.EditValue) * 2.0 / 100.0;
             ApplyAnchorplateSettings();
         }
 
@@ -334,18 +334,18 @@ namespace App.Ribbon
             // This copies the saved settings into the drawing view, the reverse of
             // PushOptionsToView despite the name. ShadowVisible is not copied because it lives
             // only in settings.
-            layoutHost.ImageSource.ShowTooltips = this.settings.GetShowTooltips();
-            layoutHost.ImageSource.ShowFlags = this.settings.GetShowFlags();
-            layoutHost.ImageSource.ShowLabels = this.settings.GetShowLabels();
-            layoutHost.ImageSource.ShowValues = this.settings.GetShowValues();
-            layoutHost.ImageSource.ShowUnits = this.settings.GetShowUnits();
-            layoutHost.ImageSource.ShowFrame = this.settings.GetShowFrame();
-            layoutHost.ImageSource.ShowTitleBlock = this.settings.GetShowTitleBlock();
+            layoutHost.ImageSource.ScaleLayerVisible = this.settings.GetShowTooltips();
+            layoutHost.ImageSource.ShowLoads = this.settings.GetShowFlags();
+            layoutHost.ImageSource.LabelLayerVisible = this.settings.GetShowLabels();
+            layoutHost.ImageSource.MaterialLayerVisible = this.settings.GetShowValues();
+            layoutHost.ImageSource.LoadLayerVisible = this.settings.GetShowUnits();
+            layoutHost.ImageSource.AnchorLayerVisible = this.settings.GetShowFrame();
+            layoutHost.ImageSource.SupportLayerVisible = this.settings.GetShowTitleBlock();
 
-            layoutHost.ImageSource.ShowDimensionLines = this.settings.GetShowDimensionLines();
-            layoutHost.ImageSource.ShowMarkers = this.settings.GetShowMarkers();
-            layoutHost.ImageSource.ShowMeasurements = this.settings.GetShowMeasurements();
-            layoutHost.ImageSource.ShowSummary = this.settings.GetShowSummary();
+            layoutHost.ImageSource.ShowGrid = this.settings.GetShowDimensionLines();
+            layoutHost.ImageSource.PlanarReflections = this.settings.GetShowMarkers();
+            layoutHost.ImageSource.ViewCubeVisible = this.settings.GetShowMeasurements();
+            layoutHost.ImageSource.CoordinateSystemVisible = this.settings.GetShowSummary();
         }
     }
 }

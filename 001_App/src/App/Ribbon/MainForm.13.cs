@@ -407,22 +407,22 @@ namespace App.Ribbon
 
             // Valore minimo in direzione X
             minValue = UnitConversions.NormalizeToMetric(
-              -Math.Max(0, (GetCurrentModel().Anchorplate.Width() - GetCurrentModel().Spacings.FirstHalfTotal()) / 2),
+              -Math.Max(0, (GetCurrentModel().Anchorplate.X() - GetCurrentModel().Spacings.FirstHalfTotal()) / 2),
               GetCurrentModel().Unit);
 
             // Valore massimo in direzione X
             maxValue = UnitConversions.NormalizeToMetric(
-              Math.Max(0, (GetCurrentModel().Anchorplate.Width() - GetCurrentModel().Spacings.FirstHalfTotal()) / 2),
+              Math.Max(0, (GetCurrentModel().Anchorplate.X() - GetCurrentModel().Spacings.FirstHalfTotal()) / 2),
               GetCurrentModel().Unit);
 
             // Valore minimo in direzione Y
             secondMinValue = UnitConversions.NormalizeToMetric(
-              -Math.Max(0, (GetCurrentModel().Anchorplate.Height() - GetCurrentModel().Spacings.SecondHalfTotal()) / 2),
+              -Math.Max(0, (GetCurrentModel().Anchorplate.Y() - GetCurrentModel().Spacings.SecondHalfTotal()) / 2),
               GetCurrentModel().Unit);
 
             // Valore massimo in direzione Y
             secondMaxValue = UnitConversions.NormalizeToMetric(
-              Math.Max(0, (GetCurrentModel().Anchorplate.Height() - GetCurrentModel().Spacings.SecondHalfTotal()) / 2),
+              Math.Max(0, (GetCurrentModel().Anchorplate.Y() - GetCurrentModel().Spacings.SecondHalfTotal()) / 2),
               GetCurrentModel().Unit);
 
             // A seconda dell'unità di misura utilizzata
@@ -631,16 +631,16 @@ namespace App.Ribbon
 
             // Imposto i valori massimi e minimi consentiti
             // Valore minimo in direzione X
-            minValue = UnitConversions.NormalizeToMetric(-GetCurrentModel().Anchorplate.Width() / 2, GetCurrentModel().Unit);
+            minValue = UnitConversions.NormalizeToMetric(-GetCurrentModel().Anchorplate.X() / 2, GetCurrentModel().Unit);
 
             // Valore massimo in direzione X
-            maxValue = UnitConversions.NormalizeToMetric(GetCurrentModel().Anchorplate.Width() / 2, GetCurrentModel().Unit);
+            maxValue = UnitConversions.NormalizeToMetric(GetCurrentModel().Anchorplate.X() / 2, GetCurrentModel().Unit);
 
             // Valore minimo in direzione Y
-            secondMinValue = UnitConversions.NormalizeToMetric(-GetCurrentModel().Anchorplate.Height() / 2, GetCurrentModel().Unit);
+            secondMinValue = UnitConversions.NormalizeToMetric(-GetCurrentModel().Anchorplate.Y() / 2, GetCurrentModel().Unit);
 
             // Valore massimo in direzione Y
-            secondMaxValue = UnitConversions.NormalizeToMetric(GetCurrentModel().Anchorplate.Height() / 2, GetCurrentModel().Unit);
+            secondMaxValue = UnitConversions.NormalizeToMetric(GetCurrentModel().Anchorplate.Y() / 2, GetCurrentModel().Unit);
 
             // A seconda dell'unità di misura utilizzata
             if (GetCurrentModel().Unit == UnitSystem.CreateAlternateUnits())

@@ -198,48 +198,48 @@ namespace App.Ribbon
                     // moments through ToPoundForce; ShowLoadSummary converts back with
                     // PoundForceToNewtons and MomentToMetric, so each pair must stay matched or
                     // stored loads drift on every edit.
-                    fileNameEdit.EditValue = UnitConversions.NormalizeToPoundForce(GetCurrentModel().LoadsAnchor.GetFirstForceX(), GetCurrentModel().Unit);
-                    pageCountEdit.EditValue = UnitConversions.NormalizeToPoundForce(GetCurrentModel().LoadsAnchor.GetSecondForceX(), GetCurrentModel().Unit);
+                    fileNameEdit.EditValue = UnitConversions.NormalizeToPoundForce(GetCurrentModel().LoadsAnchor.Length(), GetCurrentModel().Unit);
+                    pageCountEdit.EditValue = UnitConversions.NormalizeToPoundForce(GetCurrentModel().LoadsAnchor.LoadX(), GetCurrentModel().Unit);
 
                     break;
                 case AnchorplateStyle.ForceY:
                     fileNameEdit.Caption = Resources2.StringTable.DecodeString(54086);
                     pageCountEdit.Caption = Resources2.StringTable.DecodeString(54148);
 
-                    fileNameEdit.EditValue = UnitConversions.NormalizeToPoundForce(GetCurrentModel().LoadsAnchor.GetFirstForceY(), GetCurrentModel().Unit);
-                    pageCountEdit.EditValue = UnitConversions.NormalizeToPoundForce(GetCurrentModel().LoadsAnchor.GetSecondForceY(), GetCurrentModel().Unit);
+                    fileNameEdit.EditValue = UnitConversions.NormalizeToPoundForce(GetCurrentModel().LoadsAnchor.Height(), GetCurrentModel().Unit);
+                    pageCountEdit.EditValue = UnitConversions.NormalizeToPoundForce(GetCurrentModel().LoadsAnchor.LoadY(), GetCurrentModel().Unit);
 
                     break;
                 case AnchorplateStyle.ForceZ:
                     fileNameEdit.Caption = Resources2.StringTable.DecodeString(54210);
                     pageCountEdit.Caption = Resources2.StringTable.DecodeString(54270);
 
-                    fileNameEdit.EditValue = UnitConversions.NormalizeToPoundForce(GetCurrentModel().LoadsAnchor.GetFirstForceZ(), GetCurrentModel().Unit);
-                    pageCountEdit.EditValue = UnitConversions.NormalizeToPoundForce(GetCurrentModel().LoadsAnchor.GetSecondForceZ(), GetCurrentModel().Unit);
+                    fileNameEdit.EditValue = UnitConversions.NormalizeToPoundForce(GetCurrentModel().LoadsAnchor.Depth(), GetCurrentModel().Unit);
+                    pageCountEdit.EditValue = UnitConversions.NormalizeToPoundForce(GetCurrentModel().LoadsAnchor.Moment(), GetCurrentModel().Unit);
 
                     break;
                 case AnchorplateStyle.MomentX:
                     fileNameEdit.Caption = Resources2.StringTable.DecodeString(54330);
                     pageCountEdit.Caption = Resources2.StringTable.DecodeString(54392);
 
-                    fileNameEdit.EditValue = UnitConversions.ToPoundForce(GetCurrentModel().LoadsAnchor.GetFirstMomentX(), GetCurrentModel().Unit);
-                    pageCountEdit.EditValue = UnitConversions.ToPoundForce(GetCurrentModel().LoadsAnchor.GetSecondMomentX(), GetCurrentModel().Unit);
+                    fileNameEdit.EditValue = UnitConversions.ToPoundForce(GetCurrentModel().LoadsAnchor.OffsetX(), GetCurrentModel().Unit);
+                    pageCountEdit.EditValue = UnitConversions.ToPoundForce(GetCurrentModel().LoadsAnchor.Shear(), GetCurrentModel().Unit);
 
                     break;
                 case AnchorplateStyle.MomentY:
                     fileNameEdit.Caption = Resources2.StringTable.DecodeString(54454);
                     pageCountEdit.Caption = Resources2.StringTable.DecodeString(54516);
 
-                    fileNameEdit.EditValue = UnitConversions.ToPoundForce(GetCurrentModel().LoadsAnchor.GetFirstMomentY(), GetCurrentModel().Unit);
-                    pageCountEdit.EditValue = UnitConversions.ToPoundForce(GetCurrentModel().LoadsAnchor.GetSecondMomentY(), GetCurrentModel().Unit);
+                    fileNameEdit.EditValue = UnitConversions.ToPoundForce(GetCurrentModel().LoadsAnchor.OffsetY(), GetCurrentModel().Unit);
+                    pageCountEdit.EditValue = UnitConversions.ToPoundForce(GetCurrentModel().LoadsAnchor.Twist(), GetCurrentModel().Unit);
 
                     break;
                 case AnchorplateStyle.MomentZ:
                     fileNameEdit.Caption = Resources2.StringTable.DecodeString(54578);
                     pageCountEdit.Caption = Resources2.StringTable.DecodeString(54640);
 
-                    fileNameEdit.EditValue = UnitConversions.ToPoundForce(GetCurrentModel().LoadsAnchor.GetFirstMomentZ(), GetCurrentModel().Unit);
-                    pageCountEdit.EditValue = UnitConversions.ToPoundForce(GetCurrentModel().LoadsAnchor.GetSecondMomentZ(), GetCurrentModel().Unit);
+                    fileNameEdit.EditValue = UnitConversions.ToPoundForce(GetCurrentModel().LoadsAnchor.Rotation(), GetCurrentModel().Unit);
+                    pageCountEdit.EditValue = UnitConversions.ToPoundForce(GetCurrentModel().LoadsAnchor.Warp(), GetCurrentModel().Unit);
 
                     break;
                 default:
@@ -279,40 +279,40 @@ namespace App.Ribbon
                     case AnchorplateStyle.ForceX:
                         // Values are read from the edits in display units and converted to the
                         // model's stored units before each setter call.
-                        GetCurrentModel().LoadsAnchor.SetFirstForceX(UnitConversions.PoundForceToNewtons(EditorUtilities.GetDouble(fileNameEdit), GetCurrentModel().Unit));
-                        GetCurrentModel().LoadsAnchor.SetSecondForceX(UnitConversions.PoundForceToNewtons(EditorUtilities.GetDouble(pageCountEdit), GetCurrentModel().Unit));
+                        GetCurrentModel().LoadsAnchor.SetLength(UnitConversions.PoundForceToNewtons(EditorUtilities.GetDouble(fileNameEdit), GetCurrentModel().Unit));
+                        GetCurrentModel().LoadsAnchor.SetLoadX(UnitConversions.PoundForceToNewtons(EditorUtilities.GetDouble(pageCountEdit), GetCurrentModel().Unit));
                         caption = localizer.GetState().GetText(21724L) + Resources2.StringTable.DecodeString(54738) + layoutHost.dataController.forceXFirstItem.Text + Resources2.StringTable.DecodeString(54744) + layoutHost.dataController.forceXSecondItem.Text;
                         // The display format of the matching layout editor is reused so the undo
                         // text shows values the same way the main editor does.
                         format = layoutHost.dataController.forceXEditor.Properties.DisplayFormat.FormatString;
                         break;
                     case AnchorplateStyle.ForceY:
-                        GetCurrentModel().LoadsAnchor.SetFirstForceY(UnitConversions.PoundForceToNewtons(EditorUtilities.GetDouble(fileNameEdit), GetCurrentModel().Unit));
-                        GetCurrentModel().LoadsAnchor.SetSecondForceY(UnitConversions.PoundForceToNewtons(EditorUtilities.GetDouble(pageCountEdit), GetCurrentModel().Unit));
+                        GetCurrentModel().LoadsAnchor.SetHeight(UnitConversions.PoundForceToNewtons(EditorUtilities.GetDouble(fileNameEdit), GetCurrentModel().Unit));
+                        GetCurrentModel().LoadsAnchor.SetLoadY(UnitConversions.PoundForceToNewtons(EditorUtilities.GetDouble(pageCountEdit), GetCurrentModel().Unit));
                         caption = localizer.GetState().GetText(21724L) + Resources2.StringTable.DecodeString(54754) + layoutHost.dataController.forceYFirstItem.Text + Resources2.StringTable.DecodeString(54760) + layoutHost.dataController.forceYSecondItem.Text;
                         format = layoutHost.dataController.forceYEditor.Properties.DisplayFormat.FormatString;
                         break;
                     case AnchorplateStyle.ForceZ:
-                        GetCurrentModel().LoadsAnchor.SetFirstForceZ(UnitConversions.PoundForceToNewtons(EditorUtilities.GetDouble(fileNameEdit), GetCurrentModel().Unit));
-                        GetCurrentModel().LoadsAnchor.SetSecondForceZ(UnitConversions.PoundForceToNewtons(EditorUtilities.GetDouble(pageCountEdit), GetCurrentModel().Unit));
+                        GetCurrentModel().LoadsAnchor.SetDepth(UnitConversions.PoundForceToNewtons(EditorUtilities.GetDouble(fileNameEdit), GetCurrentModel().Unit));
+                        GetCurrentModel().LoadsAnchor.SetMoment(UnitConversions.PoundForceToNewtons(EditorUtilities.GetDouble(pageCountEdit), GetCurrentModel().Unit));
                         caption = localizer.GetState().GetText(21724L) + Resources2.StringTable.DecodeString(54770) + layoutHost.dataController.forceZFirstItem.Text + Resources2.StringTable.DecodeString(54776) + layoutHost.dataController.forceZSecondItem.Text;
                         format = layoutHost.dataController.forceZEditor.Properties.DisplayFormat.FormatString;
                         break;
                     case AnchorplateStyle.MomentX:
-                        GetCurrentModel().LoadsAnchor.SetFirstMomentX(UnitConversions.MomentToMetric(EditorUtilities.GetDouble(fileNameEdit), GetCurrentModel().Unit));
-                        GetCurrentModel().LoadsAnchor.SetSecondMomentX(UnitConversions.MomentToMetric(EditorUtilities.GetDouble(pageCountEdit), GetCurrentModel().Unit));
+                        GetCurrentModel().LoadsAnchor.SetOffsetX(UnitConversions.MomentToMetric(EditorUtilities.GetDouble(fileNameEdit), GetCurrentModel().Unit));
+                        GetCurrentModel().LoadsAnchor.SetShear(UnitConversions.MomentToMetric(EditorUtilities.GetDouble(pageCountEdit), GetCurrentModel().Unit));
                         caption = localizer.GetState().GetText(21344L) + Resources2.StringTable.DecodeString(54786) + layoutHost.dataController.momentXFirstItem.Text + Resources2.StringTable.DecodeString(54792) + layoutHost.dataController.momentXSecondItem.Text;
                         format = layoutHost.dataController.momentXEditor.Properties.DisplayFormat.FormatString;
                         break;
                     case AnchorplateStyle.MomentY:
-                        GetCurrentModel().LoadsAnchor.SetFirstMomentY(UnitConversions.MomentToMetric(EditorUtilities.GetDouble(fileNameEdit), GetCurrentModel().Unit));
-                        GetCurrentModel().LoadsAnchor.SetSecondMomentY(UnitConversions.MomentToMetric(EditorUtilities.GetDouble(pageCountEdit), GetCurrentModel().Unit));
+                        GetCurrentModel().LoadsAnchor.SetOffsetY(UnitConversions.MomentToMetric(EditorUtilities.GetDouble(fileNameEdit), GetCurrentModel().Unit));
+                        GetCurrentModel().LoadsAnchor.SetTwist(UnitConversions.MomentToMetric(EditorUtilities.GetDouble(pageCountEdit), GetCurrentModel().Unit));
                         caption = localizer.GetState().GetText(21344L) + Resources2.StringTable.DecodeString(54802) + layoutHost.dataController.momentYFirstItem.Text + Resources2.StringTable.DecodeString(54808) + layoutHost.dataController.momentYSecondItem.Text;
                         format = layoutHost.dataController.momentYEditor.Properties.DisplayFormat.FormatString;
                         break;
                     case AnchorplateStyle.MomentZ:
-                        GetCurrentModel().LoadsAnchor.SetFirstMomentZ(UnitConversions.MomentToMetric(EditorUtilities.GetDouble(fileNameEdit), GetCurrentModel().Unit));
-                        GetCurrentModel().LoadsAnchor.SetSecondMomentZ(UnitConversions.MomentToMetric(EditorUtilities.GetDouble(pageCountEdit), GetCurrentModel().Unit));
+                        GetCurrentModel().LoadsAnchor.SetRotation(UnitConversions.MomentToMetric(EditorUtilities.GetDouble(fileNameEdit), GetCurrentModel().Unit));
+                        GetCurrentModel().LoadsAnchor.SetWarp(UnitConversions.MomentToMetric(EditorUtilities.GetDouble(pageCountEdit), GetCurrentModel().Unit));
                         caption = localizer.GetState().GetText(21344L) + Resources2.StringTable.DecodeString(54818) + layoutHost.dataController.momentZFirstItem.Text + Resources2.StringTable.DecodeString(54824) + layoutHost.dataController.momentZSecondItem.Text;
                         format = layoutHost.dataController.momentZEditor.Properties.DisplayFormat.FormatString;
                         break;

@@ -91,27 +91,27 @@ namespace App.Ribbon
 					// ToPoundForce; OnApplyValueItemClick reverses these with PoundForceToNewtons
 					// and ToMetricMoment respectively, so the two switches must stay paired case
 					// by case.
-					zoomEdit.EditValue = Units.UnitConversions.NormalizeToPoundForce(GetCurrentModel().LoadsAnchor.GetInitialLoad(), GetCurrentModel().Unit);
+					zoomEdit.EditValue = Units.UnitConversions.NormalizeToPoundForce(GetCurrentModel().LoadsAnchor.Length(), GetCurrentModel().Unit);
 					break;
 				case AnchorplateStyle._maximumLoadCue:
 					zoomEdit.Caption = Resources2.StringTable.DecodeString(55220);
-					zoomEdit.EditValue = Units.UnitConversions.NormalizeToPoundForce(GetCurrentModel().LoadsAnchor.GetMaximumLoad(), GetCurrentModel().Unit);
+					zoomEdit.EditValue = Units.UnitConversions.NormalizeToPoundForce(GetCurrentModel().LoadsAnchor.Height(), GetCurrentModel().Unit);
 					break;
 				case AnchorplateStyle._standardLoadCue:
 					zoomEdit.Caption = Resources2.StringTable.DecodeString(55284);
-					zoomEdit.EditValue = Units.UnitConversions.NormalizeToPoundForce(GetCurrentModel().LoadsAnchor.GetStandardLoad(), GetCurrentModel().Unit);
+					zoomEdit.EditValue = Units.UnitConversions.NormalizeToPoundForce(GetCurrentModel().LoadsAnchor.Depth(), GetCurrentModel().Unit);
 					break;
 				case AnchorplateStyle._moment0Cue:
 					zoomEdit.Caption = Resources2.StringTable.DecodeString(55346);
-					zoomEdit.EditValue = Units.UnitConversions.ToPoundForce(GetCurrentModel().LoadsAnchor.GetMoment0(), GetCurrentModel().Unit);
+					zoomEdit.EditValue = Units.UnitConversions.ToPoundForce(GetCurrentModel().LoadsAnchor.OffsetX(), GetCurrentModel().Unit);
 					break;
 				case AnchorplateStyle._moment90Cue:
 					zoomEdit.Caption = Resources2.StringTable.DecodeString(55410);
-					zoomEdit.EditValue = Units.UnitConversions.ToPoundForce(GetCurrentModel().LoadsAnchor.GetMoment90(), GetCurrentModel().Unit);
+					zoomEdit.EditValue = Units.UnitConversions.ToPoundForce(GetCurrentModel().LoadsAnchor.OffsetY(), GetCurrentModel().Unit);
 					break;
 				case AnchorplateStyle._torqueCue:
 					zoomEdit.Caption = Resources2.StringTable.DecodeString(55474);
-					zoomEdit.EditValue = Units.UnitConversions.ToPoundForce(GetCurrentModel().LoadsAnchor.GetTorque(), GetCurrentModel().Unit);
+					zoomEdit.EditValue = Units.UnitConversions.ToPoundForce(GetCurrentModel().LoadsAnchor.Rotation(), GetCurrentModel().Unit);
 					break;
 				default:
 					throw new ArgumentOutOfRangeException(Resources2.StringTable.DecodeString(55538));
@@ -138,36 +138,36 @@ namespace App.Ribbon
 				case AnchorplateStyle._initialLoadCue:
 					// The editor holds display units; the value is converted back before being
 					// stored in the model.
-					GetCurrentModel().LoadsAnchor.SetInitialLoad(Units.UnitConversions.PoundForceToNewtons(EditorHelpers.EditorUtilities.GetDoubleValue(zoomEdit), GetCurrentModel().Unit));
-					text = Localizer2.GetInstance().GetText(21724L) + Resources2.StringTable.DecodeString(55574) + ExternalActions.LoadsPanel.initialLoadLayoutItem.Text;
+					GetCurrentModel().LoadsAnchor.SetLength(Units.UnitConversions.PoundForceToNewtons(EditorHelpers.EditorUtilities.GetDoubleValue(zoomEdit), GetCurrentModel().Unit));
+					text = Localizer2.GetInstance().GetText(21724L) + Resources2.StringTable.DecodeString(55574) + layoutHost.loadsPanel.initialLoadLayoutItem.Text;
 					// The display format is taken from the matching field on the loads panel, so
 					// the recorded value is formatted the same way as that field.
-					formatString = ExternalActions.LoadsPanel.initialLoadEdit.Properties.DisplayFormat.FormatString;
+					formatString = layoutHost.loadsPanel.initialLoadEdit.Properties.DisplayFormat.FormatString;
 					break;
 				case AnchorplateStyle._maximumLoadCue:
-					GetCurrentModel().LoadsAnchor.SetMaximumLoad(Units.UnitConversions.PoundForceToNewtons(EditorHelpers.EditorUtilities.GetDoubleValue(zoomEdit), GetCurrentModel().Unit));
-					text = Localizer2.GetInstance().GetText(21724L) + Resources2.StringTable.DecodeString(55580) + ExternalActions.LoadsPanel.maximumLoadLayoutItem.Text;
-					formatString = ExternalActions.LoadsPanel.maximumLoadEdit.Properties.DisplayFormat.FormatString;
+					GetCurrentModel().LoadsAnchor.SetHeight(Units.UnitConversions.PoundForceToNewtons(EditorHelpers.EditorUtilities.GetDoubleValue(zoomEdit), GetCurrentModel().Unit));
+					text = Localizer2.GetInstance().GetText(21724L) + Resources2.StringTable.DecodeString(55580) + layoutHost.loadsPanel.maximumLoadLayoutItem.Text;
+					formatString = layoutHost.loadsPanel.maximumLoadEdit.Properties.DisplayFormat.FormatString;
 					break;
 				case AnchorplateStyle._standardLoadCue:
-					GetCurrentModel().LoadsAnchor.SetStandardLoad(Units.UnitConversions.PoundForceToNewtons(EditorHelpers.EditorUtilities.GetDoubleValue(zoomEdit), GetCurrentModel().Unit));
-					text = Localizer2.GetInstance().GetText(21724L) + Resources2.StringTable.DecodeString(55586) + ExternalActions.LoadsPanel.standardLoadLayoutItem.Text;
-					formatString = ExternalActions.LoadsPanel.standardLoadEdit.Properties.DisplayFormat.FormatString;
+					GetCurrentModel().LoadsAnchor.SetDepth(Units.UnitConversions.PoundForceToNewtons(EditorHelpers.EditorUtilities.GetDoubleValue(zoomEdit), GetCurrentModel().Unit));
+					text = Localizer2.GetInstance().GetText(21724L) + Resources2.StringTable.DecodeString(55586) + layoutHost.loadsPanel.standardLoadLayoutItem.Text;
+					formatString = layoutHost.loadsPanel.standardLoadEdit.Properties.DisplayFormat.FormatString;
 					break;
 				case AnchorplateStyle._moment0Cue:
-					GetCurrentModel().LoadsAnchor.SetMoment0(Units.UnitConversions.ToMetricMoment(EditorHelpers.EditorUtilities.GetDoubleValue(zoomEdit), GetCurrentModel().Unit));
-					text = Localizer2.GetInstance().GetText(21344L) + Resources2.StringTable.DecodeString(55592) + ExternalActions.LoadsPanel.moment0LayoutItem.Text;
-					formatString = ExternalActions.LoadsPanel.moment0Edit.Properties.DisplayFormat.FormatString;
+					GetCurrentModel().LoadsAnchor.SetOffsetX(Units.UnitConversions.ToMetricMoment(EditorHelpers.EditorUtilities.GetDoubleValue(zoomEdit), GetCurrentModel().Unit));
+					text = Localizer2.GetInstance().GetText(21344L) + Resources2.StringTable.DecodeString(55592) + layoutHost.loadsPanel.moment0LayoutItem.Text;
+					formatString = layoutHost.loadsPanel.moment0Edit.Properties.DisplayFormat.FormatString;
 					break;
 				case AnchorplateStyle._moment90Cue:
-					GetCurrentModel().LoadsAnchor.SetMoment90(Units.UnitConversions.ToMetricMoment(EditorHelpers.EditorUtilities.GetDoubleValue(zoomEdit), GetCurrentModel().Unit));
-					text = Localizer2.GetInstance().GetText(21344L) + Resources2.StringTable.DecodeString(55598) + ExternalActions.LoadsPanel.moment90LayoutItem.Text;
-					formatString = ExternalActions.LoadsPanel.moment90Edit.Properties.DisplayFormat.FormatString;
+					GetCurrentModel().LoadsAnchor.SetOffsetY(Units.UnitConversions.ToMetricMoment(EditorHelpers.EditorUtilities.GetDoubleValue(zoomEdit), GetCurrentModel().Unit));
+					text = Localizer2.GetInstance().GetText(21344L) + Resources2.StringTable.DecodeString(55598) + layoutHost.loadsPanel.moment90LayoutItem.Text;
+					formatString = layoutHost.loadsPanel.moment90Edit.Properties.DisplayFormat.FormatString;
 					break;
 				case AnchorplateStyle._torqueCue:
-					GetCurrentModel().LoadsAnchor.SetTorque(Units.UnitConversions.ToMetricMoment(EditorHelpers.EditorUtilities.GetDoubleValue(zoomEdit), GetCurrentModel().Unit));
-					text = Localizer2.GetInstance().GetText(21344L) + Resources2.StringTable.DecodeString(55604) + ExternalActions.LoadsPanel.torqueLayoutItem.Text;
-					formatString = ExternalActions.LoadsPanel.torqueEdit.Properties.DisplayFormat.FormatString;
+					GetCurrentModel().LoadsAnchor.SetRotation(Units.UnitConversions.ToMetricMoment(EditorHelpers.EditorUtilities.GetDoubleValue(zoomEdit), GetCurrentModel().Unit));
+					text = Localizer2.GetInstance().GetText(21344L) + Resources2.StringTable.DecodeString(55604) + layoutHost.loadsPanel.torqueLayoutItem.Text;
+					formatString = layoutHost.loadsPanel.torqueEdit.Properties.DisplayFormat.FormatString;
 					break;
 				default:
 					throw new ArgumentOutOfRangeException(Resources2.StringTable.DecodeString(55610));
@@ -194,7 +194,7 @@ namespace App.Ribbon
 		/// -99999, below zero, or non-negative. maximum is not read.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		private static void ApplyForceMask(RepositoryItemTextEdit item, double minimum, double maximum)
+		private void ApplyForceMask(RepositoryItemTextEdit item, double minimum, double maximum)
 		{
 			item.DisplayFormat.FormatString = Resources2.StringTable.DecodeString(55646);
 			item.DisplayFormat.FormatType = FormatType.Custom;
@@ -221,7 +221,7 @@ namespace App.Ribbon
 		/// whether negatives are allowed.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		private static void ApplyMomentMask(RepositoryItemTextEdit item, double minimum, double maximum)
+		private void ApplyMomentMask(RepositoryItemTextEdit item, double minimum, double maximum)
 		{
 			item.DisplayFormat.FormatString = Resources2.StringTable.DecodeString(55760);
 			item.DisplayFormat.FormatType = FormatType.Custom;
@@ -366,7 +366,7 @@ namespace App.Ribbon
 			}
 			if (e.Alt && e.KeyCode == Keys.E)
 			{
-				ExternalActions.OpenEditor();
+				layoutHost.ShowEditView();
 			}
 			// Alt+W returns early, so the checks below it are skipped for that combination.
 			if (e.Alt && e.KeyCode == Keys.W)
@@ -378,7 +378,7 @@ namespace App.Ribbon
 			// instead.
 			if (e.Control && e.Alt && e.Shift && e.KeyCode == Keys.H && AppContext.GetMachineName().Contains(Resources2.StringTable.DecodeString(55928)))
 			{
-				ExternalActions.SessionSettings.MaterialCatalog.SetEnabled(!ExternalActions.SessionSettings.MaterialCatalog.IsEnabled());
+				layoutHost.ImageSource.backgroundStyle.SetEnabled(!layoutHost.ImageSource.backgroundStyle.IsEnabled());
 			}
 			if (e.Control && e.Alt && e.KeyCode == Keys.D)
 			{
@@ -473,7 +473,7 @@ namespace App.Ribbon
 			ribbonHost.ShowApplicationButtonContentControl();
 			documentTree.Host.ShowPanel();
 			historyList.Host.ShowPanel();
-			calculationPanel.Host.ShowPanel();
+			calculationPanel.orderGrid.ShowPanel();
 			buttonPanel.Host.ShowPanel();
 			messagesPanel.Host.ShowPanel();
 			viewBinder.Host.ShowPanel();
@@ -486,7 +486,7 @@ namespace App.Ribbon
 		{
 			documentTree.Host.HidePanel();
 			historyList.Host.HidePanel();
-			calculationPanel.Host.HidePanel();
+			calculationPanel.orderGrid.HidePanel();
 			buttonPanel.Host.HidePanel();
 			messagesPanel.Host.HidePanel();
 			viewBinder.Host.HidePanel();

@@ -363,12 +363,12 @@ namespace App.Ribbon
                 case DesignMethod2.Etag:
                 case DesignMethod2.Tr029:
                 case DesignMethod2.En1992:
-                    GetCurrentModel().LoadsAnchor.SetLoadMode((bool)EditorUtilities.GetEditValue(sender));
+                    GetCurrentModel().LoadsAnchor.SetFlipped((bool)EditorUtilities.GetEditValue(sender));
                     break;
                 default:
                     throw new ArgumentOutOfRangeException(ThemeColors.StoredText + StringTable.DecodeString(57234));
             }
-            TrySaveState(fontSizeEdit2.Caption, loadsAnchorCombo.GetDisplayText(GetCurrentModel().LoadsAnchor.GetLoadMode()), false);
+            TrySaveState(fontSizeEdit2.Caption, loadsAnchorCombo.GetDisplayText(GetCurrentModel().LoadsAnchor.IsFlipped()), false);
         }
 
         private void OnRibbonStyleChanged(object sender, EventArgs e)

@@ -42,13 +42,13 @@ namespace App.Ribbon
 			// tooltip keeps the test, so its text differs from the caption only in wording.
 			if (edgeOk)
 			{
-				string content = string.Format(localizer.GetState().GetString(21411), Resources2.StringTable.DecodeString(60332) + Units.UnitConversions.NormalizeToMetric(edgeDistances.GetMinValue(), GetCurrentModel().Unit).ToString(GetCurrentModel().Unit.PrecisionLength) + Resources2.StringTable.DecodeString(60454) + GetCurrentModel().Unit.Length + Resources2.StringTable.DecodeString(60468));
+				string content = string.Format(localizer.GetState().GetText(21411), Resources2.StringTable.DecodeString(60332) + Units.UnitConversions.NormalizeToMetric(edgeDistances.GetMinValue(), GetCurrentModel().Unit).ToString(GetCurrentModel().Unit.PrecisionLength) + Resources2.StringTable.DecodeString(60454) + GetCurrentModel().Unit.Length + Resources2.StringTable.DecodeString(60468));
 				BarItemHelper.SetSuperTip(duplicateButton, Resources2.StringTable.DecodeString(60486) + Units.UnitConversions.NormalizeToMetric(edgeDistances.GetMinValue(), GetCurrentModel().Unit).ToString(GetCurrentModel().Unit.PrecisionLength) + Resources2.StringTable.DecodeString(60602) + GetCurrentModel().Unit.Length + Resources2.StringTable.DecodeString(60608), content, string.Empty, string.Empty, Resources2.StringTable.DecodeString(60626), null, false, 310);
 			}
 			else
 			{
-				string content = string.Format(localizer.GetState().GetString(21412), Resources2.StringTable.DecodeString(60652) + ((edgeDistances.AllDefined())?(Resources2.StringTable.DecodeString(60774)):(Units.UnitConversions.NormalizeToMetric(edgeDistances.GetMinValue(), GetCurrentModel().Unit)).ToString(GetCurrentModel().Unit.PrecisionLength)) + Resources2.StringTable.DecodeString(60784) + GetCurrentModel().Unit.Length + Resources2.StringTable.DecodeString(60798));
-				BarItemHelper.SetSuperTip(duplicateButton, Resources2.StringTable.DecodeString(60816) + ((edgeDistances.AllDefined())?(Resources2.StringTable.DecodeString(60932)):(Units.UnitConversions.NormalizeToMetric(edgeDistances.GetMinValue(), GetCurrentModel().Unit)).ToString(GetCurrentModel().Unit.PrecisionLength)) + Resources2.StringTable.DecodeString(60942) + GetCurrentModel().Unit.Length + Resources2.StringTable.DecodeString(60948), content, Resources2.StringTable.DecodeString(60966) + localizer.GetState().GetString(20862) + Resources2.StringTable.DecodeString(61002), string.Empty, Resources2.StringTable.DecodeString(61020), MelvaRa.Properties.Resources.helpHi16, true, 310);
+				string content = string.Format(localizer.GetState().GetText(21412), Resources2.StringTable.DecodeString(60652) + ((edgeDistances.AllDefined())?(Resources2.StringTable.DecodeString(60774)):(Units.UnitConversions.NormalizeToMetric(edgeDistances.GetMinValue(), GetCurrentModel().Unit)).ToString(GetCurrentModel().Unit.PrecisionLength)) + Resources2.StringTable.DecodeString(60784) + GetCurrentModel().Unit.Length + Resources2.StringTable.DecodeString(60798));
+				BarItemHelper.SetSuperTip(duplicateButton, Resources2.StringTable.DecodeString(60816) + ((edgeDistances.AllDefined())?(Resources2.StringTable.DecodeString(60932)):(Units.UnitConversions.NormalizeToMetric(edgeDistances.GetMinValue(), GetCurrentModel().Unit)).ToString(GetCurrentModel().Unit.PrecisionLength)) + Resources2.StringTable.DecodeString(60942) + GetCurrentModel().Unit.Length + Resources2.StringTable.DecodeString(60948), content, Resources2.StringTable.DecodeString(60966) + localizer.GetState().GetText(20862) + Resources2.StringTable.DecodeString(61002), string.Empty, Resources2.StringTable.DecodeString(61020), MelvaRa.Properties.Resources.helpHi16, true, 310);
 			}
 			string str = Resources2.StringTable.DecodeString(61052) + ((edgeDistances.AllDefined())?(Resources2.StringTable.DecodeString(61168)):(Units.UnitConversions.NormalizeToMetric(edgeDistances.GetMinValue(), GetCurrentModel().Unit)).ToString(GetCurrentModel().Unit.PrecisionLength)) + Resources2.StringTable.DecodeString(61178) + GetCurrentModel().Unit.Length + Resources2.StringTable.DecodeString(61218);
 			// str is reused below as part of the clear-format tooltip. The order of these two
@@ -60,7 +60,7 @@ namespace App.Ribbon
 			layoutHost.designPanel.edgeEdit2.SuperTip = edgeValueItem.SuperTip;
 			layoutHost.designPanel.edgeEdit3.SuperTip = edgeValueItem.SuperTip;
 			layoutHost.designPanel.edgeEdit4.SuperTip = edgeValueItem.SuperTip;
-			BarItemHelper.SetSuperTip(clearFormatButton, string.Empty, localizer.GetState().GetString(20782) + Resources2.StringTable.DecodeString(61252) + str, string.Empty, string.Empty, string.Empty, null, false, 310);
+			BarItemHelper.SetSuperTip(clearFormatButton, string.Empty, localizer.GetState().GetText(20782) + Resources2.StringTable.DecodeString(61252) + str, string.Empty, string.Empty, string.Empty, null, false, 310);
 			// Button index 1 of each edge editor takes the clear-format tooltip, which embeds the
 			// edge text built above.
 			layoutHost.designPanel.edgeEdit1.Properties.Buttons[1].SuperTip = clearFormatButton.SuperTip;
@@ -70,20 +70,20 @@ namespace App.Ribbon
 			// Each of the four side captions formats its own value, A to D, in the order unlock,
 			// lock, cut and selectAll. All four share the AllDefined placeholder rule.
 			str = ((edgeDistances.AllDefined())?(Resources2.StringTable.DecodeString(61264)):(Units.UnitConversions.NormalizeToMetric(edgeDistances.GetValueA(), GetCurrentModel().Unit)).ToString(GetCurrentModel().Unit.PrecisionLength)) + Resources2.StringTable.DecodeString(61274) + GetCurrentModel().Unit.Length + Resources2.StringTable.DecodeString(61314);
-			unlockButton.Caption = string.Format(localizer.GetState().GetString(21283), str);
+			unlockButton.Caption = string.Format(localizer.GetState().GetText(21283), str);
 			str = ((edgeDistances.AllDefined())?(Resources2.StringTable.DecodeString(61334)):(Units.UnitConversions.NormalizeToMetric(edgeDistances.GetValueB(), GetCurrentModel().Unit)).ToString(GetCurrentModel().Unit.PrecisionLength)) + Resources2.StringTable.DecodeString(61344) + GetCurrentModel().Unit.Length + Resources2.StringTable.DecodeString(61384);
-			lockButton.Caption = string.Format(localizer.GetState().GetString(21280), str);
+			lockButton.Caption = string.Format(localizer.GetState().GetText(21280), str);
 			str = ((edgeDistances.AllDefined())?(Resources2.StringTable.DecodeString(61404)):(Units.UnitConversions.NormalizeToMetric(edgeDistances.GetValueC(), GetCurrentModel().Unit)).ToString(GetCurrentModel().Unit.PrecisionLength)) + Resources2.StringTable.DecodeString(61414) + GetCurrentModel().Unit.Length + Resources2.StringTable.DecodeString(61454);
-			cutButton.Caption = string.Format(localizer.GetState().GetString(21281), str);
+			cutButton.Caption = string.Format(localizer.GetState().GetText(21281), str);
 			str = ((edgeDistances.AllDefined())?(Resources2.StringTable.DecodeString(61474)):(Units.UnitConversions.NormalizeToMetric(edgeDistances.GetValueD(), GetCurrentModel().Unit)).ToString(GetCurrentModel().Unit.PrecisionLength)) + Resources2.StringTable.DecodeString(61484) + GetCurrentModel().Unit.Length + Resources2.StringTable.DecodeString(61524);
-			selectAllButton.Caption = string.Format(localizer.GetState().GetString(21282), str);
+			selectAllButton.Caption = string.Format(localizer.GetState().GetText(21282), str);
 			// With no element the distance is zero, and IsNearZero makes every thickness text show
 			// its placeholder instead of 0.
 			double anchorDistance = asm == null ? 0d : ComputeAnchorDistance();
 			string thicknessTip = Resources2.StringTable.DecodeString(61544) + ((Units.UnitConversions.IsNearZero(anchorDistance))?(Resources2.StringTable.DecodeString(61608)):(Units.UnitConversions.NormalizeToMetric(anchorDistance, GetCurrentModel().Unit)).ToString(GetCurrentModel().Unit.PrecisionLength)) + Resources2.StringTable.DecodeString(61618) + GetCurrentModel().Unit.Length + Resources2.StringTable.DecodeString(61658);
 			BarItemHelper.SetSuperTip(concreteThicknessItem, string.Empty, thicknessTip, string.Empty, string.Empty, string.Empty, null, false, 300);
 			// The reset tooltip embeds thicknessTip, so thicknessTip must be built first.
-			BarItemHelper.SetSuperTip(gridResetButton, string.Empty, localizer.GetState().GetString(20781) + Resources2.StringTable.DecodeString(61692) + thicknessTip, string.Empty, string.Empty, string.Empty, null, false, 300);
+			BarItemHelper.SetSuperTip(gridResetButton, string.Empty, localizer.GetState().GetText(20781) + Resources2.StringTable.DecodeString(61692) + thicknessTip, string.Empty, string.Empty, string.Empty, null, false, 300);
 			layoutHost.designPanel.thicknessEdit.SuperTip = concreteThicknessItem.SuperTip;
 			// Only button index 0 of the thickness editor takes the reset tooltip.
 			layoutHost.designPanel.thicknessEdit.Properties.Buttons[0].SuperTip = gridResetButton.SuperTip;
@@ -98,13 +98,13 @@ namespace App.Ribbon
 			previewSettingsButton.ImageIndex = ((thicknessOk)?(223):(230));
 			if (thicknessOk)
 			{
-				string content = string.Format(localizer.GetState().GetString(22326), Resources2.StringTable.DecodeString(61900) + Units.UnitConversions.NormalizeToMetric(anchorDistance, GetCurrentModel().Unit).ToString(GetCurrentModel().Unit.PrecisionLength) + Resources2.StringTable.DecodeString(62022) + GetCurrentModel().Unit.Length + Resources2.StringTable.DecodeString(62036));
+				string content = string.Format(localizer.GetState().GetText(22326), Resources2.StringTable.DecodeString(61900) + Units.UnitConversions.NormalizeToMetric(anchorDistance, GetCurrentModel().Unit).ToString(GetCurrentModel().Unit.PrecisionLength) + Resources2.StringTable.DecodeString(62022) + GetCurrentModel().Unit.Length + Resources2.StringTable.DecodeString(62036));
 				BarItemHelper.SetSuperTip(previewSettingsButton, Resources2.StringTable.DecodeString(62054) + Units.UnitConversions.NormalizeToMetric(anchorDistance, GetCurrentModel().Unit).ToString(GetCurrentModel().Unit.PrecisionLength) + Resources2.StringTable.DecodeString(62170) + GetCurrentModel().Unit.Length + Resources2.StringTable.DecodeString(62176), content, string.Empty, string.Empty, Resources2.StringTable.DecodeString(62194), null, false, 310);
 			}
 			else
 			{
-				string content = string.Format(localizer.GetState().GetString(22325), Resources2.StringTable.DecodeString(62220) + ((Units.UnitConversions.IsNearZero(anchorDistance))?(Resources2.StringTable.DecodeString(62342)):(Units.UnitConversions.NormalizeToMetric(anchorDistance, GetCurrentModel().Unit)).ToString(GetCurrentModel().Unit.PrecisionLength)) + Resources2.StringTable.DecodeString(62352) + GetCurrentModel().Unit.Length + Resources2.StringTable.DecodeString(62366));
-				BarItemHelper.SetSuperTip(previewSettingsButton, Resources2.StringTable.DecodeString(62384) + ((Units.UnitConversions.IsNearZero(anchorDistance))?(Resources2.StringTable.DecodeString(62500)):(Units.UnitConversions.NormalizeToMetric(anchorDistance, GetCurrentModel().Unit)).ToString(GetCurrentModel().Unit.PrecisionLength)) + Resources2.StringTable.DecodeString(62510) + GetCurrentModel().Unit.Length + Resources2.StringTable.DecodeString(62516), content, Resources2.StringTable.DecodeString(62534) + localizer.GetState().GetString(20862) + Resources2.StringTable.DecodeString(62570), string.Empty, Resources2.StringTable.DecodeString(62588), MelvaRa.Properties.Resources.helpHi16, true, 310);
+				string content = string.Format(localizer.GetState().GetText(22325), Resources2.StringTable.DecodeString(62220) + ((Units.UnitConversions.IsNearZero(anchorDistance))?(Resources2.StringTable.DecodeString(62342)):(Units.UnitConversions.NormalizeToMetric(anchorDistance, GetCurrentModel().Unit)).ToString(GetCurrentModel().Unit.PrecisionLength)) + Resources2.StringTable.DecodeString(62352) + GetCurrentModel().Unit.Length + Resources2.StringTable.DecodeString(62366));
+				BarItemHelper.SetSuperTip(previewSettingsButton, Resources2.StringTable.DecodeString(62384) + ((Units.UnitConversions.IsNearZero(anchorDistance))?(Resources2.StringTable.DecodeString(62500)):(Units.UnitConversions.NormalizeToMetric(anchorDistance, GetCurrentModel().Unit)).ToString(GetCurrentModel().Unit.PrecisionLength)) + Resources2.StringTable.DecodeString(62510) + GetCurrentModel().Unit.Length + Resources2.StringTable.DecodeString(62516), content, Resources2.StringTable.DecodeString(62534) + localizer.GetState().GetText(20862) + Resources2.StringTable.DecodeString(62570), string.Empty, Resources2.StringTable.DecodeString(62588), MelvaRa.Properties.Resources.helpHi16, true, 310);
 			}
 			// With no element, a single-value pair of zero stands in for the limits. The lower,
 			// min and max bounds used later then all have a value.
@@ -120,19 +120,19 @@ namespace App.Ribbon
 			renameButton.ImageIndex = ((spacingOk)?(29):(30));
 			if (spacingOk)
 			{
-				string content = string.Format(localizer.GetState().GetString(21413), Resources2.StringTable.DecodeString(62816) + Units.UnitConversions.NormalizeToMetric(spacingLimits.GetLowerBound(), GetCurrentModel().Unit).ToString(GetCurrentModel().Unit.PrecisionLength) + Resources2.StringTable.DecodeString(62938) + GetCurrentModel().Unit.Length + Resources2.StringTable.DecodeString(62952));
+				string content = string.Format(localizer.GetState().GetText(21413), Resources2.StringTable.DecodeString(62816) + Units.UnitConversions.NormalizeToMetric(spacingLimits.GetLowerBound(), GetCurrentModel().Unit).ToString(GetCurrentModel().Unit.PrecisionLength) + Resources2.StringTable.DecodeString(62938) + GetCurrentModel().Unit.Length + Resources2.StringTable.DecodeString(62952));
 				BarItemHelper.SetSuperTip(renameButton, Resources2.StringTable.DecodeString(62970) + Units.UnitConversions.NormalizeToMetric(spacingLimits.GetLowerBound(), GetCurrentModel().Unit).ToString(GetCurrentModel().Unit.PrecisionLength) + Resources2.StringTable.DecodeString(63086) + GetCurrentModel().Unit.Length + Resources2.StringTable.DecodeString(63092), content, string.Empty, string.Empty, Resources2.StringTable.DecodeString(63110), null, false, 310);
 			}
 			else
 			{
-				string content = string.Format(localizer.GetState().GetString(21414), Resources2.StringTable.DecodeString(63136) + ((spacingLimits.AllPairDefined())?(Resources2.StringTable.DecodeString(63258)):(Units.UnitConversions.NormalizeToMetric(spacingLimits.GetLowerBound(), GetCurrentModel().Unit)).ToString(GetCurrentModel().Unit.PrecisionLength)) + Resources2.StringTable.DecodeString(63268) + GetCurrentModel().Unit.Length + Resources2.StringTable.DecodeString(63282));
-				BarItemHelper.SetSuperTip(renameButton, Resources2.StringTable.DecodeString(63300) + ((spacingLimits.AllPairDefined())?(Resources2.StringTable.DecodeString(63416)):(Units.UnitConversions.NormalizeToMetric(spacingLimits.GetLowerBound(), GetCurrentModel().Unit)).ToString(GetCurrentModel().Unit.PrecisionLength)) + Resources2.StringTable.DecodeString(63426) + GetCurrentModel().Unit.Length + Resources2.StringTable.DecodeString(63432), content, Resources2.StringTable.DecodeString(63450) + localizer.GetState().GetString(20862) + Resources2.StringTable.DecodeString(63486), string.Empty, Resources2.StringTable.DecodeString(63504), MelvaRa.Properties.Resources.helpHi16, true, 310);
+				string content = string.Format(localizer.GetState().GetText(21414), Resources2.StringTable.DecodeString(63136) + ((spacingLimits.AllPairDefined())?(Resources2.StringTable.DecodeString(63258)):(Units.UnitConversions.NormalizeToMetric(spacingLimits.GetLowerBound(), GetCurrentModel().Unit)).ToString(GetCurrentModel().Unit.PrecisionLength)) + Resources2.StringTable.DecodeString(63268) + GetCurrentModel().Unit.Length + Resources2.StringTable.DecodeString(63282));
+				BarItemHelper.SetSuperTip(renameButton, Resources2.StringTable.DecodeString(63300) + ((spacingLimits.AllPairDefined())?(Resources2.StringTable.DecodeString(63416)):(Units.UnitConversions.NormalizeToMetric(spacingLimits.GetLowerBound(), GetCurrentModel().Unit)).ToString(GetCurrentModel().Unit.PrecisionLength)) + Resources2.StringTable.DecodeString(63426) + GetCurrentModel().Unit.Length + Resources2.StringTable.DecodeString(63432), content, Resources2.StringTable.DecodeString(63450) + localizer.GetState().GetText(20862) + Resources2.StringTable.DecodeString(63486), string.Empty, Resources2.StringTable.DecodeString(63504), MelvaRa.Properties.Resources.helpHi16, true, 310);
 			}
 			// The lower-bound text is shared by the spacing edit item and embedded in the
 			// align-bottom tooltip. Both are then copied to the ten spacing editors.
 			str = Resources2.StringTable.DecodeString(63536) + ((spacingLimits.AllPairDefined())?(Resources2.StringTable.DecodeString(63652)):(Units.UnitConversions.NormalizeToMetric(spacingLimits.GetLowerBound(), GetCurrentModel().Unit)).ToString(GetCurrentModel().Unit.PrecisionLength)) + Resources2.StringTable.DecodeString(63662) + GetCurrentModel().Unit.Length + Resources2.StringTable.DecodeString(63702);
 			BarItemHelper.SetSuperTip(lineSpacingEdit, string.Empty, str, string.Empty, string.Empty, string.Empty, null, false, 310);
-			BarItemHelper.SetSuperTip(alignBottomButton, string.Empty, localizer.GetState().GetString(21868) + Resources2.StringTable.DecodeString(63736) + str, string.Empty, string.Empty, string.Empty, null, false, 310);
+			BarItemHelper.SetSuperTip(alignBottomButton, string.Empty, localizer.GetState().GetText(21868) + Resources2.StringTable.DecodeString(63736) + str, string.Empty, string.Empty, string.Empty, null, false, 310);
 			layoutHost.designPanel.spacingEdit1.SuperTip = lineSpacingEdit.SuperTip;
 			layoutHost.designPanel.spacingEdit2.SuperTip = lineSpacingEdit.SuperTip;
 			layoutHost.designPanel.spacingEdit3.SuperTip = lineSpacingEdit.SuperTip;
@@ -157,13 +157,13 @@ namespace App.Ribbon
 			// Three captions show the min bound and three below show the max bound. Each pairs the
 			// same resource 21306 with a different suffix.
 			str = Units.UnitConversions.NormalizeToMetric(spacingLimits.GetMinValueBound(), GetCurrentModel().Unit).ToString(GetCurrentModel().Unit.PrecisionLength) + Resources2.StringTable.DecodeString(63748) + GetCurrentModel().Unit.Length + Resources2.StringTable.DecodeString(63788);
-			flipHorizontalButton.Caption = string.Format(localizer.GetState().GetString(21306) + Resources2.StringTable.DecodeString(63808), str);
-			flipVerticalButton.Caption = string.Format(localizer.GetState().GetString(21306) + Resources2.StringTable.DecodeString(63876), str);
-			rotateLeftButton.Caption = string.Format(localizer.GetState().GetString(21306) + Resources2.StringTable.DecodeString(63944), str);
+			flipHorizontalButton.Caption = string.Format(localizer.GetState().GetText(21306) + Resources2.StringTable.DecodeString(63808), str);
+			flipVerticalButton.Caption = string.Format(localizer.GetState().GetText(21306) + Resources2.StringTable.DecodeString(63876), str);
+			rotateLeftButton.Caption = string.Format(localizer.GetState().GetText(21306) + Resources2.StringTable.DecodeString(63944), str);
 			str = Units.UnitConversions.NormalizeToMetric(spacingLimits.GetMaxValueBound(), GetCurrentModel().Unit).ToString(GetCurrentModel().Unit.PrecisionLength) + Resources2.StringTable.DecodeString(64012) + GetCurrentModel().Unit.Length + Resources2.StringTable.DecodeString(64052);
-			rotateRightButton.Caption = string.Format(localizer.GetState().GetString(21306) + Resources2.StringTable.DecodeString(64072), str);
-            zoomToFitButton.Caption = string.Format(localizer.GetState().GetString(21306) + Resources2.StringTable.DecodeString(64140), str);
-            showRulersButton.Caption = string.Format(localizer.GetState().GetString(21306) + Resources2.StringTable.DecodeString(64208), str);
+			rotateRightButton.Caption = string.Format(localizer.GetState().GetText(21306) + Resources2.StringTable.DecodeString(64072), str);
+            zoomToFitButton.Caption = string.Format(localizer.GetState().GetText(21306) + Resources2.StringTable.DecodeString(64140), str);
+            showRulersButton.Caption = string.Format(localizer.GetState().GetText(21306) + Resources2.StringTable.DecodeString(64208), str);
 			// Each of the six buttons appears only when its matching model spacing is a number. A
 			// NaN spacing hides it even though its caption was already set.
 			flipHorizontalButton.Visibility = (double.IsNaN(GetCurrentModel().Spacings.FirstValue()))?(BarItemVisibility.Never):(BarItemVisibility.Always);
@@ -192,7 +192,7 @@ namespace App.Ribbon
                 if (calculator.TextSource.GetTensionUtilisation(out utilisation, out decisive) == null)
 				{
 					prefix = Resources2.StringTable.DecodeString(64484);
-					details = localizer.GetState().GetString(21832);
+					details = localizer.GetState().GetText(21832);
 				}
 				else
 				{
@@ -226,19 +226,19 @@ namespace App.Ribbon
 					// At 100 % the middle prefix band covers almost nothing.
 					if (GetCurrentModel().CustomizedUtilisation < 100)
 					{
-						details = details + Resources2.StringTable.DecodeString(64374) + localizer.GetState().GetString(20570) + Resources2.StringTable.DecodeString(64450) + string.Format(Resources2.StringTable.DecodeString(64468), GetCurrentModel().CustomizedUtilisation);
+						details = details + Resources2.StringTable.DecodeString(64374) + localizer.GetState().GetText(20570) + Resources2.StringTable.DecodeString(64450) + string.Format(Resources2.StringTable.DecodeString(64468), GetCurrentModel().CustomizedUtilisation);
 					}
 				}
 				// utilisation is a ratio, so it is multiplied by 100 for the caption. For example,
 				// 0.853 shows as 85.3 with a one-decimal format. The tooltip title formats the raw
 				// ratio.
 				zoomInButton.Caption = string.Format(prefix + Resources2.StringTable.DecodeString(64514), (100 * utilisation).ToString(Resources2.StringTable.DecodeString(64556)));
-				BarItemHelper.SetSuperTip(zoomInButton, localizer.GetState().GetString(21297) + string.Format(Resources2.StringTable.DecodeString(64564), utilisation), details, Resources2.StringTable.DecodeString(64586) + localizer.GetState().GetString(20862) + Resources2.StringTable.DecodeString(64622), string.Empty, Resources2.StringTable.DecodeString(64640), MelvaRa.Properties.Resources.helpHi16, true, 310);
+				BarItemHelper.SetSuperTip(zoomInButton, localizer.GetState().GetText(21297) + string.Format(Resources2.StringTable.DecodeString(64564), utilisation), details, Resources2.StringTable.DecodeString(64586) + localizer.GetState().GetText(20862) + Resources2.StringTable.DecodeString(64622), string.Empty, Resources2.StringTable.DecodeString(64640), MelvaRa.Properties.Resources.helpHi16, true, 310);
 				zoomInButton.Visibility = BarItemVisibility.Always;
                 if (calculator.TextSource.GetShearUtilisation(out utilisation, out decisive) == null)
 				{
 					prefix = Resources2.StringTable.DecodeString(64876);
-					details = localizer.GetState().GetString(21831);
+					details = localizer.GetState().GetText(21831);
 				}
 				else
 				{
@@ -264,7 +264,7 @@ namespace App.Ribbon
 					AppendDesignSummary(ref details, ModelTypes.ResultKind.ResultIndex.SupplementaryShear, decisive);
 					if (GetCurrentModel().CustomizedUtilisation < 100)
 					{
-						details = details + Resources2.StringTable.DecodeString(64766) + localizer.GetState().GetString(20570) + Resources2.StringTable.DecodeString(64842) + string.Format(Resources2.StringTable.DecodeString(64860), GetCurrentModel().CustomizedUtilisation);
+						details = details + Resources2.StringTable.DecodeString(64766) + localizer.GetState().GetText(20570) + Resources2.StringTable.DecodeString(64842) + string.Format(Resources2.StringTable.DecodeString(64860), GetCurrentModel().CustomizedUtilisation);
 					}
 				}
 				// Above 999998 the shear caption shows fixed text instead of the percentage, which
@@ -278,7 +278,7 @@ namespace App.Ribbon
 				{
 					zoomOutButton.Caption = string.Format(prefix + Resources2.StringTable.DecodeString(64954), (100 * utilisation).ToString(Resources2.StringTable.DecodeString(64996)));
 				}
-				BarItemHelper.SetSuperTip(zoomOutButton, localizer.GetState().GetString(21290) + string.Format(Resources2.StringTable.DecodeString(65004) + ((utilisation > 999998)?(Resources2.StringTable.DecodeString(65022)):(utilisation.ToString(Resources2.StringTable.DecodeString(65014)))), new object[0]), details, Resources2.StringTable.DecodeString(65028) + localizer.GetState().GetString(20862) + Resources2.StringTable.DecodeString(65064), string.Empty, Resources2.StringTable.DecodeString(65082), MelvaRa.Properties.Resources.helpHi16, true, 310);
+				BarItemHelper.SetSuperTip(zoomOutButton, localizer.GetState().GetText(21290) + string.Format(Resources2.StringTable.DecodeString(65004) + ((utilisation > 999998)?(Resources2.StringTable.DecodeString(65022)):(utilisation.ToString(Resources2.StringTable.DecodeString(65014)))), new object[0]), details, Resources2.StringTable.DecodeString(65028) + localizer.GetState().GetText(20862) + Resources2.StringTable.DecodeString(65064), string.Empty, Resources2.StringTable.DecodeString(65082), MelvaRa.Properties.Resources.helpHi16, true, 310);
 				zoomOutButton.Visibility = BarItemVisibility.Always;
                 // The combined section starts from an empty string and never calls
                 // AppendDesignSummary. Without this reset it would inherit the shear breakdown.
@@ -286,7 +286,7 @@ namespace App.Ribbon
                 if (calculator.TextSource.GetCombinedUtilisation(out utilisation, out decisive) == null)
 				{
 					prefix = Resources2.StringTable.DecodeString(65352);
-					details = localizer.GetState().GetString(21830);
+					details = localizer.GetState().GetText(21830);
 					str = Resources2.StringTable.DecodeString(65382);
 				}
 				else
@@ -313,7 +313,7 @@ namespace App.Ribbon
 					}
 					if (GetCurrentModel().CustomizedUtilisation < 100)
 					{
-						details = details + Resources2.StringTable.DecodeString(65242) + localizer.GetState().GetString(20570) + Resources2.StringTable.DecodeString(65318) + string.Format(Resources2.StringTable.DecodeString(65336), GetCurrentModel().CustomizedUtilisation);
+						details = details + Resources2.StringTable.DecodeString(65242) + localizer.GetState().GetText(20570) + Resources2.StringTable.DecodeString(65318) + string.Format(Resources2.StringTable.DecodeString(65336), GetCurrentModel().CustomizedUtilisation);
 					}
 				}
 				// This test sees whatever GetCombinedUtilisation left in utilisation. On the null
@@ -328,7 +328,7 @@ namespace App.Ribbon
 				}
 				// The combined tooltip title uses str, which holds the placeholder on the null
 				// path, the ratio, or the over-range text.
-				BarItemHelper.SetSuperTip(zoomResetButton, localizer.GetState().GetString(21228) + str, details, Resources2.StringTable.DecodeString(65488) + localizer.GetState().GetString(20862) + Resources2.StringTable.DecodeString(65524), string.Empty, Resources2.StringTable.DecodeString(65542), MelvaRa.Properties.Resources.helpHi16, true, 310);
+				BarItemHelper.SetSuperTip(zoomResetButton, localizer.GetState().GetText(21228) + str, details, Resources2.StringTable.DecodeString(65488) + localizer.GetState().GetText(20862) + Resources2.StringTable.DecodeString(65524), string.Empty, Resources2.StringTable.DecodeString(65542), MelvaRa.Properties.Resources.helpHi16, true, 310);
 				zoomResetButton.Visibility = BarItemVisibility.Always;
 			}
 			// overloaded is true if any of tension, shear or combined passed the 1.0005 limit.
@@ -336,11 +336,11 @@ namespace App.Ribbon
 			UpdateRecentIndicator(calculator.Messages.CountCriticalErrors(), calculator.Messages.CountKindTwoErrors(), overloaded);
             // More than one critical error takes resource 21415; zero or one takes 21416.
             if (calculator.Messages.CountCriticalErrors() > 1)
-				str = string.Format(localizer.GetState().GetString(21415), calculator.Messages.CountCriticalErrors().ToString());
+				str = string.Format(localizer.GetState().GetText(21415), calculator.Messages.CountCriticalErrors().ToString());
 			else
-				str = string.Format(localizer.GetState().GetString(21416), calculator.Messages.CountCriticalErrors().ToString());
-			string errorContent = localizer.GetState().GetString(21417);
-			BarItemHelper.SetSuperTip(AnimatedButton, str, errorContent, localizer.GetState().GetString(20862), string.Empty, Resources2.StringTable.DecodeString(65572), MelvaRa.Properties.Resources.helpHi16, true, 310);
+				str = string.Format(localizer.GetState().GetText(21416), calculator.Messages.CountCriticalErrors().ToString());
+			string errorContent = localizer.GetState().GetText(21417);
+			BarItemHelper.SetSuperTip(AnimatedButton, str, errorContent, localizer.GetState().GetText(20862), string.Empty, Resources2.StringTable.DecodeString(65572), MelvaRa.Properties.Resources.helpHi16, true, 310);
 			// Publishing is allowed only when there are no critical errors. alertSoundButton
 			// copies this flag, so it must be set after it.
 			webPublishButton.Enabled = calculator.Messages.CountCriticalErrors() == 0;
@@ -349,11 +349,11 @@ namespace App.Ribbon
 			{
 				// With no critical errors the plain title and body are used. Otherwise the
 				// resource 21803 and 21802 explanations are appended to each.
-				BarItemHelper.SetSuperTip(webPublishButton, localizer.GetText(21578), localizer.GetText(21577), Resources2.StringTable.DecodeString(65626) + localizer.GetState().GetString(20862) + Resources2.StringTable.DecodeString(65676), string.Empty, Resources2.StringTable.DecodeString(65694), MelvaRa.Properties.Resources.helpHi16, true, 300);
+				BarItemHelper.SetSuperTip(webPublishButton, localizer.GetText(21578), localizer.GetText(21577), Resources2.StringTable.DecodeString(65626) + localizer.GetState().GetText(20862) + Resources2.StringTable.DecodeString(65676), string.Empty, Resources2.StringTable.DecodeString(65694), MelvaRa.Properties.Resources.helpHi16, true, 300);
 			}
 			else
 			{
-				BarItemHelper.SetSuperTip(webPublishButton, localizer.GetText(21578) + Resources2.StringTable.DecodeString(65726) + localizer.GetState().GetString(21803) + Resources2.StringTable.DecodeString(65764), localizer.GetText(21577) + Resources2.StringTable.DecodeString(65786) + localizer.GetState().GetString(21802) + Resources2.StringTable.DecodeString(65824), Resources2.StringTable.DecodeString(65846) + localizer.GetState().GetString(20862) + Resources2.StringTable.DecodeString(65896), string.Empty, Resources2.StringTable.DecodeString(65914), MelvaRa.Properties.Resources.helpHi16, true, 300);
+				BarItemHelper.SetSuperTip(webPublishButton, localizer.GetText(21578) + Resources2.StringTable.DecodeString(65726) + localizer.GetState().GetText(21803) + Resources2.StringTable.DecodeString(65764), localizer.GetText(21577) + Resources2.StringTable.DecodeString(65786) + localizer.GetState().GetText(21802) + Resources2.StringTable.DecodeString(65824), Resources2.StringTable.DecodeString(65846) + localizer.GetState().GetText(20862) + Resources2.StringTable.DecodeString(65896), string.Empty, Resources2.StringTable.DecodeString(65914), MelvaRa.Properties.Resources.helpHi16, true, 300);
 			}
 			// The publish item, publish control and alert button share the tooltip just built.
 			// They must be assigned after the SetSuperTip above.

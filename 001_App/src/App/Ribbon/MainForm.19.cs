@@ -185,13 +185,13 @@ namespace App.Ribbon
                 if (Path.GetExtension(a).ToLower() == StringTable.DecodeString(65952))
                 {
                     b |= ProfileFile.LoadOptions.NativeFormat;
-                    this.SetCurrentModel(new ProfileFile(null, this.localizer).LoadProfile(a, GetItemSource().GetCatalog(), this.preferences.Anchor));
+                    this.SetCurrentModel(new ProfileFile(null, this.localizer).LoadProfile(a, GetItemSource().GetPrimaryBinding(), this.preferences.Anchor));
 
                     // BeginUpdate is called on the newly loaded model so the Loaded notification
                     // and the anchor assignment below are batched until EndUpdate.
                     GetCurrentModel().BeginUpdate();
 
-                    GetCurrentModel().NotifyChanged(string.Empty, ChangeKind.Loaded);
+                    GetCurrentModel().RaiseChanged(string.Empty, ChangeKind.Loaded);
                 }
                 else
                 {
@@ -224,7 +224,7 @@ namespace App.Ribbon
             }
             if ((b & ProfileFile.LoadOptions.StampDate) == ProfileFile.LoadOptions.StampDate)
             {
-                GetCurrentModel().SetDate(DateTime.Today);
+                GetCurrentModel().ModifiedAt = DateTime.Today;
             }
 
             // For imported files the model keeps its own anchor, so the id and Hef are re-read
@@ -263,7 +263,7 @@ namespace App.Ribbon
             {
                 // Clamps the carried-over Hef into the element's range, e.g. 0 with range 40..200
                 // becomes 40 and 250 becomes 200.
-                element.HefSelected = Math.Min(Math.Max(num2, element.GetRangeState().GetMinimum()), element.GetRangeState().GetMaximum());
+                element.HefSelected = Math.Min(Math.Max(num2, element.GetRangeState().MinHef()), element.GetRangeState().MaxHef());
             }
 
             GetCurrentModel().Anchor = element;
@@ -296,7 +296,7 @@ namespace App.Ribbon
 
                         if (!flag)
                         {
-                            GetCurrentModel().NotifyChanged(string.Empty, ChangeKind.ViewCreated);
+                            GetCurrentModel().RaiseChanged(string.Empty, ChangeKind.ViewCreated);
                         }
                     }
                     else

@@ -53,10 +53,10 @@ namespace App.Ribbon
 			}
 			// Remember the previous value before it is cleared for the old model; it is restored
 			// as the last step, so the whole swap runs with it off.
-			bool previousState = layoutHost.ImageSource.sDwgmuEnl;
+			bool previousState = layoutHost.ImageSource.RedrawEnabled;
 			if (currentModel != null)
 			{
-				layoutHost.ImageSource.sDwgmuEnl = false;
+				layoutHost.ImageSource.RedrawEnabled = false;
 				// Detach from the outgoing model first, so its events no longer reach this form
 				// once it is replaced.
 				currentModel.PropertyChanged -= OnAnchorStateChanged;
@@ -70,8 +70,8 @@ namespace App.Ribbon
 			f3ufNvPaph.Anchor = currentModel;
 			documentInfo.AnchorFilter = currentModel;
 			viewBinder.SetFilterOptions(currentModel);
-			layoutHost.ImageSource.TefsuOZSJ(settings);
-			layoutHost.ImageSource.exGhHeAvXf = currentModel;
+			layoutHost.ImageSource.SetLoadSettings(settings);
+			layoutHost.ImageSource.Design = currentModel;
 			layoutHost.MenuHost = activeContext;
 			layoutHost.AnchorModel = currentModel;
 			layoutHost.filterSource.LlnpPcR8K(currentModel);
@@ -79,8 +79,8 @@ namespace App.Ribbon
 			layoutHost.reportSource.q5HmTaMN9(activeContext);
 			layoutHost.reportSource.ge33teVsa(settings.GetShowSupports());
 			layoutHost.dataBinder.yCqE3opPj = activeContext;
-			detailBinder.Parameters(currentModel);
-			detailBinder.ChangeRecorder(changeTracker);
+			detailBinder.Parameters = currentModel;
+			detailBinder.ChangeRecorder = changeTracker;
 			exportHelper.SetEditOptions(settings);
 			exportHelper.SetSettings(currentModel);
 			exportHelper.HelpHost = activeContext;
@@ -95,7 +95,7 @@ namespace App.Ribbon
 			}
 			layoutHost.dataController.gYKh4nrHl0(currentModel);
 			// Restore the value captured before the swap, whatever the new model is.
-			layoutHost.ImageSource.sDwgmuEnl = previousState;
+			layoutHost.ImageSource.RedrawEnabled = previousState;
 		}
 
 		private bool IsBusy()

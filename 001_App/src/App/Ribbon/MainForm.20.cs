@@ -64,9 +64,9 @@ namespace App.Ribbon
         {
             // Reset changes the model first. The undo step is recorded afterwards so it holds the
             // reset state.
-            GetCurrentModel().Reset();
+            GetCurrentModel().RefreshAll();
 
-            TrySaveState(localizer.GetState().Translate(28481), localizer.GetState().Translate(28482), true);
+            TrySaveState(localizer.GetState().GetText(28481), localizer.GetState().GetText(28482), true);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -111,7 +111,7 @@ namespace App.Ribbon
             // one more step clockwise.
             GetCurrentModel().ProfilRotation = Units.UnitConversions.RotateClockwise(GetCurrentModel().ProfilRotation);
 
-            TrySaveState(localizer.GetState().Translate(21249), localizer.GetState().Translate(28488), true);
+            TrySaveState(localizer.GetState().GetText(21249), localizer.GetState().GetText(28488), true);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -120,7 +120,7 @@ namespace App.Ribbon
             // A zero vector puts the profile back at zero offset in both directions.
             GetCurrentModel().Eccentricity = new Profiles.Geometry.Vector2(0d, 0d);
 
-            TrySaveState(localizer.GetState().Translate(21249), localizer.GetState().Translate(21903), true);
+            TrySaveState(localizer.GetState().GetText(21249), localizer.GetState().GetText(21903), true);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -131,7 +131,7 @@ namespace App.Ribbon
             // The eccentricity toolbar is hidden right after the profile is cleared.
             eccentricityToolbar.Hide();
 
-            TrySaveState(localizer.GetState().Translate(28498), titleButton.Caption, true);
+            TrySaveState(localizer.GetState().GetText(28498), titleButton.Caption, true);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -198,7 +198,7 @@ namespace App.Ribbon
             // The caption depends on the HefAuto value just stored, so it names the new state.
             // This handler and the material and fire edits pass false as the last argument, while
             // the command handlers pass true.
-            TrySaveState(previewShowMarginsCheckItem.Caption, GetCurrentModel().HefAuto ? localizer.GetState().Translate(28505) : localizer.GetState().Translate(28504), false);
+            TrySaveState(previewShowMarginsCheckItem.Caption, GetCurrentModel().HefAuto ? localizer.GetState().GetText(28505) : localizer.GetState().GetText(28504), false);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -235,9 +235,9 @@ namespace App.Ribbon
                 {
                     layoutHost.SetAnchorplateImage(dialog.RenderImage());
 
-                    GetCurrentModel().SetAnchorplateThickness(thickness);
+                    GetCurrentModel().AnchorplateThickness = thickness;
 
-                    TrySaveState(localizer.GetState().Translate(28501) + Resources2.StringTable.DecodeString(66728) + layoutHost.Properties.thicknessLabel?.ToString(), layoutHost.Properties.thicknessEdit.Text, true);
+                    TrySaveState(localizer.GetState().GetText(28501) + Resources2.StringTable.DecodeString(66728) + layoutHost.Properties.thicknessLabel?.ToString(), layoutHost.Properties.thicknessEdit.Text, true);
                 }
             }
         }
@@ -269,7 +269,7 @@ namespace App.Ribbon
 
             // The check gets a new ErrorCollection that nothing else holds, so whatever the check
             // collects goes nowhere after this method returns.
-            AnchorDesign.Checks.AnchorCheck check = new AnchorDesign.Checks.AnchorCheck(GetCurrentModel(), new ErrorFilters.ErrorCollection(), element, new Formatting.LengthFormatter(localizer.GetText), settings.GetUnitSettings());
+            AnchorDesign.Checks.AnchorCheck check = new AnchorDesign.Checks.AnchorCheck(GetCurrentModel(), new ErrorFilters.ErrorCollection(), element, new global::Formatting.LengthFormatter(localizer.GetText), settings.GetUnitSettings());
 
             return check.MinimumEdgeDistances();
         }
@@ -286,50 +286,50 @@ namespace App.Ribbon
 
             // The edge indices match the ThicknessSet values: 0 takes A, 1 takes B, 2 takes C and
             // 3 takes D. The single-edge handlers below use the same pairing.
-            GetCurrentModel().EdgeDistances[0].SetValue(distances.GetValueA());
+            GetCurrentModel().EdgeDistances[0].SetWeight(distances.GetValueA());
 
-            GetCurrentModel().EdgeDistances[1].SetValue(distances.GetValueB());
+            GetCurrentModel().EdgeDistances[1].SetWeight(distances.GetValueB());
 
-            GetCurrentModel().EdgeDistances[2].SetValue(distances.GetValueC());
+            GetCurrentModel().EdgeDistances[2].SetWeight(distances.GetValueC());
 
-            GetCurrentModel().EdgeDistances[3].SetValue(distances.GetValueD());
+            GetCurrentModel().EdgeDistances[3].SetWeight(distances.GetValueD());
 
             GetCurrentModel().EndUpdate();
 
-            TrySaveState(localizer.GetState().Translate(21859), layoutHost.Properties.edgeValue2.Text, true);
+            TrySaveState(localizer.GetState().GetText(21859), layoutHost.Properties.edgeValue2.Text, true);
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void OnEdgeZeroChanged(object  sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             // BuildEdgeSettings runs the whole edge check, but only value A is used here.
-            GetCurrentModel().EdgeDistances[0].SetValue(BuildEdgeSettings().GetValueA());
+            GetCurrentModel().EdgeDistances[0].SetWeight(BuildEdgeSettings().GetValueA());
 
-            TrySaveState(localizer.GetState().Translate(21305) + Resources2.StringTable.DecodeString(66734) + layoutHost.Properties.edgeLabel0.Text, layoutHost.Properties.edgeValue0.Text, true);
+            TrySaveState(localizer.GetState().GetText(21305) + Resources2.StringTable.DecodeString(66734) + layoutHost.Properties.edgeLabel0.Text, layoutHost.Properties.edgeValue0.Text, true);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void OnEdgeTwoChanged(object  sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            GetCurrentModel().EdgeDistances[2].SetValue(BuildEdgeSettings().GetValueC());
+            GetCurrentModel().EdgeDistances[2].SetWeight(BuildEdgeSettings().GetValueC());
 
-            TrySaveState(localizer.GetState().Translate(21305) + Resources2.StringTable.DecodeString(66740) + layoutHost.Properties.edgeLabel2.Text, layoutHost.Properties.edgeValue2.Text, true);
+            TrySaveState(localizer.GetState().GetText(21305) + Resources2.StringTable.DecodeString(66740) + layoutHost.Properties.edgeLabel2.Text, layoutHost.Properties.edgeValue2.Text, true);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void OnEdgeOneChanged(object  sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            GetCurrentModel().EdgeDistances[1].SetValue(BuildEdgeSettings().GetValueB());
+            GetCurrentModel().EdgeDistances[1].SetWeight(BuildEdgeSettings().GetValueB());
 
-            TrySaveState(localizer.GetState().Translate(21305) + Resources2.StringTable.DecodeString(66746) + layoutHost.Properties.edgeLabel1.Text, layoutHost.Properties.edgeValue1.Text, true);
+            TrySaveState(localizer.GetState().GetText(21305) + Resources2.StringTable.DecodeString(66746) + layoutHost.Properties.edgeLabel1.Text, layoutHost.Properties.edgeValue1.Text, true);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void OnEdgeThreeChanged(object  sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            GetCurrentModel().EdgeDistances[3].SetValue(BuildEdgeSettings().GetValueD());
+            GetCurrentModel().EdgeDistances[3].SetWeight(BuildEdgeSettings().GetValueD());
 
-            TrySaveState(localizer.GetState().Translate(21305) + Resources2.StringTable.DecodeString(66752) + layoutHost.Properties.edgeLabel3.Text, layoutHost.Properties.edgeValue3.Text, true);
+            TrySaveState(localizer.GetState().GetText(21305) + Resources2.StringTable.DecodeString(66752) + layoutHost.Properties.edgeLabel3.Text, layoutHost.Properties.edgeValue3.Text, true);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -365,7 +365,7 @@ namespace App.Ribbon
             // Both are keyed by the model's AnchorId.
             GetItemSource().GetFixings().Resolve(GetCurrentModel().AnchorId, out Filtering.FilterGroup _, out Fixings.FixingGroup _, out Analysis.FireProtectedElement element);
 
-            AnchorDesign.Checks.AnchorCheck check = new AnchorDesign.Checks.AnchorCheck(GetCurrentModel(), new ErrorFilters.ErrorCollection(), element, new Formatting.LengthFormatter(localizer.GetText), settings.GetUnitSettings());
+            AnchorDesign.Checks.AnchorCheck check = new AnchorDesign.Checks.AnchorCheck(GetCurrentModel(), new ErrorFilters.ErrorCollection(), element, new global::Formatting.LengthFormatter(localizer.GetText), settings.GetUnitSettings());
 
             return check.ShearResistance();
         }
@@ -380,7 +380,7 @@ namespace App.Ribbon
             // only the first spacing field.
             currentModel.Spacings = SparseSampling.SparseSample.CreateSlots0And1And5And6(spacing.GetMinValue(), spacing.GetMinValue(), spacing.GetMaxValueBound(), spacing.GetMaxValueBound());
 
-            TrySaveState(localizer.GetState().Translate(21867), layoutHost.Properties.spacingValue0.Text, true);
+            TrySaveState(localizer.GetState().GetText(21867), layoutHost.Properties.spacingValue0.Text, true);
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -391,7 +391,7 @@ namespace App.Ribbon
             // they stay as they are. The argument order maps to slots 0, 1, 5 and 6.
             currentModel.Spacings = SparseSampling.SparseSample.CreateSlots0And1And5And6(BuildSpacingSettings().GetMinValue(), currentModel.Spacings.SecondValue(), currentModel.Spacings.SixthValue(), currentModel.Spacings.SeventhValue());
             
-            TrySaveState(localizer.GetState().Translate(21306) + Resources2.StringTable.DecodeString(66768) + layoutHost.Properties.spacingLabel0.Text, layoutHost.Properties.spacingValue0.Text, true);
+            TrySaveState(localizer.GetState().GetText(21306) + Resources2.StringTable.DecodeString(66768) + layoutHost.Properties.spacingLabel0.Text, layoutHost.Properties.spacingValue0.Text, true);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -401,7 +401,7 @@ namespace App.Ribbon
             // from the current sample.
             currentModel.Spacings = SparseSampling.SparseSample.CreateSlots0And1And5And6(currentModel.Spacings.FirstValue(), BuildSpacingSettings().GetMinValue(), currentModel.Spacings.SixthValue(), currentModel.Spacings.SeventhValue());
             
-            TrySaveState(localizer.GetState().Translate(21306) + Resources2.StringTable.DecodeString(66774) + layoutHost.Properties.spacingLabel1.Text, layoutHost.Properties.spacingValue1.Text, true);
+            TrySaveState(localizer.GetState().GetText(21306) + Resources2.StringTable.DecodeString(66774) + layoutHost.Properties.spacingLabel1.Text, layoutHost.Properties.spacingValue1.Text, true);
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -416,7 +416,7 @@ namespace App.Ribbon
             // while the first, second and seventh values are kept.
             currentModel.Spacings = SparseSampling.SparseSample.CreateSlots0And1And5And6(currentModel.Spacings.FirstValue(), currentModel.Spacings.SecondValue(), BuildSpacingSettings().GetMaxValueBound(), currentModel.Spacings.SeventhValue());
             
-            TrySaveState(localizer.GetState().Translate(21306) + Resources2.StringTable.DecodeString(66780) + layoutHost.Properties.spacingLabel2.Text, layoutHost.Properties.spacingValue2.Text, true);
+            TrySaveState(localizer.GetState().GetText(21306) + Resources2.StringTable.DecodeString(66780) + layoutHost.Properties.spacingLabel2.Text, layoutHost.Properties.spacingValue2.Text, true);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -426,7 +426,7 @@ namespace App.Ribbon
             // from the current sample.
             currentModel.Spacings = SparseSampling.SparseSample.CreateSlots0And1And5And6(currentModel.Spacings.FirstValue(), currentModel.Spacings.SecondValue(), currentModel.Spacings.SixthValue(), BuildSpacingSettings().GetMaxValueBound());
 
-            TrySaveState(localizer.GetState().Translate(21306) + Resources2.StringTable.DecodeString(66786) + layoutHost.Properties.spacingLabel3.Text, layoutHost.Properties.spacingValue3.Text, true);
+            TrySaveState(localizer.GetState().GetText(21306) + Resources2.StringTable.DecodeString(66786) + layoutHost.Properties.spacingLabel3.Text, layoutHost.Properties.spacingValue3.Text, true);
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -472,7 +472,7 @@ namespace App.Ribbon
             // Unlike OnClearProfileClick, this leaves the eccentricity toolbar as it is.
             GetCurrentModel().Profil = null;
 
-            TrySaveState(localizer.GetState().Translate(28483), localizer.GetState().Translate(21886), true);
+            TrySaveState(localizer.GetState().GetText(28483), localizer.GetState().GetText(21886), true);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -481,7 +481,7 @@ namespace App.Ribbon
             // Bending is only switched off here. This handler never turns it back on.
             GetCurrentModel().BendingAvailable = false;
 
-            TrySaveState(localizer.GetState().Translate(28484), localizer.GetState().Translate(28485), true);
+            TrySaveState(localizer.GetState().GetText(28484), localizer.GetState().GetText(28485), true);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -491,19 +491,19 @@ namespace App.Ribbon
             {
                 case Design2.DesignMethod2.Temperature:
                     // The editor's value is an index into the catalog's temperature range list.
-                    GetCurrentModel().TemperatureRange = GetItemSource().GetCatalog().GetTemperatureRanges().GetByIndex((int) EditorHelpers.EditorUtilities.GetEditValue(sender));
+                    GetCurrentModel().TemperatureRange = GetItemSource().GetPrimaryBinding().GetTemperatureRanges().GetByIndex((int) EditorHelpers.EditorUtilities.GetEditValue(sender));
                     break;
                 case Design2.DesignMethod2.FireClass:
                     // The same editor index picks an entry from the fire resistance class list
                     // when the method is FireClass.
-                    GetCurrentModel().SetFireResistanceClass(GetItemSource().GetCatalog().GetFireResistanceClasses().GetByIndex((int) EditorHelpers.EditorUtilities.GetEditValue(sender)));
+                    GetCurrentModel().SetFireResistanceClass(GetItemSource().GetPrimaryBinding().GetFireResistanceClasses().GetByIndex((int) EditorHelpers.EditorUtilities.GetEditValue(sender)));
                     break;
                 // Any other design method throws before a step is recorded.
                 default: throw new ArgumentOutOfRangeException();
             }
 
             // The caption text is looked up with the same index that selected the catalog entry.
-            TrySaveState(localizer.GetState().Translate(28489), fontListLookUp.GetDisplayText((int) EditorHelpers.EditorUtilities.GetEditValue(sender)), false);
+            TrySaveState(localizer.GetState().GetText(28489), fontListLookUp.GetDisplayText((int) EditorHelpers.EditorUtilities.GetEditValue(sender)), false);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -531,7 +531,7 @@ namespace App.Ribbon
             // stored. The caption then formats the stored value.
             GetCurrentModel().AnchorplateFyk = Units.UnitConversions.ScaleMetricToUnit(EditorHelpers.EditorUtilities.ParseDouble(((BaseEdit) sender).EditValue), GetCurrentModel().Unit);
 
-            TrySaveState(localizer.GetState().Translate(21822) + Resources2.StringTable.DecodeString(66802) + yieldStrengthEdit.Caption, textEditRepository.GetDisplayText(GetCurrentModel().AnchorplateFyk), false);
+            TrySaveState(localizer.GetState().GetText(21822) + Resources2.StringTable.DecodeString(66802) + yieldStrengthEdit.Caption, textEditRepository.GetDisplayText(GetCurrentModel().AnchorplateFyk), false);
         }
     }
 }

@@ -467,7 +467,7 @@ namespace App.Ribbon
 			// logging or recording on its own.
 			this.helpToolButton.Visibility = (this.autoSave ? BarItemVisibility.Always : BarItemVisibility.Never);
 			this.feedbackButton.Visibility = (this.autoSave ? BarItemVisibility.Always : BarItemVisibility.Never);
-			this.detailBinder.LogEnabled(this.autoSave);
+			this.detailBinder.LogEnabled = this.autoSave;
 			this.exportHelper.SetRecordingEnabled(this.autoSave);
 			this.layoutHost.reportSource.lqGhB9agkj(this.autoSave);
 			this.layoutHost.dataController.gnThkSGXHM(this.autoSave);

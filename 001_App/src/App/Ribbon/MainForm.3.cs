@@ -48,8 +48,8 @@ namespace App.Ribbon {
 			layoutHost.Settings = settings;
 			layoutHost.Source = localizer;
 			accessChecker.SetLocalizer(localizer);
-			documentModel.SetSource(localizer);
-			documentTree.SetSource(localizer);
+			documentModel.SetProvider(localizer);
+			documentTree.SetLocalizer(localizer);
 			historyList.SetSource(localizer);
 			menuPanel.SetSource(localizer);
 			buttonPanel.LicenseState = settings;
@@ -63,12 +63,12 @@ namespace App.Ribbon {
 			activeSettings.Changed += new EventHandler(SaveCurrentSettings);
 			changeTracker = new Notifications.UndoRedoPanel();
 
-			optionsPage.SetDefaults(defaultSettings);
-			optionsPage.SetSource(localizer);
-			optionsPage.SetHintController(hintController);
-			viewBinder.SetSource(localizer);
+			pqbSS9yUse.SetRenderContext(defaultSettings);
+			pqbSS9yUse.SetLanguageProvider(localizer);
+			pqbSS9yUse.SetToolTipController(hintController);
+			viewBinder.SetViewModel(localizer);
 			startupTasks.SetSource(localizer);
-			detailBinder.SetSource(localizer);
+			detailBinder.Localization = localizer;
 			exportHelper.SetSource(localizer);
 			documentInfo.Model = localizer;
 			documentInfo.ValueChanged += new EventHandler<AnchorSelection2.AnchorSelectionEventArgs>(UpdateMaterialSummary);
@@ -102,10 +102,10 @@ namespace App.Ribbon {
 					hintFullItem.Checked = true;
 					break;
 			}
-			fileSystemWatcher.SetSettings(activeSettings);
-			fileSystemWatcher.SetSource(localizer);
-			fileSystemWatcher.SetHintController(hintController);
-			fileSystemWatcher.SetHintKind(settings.HintType);
+			fileSystemWatcher.SetProductInfo(activeSettings);
+			fileSystemWatcher.SetLocalization(localizer);
+			fileSystemWatcher.SetToolTipController(hintController);
+			fileSystemWatcher.SetHintType(settings.HintType);
 
 			UpdateSplashStatus(Resources2.StringTable.DecodeString(29564));
 			commandRouter = new ManufacturerRibbon.RibbonLogoUpdater(accessChecker, GetItemSource().GetGeometries(), localizer, activeContext, fillColorEdit);
@@ -118,8 +118,8 @@ namespace App.Ribbon {
 					group.Active = true;
 				}
 			}
-			viewBinder.Groups = GetItemSource().GetGroups();
-			viewBinder.Catalog = GetItemSource().GetCatalog();
+			viewBinder.SecondaryCatalog = GetItemSource().GetGroups();
+			viewBinder.Catalog = GetItemSource().GetPrimaryBinding();
 			// With exactly one group there is nothing to choose between, so the backstage item and
 			// the second main button are hidden.
 			if (GetItemSource().GetGroups().GetItems().Count() == 1) {
@@ -128,11 +128,11 @@ namespace App.Ribbon {
 			}
 
 			UpdateSplashStatus(Resources2.StringTable.DecodeString(29632));
-			GetItemSource().GetCatalog().ContentChanged += new EventHandler(PopulateTreeList);
-			GetItemSource().GetCatalog().SelectionChanged += new EventHandler(PopulateTreeList);
+			GetItemSource().GetPrimaryBinding().ContentChanged += new EventHandler(PopulateTreeList);
+			GetItemSource().GetPrimaryBinding().SelectionChanged += new EventHandler(PopulateTreeList);
 			// Fills the tree once by hand, because the handlers wired just above only run on later
 			// catalog changes.
-			PopulateTreeList(GetItemSource().GetCatalog(), EventArgs.Empty);
+			PopulateTreeList(GetItemSource().GetPrimaryBinding(), EventArgs.Empty);
 
 			layoutHost.profilePanel.SetSelection(GetItemSource().GetSelection());
 			layoutHost.profilePanel.StatusMessage += new EventHandler<EventArgs>(RaiseStatusMessage);
@@ -142,7 +142,7 @@ namespace App.Ribbon {
 			layoutHost.summaryPanel.SetSelection(GetItemSource().GetSelection());
 			documentInfo.ContentProvider = GetItemSource().GetSelection();
 			overviewPanel.SetSelection(GetItemSource().GetSelection());
-			detailBinder.SetSelection(GetItemSource().GetSelection());
+			detailBinder.SeismicData = GetItemSource().GetSelection();
 			GetItemSource().GetSelection().ContentChanged += new EventHandler(RefreshProfileState);
 			GetItemSource().GetSelection().SelectionChanged += new EventHandler(RefreshProfileState);
 
@@ -178,10 +178,10 @@ namespace App.Ribbon {
 			} else {
 				throw new InvalidOperationException();
 			}
-			projektDaten.Profil = preferences.Anchor.GetById(2390L);
+			projektDaten.Profil = preferences.Anchor.FindItemById(2390L);
 			projektDaten.Attachment = AttachmentSettings.AttachmentKind.None;
 			projektDaten.AnchorplateShape = PlateShape.AnchorplateShape.Rectangle;
-			projektDaten.ModifiedAt(DateTime.Today);
+			projektDaten.ModifiedAt = DateTime.Today;
 			CodeKinds.GalleryItemCode? pageFormat = settings.GetPageFormat();
 			// A missing page format falls back to the first geometry's id. First() throws if the
 			// item source has no geometries.
@@ -217,9 +217,9 @@ namespace App.Ribbon {
 			accessChecker.prerequisitesTile.ItemClick += new TileItemClickEventHandler(OnInspectionTileClick);
 			accessChecker.projectsTile.ItemClick += new TileItemClickEventHandler(OnNewTileClick);
 
-			documentModel.firstButton.Click += new EventHandler(OnMenuItemOneClick);
-			documentTree.secondButton.Click += new EventHandler(OnMenuItemTwoClick);
-			documentTree.openButton.Click += new EventHandler(OnOpenClick);
+			documentModel.actionButton.Click += new EventHandler(OnMenuItemOneClick);
+			documentTree.copyButton.Click += new EventHandler(OnMenuItemTwoClick);
+			documentTree.PrimaryButton.Click += new EventHandler(OnOpenClick);
 			historyList.thirdButton.Click += new EventHandler(OnMenuItemThreeClick);
 			historyList.saveAsButton.Click += new EventHandler(OnSaveAsRequested);
 			menuPanel.fourthButton.Click += new EventHandler(OnMenuItemFourClick);
@@ -231,8 +231,8 @@ namespace App.Ribbon {
 			layoutHost.secondLinkButton.Click += new EventHandler(OnLinkClick);
 			layoutHost.thirdLinkButton.Click += new EventHandler(OnLinkClick);
 			layoutHost.refreshButton.Click += new EventHandler(OnFormLoadRefresh);
-			optionsPage.registerButton.Click += new EventHandler(OnRegisterClicked);
-			optionsPage.optionsButton.Click += new EventHandler(OnOptionsButtonClick);
+			pqbSS9yUse.importButton.Click += new EventHandler(OnRegisterClicked);
+			pqbSS9yUse.resetButton.Click += new EventHandler(OnOptionsButtonClick);
 			buttonPanel.fifthButton.Click += new EventHandler(OnMenuItemFiveClick);
 			viewBinder.copyButton.Click += new EventHandler(OnViewCopyClick);
 			viewBinder.aboutButton.Click += new EventHandler(ShowAboutBox);
@@ -243,16 +243,16 @@ namespace App.Ribbon {
 			layoutHost.viewportControl.Viewport.MouseMove += new MouseEventHandler(OnDrawingAreaMouseMove);
 			layoutHost.statusPanel.MouseMove += new MouseEventHandler(OnImageAreaMouseMove);
 
-			optionsPage.sixthButton.Click += new EventHandler(OnMenuItemSixClick);
-			optionsPage.SetGeometries(GetItemSource().GetGeometries());
-			optionsPage.SetSettings(settings);
-			optionsPage.ribbonStyleEdit.EditValueChanged += new EventHandler(OnRibbonStyleChanged);
-			optionsPage.zoomEdit.EditValueChanged += new EventHandler(OnZoomChanged);
+			pqbSS9yUse.applyButton.Click += new EventHandler(OnMenuItemSixClick);
+			pqbSS9yUse.SetSettingsStore(GetItemSource().GetGeometries());
+			pqbSS9yUse.SetThemeDefinition(settings);
+			pqbSS9yUse.styleCombo.EditValueChanged += new EventHandler(OnRibbonStyleChanged);
+			pqbSS9yUse.hintTypeComboBox.EditValueChanged += new EventHandler(OnZoomChanged);
 
-			accessChecker.thirdTile.ItemClick += new TileItemClickEventHandler(OnViewerTileClick);
-			accessChecker.fourthTile.ItemClick += new TileItemClickEventHandler(OnReservedTileClick);
+			accessChecker.highlightTile.ItemClick += new TileItemClickEventHandler(OnViewerTileClick);
+			accessChecker.railTile.ItemClick += new TileItemClickEventHandler(OnReservedTileClick);
 
-			optionsPage.skinEdit.EditValueChanged += new EventHandler(OnSkinChanged);
+			pqbSS9yUse.skinEdit.EditValueChanged += new EventHandler(OnSkinChanged);
 			lookAndFeel.LookAndFeel.StyleChanged += new EventHandler(OnSkinChanged2);
 			ApplyStartupLayout();
 
@@ -261,12 +261,12 @@ namespace App.Ribbon {
 
 			layoutHost.viewportControl.SelectionChanged += new ModelViewer.ViewportControl.SelectionChangedHandler(OnViewportSelectionChanged);
 
-			documentModel.firstViewTile.ItemClick += new TileItemClickEventHandler(OnTileItemClick);
-			documentModel.secondViewTile.ItemClick += new TileItemClickEventHandler(OnTileItemClick);
-			documentModel.thirdViewTile.ItemClick += new TileItemClickEventHandler(OnTileItemClick);
-			documentModel.fourthViewTile.ItemClick += new TileItemClickEventHandler(OnTileItemClick);
-			documentModel.fifthViewTile.ItemClick += new TileItemClickEventHandler(OnTileItemClick);
-			documentModel.sixthViewTile.ItemClick += new TileItemClickEventHandler(OnTileItemClick);
+			documentModel.firstTile.ItemClick += new TileItemClickEventHandler(OnTileItemClick);
+			documentModel.secondTile.ItemClick += new TileItemClickEventHandler(OnTileItemClick);
+			documentModel.thirdTile.ItemClick += new TileItemClickEventHandler(OnTileItemClick);
+			documentModel.fourthTile.ItemClick += new TileItemClickEventHandler(OnTileItemClick);
+			documentModel.fifthTile.ItemClick += new TileItemClickEventHandler(OnTileItemClick);
+			documentModel.lastTile.ItemClick += new TileItemClickEventHandler(OnTileItemClick);
 
 			#endregion
 
@@ -277,17 +277,17 @@ namespace App.Ribbon {
 			ApplyAnchorplateSettings();
 			ApplyVersionText();
 
-			documentTree.LoadRecentFiles();
-			documentTree.GetRecentFiles().ItemRequested += new EventHandler(OnMissingFileOpen);
-			documentTree.GetRecentFolders().ItemRequested += new EventHandler(OnOpenFolderRequested);
-			documentTree.SetHintController(hintController);
+			documentTree.LoadLists();
+			documentTree.GetFileList().ItemRequested += new EventHandler(OnMissingFileOpen);
+			documentTree.GetFolderList().ItemRequested += new EventHandler(OnOpenFolderRequested);
+			documentTree.SetToolTipController(hintController);
 			historyList.LoadHistory();
 			historyList.GetEntries().ItemRequested += new EventHandler(OnCreateFolderRequested);
 			historyList.SetHintController(hintController);
 			// The most recent file is the first entry of the list. It is passed on only when the
 			// list is not empty.
-			if (documentTree.GetRecentFiles().Count > 0) {
-				accessChecker.ShowSelectedFile(documentTree.GetRecentFiles()[0].ToString());
+			if (documentTree.GetFileList().Count > 0) {
+				accessChecker.ShowSelectedFile(documentTree.GetFileList()[0].ToString());
 			}
 
 			layoutHost.loadsPanel.loadCaseEdit.Properties.Buttons[0].Click += new EventHandler(OnRefreshHintChanged);
@@ -303,43 +303,43 @@ namespace App.Ribbon {
 
 			if (skinName == Resources2.StringTable.DecodeString(29700)) {
 				accessChecker.ApplyBackdropPreset1();
-				documentModel.ApplyStandardColors();
+				documentModel.ApplyIntroTheme();
 			} else if (skinName == Resources2.StringTable.DecodeString(29734)) {
 				accessChecker.ApplyBackdropPreset2();
-				documentModel.ApplyStandardColors();
+				documentModel.ApplyIntroTheme();
 			} else if (skinName == Resources2.StringTable.DecodeString(29752)) {
 				accessChecker.ApplyBackdropPreset3();
-				documentModel.ApplyStandardColors();
+				documentModel.ApplyIntroTheme();
 			} else if (skinName == Resources2.StringTable.DecodeString(29766)) {
 				var maskColor = DevExpress.LookAndFeel.UserLookAndFeel.Default.SkinMaskColor;
 				cursorInfoLabel.Caption = string.Format(Resources2.StringTable.DecodeString(29840),
 					maskColor.Name, maskColor.A.ToString(), maskColor.R.ToString(), maskColor.G.ToString(), maskColor.B.ToString());
-				accessChecker.ApplyBackdropPreset4();
-				documentModel.ApplyMaskColors();
+				accessChecker.ApplyBackdropPreset6();
+				documentModel.ResetTheme();
 			} else if (skinName == Resources2.StringTable.DecodeString(29782)) {
-				accessChecker.ApplyBackdropPreset5();
-				documentModel.ApplyAlternateColors();
+				accessChecker.ApplyBackdropPreset7();
+				documentModel.ApplyBlackTheme();
 				lookAndFeel.LookAndFeel.SkinName = Resources2.StringTable.DecodeString(29952);
 				DevExpress.LookAndFeel.UserLookAndFeel.Default.SkinName = Resources2.StringTable.DecodeString(29986);
 			} else if (skinName == Resources2.StringTable.DecodeString(29798)) {
 				var maskColor = DevExpress.LookAndFeel.UserLookAndFeel.Default.SkinMaskColor;
 				cursorInfoLabel.Caption = string.Format(Resources2.StringTable.DecodeString(30020),
 					maskColor.Name, maskColor.A.ToString(), maskColor.R.ToString(), maskColor.G.ToString(), maskColor.B.ToString());
-				accessChecker.ApplyBackdropPreset6();
-				documentModel.ApplyLightColors();
+				accessChecker.ApplyBackdropPreset9();
+				documentModel.ApplyGreenTheme();
 			} else if (skinName == Resources2.StringTable.DecodeString(29810)) {
-				accessChecker.ApplyBackdropPreset7();
-				documentModel.ApplyClassicColors();
-			} else if (skinName == Resources2.StringTable.DecodeString(29824)) {
 				accessChecker.ApplyBackdropPreset8();
-				documentModel.ApplyContrastColors();
+				documentModel.ApplyWhiteTheme();
+			} else if (skinName == Resources2.StringTable.DecodeString(29824)) {
+				accessChecker.ApplyBackdropPreset10();
+				documentModel.ApplyLightTheme();
 				lookAndFeel.LookAndFeel.SkinName = Resources2.StringTable.DecodeString(30132);
 				DevExpress.LookAndFeel.UserLookAndFeel.Default.SkinName = Resources2.StringTable.DecodeString(30166);
 			}
 
 			#endregion
 
-			detailBinder.settingsButton.Click += new EventHandler(OpenSettingsDialog);
+			detailBinder.helpButton.Click += new EventHandler(OpenSettingsDialog);
 			if (accessChecker.IsToggleMode()) {
 				alignLeftButton.ButtonStyle = BarButtonStyle.Check;
 			}
@@ -371,7 +371,7 @@ namespace App.Ribbon {
 			}
 
 			if (settings.GetMaxIterations() == -1) {
-				optionsPage.zoomEdit.EditValue = layerIndex;
+				pqbSS9yUse.hintTypeComboBox.EditValue = layerIndex;
 			}
 			// Restores the stored method index: 0 maps to ACI, 1 to Stahl_IS, 2 to CSA. A stored
 			// method whose flag is false leaves the default from above in place. Any other value,

@@ -100,7 +100,7 @@ namespace App.Ribbon
 			{
 				GetCurrentModel().Profil = null;
 			}
-			else if (GetCurrentModel().Profil == null || (object)GetCurrentModel().Profil.GetChain() != tag)
+			else if (GetCurrentModel().Profil == null || (object)GetCurrentModel().Profil.Material != tag)
 			{
 				GetCurrentModel().Profil = ((ProfileChain)tag).First();
 			}

@@ -241,33 +241,33 @@ namespace App.Ribbon
             this.reportEdit.EditValue = welToPadValues.Trim(new char[] { '+' }).Trim(new char[] { ' ' });
 
             welToPadValues = string.Empty;
-            if (documentInfo.checkedComboD.Properties.Items[0].CheckState == CheckState.Checked)
+            if (documentInfo.gradeChecklist.Properties.Items[0].CheckState == CheckState.Checked)
             {
                 welToPadValues += StringTable.DecodeString(40566);
             }
 
-            if (documentInfo.checkedComboD.Properties.Items[1].CheckState == CheckState.Checked)
+            if (documentInfo.gradeChecklist.Properties.Items[1].CheckState == CheckState.Checked)
             {
                 welToPadValues += StringTable.DecodeString(40612);
             }
 
-            if (documentInfo.checkedComboD.Properties.Items[2].CheckState == CheckState.Checked)
+            if (documentInfo.gradeChecklist.Properties.Items[2].CheckState == CheckState.Checked)
             {
                 welToPadValues += StringTable.DecodeString(40662);
             }
 
-            if (documentInfo.checkedComboD.Properties.Items[3].CheckState == CheckState.Checked)
+            if (documentInfo.gradeChecklist.Properties.Items[3].CheckState == CheckState.Checked)
             {
                 welToPadValues += StringTable.DecodeString(40728);
             }
 
             // Items 4 and 5 add the same single text, so checking both does not add it twice.
-            if (documentInfo.checkedComboD.Properties.Items[4].CheckState == CheckState.Checked || documentInfo.checkedComboD.Properties.Items[5].CheckState == CheckState.Checked)
+            if (documentInfo.gradeChecklist.Properties.Items[4].CheckState == CheckState.Checked || documentInfo.gradeChecklist.Properties.Items[5].CheckState == CheckState.Checked)
             {
                 welToPadValues += StringTable.DecodeString(40780);
             }
 
-            if (documentInfo.checkedComboD.Properties.Items[6].CheckState == CheckState.Checked)
+            if (documentInfo.gradeChecklist.Properties.Items[6].CheckState == CheckState.Checked)
             {
                 welToPadValues += StringTable.DecodeString(40842);
             }
@@ -285,7 +285,7 @@ namespace App.Ribbon
             TreeListNode node = this.layerTreeList.Nodes.FirstNode;
             // Flag changes are batched between BeginFilterUpdate and EndFilterUpdate, so the
             // filter list is updated once rather than once per node.
-            this.GetItemSource().GetFilterList().BeginFilterUpdate();
+            this.GetItemSource().GetPrimaryBinding().BeginFilterUpdate();
             try
             {
                 while (node != null)
@@ -305,7 +305,7 @@ namespace App.Ribbon
             {
                 // EndFilterUpdate sits in finally so that a failed cast does not leave the filter
                 // list stuck in update mode.
-                this.GetItemSource().GetFilterList().EndFilterUpdate();
+                this.GetItemSource().GetPrimaryBinding().EndFilterUpdate();
             }
 
             // The view is refreshed only after the batch has ended, so it reads the final Active
@@ -314,7 +314,7 @@ namespace App.Ribbon
 
             // The model is told after the view refresh that design values changed, because the set
             // of active fixing groups changes what gets designed.
-            this.GetCurrentModel().NotifyChange(string.Empty, ChangeKind.DesignValuesChanged);
+            this.GetCurrentModel().RaiseChanged(string.Empty, ChangeKind.DesignValuesChanged);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

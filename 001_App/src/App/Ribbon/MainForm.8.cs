@@ -124,8 +124,8 @@ namespace App.Ribbon
                         // length, width, thickness and unit name in that order, as placeholders 0
                         // to 3.
                         plateSizeLabel.Text = string.Format(Localizer2.Instance().Translate(22390L) + Resources2.StringTable.DecodeString(41998) + Localizer2.Instance().Translate(20594L) + Resources2.StringTable.DecodeString(42006),
-                            Units.UnitConversions.NormalizeToMetric(GetCurrentModel().Anchorplate.GetLength(), GetCurrentModel().Unit).ToString(GetCurrentModel().Unit.PrecisionLength),
-                            Units.UnitConversions.NormalizeToMetric(GetCurrentModel().Anchorplate.GetWidth(), GetCurrentModel().Unit).ToString(GetCurrentModel().Unit.PrecisionLength),
+                            Units.UnitConversions.NormalizeToMetric(GetCurrentModel().Anchorplate.X(), GetCurrentModel().Unit).ToString(GetCurrentModel().Unit.PrecisionLength),
+                            Units.UnitConversions.NormalizeToMetric(GetCurrentModel().Anchorplate.X(), GetCurrentModel().Unit).ToString(GetCurrentModel().Unit.PrecisionLength),
                             Units.UnitConversions.NormalizeToMetric(GetCurrentModel().AnchorplateThickness, GetCurrentModel().Unit).ToString(GetCurrentModel().Unit.PrecisionLength),
                             GetCurrentModel().Unit.Length);
                         UpdateGalleryVisibility();
@@ -138,7 +138,7 @@ namespace App.Ribbon
                         // This shape and the next one format only width and thickness, so their
                         // format strings take three placeholders rather than four.
                         plateSizeLabel.Text = string.Format(Localizer2.Instance().Translate(22390L) + Resources2.StringTable.DecodeString(42054) + Localizer2.Instance().Translate(20593L) + Resources2.StringTable.DecodeString(42062),
-                            Units.UnitConversions.NormalizeToMetric(GetCurrentModel().Anchorplate.GetWidth(), GetCurrentModel().Unit).ToString(GetCurrentModel().Unit.PrecisionLength),
+                            Units.UnitConversions.NormalizeToMetric(GetCurrentModel().Anchorplate.X(), GetCurrentModel().Unit).ToString(GetCurrentModel().Unit.PrecisionLength),
                             Units.UnitConversions.NormalizeToMetric(GetCurrentModel().AnchorplateThickness, GetCurrentModel().Unit).ToString(GetCurrentModel().Unit.PrecisionLength),
                             GetCurrentModel().Unit.Length);
                         ShowFullGalleryGroups();
@@ -147,7 +147,7 @@ namespace App.Ribbon
                     case PlateShape.AnchorplateShape.SingleAngle:
                         captionItem.LargeImageIndex = 81;
                         plateSizeLabel.Text = string.Format(Localizer2.Instance().Translate(22390L) + Resources2.StringTable.DecodeString(42098) + Localizer2.Instance().Translate(20592L) + Resources2.StringTable.DecodeString(42106),
-                            Units.UnitConversions.NormalizeToMetric(GetCurrentModel().Anchorplate.GetWidth(), GetCurrentModel().Unit).ToString(GetCurrentModel().Unit.PrecisionLength),
+                            Units.UnitConversions.NormalizeToMetric(GetCurrentModel().Anchorplate.X(), GetCurrentModel().Unit).ToString(GetCurrentModel().Unit.PrecisionLength),
                             Units.UnitConversions.NormalizeToMetric(GetCurrentModel().AnchorplateThickness, GetCurrentModel().Unit).ToString(GetCurrentModel().Unit.PrecisionLength),
                             GetCurrentModel().Unit.Length);
                         ShowReducedGalleryGroups();
@@ -348,7 +348,7 @@ namespace App.Ribbon
                         {
                             loadsAnchorCombo.Items.Add(new ImageComboBoxItem(Localizer2.Instance().Translate(20618L), false));
                         }
-                        fontSizeEdit2.EditValue = GetCurrentModel().LoadsAnchor.IsActive();
+                        fontSizeEdit2.EditValue = GetCurrentModel().LoadsAnchor.IsFlipped();
                         break;
                     default:
                         throw new System.ArgumentOutOfRangeException(ThemeColors.StoredText + Resources2.StringTable.DecodeString(42240));
@@ -356,7 +356,7 @@ namespace App.Ribbon
 
                 // The preview page selector appears only while loads on the anchor are inactive.
                 // Its items are rebuilt each time because their texts are translated.
-                if (GetCurrentModel().LoadsAnchor.IsActive())
+                if (GetCurrentModel().LoadsAnchor.IsFlipped())
                 {
                     previewPageEdit.Visibility = BarItemVisibility.Never;
                 }
@@ -365,7 +365,7 @@ namespace App.Ribbon
                     previewPageComboBox.Items.Clear();
                     previewPageComboBox.Items.Add(new ImageComboBoxItem(Localizer2.Instance().Translate(21725L), ViewportControl.AnchorAlignment.Normal));
                     previewPageComboBox.Items.Add(new ImageComboBoxItem(Localizer2.Instance().Translate(21724L) + Resources2.StringTable.DecodeString(42250), ViewportControl.AnchorAlignment.HighSeismic));
-                    previewPageEdit.EditValue = ExternalActions.SessionSettings.MaterialCatalog.GetPreviewPage();
+                    previewPageEdit.EditValue = layoutHost.ImageSource.backgroundStyle.GetPreviewPage();
                     previewPageEdit.Visibility = BarItemVisibility.Always;
                 }
 
@@ -519,8 +519,8 @@ namespace App.Ribbon
                 displayStateCombo.Properties.Items.Add(new ImageComboBoxItem(Localizer2.Instance().Translate(20825L), MeasurementSettings.CadMeasurementKind.ShearKeyType.AlloyPlate, 1));
                 displayStateCombo.Properties.Items.Add(new ImageComboBoxItem(Localizer2.Instance().Translate(20824L), MeasurementSettings.CadMeasurementKind.ShearKeyType.PlasticPlate, 2));
                 displayStateCombo.Properties.Items.Add(new ImageComboBoxItem(Localizer2.Instance().Translate(20823L), MeasurementSettings.CadMeasurementKind.ShearKeyType.WoodPlate, 3));
-                displayStateCombo.EditValue = ExternalActions.SessionSettings.CadMeasurement;
-                switch (ExternalActions.SessionSettings.CadMeasurement)
+                displayStateCombo.EditValue = layoutHost.ImageSource.CadMeasurement;
+                switch (layoutHost.ImageSource.CadMeasurement)
                 {
                     case MeasurementSettings.CadMeasurementKind.ShearKeyType.SteelPlate:
                         displayStateButton.Caption = Localizer2.Instance().Translate(20822L);
@@ -545,7 +545,7 @@ namespace App.Ribbon
                 }
 
                 // The render mode button is hidden only for WoodPlate.
-                if (ExternalActions.SessionSettings.CadMeasurement != MeasurementSettings.CadMeasurementKind.ShearKeyType.WoodPlate)
+                if (layoutHost.ImageSource.CadMeasurement != MeasurementSettings.CadMeasurementKind.ShearKeyType.WoodPlate)
                 {
                     renderModeButton.Visibility = BarItemVisibility.Always;
                 }
@@ -562,7 +562,7 @@ namespace App.Ribbon
                 lineStyleComboBox.Properties.Items.Add(new ImageComboBoxItem(Localizer2.Instance().Translate(20817L), (arrowheadType)2, 61));
                 lineStyleComboBox.Properties.Items.Add(new ImageComboBoxItem(Localizer2.Instance().Translate(20816L), (arrowheadType)3, 62));
                 lineStyleComboBox.Properties.Items.Add(new ImageComboBoxItem(Localizer2.Instance().Translate(20815L), (arrowheadType)1, 63));
-                lineStyleComboBox.EditValue = ExternalActions.SessionSettings.ArrowHeadType;
+                lineStyleComboBox.EditValue = layoutHost.ImageSource.ArrowHeadType;
                 // This reads the image through SelectedIndex. If the session's arrowhead type does
                 // not match any item, SelectedIndex is -1 and this indexer would throw.
                 fillStyleItem.ImageIndex = lineStyleComboBox.Properties.Items[lineStyleComboBox.SelectedIndex].ImageIndex;
@@ -574,7 +574,7 @@ namespace App.Ribbon
                 {
                     fontStyleComboBox.Properties.Items.Add(new ImageComboBoxItem(System.Convert.ToInt16(i).ToString(), i));
                 }
-                fontStyleComboBox.EditValue = ExternalActions.SessionSettings.MaterialCatalog.GetTextHeight();
+                fontStyleComboBox.EditValue = layoutHost.ImageSource.backgroundStyle.GetTextHeight();
 
                 fillStyleComboBox.Properties.Items.Clear();
                 // Steps of 0.25 are exact in binary floating point, so the loop ends cleanly at
@@ -583,19 +583,19 @@ namespace App.Ribbon
                 {
                     fillStyleComboBox.Properties.Items.Add(new ImageComboBoxItem(i.ToString(Resources2.StringTable.DecodeString(43028)), i));
                 }
-                fillStyleComboBox.EditValue = ExternalActions.SessionSettings.MaterialCatalog.GetLineWidth();
+                fillStyleComboBox.EditValue = layoutHost.ImageSource.backgroundStyle.GetLineWeight();
 
-                gridVisibleCheckEdit.Checked = ExternalActions.SessionSettings.AutoHideLabels;
-                axisColorEdit.Color = ExternalActions.SessionSettings.Viewport.Viewports[0].Grid.LineColor;
-                backgroundTopColor.EditValue = ExternalActions.SessionSettings.Viewport.Viewports[0].Background.TopColor;
-                backgroundBottomColor.EditValue = ExternalActions.SessionSettings.Viewport.Viewports[0].Background.BottomColor;
+                gridVisibleCheckEdit.Checked = layoutHost.ImageSource.AutoHideLabels;
+                axisColorEdit.Color = layoutHost.ImageSource.Viewport.Viewports[0].Grid.LineColor;
+                backgroundTopColor.EditValue = layoutHost.ImageSource.Viewport.Viewports[0].Background.TopColor;
+                backgroundBottomColor.EditValue = layoutHost.ImageSource.Viewport.Viewports[0].Background.BottomColor;
 
                 shadingModeCombo.Properties.Items.Clear();
                 shadingModeCombo.Properties.Items.Add(new ImageComboBoxItem(Localizer2.Instance().Translate(20814L), ViewportControl.ComparisonMode.Overview, 4));
                 shadingModeCombo.Properties.Items.Add(new ImageComboBoxItem(Localizer2.Instance().Translate(20813L), ViewportControl.ComparisonMode.Detailed, 5));
-                shadingModeCombo.EditValue = ExternalActions.SessionSettings.ControlTypeMeasure;
+                shadingModeCombo.EditValue = layoutHost.ImageSource.ControlTypeMeasure;
 
-                switch (ExternalActions.SessionSettings.ControlTypeMeasure)
+                switch (layoutHost.ImageSource.ControlTypeMeasure)
                 {
                     case ViewportControl.ComparisonMode.Detailed:
                         {
@@ -615,7 +615,7 @@ namespace App.Ribbon
                         throw new System.ArgumentOutOfRangeException(ThemeColors.StoredText + Resources2.StringTable.DecodeString(43036));
                 }
 
-                switch (ExternalActions.SessionSettings.ControlTypeLoads)
+                switch (layoutHost.ImageSource.ControlTypeLoads)
                 {
                     case ViewportControl.ComparisonMode.Detailed:
                         {
@@ -633,22 +633,22 @@ namespace App.Ribbon
                         throw new System.ArgumentOutOfRangeException(ThemeColors.StoredText + Resources2.StringTable.DecodeString(43046));
                 }
 
-                fontEdit.EditValue = ExternalActions.SessionSettings.MaterialCatalog.GetFont().Name;
+                fontEdit.EditValue = layoutHost.ImageSource.backgroundStyle.GetLabelFont().Name;
 
-                fontSizeEdit.Properties.Items.Clear();
+                imageComboBoxEdit8.Properties.Items.Clear();
                 // Steps of 0.5 from 7 to 15 give 17 float entries, all exactly representable.
                 for (float i = 7.0f; i <= 15.0f; i += 0.5f)
                 {
-                    fontSizeEdit.Properties.Items.Add(new ImageComboBoxItem(i.ToString(Resources2.StringTable.DecodeString(43056)), i));
+                    imageComboBoxEdit8.Properties.Items.Add(new ImageComboBoxItem(i.ToString(Resources2.StringTable.DecodeString(43056)), i));
                 }
 
-                fontSizeEdit.EditValue = ExternalActions.SessionSettings.MaterialCatalog.GetFontSize();
+                imageComboBoxEdit8.EditValue = layoutHost.ImageSource.backgroundStyle.GetTextScale();
 
-                gridAxisColorEdit.EditValue = ExternalActions.SessionSettings.MaterialCatalog.GetGridColor();
-                foregroundColorEdit.EditValue = ExternalActions.SessionSettings.MaterialCatalog.GetForegroundColor();
-                backgroundColorEdit.EditValue = ExternalActions.SessionSettings.MaterialCatalog.GetBackgroundColor();
-                backgroundBottomColorEdit.EditValue = ExternalActions.SessionSettings.MaterialCatalog.GetBackgroundBottomColor();
-                backgroundTopColorEdit.EditValue = ExternalActions.SessionSettings.MaterialCatalog.GetBackgroundTopColor();
+                gridAxisColorEdit.EditValue = layoutHost.ImageSource.backgroundStyle.GetGridColor();
+                foregroundColorEdit.EditValue = layoutHost.ImageSource.backgroundStyle.GetForegroundColor();
+                backgroundColorEdit.EditValue = layoutHost.ImageSource.backgroundStyle.GetBackColor();
+                backgroundBottomColorEdit.EditValue = layoutHost.ImageSource.backgroundStyle.GetBackgroundBottomColor();
+                backgroundTopColorEdit.EditValue = layoutHost.ImageSource.backgroundStyle.GetBackgroundTopColor();
 
                 alignmentCheckedComboBox.Items.Clear();
                 alignmentCheckedComboBox.Items.Add(0, Resources2.StringTable.DecodeString(43064) + Localizer2.Instance().Translate(20842L));
@@ -662,31 +662,31 @@ namespace App.Ribbon
                 // so that the first ?. append yields an empty string plus the first token. If no
                 // flag is set, the value stays null and nothing is checked.
                 alignmentEdit.EditValue = null;
-                if (ExternalActions.SessionSettings.ScaleLayerVisible)
+                if (layoutHost.ImageSource.ScaleLayerVisible)
                 {
                     alignmentEdit.EditValue = alignmentEdit.EditValue?.ToString() + Resources2.StringTable.DecodeString(43450);
                 }
-                if (ExternalActions.SessionSettings.ShowLoads)
+                if (layoutHost.ImageSource.ShowLoads)
                 {
                     alignmentEdit.EditValue = alignmentEdit.EditValue?.ToString() + Resources2.StringTable.DecodeString(43458);
                 }
-                if (ExternalActions.SessionSettings.LabelLayerVisible)
+                if (layoutHost.ImageSource.LabelLayerVisible)
                 {
                     alignmentEdit.EditValue = alignmentEdit.EditValue?.ToString() + Resources2.StringTable.DecodeString(43466);
                 }
-                if (ExternalActions.SessionSettings.MaterialLayerVisible)
+                if (layoutHost.ImageSource.MaterialLayerVisible)
                 {
                     alignmentEdit.EditValue = alignmentEdit.EditValue?.ToString() + Resources2.StringTable.DecodeString(43474);
                 }
-                if (ExternalActions.SessionSettings.LoadLayerVisible)
+                if (layoutHost.ImageSource.LoadLayerVisible)
                 {
                     alignmentEdit.EditValue = alignmentEdit.EditValue?.ToString() + Resources2.StringTable.DecodeString(43482);
                 }
-                if (ExternalActions.SessionSettings.AnchorLayerVisible)
+                if (layoutHost.ImageSource.AnchorLayerVisible)
                 {
                     alignmentEdit.EditValue = alignmentEdit.EditValue?.ToString() + Resources2.StringTable.DecodeString(43490);
                 }
-                if (ExternalActions.SessionSettings.SupportLayerVisible)
+                if (layoutHost.ImageSource.SupportLayerVisible)
                 {
                     alignmentEdit.EditValue = alignmentEdit.EditValue?.ToString() + Resources2.StringTable.DecodeString(43498);
                 }
@@ -700,7 +700,7 @@ namespace App.Ribbon
                 // This follows the same null-start string building as the layer list above, here
                 // for viewport options.
                 tabStopEdit.EditValue = null;
-                if (ExternalActions.SessionSettings.ShowGrid)
+                if (layoutHost.ImageSource.ShowGrid)
                 {
                     tabStopEdit.EditValue = tabStopEdit.EditValue?.ToString() + Resources2.StringTable.DecodeString(43802);
                 }
@@ -708,15 +708,15 @@ namespace App.Ribbon
                 {
                     tabStopEdit.EditValue = tabStopEdit.EditValue?.ToString() + Resources2.StringTable.DecodeString(43810);
                 }
-                if (ExternalActions.SessionSettings.PlanarReflections)
+                if (layoutHost.ImageSource.PlanarReflections)
                 {
                     tabStopEdit.EditValue = tabStopEdit.EditValue?.ToString() + Resources2.StringTable.DecodeString(43818);
                 }
-                if (ExternalActions.SessionSettings.ViewCubeVisible)
+                if (layoutHost.ImageSource.ViewCubeVisible)
                 {
                     tabStopEdit.EditValue = tabStopEdit.EditValue?.ToString() + Resources2.StringTable.DecodeString(43826);
                 }
-                if (ExternalActions.SessionSettings.CoordinateSystemVisible)
+                if (layoutHost.ImageSource.CoordinateSystemVisible)
                 {
                     tabStopEdit.EditValue = tabStopEdit.EditValue?.ToString() + Resources2.StringTable.DecodeString(43834);
                 }
@@ -769,35 +769,35 @@ namespace App.Ribbon
                 precisionComboBox.Properties.Items.Clear();
                 precisionComboBox.Properties.Items.Add(new ImageComboBoxItem(Localizer2.Instance().Translate(20830L), projectionType.Orthographic, 6));
                 precisionComboBox.Properties.Items.Add(new ImageComboBoxItem(Localizer2.Instance().Translate(20829L), projectionType.Perspective, 7));
-                precisionComboBox.EditValue = ExternalActions.SessionSettings.ProjectionMode;
+                precisionComboBox.EditValue = layoutHost.ImageSource.ProjectionMode;
                 displayModeEdit.Properties.Items.Clear();
                 displayModeEdit.Properties.Items.Add(new ImageComboBoxItem(Localizer2.Instance().Translate(20828L), displayType.Rendered, 8));
                 displayModeEdit.Properties.Items.Add(new ImageComboBoxItem(Localizer2.Instance().Translate(20827L), displayType.HiddenLines, 9));
-                displayModeEdit.EditValue = ExternalActions.SessionSettings.Viewport.DisplayMode;
+                displayModeEdit.EditValue = layoutHost.ImageSource.Viewport.DisplayMode;
 
                 // Scales are shown as percentages; for example, a scale of 1.5 is shown as 150.
-                reportPathItem.Text = string.Format(Resources2.StringTable.DecodeString(44474), ExternalActions.SessionSettings.XScale * 100.0) + Localizer2.Instance().Translate(21141L);
-                reportSeparatorItem.Text = string.Format(Resources2.StringTable.DecodeString(44530), ExternalActions.SessionSettings.YScale * 100.0) + Localizer2.Instance().Translate(21142L);
-                reportAuthorItem.Text = string.Format(Resources2.StringTable.DecodeString(44588), ExternalActions.SessionSettings.ZScale * 100.0) + Localizer2.Instance().Translate(22389L);
-                reportLayoutItem.Text = string.Format(Resources2.StringTable.DecodeString(44646), ExternalActions.SessionSettings.MomentXScale * 100.0) + Localizer2.Instance().Translate(21140L) + Resources2.StringTable.DecodeString(44702);
-                reportFileItem.Text = string.Format(Resources2.StringTable.DecodeString(44724), ExternalActions.SessionSettings.MomentYScale * 100.0) + Localizer2.Instance().Translate(21140L) + Resources2.StringTable.DecodeString(44780);
-                reportDateItem.Text = string.Format(Resources2.StringTable.DecodeString(44802), ExternalActions.SessionSettings.MomentZScale * 100.0) + Localizer2.Instance().Translate(21140L) + Resources2.StringTable.DecodeString(44858);
+                reportPathItem.Text = string.Format(Resources2.StringTable.DecodeString(44474), layoutHost.ImageSource.XScale * 100.0) + Localizer2.Instance().Translate(21141L);
+                reportSeparatorItem.Text = string.Format(Resources2.StringTable.DecodeString(44530), layoutHost.ImageSource.YScale * 100.0) + Localizer2.Instance().Translate(21142L);
+                reportAuthorItem.Text = string.Format(Resources2.StringTable.DecodeString(44588), layoutHost.ImageSource.ZScale * 100.0) + Localizer2.Instance().Translate(22389L);
+                reportLayoutItem.Text = string.Format(Resources2.StringTable.DecodeString(44646), layoutHost.ImageSource.MomentXScale * 100.0) + Localizer2.Instance().Translate(21140L) + Resources2.StringTable.DecodeString(44702);
+                reportFileItem.Text = string.Format(Resources2.StringTable.DecodeString(44724), layoutHost.ImageSource.MomentYScale * 100.0) + Localizer2.Instance().Translate(21140L) + Resources2.StringTable.DecodeString(44780);
+                reportDateItem.Text = string.Format(Resources2.StringTable.DecodeString(44802), layoutHost.ImageSource.MomentZScale * 100.0) + Localizer2.Instance().Translate(21140L) + Resources2.StringTable.DecodeString(44858);
                 // The track bars sit at half the percentage, so a scale of 1.5 places the bar at
                 // 75. Whatever reads the track bar back has to double its value to keep the same
                 // mapping.
-                zoomTrackBarOne.EditValue = ExternalActions.SessionSettings.XScale * 100.0 / 2.0;
-                zoomTrackBarSmall.EditValue = ExternalActions.SessionSettings.YScale * 100.0 / 2.0;
-                zoomTrackBarTall.EditValue = ExternalActions.SessionSettings.ZScale * 100.0 / 2.0;
-                zoomTrackBarFour.EditValue = ExternalActions.SessionSettings.MomentXScale * 100.0 / 2.0;
-                zoomTrackBarMini.EditValue = ExternalActions.SessionSettings.MomentYScale * 100.0 / 2.0;
-                zoomTrackBar.EditValue = ExternalActions.SessionSettings.MomentZScale * 100.0 / 2.0;
+                zoomTrackBarOne.EditValue = layoutHost.ImageSource.XScale * 100.0 / 2.0;
+                zoomTrackBarSmall.EditValue = layoutHost.ImageSource.YScale * 100.0 / 2.0;
+                zoomTrackBarTall.EditValue = layoutHost.ImageSource.ZScale * 100.0 / 2.0;
+                zoomTrackBarFour.EditValue = layoutHost.ImageSource.MomentXScale * 100.0 / 2.0;
+                zoomTrackBarMini.EditValue = layoutHost.ImageSource.MomentYScale * 100.0 / 2.0;
+                zoomTrackBar.EditValue = layoutHost.ImageSource.MomentZScale * 100.0 / 2.0;
 
                 // The load settings get the concrete distance only when bending is available.
                 // Otherwise the distance is zero.
                 if (GetCurrentModel().BendingAvailable)
-                    ExternalActions.SessionSettings.loadSettings.SetDistance(GetCurrentModel().DistanceConcreteAnchorplate);
+                    layoutHost.ImageSource.loadSettings.SetDistance(GetCurrentModel().DistanceConcreteAnchorplate);
                 else
-                    ExternalActions.SessionSettings.loadSettings.SetDistance(0.0);
+                    layoutHost.ImageSource.loadSettings.SetDistance(0.0);
 
                 // The data source is detached before the schedules are swapped, so the lookup
                 // never holds the old list during the change.
@@ -809,7 +809,7 @@ namespace App.Ribbon
                 {
                     case Design2.DesignMethod2.Aci:
                         {
-                            schedules = GetItemSource().GetCatalog().GetPrimarySchedules();
+                            schedules = GetItemSource().GetPrimaryBinding().GetPrimarySchedules();
                             // The stored range is snapped to the first schedule entry at or after
                             // its id and written back to the model. From here on the model refers
                             // to an entry that is in the current list. Aci uses the primary
@@ -822,7 +822,7 @@ namespace App.Ribbon
                     case Design2.DesignMethod2.Ec2:
                     case Design2.DesignMethod2.Cip:
                         {
-                            schedules = GetItemSource().GetCatalog().GetSecondarySchedules();
+                            schedules = GetItemSource().GetPrimaryBinding().GetSecondarySchedules();
                             currentEntry = schedules.FirstAtOrAfterId(GetCurrentModel().GetAlternateRange().Id);
                             GetCurrentModel().SetAlternateRange(currentEntry);
                         }
@@ -918,7 +918,7 @@ namespace App.Ribbon
                         throw new System.ArgumentOutOfRangeException(ThemeColors.StoredText + Resources2.StringTable.DecodeString(44988));
                 }
 
-                AnchorplateReportWriter.FillReportControls(GetCurrentModel(), titleButton, templateGallery, templateEdit, templateApplyButton, templateSaveButton);
+                preferences.PopulateProfileGallery(GetCurrentModel(), titleButton, templateGallery, templateEdit, templateApplyButton, templateSaveButton);
 
                 // Runs last so that it sees every item value set above.
                 UpdateRibbon();

@@ -24,10 +24,10 @@ public partial class MainForm
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private void UpdateVersionInfo()
 	{
-		versionLabel.Text = localizer.GetState().Translate(20546L);
+		versionLabel.Text = localizer.GetState().GetText(20546L);
 		// The translated text becomes part of the format string, so a brace in it would be read as
 		// a format item. On a 64-bit process the caption ends in "(64 bit)".
-		spacingResetButton.Caption = string.Format("MelvaRa ver " + localizer.GetState().Translate(20549L) + " ({0} bit)", GetItemSource().GetSystemInfo().GetPlatformBits().ToString());
+		spacingResetButton.Caption = string.Format("MelvaRa ver " + localizer.GetState().GetText(20549L) + " ({0} bit)", GetItemSource().GetSystemInfo().GetPlatformBits().ToString());
 		layoutHost.TitleLabel.Text = GetItemSource().GetProfile().GetDisplayName().ToString() + ":" + localizer.GetText(20632L);
 	}
 
@@ -228,10 +228,10 @@ public partial class MainForm
 		// The remote tab is selected before the refresh, so the view is drawn for that tab.
 		// Selecting it also fires the tab-changed handler, which sets the page visibility.
 		layoutHost.TabControl.SelectedTabPage = layoutHost.RemoteTabPage;
-		ExternalActions.SessionSettings.DesignViewActive = true;
+		layoutHost.ImageSource.DesignViewActive = true;
 		layoutHost.RefreshView();
 		ApplyAnchorplateSettings();
-		GetCurrentModel().NotifyChange("", ActionFlags.ChangeKind.ViewChanged);
+		GetCurrentModel().RaiseChanged("", ActionFlags.ChangeKind.ViewChanged);
 		// A null argument is passed, so the handler must not read its event arguments.
 		OnRecalculateClick(this, null);
 		// This flag is set only after the recalculation above has run.
@@ -292,7 +292,7 @@ public partial class MainForm
 			htmlViewer.SetVisibilityItemShown(ContainsItem());
 			// The model is told the viewer has opened only after the viewer holds the current
 			// model and its pages are registered.
-			GetCurrentModel().NotifyChange("DXR", ActionFlags.ChangeKind.ViewerOpened);
+			GetCurrentModel().RaiseChanged("DXR", ActionFlags.ChangeKind.ViewerOpened);
 			htmlViewer.ApplyPendingView();
 			htmlViewer.MessageHost = changeTracker;
 			htmlViewer.MessagesEnabled = autoSave;

@@ -32,6 +32,20 @@ namespace App.Ribbon
 		private DevExpress.XtraBars.BarButtonItem barButtonItem228;
 		private DevExpress.XtraBars.BarButtonItem barButtonItem229;
 		private DevExpress.XtraBars.Ribbon.BackstageViewClientControl backstageViewClientControl11;
+		private StartupTasksPanel startupTasks;
+		private MenuPanel menuPanel;
+		private OverviewPanel overviewPanel;
+
+		/// <summary>A backstage tab that shows the panel on a client control of its own.</summary>
+		private DevExpress.XtraBars.Ribbon.BackstageViewTabItem AddBackstageTab(System.Windows.Forms.Control panel)
+		{
+			var tab = new DevExpress.XtraBars.Ribbon.BackstageViewTabItem();
+			tab.ContentControl = new DevExpress.XtraBars.Ribbon.BackstageViewClientControl();
+			panel.Dock = DockStyle.Fill;
+			tab.ContentControl.Controls.Add(panel);
+			this.backstageControl.Controls.Add(tab.ContentControl);
+			return tab;
+		}
 
 		private void C1Ff4RZiie()
 		{
@@ -175,6 +189,7 @@ namespace App.Ribbon
 			this.PrimaryFontGroup = new DevExpress.XtraLayout.LayoutControlGroup();
 			this.reportDateItem = new DevExpress.XtraLayout.LayoutControlItem();
 			this.fontEdit = new DevExpress.XtraEditors.FontEdit();
+			this.imageComboBoxEdit8 = new DevExpress.XtraEditors.ImageComboBoxEdit();
 			this.reportFileItem = new DevExpress.XtraLayout.LayoutControlItem();
 			this.reportLayoutItem = new DevExpress.XtraLayout.LayoutControlItem();
 			this.reportPathItem = new DevExpress.XtraLayout.LayoutControlItem();
@@ -255,6 +270,12 @@ namespace App.Ribbon
 			this.viewBinder = new ProcessSelection.ProcessSelectionView();
 			this.buttonPanel = new MelvaRa.Welcome.WelcomeControl();
 			this.pqbSS9yUse = new MelvaRa.Ribbons.OptionsPanel();
+			this.historyList = new InfoPanel.ActionPanel();
+			this.calculationPanel = new OrderPrintForms.OrderPrintControl();
+			this.messagesPanel = new Updates.ProductInfoControl();
+			this.startupTasks = new StartupTasksPanel();
+			this.menuPanel = new MenuPanel();
+			this.overviewPanel = new OverviewPanel();
 			this.previewPageLabel = new DevExpress.XtraBars.BarStaticItem();
 			this.previewAboutButton = new DevExpress.XtraBars.BarButtonItem();
 			this.previewButton = new DevExpress.XtraBars.BarButtonItem();
@@ -1587,6 +1608,8 @@ namespace App.Ribbon
 			this.colorPopup.Controls.Add(this.displayModeEdit);
 			this.fontEdit.Dock = System.Windows.Forms.DockStyle.Top;
 			this.colorPopup.Controls.Add(this.fontEdit);
+			this.imageComboBoxEdit8.Dock = System.Windows.Forms.DockStyle.Top;
+			this.colorPopup.Controls.Add(this.imageComboBoxEdit8);
 			this.displayStateCombo.Dock = System.Windows.Forms.DockStyle.Top;
 			this.colorPopup.Controls.Add(this.displayStateCombo);
 			this.axisColorEdit.Dock = System.Windows.Forms.DockStyle.Top;
@@ -1707,9 +1730,18 @@ namespace App.Ribbon
 			this.recentFilesTab.Name = "recentFilesTab";
 			this.recentFilesTab.ContentControl = this.backstageViewClientControl11;
 			this.backstageControl.Controls.Add(this.backstageViewClientControl11);
+			this.startupTasks.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.backstageViewClientControl8.Controls.Add(this.startupTasks);
+			this.calculationPanel.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.backstageViewClientControl10.Controls.Add(this.calculationPanel);
+			this.historyList.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.backstageViewClientControl11.Controls.Add(this.historyList);
+			this.backstageViewTabItem12 = AddBackstageTab(this.messagesPanel);
+			this.backstageViewTabItem13 = AddBackstageTab(this.menuPanel);
+			this.backstageViewTabItem14 = AddBackstageTab(this.overviewPanel);
 			this.backstageViewButtonItem = new DevExpress.XtraBars.Ribbon.BackstageViewButtonItem();
 			this.backstageControl.Items.AddRange(new DevExpress.XtraBars.Ribbon.BackstageViewItemBase[] {
-			this.aboutTab, this.openTab, this.newTab, this.backstageItem, this.xtraTabPageHelp, this.plateTab, this.backstageTab, this.homeTab, this.backstageInfoTab, this.inspectionTab, this.recentFilesTab, this.backstageViewButtonItem});
+			this.aboutTab, this.openTab, this.newTab, this.backstageItem, this.xtraTabPageHelp, this.plateTab, this.backstageTab, this.homeTab, this.backstageInfoTab, this.inspectionTab, this.recentFilesTab, this.backstageViewTabItem12, this.backstageViewTabItem13, this.backstageViewTabItem14, this.backstageViewButtonItem});
 			this.backstageControl.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.backstageControl.Visible = false;
 			//
@@ -1757,7 +1789,7 @@ namespace App.Ribbon
 			this.fillStyleComboBox.EditValueChanged += ApplyLineWidth;
 			this.fontStyleComboBox.EditValueChanged += ApplyScale;
 			this.fontEdit.EditValueChanged += ApplyFontFamily;
-			this.fontSizeEdit.EditValueChanged += ApplyFontSize;
+			this.imageComboBoxEdit8.EditValueChanged += ApplyFontSize;
 			this.exportGroup.CaptionButtonClick += ShowDisplayPopupUp;
 			this.imageGroup.CaptionButtonClick += ShowDisplayPopupDown;
 			this.barButtonItem130.ItemClick += OnResetViewClick;
@@ -1995,7 +2027,7 @@ namespace App.Ribbon
 			this.displayStateCombo.EditValueChanged += ApplyDisplayStateFromCombo;
 			this.shadingModeCombo.EditValueChanged += ApplyShadingModeFromCombo;
 			this.precisionComboBox.EditValueChanged += ApplyProjectionType;
-			this.layoutHost.ImageSource.PropertyChanged += EdgeDistanceValueChanged;
+			this.layoutHost.ImageSource.ViewChanged += EdgeDistanceValueChanged;
 		}
 
 		private void adw(object sender, EventArgs e)
@@ -2071,7 +2103,7 @@ namespace App.Ribbon
 
 		private void UpdateFilterItems()
 		{
-			PopulateTreeList(GetItemSource().GetCatalog(), EventArgs.Empty);
+			PopulateTreeList(GetItemSource().GetPrimaryBinding(), EventArgs.Empty);
 		}
 
 		private void OnDocumentOpened()

@@ -330,27 +330,27 @@ namespace App.Ribbon
                 {
                     // The typed value is converted with the model's current unit system at the
                     // moment it is stored.
-                    case AnchorplateStyle.Left: GetCurrentModel().EdgeDistances[0].SetValue(
+                    case AnchorplateStyle.Left: GetCurrentModel().EdgeDistances[0].SetWeight(
                             UnitConversions.ToMetric(EditorUtilities.GetEditDouble(edgeValueItem), GetCurrentModel().Unit));
                     
                         message = localizer.GetState().GetText(21305) + " " + layoutHost.dataController.firstEdgeLayoutItem.Text;
 
                         break;
-                    case AnchorplateStyle.Right: GetCurrentModel().EdgeDistances[2].SetValue(
+                    case AnchorplateStyle.Right: GetCurrentModel().EdgeDistances[2].SetWeight(
                             UnitConversions.ToMetric(EditorUtilities.GetEditDouble(edgeValueItem), GetCurrentModel().Unit));
                         
                         message = localizer.GetState().GetText(21305) + " " + layoutHost.dataController.secondEdgeLayoutItem.Text;
 
                         break;
                     case AnchorplateStyle.Bottom:
-                        GetCurrentModel().EdgeDistances[1].SetValue(
+                        GetCurrentModel().EdgeDistances[1].SetWeight(
                             UnitConversions.ToMetric(EditorUtilities.GetEditDouble(edgeValueItem), GetCurrentModel().Unit));
 
                         message = localizer.GetState().GetText(21305) + " " + layoutHost.dataController.thirdEdgeLayoutItem.Text;
 
                         break;
                     case AnchorplateStyle.Top:
-                        GetCurrentModel().EdgeDistances[3].SetValue(
+                        GetCurrentModel().EdgeDistances[3].SetWeight(
                             UnitConversions.ToMetric(EditorUtilities.GetEditDouble(edgeValueItem), GetCurrentModel().Unit));
                     
                         message = localizer.GetState().GetText(21305) + " " + layoutHost.dataController.fourthEdgeLayoutItem.Text;
@@ -432,10 +432,10 @@ namespace App.Ribbon
 
                 // All four edges receive the same metric value. Any edge previously on automatic
                 // is set to an explicit value.
-                GetCurrentModel().EdgeDistances[0].SetValue(currentValue);
-                GetCurrentModel().EdgeDistances[2].SetValue(currentValue);
-                GetCurrentModel().EdgeDistances[1].SetValue(currentValue);
-                GetCurrentModel().EdgeDistances[3].SetValue(currentValue);
+                GetCurrentModel().EdgeDistances[0].SetWeight(currentValue);
+                GetCurrentModel().EdgeDistances[2].SetWeight(currentValue);
+                GetCurrentModel().EdgeDistances[1].SetWeight(currentValue);
+                GetCurrentModel().EdgeDistances[3].SetWeight(currentValue);
 
                 GetCurrentModel().EndUpdate();
 

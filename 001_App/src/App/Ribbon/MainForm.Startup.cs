@@ -54,6 +54,6 @@ if (hintFullItem.Checked) {
 settings.HintType = q.HintKind.Full;}
 // Ribbon items are reconfigured before the model and watcher are told of the new hint type.
 ConfigureRibbonItems();
-GetCurrentModel().NotifyChanged(Resources2.StringTable.DecodeString(31756), ActionFlags.ChangeKind.ViewSettings);
+GetCurrentModel().RaiseChanged(Resources2.StringTable.DecodeString(31756), ActionFlags.ChangeKind.ViewSettings);
 fileSystemWatcher.SetHintType(settings.HintType);}}
 }

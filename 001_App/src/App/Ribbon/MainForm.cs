@@ -924,11 +924,11 @@ namespace App.Ribbon
 
 		private MelvaRa.RecentFiles.RecentFilesPanel documentTree;
 
-		private InfoPanel.ActionPanel actionPanel;
+		private InfoPanel.ActionPanel historyList;
 
-		private OrderPrintForms.OrderPrintControl orderPrintControl;
+		private OrderPrintForms.OrderPrintControl calculationPanel;
 
-		private Updates.ProductInfoControl productInfoControl;
+		private Updates.ProductInfoControl messagesPanel;
 
 		private ProcessSelection.ProcessSelectionView viewBinder;
 

@@ -45,7 +45,7 @@ namespace App.Ribbon
         private void RefreshStatusTip()
         {
             System.DateTime start = System.DateTime.Now;
-            layoutHost.GenerateReport(GetItemSource().GetCatalog());
+            layoutHost.GenerateReport(GetItemSource().GetPrimaryBinding());
             System.DateTime end = System.DateTime.Now;
             activeContext.SetSuperTip(
                 webPublishButton,
@@ -65,22 +65,22 @@ namespace App.Ribbon
 
         private void ShowLeftPopupFromGroup(object sender, DevExpress.XtraBars.Ribbon.RibbonPageGroupEventArgs e)
         {
-            updatePopup.ShowPopup(Control.MousePosition);
+            updatePopup.ShowPopup(MousePosition);
         }
 
         private void ShowLeftPopupFromItem(object sender, ItemClickEventArgs e)
         {
-            updatePopup.ShowPopup(Control.MousePosition);
+            updatePopup.ShowPopup(MousePosition);
         }
 
         private void ShowRightPopupFromGroup(object sender, DevExpress.XtraBars.Ribbon.RibbonPageGroupEventArgs e)
         {
-            tipPopup.ShowPopup(Control.MousePosition);
+            tipPopup.ShowPopup(MousePosition);
         }
 
         private void ShowRightPopupFromItem(object sender, ItemClickEventArgs e)
         {
-            tipPopup.ShowPopup(Control.MousePosition);
+            tipPopup.ShowPopup(MousePosition);
         }
 
         private void OpenSupportPage(object sender, ItemClickEventArgs e)
@@ -309,7 +309,7 @@ namespace App.Ribbon
                 return;
             }
 
-            GetItemSource().GetCatalog().
+            GetItemSource().GetPrimaryBinding().
                 FindAnchor(GetCurrentModel().AnchorId,
                     out Filtering.FilterGroup filterGroup,
                     out Fixings.FixingGroup _, out Analysis.FireProtectedElement anchor);

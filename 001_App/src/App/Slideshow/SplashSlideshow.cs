@@ -6,5 +6,16 @@ namespace App.Slideshow
     /// </summary>
     public class SplashSlideshow : DevExpress.XtraEditors.XtraUserControl
     {
+        /// <summary>Shows the banner when its page is shown.</summary>
+        public void ShowPanel()
+        {
+            Show();
+        }
+
+        /// <summary>Hides the banner while the window is not active.</summary>
+        public void HidePanel()
+        {
+            Hide();
+        }
     }
 }

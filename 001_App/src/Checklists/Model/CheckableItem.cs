@@ -3,6 +3,7 @@ using System.Runtime.CompilerServices;
 using App.Base;
 using Units;
 using ActionFlags;
+using Resources2;
 
 namespace Checklists.Model
 {

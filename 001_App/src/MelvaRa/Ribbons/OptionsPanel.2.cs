@@ -10,7 +10,7 @@ namespace MelvaRa.Ribbons {
 
 		[System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
 		private void PopulateSettings() {
-			this.keyEdit.Text = GetThemeDefinition().ihJhDBqRl9();
+			this.keyEdit.Text = GetThemeDefinition().GetReportTitle();
 			this.licenseMemo.Text = GetThemeDefinition().vk();
 			moduleComboBox.Properties.Items.Clear();
 			modeCombo.SelectedIndex = GetThemeDefinition().ZHUhSu46cK();
@@ -79,10 +79,10 @@ namespace MelvaRa.Ribbons {
 
 		[System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
 		private void OnKeyChanged(object sender, EventArgs e) {
-			GetThemeDefinition().etJhA04KH8(this.keyEdit.Text);
+			GetThemeDefinition().SetReportTitle(this.keyEdit.Text);
 			// The advanced page and clear button are shown only when the stored key contains the
 			// localized text for 28204.
-			bool flag = GetThemeDefinition().ihJhDBqRl9().Contains(languageProvider.GetState().GetText(28204L));
+			bool flag = GetThemeDefinition().GetReportTitle().Contains(languageProvider.GetState().GetText(28204L));
 			this.advancedTabPage.PageVisible = flag;
 			this.clearButton.Enabled = flag;
 		}
@@ -433,7 +433,7 @@ namespace MelvaRa.Ribbons {
 			// stored key contains the localized text for 28408; any other single id, or several
 			// ids, always opens it.
 			if (this.GetPageNumbers().Length == 1) {
-				if (this.GetPageNumbers()[0] == 11L && GetThemeDefinition().ihJhDBqRl9().Contains(languageProvider.GetState().GetText(28408L))) {
+				if (this.GetPageNumbers()[0] == 11L && GetThemeDefinition().GetReportTitle().Contains(languageProvider.GetState().GetText(28408L))) {
 					flag = true;
 				}
 				if (this.GetPageNumbers()[0] != 11L) {
@@ -450,7 +450,7 @@ namespace MelvaRa.Ribbons {
                         dialog.SetIsReadOnly(Formatting2.LabelTextFactory.mYB8nhqFN());
                         dialog.SetViewerBridge(this.GetLanguageProvider());
                         dialog.HintType = GetThemeDefinition().HintType;
-                        dialog.enftKBc1th(this.GetRenderContext());
+                        dialog.SetDocumentHandler(this.GetRenderContext());
                         dialog.SetPageOffsets(this.GetPageNumbers());
                         dialog.SetThumbnailImage(this.GetRibbonLogo(this.GetPageNumbers()));
                         dialog.ToolTipController = this.GetToolTipController();

@@ -23,7 +23,7 @@ namespace Profiles.Core
         /// </summary>
         [NonSerialized]
         private long _Id;
-        public long Id { get { return _Id; } }
+        public long Id() { return _Id; }
 
         private string _Name;
         private double _Thickness;
@@ -105,10 +105,10 @@ namespace Profiles.Core
             }
         }
 
-        public string Name { get { return _Name; } }
-        public double Thickness { get { return _Thickness; } }
-        public double Length { get { return _Length; } }
-        public double Density { get { return _Density; } }
+        public string Name() { return _Name; }
+        public double Thickness() { return _Thickness; }
+        public double Length() { return _Length; }
+        public double Density() { return _Density; }
 
         public bool IsEnabled { get { return _IsEnabled; } protected set { _IsEnabled = value; } }
 
@@ -223,17 +223,17 @@ namespace Profiles.Core
             if (ReferenceEquals(this, other))
                 return true;
 
-            return object.Equals(other.Name, Name) &&
-                   other.Thickness == Thickness &&
-                   other.Length == Length &&
-                   other.Density == Density;
+            return object.Equals(other.Name(), Name()) &&
+                   other.Thickness() == Thickness() &&
+                   other.Length() == Length() &&
+                   other.Density() == Density();
         }
 
         public override int GetHashCode()
         {
             // Uses only the fields compared in Equals, so equal shapes hash alike; Name must not
             // be null here, though Equals accepts null names.
-            return ((Name.GetHashCode() * 397 ^ Thickness.GetHashCode()) * 397 ^ Length.GetHashCode()) * 397 ^ Density.GetHashCode();
+            return ((Name().GetHashCode() * 397 ^ Thickness().GetHashCode()) * 397 ^ Length().GetHashCode()) * 397 ^ Density().GetHashCode();
         }
 
         /// <summary>
@@ -252,7 +252,7 @@ namespace Profiles.Core
 
         public override string ToString()
         {
-            return Name;
+            return Name();
         }
     }
 }

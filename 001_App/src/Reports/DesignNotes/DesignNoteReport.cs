@@ -362,7 +362,7 @@ namespace Reports.DesignNotes
                         }
                     }
 
-                    var lst = element.GetRangeState().GetSuitableItems(element.HefSelected, ReportModel().TfixMin, ReportModel().SeismicCategorie).ToList();
+                    var lst = element.GetRangeState().FindSegmentsWithFallback(element.HefSelected, ReportModel().TfixMin, ReportModel().SeismicCategorie).ToList();
 
                     // The suitable item list is printed only when it has more entries than the
                     // font provider's minimum list count.

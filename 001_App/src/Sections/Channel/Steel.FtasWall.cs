@@ -71,7 +71,7 @@ namespace Sections.Channel
 			// get the smaller spandrel offset.
 			if ((SeparatorWidth() > 0) || (zOffsetOfSpandrel > 0))
 			{
-				firstLineBreakList = ContourGeometry.GeometryHelper.ApplyCornerOffsets(
+				firstLineBreakList = ContourGeometry.GeometryHelper.RoundCorners(
 					firstLineBreakList,
 					new int[4] { 2, 3, 4, 5 },
 					new double[4] { zOffsetOfSpandrel, SeparatorWidth(), SeparatorWidth(), zOffsetOfSpandrel });

@@ -29,7 +29,7 @@ namespace Sections.Hollow
 			: base(name, xPos, yPos, zPos, designNr, stabOrientation)
 		{
 			SetHeight(width);
-			IsEnabled(true);
+			IsEnabled = true;
 		}
 
 		private double SeparatorWidth()
@@ -70,7 +70,7 @@ namespace Sections.Hollow
 
 			if ((SeparatorWidth() > 0) || (zOffsetOfSpandrel > 0))
 			{
-				firstLineBreakList = ContourGeometry.GeometryHelper.ApplyCornerOffsets(
+				firstLineBreakList = ContourGeometry.GeometryHelper.RoundCorners(
 					firstLineBreakList,
 					new int[4] { 2, 3, 4, 5 },
 					new double[4] { zOffsetOfSpandrel, SeparatorWidth(), SeparatorWidth(), zOffsetOfSpandrel });

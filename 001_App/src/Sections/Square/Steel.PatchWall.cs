@@ -56,7 +56,7 @@ namespace Sections.Square
 			if (Size() > 0)
 			{
 				// Every corner gets the same offset of Density().
-				firstLineBreakList = ContourGeometry.GeometryHelper.ApplyCornerOffsets(
+				firstLineBreakList = ContourGeometry.GeometryHelper.RoundCorners(
 					firstLineBreakList,
 					new int[4] { 0, 1, 2, 3 },
 					new double[4] { Size(), Size(), Size(), Size() });
@@ -64,7 +64,7 @@ namespace Sections.Square
 
 			if (WallThickness() > 0)
 			{
-				secondLineBreakList = ContourGeometry.GeometryHelper.ApplyCornerOffsets(
+				secondLineBreakList = ContourGeometry.GeometryHelper.RoundCorners(
 					secondLineBreakList,
 					new int[4] { 0, 1, 2, 3 },
 					new double[4] { WallThickness(), WallThickness(), WallThickness(), WallThickness() });

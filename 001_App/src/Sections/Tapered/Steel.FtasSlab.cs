@@ -41,7 +41,7 @@ namespace Sections.Tapered
 		{
 			SetHeight(width);
 			SetWidth(height);
-			IsEnabled(true);
+			IsEnabled = true;
 		}
 
 		private double SeparatorWidth()
@@ -96,12 +96,12 @@ namespace Sections.Tapered
 			// it.
 			if (SeparatorWidth() > 0 || HalfSeparatorWidth() > 0)
 			{
-				firstLineBreakList = ContourGeometry.GeometryHelper.ApplyCornerOffsets(
+				firstLineBreakList = ContourGeometry.GeometryHelper.RoundCorners(
 					firstLineBreakList,
 					new int[3] { 1, 2, 3 },
 					new double[3] { HalfSeparatorWidth(), SeparatorWidth(), HalfSeparatorWidth() });
 
-				secondLineBreakList = ContourGeometry.GeometryHelper.ApplyCornerOffsets(
+				secondLineBreakList = ContourGeometry.GeometryHelper.RoundCorners(
 					secondLineBreakList,
 					new int[3] { 2, 3, 4 },
 					new double[3] { HalfSeparatorWidth(), SeparatorWidth(), HalfSeparatorWidth() });

@@ -22,7 +22,12 @@ namespace DevExpress.XtraBars.Ribbon
 
     public delegate void RibbonPageGroupEventHandler(object sender, RibbonPageGroupEventArgs e);
 
-    public class RibbonForm : XtraForm { }
+    public class RibbonForm : XtraForm
+    {
+        /// <summary>The form's ribbon: the one set, else the first ribbon among its controls.</summary>
+        public RibbonControl Ribbon { get { return ribbon ?? Controls.OfType<RibbonControl>().FirstOrDefault(); } set { ribbon = value; } }
+        private RibbonControl ribbon;
+    }
 
     public class RibbonOptionsTouch
     {

@@ -125,8 +125,8 @@ namespace App.AnchorPlate.Views
         private DevExpress.XtraEditors.ImageComboBoxEdit colorModeCombo;
         private DevExpress.XtraEditors.ImageComboBoxEdit categoryCombo;
         private DevExpress.XtraLayout.LayoutControlItem colorModeItem;
-        private DevExpress.XtraLayout.LayoutControlItem categoryLayoutItem;
-        private DevExpress.XtraLayout.LayoutControlItem termsLayoutItem;
+        private DevExpress.XtraLayout.LayoutControlItem optionLayoutItem;
+        private DevExpress.XtraLayout.LayoutControlItem labelLayoutItem;
         private DevExpress.XtraLayout.LayoutControlGroup marginsGroup;
         private DevExpress.XtraEditors.CheckEdit showHeaderCheck;
         private DevExpress.XtraEditors.CheckEdit newsletterCheck;

@@ -124,7 +124,7 @@ namespace App.AnchorPlate.Views
   }
   [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
   public void RefreshTabs() {
-   ImageSource.Zhj1IkkG6();
+   ImageSource.RefreshCaptions();
   }
   [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
   public void OnPreviewReset() {
@@ -193,12 +193,12 @@ namespace App.AnchorPlate.Views
    // called during report binding.
    mainTabs.SelectedTabPage = WatermarkTab;
    Sessions.SessionRecord record = new Sessions.SessionRecord();
-   record.SetIsActive(IOAYB6tGRB.Checked);
-   record.SetIsLocked(UMuYhNiuns.Checked);
+   record.SetIsActive(newsletterCheck.Checked);
+   record.SetIsLocked(termsCheck.Checked);
    record.SetIsDirty(showHeaderCheck.Checked);
    // This cast throws if the date editor holds no value. Convert.ToInt32 on the spin and combo
    // values turns null into 0 instead.
-   record.SetLastAccessed((System.DateTime)EditorHelpers.EditorUtilities.GetEditValue(LactocMups));
+   record.SetLastAccessed((System.DateTime)EditorHelpers.EditorUtilities.GetEditValue(dateEdit));
    record.SetHitCount(System.Convert.ToInt32(EditorHelpers.EditorUtilities.GetEditValue(copiesSpin)));
    // The combo's EditValue must hold a LanguageCode, or the unboxing cast throws.
    record.SetHandle((Editions.LanguageCode) colorModeCombo.EditValue);
@@ -208,7 +208,7 @@ namespace App.AnchorPlate.Views
    record.SetKey(DefaultProvider.khthtXTZAD());
    Sessions.SessionRecord session = record;
    Reports2.SummaryReport report = new Reports2.SummaryReport();
-   string reportCaption = DefaultProvider.ihJhDBqRl9();
+   string reportCaption = DefaultProvider.GetReportTitle();
    // The preview image is passed as a delegate, so the report asks for it while it is bound, not
    // before.
    report.SetParametersWithCaption(Report, AnchorModel, Configuration, filters, session, new Imaging.ImageProvider(GetPreviewImage), reportCaption);
@@ -277,7 +277,7 @@ namespace App.AnchorPlate.Views
    // The controller is set on every control that shows tooltips, so one controller serves the
    // whole view.
    parameterPanel.layoutControl.ToolTipController = controller;
-   LothumNUjC.ToolTipController = controller;
+   layoutControl.ToolTipController = controller;
    okButton.ToolTipController = controller;
   }
   [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -388,7 +388,7 @@ namespace App.AnchorPlate.Views
    // After the background image is removed, the model raises a modified notification so dependent
    // views refresh.
    ImageSource.ClearBackgroundImage();
-   AnchorModel.qaihJ2e0e("Element propierties", ActionFlags.ChangeKind.Modified);
+   AnchorModel.RaiseChanged("Element propierties", ActionFlags.ChangeKind.Modified);
   }
   [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
   public void SetPreviewImage(System.Drawing.Bitmap image) {
@@ -401,8 +401,8 @@ namespace App.AnchorPlate.Views
    // The filter has two entries: PDF files first, as the default, and then all files.
    saveDialog.Filter = string.Format(localizer.GetState().GetText(28562) + "(*.{0})|*.{0}|*.*|*.*", "pdf");
    using (SaveFileDialog dialog = saveDialog) {
-    dialog.InitialDirectory = DefaultProvider.IVaCMBobM();
-    string fileName = DefaultProvider.EWsf41B7X();
+    dialog.InitialDirectory = DefaultProvider.GetExportFolder();
+    string fileName = DefaultProvider.GetOutputFolder();
     // Only the base name of the stored file name is kept, so its directory and extension are not
     // reused.
     if (!string.IsNullOrEmpty(fileName)) {
@@ -421,7 +421,7 @@ namespace App.AnchorPlate.Views
     }
     // The chosen directory is stored before export, so the next dialog opens there even if the
     // export throws.
-    DefaultProvider.iOavLq1qV(System.IO.Path.GetDirectoryName(dialog.FileName));
+    DefaultProvider.SetExportFolder(System.IO.Path.GetDirectoryName(dialog.FileName));
     DevExpress.XtraPrinting.PdfExportOptions pdfOptions = new DevExpress.XtraPrinting.PdfExportOptions();
     pdfOptions.DocumentOptions.Application = "Preprocessor";
     pdfOptions.DocumentOptions.Author = "RalviRex";

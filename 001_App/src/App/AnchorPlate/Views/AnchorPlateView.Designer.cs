@@ -33,9 +33,9 @@ namespace App.AnchorPlate.Views
             this.colorModeCombo = new DevExpress.XtraEditors.ImageComboBoxEdit();
             this.colorModeItem = new DevExpress.XtraLayout.LayoutControlItem();
             this.categoryCombo = new DevExpress.XtraEditors.ImageComboBoxEdit();
-            this.categoryLayoutItem = new DevExpress.XtraLayout.LayoutControlItem();
+            this.optionLayoutItem = new DevExpress.XtraLayout.LayoutControlItem();
             this.termsCheck = new DevExpress.XtraEditors.CheckEdit();
-            this.termsLayoutItem = new DevExpress.XtraLayout.LayoutControlItem();
+            this.labelLayoutItem = new DevExpress.XtraLayout.LayoutControlItem();
             this.showHeaderCheck = new DevExpress.XtraEditors.CheckEdit();
             this.showLabelsLayoutItem = new DevExpress.XtraLayout.LayoutControlItem();
             this.newsletterCheck = new DevExpress.XtraEditors.CheckEdit();
@@ -54,6 +54,50 @@ namespace App.AnchorPlate.Views
             this.PrintButton = new DevExpress.XtraBars.BarButtonItem();
             this.SettingsButton = new DevExpress.XtraBars.BarButtonItem();
             this.imageList = new DevExpress.Utils.ImageCollection(this.components);
+            this.browser = new System.Windows.Forms.WebBrowser();
+            this.filterSource = new AnchorDesign.Forms.AnchorDetailsForm();
+            this.ribbonControl = new DevExpress.XtraBars.Ribbon.RibbonControl();
+            this.ribbonController = new DevExpress.XtraPrinting.Preview.DocumentViewerRibbonController();
+            this.PreviewPage = new DevExpress.XtraPrinting.Preview.PrintPreviewRibbonPage();
+            this.statusTextItem = new DevExpress.XtraPrinting.Preview.PrintPreviewStaticItem();
+            this.titleItem = new DevExpress.XtraBars.BarStaticItem();
+            this.fileGroup = new DevExpress.XtraPrinting.Preview.PrintPreviewRibbonPageGroup();
+            this.printGroup = new DevExpress.XtraPrinting.Preview.PrintPreviewRibbonPageGroup();
+            this.viewGroup = new DevExpress.XtraPrinting.Preview.PrintPreviewRibbonPageGroup();
+            this.viewGroup2 = new DevExpress.XtraPrinting.Preview.PrintPreviewRibbonPageGroup();
+            this.printItem = new DevExpress.XtraPrinting.Preview.PrintPreviewBarItem();
+            this.pageSetupItem = new DevExpress.XtraPrinting.Preview.PrintPreviewBarItem();
+            this.printButtonItem = new DevExpress.XtraPrinting.Preview.PrintPreviewBarItem();
+            this.exportButtonItem = new DevExpress.XtraPrinting.Preview.PrintPreviewBarItem();
+            this.firstPageItem = new DevExpress.XtraPrinting.Preview.PrintPreviewBarItem();
+            this.previousPageItem = new DevExpress.XtraPrinting.Preview.PrintPreviewBarItem();
+            this.fitPageItem2 = new DevExpress.XtraPrinting.Preview.PrintPreviewBarItem();
+            this.zoomOutItem = new DevExpress.XtraPrinting.Preview.PrintPreviewBarItem();
+            this.nextPageItem = new DevExpress.XtraPrinting.Preview.PrintPreviewBarItem();
+            this.exportHtmlItem = new DevExpress.XtraPrinting.Preview.PrintPreviewBarItem();
+            this.exportImageItem = new DevExpress.XtraPrinting.Preview.PrintPreviewBarItem();
+            this.exportTextItem = new DevExpress.XtraPrinting.Preview.PrintPreviewBarItem();
+            this.printSetupItem = new DevExpress.XtraPrinting.Preview.PrintPreviewBarItem();
+            this.marginsItem = new DevExpress.XtraPrinting.Preview.PrintPreviewBarItem();
+            this.pageLayoutItem = new DevExpress.XtraPrinting.Preview.PrintPreviewBarItem();
+            this.exportItem = new DevExpress.XtraPrinting.Preview.PrintPreviewBarItem();
+            this.exportPdfItem = new DevExpress.XtraPrinting.Preview.PrintPreviewBarItem();
+            this.exportExcelItem = new DevExpress.XtraPrinting.Preview.PrintPreviewBarItem();
+            this.exportWordItem = new DevExpress.XtraPrinting.Preview.PrintPreviewBarItem();
+            this.lastPageItem = new DevExpress.XtraPrinting.Preview.PrintPreviewBarItem();
+            this.paperSizeItem = new DevExpress.XtraPrinting.Preview.PrintPreviewBarItem();
+            this.backgroundItem = new DevExpress.XtraPrinting.Preview.PrintPreviewBarItem();
+            this.pageColorItem = new DevExpress.XtraPrinting.Preview.PrintPreviewBarItem();
+            this.fitWidthItem = new DevExpress.XtraPrinting.Preview.PrintPreviewBarItem();
+            this.fitPageItem = new DevExpress.XtraPrinting.Preview.PrintPreviewBarItem();
+            this.backgroundItem2 = new DevExpress.XtraPrinting.Preview.PrintPreviewBarItem();
+            this.bookmarkItem = new DevExpress.XtraPrinting.Preview.PrintPreviewBarItem();
+            this.hyperlinkItem = new DevExpress.XtraPrinting.Preview.PrintPreviewBarItem();
+            this.noteItem = new DevExpress.XtraPrinting.Preview.PrintPreviewBarItem();
+            this.annotationItem = new DevExpress.XtraPrinting.Preview.PrintPreviewBarItem();
+            this.signatureItem = new DevExpress.XtraPrinting.Preview.PrintPreviewBarItem();
+            this.stampItem = new DevExpress.XtraPrinting.Preview.PrintPreviewBarItem();
+            this.customBarItem = new DevExpress.XtraPrinting.Preview.PrintPreviewBarItem();
             this.SuspendLayout();
             //
             // mainSplitter
@@ -124,13 +168,13 @@ namespace App.AnchorPlate.Views
             this.rootGroup.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
             this.dateItem,
             this.colorModeItem,
-            this.categoryLayoutItem,
+            this.optionLayoutItem,
             this.pagesItem,
             this.marginsGroup,
             this.okLayoutItem,
             this.applyLayoutItem});
             this.marginsGroup.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
-            this.termsLayoutItem,
+            this.labelLayoutItem,
             this.showLabelsLayoutItem,
             this.footerItem2,
             this.spinItem,
@@ -140,11 +184,11 @@ namespace App.AnchorPlate.Views
             this.colorModeCombo.Name = "colorModeCombo";
             this.colorModeItem.Control = this.colorModeCombo;
             this.categoryCombo.Name = "categoryCombo";
-            this.categoryLayoutItem.Control = this.categoryCombo;
+            this.optionLayoutItem.Control = this.categoryCombo;
             this.modeComboEdit.Name = "modeComboEdit";
             this.pagesItem.Control = this.modeComboEdit;
             this.termsCheck.Name = "termsCheck";
-            this.termsLayoutItem.Control = this.termsCheck;
+            this.labelLayoutItem.Control = this.termsCheck;
             this.showHeaderCheck.Name = "showHeaderCheck";
             this.showLabelsLayoutItem.Control = this.showHeaderCheck;
             this.newsletterCheck.Name = "newsletterCheck";
@@ -172,6 +216,91 @@ namespace App.AnchorPlate.Views
             this.SettingsButton.Id = 1;
             this.SettingsButton.Name = "SettingsButton";
             this.SettingsButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnSaveClicked);
+            //
+            // ribbonControl
+            //
+            this.ribbonControl.Items.AddRange(new DevExpress.XtraBars.BarItem[] {
+            this.printItem,
+            this.pageSetupItem,
+            this.printButtonItem,
+            this.exportButtonItem,
+            this.firstPageItem,
+            this.previousPageItem,
+            this.fitPageItem2,
+            this.zoomOutItem,
+            this.nextPageItem,
+            this.exportHtmlItem,
+            this.exportImageItem,
+            this.exportTextItem,
+            this.printSetupItem,
+            this.marginsItem,
+            this.pageLayoutItem,
+            this.exportItem,
+            this.exportPdfItem,
+            this.exportExcelItem,
+            this.exportWordItem,
+            this.lastPageItem,
+            this.paperSizeItem,
+            this.backgroundItem,
+            this.pageColorItem,
+            this.fitWidthItem,
+            this.fitPageItem,
+            this.backgroundItem2,
+            this.bookmarkItem,
+            this.hyperlinkItem,
+            this.noteItem,
+            this.annotationItem,
+            this.signatureItem,
+            this.stampItem,
+            this.customBarItem,
+            this.statusTextItem,
+            this.titleItem});
+            this.ribbonControl.Name = "ribbonControl";
+            this.ribbonControl.Pages.Add(this.PreviewPage);
+            this.PreviewPage.Groups.Add(this.fileGroup);
+            this.PreviewPage.Groups.Add(this.printGroup);
+            this.PreviewPage.Groups.Add(this.viewGroup);
+            this.PreviewPage.Groups.Add(this.viewGroup2);
+            this.fileGroup.ItemLinks.Add(this.printItem);
+            this.fileGroup.ItemLinks.Add(this.pageSetupItem);
+            this.fileGroup.ItemLinks.Add(this.printButtonItem);
+            this.fileGroup.ItemLinks.Add(this.exportButtonItem);
+            this.fileGroup.ItemLinks.Add(this.exportItem);
+            this.fileGroup.ItemLinks.Add(this.exportPdfItem);
+            this.fileGroup.ItemLinks.Add(this.exportExcelItem);
+            this.fileGroup.ItemLinks.Add(this.exportWordItem);
+            this.fileGroup.ItemLinks.Add(this.exportHtmlItem);
+            this.fileGroup.ItemLinks.Add(this.exportImageItem);
+            this.fileGroup.ItemLinks.Add(this.exportTextItem);
+            this.printGroup.ItemLinks.Add(this.printSetupItem);
+            this.printGroup.ItemLinks.Add(this.marginsItem);
+            this.printGroup.ItemLinks.Add(this.pageLayoutItem);
+            this.printGroup.ItemLinks.Add(this.paperSizeItem);
+            this.printGroup.ItemLinks.Add(this.backgroundItem);
+            this.printGroup.ItemLinks.Add(this.pageColorItem);
+            this.printGroup.ItemLinks.Add(this.backgroundItem2);
+            this.viewGroup.ItemLinks.Add(this.firstPageItem);
+            this.viewGroup.ItemLinks.Add(this.previousPageItem);
+            this.viewGroup.ItemLinks.Add(this.nextPageItem);
+            this.viewGroup.ItemLinks.Add(this.lastPageItem);
+            this.viewGroup.ItemLinks.Add(this.fitWidthItem);
+            this.viewGroup.ItemLinks.Add(this.fitPageItem);
+            this.viewGroup.ItemLinks.Add(this.fitPageItem2);
+            this.viewGroup.ItemLinks.Add(this.zoomOutItem);
+            this.viewGroup2.ItemLinks.Add(this.bookmarkItem);
+            this.viewGroup2.ItemLinks.Add(this.hyperlinkItem);
+            this.viewGroup2.ItemLinks.Add(this.noteItem);
+            this.viewGroup2.ItemLinks.Add(this.annotationItem);
+            this.viewGroup2.ItemLinks.Add(this.signatureItem);
+            this.viewGroup2.ItemLinks.Add(this.stampItem);
+            this.viewGroup2.ItemLinks.Add(this.customBarItem);
+            this.PagesTab.Controls.Add(this.ribbonControl);
+            this.FooterTab.Controls.Add(this.browser);
+            this.browser.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.browser.Name = "browser";
+            this.WatermarkTab.Controls.Add(this.filterSource);
+            this.filterSource.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.filterSource.Name = "filterSource";
             //
             // AnchorPlateView
             //

@@ -83,8 +83,8 @@ namespace App.AnchorPlate.Views
 			this.pagesItem.Text=localizer.GetState().GetText(22473L);
 			// Three check boxes share text key 21165, the same key used for the file group
 			// caption.
-			this.optionCheck.Text=localizer.GetState().GetText(21165L);
-			this.optionCheck2.Text=localizer.GetState().GetText(21165L);
+			this.newsletterCheck.Text=localizer.GetState().GetText(21165L);
+			this.termsCheck.Text=localizer.GetState().GetText(21165L);
 			this.showHeaderCheck.Text=localizer.GetState().GetText(21165L);
 			this.enableCheck.Text=localizer.GetState().GetText(21380L);
 			// Items are cleared first so that calling this method again after a language change

@@ -47,7 +47,7 @@ namespace App.Measurement.Views {
             // format string, so a brace inside the localized text would be read as a placeholder
             // and can make string.Format throw. Placeholder 0 is the converted length and
             // placeholder 1 is the length unit symbol.
-            this.valueItem.Text = string.Format(localizer.GetState().GetString(26218) + Resources2.StringTable.DecodeString(988488),
+            this.valueItem.Text = string.Format(localizer.GetState().GetText(26218) + Resources2.StringTable.DecodeString(988488),
 					UnitConversions.NormalizeToMetric(a, Units.Unit).ToString(Units.Unit.PrecisionLength), Units.Unit.Length);
 			     
             // The button keeps the raw argument, not the converted and rounded text, so whatever
@@ -65,7 +65,7 @@ namespace App.Measurement.Views {
             DifferenceGroup.Expanded = true;
 			
             rangeItem.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
-            this.rangeItem.Text = string.Format(localizer.GetState().GetString(26217) + Resources2.StringTable.DecodeString(988596),
+            this.rangeItem.Text = string.Format(localizer.GetState().GetText(26217) + Resources2.StringTable.DecodeString(988596),
 					UnitConversions.NormalizeToMetric(a, Units.Unit).ToString(Units.Unit.PrecisionLength), Units.Unit.Length);
 			      
             clearButton.Tag = a;
@@ -77,7 +77,7 @@ namespace App.Measurement.Views {
             ratioItem.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
             // The localized text is itself the format string, so it must contain placeholder 0 for
             // the count to appear.
-            ratioLabel.Text = String.Format(localizer.GetState().GetString(26402), a);
+            ratioLabel.Text = String.Format(localizer.GetState().GetText(26402), a);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -90,7 +90,7 @@ namespace App.Measurement.Views {
             DifferenceGroup.Expanded = true;
 			
             highItem.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
-            this.highItem.Text = string.Format(localizer.GetState().GetString(26216) + Resources2.StringTable.DecodeString(988704),
+            this.highItem.Text = string.Format(localizer.GetState().GetText(26216) + Resources2.StringTable.DecodeString(988704),
 					UnitConversions.NormalizeToMetric(a, Units.Unit).ToString(Units.Unit.PrecisionLength), Units.Unit.Length);
 			     
             addButton.Tag = a;
@@ -106,7 +106,7 @@ namespace App.Measurement.Views {
 			DifferenceGroup.Expanded = true;
 			
 			hintItem.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
-			this.hintItem.Text = string.Format(localizer.GetState().GetString(26215) + Resources2.StringTable.DecodeString(988814),
+			this.hintItem.Text = string.Format(localizer.GetState().GetText(26215) + Resources2.StringTable.DecodeString(988814),
 					UnitConversions.NormalizeToMetric(a, Units.Unit).ToString(Units.Unit.PrecisionLength), Units.Unit.Length);
 			     
 			moveUpButton.Tag = a;
@@ -122,7 +122,7 @@ namespace App.Measurement.Views {
 			DifferenceGroup.Expanded = true;
 			
 			printItem.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
-			this.printItem.Text = string.Format(localizer.GetState().GetString(26214) + Resources2.StringTable.DecodeString(988924),
+			this.printItem.Text = string.Format(localizer.GetState().GetText(26214) + Resources2.StringTable.DecodeString(988924),
 					UnitConversions.NormalizeToMetric(a, Units.Unit).ToString(Units.Unit.PrecisionLength), Units.Unit.Length);
 			     
 			previewButton.Tag = a;
@@ -157,7 +157,7 @@ namespace App.Measurement.Views {
 			closeItem.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
 			// Same text key as ShowMessageB, shown in the differences group instead of the details
 			// group.
-			this.closeItem.Text = localizer.GetState().GetString(26213);
+			this.closeItem.Text = localizer.GetState().GetText(26213);
 			
 			
 		}
@@ -174,7 +174,7 @@ namespace App.Measurement.Views {
 			unitItem.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
 			// Uses the same catalog key as ShowLengthA but a different suffix and target row, and
 			// it stores the raw value on exportButton.
-			this.unitItem.Text = string.Format(localizer.GetState().GetString(26218) + Resources2.StringTable.DecodeString(989380),
+			this.unitItem.Text = string.Format(localizer.GetState().GetText(26218) + Resources2.StringTable.DecodeString(989380),
 					UnitConversions.NormalizeToMetric(a, Units.Unit).ToString(Units.Unit.PrecisionLength), Units.Unit.Length);
 			     
 			exportButton.Tag = a;
@@ -190,7 +190,7 @@ namespace App.Measurement.Views {
 			DetailsGroup.Expanded = true;
 			
 			lowItem.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
-			this.lowItem.Text = string.Format(localizer.GetState().GetString(26217) + Resources2.StringTable.DecodeString(989488),
+			this.lowItem.Text = string.Format(localizer.GetState().GetText(26217) + Resources2.StringTable.DecodeString(989488),
 					UnitConversions.NormalizeToMetric(a, Units.Unit).ToString(Units.Unit.PrecisionLength), Units.Unit.Length);
 			     
 			saveButton.Tag = a;
@@ -206,7 +206,7 @@ namespace App.Measurement.Views {
 			DetailsGroup.Expanded = true;
 			
 			deltaItem.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
-			this.deltaItem.Text = string.Format(localizer.GetState().GetString(26216) + Resources2.StringTable.DecodeString(989596),
+			this.deltaItem.Text = string.Format(localizer.GetState().GetText(26216) + Resources2.StringTable.DecodeString(989596),
 					UnitConversions.NormalizeToMetric(a, Units.Unit).ToString(Units.Unit.PrecisionLength), Units.Unit.Length);
 			     
 			removeButton.Tag = a;
@@ -222,7 +222,7 @@ namespace App.Measurement.Views {
 			DetailsGroup.Expanded = true;
 			
 			resultItem.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
-			this.resultItem.Text = string.Format(localizer.GetState().GetString(26215) + Resources2.StringTable.DecodeString(989706),
+			this.resultItem.Text = string.Format(localizer.GetState().GetText(26215) + Resources2.StringTable.DecodeString(989706),
 					UnitConversions.NormalizeToMetric(a, Units.Unit).ToString(Units.Unit.PrecisionLength), Units.Unit.Length);
 			     
 			moveDownButton.Tag = a;
@@ -240,7 +240,7 @@ namespace App.Measurement.Views {
 			previewItem.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
 			// previewItem is shared with ShowLengthRangeAlt, so the last call wins; only this
 			// method updates printButton's tag.
-			this.previewItem.Text = string.Format(localizer.GetState().GetString(26214) + Resources2.StringTable.DecodeString(989816),
+			this.previewItem.Text = string.Format(localizer.GetState().GetText(26214) + Resources2.StringTable.DecodeString(989816),
 					UnitConversions.NormalizeToMetric(a, Units.Unit).ToString(Units.Unit.PrecisionLength), Units.Unit.Length);
 			     
 			printButton.Tag = a;
@@ -269,7 +269,7 @@ namespace App.Measurement.Views {
             noteItem.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
             // string.Format with no arguments still parses braces, so a literal brace in this
             // localized text would throw, unlike the plain assignment in ShowMessageA.
-            this.noteItem.Text = String.Format(localizer.GetState().GetString(26213));
+            this.noteItem.Text = String.Format(localizer.GetState().GetText(26213));
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void ShowMessageC() {
@@ -279,7 +279,7 @@ namespace App.Measurement.Views {
             // controls, so the label has to sit inside formulaLabelItem for the text to be seen.
             // ShowValueMessage writes the same label, and the later call overwrites it.
             formulaLabelItem.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
-            this.valueLabel.Text = localizer.GetState().GetString(26401);
+            this.valueLabel.Text = localizer.GetState().GetText(26401);
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void ShowValueMessage(double a) {
@@ -295,7 +295,7 @@ namespace App.Measurement.Views {
             MainGroup.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
             MainGroup.Expanded = true;
             barItem.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
-            this.barItem.Text = String.Format(localizer.GetState().GetString(26212));
+            this.barItem.Text = String.Format(localizer.GetState().GetText(26212));
 			// This tag holds a fixed decoded string, not a number, so code that reads button tags
 			// must not assume a double for every button.
 			closeButton.Tag = Resources2.StringTable.DecodeString(990380);
@@ -305,7 +305,7 @@ namespace App.Measurement.Views {
             MainGroup.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
             MainGroup.Expanded = true;
             undoItem.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
-            this.undoItem.Text = String.Format(localizer.GetState().GetString(26211));
+            this.undoItem.Text = String.Format(localizer.GetState().GetText(26211));
             // As with closeButton, the tag is a string, and the same one is set on every call.
             undoButton.Tag = Resources2.StringTable.DecodeString(990418);
         }
@@ -314,7 +314,7 @@ namespace App.Measurement.Views {
             MainGroup.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
             MainGroup.Expanded = true;
             hintLabelItem.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
-            this.hintLabel.Text = String.Format(localizer.GetState().GetString(26210));
+            this.hintLabel.Text = String.Format(localizer.GetState().GetText(26210));
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void ShowStatusB() {
@@ -323,7 +323,7 @@ namespace App.Measurement.Views {
             unitLabelItem.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
             // Like the other status methods, this only opens MainGroup and not a subgroup, so
             // these rows have to sit directly under MainGroup to be seen.
-            this.unitLabel.Text = String.Format(localizer.GetState().GetString(26390));
+            this.unitLabel.Text = String.Format(localizer.GetState().GetText(26390));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -332,21 +332,21 @@ namespace App.Measurement.Views {
             MainGroup.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
             MainGroup.Expanded = true;
             minItem.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
-            this.minLabel.Text = String.Format(localizer.GetState().GetString(26208));
+            this.minLabel.Text = String.Format(localizer.GetState().GetText(26208));
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void ShowStatusD() {
             MainGroup.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
             MainGroup.Expanded = true;
             maxItem.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
-            this.maxLabel.Text = String.Format(localizer.GetState().GetString(26207));
+            this.maxLabel.Text = String.Format(localizer.GetState().GetText(26207));
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void ShowStatusE() {
             MainGroup.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
 			MainGroup.Expanded = true;
             noteLabelItem.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
-            this.noteLabel.Text = String.Format(localizer.GetState().GetString(26206));
+            this.noteLabel.Text = String.Format(localizer.GetState().GetText(26206));
 		}
 
     }

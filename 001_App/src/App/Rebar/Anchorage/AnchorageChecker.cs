@@ -53,12 +53,12 @@ namespace App.Rebar.Anchorage
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private bool CheckPrimaryBarSpacing()
 		{
-			if (!Connection().BauteilNeu.GetPrimaryUnit().HasBars())
+			if (!Connection().BauteilNeu.GetPrimaryUnit().GetArmed())
 			{
 				return true;
 			}
-			double spacing = Connection().BauteilNeu.GetPrimaryUnit().ClearSpacing();
-			double diameter = Connection().BauteilNeu.GetPrimaryUnit().Diameter();
+			double spacing = Connection().BauteilNeu.GetPrimaryUnit().GetRate();
+			double diameter = Connection().BauteilNeu.GetPrimaryUnit().GetBaseValue();
 			RebarItem rebarItem;
 			Catalog().TryFindByDiameter(diameter, out rebarItem);
 			// The catalog lookup result is not checked. The required minimum clear spacing is the
@@ -81,13 +81,13 @@ namespace App.Rebar.Anchorage
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private bool CheckSecondaryBarSpacing()
 		{
-			if (!connection.BauteilNeu.GetSecondaryUnit().HasBars())
+			if (!connection.BauteilNeu.GetSecondaryUnit().GetArmed())
 			{
 				return true;
 			}
 			
-			double txyModel = connection.BauteilNeu.GetSecondaryUnit().ClearSpacing();
-			double udpl = connection.BauteilNeu.GetSecondaryUnit().Diameter();
+			double txyModel = connection.BauteilNeu.GetSecondaryUnit().GetRate();
+			double udpl = connection.BauteilNeu.GetSecondaryUnit().GetBaseValue();
 			RebarItem concreteLimts;
 			Catalog().TryFindByDiameter(udpl, out concreteLimts);
 
@@ -157,7 +157,7 @@ namespace App.Rebar.Anchorage
 		{
 			// This check applies only when both existing layers are configured; otherwise it
 			// passes.
-			if (!connection.BauteilBestand.GetPrimaryUnit().IsConfigured() || !connection.BauteilBestand.GetSecondaryUnit().IsConfigured())
+			if (!connection.BauteilBestand.GetPrimaryUnit().GetArmed() || !connection.BauteilBestand.GetSecondaryUnit().GetArmed())
 			{
 				return true;
 			}
@@ -170,12 +170,12 @@ namespace App.Rebar.Anchorage
 				case ConnectionType.BalkenAnschlussLSHV:
 				case ConnectionType.TeilBrettRechtsLSHV:
 					num = Connection().BauteilBestand.GetDepth();
-					double topDistance = Connection().BauteilBestand.GetPrimaryUnit().EdgeDistanceTop();
-					num2 = Connection().BauteilBestand.GetSecondaryUnit().EdgeDistanceBottom();
+					double topDistance = Connection().BauteilBestand.GetPrimaryUnit().GetWeight();
+					num2 = Connection().BauteilBestand.GetSecondaryUnit().GetTolerance();
 					// The two existing layers (edge distance plus half a diameter each) must fit
 					// strictly within the depth. For example, 30 + 8 + 30 + 8 = 76 must be less
 					// than a depth of 200.
-					if (topDistance + Connection().BauteilBestand.GetPrimaryUnit().NominalDiameter() / 2.0 + num2 + Connection().BauteilBestand.GetSecondaryUnit().NominalDiameter() / 2.0 < num - 5E-05)
+					if (topDistance + Connection().BauteilBestand.GetPrimaryUnit().GetEffectiveValue() / 2.0 + num2 + Connection().BauteilBestand.GetSecondaryUnit().GetEffectiveValue() / 2.0 < num - 5E-05)
 					{
 						return true;
 					}
@@ -183,9 +183,9 @@ namespace App.Rebar.Anchorage
 				case ConnectionType.BalkenAnschlussBandstahlMitgekrimpfteFolie:
 				case ConnectionType.TeilBrettLinksLSHV:
 					num = Connection().BauteilBestand.GetHeight();
-					double topDistance2 = Connection().BauteilBestand.GetPrimaryUnit().EdgeDistanceTop();
-					num2 = Connection().BauteilBestand.GetSecondaryUnit().EdgeDistanceBottom();
-					if (topDistance2 + Connection().BauteilBestand.GetPrimaryUnit().NominalDiameter() / 2.0 + num2 + Connection().BauteilBestand.GetSecondaryUnit().NominalDiameter() / 2.0 < num - 5E-05)
+					double topDistance2 = Connection().BauteilBestand.GetPrimaryUnit().GetWeight();
+					num2 = Connection().BauteilBestand.GetSecondaryUnit().GetTolerance();
+					if (topDistance2 + Connection().BauteilBestand.GetPrimaryUnit().GetEffectiveValue() / 2.0 + num2 + Connection().BauteilBestand.GetSecondaryUnit().GetEffectiveValue() / 2.0 < num - 5E-05)
 					{
 						return true;
 					}
@@ -193,7 +193,7 @@ namespace App.Rebar.Anchorage
 				case ConnectionType.BalkenAnschlussBandstahl:
 					// For BalkenAnschlussBandstahl only the sum of the side distances has to be
 					// positive; the depth is not checked.
-					if (Connection().BauteilBestand.GetPrimaryUnit().SideDistance() + Connection().BauteilBestand.GetSecondaryUnit().SideDistance() > 5E-05)
+					if (Connection().BauteilBestand.GetPrimaryUnit().GetThreshold() + Connection().BauteilBestand.GetSecondaryUnit().GetThreshold() > 5E-05)
 					{
 						return true;
 					}
@@ -211,7 +211,7 @@ namespace App.Rebar.Anchorage
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private bool CheckNewLayerDepth()
 		{
-			if (!connection.BauteilNeu.GetPrimaryUnit().IsConfigured() || !connection.BauteilNeu.GetSecondaryUnit().IsConfigured())
+			if (!connection.BauteilNeu.GetPrimaryUnit().GetArmed() || !connection.BauteilNeu.GetSecondaryUnit().GetArmed())
 			{
 				return true;
 			}
@@ -226,22 +226,22 @@ namespace App.Rebar.Anchorage
 				case ConnectionType.TeilBrettLinksLSHV:
 				case ConnectionType.TeilBrettRechtsLSHV:
 					num = Connection().BauteilNeu.GetDepth();
-					topDistance = Connection().BauteilNeu.GetPrimaryUnit().EdgeDistanceTop();
-					num2 = Connection().BauteilNeu.GetSecondaryUnit().EdgeDistanceBottom();
+					topDistance = Connection().BauteilNeu.GetPrimaryUnit().GetWeight();
+					num2 = Connection().BauteilNeu.GetSecondaryUnit().GetTolerance();
 					break;
 				case ConnectionType.BalkenAnschlussBandstahl:
 				case ConnectionType.BalkenAnschlussLSHV:
 				case ConnectionType.BalkenAnschlussBandstahlMitgekrimpfteFolie:
 					num = Connection().BauteilNeu.GetHeight();
-					topDistance = Connection().BauteilNeu.GetPrimaryUnit().EdgeDistanceTop();
-					num2 = Connection().BauteilNeu.GetSecondaryUnit().EdgeDistanceBottom();
+					topDistance = Connection().BauteilNeu.GetPrimaryUnit().GetWeight();
+					num2 = Connection().BauteilNeu.GetSecondaryUnit().GetTolerance();
 					break;
 				default:
 					throw new ArgumentOutOfRangeException(Resources2.StringTable.DecodeString(1029466), Connection().TypeBewehrungsanschluss, null);
 			}
 
-			double concDiameterCS = Connection().BauteilNeu.GetPrimaryUnit().Diameter();// 철근 직경
-			double concDiameterCOG = Connection().BauteilNeu.GetSecondaryUnit().Diameter();
+			double concDiameterCS = Connection().BauteilNeu.GetPrimaryUnit().GetBaseValue();// 철근 직경
+			double concDiameterCOG = Connection().BauteilNeu.GetSecondaryUnit().GetBaseValue();
 			// First the new layers must fit in the depth. The clear gap between them is tested
 			// only after that succeeds.
 			if (topDistance + concDiameterCS / 2.0 + num2 + concDiameterCOG / 2.0 > num - 5E-05)
@@ -282,7 +282,7 @@ namespace App.Rebar.Anchorage
 			{
 				return true;
 			}
-			if (Connection().BauteilNeu.GetPrimaryUnit().HasBars() && Connection().BauteilNeu.GetSecondaryUnit().HasBars())
+			if (Connection().BauteilNeu.GetPrimaryUnit().GetArmed() && Connection().BauteilNeu.GetSecondaryUnit().GetArmed())
 			{
 				return true;
 			}
@@ -305,11 +305,11 @@ namespace App.Rebar.Anchorage
 		private bool CheckSecondLoadComponent()
 		{
 			// Same rule for the width component; only BalkenAnschlussLSHV is exempt here.
-			if (UnitConversions.IsNearZero(Connection().LoadsRebar.ComputeSnapshot().Width()))
+			if (UnitConversions.IsNearZero(Connection().LoadsRebar.ComputeSnapshot().Depth()))
 			{
 				return true;
 			}
-			if (Connection().BauteilNeu.GetPrimaryUnit().HasBars() && Connection().BauteilNeu.GetSecondaryUnit().HasBars())
+			if (Connection().BauteilNeu.GetPrimaryUnit().GetArmed() && Connection().BauteilNeu.GetSecondaryUnit().GetArmed())
 			{
 				return true;
 			}
@@ -405,7 +405,7 @@ namespace App.Rebar.Anchorage
 					{
 						return true;
 					}
-					if (Math.Abs(sR.Width()) > 5E-05)
+					if (Math.Abs(sR.Depth()) > 5E-05)
 					{
 						return true;
 					}
@@ -417,7 +417,7 @@ namespace App.Rebar.Anchorage
 					}
 					break;
 				case ConnectionType.TeilBrettLinksLSHV:
-					if (Math.Abs(sR.Width()) > 5E-05)
+					if (Math.Abs(sR.Depth()) > 5E-05)
 					{
 						return true;
 					}
@@ -427,7 +427,7 @@ namespace App.Rebar.Anchorage
 					{
 						return true;
 					}
-					if (Math.Abs(sR.Width()) > 5E-05)
+					if (Math.Abs(sR.Depth()) > 5E-05)
 					{
 						return true;
 					}
@@ -448,13 +448,13 @@ namespace App.Rebar.Anchorage
 		{
 			bool flag = true;
 			int num = 0;
-			if (Connection().BauteilNeu.GetPrimaryUnit().HasBars())
+			if (Connection().BauteilNeu.GetPrimaryUnit().GetArmed())
 			{
-				num += Connection().BauteilNeu.GetPrimaryUnit().BarCount();
+				num += Connection().BauteilNeu.GetPrimaryUnit().GetPriority();
 			}
-			if (Connection().BauteilNeu.GetSecondaryUnit().HasBars())
+			if (Connection().BauteilNeu.GetSecondaryUnit().GetArmed())
 			{
-				num += Connection().BauteilNeu.GetSecondaryUnit().BarCount();
+				num += Connection().BauteilNeu.GetSecondaryUnit().GetPriority();
 			}
 			// Each member may hold at most 100 bars across both layers, counted only for layers
 			// that have bars. The new and existing members are checked separately, so both
@@ -470,13 +470,13 @@ namespace App.Rebar.Anchorage
 				flag = false;
 			}
 			num = 0;
-			if (Connection().BauteilBestand.GetPrimaryUnit().HasBars())
+			if (Connection().BauteilBestand.GetPrimaryUnit().GetArmed())
 			{
-				num += Connection().BauteilBestand.GetPrimaryUnit().BarCount();
+				num += Connection().BauteilBestand.GetPrimaryUnit().GetPriority();
 			}
-			if (Connection().BauteilBestand.GetSecondaryUnit().HasBars())
+			if (Connection().BauteilBestand.GetSecondaryUnit().GetArmed())
 			{
-				num += Connection().BauteilBestand.GetSecondaryUnit().BarCount();
+				num += Connection().BauteilBestand.GetSecondaryUnit().GetPriority();
 			}
 			if (num > 100)
 			{
@@ -547,16 +547,16 @@ namespace App.Rebar.Anchorage
 				// BalkenAnschlussBandstahl the existing bar's position is measured from mid-height
 				// minus its side distance; for every other type its top edge distance is used
 				// directly.
-				double offset = Connection().BauteilNeu.GetPrimaryUnit().EdgeDistanceTop() + Connection().BauteilNeu.GetPrimaryUnit().Diameter() / 2.0 - (Connection().TypeBewehrungsanschluss == ConnectionType.BalkenAnschlussBandstahl ? Connection().BauteilNeu.GetHeight() / 2.0 - Connection().BauteilBestand.GetPrimaryUnit().SideDistance() - Connection().BauteilBestand.GetPrimaryUnit().NominalDiameter() / 2.0 : Connection().BauteilBestand.GetPrimaryUnit().EdgeDistanceTop()) - Connection().BauteilBestand.GetPrimaryUnit().NominalDiameter() / 2.0;
+				double offset = Connection().BauteilNeu.GetPrimaryUnit().GetWeight() + Connection().BauteilNeu.GetPrimaryUnit().GetBaseValue() / 2.0 - (Connection().TypeBewehrungsanschluss == ConnectionType.BalkenAnschlussBandstahl ? Connection().BauteilNeu.GetHeight() / 2.0 - Connection().BauteilBestand.GetPrimaryUnit().GetThreshold() - Connection().BauteilBestand.GetPrimaryUnit().GetEffectiveValue() / 2.0 : Connection().BauteilBestand.GetPrimaryUnit().GetWeight()) - Connection().BauteilBestand.GetPrimaryUnit().GetEffectiveValue() / 2.0;
 				// The in-plane gap and the vertical offset are combined into a centre-to-centre
 				// distance. For example, a 30 gap and a 40 offset give 50.
 				primaryDistance = Math.Sqrt(Math.Pow(primaryDistance, 2.0) + Math.Pow(offset, 2.0));
 				// Both bar radii are subtracted to get the clear distance. With diameters 12 and
 				// 10, 50 becomes 50 - 6 - 5 = 39.
-				primaryDistance -= Connection().BauteilNeu.GetPrimaryUnit().Diameter() / 2.0 + Connection().BauteilBestand.GetPrimaryUnit().NominalDiameter() / 2.0;
+				primaryDistance -= Connection().BauteilNeu.GetPrimaryUnit().GetBaseValue() / 2.0 + Connection().BauteilBestand.GetPrimaryUnit().GetEffectiveValue() / 2.0;
 				// The clear distance must be at least three new-bar diameters. With a diameter of
 				// 12, the limit is 36.
-				if (primaryDistance < 3.0 * Connection().BauteilNeu.GetPrimaryUnit().Diameter())
+				if (primaryDistance < 3.0 * Connection().BauteilNeu.GetPrimaryUnit().GetBaseValue())
 				{
 					result = false;
 				}
@@ -572,10 +572,10 @@ namespace App.Rebar.Anchorage
 				}
 				// Same derivation as the primary layer, but measured from the bottom edges of the
 				// secondary layers.
-				double offset2 = Connection().BauteilNeu.GetSecondaryUnit().EdgeDistanceBottom() + Connection().BauteilNeu.GetSecondaryUnit().Diameter() / 2.0 - (Connection().TypeBewehrungsanschluss == ConnectionType.BalkenAnschlussBandstahl ? Connection().BauteilNeu.GetHeight() / 2.0 - Connection().BauteilBestand.GetSecondaryUnit().SideDistance() - Connection().BauteilBestand.GetSecondaryUnit().NominalDiameter() / 2.0 : Connection().BauteilBestand.GetSecondaryUnit().EdgeDistanceBottom()) - Connection().BauteilBestand.GetSecondaryUnit().NominalDiameter() / 2.0;
+				double offset2 = Connection().BauteilNeu.GetSecondaryUnit().GetTolerance() + Connection().BauteilNeu.GetSecondaryUnit().GetBaseValue() / 2.0 - (Connection().TypeBewehrungsanschluss == ConnectionType.BalkenAnschlussBandstahl ? Connection().BauteilNeu.GetHeight() / 2.0 - Connection().BauteilBestand.GetSecondaryUnit().GetThreshold() - Connection().BauteilBestand.GetSecondaryUnit().GetEffectiveValue() / 2.0 : Connection().BauteilBestand.GetSecondaryUnit().GetTolerance()) - Connection().BauteilBestand.GetSecondaryUnit().GetEffectiveValue() / 2.0;
 				secondaryDistance = Math.Sqrt(Math.Pow(secondaryDistance, 2.0) + Math.Pow(offset2, 2.0));
-				secondaryDistance -= Connection().BauteilNeu.GetSecondaryUnit().Diameter() / 2.0 + Connection().BauteilBestand.GetSecondaryUnit().NominalDiameter() / 2.0;
-				if (secondaryDistance < 3.0 * Connection().BauteilNeu.GetSecondaryUnit().Diameter())
+				secondaryDistance -= Connection().BauteilNeu.GetSecondaryUnit().GetBaseValue() / 2.0 + Connection().BauteilBestand.GetSecondaryUnit().GetEffectiveValue() / 2.0;
+				if (secondaryDistance < 3.0 * Connection().BauteilNeu.GetSecondaryUnit().GetBaseValue())
 				{
 					result = false;
 				}
@@ -598,14 +598,14 @@ namespace App.Rebar.Anchorage
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		internal bool CheckNewEndDevelopment(AnchorageDesigner designer)
 		{
-			if (!Connection().BauteilNeu.GetPrimaryUnit().HasBars())
+			if (!Connection().BauteilNeu.GetPrimaryUnit().GetArmed())
 			{
 				return true;
 			}
 
-			double udpl = Connection().BauteilNeu.GetPrimaryUnit().EdgeDistanceLeft();
-			double udpl2 = Connection().BauteilNeu.GetPrimaryUnit().EdgeDistanceRight();
-			double concreteSize = Connection().BauteilNeu.GetPrimaryUnit().Diameter();
+			double udpl = Connection().BauteilNeu.GetPrimaryUnit().GetOffset();
+			double udpl2 = Connection().BauteilNeu.GetPrimaryUnit().GetSpan();
+			double concreteSize = Connection().BauteilNeu.GetPrimaryUnit().GetBaseValue();
 			Catalog().TryFindByDiameter(concreteSize, out var concreteLimits);
 			// The required edge distance is the catalog rebar length for an anchorage length
 			// capped at the maximum segment length. This value also goes into the finding's score.
@@ -639,12 +639,12 @@ namespace App.Rebar.Anchorage
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		internal bool CheckNewEndOnly(AnchorageDesigner designer)
 		{
-			if (!Connection().BauteilNeu.GetPrimaryUnit().HasBars())
+			if (!Connection().BauteilNeu.GetPrimaryUnit().GetArmed())
 			{
 				return true;
 			}
-			double udpl = Connection().BauteilNeu.GetPrimaryUnit().EdgeDistanceTop();
-			double udpl2 = Connection().BauteilNeu.GetPrimaryUnit().Diameter();
+			double udpl = Connection().BauteilNeu.GetPrimaryUnit().GetWeight();
+			double udpl2 = Connection().BauteilNeu.GetPrimaryUnit().GetBaseValue();
 			Catalog().TryFindByDiameter(udpl2, out var rebarItem);
 			double num = rebarItem.CalculateRebarLength(Connection(), Math.Min(rebarItem.GetMaxSegmentLength(Connection()), designer.GetPrimaryAnchorageLength(rebarItem)));
 			bool result = true;
@@ -664,13 +664,13 @@ namespace App.Rebar.Anchorage
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		internal bool CheckExistingEndDevelopment(AnchorageDesigner designer)
 		{
-			if (!Connection().BauteilNeu.GetSecondaryUnit().HasBars())
+			if (!Connection().BauteilNeu.GetSecondaryUnit().GetArmed())
 			{
 				return true;
 			}
-			double udpl = Connection().BauteilNeu.GetSecondaryUnit().EdgeDistanceLeft();
-			double udpl2 = Connection().BauteilNeu.GetSecondaryUnit().EdgeDistanceRight();
-			double concreteSize = Connection().BauteilNeu.GetSecondaryUnit().Diameter();
+			double udpl = Connection().BauteilNeu.GetSecondaryUnit().GetOffset();
+			double udpl2 = Connection().BauteilNeu.GetSecondaryUnit().GetSpan();
+			double concreteSize = Connection().BauteilNeu.GetSecondaryUnit().GetBaseValue();
 			Catalog().TryFindByDiameter(concreteSize, out var concreteLimits);
 			double num = concreteLimits.CalculateRebarLength(Connection(), Math.Min(concreteLimits.GetMaxSegmentLength(Connection()), designer.GetSecondaryAnchorageLength(concreteLimits)));
 			bool result = true;
@@ -700,12 +700,12 @@ namespace App.Rebar.Anchorage
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		internal bool CheckExistingEndOnly(AnchorageDesigner designer)
 		{
-			if (!Connection().BauteilNeu.GetSecondaryUnit().HasBars())
+			if (!Connection().BauteilNeu.GetSecondaryUnit().GetArmed())
 			{
 				return true;
 			}
-			double udpl = Connection().BauteilNeu.GetSecondaryUnit().EdgeDistanceBottom();
-			double udpl2 = Connection().BauteilNeu.GetSecondaryUnit().Diameter();
+			double udpl = Connection().BauteilNeu.GetSecondaryUnit().GetTolerance();
+			double udpl2 = Connection().BauteilNeu.GetSecondaryUnit().GetBaseValue();
 			Catalog().TryFindByDiameter(udpl2, out var rebarItem);
 			double num = rebarItem.CalculateRebarLength(Connection(), Math.Min(rebarItem.GetMaxSegmentLength(Connection()), designer.GetSecondaryAnchorageLength(rebarItem)));
 			bool result = true;
@@ -740,11 +740,11 @@ namespace App.Rebar.Anchorage
 			{
 				return true;
 			}
-			if (!Connection().BauteilNeu.GetPrimaryUnit().HasBars())
+			if (!Connection().BauteilNeu.GetPrimaryUnit().GetArmed())
 			{
 				return true;
 			}
-			if (Connection().BauteilBestand.GetPrimaryUnit().HasBars())
+			if (Connection().BauteilBestand.GetPrimaryUnit().GetArmed())
 			{
 				return true;
 			}
@@ -772,11 +772,11 @@ namespace App.Rebar.Anchorage
 			{
 				return true;
 			}
-			if (!Connection().BauteilNeu.GetSecondaryUnit().HasBars())
+			if (!Connection().BauteilNeu.GetSecondaryUnit().GetArmed())
 			{
 				return true;
 			}
-			if (Connection().BauteilBestand.GetSecondaryUnit().HasBars())
+			if (Connection().BauteilBestand.GetSecondaryUnit().GetArmed())
 			{
 				return true;
 			}
@@ -820,7 +820,7 @@ namespace App.Rebar.Anchorage
 				return true;
 			}
 			MeasuredRecord record = null;
-			if (Connection().BauteilNeu.GetPrimaryUnit().HasBars())
+			if (Connection().BauteilNeu.GetPrimaryUnit().GetArmed())
 			{
 				double availableLength;
 				switch (Connection().TypeBewehrungsanschluss)
@@ -841,11 +841,11 @@ namespace App.Rebar.Anchorage
 				}
 				// Paired existing bars in the beam connection take up extra depth: one nominal
 				// diameter plus the layer spacing is deducted from the available length.
-				if (Connection().TypeBewehrungsanschluss == ConnectionType.BalkenAnschlussBandstahl && Connection().BauteilBestand.GetPrimaryUnit().Layout() == BarLayouts.LayoutKind.Paired)
+				if (Connection().TypeBewehrungsanschluss == ConnectionType.BalkenAnschlussBandstahl && Connection().BauteilBestand.GetPrimaryUnit().GetMode() == BarLayouts.LayoutKind.Paired)
 				{
-					availableLength -= Connection().BauteilBestand.GetPrimaryUnit().NominalDiameter() + Connection().BauteilBestand.GetPrimaryUnit().LayerSpacing();
+					availableLength -= Connection().BauteilBestand.GetPrimaryUnit().GetEffectiveValue() + Connection().BauteilBestand.GetPrimaryUnit().LayerSpacing();
 				}
-				Catalog().TryFindByDiameter(Connection().BauteilNeu.GetPrimaryUnit().Diameter(), out RebarItem concreteLimts);
+				Catalog().TryFindByDiameter(Connection().BauteilNeu.GetPrimaryUnit().GetBaseValue(), out RebarItem concreteLimts);
 				double num = designer.GetPrimaryAnchorageLength(concreteLimts);
 				if (num > availableLength)
 				{
@@ -853,12 +853,12 @@ namespace App.Rebar.Anchorage
 					item.SetKind(ErrorSeverity.Error);
 					// The tag differs when the existing member already carries bars in that layer,
 					// so the designer can tell the two situations apart.
-					item.SetTag(Connection().BauteilBestand.GetPrimaryUnit().HasBars() ? ErrorKind.AnchorageExceedsBaseWithExisting : ErrorKind.AnchorageExceedsBase);
+					item.SetTag(Connection().BauteilBestand.GetPrimaryUnit().GetArmed() ? ErrorKind.AnchorageExceedsBaseWithExisting : ErrorKind.AnchorageExceedsBase);
 					item.SetScore(num);
 					record = item;
 				}
 			}
-			if (Connection().BauteilNeu.GetSecondaryUnit().HasBars())
+			if (Connection().BauteilNeu.GetSecondaryUnit().GetArmed())
 			{
 				double availableLength;
 				switch (Connection().TypeBewehrungsanschluss)
@@ -875,11 +875,11 @@ namespace App.Rebar.Anchorage
 					default:
 						throw new ArgumentOutOfRangeException(ThemePalette.ThemeColors.StoredText + Resources2.StringTable.DecodeString(1029528));
 				}
-				if (Connection().TypeBewehrungsanschluss == ConnectionType.BalkenAnschlussBandstahl && Connection().BauteilBestand.GetSecondaryUnit().Layout() == BarLayouts.LayoutKind.Paired)
+				if (Connection().TypeBewehrungsanschluss == ConnectionType.BalkenAnschlussBandstahl && Connection().BauteilBestand.GetSecondaryUnit().GetMode() == BarLayouts.LayoutKind.Paired)
 				{
-					availableLength -= Connection().BauteilBestand.GetSecondaryUnit().NominalDiameter() + Connection().BauteilBestand.GetSecondaryUnit().LayerSpacing();
+					availableLength -= Connection().BauteilBestand.GetSecondaryUnit().GetEffectiveValue() + Connection().BauteilBestand.GetSecondaryUnit().LayerSpacing();
 				}
-				Catalog().TryFindByDiameter(Connection().BauteilNeu.GetSecondaryUnit().Diameter(), out RebarItem concreteLimts2);
+				Catalog().TryFindByDiameter(Connection().BauteilNeu.GetSecondaryUnit().GetBaseValue(), out RebarItem concreteLimts2);
 				double num2 = designer.GetSecondaryAnchorageLength(concreteLimts2);
 				// Only one anchorage finding is kept. The secondary result replaces the primary
 				// one only when its required length is larger, so the record reported is the worst
@@ -888,7 +888,7 @@ namespace App.Rebar.Anchorage
 				{
 					MeasuredRecord item2 = new MeasuredRecord();
 					item2.SetKind(ErrorSeverity.Error);
-					item2.SetTag(Connection().BauteilBestand.GetSecondaryUnit().HasBars() ? ErrorKind.AnchorageExceedsBaseWithExisting : ErrorKind.AnchorageExceedsBase);
+					item2.SetTag(Connection().BauteilBestand.GetSecondaryUnit().GetArmed() ? ErrorKind.AnchorageExceedsBaseWithExisting : ErrorKind.AnchorageExceedsBase);
 					item2.SetScore(num2);
 					record = item2;
 				}
@@ -911,28 +911,28 @@ namespace App.Rebar.Anchorage
 			// For BalkenAnschlussBandstahlMitgekrimpfteFolie the thickness is the governing
 			// dimension; every other type here uses the height. In both cases 30 is deducted.
 			double availableLength = ((Connection().TypeBewehrungsanschluss == ConnectionType.BalkenAnschlussBandstahlMitgekrimpfteFolie) ? Connection().BauteilBestand.GetDepth() : Connection().BauteilBestand.GetHeight()) - 30.0;
-			if (Connection().BauteilNeu.GetPrimaryUnit().HasBars())
+			if (Connection().BauteilNeu.GetPrimaryUnit().GetArmed())
 			{
-				Catalog().TryFindByDiameter(Connection().BauteilNeu.GetPrimaryUnit().Diameter(), out RebarItem concreteLimts);
+				Catalog().TryFindByDiameter(Connection().BauteilNeu.GetPrimaryUnit().GetBaseValue(), out RebarItem concreteLimts);
 				double num = designer.GetPrimaryAnchorageLength(concreteLimts);
 				if (num > availableLength)
 				{
 					MeasuredRecord item = new MeasuredRecord();
 					item.SetKind(ErrorSeverity.Error);
-					item.SetTag(Connection().BauteilBestand.GetPrimaryUnit().HasBars() ? ErrorKind.AnchorageExceedsExistingWithBars : ErrorKind.AnchorageExceedsExisting);
+					item.SetTag(Connection().BauteilBestand.GetPrimaryUnit().GetArmed() ? ErrorKind.AnchorageExceedsExistingWithBars : ErrorKind.AnchorageExceedsExisting);
 					item.SetScore(num);
 					record = item;
 				}
 			}
-			if (Connection().BauteilNeu.GetSecondaryUnit().HasBars())
+			if (Connection().BauteilNeu.GetSecondaryUnit().GetArmed())
 			{
-				Catalog().TryFindByDiameter(Connection().BauteilNeu.GetSecondaryUnit().Diameter(), out RebarItem concreteLimts2);
+				Catalog().TryFindByDiameter(Connection().BauteilNeu.GetSecondaryUnit().GetBaseValue(), out RebarItem concreteLimts2);
 				double num2 = designer.GetSecondaryAnchorageLength(concreteLimts2);
 				if (num2 > availableLength && (record == null || record.GetScore() < num2))
 				{
 					MeasuredRecord item2 = new MeasuredRecord();
 					item2.SetKind(ErrorSeverity.Error);
-					item2.SetTag(Connection().BauteilBestand.GetSecondaryUnit().HasBars() ? ErrorKind.AnchorageExceedsExistingWithBars : ErrorKind.AnchorageExceedsExisting);
+					item2.SetTag(Connection().BauteilBestand.GetSecondaryUnit().GetArmed() ? ErrorKind.AnchorageExceedsExistingWithBars : ErrorKind.AnchorageExceedsExisting);
 					item2.SetScore(num2);
 					record = item2;
 				}
@@ -947,11 +947,11 @@ namespace App.Rebar.Anchorage
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private bool CheckPrimaryArrangementWidth(AnchorageDesigner designer)
 		{
-			if (!Connection().BauteilNeu.GetPrimaryUnit().HasBars())
+			if (!Connection().BauteilNeu.GetPrimaryUnit().GetArmed())
 			{
 				return true;
 			}
-			Catalog().TryFindByDiameter(Connection().BauteilNeu.GetPrimaryUnit().Diameter(), out RebarItem concreteLimts);
+			Catalog().TryFindByDiameter(Connection().BauteilNeu.GetPrimaryUnit().GetBaseValue(), out RebarItem concreteLimts);
 			double num = designer.GetPrimaryAnchorageLength(concreteLimts);
 			double num2 = Connection().BauteilNeu.GetPrimaryUnit().MaxFaceDistance();
 			// The face distance is rounded to whole units before the comparison, so slightly
@@ -975,11 +975,11 @@ namespace App.Rebar.Anchorage
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private bool CheckSecondaryArrangementWidth(AnchorageDesigner designer)
 		{
-			if (!Connection().BauteilNeu.GetSecondaryUnit().HasBars())
+			if (!Connection().BauteilNeu.GetSecondaryUnit().GetArmed())
 			{
 				return true;
 			}
-			Catalog().TryFindByDiameter(Connection().BauteilNeu.GetSecondaryUnit().Diameter(), out RebarItem concreteLimts);
+			Catalog().TryFindByDiameter(Connection().BauteilNeu.GetSecondaryUnit().GetBaseValue(), out RebarItem concreteLimts);
 			double arrangementWidht = designer.GetSecondaryAnchorageLength(concreteLimts);
 			double maxFacedistance = Connection().BauteilNeu.GetSecondaryUnit().MaxFaceDistance();
 			if (arrangementWidht - 5E-05 < UnitConversions.RoundDigits(maxFacedistance, 0))
@@ -999,11 +999,11 @@ namespace App.Rebar.Anchorage
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private bool CheckPrimaryUtilization(AnchorageDesigner designer)
 		{
-			if (!Connection().BauteilNeu.GetPrimaryUnit().HasBars())
+			if (!Connection().BauteilNeu.GetPrimaryUnit().GetArmed())
 			{
 				return true;
 			}
-			Catalog().TryFindByDiameter(Connection().BauteilNeu.GetPrimaryUnit().Diameter(), out RebarItem concreteLimts);
+			Catalog().TryFindByDiameter(Connection().BauteilNeu.GetPrimaryUnit().GetBaseValue(), out RebarItem concreteLimts);
 			bool result = true;
 			// Ratios below 1.0005 pass, allowing 0.05 % over full utilization. Both the new and
 			// existing ratios are always evaluated.
@@ -1036,11 +1036,11 @@ namespace App.Rebar.Anchorage
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private bool CheckSecondaryUtilization(AnchorageDesigner designer)
 		{
-			if (!Connection().BauteilNeu.GetSecondaryUnit().HasBars())
+			if (!Connection().BauteilNeu.GetSecondaryUnit().GetArmed())
 			{
 				return true;
 			}
-			Catalog().TryFindByDiameter(Connection().BauteilNeu.GetSecondaryUnit().Diameter(), out RebarItem concreteLimts);
+			Catalog().TryFindByDiameter(Connection().BauteilNeu.GetSecondaryUnit().GetBaseValue(), out RebarItem concreteLimts);
 			bool result = true;
 			if (!(designer.ComputeSecondaryRatioParts(out double utilization, out double stretchFactor) < 1.0005))
 			{

@@ -12,13 +12,13 @@ namespace Timing.Extremes.Fahrenheit {
                 // The temperature shown comes from the stored duration, while ShortTimeValue
                 // reports a fixed value.
                 return ShortTimeLabel + shortValue.ToString() + @"<size=8> s. - </size>" +
-                    UnitConversions.CodeTemperatureByTime(shortValue, UnitSystem.CreateDefaultUnits()).ToString() + @" <size=8>°C</size>";
+                    UnitConversions.ToCelsius(shortValue, UnitSystem.CreateDefaultUnits()).ToString() + @" <size=8>°C</size>";
             }
         }
         public override string LongTime {
             get {
                 return LongTimeLabel + longValue.ToString() + @"<size=8> s. - </size>" +
-                    UnitConversions.CodeTemperatureByTime(longValue, UnitSystem.CreateDefaultUnits()).ToString() + @" <size=8>°C</size>";
+                    UnitConversions.ToCelsius(longValue, UnitSystem.CreateDefaultUnits()).ToString() + @" <size=8>°C</size>";
             }
         }
         /// <summary>

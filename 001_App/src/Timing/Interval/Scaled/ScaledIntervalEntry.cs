@@ -12,13 +12,13 @@ namespace Timing.Interval.Scaled {
             get {
                 // A new default unit system is built on every read of the label.
                 return shortValue.ToString() + @"<size=8> s - </size>" + 
-                    UnitConversions.CodeTemperatureByTime(shortValue, UnitSystem.CreateDefaultUnits()).ToString() + @" <size=8>°C</size>";
+                    UnitConversions.ToCelsius(shortValue, UnitSystem.CreateDefaultUnits()).ToString() + @" <size=8>°C</size>";
             }
         }
         public override string LongTime {
             get {
                 return longValue.ToString() + @"<size=8> s - </size>" + 
-                    UnitConversions.CodeTemperatureByTime(longValue, UnitSystem.CreateDefaultUnits()).ToString() + @" <size=8>°C</size>";
+                    UnitConversions.ToCelsius(longValue, UnitSystem.CreateDefaultUnits()).ToString() + @" <size=8>°C</size>";
             }
         }
         public override string Description {
