@@ -9,7 +9,7 @@ namespace AdornerEffects
     /// Shows the guides of the guided tour; while they are shown, the Escape key raises
     /// EscapePressed instead of reaching the window.
     /// </summary>
-    public class EscapeKeyAdornerManager : Component, IMessageFilter
+    public class EscapeKeyAdornerManager : DevExpress.Utils.VisualEffects.AdornerUIManager, IMessageFilter
     {
         private const int WM_KEYDOWN = 0x100;
 
@@ -17,7 +17,7 @@ namespace AdornerEffects
 
         public event EventHandler EscapePressed;
 
-        public DefaultBoolean ShowGuides
+        public new DefaultBoolean ShowGuides
         {
             get { return showGuides; }
             set

@@ -465,7 +465,7 @@ namespace Analysis
         /// <summary>
         /// MAC cleaning
         /// </summary>
-        public bool? CleaningMAC { get { return GetSectionData().wmepNF7gG(); } }
+        public bool? CleaningMAC { get { return GetSectionData().GetHidden(); } }
         /// <summary>
         /// HDB cleaning
         /// </summary>

@@ -50,17 +50,17 @@ namespace AnchorDesign
             // snapshots further down are taken from these.
             DowelCalculator.DeriveDesignValues(
                 ref state.GeneralInput.He4hX962gl, ref state.GeneralInput.HNphsvPkMR,
-                ref state.GeneralInput.rlehlQ2jXP, ref state.GeneralInput.hhehrXhvvS,
+                ref state.GeneralInput.rlehlQ2jXP, ref state.GeneralInput.CrackLimit,
                 ref state.GeneralInput.bIWhpkwWfY,
-                ref state.ExtendedInput.sb7tkCllJc, ref state.ExtendedInput.i8jhUGqOFX,
-                ref state.ExtendedInput.o1bhv5SEjP, ref state.ExtendedInput.NEbh62f5nv,
-                ref state.ExtendedInput.vOChjs58ew,
-                ref state.ExtendedInput.ggz, ref state.ExtendedInput.gha, ref state.GeneralInput.OVpvE7VoH,
-                ref state.GeneralInput.H036TurSj, ref state.ExtendedInput.qRJhJpoYRX,
-                ref state.ExtendedInput.Fw0hgeAcEV, state.GeneralInput.MomentCapacity, state.ExtendedInput.mjmtpyQic9,
-                state.ExtendedInput.jMMtm6FOpl, state.ExtendedInput.D4gYdL8ZHt, state.GeneralInput.WUR549C1P,
-                state.GeneralInput.LoadCase, state.LoadInput.xZ2HgeOSx, state.ExtendedInput.IsModalValid,
-                state.ExtendedInput.IsModalConverged, state.ExtendedInput.ybcFUvLYC);
+                ref state.ExtendedInput.ResidualTolerance, ref state.ExtendedInput.DisplacementTolerance,
+                ref state.ExtendedInput.EnergyTolerance, ref state.ExtendedInput.StartTime,
+                ref state.ExtendedInput.EndTime,
+                ref state.ExtendedInput.CurrentTime, ref state.ExtendedInput.ElapsedTime, ref state.GeneralInput.TorsionConstant,
+                ref state.GeneralInput.WarpingConstant, ref state.ExtendedInput.qRJhJpoYRX,
+                ref state.ExtendedInput.RemainingTime, state.GeneralInput.MomentCapacity, state.ExtendedInput.TimeFactor,
+                state.ExtendedInput.ModalFrequency, state.ExtendedInput.DampingCoefficient, state.GeneralInput.WUR549C1P,
+                state.GeneralInput.LoadCase, state.LoadInput.SectionConcreteInfo, state.ExtendedInput.IsModalValid,
+                state.ExtendedInput.IsModalConverged, state.ExtendedInput.MassCoefficient);
             // The second call sends its third result into a throw-away local, so rlehlQ2jXP from
             // the first call is kept. Its fourth result goes to IBItFjxZvZ instead of hhehrXhvvS.
             // Both calls must run before the snapshots below.
@@ -68,15 +68,15 @@ namespace AnchorDesign
                 ref state.GeneralInput.He4hX962gl, ref state.GeneralInput.HNphsvPkMR,
                 ref discardedResistance, ref state.ExtendedInput.ModalMass,
                 ref state.GeneralInput.bIWhpkwWfY,
-                ref state.ExtendedInput.sb7tkCllJc, ref state.ExtendedInput.i8jhUGqOFX,
-                ref state.ExtendedInput.o1bhv5SEjP, ref state.ExtendedInput.NEbh62f5nv,
-                ref state.ExtendedInput.vOChjs58ew,
-                ref state.ExtendedInput.ggz, ref state.ExtendedInput.gha, ref state.GeneralInput.OVpvE7VoH,
-                ref state.GeneralInput.H036TurSj, ref state.ExtendedInput.qRJhJpoYRX,
-                ref state.ExtendedInput.Fw0hgeAcEV, state.GeneralInput.MomentCapacity, state.ExtendedInput.mjmtpyQic9,
-                state.ExtendedInput.jMMtm6FOpl, state.ExtendedInput.D4gYdL8ZHt, state.GeneralInput.WUR549C1P,
-                state.GeneralInput.LoadCase, state.LoadInput.xZ2HgeOSx, state.ExtendedInput.IsModalValid,
-                state.ExtendedInput.IsModalConverged, state.ExtendedInput.ybcFUvLYC);
+                ref state.ExtendedInput.ResidualTolerance, ref state.ExtendedInput.DisplacementTolerance,
+                ref state.ExtendedInput.EnergyTolerance, ref state.ExtendedInput.StartTime,
+                ref state.ExtendedInput.EndTime,
+                ref state.ExtendedInput.CurrentTime, ref state.ExtendedInput.ElapsedTime, ref state.GeneralInput.TorsionConstant,
+                ref state.GeneralInput.WarpingConstant, ref state.ExtendedInput.qRJhJpoYRX,
+                ref state.ExtendedInput.RemainingTime, state.GeneralInput.MomentCapacity, state.ExtendedInput.TimeFactor,
+                state.ExtendedInput.ModalFrequency, state.ExtendedInput.DampingCoefficient, state.GeneralInput.WUR549C1P,
+                state.GeneralInput.LoadCase, state.LoadInput.SectionConcreteInfo, state.ExtendedInput.IsModalValid,
+                state.ExtendedInput.IsModalConverged, state.ExtendedInput.MassCoefficient);
 
             // These snapshots must be taken before any group loop. The loops overwrite rlehlQ2jXP,
             // Cil3oCDb7 and IBItFjxZvZ through ref arguments and read the originals back for each
@@ -86,8 +86,8 @@ namespace AnchorDesign
             state.GeneralInput.P8OWBgdvG = state.GeneralInput.He4hX962gl;
             state.GeneralInput.n07qWLo5g = state.GeneralInput.HNphsvPkMR;
             state.NorkcSpaltenOriginal = state.GeneralInput.Cil3oCDb7;
-            state.LoadInput.vohMgvyEd = state.GeneralInput.rlehlQ2jXP;
-            state.NorkcPryoutOriginal = state.LoadInput.vohMgvyEd;
+            state.LoadInput.SectionMaterial = state.GeneralInput.rlehlQ2jXP;
+            state.NorkcPryoutOriginal = state.LoadInput.SectionMaterial;
             state.NorkpHerausziehenTR29Original = state.ExtendedInput.ModalMass;
             // The moment is moved to the dowel centroid by adding the axial term times the lever
             // arm. Coordinates are multiplied by 0.001 before use. Example: axial 10, centroid 50
@@ -126,14 +126,14 @@ namespace AnchorDesign
             if (state.GeneralInput.YieldStrength != 0.0 || state.MxSchwerpunktDuebel != 0.0 ||
                 state.MySchwerpunktDuebel != 0.0)
             {
-                state.GeneralInput.gfq = true;
+                state.GeneralInput.IsPrestressed = true;
                 // gfp is cleared when ghi is set or hhehrXhvvS is negative. gfp decides whether
                 // the check behind I5OTXDYEc[3] runs.
                 if (state.ExtendedInput.IsModalValid)
                 {
                     state.GeneralInput.gfp = false;
                 }
-                else if (state.GeneralInput.hhehrXhvvS < 0.0)
+                else if (state.GeneralInput.CrackLimit < 0.0)
                 {
                     state.GeneralInput.gfp = false;
                 }
@@ -146,13 +146,13 @@ namespace AnchorDesign
                 // distances of the dowels from the dowel centroid. Each dowel gets N/n plus a
                 // share of each moment proportional to its distance. Compression comes out
                 // negative.
-                if (state.LoadInput.b7hnK2sku)
+                if (state.LoadInput.SectionIsConfined)
                 {
                     state.GeneralInput.QbBypFm4J = 0.0;
-                    state.GeneralInput.S8VBdPVdk = 0.0;
+                    state.GeneralInput.RelaxationLoss = 0.0;
                     state.ExtendedInput.Tolerance = 0.0;
                     state.ExtendedInput.ResidualNorm = 0.0;
-                    state.GeneralInput.WZLzTBfWB = 0.0;
+                    state.GeneralInput.Ductility = 0.0;
                     // Both sums must be complete before the second loop, because every dowel's
                     // share divides by the totals.
                     double sumSquaresX = 0.0;
@@ -173,12 +173,12 @@ namespace AnchorDesign
                         // there is no lever arm inside the group.
                         if (state.GeneralInput.NodeCount == 1)
                         {
-                            state.LoadInput.PEA1yCG9R[dowel - 1] = state.GeneralInput.YieldStrength;
+                            state.LoadInput.SectionBarSpacing[dowel - 1] = state.GeneralInput.YieldStrength;
                         }
                         else if (Math.Abs(state.MxSchwerpunktDuebel) < 5E-05 &&
                                  Math.Abs(state.MySchwerpunktDuebel) < 5E-05)
                         {
-                            state.LoadInput.PEA1yCG9R[dowel - 1] =
+                            state.LoadInput.SectionBarSpacing[dowel - 1] =
                                 state.GeneralInput.YieldStrength / state.GeneralInput.NodeCount;
                         }
                         else
@@ -187,7 +187,7 @@ namespace AnchorDesign
                             // x-moment is distributed, which avoids dividing by zero.
                             if (Math.Abs(sumSquaresY) < 5E-05)
                             {
-                                state.LoadInput.PEA1yCG9R[dowel - 1] =
+                                state.LoadInput.SectionBarSpacing[dowel - 1] =
                                     state.GeneralInput.YieldStrength / state.GeneralInput.NodeCount +
                                     1000.0 * state.MxSchwerpunktDuebel *
                                     (state.XSchwerpunktDuebel - state.LoadInput.SectionStrains[dowel - 1]) / sumSquaresX;
@@ -196,7 +196,7 @@ namespace AnchorDesign
                             // All dowels lie on one x-line, so only the y-moment is distributed.
                             if (Math.Abs(sumSquaresX) < 5E-05)
                             {
-                                state.LoadInput.PEA1yCG9R[dowel - 1] =
+                                state.LoadInput.SectionBarSpacing[dowel - 1] =
                                     state.GeneralInput.YieldStrength / state.GeneralInput.NodeCount -
                                     1000.0 * state.MySchwerpunktDuebel *
                                     (state.YSchwerpunktDuebel - state.LoadInput.SectionStresses[dowel - 1]) / sumSquaresY;
@@ -207,7 +207,7 @@ namespace AnchorDesign
                             // 1000*1*100/20000 = 10 and the second gets 5 - 5 = 0.
                             if (Math.Abs(sumSquaresX) > 5E-05 && Math.Abs(sumSquaresY) > 5E-05)
                             {
-                                state.LoadInput.PEA1yCG9R[dowel - 1] =
+                                state.LoadInput.SectionBarSpacing[dowel - 1] =
                                     state.GeneralInput.YieldStrength / state.GeneralInput.NodeCount +
                                     1000.0 * state.MxSchwerpunktDuebel *
                                     (state.XSchwerpunktDuebel - state.LoadInput.SectionStrains[dowel - 1]) / sumSquaresX -
@@ -218,35 +218,35 @@ namespace AnchorDesign
 
                         // Shares below 0.001 become zero, so rounding noise is counted neither as
                         // tension nor as compression.
-                        if (Math.Abs(state.LoadInput.PEA1yCG9R[dowel - 1]) < 0.001)
+                        if (Math.Abs(state.LoadInput.SectionBarSpacing[dowel - 1]) < 0.001)
                         {
-                            state.LoadInput.PEA1yCG9R[dowel - 1] = 0.0;
+                            state.LoadInput.SectionBarSpacing[dowel - 1] = 0.0;
                         }
 
                         // gFT40AYXm holds only tensile forces, with compression stored as 0. All
                         // later maxima, group sums and counts of positive entries rely on this.
-                        if (state.LoadInput.PEA1yCG9R[dowel - 1] < 0.0)
+                        if (state.LoadInput.SectionBarSpacing[dowel - 1] < 0.0)
                         {
-                            state.GeneralInput.gFT40AYXm[dowel - 1] = 0.0;
+                            state.GeneralInput.StepStrains[dowel - 1] = 0.0;
                         }
                         else
                         {
-                            state.GeneralInput.gFT40AYXm[dowel - 1] = state.LoadInput.PEA1yCG9R[dowel - 1];
+                            state.GeneralInput.StepStrains[dowel - 1] = state.LoadInput.SectionBarSpacing[dowel - 1];
                         }
                     }
                 }
                 else if (state.GeneralInput.ActionFactor * state.GeneralInput.CreepCoefficient < 5E-05 &&
                          state.GeneralInput.NodeCount == 2)
                 {
-                    state.GeneralInput.gFT40AYXm[0] = 0.0;
-                    state.GeneralInput.gFT40AYXm[1] = 0.0;
+                    state.GeneralInput.StepStrains[0] = 0.0;
+                    state.GeneralInput.StepStrains[1] = 0.0;
                     // The sign of the moment decides which dowel is in tension. The other stays at
                     // 0, and its coordinates are stored in CcPPIdVaw and ggk.
                     if (state.MySchwerpunktDuebel > 0)
                     {
                         // Example: My 2, dowel distance 100 and axial 4 give 1000*2/100 + 4/2 = 22
                         // on the first dowel.
-                        state.GeneralInput.gFT40AYXm[0] =
+                        state.GeneralInput.StepStrains[0] =
                             1000.0 * state.MySchwerpunktDuebel /
                             Math.Abs(state.LoadInput.SectionStresses[0] - state.LoadInput.SectionStresses[1]) +
                             state.GeneralInput.YieldStrength / 2.0;
@@ -255,7 +255,7 @@ namespace AnchorDesign
                     }
                     else
                     {
-                        state.GeneralInput.gFT40AYXm[1] =
+                        state.GeneralInput.StepStrains[1] =
                             -1000.0 * state.MySchwerpunktDuebel /
                             Math.Abs(state.LoadInput.SectionStresses[0] - state.LoadInput.SectionStresses[1]) +
                             state.GeneralInput.YieldStrength / 2.0;
@@ -265,9 +265,9 @@ namespace AnchorDesign
 
                     // This is the tension sum minus the axial force. In the example above, 22 + 0
                     // - 4 = 18.
-                    state.GeneralInput.S8VBdPVdk = state.GeneralInput.gFT40AYXm[0] + state.GeneralInput.gFT40AYXm[1] -
+                    state.GeneralInput.RelaxationLoss = state.GeneralInput.StepStrains[0] + state.GeneralInput.StepStrains[1] -
                                                    state.GeneralInput.YieldStrength;
-                    state.GeneralInput.WZLzTBfWB = 0.0;
+                    state.GeneralInput.Ductility = 0.0;
                     state.GeneralInput.QbBypFm4J = 0.0;
                     state.GeneralInput.twaheDY6eB = 0.0;
                     // Both symmetry flags are set unconditionally in this branch.
@@ -287,7 +287,7 @@ namespace AnchorDesign
                         state.GeneralInput.YieldStrength,
                         state.ExtendedInput.ScaleFactor,
                         state.ExtendedInput.ModelMaterial,
-                        state.ExtendedInput.VHLSAmKGm,
+                        state.ExtendedInput.StiffnessCoefficient,
                         state.ExtendedInput.ElementTotal,
                         state.ExtendedInput.NodeTotal,
                         state.GeneralInput.NodeCount,
@@ -308,14 +308,14 @@ namespace AnchorDesign
                         state.GeneralInput.IsLocked,
                         ref state.ExtendedInput.NodalDisplacements,
                         ref state.ExtendedInput.NodalVelocities,
-                        ref state.GeneralInput.S8VBdPVdk,
+                        ref state.GeneralInput.RelaxationLoss,
                         ref state.ExtendedInput.Tolerance,
                         ref state.ExtendedInput.ResidualNorm,
-                        ref state.GeneralInput.WZLzTBfWB,
+                        ref state.GeneralInput.Ductility,
                         ref state.GeneralInput.QbBypFm4J,
                         ref state.GeneralInput.twaheDY6eB,
-                        ref state.GeneralInput.gFT40AYXm,
-                        ref state.LoadInput.MmDuIHvrG,
+                        ref state.GeneralInput.StepStrains,
+                        ref state.LoadInput.SectionHasReinforcement,
                         ref state.DuebelsymmetrieZurXAchse,
                         ref state.DuebelsymmetrieZurYAchse);
                 }
@@ -323,7 +323,7 @@ namespace AnchorDesign
                 // The plate-stress check runs only when the returned flag is set and the axial
                 // force is compressive. If all four corner stresses are below zero, the flag is
                 // cleared.
-                if (state.LoadInput.MmDuIHvrG && state.GeneralInput.YieldStrength < 0)
+                if (state.LoadInput.SectionHasReinforcement && state.GeneralInput.YieldStrength < 0)
                 {
                     double stressCorner1 = 0.0;
                     double stressCorner2 = 0.0;
@@ -391,27 +391,27 @@ namespace AnchorDesign
                     // at zero or above keeps it set.
                     if (stressCorner1 < 0 && stressCorner2 < 0 && stressCorner3 < 0 && stressCorner4 < 0)
                     {
-                        state.LoadInput.MmDuIHvrG = false;
+                        state.LoadInput.SectionHasReinforcement = false;
                     }
                 }
 
                 // The maximum starts at 0, so the result is the largest tensile force and is never
                 // negative.
-                state.LoadInput.EfBV15VA3 = 0.0;
+                state.LoadInput.SectionYieldFactor = 0.0;
                 for (int dowel = 1; dowel <= state.GeneralInput.NodeCount; dowel++)
                 {
-                    if (state.GeneralInput.gFT40AYXm[dowel - 1] > state.LoadInput.EfBV15VA3)
+                    if (state.GeneralInput.StepStrains[dowel - 1] > state.LoadInput.SectionYieldFactor)
                     {
-                        state.LoadInput.EfBV15VA3 = state.GeneralInput.gFT40AYXm[dowel - 1];
+                        state.LoadInput.SectionYieldFactor = state.GeneralInput.StepStrains[dowel - 1];
                     }
                 }
 
                 // Below 1E-05 no dowel is in tension. The load type becomes compression, the flags
                 // are cleared, and none of the resistance checks below run.
-                if (state.LoadInput.EfBV15VA3 < 1E-05)
+                if (state.LoadInput.SectionYieldFactor < 1E-05)
                 {
                     state.GeneralInput.H2SZN5pvd = ModelTypes.ResultKind.AnchorLoadType.Compression;
-                    state.GeneralInput.gfq = false;
+                    state.GeneralInput.IsPrestressed = false;
                     state.GeneralInput.gfp = false;
                     state.GeneralInput.KZcdXb3Mf = false;
                 }
@@ -431,7 +431,7 @@ namespace AnchorDesign
                     // The compressed zone is built only for a plate with nonzero area and outside
                     // the elastic-split branch.
                     if (state.GeneralInput.ActionFactor * state.GeneralInput.CreepCoefficient > 5E-05 &&
-                        !state.LoadInput.b7hnK2sku)
+                        !state.LoadInput.SectionIsConfined)
                     {
                         if (state.GeneralInput.IsLocked)
                         {
@@ -762,9 +762,9 @@ namespace AnchorDesign
                         }
                         else
                         {
-                            state.ExtendedInput.ModalLimitHigh = state.ExtendedInput.ModalLimitHigh * state.LoadInput.EfBV15VA3 *
+                            state.ExtendedInput.ModalLimitHigh = state.ExtendedInput.ModalLimitHigh * state.LoadInput.SectionYieldFactor *
                                                              1000.0 /
-                                                             (3.1415 * state.ExtendedInput.mjmtpyQic9 *
+                                                             (3.1415 * state.ExtendedInput.TimeFactor *
                                                               state.GeneralInput.MomentCapacity);
                         }
 
@@ -796,13 +796,13 @@ namespace AnchorDesign
 
                     // I5OTXDYEc[0] only ever grows here, since it is replaced only when the new
                     // ratio is larger. It must be reset by the caller between load cases.
-                    if (state.LoadInput.EfBV15VA3 /
-                        (state.FaktorSeis * state.GeneralInput.LI8hPnSeRn / state.GeneralInput.T4vbcrv4Z) >
-                        state.LoadInput.I5OTXDYEc[0])
+                    if (state.LoadInput.SectionYieldFactor /
+                        (state.FaktorSeis * state.GeneralInput.ShearStrainLimit / state.GeneralInput.SteelArea) >
+                        state.LoadInput.SectionNodeList[0])
                     {
-                        state.LoadInput.I5OTXDYEc[0] = state.LoadInput.EfBV15VA3 /
-                                                       (state.FaktorSeis * state.GeneralInput.LI8hPnSeRn /
-                                                        state.GeneralInput.T4vbcrv4Z);
+                        state.LoadInput.SectionNodeList[0] = state.LoadInput.SectionYieldFactor /
+                                                       (state.FaktorSeis * state.GeneralInput.ShearStrainLimit /
+                                                        state.GeneralInput.SteelArea);
                     }
 
                     state.ExtendedInput.ModalOffsetHigh = 1.0;
@@ -812,8 +812,8 @@ namespace AnchorDesign
                     // Slot 3 of I5OTXDYEc is also zeroed, so this check drops out of the result.
                     if (!state.GeneralInput.gfp)
                     {
-                        state.GeneralInput.hhehrXhvvS = 999999.0;
-                        state.LoadInput.I5OTXDYEc[3] = 0.0;
+                        state.GeneralInput.CrackLimit = 999999.0;
+                        state.LoadInput.SectionNodeList[3] = 0.0;
                     }
                     else
                     {
@@ -822,7 +822,7 @@ namespace AnchorDesign
                             // The factor drops to 0.85 when more than one dowel of the whole
                             // anchorage, not just of one group, carries tension.
                             if (DowelCalculator.CountPositiveEntries(state.GeneralInput.NodeCount,
-                                    state.GeneralInput.gFT40AYXm) > 1)
+                                    state.GeneralInput.StepStrains) > 1)
                             {
                                 state.ExtendedInput.ModalOffsetHigh = 0.85;
                             }
@@ -834,17 +834,17 @@ namespace AnchorDesign
                             state.FaktorSeis = 1.0;
                         }
 
-                        if (state.LoadInput.EfBV15VA3 /
-                            (state.FaktorSeis * state.GeneralInput.hhehrXhvvS / state.GeneralInput.H036TurSj) >
-                            state.LoadInput.I5OTXDYEc[3])
+                        if (state.LoadInput.SectionYieldFactor /
+                            (state.FaktorSeis * state.GeneralInput.CrackLimit / state.GeneralInput.WarpingConstant) >
+                            state.LoadInput.SectionNodeList[3])
                         {
-                            state.LoadInput.I5OTXDYEc[3] = state.LoadInput.EfBV15VA3 /
-                                                           (state.FaktorSeis * state.GeneralInput.hhehrXhvvS /
-                                                            state.GeneralInput.H036TurSj);
+                            state.LoadInput.SectionNodeList[3] = state.LoadInput.SectionYieldFactor /
+                                                           (state.FaktorSeis * state.GeneralInput.CrackLimit /
+                                                            state.GeneralInput.WarpingConstant);
                         }
                     }
 
-                    state.ExtendedInput.VYotzq5aeI = 1.0;
+                    state.ExtendedInput.RayleighAlpha = 1.0;
                     // With ghi set, the spacing and edge parameters are fixed at 3 and 1.5 times
                     // AXFhDTMvfR. Example: 100 gives 300 and 150.
                     if (state.ExtendedInput.IsModalValid)
@@ -857,9 +857,9 @@ namespace AnchorDesign
                     // are 1-based throughout.
                     if (state.GeneralInput.NodeCount == 1)
                     {
-                        state.ExtendedInput.SNSfZ84r8 = 1;
-                        state.ExtendedInput.ABKxnu4FN[0] = 1;
-                        state.ExtendedInput.AfoOiSYIb[0][0] = 1;
+                        state.ExtendedInput.ModalScratchAB = 1;
+                        state.ExtendedInput.GlobalStiffnessCube[0] = 1;
+                        state.ExtendedInput.ElementStiffnessBlocks[0][0] = 1;
                     }
                     else
                     {
@@ -867,17 +867,17 @@ namespace AnchorDesign
                         DowelCalculator.BuildDowelGroups(
                             state.LoadInput.SectionStrains,
                             state.LoadInput.SectionStresses,
-                            state.GeneralInput.gFT40AYXm,
-                            state.GeneralInput.gfs,
+                            state.GeneralInput.StepStrains,
+                            state.GeneralInput.StepMoments,
                             state.GeneralInput.Oqfhq83bTP,
                             state.GeneralInput.NodeCount,
                             state.KSteuer,
-                            ref state.ExtendedInput.SNSfZ84r8,
-                            ref state.ExtendedInput.ABKxnu4FN,
-                            ref state.ExtendedInput.AfoOiSYIb);
+                            ref state.ExtendedInput.ModalScratchAB,
+                            ref state.ExtendedInput.GlobalStiffnessCube,
+                            ref state.ExtendedInput.ElementStiffnessBlocks);
                     }
 
-                    for (int group = 1; group <= state.ExtendedInput.SNSfZ84r8; group++)
+                    for (int group = 1; group <= state.ExtendedInput.ModalScratchAB; group++)
                     {
                         // EvaluateRowPattern changes rlehlQ2jXP by ref. It is reset to the
                         // snapshot so each group starts from the same base value and not from the
@@ -886,12 +886,12 @@ namespace AnchorDesign
                         state.DuebelSum[group - 1] = 0.0;
                         // Member lists hold 1-based dowel numbers. Up to 9 groups of up to 9
                         // members fit the arrays.
-                        groupSize = state.ExtendedInput.ABKxnu4FN[group - 1];
+                        groupSize = state.ExtendedInput.GlobalStiffnessCube[group - 1];
                         for (int member = 1; member <= groupSize; member++)
                         {
-                            dowelIndex = state.ExtendedInput.AfoOiSYIb[group - 1][member - 1];
+                            dowelIndex = state.ExtendedInput.ElementStiffnessBlocks[group - 1][member - 1];
                             state.DuebelSum[group - 1] =
-                                state.DuebelSum[group - 1] + state.GeneralInput.gFT40AYXm[dowelIndex - 1];
+                                state.DuebelSum[group - 1] + state.GeneralInput.StepStrains[dowelIndex - 1];
                         }
 
                         state.SteuerungSonderfallDreiRaender = 0;
@@ -904,8 +904,8 @@ namespace AnchorDesign
                             state.GeneralInput.MinimumLoad,
                             state.GeneralInput.MaximumLoad,
                             state.GeneralInput.LoadIncrement,
-                            state.ExtendedInput.ABKxnu4FN,
-                            state.ExtendedInput.AfoOiSYIb,
+                            state.ExtendedInput.GlobalStiffnessCube,
+                            state.ExtendedInput.ElementStiffnessBlocks,
                             state.LoadInput.SectionStrains,
                             state.LoadInput.SectionStresses,
                             ref state.Hef_Strich,
@@ -914,7 +914,7 @@ namespace AnchorDesign
                             ref state.GeneralInput.rlehlQ2jXP);
                         state.KSteuer = 0;
                         DowelCalculator.ComputeOverlapRatio(
-                            state.GeneralInput.gFT40AYXm,
+                            state.GeneralInput.StepStrains,
                             state.LoadInput.SectionStrains,
                             state.LoadInput.SectionStresses,
                             state.GeneralInput.NodeCount,
@@ -926,10 +926,10 @@ namespace AnchorDesign
                             state.XKoordinateC3,
                             state.YKoordinateC2,
                             state.YKoordinateC4,
-                            state.ExtendedInput.ABKxnu4FN,
-                            state.ExtendedInput.AfoOiSYIb,
-                            ref state.LoadInput.ABKxnu4FN,
-                            ref state.LoadInput.ggg,
+                            state.ExtendedInput.GlobalStiffnessCube,
+                            state.ExtendedInput.ElementStiffnessBlocks,
+                            ref state.LoadInput.SectionTorsion,
+                            ref state.LoadInput.SectionShear,
                             ref state.GeneralInput.qFMhKcfXUG);
                         DowelCalculator.ComputeEdgeFactors(
                             group,
@@ -939,11 +939,11 @@ namespace AnchorDesign
                             state.XKoordinateC3,
                             state.YKoordinateC2,
                             state.YKoordinateC4,
-                            state.GeneralInput.gFT40AYXm,
+                            state.GeneralInput.StepStrains,
                             state.LoadInput.SectionStrains,
                             state.LoadInput.SectionStresses,
-                            state.ExtendedInput.ABKxnu4FN,
-                            state.ExtendedInput.AfoOiSYIb,
+                            state.ExtendedInput.GlobalStiffnessCube,
+                            state.ExtendedInput.ElementStiffnessBlocks,
                             ref state.GeneralInput.paJhNTI64U,
                             ref state.GeneralInput.FElhccK5dT,
                             ref state.GeneralInput.o4thxk8s35,
@@ -958,15 +958,15 @@ namespace AnchorDesign
                             state.GeneralInput.MinimumLoad,
                             state.GeneralInput.MaximumLoad,
                             state.GeneralInput.LoadIncrement,
-                            state.GeneralInput.gFT40AYXm,
-                            state.GeneralInput.S8VBdPVdk,
+                            state.GeneralInput.StepStrains,
+                            state.GeneralInput.RelaxationLoss,
                             state.ExtendedInput.Tolerance,
                             state.ExtendedInput.ResidualNorm,
                             state.LoadInput.SectionStrains,
                             state.LoadInput.SectionStresses,
                             group,
-                            state.ExtendedInput.ABKxnu4FN,
-                            state.ExtendedInput.AfoOiSYIb);
+                            state.ExtendedInput.GlobalStiffnessCube,
+                            state.ExtendedInput.ElementStiffnessBlocks);
                         // The group resistance is the base value times the overlap ratio, the
                         // three edge factors, He4hX962gl and the reduction factor. Each factor is
                         // also stored per group so the governing group can be restored later.
@@ -974,28 +974,28 @@ namespace AnchorDesign
                                                         state.GeneralInput.paJhNTI64U * state.GeneralInput.FElhccK5dT *
                                                         state.GeneralInput.o4thxk8s35 * state.GeneralInput.He4hX962gl *
                                                         state.GeneralInput.kDZh4PaIUr;
-                        state.ExtendedInput.b7hnK2sku[group - 1] = state.GeneralInput.rlehlQ2jXP;
-                        state.ExtendedInput.T4vbcrv4Z[group - 1] = state.LoadInput.ABKxnu4FN;
-                        state.ExtendedInput.dUDUoBQU7[group - 1] = state.LoadInput.ggg;
-                        state.ExtendedInput.ggp[group - 1] = state.GeneralInput.paJhNTI64U;
-                        state.ExtendedInput.PdfmWeAN6[group - 1] = state.GeneralInput.FElhccK5dT;
-                        state.ExtendedInput.x8kgFZQmU[group - 1] = state.GeneralInput.o4thxk8s35;
-                        state.ExtendedInput.H036TurSj[group - 1] = state.GeneralInput.kDZh4PaIUr;
-                        state.ExtendedInput.S8VBdPVdk[group - 1] = state.GeneralInput.F2Hhkp509w;
-                        state.ExtendedInput.WZLzTBfWB[group - 1] = state.DuebelSum[group - 1];
+                        state.ExtendedInput.StiffnessScratch[group - 1] = state.GeneralInput.rlehlQ2jXP;
+                        state.ExtendedInput.ModalScratchS[group - 1] = state.LoadInput.SectionTorsion;
+                        state.ExtendedInput.DampingScratch[group - 1] = state.LoadInput.SectionShear;
+                        state.ExtendedInput.MassScratch[group - 1] = state.GeneralInput.paJhNTI64U;
+                        state.ExtendedInput.DisplacementScratch[group - 1] = state.GeneralInput.FElhccK5dT;
+                        state.ExtendedInput.ForceScratch[group - 1] = state.GeneralInput.o4thxk8s35;
+                        state.ExtendedInput.MinimumStep[group - 1] = state.GeneralInput.kDZh4PaIUr;
+                        state.ExtendedInput.ResidualScratch[group - 1] = state.GeneralInput.F2Hhkp509w;
+                        state.ExtendedInput.VelocityScratch[group - 1] = state.DuebelSum[group - 1];
                         if (state.ExtendedInput.IsModalConverged)
                         {
                             // The seismic factor is 0.85 with at most one tensioned dowel and 0.75
                             // otherwise. It counts over all dowels, not over this group only.
-                            state.ExtendedInput.ZaRtVQZNDj[group - 1] =
+                            state.ExtendedInput.TrialScratch[group - 1] =
                                 DowelCalculator.CountPositiveEntries(state.GeneralInput.NodeCount,
-                                    state.GeneralInput.gFT40AYXm) <= 1
+                                    state.GeneralInput.StepStrains) <= 1
                                     ? 0.85
                                     : 0.75;
                         }
                         else
                         {
-                            state.ExtendedInput.ZaRtVQZNDj[group - 1] = 1.0;
+                            state.ExtendedInput.TrialScratch[group - 1] = 1.0;
                         }
                     }
 
@@ -1003,11 +1003,11 @@ namespace AnchorDesign
                     // factors are copied back into the scalar report fields. If no group beats the
                     // value already in I5OTXDYEc[1], the scalars keep whatever the last group
                     // wrote.
-                    for (int group = 1; group <= state.ExtendedInput.SNSfZ84r8; group++)
+                    for (int group = 1; group <= state.ExtendedInput.ModalScratchAB; group++)
                     {
                         if (state.ExtendedInput.IsModalConverged)
                         {
-                            state.FaktorSeis = state.ExtendedInput.ZaRtVQZNDj[group - 1] * state.ExtendedInput.ModalSeparation;
+                            state.FaktorSeis = state.ExtendedInput.TrialScratch[group - 1] * state.ExtendedInput.ModalSeparation;
                         }
                         else
                         {
@@ -1015,71 +1015,71 @@ namespace AnchorDesign
                         }
 
                         if (state.DuebelSum[group - 1] /
-                            (state.FaktorSeis * state.ExtendedInput.S8VBdPVdk[group - 1] / state.GeneralInput.OVpvE7VoH) >
-                            state.LoadInput.I5OTXDYEc[1])
+                            (state.FaktorSeis * state.ExtendedInput.ResidualScratch[group - 1] / state.GeneralInput.TorsionConstant) >
+                            state.LoadInput.SectionNodeList[1])
                         {
-                            state.LoadInput.I5OTXDYEc[1] = state.DuebelSum[group - 1] /
-                                                           (state.FaktorSeis * state.ExtendedInput.S8VBdPVdk[group - 1] /
-                                                            state.GeneralInput.OVpvE7VoH);
-                            state.ExtendedInput.P8OWBgdvG = group;
-                            state.ExtendedInput.I5OTXDYEc = 1;
-                            state.GeneralInput.F2Hhkp509w = state.ExtendedInput.S8VBdPVdk[group - 1];
-                            state.GeneralInput.rlehlQ2jXP = state.ExtendedInput.b7hnK2sku[group - 1];
-                            state.LoadInput.ABKxnu4FN = state.ExtendedInput.T4vbcrv4Z[group - 1];
-                            state.LoadInput.ggg = state.ExtendedInput.dUDUoBQU7[group - 1];
+                            state.LoadInput.SectionNodeList[1] = state.DuebelSum[group - 1] /
+                                                           (state.FaktorSeis * state.ExtendedInput.ResidualScratch[group - 1] /
+                                                            state.GeneralInput.TorsionConstant);
+                            state.ExtendedInput.ModalEnergy = group;
+                            state.ExtendedInput.ElementCounter = 1;
+                            state.GeneralInput.F2Hhkp509w = state.ExtendedInput.ResidualScratch[group - 1];
+                            state.GeneralInput.rlehlQ2jXP = state.ExtendedInput.StiffnessScratch[group - 1];
+                            state.LoadInput.SectionTorsion = state.ExtendedInput.T4vbcrv4Z[group - 1];
+                            state.LoadInput.SectionShear = state.ExtendedInput.dUDUoBQU7[group - 1];
                             // This ratio is recomputed from the two restored area values instead
                             // of being stored per group.
-                            state.GeneralInput.qFMhKcfXUG = state.LoadInput.ABKxnu4FN / state.LoadInput.ggg;
-                            state.GeneralInput.paJhNTI64U = state.ExtendedInput.ggp[group - 1];
-                            state.GeneralInput.FElhccK5dT = state.ExtendedInput.PdfmWeAN6[group - 1];
-                            state.GeneralInput.o4thxk8s35 = state.ExtendedInput.x8kgFZQmU[group - 1];
-                            state.GeneralInput.kDZh4PaIUr = state.ExtendedInput.H036TurSj[group - 1];
-                            state.LoadInput.PTJ0XI9C8 = state.ExtendedInput.WZLzTBfWB[group - 1];
-                            state.ExtendedInput.YXahLeFc3M = state.Hef_Strich;
-                            state.ExtendedInput.VYotzq5aeI = state.ExtendedInput.ZaRtVQZNDj[group - 1];
+                            state.GeneralInput.qFMhKcfXUG = state.LoadInput.SectionTorsion / state.LoadInput.SectionShear;
+                            state.GeneralInput.paJhNTI64U = state.ExtendedInput.MassScratch[group - 1];
+                            state.GeneralInput.FElhccK5dT = state.ExtendedInput.DisplacementScratch[group - 1];
+                            state.GeneralInput.o4thxk8s35 = state.ExtendedInput.ForceScratch[group - 1];
+                            state.GeneralInput.kDZh4PaIUr = state.ExtendedInput.MinimumStep[group - 1];
+                            state.LoadInput.PTJ0XI9C8 = state.ExtendedInput.VelocityScratch[group - 1];
+                            state.ExtendedInput.ModalDisplacement = state.Hef_Strich;
+                            state.ExtendedInput.RayleighAlpha = state.ExtendedInput.TrialScratch[group - 1];
                         }
                     }
 
-                    state.ExtendedInput.cHAYeZ5YHD = 1.0;
+                    state.ExtendedInput.ModalParticipation = 1.0;
                     if (state.ExtendedInput.IsModalValid)
                     {
                         DowelCalculator.DeriveDesignValues(
                             ref state.GeneralInput.He4hX962gl, ref state.GeneralInput.HNphsvPkMR,
                             ref discardedResistance, ref state.ExtendedInput.ModalMass,
                             ref state.GeneralInput.bIWhpkwWfY,
-                            ref state.ExtendedInput.sb7tkCllJc, ref state.ExtendedInput.i8jhUGqOFX,
-                            ref state.ExtendedInput.o1bhv5SEjP, ref state.ExtendedInput.NEbh62f5nv,
-                            ref state.ExtendedInput.vOChjs58ew,
-                            ref state.ExtendedInput.ggz, ref state.ExtendedInput.gha, ref state.GeneralInput.OVpvE7VoH,
-                            ref state.GeneralInput.H036TurSj, ref state.ExtendedInput.qRJhJpoYRX,
-                            ref state.ExtendedInput.Fw0hgeAcEV, state.GeneralInput.MomentCapacity,
-                            state.ExtendedInput.mjmtpyQic9, state.ExtendedInput.jMMtm6FOpl,
-                            state.ExtendedInput.D4gYdL8ZHt, state.GeneralInput.WUR549C1P,
-                            state.GeneralInput.LoadCase, state.LoadInput.xZ2HgeOSx, state.ExtendedInput.IsModalValid,
-                            state.ExtendedInput.IsModalConverged, state.ExtendedInput.ybcFUvLYC);
+                            ref state.ExtendedInput.ResidualTolerance, ref state.ExtendedInput.DisplacementTolerance,
+                            ref state.ExtendedInput.EnergyTolerance, ref state.ExtendedInput.StartTime,
+                            ref state.ExtendedInput.EndTime,
+                            ref state.ExtendedInput.CurrentTime, ref state.ExtendedInput.ElapsedTime, ref state.GeneralInput.TorsionConstant,
+                            ref state.GeneralInput.WarpingConstant, ref state.ExtendedInput.qRJhJpoYRX,
+                            ref state.ExtendedInput.RemainingTime, state.GeneralInput.MomentCapacity,
+                            state.ExtendedInput.TimeFactor, state.ExtendedInput.ModalFrequency,
+                            state.ExtendedInput.DampingCoefficient, state.GeneralInput.WUR549C1P,
+                            state.GeneralInput.LoadCase, state.LoadInput.SectionConcreteInfo, state.ExtendedInput.IsModalValid,
+                            state.ExtendedInput.IsModalConverged, state.ExtendedInput.MassCoefficient);
                         state.NorkpHerausziehenTR29Original = state.ExtendedInput.ModalMass;
                         // A negative qRJhJpoYRX means no value was given, so it is derived here
                         // and capped at 3*AXFhDTMvfR. Fw0hgeAcEV is then half of it. Example:
                         // mjmtpyQic9 = 12 and ggz*o1bhv5SEjP = 100 give 876, capped at 300 for
                         // AXFhDTMvfR = 100, and half is 150.
-                        if (state.ExtendedInput.qRJhJpoYRX < 0.0)
+                        if (state.ExtendedInput.MaximumDisplacement < 0.0)
                         {
-                            state.ExtendedInput.qRJhJpoYRX = 7.3 * state.ExtendedInput.mjmtpyQic9 *
-                                                             Math.Sqrt(state.ExtendedInput.ggz *
-                                                                       state.ExtendedInput.o1bhv5SEjP);
-                            if (state.ExtendedInput.qRJhJpoYRX > 3.0 * state.GeneralInput.MomentCapacity)
+                            state.ExtendedInput.MaximumDisplacement = 7.3 * state.ExtendedInput.TimeFactor *
+                                                             Math.Sqrt(state.ExtendedInput.CurrentTime *
+                                                                       state.ExtendedInput.EnergyTolerance);
+                            if (state.ExtendedInput.MaximumDisplacement > 3.0 * state.GeneralInput.MomentCapacity)
                             {
-                                state.ExtendedInput.qRJhJpoYRX = 3.0 * state.GeneralInput.MomentCapacity;
+                                state.ExtendedInput.MaximumDisplacement = 3.0 * state.GeneralInput.MomentCapacity;
                             }
 
-                            state.ExtendedInput.Fw0hgeAcEV = state.ExtendedInput.qRJhJpoYRX / 2.0;
+                            state.ExtendedInput.RemainingTime = state.ExtendedInput.MaximumDisplacement / 2.0;
                         }
 
                         if (state.GeneralInput.NodeCount == 1)
                         {
-                            state.ExtendedInput.hnThytfugm = 1;
-                            state.ExtendedInput.Mj4hzmO5K8[0] = 1;
-                            state.ExtendedInput.xfite9n44O[0][0] = 1;
+                            state.ExtendedInput.StepLimit = 1;
+                            state.ExtendedInput.ElementConnectivity[0] = 1;
+                            state.ExtendedInput.ElementLayers[0][0] = 1;
                         }
                         else
                         {
@@ -1087,28 +1087,28 @@ namespace AnchorDesign
                             DowelCalculator.BuildDowelGroups(
                                 state.LoadInput.SectionStrains,
                                 state.LoadInput.SectionStresses,
-                                state.GeneralInput.gFT40AYXm,
-                                state.GeneralInput.gfs,
-                                state.ExtendedInput.qRJhJpoYRX,
+                                state.GeneralInput.StepStrains,
+                                state.GeneralInput.StepMoments,
+                                state.ExtendedInput.MaximumDisplacement,
                                 state.GeneralInput.NodeCount,
                                 state.KSteuer,
-                                ref state.ExtendedInput.hnThytfugm,
-                                ref state.ExtendedInput.Mj4hzmO5K8,
-                                ref state.ExtendedInput.xfite9n44O);
+                                ref state.ExtendedInput.StepLimit,
+                                ref state.ExtendedInput.ElementConnectivity,
+                                ref state.ExtendedInput.ElementLayers);
                         }
 
-                        for (int group = 1; group <= state.ExtendedInput.hnThytfugm; group++)
+                        for (int group = 1; group <= state.ExtendedInput.StepLimit; group++)
                         {
                             state.DuebelSum[group - 1] = 0.0;
-                            groupSize = state.ExtendedInput.Mj4hzmO5K8[group - 1];
+                            groupSize = state.ExtendedInput.ElementConnectivity[group - 1];
                             // The value is restored for every group for the same reason:
                             // EvaluateRowPattern below changes IBItFjxZvZ by ref.
                             state.ExtendedInput.ModalMass = state.NorkpHerausziehenTR29Original;
                             for (int member = 1; member <= groupSize; member++)
                             {
-                                dowelIndex = state.ExtendedInput.xfite9n44O[group - 1][member - 1];
+                                dowelIndex = state.ExtendedInput.ElementLayers[group - 1][member - 1];
                                 state.DuebelSum[group - 1] =
-                                    state.DuebelSum[group - 1] + state.GeneralInput.gFT40AYXm[dowelIndex - 1];
+                                    state.DuebelSum[group - 1] + state.GeneralInput.StepStrains[dowelIndex - 1];
                             }
 
                             state.SteuerungSonderfallDreiRaender = 1;
@@ -1116,16 +1116,16 @@ namespace AnchorDesign
                                 group,
                                 state.SteuerungSonderfallDreiRaender,
                                 state.XKoordinateC1, state.XKoordinateC3, state.YKoordinateC2, state.YKoordinateC4,
-                                state.ExtendedInput.qRJhJpoYRX,
-                                state.ExtendedInput.Fw0hgeAcEV, state.GeneralInput.MomentCapacity, state.GeneralInput.StepSize,
+                                state.ExtendedInput.MaximumDisplacement,
+                                state.ExtendedInput.RemainingTime, state.GeneralInput.MomentCapacity, state.GeneralInput.StepSize,
                                 state.GeneralInput.MinimumLoad, state.GeneralInput.MaximumLoad,
-                                state.GeneralInput.LoadIncrement, state.ExtendedInput.Mj4hzmO5K8,
-                                state.ExtendedInput.xfite9n44O, state.LoadInput.SectionStrains, state.LoadInput.SectionStresses,
+                                state.GeneralInput.LoadIncrement, state.ExtendedInput.ElementConnectivity,
+                                state.ExtendedInput.ElementLayers, state.LoadInput.SectionStrains, state.LoadInput.SectionStresses,
                                 ref state.Hef_Strich, ref state.Scrn_Strich,
                                 ref state.Ccrn_Strich, ref state.ExtendedInput.ModalMass);
                             state.KSteuer = 0;
                             DowelCalculator.ComputeOverlapRatio(
-                                state.GeneralInput.gFT40AYXm,
+                                state.GeneralInput.StepStrains,
                                 state.LoadInput.SectionStrains,
                                 state.LoadInput.SectionStresses,
                                 state.GeneralInput.NodeCount,
@@ -1137,11 +1137,11 @@ namespace AnchorDesign
                                 state.XKoordinateC3,
                                 state.YKoordinateC2,
                                 state.YKoordinateC4,
-                                state.ExtendedInput.Mj4hzmO5K8,
-                                state.ExtendedInput.xfite9n44O,
+                                state.ExtendedInput.ElementConnectivity,
+                                state.ExtendedInput.ElementLayers,
                                 ref state.ExtendedInput.ModalStiffness,
-                                ref state.ExtendedInput.W2Lt9eyK5O,
-                                ref state.ExtendedInput.ghb);
+                                ref state.ExtendedInput.ModalWeight,
+                                ref state.ExtendedInput.ModalPeriod);
                             DowelCalculator.ComputeEdgeFactors(
                                 group,
                                 state.Scrn_Strich,
@@ -1150,17 +1150,17 @@ namespace AnchorDesign
                                 state.XKoordinateC3,
                                 state.YKoordinateC2,
                                 state.YKoordinateC4,
-                                state.GeneralInput.gFT40AYXm,
+                                state.GeneralInput.StepStrains,
                                 state.LoadInput.SectionStrains,
                                 state.LoadInput.SectionStresses,
-                                state.ExtendedInput.Mj4hzmO5K8,
-                                state.ExtendedInput.xfite9n44O,
-                                ref state.ExtendedInput.fwEtolKMoF,
-                                ref state.ExtendedInput.OSYt82uvrd,
-                                ref state.ExtendedInput.DTRt2obCAj,
-                                ref state.ExtendedInput.nyGtq1pp3F,
-                                ref state.ExtendedInput.ghc);
-                            state.AnzahlDuebel = state.ExtendedInput.Mj4hzmO5K8[group - 1];
+                                state.ExtendedInput.ElementConnectivity,
+                                state.ExtendedInput.ElementLayers,
+                                ref state.ExtendedInput.ModalForce,
+                                ref state.ExtendedInput.ModalDemand,
+                                ref state.ExtendedInput.ModalAcceleration,
+                                ref state.ExtendedInput.ModalResponse,
+                                ref state.ExtendedInput.ModalCapacity);
+                            state.AnzahlDuebel = state.ExtendedInput.ElementConnectivity[group - 1];
                             // The prefactor is 11 for uncracked concrete and 7.7 otherwise.
                             if (state.GeneralInput.LoadCase == jl.Uncracked)
                             {
@@ -1171,9 +1171,9 @@ namespace AnchorDesign
                                 state.Vorfaktor = 7.7;
                             }
 
-                            state.LeverArm = 3.141592653589793 * state.ExtendedInput.mjmtpyQic9 *
-                                             state.ExtendedInput.i8jhUGqOFX /
-                                             (state.Vorfaktor * Math.Sqrt(state.Hef_Strich * state.ExtendedInput.sb7tkCllJc));
+                            state.LeverArm = 3.141592653589793 * state.ExtendedInput.TimeFactor *
+                                             state.ExtendedInput.DisplacementTolerance /
+                                             (state.Vorfaktor * Math.Sqrt(state.Hef_Strich * state.ExtendedInput.ResidualTolerance));
                             // The group factor is sqrt(n) - (sqrt(n) - 1)*r^1.5 with a floor of 1.
                             // Example: n = 4 and r = 0.5 give 2 - 0.354 = 1.646.
                             state.GruppenfaktorNullHerausziehenTR29 = Math.Sqrt(state.AnzahlDuebel) -
@@ -1185,58 +1185,58 @@ namespace AnchorDesign
                             }
 
                             DowelCalculator.ComputeGapFromPositiveMask(
-                                state.GeneralInput.gFT40AYXm,
+                                state.GeneralInput.StepStrains,
                                 state.GeneralInput.IsFailed,
                                 group,
-                                state.ExtendedInput.Mj4hzmO5K8[group - 1],
+                                state.ExtendedInput.ElementConnectivity[group - 1],
                                 state.LoadInput.SectionStrains,
                                 state.LoadInput.SectionStresses,
-                                state.ExtendedInput.xfite9n44O,
+                                state.ExtendedInput.ElementLayers,
                                 state.Scrn_Strich,
                                 ref state.MittlererAchsabstand);
                             // The group factor is reduced towards 1 by sqrt of mean spacing over
                             // Scrn_Strich. Example: 1.646 with ratio 0.25 gives 1.646 - 0.5*0.646
                             // = 1.323. The floor of 1 holds when spacing exceeds Scrn_Strich.
-                            state.ExtendedInput.YX2tWkmNim = state.GruppenfaktorNullHerausziehenTR29 -
+                            state.ExtendedInput.ModalRatio = state.GruppenfaktorNullHerausziehenTR29 -
                                                              Math.Sqrt(state.MittlererAchsabstand / state.Scrn_Strich) *
                                                              (state.GruppenfaktorNullHerausziehenTR29 - 1.0);
-                            if (state.ExtendedInput.YX2tWkmNim < 1.0)
+                            if (state.ExtendedInput.ModalRatio < 1.0)
                             {
-                                state.ExtendedInput.YX2tWkmNim = 1.0;
+                                state.ExtendedInput.ModalRatio = 1.0;
                             }
 
-                            state.ExtendedInput.ModalDamping = state.ExtendedInput.ModalMass * state.ExtendedInput.ghb *
-                                                             state.ExtendedInput.fwEtolKMoF * state.ExtendedInput.YX2tWkmNim *
-                                                             state.ExtendedInput.OSYt82uvrd * state.ExtendedInput.DTRt2obCAj *
+                            state.ExtendedInput.ModalDamping = state.ExtendedInput.ModalMass * state.ExtendedInput.ModalPeriod *
+                                                             state.ExtendedInput.ModalForce * state.ExtendedInput.ModalRatio *
+                                                             state.ExtendedInput.ModalDemand * state.ExtendedInput.ModalAcceleration *
                                                              state.GeneralInput.He4hX962gl;
-                            state.ExtendedInput.PEA1yCG9R[group - 1] = state.ExtendedInput.ModalMass;
-                            state.ExtendedInput.nFwCnkihu[group - 1] = state.ExtendedInput.ModalStiffness;
-                            state.ExtendedInput.OVpvE7VoH[group - 1] = state.ExtendedInput.W2Lt9eyK5O;
-                            state.ExtendedInput.Mi0ax1FjG[group - 1] = state.ExtendedInput.fwEtolKMoF;
-                            state.ExtendedInput.GHvh1G47Vu[group - 1] = state.ExtendedInput.YX2tWkmNim;
-                            state.ExtendedInput.JimJJ1tyy[group - 1] = state.ExtendedInput.OSYt82uvrd;
-                            state.ExtendedInput.GDFw4bkPj[group - 1] = state.ExtendedInput.DTRt2obCAj;
-                            state.ExtendedInput.QbBypFm4J[group - 1] = state.ExtendedInput.ModalDamping;
-                            state.ExtendedInput.twaheDY6eB[group - 1] = state.DuebelSum[group - 1];
+                            state.ExtendedInput.StepTimes[group - 1] = state.ExtendedInput.ModalMass;
+                            state.ExtendedInput.EnergyScratch[group - 1] = state.ExtendedInput.ModalStiffness;
+                            state.ExtendedInput.BacktrackScratch[group - 1] = state.ExtendedInput.ModalWeight;
+                            state.ExtendedInput.AccelerationScratch[group - 1] = state.ExtendedInput.ModalForce;
+                            state.ExtendedInput.ResidualEnergy[group - 1] = state.ExtendedInput.ModalRatio;
+                            state.ExtendedInput.StepEnergy[group - 1] = state.ExtendedInput.ModalDemand;
+                            state.ExtendedInput.LineSearchFactor[group - 1] = state.ExtendedInput.ModalAcceleration;
+                            state.ExtendedInput.ModalScratchT[group - 1] = state.ExtendedInput.ModalDamping;
+                            state.ExtendedInput.ModalScratchAA[group - 1] = state.DuebelSum[group - 1];
                             if (state.ExtendedInput.IsModalConverged)
                             {
-                                state.ExtendedInput.YGitMFwUuI[group - 1] =
+                                state.ExtendedInput.TangentVector[group - 1] =
                                     DowelCalculator.CountPositiveEntries(state.GeneralInput.NodeCount,
-                                        state.GeneralInput.gFT40AYXm) <= 1
+                                        state.GeneralInput.StepStrains) <= 1
                                         ? 1.0
                                         : 0.85;
                             }
                             else
                             {
-                                state.ExtendedInput.YGitMFwUuI[group - 1] = 1.0;
+                                state.ExtendedInput.TangentVector[group - 1] = 1.0;
                             }
                         }
 
-                        for (int group = 1; group <= state.ExtendedInput.hnThytfugm; group++)
+                        for (int group = 1; group <= state.ExtendedInput.StepLimit; group++)
                         {
                             if (state.ExtendedInput.IsModalConverged)
                             {
-                                state.FaktorSeis = state.ExtendedInput.YGitMFwUuI[group - 1] *
+                                state.FaktorSeis = state.ExtendedInput.TangentVector[group - 1] *
                                                    state.ExtendedInput.ModalSeparation;
                             }
                             else
@@ -1247,34 +1247,34 @@ namespace AnchorDesign
                             // This utilization uses slot 6, and the governing group's stored
                             // factors are restored as in the first group loop.
                             if (state.DuebelSum[group - 1] /
-                                (state.FaktorSeis * state.ExtendedInput.QbBypFm4J[group - 1] /
-                                 state.GeneralInput.H036TurSj) >
-                                state.LoadInput.I5OTXDYEc[6])
+                                (state.FaktorSeis * state.ExtendedInput.ModalScratchT[group - 1] /
+                                 state.GeneralInput.WarpingConstant) >
+                                state.LoadInput.SectionNodeList[6])
                             {
-                                state.LoadInput.I5OTXDYEc[6] = state.DuebelSum[group - 1] /
-                                                               (state.FaktorSeis * state.ExtendedInput.QbBypFm4J[group - 1] /
-                                                                state.GeneralInput.H036TurSj);
-                                state.ExtendedInput.ModalDamping = state.ExtendedInput.QbBypFm4J[group - 1];
-                                state.ExtendedInput.ModalMass = state.ExtendedInput.PEA1yCG9R[group - 1];
-                                state.ExtendedInput.ModalStiffness = state.ExtendedInput.nFwCnkihu[group - 1];
-                                state.ExtendedInput.W2Lt9eyK5O = state.ExtendedInput.OVpvE7VoH[group - 1];
-                                state.ExtendedInput.ghb = state.ExtendedInput.ModalStiffness / state.ExtendedInput.W2Lt9eyK5O;
-                                state.ExtendedInput.fwEtolKMoF = state.ExtendedInput.Mi0ax1FjG[group - 1];
-                                state.ExtendedInput.YX2tWkmNim = state.ExtendedInput.GHvh1G47Vu[group - 1];
-                                state.ExtendedInput.OSYt82uvrd = state.ExtendedInput.JimJJ1tyy[group - 1];
-                                state.ExtendedInput.DTRt2obCAj = state.ExtendedInput.GDFw4bkPj[group - 1];
-                                state.ExtendedInput.ModalVelocity = state.ExtendedInput.twaheDY6eB[group - 1];
-                                state.ExtendedInput.ggt = state.Hef_Strich;
-                                state.ExtendedInput.cHAYeZ5YHD = state.ExtendedInput.YGitMFwUuI[group - 1];
+                                state.LoadInput.SectionNodeList[6] = state.DuebelSum[group - 1] /
+                                                               (state.FaktorSeis * state.ExtendedInput.ModalScratchT[group - 1] /
+                                                                state.GeneralInput.WarpingConstant);
+                                state.ExtendedInput.ModalDamping = state.ExtendedInput.ModalScratchT[group - 1];
+                                state.ExtendedInput.ModalMass = state.ExtendedInput.StepTimes[group - 1];
+                                state.ExtendedInput.ModalStiffness = state.ExtendedInput.EnergyScratch[group - 1];
+                                state.ExtendedInput.ModalWeight = state.ExtendedInput.BacktrackScratch[group - 1];
+                                state.ExtendedInput.ModalPeriod = state.ExtendedInput.ModalStiffness / state.ExtendedInput.ModalWeight;
+                                state.ExtendedInput.ModalForce = state.ExtendedInput.AccelerationScratch[group - 1];
+                                state.ExtendedInput.ModalRatio = state.ExtendedInput.ResidualEnergy[group - 1];
+                                state.ExtendedInput.ModalDemand = state.ExtendedInput.StepEnergy[group - 1];
+                                state.ExtendedInput.ModalAcceleration = state.ExtendedInput.LineSearchFactor[group - 1];
+                                state.ExtendedInput.ModalVelocity = state.ExtendedInput.ModalScratchAA[group - 1];
+                                state.ExtendedInput.ModalLimit = state.Hef_Strich;
+                                state.ExtendedInput.ModalParticipation = state.ExtendedInput.TangentVector[group - 1];
                             }
                         }
                     }
 
-                    state.ExtendedInput.XvOYhyB02e = 1.0;
+                    state.ExtendedInput.ModalTolerance = 1.0;
                     // Without ghi, with cracked concrete and D7ntv66MWk equal to 2, the method
                     // ends here. No splitting check is done. XvOYhyB02e has already been set to 1.
                     if (!state.ExtendedInput.IsModalValid && state.GeneralInput.LoadCase == jl.Cracked &&
-                        state.ExtendedInput.D7ntv66MWk == 2)
+                        state.ExtendedInput.ModalLimitLow == 2)
                     {
                         return;
                     }
@@ -1282,7 +1282,7 @@ namespace AnchorDesign
                     // The factor is the square root of the first strength value over 20. Example:
                     // C30/37 gives sqrt(1.5) = 1.225. A grade not listed leaves PsiConcrete
                     // unchanged.
-                    switch (state.LoadInput.xZ2HgeOSx)
+                    switch (state.LoadInput.SectionConcreteInfo)
                     {
                         case ConcreteETAG.C2025:
                             state.PsiConcrete = 1.0;
@@ -1312,21 +1312,21 @@ namespace AnchorDesign
                         DowelCalculator.ComputeCodeFactor(
                             state.GeneralInput.MomentCapacity,
                             state.GeneralInput.StrainLimit,
-                            state.ExtendedInput.A6BGFyMpM,
-                            state.ExtendedInput.Fw0hgeAcEV,
-                            state.ExtendedInput.D7ntv66MWk,
+                            state.ExtendedInput.ModalScale,
+                            state.ExtendedInput.RemainingTime,
+                            state.ExtendedInput.ModalLimitLow,
                             ref state.GeneralInput.xr7raZ8Hk,
                             ref state.GeneralInput.gfo);
                     }
 
                     if (!state.ExtendedInput.IsModalValid)
                     {
-                        if (state.ExtendedInput.D7ntv66MWk == 6)
+                        if (state.ExtendedInput.ModalLimitLow == 6)
                         {
                             // The diameter is matched with a tolerance of ±5E-05 because it is a
                             // double. A diameter that matches none of the listed values leaves gfo
                             // unchanged. The spacing xr7raZ8Hk is always twice gfo.
-                            if (state.GeneralInput.Djgh9tg9dW + 5E-05 > 8.0 && state.GeneralInput.Djgh9tg9dW - 5E-05 < 8.0)
+                            if (state.GeneralInput.ShearCapacity + 5E-05 > 8.0 && state.GeneralInput.ShearCapacity - 5E-05 < 8.0)
                             {
                                 if (state.GeneralInput.StrainLimit <= 99)
                                 {
@@ -1338,7 +1338,7 @@ namespace AnchorDesign
                                 }
                             }
 
-                            if (state.GeneralInput.Djgh9tg9dW + 5E-05 > 10.0 && state.GeneralInput.Djgh9tg9dW - 5E-05 < 10.0)
+                            if (state.GeneralInput.ShearCapacity + 5E-05 > 10.0 && state.GeneralInput.ShearCapacity - 5E-05 < 10.0)
                             {
                                 if (state.GeneralInput.StrainLimit <= 99)
                                 {
@@ -1356,7 +1356,7 @@ namespace AnchorDesign
                                 }
                             }
 
-                            if (state.GeneralInput.Djgh9tg9dW + 5E-05 > 12.0 && state.GeneralInput.Djgh9tg9dW - 5E-05 < 12.0)
+                            if (state.GeneralInput.ShearCapacity + 5E-05 > 12.0 && state.GeneralInput.ShearCapacity - 5E-05 < 12.0)
                             {
                                 if (state.GeneralInput.StrainLimit <= 119)
                                 {
@@ -1374,17 +1374,17 @@ namespace AnchorDesign
                                 }
                             }
 
-                            if (state.GeneralInput.Djgh9tg9dW + 5E-05 > 16.0 && state.GeneralInput.Djgh9tg9dW - 5E-05 < 16.0)
+                            if (state.GeneralInput.ShearCapacity + 5E-05 > 16.0 && state.GeneralInput.ShearCapacity - 5E-05 < 16.0)
                             {
                                 state.GeneralInput.gfo = 2.0 * state.GeneralInput.MomentCapacity;
                             }
 
-                            if (state.GeneralInput.Djgh9tg9dW + 5E-05 > 20.0 && state.GeneralInput.Djgh9tg9dW - 5E-05 < 20.0)
+                            if (state.GeneralInput.ShearCapacity + 5E-05 > 20.0 && state.GeneralInput.ShearCapacity - 5E-05 < 20.0)
                             {
                                 state.GeneralInput.gfo = 2.4 * state.GeneralInput.MomentCapacity;
                             }
 
-                            if (state.GeneralInput.Djgh9tg9dW + 5E-05 > 24.0 && state.GeneralInput.Djgh9tg9dW - 5E-05 < 24.0)
+                            if (state.GeneralInput.ShearCapacity + 5E-05 > 24.0 && state.GeneralInput.ShearCapacity - 5E-05 < 24.0)
                             {
                                 state.GeneralInput.gfo = 2.2 * state.GeneralInput.MomentCapacity;
                             }
@@ -1395,9 +1395,9 @@ namespace AnchorDesign
                         // For the types 7 to 14, gfo is computed from the smallest of the four
                         // edge distances and an effective depth. The depth is capped at AXFhDTMvfR
                         // + 1.5*c*1.4142 and at uPoh3Gxu6R.
-                        if (state.ExtendedInput.D7ntv66MWk >= 7 && state.ExtendedInput.D7ntv66MWk <= 14)
+                        if (state.ExtendedInput.ModalLimitLow >= 7 && state.ExtendedInput.ModalLimitLow <= 14)
                         {
-                            state.GeneralInput.Cil3oCDb7 = Math.Min(state.NorkcSpaltenOriginal, state.GeneralInput.hhehrXhvvS);
+                            state.GeneralInput.Cil3oCDb7 = Math.Min(state.NorkcSpaltenOriginal, state.GeneralInput.CrackLimit);
                             minEdgeDistance = 999999.0;
                             if (state.GeneralInput.StepSize < minEdgeDistance)
                             {
@@ -1422,7 +1422,7 @@ namespace AnchorDesign
                             double effectiveDepth = Math.Min(state.GeneralInput.StrainLimit,
                                 state.GeneralInput.MomentCapacity + 1.5 * minEdgeDistance * 1.4142);
                             double splittingTerm = 0.0;
-                            switch (state.ExtendedInput.D7ntv66MWk)
+                            switch (state.ExtendedInput.ModalLimitLow)
                             {
                                 case 7:
                                     splittingTerm = (state.GeneralInput.Cil3oCDb7 - 2.573) / 0.000436;
@@ -1459,9 +1459,9 @@ namespace AnchorDesign
 
                     if (state.GeneralInput.NodeCount == 1)
                     {
-                        state.ExtendedInput.TrTo30XNF = 1;
-                        state.ExtendedInput.ggm[0] = 1;
-                        state.ExtendedInput.ONHLj3IJT[0][0] = 1;
+                        state.ExtendedInput.LoadStepIndex = 1;
+                        state.ExtendedInput.ElementNodeMap[0] = 1;
+                        state.ExtendedInput.ElementMassBlocks[0][0] = 1;
                     }
                     else
                     {
@@ -1469,17 +1469,17 @@ namespace AnchorDesign
                         DowelCalculator.BuildDowelGroups(
                             state.LoadInput.SectionStrains,
                             state.LoadInput.SectionStresses,
-                            state.GeneralInput.gFT40AYXm,
-                            state.GeneralInput.gfs,
+                            state.GeneralInput.StepStrains,
+                            state.GeneralInput.StepMoments,
                             state.GeneralInput.xr7raZ8Hk,
                             state.GeneralInput.NodeCount,
                             state.KSteuer,
-                            ref state.ExtendedInput.TrTo30XNF,
-                            ref state.ExtendedInput.ggm,
-                            ref state.ExtendedInput.ONHLj3IJT);
+                            ref state.ExtendedInput.LoadStepIndex,
+                            ref state.ExtendedInput.ElementNodeMap,
+                            ref state.ExtendedInput.ElementMassBlocks);
                     }
 
-                    for (int group = 1; group <= state.ExtendedInput.TrTo30XNF; group++)
+                    for (int group = 1; group <= state.ExtendedInput.LoadStepIndex; group++)
                     {
                         // The base value for splitting depends on the case: with ghi it comes from
                         // IBItFjxZvZ. For types up to 2 or from 6 upward it is the smaller of the
@@ -1489,22 +1489,22 @@ namespace AnchorDesign
                         {
                             state.GeneralInput.Cil3oCDb7 = Math.Min(state.NorkcSpaltenOriginal, state.ExtendedInput.ModalMass);
                         }
-                        else if (state.ExtendedInput.D7ntv66MWk <= 2 || state.ExtendedInput.D7ntv66MWk >= 6)
+                        else if (state.ExtendedInput.ModalLimitLow <= 2 || state.ExtendedInput.ModalLimitLow >= 6)
                         {
-                            state.GeneralInput.Cil3oCDb7 = Math.Min(state.NorkcSpaltenOriginal, state.GeneralInput.hhehrXhvvS);
+                            state.GeneralInput.Cil3oCDb7 = Math.Min(state.NorkcSpaltenOriginal, state.GeneralInput.CrackLimit);
                         }
                         else
                         {
-                            state.GeneralInput.Cil3oCDb7 = state.ExtendedInput.VfJYoU4VnY * state.PsiConcrete;
+                            state.GeneralInput.Cil3oCDb7 = state.ExtendedInput.ModalBias * state.PsiConcrete;
                         }
 
                         state.DuebelSum2[group - 1] = 0.0;
-                        groupSize = state.ExtendedInput.ggm[group - 1];
+                        groupSize = state.ExtendedInput.ElementNodeMap[group - 1];
                         for (int member = 1; member <= groupSize; member++)
                         {
-                            dowelIndex = state.ExtendedInput.ONHLj3IJT[group - 1][member - 1];
+                            dowelIndex = state.ExtendedInput.ElementMassBlocks[group - 1][member - 1];
                             state.DuebelSum2[group - 1] =
-                                state.DuebelSum2[group - 1] + state.GeneralInput.gFT40AYXm[dowelIndex - 1];
+                                state.DuebelSum2[group - 1] + state.GeneralInput.StepStrains[dowelIndex - 1];
                         }
 
                         // The bounding box of the group gives the smallest edge distance. C1 and
@@ -1514,10 +1514,10 @@ namespace AnchorDesign
                         maxX = -999999.0;
                         minY = 999999.0;
                         maxY = -999999.0;
-                        groupSize = state.ExtendedInput.ggm[group - 1];
+                        groupSize = state.ExtendedInput.ElementNodeMap[group - 1];
                         for (int member = 1; member <= groupSize; member++)
                         {
-                            dowelIndex = state.ExtendedInput.ONHLj3IJT[group - 1][member - 1];
+                            dowelIndex = state.ExtendedInput.ElementMassBlocks[group - 1][member - 1];
                             if (state.LoadInput.SectionStrains[dowelIndex - 1] < minX)
                             {
                                 minX = state.LoadInput.SectionStrains[dowelIndex - 1];
@@ -1564,7 +1564,7 @@ namespace AnchorDesign
                         // drops out when the nearest edge is at least 1.0*gfo for a single dowel,
                         // or 1.2*gfo for several dowels.
                         bool splittingRelevant = true;
-                        if (state.GeneralInput.LoadCase == jl.Cracked && state.ExtendedInput.gF3tjb9kHl)
+                        if (state.GeneralInput.LoadCase == jl.Cracked && state.ExtendedInput.IsTransient)
                         {
                             splittingRelevant = false;
                         }
@@ -1583,7 +1583,7 @@ namespace AnchorDesign
 
                         if (splittingRelevant)
                         {
-                            state.ExtendedInput.R8kta7mH3n[group - 1] = true;
+                            state.ExtendedInput.ConvergedSteps[group - 1] = true;
                             state.SteuerungSonderfallDreiRaender = 0;
                             DowelCalculator.EvaluateRowPattern(
                                 group,
@@ -1594,15 +1594,15 @@ namespace AnchorDesign
                                 state.GeneralInput.MinimumLoad,
                                 state.GeneralInput.MaximumLoad,
                                 state.GeneralInput.LoadIncrement,
-                                state.ExtendedInput.ggm,
-                                state.ExtendedInput.ONHLj3IJT,
+                                state.ExtendedInput.ElementNodeMap,
+                                state.ExtendedInput.ElementMassBlocks,
                                 state.LoadInput.SectionStrains,
                                 state.LoadInput.SectionStresses,
                                 ref state.Hef_Spalten_Strich, ref state.Scrn_Spalten_Strich, ref state.Ccrn_Spalten_Strich,
                                 ref state.GeneralInput.Cil3oCDb7);
                             state.KSteuer = 0;
                             DowelCalculator.ComputeOverlapRatio(
-                                state.GeneralInput.gFT40AYXm,
+                                state.GeneralInput.StepStrains,
                                 state.LoadInput.SectionStrains,
                                 state.LoadInput.SectionStresses,
                                 state.GeneralInput.NodeCount,
@@ -1614,10 +1614,10 @@ namespace AnchorDesign
                                 state.XKoordinateC3,
                                 state.YKoordinateC2,
                                 state.YKoordinateC4,
-                                state.ExtendedInput.ggm,
-                                state.ExtendedInput.ONHLj3IJT,
-                                ref state.LoadInput.ggh,
-                                ref state.LoadInput.gFT40AYXm,
+                                state.ExtendedInput.ElementNodeMap,
+                                state.ExtendedInput.ElementMassBlocks,
+                                ref state.LoadInput.SectionAxial,
+                                ref state.LoadInput.SectionMomentX,
                                 ref state.GeneralInput.SNSfZ84r8);
                             DowelCalculator.ComputeEdgeFactors(
                                 group,
@@ -1627,11 +1627,11 @@ namespace AnchorDesign
                                 state.XKoordinateC3,
                                 state.YKoordinateC2,
                                 state.YKoordinateC4,
-                                state.GeneralInput.gFT40AYXm,
+                                state.GeneralInput.StepStrains,
                                 state.LoadInput.SectionStrains,
                                 state.LoadInput.SectionStresses,
-                                state.ExtendedInput.ggm,
-                                state.ExtendedInput.ONHLj3IJT,
+                                state.ExtendedInput.ElementNodeMap,
+                                state.ExtendedInput.ElementMassBlocks,
                                 ref state.GeneralInput.TrTo30XNF,
                                 ref state.GeneralInput.sHO8u0EIs,
                                 ref state.GeneralInput.GmE2ZEoW2,
@@ -1641,13 +1641,13 @@ namespace AnchorDesign
                             // ((AXFhDTMvfR + 1.5*c)/thicknessMin)^(2/3) clamped to 1..2. It is
                             // forced to 1 when uPoh3Gxu6R is below A6BGFyMpM. Example: 200/100
                             // gives 1.587.
-                            if (state.GeneralInput.StrainLimit < state.ExtendedInput.A6BGFyMpM)
+                            if (state.GeneralInput.StrainLimit < state.ExtendedInput.ModalScale)
                             {
-                                thicknessMin = state.ExtendedInput.WUR549C1P;
+                                thicknessMin = state.ExtendedInput.ModalSlope;
                             }
                             else
                             {
-                                thicknessMin = state.ExtendedInput.A6BGFyMpM;
+                                thicknessMin = state.ExtendedInput.ModalScale;
                             }
 
                             state.GeneralInput.VHLSAmKGm = Math.Pow(state.GeneralInput.StrainLimit / thicknessMin, 0.6666667);
@@ -1656,7 +1656,7 @@ namespace AnchorDesign
                             state.LeverArm = Math.Max(1.0, state.LeverArm);
                             state.LeverArm = Math.Min(2.0, state.LeverArm);
                             state.GeneralInput.VHLSAmKGm = Math.Min(state.GeneralInput.VHLSAmKGm, state.LeverArm);
-                            if (state.GeneralInput.StrainLimit < state.ExtendedInput.A6BGFyMpM)
+                            if (state.GeneralInput.StrainLimit < state.ExtendedInput.ModalScale)
                             {
                                 state.GeneralInput.VHLSAmKGm = 1.0;
                             }
@@ -1668,26 +1668,26 @@ namespace AnchorDesign
                                                            state.GeneralInput.TrTo30XNF * state.GeneralInput.sHO8u0EIs *
                                                            state.GeneralInput.GmE2ZEoW2 * state.GeneralInput.P8OWBgdvG *
                                                            state.GeneralInput.VHLSAmKGm;
-                            state.ExtendedInput.nOshhpTaey[group - 1] = state.GeneralInput.Cil3oCDb7;
-                            state.ExtendedInput.AC3ht7j4Ta[group - 1] = state.LoadInput.ggh;
-                            state.ExtendedInput.ggq[group - 1] = state.LoadInput.gFT40AYXm;
-                            state.ExtendedInput.ggr[group - 1] = state.GeneralInput.TrTo30XNF;
-                            state.ExtendedInput.AXFhDTMvfR[group - 1] = state.GeneralInput.sHO8u0EIs;
-                            state.ExtendedInput.Djgh9tg9dW[group - 1] = state.GeneralInput.GmE2ZEoW2;
-                            state.ExtendedInput.aHMhfHy6r6[group - 1] = state.GeneralInput.VHLSAmKGm;
-                            state.ExtendedInput.ggs[group - 1] = state.GeneralInput.nMhkrs6cF;
-                            state.ExtendedInput.GNTh8gjf86[group - 1] = state.DuebelSum2[group - 1];
+                            state.ExtendedInput.SecantVector[group - 1] = state.GeneralInput.Cil3oCDb7;
+                            state.ExtendedInput.ReferenceVector[group - 1] = state.LoadInput.SectionAxial;
+                            state.ExtendedInput.UnbalancedVector[group - 1] = state.LoadInput.SectionMomentX;
+                            state.ExtendedInput.BalancedVector[group - 1] = state.GeneralInput.TrTo30XNF;
+                            state.ExtendedInput.ResidualWork[group - 1] = state.GeneralInput.sHO8u0EIs;
+                            state.ExtendedInput.IncrementWork[group - 1] = state.GeneralInput.GmE2ZEoW2;
+                            state.ExtendedInput.ModalScratchV[group - 1] = state.GeneralInput.VHLSAmKGm;
+                            state.ExtendedInput.MaximumStep[group - 1] = state.GeneralInput.nMhkrs6cF;
+                            state.ExtendedInput.StepRatio[group - 1] = state.DuebelSum2[group - 1];
                             if (state.ExtendedInput.IsModalConverged)
                             {
-                                state.ExtendedInput.ghg[group - 1] =
+                                state.ExtendedInput.ConvergenceRatio[group - 1] =
                                     DowelCalculator.CountPositiveEntries(state.GeneralInput.NodeCount,
-                                        state.GeneralInput.gFT40AYXm) <= 1
+                                        state.GeneralInput.StepStrains) <= 1
                                         ? 1.0
                                         : 0.85;
                             }
                             else
                             {
-                                state.ExtendedInput.ghg[group - 1] = 1.0;
+                                state.ExtendedInput.ConvergenceRatio[group - 1] = 1.0;
                             }
                         }
                     }
@@ -1695,13 +1695,13 @@ namespace AnchorDesign
                     // The value starts at -9999 so that a run where no group is splitting-relevant
                     // can never pass the comparison at the end of the modified grouping.
                     double bestUtilization = -9999.0;
-                    for (int group = 1; group <= state.ExtendedInput.TrTo30XNF; group++)
+                    for (int group = 1; group <= state.ExtendedInput.LoadStepIndex; group++)
                     {
-                        if (state.ExtendedInput.R8kta7mH3n[group - 1])
+                        if (state.ExtendedInput.ConvergedSteps[group - 1])
                         {
                             if (state.ExtendedInput.IsModalConverged)
                             {
-                                state.FaktorSeis = state.ExtendedInput.ghg[group - 1] * state.ExtendedInput.ModalSeparation;
+                                state.FaktorSeis = state.ExtendedInput.ConvergenceRatio[group - 1] * state.ExtendedInput.ModalSeparation;
                             }
                             else
                             {
@@ -1712,37 +1712,37 @@ namespace AnchorDesign
                             // Only groups flagged relevant take part. The governing group's values
                             // are copied back, and bestUtilization remembers its utilization for
                             // comparison with the modified grouping.
-                            if (state.ExtendedInput.GNTh8gjf86[group - 1] /
-                                (state.FaktorSeis * state.ExtendedInput.ggs[group - 1] / state.GeneralInput.OVpvE7VoH) >
-                                state.LoadInput.I5OTXDYEc[4])
+                            if (state.ExtendedInput.StepRatio[group - 1] /
+                                (state.FaktorSeis * state.ExtendedInput.MaximumStep[group - 1] / state.GeneralInput.TorsionConstant) >
+                                state.LoadInput.SectionNodeList[4])
                             {
-                                bestUtilization = state.ExtendedInput.GNTh8gjf86[group - 1] /
-                                                  (state.FaktorSeis * state.ExtendedInput.ggs[group - 1] /
-                                                   state.GeneralInput.OVpvE7VoH);
-                                state.LoadInput.I5OTXDYEc[4] = state.ExtendedInput.GNTh8gjf86[group - 1] /
-                                                               (state.FaktorSeis * state.ExtendedInput.ggs[group - 1] /
-                                                                state.GeneralInput.OVpvE7VoH);
-                                state.ExtendedInput.n07qWLo5g = group;
-                                state.GeneralInput.nMhkrs6cF = state.ExtendedInput.ggs[group - 1];
-                                state.GeneralInput.Cil3oCDb7 = state.ExtendedInput.nOshhpTaey[group - 1];
-                                state.LoadInput.ggh = state.ExtendedInput.AC3ht7j4Ta[group - 1];
-                                state.LoadInput.gFT40AYXm = state.ExtendedInput.ggq[group - 1];
-                                state.GeneralInput.SNSfZ84r8 = state.LoadInput.ggh / state.LoadInput.gFT40AYXm;
-                                state.GeneralInput.TrTo30XNF = state.ExtendedInput.ggr[group - 1];
-                                state.GeneralInput.sHO8u0EIs = state.ExtendedInput.AXFhDTMvfR[group - 1];
-                                state.GeneralInput.GmE2ZEoW2 = state.ExtendedInput.Djgh9tg9dW[group - 1];
-                                state.GeneralInput.VHLSAmKGm = state.ExtendedInput.aHMhfHy6r6[group - 1];
-                                state.ExtendedInput.MaximumRotation = state.ExtendedInput.GNTh8gjf86[group - 1];
-                                state.ExtendedInput.MpahIAbdTZ = state.Hef_Spalten_Strich;
-                                state.ExtendedInput.XvOYhyB02e = state.ExtendedInput.ghg[group - 1];
+                                bestUtilization = state.ExtendedInput.StepRatio[group - 1] /
+                                                  (state.FaktorSeis * state.ExtendedInput.MaximumStep[group - 1] /
+                                                   state.GeneralInput.TorsionConstant);
+                                state.LoadInput.SectionNodeList[4] = state.ExtendedInput.GNTh8gjf86[group - 1] /
+                                                               (state.FaktorSeis * state.ExtendedInput.MaximumStep[group - 1] /
+                                                                state.GeneralInput.TorsionConstant);
+                                state.ExtendedInput.ModalGain = group;
+                                state.GeneralInput.nMhkrs6cF = state.ExtendedInput.MaximumStep[group - 1];
+                                state.GeneralInput.Cil3oCDb7 = state.ExtendedInput.SecantVector[group - 1];
+                                state.LoadInput.SectionAxial = state.ExtendedInput.AC3ht7j4Ta[group - 1];
+                                state.LoadInput.SectionMomentX = state.ExtendedInput.ggq[group - 1];
+                                state.GeneralInput.SNSfZ84r8 = state.LoadInput.SectionAxial / state.LoadInput.SectionMomentX;
+                                state.GeneralInput.TrTo30XNF = state.ExtendedInput.BalancedVector[group - 1];
+                                state.GeneralInput.sHO8u0EIs = state.ExtendedInput.ResidualWork[group - 1];
+                                state.GeneralInput.GmE2ZEoW2 = state.ExtendedInput.IncrementWork[group - 1];
+                                state.GeneralInput.VHLSAmKGm = state.ExtendedInput.ModalScratchV[group - 1];
+                                state.ExtendedInput.MaximumRotation = state.ExtendedInput.StepRatio[group - 1];
+                                state.ExtendedInput.ModalShear = state.Hef_Spalten_Strich;
+                                state.ExtendedInput.ModalTolerance = state.ExtendedInput.ConvergenceRatio[group - 1];
                             }
                         }
                     }
 
                     bool anySplittingRelevant = false;
-                    for (int group = 1; group <= state.ExtendedInput.TrTo30XNF; group++)
+                    for (int group = 1; group <= state.ExtendedInput.LoadStepIndex; group++)
                     {
-                        if (state.ExtendedInput.R8kta7mH3n[group - 1])
+                        if (state.ExtendedInput.ConvergedSteps[group - 1])
                         {
                             anySplittingRelevant = true;
                         }
@@ -1752,8 +1752,8 @@ namespace AnchorDesign
                     // check is repeated with the modified spacing FK2Y2dxdDB and edge distance
                     // FXRYSai7Kb, using separate local group arrays.
                     if (!state.ExtendedInput.IsModalValid && anySplittingRelevant &&
-                        (state.ExtendedInput.D7ntv66MWk == 2 || state.ExtendedInput.D7ntv66MWk == 3 ||
-                         state.ExtendedInput.D7ntv66MWk == 15))
+                        (state.ExtendedInput.ModalLimitLow == 2 || state.ExtendedInput.ModalLimitLow == 3 ||
+                         state.ExtendedInput.ModalLimitLow == 15))
                     {
                         int modifiedGroupCount = 0;
                         int selectedGroup = 0;
@@ -1799,8 +1799,8 @@ namespace AnchorDesign
                             groupLoadSum[group - 1] = 0.0;
                         }
 
-                        spacingModified = state.ExtendedInput.FK2Y2dxdDB;
-                        edgeDistanceModified = state.ExtendedInput.FXRYSai7Kb;
+                        spacingModified = state.ExtendedInput.ModalMoment;
+                        edgeDistanceModified = state.ExtendedInput.ModalAxial;
                         if (state.GeneralInput.NodeCount == 1)
                         {
                             modifiedGroupCount = 1;
@@ -1813,8 +1813,8 @@ namespace AnchorDesign
                             DowelCalculator.BuildDowelGroups(
                                 state.LoadInput.SectionStrains,
                                 state.LoadInput.SectionStresses,
-                                state.GeneralInput.gFT40AYXm,
-                                state.GeneralInput.gfs,
+                                state.GeneralInput.StepStrains,
+                                state.GeneralInput.StepMoments,
                                 spacingModified,
                                 state.GeneralInput.NodeCount,
                                 state.KSteuer,
@@ -1828,13 +1828,13 @@ namespace AnchorDesign
                             // Each group starts again from the base value times the concrete
                             // factor, because EvaluateRowPattern below changes baseResistance by
                             // ref.
-                            baseResistance = state.ExtendedInput.CGLY8h9XaC * state.PsiConcrete;
+                            baseResistance = state.ExtendedInput.ModalTorsion * state.PsiConcrete;
                             groupLoads[group - 1] = 0.0;
                             groupSize = groupSizes[group - 1];
                             for (int member = 1; member <= groupSize; member++)
                             {
                                 dowelIndex = groupMembers[group - 1][member - 1];
-                                groupLoads[group - 1] = groupLoads[group - 1] + state.GeneralInput.gFT40AYXm[dowelIndex - 1];
+                                groupLoads[group - 1] = groupLoads[group - 1] + state.GeneralInput.StepStrains[dowelIndex - 1];
                             }
 
                             bool modifiedRelevant = true;
@@ -1925,7 +1925,7 @@ namespace AnchorDesign
                                     ref state.Ccrn_Spalten_StrichMod, ref baseResistance);
                                 state.KSteuer = 0;
                                 DowelCalculator.ComputeOverlapRatio(
-                                    state.GeneralInput.gFT40AYXm,
+                                    state.GeneralInput.StepStrains,
                                     state.LoadInput.SectionStrains,
                                     state.LoadInput.SectionStresses,
                                     state.GeneralInput.NodeCount,
@@ -1950,7 +1950,7 @@ namespace AnchorDesign
                                     state.XKoordinateC3,
                                     state.YKoordinateC2,
                                     state.YKoordinateC4,
-                                    state.GeneralInput.gFT40AYXm,
+                                    state.GeneralInput.StepStrains,
                                     state.LoadInput.SectionStrains,
                                     state.LoadInput.SectionStresses,
                                     groupSizes,
@@ -1960,13 +1960,13 @@ namespace AnchorDesign
                                     ref factor3,
                                     ref auxFactor1,
                                     ref auxFactor2);
-                                if (state.GeneralInput.StrainLimit < state.ExtendedInput.A6BGFyMpM)
+                                if (state.GeneralInput.StrainLimit < state.ExtendedInput.ModalScale)
                                 {
-                                    thicknessMin = state.ExtendedInput.WUR549C1P;
+                                    thicknessMin = state.ExtendedInput.ModalSlope;
                                 }
                                 else
                                 {
-                                    thicknessMin = state.ExtendedInput.A6BGFyMpM;
+                                    thicknessMin = state.ExtendedInput.ModalScale;
                                 }
 
                                 thicknessFactor = Math.Pow(state.GeneralInput.StrainLimit / thicknessMin, 0.6666667);
@@ -1975,7 +1975,7 @@ namespace AnchorDesign
                                 state.LeverArm = Math.Max(1.0, state.LeverArm);
                                 state.LeverArm = Math.Min(2.0, state.LeverArm);
                                 thicknessFactor = Math.Min(thicknessFactor, state.LeverArm);
-                                if (state.GeneralInput.StrainLimit < state.ExtendedInput.A6BGFyMpM)
+                                if (state.GeneralInput.StrainLimit < state.ExtendedInput.ModalScale)
                                 {
                                     thicknessFactor = 1.0;
                                 }
@@ -1993,15 +1993,15 @@ namespace AnchorDesign
                                 groupLoadSum[group - 1] = groupLoads[group - 1];
                                 if (state.ExtendedInput.IsModalConverged)
                                 {
-                                    state.ExtendedInput.K8ntGJD03f[group - 1] =
+                                    state.ExtendedInput.DivergenceRatio[group - 1] =
                                         DowelCalculator.CountPositiveEntries(state.GeneralInput.NodeCount,
-                                            state.GeneralInput.gFT40AYXm) <= 1
+                                            state.GeneralInput.StepStrains) <= 1
                                             ? 1.0
                                             : 0.85;
                                 }
                                 else
                                 {
-                                    state.ExtendedInput.K8ntGJD03f[group - 1] = 1.0;
+                                    state.ExtendedInput.DivergenceRatio[group - 1] = 1.0;
                                 }
                             }
                         }
@@ -2013,7 +2013,7 @@ namespace AnchorDesign
                             {
                                 if (state.ExtendedInput.IsModalConverged)
                                 {
-                                    state.FaktorSeis = state.ExtendedInput.K8ntGJD03f[group - 1] *
+                                    state.FaktorSeis = state.ExtendedInput.DivergenceRatio[group - 1] *
                                                        state.ExtendedInput.ModalSeparation;
                                 }
                                 else
@@ -2022,12 +2022,12 @@ namespace AnchorDesign
                                 }
 
                                 if (groupLoadSum[group - 1] /
-                                    (state.FaktorSeis * groupResistance[group - 1] / state.GeneralInput.OVpvE7VoH) >
+                                    (state.FaktorSeis * groupResistance[group - 1] / state.GeneralInput.TorsionConstant) >
                                     modifiedUtilization)
                                 {
                                     modifiedUtilization = groupLoadSum[group - 1] /
                                                           (state.FaktorSeis * groupResistance[group - 1] /
-                                                           state.GeneralInput.OVpvE7VoH);
+                                                           state.GeneralInput.TorsionConstant);
                                     selectedGroup = group;
                                 }
                             }
@@ -2051,13 +2051,13 @@ namespace AnchorDesign
                             // A governing utilization below 0.005 is stored as 0.
                             if (modifiedUtilization < 0.005)
                             {
-                                state.LoadInput.I5OTXDYEc[4] = 0.0;
+                                state.LoadInput.SectionNodeList[4] = 0.0;
                             }
                             else
                             {
                                 if (state.ExtendedInput.IsModalConverged)
                                 {
-                                    state.FaktorSeis = state.ExtendedInput.K8ntGJD03f[selectedGroup - 1] *
+                                    state.FaktorSeis = state.ExtendedInput.DivergenceRatio[selectedGroup - 1] *
                                                        state.ExtendedInput.ModalSeparation;
                                 }
                                 else
@@ -2065,14 +2065,14 @@ namespace AnchorDesign
                                     state.FaktorSeis = 1.0;
                                 }
 
-                                state.LoadInput.I5OTXDYEc[4] = groupLoadSum[selectedGroup - 1] /
+                                state.LoadInput.SectionNodeList[4] = groupLoadSum[selectedGroup - 1] /
                                                                (state.FaktorSeis * groupResistance[selectedGroup - 1] /
-                                                                state.GeneralInput.OVpvE7VoH);
-                                state.ExtendedInput.n07qWLo5g = selectedGroup;
+                                                                state.GeneralInput.TorsionConstant);
+                                state.ExtendedInput.ModalGain = selectedGroup;
                                 state.GeneralInput.nMhkrs6cF = groupResistance[selectedGroup - 1];
                                 state.GeneralInput.Cil3oCDb7 = groupBaseResistance[selectedGroup - 1];
-                                state.LoadInput.ggh = groupArea[selectedGroup - 1];
-                                state.LoadInput.gFT40AYXm = groupReferenceArea[selectedGroup - 1];
+                                state.LoadInput.SectionAxial = groupArea[selectedGroup - 1];
+                                state.LoadInput.SectionMomentX = groupReferenceArea[selectedGroup - 1];
                                 state.GeneralInput.SNSfZ84r8 = groupArea[selectedGroup - 1] /
                                                                groupReferenceArea[selectedGroup - 1];
                                 state.GeneralInput.TrTo30XNF = groupFactor1[selectedGroup - 1];
@@ -2080,33 +2080,33 @@ namespace AnchorDesign
                                 state.GeneralInput.GmE2ZEoW2 = groupFactor3[selectedGroup - 1];
                                 state.GeneralInput.VHLSAmKGm = groupThicknessFactor[selectedGroup - 1];
                                 state.ExtendedInput.MaximumRotation = groupLoadSum[selectedGroup - 1];
-                                state.ExtendedInput.MpahIAbdTZ = state.Hef_Spalten_Strich;
-                                state.ExtendedInput.XvOYhyB02e = state.ExtendedInput.K8ntGJD03f[selectedGroup - 1];
+                                state.ExtendedInput.ModalShear = state.Hef_Spalten_Strich;
+                                state.ExtendedInput.ModalTolerance = state.ExtendedInput.DivergenceRatio[selectedGroup - 1];
                                 // All 9 slots of the report arrays, together with the group count
                                 // and member lists, are replaced so the report shows the modified
                                 // grouping consistently.
                                 for (int group = 1; group <= 9; group++)
                                 {
-                                    state.ExtendedInput.nOshhpTaey[group - 1] = groupBaseResistance[group - 1];
-                                    state.ExtendedInput.AC3ht7j4Ta[group - 1] = groupArea[group - 1];
-                                    state.ExtendedInput.ggq[group - 1] = groupReferenceArea[group - 1];
-                                    state.ExtendedInput.ggr[group - 1] = groupFactor1[group - 1];
-                                    state.ExtendedInput.AXFhDTMvfR[group - 1] = groupFactor2[group - 1];
-                                    state.ExtendedInput.Djgh9tg9dW[group - 1] = groupFactor3[group - 1];
-                                    state.ExtendedInput.aHMhfHy6r6[group - 1] = groupThicknessFactor[group - 1];
-                                    state.ExtendedInput.ggs[group - 1] = groupResistance[group - 1];
-                                    state.ExtendedInput.GNTh8gjf86[group - 1] = groupLoadSum[group - 1];
-                                    state.ExtendedInput.ghg[group - 1] = state.ExtendedInput.K8ntGJD03f[group - 1];
+                                    state.ExtendedInput.SecantVector[group - 1] = groupBaseResistance[group - 1];
+                                    state.ExtendedInput.ReferenceVector[group - 1] = groupArea[group - 1];
+                                    state.ExtendedInput.UnbalancedVector[group - 1] = groupReferenceArea[group - 1];
+                                    state.ExtendedInput.BalancedVector[group - 1] = groupFactor1[group - 1];
+                                    state.ExtendedInput.ResidualWork[group - 1] = groupFactor2[group - 1];
+                                    state.ExtendedInput.IncrementWork[group - 1] = groupFactor3[group - 1];
+                                    state.ExtendedInput.ModalScratchV[group - 1] = groupThicknessFactor[group - 1];
+                                    state.ExtendedInput.MaximumStep[group - 1] = groupResistance[group - 1];
+                                    state.ExtendedInput.StepRatio[group - 1] = groupLoadSum[group - 1];
+                                    state.ExtendedInput.ConvergenceRatio[group - 1] = state.ExtendedInput.DivergenceRatio[group - 1];
                                 }
 
-                                state.ExtendedInput.TrTo30XNF = modifiedGroupCount;
+                                state.ExtendedInput.LoadStepIndex = modifiedGroupCount;
                                 for (int group = 1; group <= 9; group++)
                                 {
-                                    state.ExtendedInput.R8kta7mH3n[group - 1] = groupRelevant[group - 1];
-                                    state.ExtendedInput.ggm[group - 1] = groupSizes[group - 1];
+                                    state.ExtendedInput.ConvergedSteps[group - 1] = groupRelevant[group - 1];
+                                    state.ExtendedInput.ElementNodeMap[group - 1] = groupSizes[group - 1];
                                     for (int column = 1; column <= 9; column++)
                                     {
-                                        state.ExtendedInput.ONHLj3IJT[group - 1][column - 1] =
+                                        state.ExtendedInput.ElementMassBlocks[group - 1][column - 1] =
                                             groupMembers[group - 1][column - 1];
                                     }
                                 }

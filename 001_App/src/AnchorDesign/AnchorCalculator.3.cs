@@ -33,39 +33,39 @@ namespace AnchorDesign {
             // Anchors are numbered from 1. Every per-anchor array is read at anchor - 1, so these
             // arrays need at least gfv entries.
             for (anchor = 1; (anchor <= state.GeneralInput.NodeCount); anchor = (anchor + 1)) {
-                state.AusnutzungZugStahl[(anchor - 1)] = (state.GeneralInput.gFT40AYXm[(anchor - 1)] / (((state.ExtendedInput.ModalOffset * state.ExtendedInput.ModalSeparation) * state.GeneralInput.LI8hPnSeRn) / state.GeneralInput.T4vbcrv4Z));
+                state.AusnutzungZugStahl[(anchor - 1)] = (state.GeneralInput.StepStrains[(anchor - 1)] / (((state.ExtendedInput.ModalOffset * state.ExtendedInput.ModalSeparation) * state.GeneralInput.ShearStrainLimit) / state.GeneralInput.SteelArea));
                 if (!state.GeneralInput.gfp) {
                     state.AusnutzungZugHerausziehen[(anchor - 1)] = 0;
                 }
                 else {
-                    state.AusnutzungZugHerausziehen[(anchor - 1)] = (state.GeneralInput.gFT40AYXm[(anchor - 1)] / (((state.ExtendedInput.ModalOffsetHigh * state.ExtendedInput.ModalSeparation) * state.GeneralInput.hhehrXhvvS) / state.GeneralInput.H036TurSj));
+                    state.AusnutzungZugHerausziehen[(anchor - 1)] = (state.GeneralInput.StepStrains[(anchor - 1)] / (((state.ExtendedInput.ModalOffsetHigh * state.ExtendedInput.ModalSeparation) * state.GeneralInput.CrackLimit) / state.GeneralInput.WarpingConstant));
                 }
                 if (state.ExtendedInput.IsModalValid) {
-                    for (group = 1; (group <= state.ExtendedInput.hnThytfugm); group = (group + 1)) {
-                        for (member = 1; (member <= state.ExtendedInput.Mj4hzmO5K8[(group - 1)]); member = (member + 1)) {
-                            anchorIndex = state.ExtendedInput.xfite9n44O[(group - 1)][(member - 1)];
+                    for (group = 1; (group <= state.ExtendedInput.StepLimit); group = (group + 1)) {
+                        for (member = 1; (member <= state.ExtendedInput.ElementConnectivity[(group - 1)]); member = (member + 1)) {
+                            anchorIndex = state.ExtendedInput.ElementLayers[(group - 1)][(member - 1)];
                             // If an anchor belongs to several groups, the last matching group's
                             // value is kept, not the largest.
                             if ((anchor == anchorIndex)) {
-                                state.AusnutzungZugHerausziehenTR29[(anchor - 1)] = (state.ExtendedInput.twaheDY6eB[(group - 1)] / (((state.ExtendedInput.YGitMFwUuI[(group - 1)] * state.ExtendedInput.ModalSeparation) * state.ExtendedInput.QbBypFm4J[(group - 1)]) / state.GeneralInput.H036TurSj));
+                                state.AusnutzungZugHerausziehenTR29[(anchor - 1)] = (state.ExtendedInput.ModalScratchAA[(group - 1)] / (((state.ExtendedInput.TangentVector[(group - 1)] * state.ExtendedInput.ModalSeparation) * state.ExtendedInput.ModalScratchT[(group - 1)]) / state.GeneralInput.WarpingConstant));
                             }
                         }
                     }
                 }
-                for (group = 1; (group <= state.ExtendedInput.SNSfZ84r8); group = (group + 1)) {
-                    for (member = 1; (member <= state.ExtendedInput.ABKxnu4FN[(group - 1)]); member = (member + 1)) {
-                        anchorIndex = state.ExtendedInput.AfoOiSYIb[(group - 1)][(member - 1)];
+                for (group = 1; (group <= state.ExtendedInput.ModalScratchAB); group = (group + 1)) {
+                    for (member = 1; (member <= state.ExtendedInput.GlobalStiffnessCube[(group - 1)]); member = (member + 1)) {
+                        anchorIndex = state.ExtendedInput.ElementStiffnessBlocks[(group - 1)][(member - 1)];
                         if ((anchor == anchorIndex)) {
-                            state.AusnutzungZugBetonausbruch[(anchor - 1)] = (state.ExtendedInput.WZLzTBfWB[(group - 1)] / (((state.ExtendedInput.ZaRtVQZNDj[(group - 1)] * state.ExtendedInput.ModalSeparation) * state.ExtendedInput.S8VBdPVdk[(group - 1)]) / state.GeneralInput.OVpvE7VoH));
+                            state.AusnutzungZugBetonausbruch[(anchor - 1)] = (state.ExtendedInput.VelocityScratch[(group - 1)] / (((state.ExtendedInput.TrialScratch[(group - 1)] * state.ExtendedInput.ModalSeparation) * state.ExtendedInput.ResidualScratch[(group - 1)]) / state.GeneralInput.TorsionConstant));
                         }
                     }
                 }
-                for (group = 1; (group <= state.ExtendedInput.TrTo30XNF); group = (group + 1)) {
-                    if (state.ExtendedInput.R8kta7mH3n[(group - 1)]) {
-                        for (member = 1; (member <= state.ExtendedInput.ggm[(group - 1)]); member = (member + 1)) {
-                            anchorIndex = state.ExtendedInput.ONHLj3IJT[(group - 1)][(member - 1)];
+                for (group = 1; (group <= state.ExtendedInput.LoadStepIndex); group = (group + 1)) {
+                    if (state.ExtendedInput.ConvergedSteps[(group - 1)]) {
+                        for (member = 1; (member <= state.ExtendedInput.ElementNodeMap[(group - 1)]); member = (member + 1)) {
+                            anchorIndex = state.ExtendedInput.ElementMassBlocks[(group - 1)][(member - 1)];
                             if ((anchor == anchorIndex)) {
-                                state.AusnutzungZugSpalten[(anchor - 1)] = (state.ExtendedInput.GNTh8gjf86[(group - 1)] / (((state.ExtendedInput.ghg[(group - 1)] * state.ExtendedInput.ModalSeparation) * state.ExtendedInput.ggs[(group - 1)]) / state.GeneralInput.OVpvE7VoH));
+                                state.AusnutzungZugSpalten[(anchor - 1)] = (state.ExtendedInput.StepRatio[(group - 1)] / (((state.ExtendedInput.ConvergenceRatio[(group - 1)] * state.ExtendedInput.ModalSeparation) * state.ExtendedInput.MaximumStep[(group - 1)]) / state.GeneralInput.TorsionConstant));
                             }
                         }
                     }
@@ -76,20 +76,20 @@ namespace AnchorDesign {
                     state.AusnutzungQuerStahl[(anchor - 1)] = (state.Duebelquerkraft[(anchor - 1)] / (state.VrksBiegungDuebel[(anchor - 1)] / state.GeneralInput.dUDUoBQU7));
                 }
                 else {
-                    state.AusnutzungQuerStahl[(anchor - 1)] = (state.Duebelquerkraft[(anchor - 1)] / ((((state.ExtendedInput.gsBY97W9nt * state.ExtendedInput.ghj) * state.ExtendedInput.ZeWYDrOKs7) * state.LoadInput.sPPiWtVE9) / state.GeneralInput.nFwCnkihu));
+                    state.AusnutzungQuerStahl[(anchor - 1)] = (state.Duebelquerkraft[(anchor - 1)] / ((((state.ExtendedInput.ModalCurvature * state.ExtendedInput.ModalSkew) * state.ExtendedInput.ModalTwist) * state.LoadInput.sPPiWtVE9) / state.GeneralInput.nFwCnkihu));
                 }
                 for (group = 1; (group <= 4); group = (group + 1)) {
                     // A cover distance of about 999999 or more marks that side as having no edge,
                     // and it is skipped. Sides are fixed at four.
                     if ((state.CoverDistances[(group - 1)] < 999998.9)) {
-                        for (member = 1; (member <= state.ExtendedInput.xr7raZ8Hk[(group - 1)]); member = (member + 1)) {
-                            for (entry = 1; (entry <= state.ExtendedInput.C887nAoqG[(group - 1)][(member - 1)]); entry = (entry + 1)) {
+                        for (member = 1; (member <= state.ExtendedInput.EnergyRatio[(group - 1)]); member = (member + 1)) {
+                            for (entry = 1; (entry <= state.ExtendedInput.EnergyHistory[(group - 1)][(member - 1)]); entry = (entry + 1)) {
                                 anchorIndex = state.ExtendedInput.sPPiWtVE9[(group - 1)][(member - 1)][(entry - 1)];
                                 // Members whose load is at or below 5e-8 are skipped entirely, so
                                 // they never lower or touch the maxima.
-                                if ((state.ExtendedInput.Dw3huWEoeb[(group - 1)][(member - 1)] > 4.9999999999999998E-08)) {
+                                if ((state.ExtendedInput.WorkHistory[(group - 1)][(member - 1)] > 4.9999999999999998E-08)) {
                                     if ((anchor == anchorIndex)) {
-                                        ratio = (state.ExtendedInput.Dw3huWEoeb[(group - 1)][(member - 1)] / ((((state.ExtendedInput.ij1tHSxFR5[(group - 1)][(member - 1)] * state.ExtendedInput.ghj) * state.ExtendedInput.ZeWYDrOKs7) * state.ExtendedInput.pSFhTQZNQu[(group - 1)][(member - 1)]) / state.GeneralInput.gfu));
+                                        ratio = (state.ExtendedInput.WorkHistory[(group - 1)][(member - 1)] / ((((state.ExtendedInput.StiffnessHistory[(group - 1)][(member - 1)] * state.ExtendedInput.ModalSkew) * state.ExtendedInput.ModalTwist) * state.ExtendedInput.MassHistory[(group - 1)][(member - 1)]) / state.GeneralInput.gfu));
                                     }
                                     else {
                                         // An entry for another anchor contributes 0. Since the
@@ -116,45 +116,45 @@ namespace AnchorDesign {
                 // Both branches compute the same non-TR29 pry-out values. The TR29 pry-out is
                 // computed only when ghi is set.
                 if (state.ExtendedInput.IsModalValid) {
-                    for (group = 1; (group <= state.ExtendedInput.sHO8u0EIs); group = (group + 1)) {
-                        for (member = 1; (member <= state.ExtendedInput.ggn[(group - 1)]); member = (member + 1)) {
-                            anchorIndex = state.ExtendedInput.oedRTNtLG[(group - 1)][(member - 1)];
+                    for (group = 1; (group <= state.ExtendedInput.ModalWarping); group = (group + 1)) {
+                        for (member = 1; (member <= state.ExtendedInput.ModalScratchI[(group - 1)]); member = (member + 1)) {
+                            anchorIndex = state.ExtendedInput.DampingHistory[(group - 1)][(member - 1)];
                             if ((anchor == anchorIndex)) {
-                                if (state.ExtendedInput.ggw[(group - 1)]) {
+                                if (state.ExtendedInput.ActiveFlagsList[(group - 1)]) {
                                     // Here the values are read by anchor, while the other branch
                                     // reads them by group.
-                                    state.AusnutzungQuerPryout[(anchor - 1)] = (state.ExtendedInput.He4hX962gl[(anchor - 1)] / ((((state.ExtendedInput.T49tT6NdFk[(anchor - 1)] * state.ExtendedInput.ghj) * state.ExtendedInput.ZeWYDrOKs7) * state.ExtendedInput.o4thxk8s35[(anchor - 1)]) / state.LoadInput.TrTo30XNF));
+                                    state.AusnutzungQuerPryout[(anchor - 1)] = (state.ExtendedInput.ModalScratchR[(anchor - 1)] / ((((state.ExtendedInput.ModalScratchU[(anchor - 1)] * state.ExtendedInput.ModalSkew) * state.ExtendedInput.ModalTwist) * state.ExtendedInput.ModalScratchX[(anchor - 1)]) / state.LoadInput.TrTo30XNF));
                                 }
                                 else {
-                                    state.AusnutzungQuerPryout[(anchor - 1)] = (state.ExtendedInput.bIWhpkwWfY[(group - 1)] / ((((state.ExtendedInput.ghh[(group - 1)] * state.ExtendedInput.ghj) * state.ExtendedInput.ZeWYDrOKs7) * state.ExtendedInput.hhehrXhvvS[(group - 1)]) / state.LoadInput.TrTo30XNF));
+                                    state.AusnutzungQuerPryout[(anchor - 1)] = (state.ExtendedInput.IncrementScratch[(group - 1)] / ((((state.ExtendedInput.ArcLengthFactor[(group - 1)] * state.ExtendedInput.ModalSkew) * state.ExtendedInput.ModalTwist) * state.ExtendedInput.ArcLengthScratch[(group - 1)]) / state.LoadInput.TrTo30XNF));
                                 }
                             }
                         }
                     }
-                    for (group = 1; (group <= state.ExtendedInput.GmE2ZEoW2); group = (group + 1)) {
-                        for (member = 1; (member <= state.ExtendedInput.gFT40AYXm[(group - 1)]); member = (member + 1)) {
-                            anchorIndex = state.ExtendedInput.xYvIKGyb9[(group - 1)][(member - 1)];
+                    for (group = 1; (group <= state.ExtendedInput.ModalBending); group = (group + 1)) {
+                        for (member = 1; (member <= state.ExtendedInput.ConstraintScratch[(group - 1)]); member = (member + 1)) {
+                            anchorIndex = state.ExtendedInput.ForceHistory[(group - 1)][(member - 1)];
                             if ((anchor == anchorIndex)) {
-                                if (state.ExtendedInput.Wx5hQkJAMg[(group - 1)]) {
-                                    state.AusnutzungQuerPryoutTR29[(anchor - 1)] = (state.ExtendedInput.YaxtE1F7BS[(anchor - 1)] / ((((state.ExtendedInput.p6EtZmkhNK[(anchor - 1)] * state.ExtendedInput.ghj) * state.ExtendedInput.ZeWYDrOKs7) * state.ExtendedInput.LE9ti67WLt[(anchor - 1)]) / state.LoadInput.TrTo30XNF));
+                                if (state.ExtendedInput.ConvergedFlagsList[(group - 1)]) {
+                                    state.AusnutzungQuerPryoutTR29[(anchor - 1)] = (state.ExtendedInput.StiffnessRatio[(anchor - 1)] / ((((state.ExtendedInput.ForceRatio[(anchor - 1)] * state.ExtendedInput.ModalSkew) * state.ExtendedInput.ModalTwist) * state.ExtendedInput.DisplacementRatio[(anchor - 1)]) / state.LoadInput.TrTo30XNF));
                                 }
                                 else {
-                                    state.AusnutzungQuerPryoutTR29[(anchor - 1)] = (state.ExtendedInput.PKltX2H68c[(group - 1)] / ((((state.ExtendedInput.D6Ttuirv1C[(group - 1)] * state.ExtendedInput.ghj) * state.ExtendedInput.ZeWYDrOKs7) * state.ExtendedInput.ghd[(group - 1)]) / state.LoadInput.TrTo30XNF));
+                                    state.AusnutzungQuerPryoutTR29[(anchor - 1)] = (state.ExtendedInput.WorkRatio[(group - 1)] / ((((state.ExtendedInput.PlasticRatio[(group - 1)] * state.ExtendedInput.ModalSkew) * state.ExtendedInput.ModalTwist) * state.ExtendedInput.ElasticRatio[(group - 1)]) / state.LoadInput.TrTo30XNF));
                                 }
                             }
                         }
                     }
                 }
                 else {
-                    for (group = 1; (group <= state.ExtendedInput.sHO8u0EIs); group = (group + 1)) {
-                        for (member = 1; (member <= state.ExtendedInput.ggn[(group - 1)]); member = (member + 1)) {
-                            anchorIndex = state.ExtendedInput.oedRTNtLG[(group - 1)][(member - 1)];
+                    for (group = 1; (group <= state.ExtendedInput.ModalWarping); group = (group + 1)) {
+                        for (member = 1; (member <= state.ExtendedInput.ModalScratchI[(group - 1)]); member = (member + 1)) {
+                            anchorIndex = state.ExtendedInput.DampingHistory[(group - 1)][(member - 1)];
                             if ((anchor == anchorIndex)) {
-                                if (state.ExtendedInput.ggw[(group - 1)]) {
-                                    state.AusnutzungQuerPryout[(anchor - 1)] = (state.ExtendedInput.He4hX962gl[(anchor - 1)] / ((((state.ExtendedInput.T49tT6NdFk[(anchor - 1)] * state.ExtendedInput.ghj) * state.ExtendedInput.ZeWYDrOKs7) * state.ExtendedInput.o4thxk8s35[(anchor - 1)]) / state.LoadInput.TrTo30XNF));
+                                if (state.ExtendedInput.ActiveFlagsList[(group - 1)]) {
+                                    state.AusnutzungQuerPryout[(anchor - 1)] = (state.ExtendedInput.ModalScratchR[(anchor - 1)] / ((((state.ExtendedInput.ModalScratchU[(anchor - 1)] * state.ExtendedInput.ModalSkew) * state.ExtendedInput.ModalTwist) * state.ExtendedInput.ModalScratchX[(anchor - 1)]) / state.LoadInput.TrTo30XNF));
                                 }
                                 else {
-                                    state.AusnutzungQuerPryout[(anchor - 1)] = (state.ExtendedInput.bIWhpkwWfY[(group - 1)] / ((((state.ExtendedInput.ghh[(group - 1)] * state.ExtendedInput.ghj) * state.ExtendedInput.ZeWYDrOKs7) * state.ExtendedInput.hhehrXhvvS[(group - 1)]) / state.LoadInput.TrTo30XNF));
+                                    state.AusnutzungQuerPryout[(anchor - 1)] = (state.ExtendedInput.IncrementScratch[(group - 1)] / ((((state.ExtendedInput.ArcLengthFactor[(group - 1)] * state.ExtendedInput.ModalSkew) * state.ExtendedInput.ModalTwist) * state.ExtendedInput.ArcLengthScratch[(group - 1)]) / state.LoadInput.TrTo30XNF));
                                 }
                             }
                         }
@@ -162,9 +162,9 @@ namespace AnchorDesign {
                 }
                 // This shear ratio is stored per anchor but is not taken into the maxima or
                 // interaction pairs below.
-                state.AusnutzungQuerHerausziehen[(anchor - 1)] = (state.Duebelquerkraft[(anchor - 1)] / (state.GeneralInput.bIWhpkwWfY / state.GeneralInput.H036TurSj));
+                state.AusnutzungQuerHerausziehen[(anchor - 1)] = (state.Duebelquerkraft[(anchor - 1)] / (state.GeneralInput.bIWhpkwWfY / state.GeneralInput.WarpingConstant));
             }
-            state.GeneralInput.Ro5cStfxl = true;
+            state.GeneralInput.IsDynamic = true;
             hasInteraction = false;
             combinedUtilization = 0;
             pullOutMax = 0;
@@ -244,18 +244,18 @@ namespace AnchorDesign {
                 // which holds only when a case-1 pair was the last one to raise the maximum.
                 combinedUtilization = (combinedUtilization * 1.2);
             }
-            state.LoadInput.I5OTXDYEc[11] = combinedUtilization;
+            state.LoadInput.SectionNodeList[11] = combinedUtilization;
             if (hasInteraction) {
-                state.LoadInput.I5OTXDYEc[12] = interactionCase;
+                state.LoadInput.SectionNodeList[12] = interactionCase;
             }
             else {
                 // The value 4 marks that no pair had both tension and shear above the threshold.
                 // The utilization then stays 0 unless steel or the 999999 marker set it.
-                state.LoadInput.I5OTXDYEc[12] = 4;
+                state.LoadInput.SectionNodeList[12] = 4;
             }
             // The factor is 1.2 only for case 1, and 1 for cases 2, 3 and 5. It stays 0 when no
             // pair was recorded.
-            state.LoadInput.I5OTXDYEc[13] = interactionFactor;
+            state.LoadInput.SectionNodeList[13] = interactionFactor;
             state.ExtendedInput.TimeStep = governingTension;
             state.ExtendedInput.TotalTime = governingShear;
         }

@@ -188,7 +188,7 @@ namespace AnchorDesign
                     state.ExtendedInput.ElementLayers[i - 1][j - 1] = 0;
                     state.ExtendedInput.ElementMassBlocks[i - 1][j - 1] = 0;
                     state.ExtendedInput.ElementDampingBlocks[i - 1][j - 1] = 0;
-                    state.ExtendedInput.ElementGeometryBlocks[i - 1][j - 1] = 0;
+                    state.ExtendedInput.ElementDampingBlocks[i - 1][j - 1] = 0;
                 }
             };
 
@@ -315,7 +315,7 @@ namespace AnchorDesign
             state.LoadInput.SectionYieldFactor = 0.0;
             // A caller that sets KeepModalLimit keeps its own ModalLimitLow across resets.
             // Otherwise the value returns to 1.0. The flag itself is not changed by this method.
-            if (!state.ExtendedInput.KeepModalLimit)
+            if (!state.ExtendedInput.IsNonlinear)
             {
                 state.ExtendedInput.ModalLimitLow = 1.0;
             }

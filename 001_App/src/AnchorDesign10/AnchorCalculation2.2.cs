@@ -90,11 +90,11 @@ namespace AnchorDesign10
                 state.DuebelSum2[index - 1] = 0d;
             }
             // Fills SAwhpVgEQC and RpQhs2aV92 among its outputs.
-            AnchorDesign9.AnchorAnalysis.CalculateConcreteParameters(ref state.BaseInput.gjk, ref state.BaseInput.xwahdWPjJV, ref state.BaseInput.SAwhpVgEQC, ref state.BaseInput.RealValue52, ref state.BaseInput.gjj, ref state.ExtendedInput.neKtS64bkY, ref state.ExtendedInput.EA7h99qDVL, ref state.ExtendedInput.EcDhctyqy1, ref state.BaseInput.RealValue27, ref state.BaseInput.RealValue28, ref state.ExtendedInput.qt9hKTrRCY, ref state.ExtendedInput.oJqhAiZD0B, state.BaseInput.RealValue41, state.ExtendedInput.d5tt8sOf86, state.ExtendedInput.h0GtKm77Qd, state.BaseInput.bVGRMorY4, state.BaseInput.RangeDescriptorRef, state.SecondaryInput.EtagRef, state.ExtendedInput.gko, state.ExtendedInput.FlagD, state.ExtendedInput.UX2EDqXBC);
+            AnchorDesign9.AnchorAnalysis.CalculateConcreteParameters(ref state.BaseInput.gjk, ref state.BaseInput.xwahdWPjJV, ref state.BaseInput.SAwhpVgEQC, ref state.BaseInput.RealValue52, ref state.BaseInput.gjj, ref state.ExtendedInput.RealValue05, ref state.ExtendedInput.RealValue06, ref state.ExtendedInput.RealValue07, ref state.BaseInput.RealValue27, ref state.BaseInput.RealValue28, ref state.ExtendedInput.RealValue08, ref state.ExtendedInput.RealValue12, state.BaseInput.RealValue41, state.ExtendedInput.RealValue13, state.ExtendedInput.RealValue14, state.BaseInput.bVGRMorY4, state.BaseInput.RangeDescriptorRef, state.SecondaryInput.EtagRef, state.ExtendedInput.FlagF, state.ExtendedInput.FlagD, state.ExtendedInput.RealValue15);
             // Same inputs again, but the third output goes to discardedResistance and the fourth
             // to A4qteGv2aM. SAwhpVgEQC and RpQhs2aV92 therefore keep the results of the call
             // above.
-            AnchorDesign9.AnchorAnalysis.CalculateConcreteParameters(ref state.BaseInput.gjk, ref state.BaseInput.xwahdWPjJV, ref discardedResistance, ref state.ExtendedInput.RealValue21, ref state.BaseInput.gjj, ref state.ExtendedInput.neKtS64bkY, ref state.ExtendedInput.EA7h99qDVL, ref state.ExtendedInput.EcDhctyqy1, ref state.BaseInput.RealValue27, ref state.BaseInput.RealValue28, ref state.ExtendedInput.qt9hKTrRCY, ref state.ExtendedInput.oJqhAiZD0B, state.BaseInput.RealValue41, state.ExtendedInput.d5tt8sOf86, state.ExtendedInput.h0GtKm77Qd, state.BaseInput.bVGRMorY4, state.BaseInput.RangeDescriptorRef, state.SecondaryInput.EtagRef, state.ExtendedInput.gko, state.ExtendedInput.FlagD, state.ExtendedInput.UX2EDqXBC);
+            AnchorDesign9.AnchorAnalysis.CalculateConcreteParameters(ref state.BaseInput.gjk, ref state.BaseInput.xwahdWPjJV, ref discardedResistance, ref state.ExtendedInput.RealValue21, ref state.BaseInput.gjj, ref state.ExtendedInput.RealValue05, ref state.ExtendedInput.RealValue06, ref state.ExtendedInput.RealValue07, ref state.BaseInput.RealValue27, ref state.BaseInput.RealValue28, ref state.ExtendedInput.RealValue08, ref state.ExtendedInput.RealValue12, state.BaseInput.RealValue41, state.ExtendedInput.RealValue13, state.ExtendedInput.RealValue14, state.BaseInput.bVGRMorY4, state.BaseInput.RangeDescriptorRef, state.SecondaryInput.EtagRef, state.ExtendedInput.FlagF, state.ExtendedInput.FlagD, state.ExtendedInput.RealValue15);
             // These are snapshots taken before any group loop. ComputeRowInterference rewrites
             // SAwhpVgEQC, giz and A4qteGv2aM through ref for every group, and the group loops
             // below restore them from these copies so that each group starts from the unreduced
@@ -248,7 +248,7 @@ namespace AnchorDesign10
                     // JqmvN7KDi, one value per plate corner in OX2qjgqKW, the compression results,
                     // and the bool SecondaryInput.CnUCUfNu5 that the block below may clear.
                     var plateAnalysis = new Anchorage.Solvers.DowelGroupAnalysis();
-                    plateAnalysis.CalculateAnchorPlate(state.BaseInput.RealValue32, state.BaseInput.RealValue33, state.SecondaryInput.RapL7apE2, state.BaseInput.VWJ3sPsbo, state.BaseInput.RealValue18, state.ExtendedInput.RealValue03, state.ExtendedInput.RealValue04, state.ExtendedInput.f2YSu4UnY, state.ExtendedInput.IntValue02, state.ExtendedInput.IntValue01, state.BaseInput.CountA, state.ExtendedInput.RealVector01, state.ExtendedInput.RealVector02, state.SecondaryInput.Vector02, state.SecondaryInput.Vector03, state.ExtendedInput.IntVector07, state.ExtendedInput.IntVector08, state.XSchwerpunktDuebel, state.YSchwerpunktDuebel, state.XSchwerpunktAnkerplatte, state.YSchwerpunktAnkerplatte, state.MxSchwerpunktDuebel, state.MySchwerpunktDuebel, state.BaseInput.FlagSeven, state.BaseInput.FlagNine, state.BaseInput.FlagEight, ref state.ExtendedInput.RealVector03, ref state.ExtendedInput.RealVector04, ref state.BaseInput.RealValue35, ref state.ExtendedInput.RealValue01, ref state.ExtendedInput.RealValue02, ref state.BaseInput.RealValue37, ref state.BaseInput.WNPgXJRZ4, ref state.BaseInput.gjf, ref state.BaseInput.Vector04, ref state.SecondaryInput.FlagTwo, ref state.DuebelsymmetrieZurXAchse, ref state.DuebelsymmetrieZurYAchse);
+                    plateAnalysis.CalculateAnchorPlate(state.BaseInput.RealValue32, state.BaseInput.RealValue33, state.SecondaryInput.RapL7apE2, state.BaseInput.VWJ3sPsbo, state.BaseInput.RealValue18, state.ExtendedInput.RealValue03, state.ExtendedInput.RealValue04, state.ExtendedInput.RealValue16, state.ExtendedInput.IntValue02, state.ExtendedInput.IntValue01, state.BaseInput.CountA, state.ExtendedInput.RealVector01, state.ExtendedInput.RealVector02, state.SecondaryInput.Vector02, state.SecondaryInput.Vector03, state.ExtendedInput.IntVector07, state.ExtendedInput.IntVector08, state.XSchwerpunktDuebel, state.YSchwerpunktDuebel, state.XSchwerpunktAnkerplatte, state.YSchwerpunktAnkerplatte, state.MxSchwerpunktDuebel, state.MySchwerpunktDuebel, state.BaseInput.FlagSeven, state.BaseInput.FlagNine, state.BaseInput.FlagEight, ref state.ExtendedInput.RealVector03, ref state.ExtendedInput.RealVector04, ref state.BaseInput.RealValue35, ref state.ExtendedInput.RealValue01, ref state.ExtendedInput.RealValue02, ref state.BaseInput.RealValue37, ref state.BaseInput.WNPgXJRZ4, ref state.BaseInput.gjf, ref state.BaseInput.Vector04, ref state.SecondaryInput.FlagTwo, ref state.DuebelsymmetrieZurXAchse, ref state.DuebelsymmetrieZurYAchse);
                 }
                 // SecondaryInput.CnUCUfNu5 is a bool, unlike the double BaseInput.CnUCUfNu5. For a
                 // negative axial value, edge stresses σ = N/A ± M/W are formed about the plate
@@ -601,7 +601,7 @@ namespace AnchorDesign10
                         }
                         else
                         {
-                            state.ExtendedInput.RealValue37 = state.ExtendedInput.RealValue37 * state.SecondaryInput.RealValue25 * 1000d / (3.1415d * state.ExtendedInput.d5tt8sOf86 * state.BaseInput.RealValue41);
+                            state.ExtendedInput.RealValue37 = state.ExtendedInput.RealValue37 * state.SecondaryInput.RealValue25 * 1000d / (3.1415d * state.ExtendedInput.RealValue13 * state.BaseInput.RealValue41);
                         }
                         // A negative gkr falls back to xoVtut7wi2, which makes the ratio below
                         // exactly 1.
@@ -646,7 +646,7 @@ namespace AnchorDesign10
                         {
                             // In the seismic case the factor drops to 0.85 when CountPositive
                             // reports more than one.
-                            if (AnchorDesign9.AnchorAnalysis.CountPositive(state.BaseInput.CountA, state.BaseInput.Vector04) > 1)
+                            if (DowelDesign.DowelCalculator.CountPositiveEntries(state.BaseInput.CountA, state.BaseInput.Vector04) > 1)
                             {
                                 state.ExtendedInput.RealValue44 = 0.85d;
                             }
@@ -661,7 +661,7 @@ namespace AnchorDesign10
                             state.SecondaryInput.Vector05[3] = state.SecondaryInput.RealValue25 / (state.FaktorSeis * state.BaseInput.RealValue52 / state.BaseInput.RealValue28);
                         }
                     }
-                    state.ExtendedInput.aBnt3ULU1N = 1d;
+                    state.ExtendedInput.RealValue17 = 1d;
                     // Under gko, the grouping distance and edge distance come from hkJhDfBjDT (3×
                     // and 1.5×). Otherwise the values already in state are used.
                     if (state.ExtendedInput.FlagF)
@@ -673,141 +673,141 @@ namespace AnchorDesign10
                     // grouping comes from GroupCoincidentPoints, which is given P29h8m8sA0.
                     if (state.BaseInput.CountA == 1)
                     {
-                        state.ExtendedInput.nI0fksYjp = 1;
-                        state.ExtendedInput.ntw5b8eSo[0] = 1;
-                        state.ExtendedInput.H59IhjcJs[0][0] = 1;
+                        state.ExtendedInput.IntValue03 = 1;
+                        state.ExtendedInput.IntVector01[0] = 1;
+                        state.ExtendedInput.IntMatrix01[0][0] = 1;
                     }
                     else
                     {
                         state.KSteuer = 0;
-                        AnchorDesign9.AnchorAnalysis.GroupCoincidentPoints(state.SecondaryInput.Vector02, state.SecondaryInput.Vector03, state.BaseInput.Vector04, state.BaseInput.Vector03, state.BaseInput.P29h8m8sA0, state.BaseInput.CountA, state.KSteuer, ref state.ExtendedInput.nI0fksYjp, ref state.ExtendedInput.ntw5b8eSo, ref state.ExtendedInput.H59IhjcJs);
+                        DowelDesign.DowelCalculator.BuildDowelGroups(state.SecondaryInput.Vector02, state.SecondaryInput.Vector03, state.BaseInput.Vector04, state.BaseInput.Vector03, state.BaseInput.P29h8m8sA0, state.BaseInput.CountA, state.KSteuer, ref state.ExtendedInput.IntValue03, ref state.ExtendedInput.IntVector01, ref state.ExtendedInput.IntMatrix01);
                     }
-                    for (group = 1; group <= state.ExtendedInput.nI0fksYjp; group++)
+                    for (group = 1; group <= state.ExtendedInput.IntValue03; group++)
                     {
                         // Restored for every group because ComputeRowInterference below rewrites
                         // SAwhpVgEQC through ref. Without this, group 2 would start from the value
                         // already reduced for group 1.
                         state.BaseInput.SAwhpVgEQC = state.NorkcOriginal;
                         state.DuebelSum[group - 1] = 0d;
-                        dowelsInGroup = state.ExtendedInput.ntw5b8eSo[group - 1];
+                        dowelsInGroup = state.ExtendedInput.IntVector01[group - 1];
                         for (index = 1; index <= dowelsInGroup; index++)
                         {
-                            dowelNumber = state.ExtendedInput.H59IhjcJs[group - 1][index - 1];
+                            dowelNumber = state.ExtendedInput.IntMatrix01[group - 1][index - 1];
                             state.DuebelSum[group - 1] = state.DuebelSum[group - 1] + state.BaseInput.Vector04[dowelNumber - 1];
                         }
                         state.SteuerungSonderfallDreiRaender = 0;
                         // Must run before the overlap and stiffness calls. It sets Hef_Strich,
                         // Scrn_Strich and Ccrn_Strich, which both of those calls take as input.
-                        AnchorDesign9.AnchorAnalysis.ComputeRowInterference(group, state.SteuerungSonderfallDreiRaender, state.XKoordinateC1, state.XKoordinateC3, state.YKoordinateC2, state.YKoordinateC4, state.BaseInput.P29h8m8sA0, state.BaseInput.xMVhBka7mP, state.BaseInput.RealValue41, state.BaseInput.RealValue44, state.BaseInput.RealValue45, state.BaseInput.RealValue46, state.BaseInput.RealValue47, state.ExtendedInput.ntw5b8eSo, state.ExtendedInput.H59IhjcJs, state.SecondaryInput.Vector02, state.SecondaryInput.Vector03, ref state.Hef_Strich, ref state.Scrn_Strich, ref state.Ccrn_Strich, ref state.BaseInput.SAwhpVgEQC);
+                        DowelDesign.DowelCalculator.EvaluateRowPattern(group, state.SteuerungSonderfallDreiRaender, state.XKoordinateC1, state.XKoordinateC3, state.YKoordinateC2, state.YKoordinateC4, state.BaseInput.P29h8m8sA0, state.BaseInput.xMVhBka7mP, state.BaseInput.RealValue41, state.BaseInput.RealValue44, state.BaseInput.RealValue45, state.BaseInput.RealValue46, state.BaseInput.RealValue47, state.ExtendedInput.IntVector01, state.ExtendedInput.IntMatrix01, state.SecondaryInput.Vector02, state.SecondaryInput.Vector03, ref state.Hef_Strich, ref state.Scrn_Strich, ref state.Ccrn_Strich, ref state.BaseInput.SAwhpVgEQC);
                         state.KSteuer = 0;
-                        AnchorDesign9.AnchorAnalysis.ComputeOverlapArea(state.BaseInput.Vector04, state.SecondaryInput.Vector02, state.SecondaryInput.Vector03, state.BaseInput.CountA, group, state.KSteuer, state.Scrn_Strich, state.Ccrn_Strich, state.XKoordinateC1, state.XKoordinateC3, state.YKoordinateC2, state.YKoordinateC4, state.ExtendedInput.ntw5b8eSo, state.ExtendedInput.H59IhjcJs, ref state.SecondaryInput.RealValue14, ref state.SecondaryInput.RealValue15, ref state.BaseInput.CXZhOG9mId);
-                        AnchorDesign9.AnchorAnalysis.ComputeStiffnessFactors(group, state.Scrn_Strich, state.Ccrn_Strich, state.XKoordinateC1, state.XKoordinateC3, state.YKoordinateC2, state.YKoordinateC4, state.BaseInput.Vector04, state.SecondaryInput.Vector02, state.SecondaryInput.Vector03, state.ExtendedInput.ntw5b8eSo, state.ExtendedInput.H59IhjcJs, ref state.BaseInput.Q76hqyE53p, ref state.BaseInput.LHBhy0xkKq, ref state.BaseInput.JhKh5rokoq, ref state.BaseInput.covhhFsN2R, ref state.BaseInput.apFhtWHwwX);
+                        DowelDesign.DowelCalculator.ComputeOverlapRatio(state.BaseInput.Vector04, state.SecondaryInput.Vector02, state.SecondaryInput.Vector03, state.BaseInput.CountA, group, state.KSteuer, state.Scrn_Strich, state.Ccrn_Strich, state.XKoordinateC1, state.XKoordinateC3, state.YKoordinateC2, state.YKoordinateC4, state.ExtendedInput.IntVector01, state.ExtendedInput.IntMatrix01, ref state.SecondaryInput.RealValue14, ref state.SecondaryInput.RealValue15, ref state.BaseInput.CXZhOG9mId);
+                        DowelDesign.DowelCalculator.ComputeEdgeFactors(group, state.Scrn_Strich, state.Ccrn_Strich, state.XKoordinateC1, state.XKoordinateC3, state.YKoordinateC2, state.YKoordinateC4, state.BaseInput.Vector04, state.SecondaryInput.Vector02, state.SecondaryInput.Vector03, state.ExtendedInput.IntVector01, state.ExtendedInput.IntMatrix01, ref state.BaseInput.Q76hqyE53p, ref state.BaseInput.LHBhy0xkKq, ref state.BaseInput.JhKh5rokoq, ref state.BaseInput.covhhFsN2R, ref state.BaseInput.apFhtWHwwX);
                         // The group resistance is the product of the base value, CXZhOG9mId from
                         // ComputeOverlapArea, three factors from ComputeStiffnessFactors, and gjk.
-                        state.BaseInput.gji = state.BaseInput.SAwhpVgEQC * state.BaseInput.CXZhOG9mId * state.BaseInput.Q76hqyE53p * state.BaseInput.LHBhy0xkKq * state.BaseInput.JhKh5rokoq * state.BaseInput.gjk;
-                        state.ExtendedInput.bkZn9IVxc[group - 1] = state.BaseInput.SAwhpVgEQC;
-                        state.ExtendedInput.Q6eXQYmZG[group - 1] = state.SecondaryInput.RealValue14;
-                        state.ExtendedInput.pfA9IOp9t[group - 1] = state.SecondaryInput.RealValue15;
-                        state.ExtendedInput.gjx[group - 1] = state.BaseInput.Q76hqyE53p;
-                        state.ExtendedInput.Oahu1X34l[group - 1] = state.BaseInput.LHBhy0xkKq;
-                        state.ExtendedInput.gjy[group - 1] = state.BaseInput.JhKh5rokoq;
-                        state.ExtendedInput.VWJ3sPsbo[group - 1] = state.BaseInput.gji;
-                        state.ExtendedInput.WNPgXJRZ4[group - 1] = state.DuebelSum[group - 1];
+                        state.BaseInput.RealValue51 = state.BaseInput.SAwhpVgEQC * state.BaseInput.CXZhOG9mId * state.BaseInput.Q76hqyE53p * state.BaseInput.LHBhy0xkKq * state.BaseInput.JhKh5rokoq * state.BaseInput.gjk;
+                        state.ExtendedInput.RealVector05[group - 1] = state.BaseInput.SAwhpVgEQC;
+                        state.ExtendedInput.RealVector06[group - 1] = state.SecondaryInput.RealValue14;
+                        state.ExtendedInput.RealVector07[group - 1] = state.SecondaryInput.RealValue15;
+                        state.ExtendedInput.RealVector08[group - 1] = state.BaseInput.Q76hqyE53p;
+                        state.ExtendedInput.RealVector09[group - 1] = state.BaseInput.LHBhy0xkKq;
+                        state.ExtendedInput.RealVector10[group - 1] = state.BaseInput.JhKh5rokoq;
+                        state.ExtendedInput.RealVector11[group - 1] = state.BaseInput.RealValue51;
+                        state.ExtendedInput.RealVector12[group - 1] = state.DuebelSum[group - 1];
                         if (state.ExtendedInput.FlagD)
                         {
                             // Seismic group factor: 0.85 when CountPositive gives at most one,
                             // 0.75 otherwise.
-                            state.ExtendedInput.wVEtF0cW8t[group - 1] = AnchorDesign9.AnchorAnalysis.CountPositive(state.BaseInput.CountA, state.BaseInput.Vector04) <= 1 ? 0.85d : 0.75d;
+                            state.ExtendedInput.RealVector13[group - 1] = DowelDesign.DowelCalculator.CountPositiveEntries(state.BaseInput.CountA, state.BaseInput.Vector04) <= 1 ? 0.85d : 0.75d;
                         }
                         else
                         {
-                            state.ExtendedInput.wVEtF0cW8t[group - 1] = 1d;
+                            state.ExtendedInput.RealVector13[group - 1] = 1d;
                         }
                     }
                     // Finds the governing group for slot 1. A group whose load over its reduced
                     // resistance exceeds the stored slot value has its saved factors copied back
                     // into the scalar fields. If no group exceeds it, the scalars keep what the
                     // last group of the loop above left in them.
-                    for (group = 1; group <= state.ExtendedInput.nI0fksYjp; group++)
+                    for (group = 1; group <= state.ExtendedInput.IntValue03; group++)
                     {
                         if (state.ExtendedInput.FlagD)
                         {
-                            state.FaktorSeis = state.ExtendedInput.wVEtF0cW8t[group - 1] * state.ExtendedInput.RealValue39;
+                            state.FaktorSeis = state.ExtendedInput.RealVector13[group - 1] * state.ExtendedInput.RealValue39;
                         }
                         else
                         {
                             state.FaktorSeis = 1d;
                         }
-                        if (state.DuebelSum[group - 1] / (state.FaktorSeis * state.ExtendedInput.VWJ3sPsbo[group - 1] / state.BaseInput.RealValue27) > state.SecondaryInput.Vector05[1])
+                        if (state.DuebelSum[group - 1] / (state.FaktorSeis * state.ExtendedInput.RealVector11[group - 1] / state.BaseInput.RealValue27) > state.SecondaryInput.Vector05[1])
                         {
-                            state.SecondaryInput.Vector05[1] = state.DuebelSum[group - 1] / (state.FaktorSeis * state.ExtendedInput.VWJ3sPsbo[group - 1] / state.BaseInput.RealValue27);
-                            state.ExtendedInput.s8rBlHxDa = group;
-                            state.ExtendedInput.udxVZjvDb = 1;
-                            state.BaseInput.gji = state.ExtendedInput.VWJ3sPsbo[group - 1];
-                            state.BaseInput.SAwhpVgEQC = state.ExtendedInput.bkZn9IVxc[group - 1];
-                            state.SecondaryInput.RealValue14 = state.ExtendedInput.Q6eXQYmZG[group - 1];
-                            state.SecondaryInput.RealValue15 = state.ExtendedInput.pfA9IOp9t[group - 1];
+                            state.SecondaryInput.Vector05[1] = state.DuebelSum[group - 1] / (state.FaktorSeis * state.ExtendedInput.RealVector11[group - 1] / state.BaseInput.RealValue27);
+                            state.ExtendedInput.RealValue18 = group;
+                            state.ExtendedInput.IntValue04 = 1;
+                            state.BaseInput.RealValue51 = state.ExtendedInput.RealVector11[group - 1];
+                            state.BaseInput.SAwhpVgEQC = state.ExtendedInput.RealVector05[group - 1];
+                            state.SecondaryInput.RealValue14 = state.ExtendedInput.RealVector06[group - 1];
+                            state.SecondaryInput.RealValue15 = state.ExtendedInput.RealVector07[group - 1];
                             // The ratio is rebuilt from the two stored areas so that it belongs to
                             // the governing group.
                             state.BaseInput.CXZhOG9mId = state.SecondaryInput.RealValue14 / state.SecondaryInput.RealValue15;
-                            state.BaseInput.Q76hqyE53p = state.ExtendedInput.gjx[group - 1];
-                            state.BaseInput.LHBhy0xkKq = state.ExtendedInput.Oahu1X34l[group - 1];
-                            state.BaseInput.JhKh5rokoq = state.ExtendedInput.gjy[group - 1];
-                            state.SecondaryInput.EZFMmWoSB = state.ExtendedInput.WNPgXJRZ4[group - 1];
-                            state.ExtendedInput.VjmhI2RJsG = state.Hef_Strich;
-                            state.ExtendedInput.aBnt3ULU1N = state.ExtendedInput.wVEtF0cW8t[group - 1];
+                            state.BaseInput.Q76hqyE53p = state.ExtendedInput.RealVector08[group - 1];
+                            state.BaseInput.LHBhy0xkKq = state.ExtendedInput.RealVector09[group - 1];
+                            state.BaseInput.JhKh5rokoq = state.ExtendedInput.RealVector10[group - 1];
+                            state.SecondaryInput.EZFMmWoSB = state.ExtendedInput.RealVector12[group - 1];
+                            state.ExtendedInput.RealValue19 = state.Hef_Strich;
+                            state.ExtendedInput.RealValue17 = state.ExtendedInput.RealVector13[group - 1];
                         }
                     }
-                    state.ExtendedInput.u6Gt26mX8Z = 1d;
+                    state.ExtendedInput.RealValue24 = 1d;
                     // The gko path for slot 6 repeats the grouping and resistance steps with
                     // qt9hKTrRCY and oJqhAiZD0B as distances, and adds a group factor.
                     if (state.ExtendedInput.FlagF)
                     {
                         // Refreshes A4qteGv2aM. Its copy is taken again at once, so every group
                         // below starts from it.
-                        AnchorDesign9.AnchorAnalysis.CalculateConcreteParameters(ref state.BaseInput.gjk, ref state.BaseInput.xwahdWPjJV, ref discardedResistance, ref state.ExtendedInput.RealValue21, ref state.BaseInput.gjj, ref state.ExtendedInput.neKtS64bkY, ref state.ExtendedInput.EA7h99qDVL, ref state.ExtendedInput.EcDhctyqy1, ref state.BaseInput.RealValue27, ref state.BaseInput.RealValue28, ref state.ExtendedInput.qt9hKTrRCY, ref state.ExtendedInput.oJqhAiZD0B, state.BaseInput.RealValue41, state.ExtendedInput.d5tt8sOf86, state.ExtendedInput.h0GtKm77Qd, state.BaseInput.bVGRMorY4, state.BaseInput.RangeDescriptorRef, state.SecondaryInput.EtagRef, state.ExtendedInput.gko, state.ExtendedInput.FlagD, state.ExtendedInput.UX2EDqXBC);
+                        AnchorDesign9.AnchorAnalysis.CalculateConcreteParameters(ref state.BaseInput.gjk, ref state.BaseInput.xwahdWPjJV, ref discardedResistance, ref state.ExtendedInput.RealValue21, ref state.BaseInput.gjj, ref state.ExtendedInput.RealValue05, ref state.ExtendedInput.RealValue06, ref state.ExtendedInput.RealValue07, ref state.BaseInput.RealValue27, ref state.BaseInput.RealValue28, ref state.ExtendedInput.RealValue08, ref state.ExtendedInput.RealValue12, state.BaseInput.RealValue41, state.ExtendedInput.RealValue13, state.ExtendedInput.RealValue14, state.BaseInput.bVGRMorY4, state.BaseInput.RangeDescriptorRef, state.SecondaryInput.EtagRef, state.ExtendedInput.FlagF, state.ExtendedInput.FlagD, state.ExtendedInput.RealValue15);
                         state.NorkpHerausziehenTR29Original = state.ExtendedInput.RealValue21;
                         // A negative qt9hKTrRCY is derived here as
                         // 20·d5tt8sOf86·√(EcDhctyqy1/7.5), capped at 3·hkJhDfBjDT, and oJqhAiZD0B
                         // is half of it. Example: d5tt8sOf86 = 12, EcDhctyqy1 = 7.5 and hkJhDfBjDT
                         // = 70 give 240, capped to 210, and 105.
-                        if (state.ExtendedInput.qt9hKTrRCY < 0d)
+                        if (state.ExtendedInput.RealValue08 < 0d)
                         {
-                            state.ExtendedInput.qt9hKTrRCY = 20d * state.ExtendedInput.d5tt8sOf86 * System.Math.Sqrt(state.ExtendedInput.EcDhctyqy1 / 7.5d);
-                            if (state.ExtendedInput.qt9hKTrRCY > 3d * state.BaseInput.RealValue41)
+                            state.ExtendedInput.RealValue08 = 20d * state.ExtendedInput.RealValue13 * System.Math.Sqrt(state.ExtendedInput.RealValue07 / 7.5d);
+                            if (state.ExtendedInput.RealValue08 > 3d * state.BaseInput.RealValue41)
                             {
-                                state.ExtendedInput.qt9hKTrRCY = 3d * state.BaseInput.RealValue41;
+                                state.ExtendedInput.RealValue08 = 3d * state.BaseInput.RealValue41;
                             }
-                            state.ExtendedInput.oJqhAiZD0B = state.ExtendedInput.qt9hKTrRCY / 2d;
+                            state.ExtendedInput.RealValue12 = state.ExtendedInput.RealValue08 / 2d;
                         }
                         if (state.BaseInput.CountA == 1)
                         {
-                            state.ExtendedInput.BHVhWlTqkC = 1;
-                            state.ExtendedInput.Hxoh07h3TS[0] = 1;
-                            state.ExtendedInput.QqGh3oRA5J[0][0] = 1;
+                            state.ExtendedInput.IntValue05 = 1;
+                            state.ExtendedInput.IntVector03[0] = 1;
+                            state.ExtendedInput.IntMatrix02[0][0] = 1;
                         }
                         else
                         {
                             state.KSteuer = 0;
-                            AnchorDesign9.AnchorAnalysis.GroupCoincidentPoints(state.SecondaryInput.Vector02, state.SecondaryInput.Vector03, state.BaseInput.Vector04, state.BaseInput.Vector03, state.ExtendedInput.qt9hKTrRCY, state.BaseInput.CountA, state.KSteuer, ref state.ExtendedInput.BHVhWlTqkC, ref state.ExtendedInput.Hxoh07h3TS, ref state.ExtendedInput.QqGh3oRA5J);
+                            DowelDesign.DowelCalculator.BuildDowelGroups(state.SecondaryInput.Vector02, state.SecondaryInput.Vector03, state.BaseInput.Vector04, state.BaseInput.Vector03, state.ExtendedInput.RealValue08, state.BaseInput.CountA, state.KSteuer, ref state.ExtendedInput.IntValue05, ref state.ExtendedInput.IntVector03, ref state.ExtendedInput.IntMatrix02);
                         }
-                        for (group = 1; group <= state.ExtendedInput.BHVhWlTqkC; group++)
+                        for (group = 1; group <= state.ExtendedInput.IntValue05; group++)
                         {
                             state.DuebelSum[group - 1] = 0d;
-                            dowelsInGroup = state.ExtendedInput.Hxoh07h3TS[group - 1];
+                            dowelsInGroup = state.ExtendedInput.IntVector03[group - 1];
                             state.ExtendedInput.RealValue21 = state.NorkpHerausziehenTR29Original;
                             for (index = 1; index <= dowelsInGroup; index++)
                             {
-                                dowelNumber = state.ExtendedInput.QqGh3oRA5J[group - 1][index - 1];
+                                dowelNumber = state.ExtendedInput.IntMatrix02[group - 1][index - 1];
                                 state.DuebelSum[group - 1] = state.DuebelSum[group - 1] + state.BaseInput.Vector04[dowelNumber - 1];
                             }
                             // Passed as 1 only in this grouping, and as 0 in all the others.
                             state.SteuerungSonderfallDreiRaender = 1;
-                            AnchorDesign9.AnchorAnalysis.ComputeRowInterference(group, state.SteuerungSonderfallDreiRaender, state.XKoordinateC1, state.XKoordinateC3, state.YKoordinateC2, state.YKoordinateC4, state.ExtendedInput.qt9hKTrRCY, state.ExtendedInput.oJqhAiZD0B, state.BaseInput.RealValue41, state.BaseInput.RealValue44, state.BaseInput.RealValue45, state.BaseInput.RealValue46, state.BaseInput.RealValue47, state.ExtendedInput.Hxoh07h3TS, state.ExtendedInput.QqGh3oRA5J, state.SecondaryInput.Vector02, state.SecondaryInput.Vector03, ref state.Hef_Strich, ref state.Scrn_Strich, ref state.Ccrn_Strich, ref state.ExtendedInput.RealValue21);
+                            DowelDesign.DowelCalculator.EvaluateRowPattern(group, state.SteuerungSonderfallDreiRaender, state.XKoordinateC1, state.XKoordinateC3, state.YKoordinateC2, state.YKoordinateC4, state.ExtendedInput.RealValue08, state.ExtendedInput.RealValue12, state.BaseInput.RealValue41, state.BaseInput.RealValue44, state.BaseInput.RealValue45, state.BaseInput.RealValue46, state.BaseInput.RealValue47, state.ExtendedInput.IntVector03, state.ExtendedInput.IntMatrix02, state.SecondaryInput.Vector02, state.SecondaryInput.Vector03, ref state.Hef_Strich, ref state.Scrn_Strich, ref state.Ccrn_Strich, ref state.ExtendedInput.RealValue21);
                             state.KSteuer = 0;
-                            AnchorDesign9.AnchorAnalysis.ComputeOverlapArea(state.BaseInput.Vector04, state.SecondaryInput.Vector02, state.SecondaryInput.Vector03, state.BaseInput.CountA, group, state.KSteuer, state.Scrn_Strich, state.Ccrn_Strich, state.XKoordinateC1, state.XKoordinateC3, state.YKoordinateC2, state.YKoordinateC4, state.ExtendedInput.Hxoh07h3TS, state.ExtendedInput.QqGh3oRA5J, ref state.ExtendedInput.RealValue22, ref state.ExtendedInput.jHTtt5jyMY, ref state.ExtendedInput.m6KtYLPOXd);
-                            AnchorDesign9.AnchorAnalysis.ComputeStiffnessFactors(group, state.Scrn_Strich, state.Ccrn_Strich, state.XKoordinateC1, state.XKoordinateC3, state.YKoordinateC2, state.YKoordinateC4, state.BaseInput.Vector04, state.SecondaryInput.Vector02, state.SecondaryInput.Vector03, state.ExtendedInput.Hxoh07h3TS, state.ExtendedInput.QqGh3oRA5J, ref state.ExtendedInput.ZO9tEZYExn, ref state.ExtendedInput.CSqtDUc8GJ, ref state.ExtendedInput.MNJtaxoqIx, ref state.ExtendedInput.KBjt6fb2e6, ref state.ExtendedInput.b44t4MlU3Z);
-                            state.AnzahlDuebel = state.ExtendedInput.Hxoh07h3TS[group - 1];
+                            DowelDesign.DowelCalculator.ComputeOverlapRatio(state.BaseInput.Vector04, state.SecondaryInput.Vector02, state.SecondaryInput.Vector03, state.BaseInput.CountA, group, state.KSteuer, state.Scrn_Strich, state.Ccrn_Strich, state.XKoordinateC1, state.XKoordinateC3, state.YKoordinateC2, state.YKoordinateC4, state.ExtendedInput.IntVector03, state.ExtendedInput.IntMatrix02, ref state.ExtendedInput.RealValue22, ref state.ExtendedInput.RealValue25, ref state.ExtendedInput.RealValue26);
+                            DowelDesign.DowelCalculator.ComputeEdgeFactors(group, state.Scrn_Strich, state.Ccrn_Strich, state.XKoordinateC1, state.XKoordinateC3, state.YKoordinateC2, state.YKoordinateC4, state.BaseInput.Vector04, state.SecondaryInput.Vector02, state.SecondaryInput.Vector03, state.ExtendedInput.IntVector03, state.ExtendedInput.IntMatrix02, ref state.ExtendedInput.RealValue27, ref state.ExtendedInput.RealValue29, ref state.ExtendedInput.RealValue30, ref state.ExtendedInput.RealValue31, ref state.ExtendedInput.RealValue32);
+                            state.AnzahlDuebel = state.ExtendedInput.IntVector03[group - 1];
                             if ((int)state.BaseInput.RangeDescriptorRef == 1)
                             {
                                 state.Vorfaktor = 3.2d;
@@ -818,7 +818,7 @@ namespace AnchorDesign10
                             }
                             // Uses Hef_Strich as just set by ComputeRowInterference for this
                             // group, so that call must stay before this line.
-                            state.Zw = state.ExtendedInput.d5tt8sOf86 * state.ExtendedInput.EA7h99qDVL / (state.Vorfaktor * System.Math.Sqrt(state.Hef_Strich * state.ExtendedInput.neKtS64bkY));
+                            state.Zw = state.ExtendedInput.RealValue13 * state.ExtendedInput.RealValue06 / (state.Vorfaktor * System.Math.Sqrt(state.Hef_Strich * state.ExtendedInput.RealValue05));
                             // The group factor is √n − (√n − 1)·Zw^1.5, with a floor of 1.
                             // Example: n = 4 and Zw = 0.5 give 2 − 1·0.354 = 1.646. A Zw above 1
                             // drives it below 1, and then the floor applies.
@@ -827,71 +827,71 @@ namespace AnchorDesign10
                             {
                                 state.GruppenfaktorNullHerausziehenTR29 = 1d;
                             }
-                            AnchorDesign9.AnchorAnalysis.ComputeGapForPositiveLoads(state.BaseInput.Vector04, state.BaseInput.FlagSeven, group, state.ExtendedInput.Hxoh07h3TS[group - 1], state.SecondaryInput.Vector02, state.SecondaryInput.Vector03, state.ExtendedInput.QqGh3oRA5J, state.Scrn_Strich, ref state.MittlererAchsabstand);
+                            DowelDesign.DowelCalculator.ComputeGapFromPositiveMask(state.BaseInput.Vector04, state.BaseInput.FlagSeven, group, state.ExtendedInput.IntVector03[group - 1], state.SecondaryInput.Vector02, state.SecondaryInput.Vector03, state.ExtendedInput.IntMatrix02, state.Scrn_Strich, ref state.MittlererAchsabstand);
                             // Interpolates from that factor down to 1 using the square root of
                             // MittlererAchsabstand over Scrn_Strich. Example: 1.646 with a ratio
                             // of 0.25 gives 1.646 − 0.5·0.646 = 1.323. A ratio above 1 would go
                             // below 1, and the floor holds.
-                            state.ExtendedInput.yx8toe8qeY = state.GruppenfaktorNullHerausziehenTR29 - System.Math.Sqrt(state.MittlererAchsabstand / state.Scrn_Strich) * (state.GruppenfaktorNullHerausziehenTR29 - 1d);
-                            if (state.ExtendedInput.yx8toe8qeY < 1d)
+                            state.ExtendedInput.RealValue33 = state.GruppenfaktorNullHerausziehenTR29 - System.Math.Sqrt(state.MittlererAchsabstand / state.Scrn_Strich) * (state.GruppenfaktorNullHerausziehenTR29 - 1d);
+                            if (state.ExtendedInput.RealValue33 < 1d)
                             {
-                                state.ExtendedInput.yx8toe8qeY = 1d;
+                                state.ExtendedInput.RealValue33 = 1d;
                             }
-                            state.ExtendedInput.RealValue20 = state.ExtendedInput.RealValue21 * state.ExtendedInput.m6KtYLPOXd * state.ExtendedInput.ZO9tEZYExn * state.ExtendedInput.yx8toe8qeY * state.ExtendedInput.CSqtDUc8GJ * state.ExtendedInput.MNJtaxoqIx * state.BaseInput.gjk;
-                            state.ExtendedInput.TCnGqwNGo[group - 1] = state.ExtendedInput.RealValue21;
-                            state.ExtendedInput.gjw[group - 1] = state.ExtendedInput.RealValue22;
-                            state.ExtendedInput.XYhcRYdwJ[group - 1] = state.ExtendedInput.RealValue23;
-                            state.ExtendedInput.AFxAiKJId[group - 1] = state.ExtendedInput.ZO9tEZYExn;
-                            state.ExtendedInput.r1shGMAjcB[group - 1] = state.ExtendedInput.yx8toe8qeY;
-                            state.ExtendedInput.Npn1ev6o8[group - 1] = state.ExtendedInput.CSqtDUc8GJ;
-                            state.ExtendedInput.ynR0B9Av3[group - 1] = state.ExtendedInput.MNJtaxoqIx;
-                            state.ExtendedInput.g2m2rLsrZ[group - 1] = state.ExtendedInput.RealValue20;
-                            state.ExtendedInput.QnfztFnD4[group - 1] = state.DuebelSum[group - 1];
+                            state.ExtendedInput.RealValue20 = state.ExtendedInput.RealValue21 * state.ExtendedInput.RealValue26 * state.ExtendedInput.RealValue27 * state.ExtendedInput.RealValue33 * state.ExtendedInput.RealValue29 * state.ExtendedInput.RealValue30 * state.BaseInput.gjk;
+                            state.ExtendedInput.RealVector14[group - 1] = state.ExtendedInput.RealValue21;
+                            state.ExtendedInput.RealVector15[group - 1] = state.ExtendedInput.RealValue22;
+                            state.ExtendedInput.RealVector16[group - 1] = state.ExtendedInput.RealValue23;
+                            state.ExtendedInput.RealVector17[group - 1] = state.ExtendedInput.RealValue27;
+                            state.ExtendedInput.RealVector18[group - 1] = state.ExtendedInput.RealValue33;
+                            state.ExtendedInput.RealVector19[group - 1] = state.ExtendedInput.RealValue29;
+                            state.ExtendedInput.RealVector20[group - 1] = state.ExtendedInput.RealValue30;
+                            state.ExtendedInput.RealVector21[group - 1] = state.ExtendedInput.RealValue20;
+                            state.ExtendedInput.RealVector22[group - 1] = state.DuebelSum[group - 1];
                             if (state.ExtendedInput.FlagD)
                             {
                                 // The seismic factor here is 1 when CountPositive gives at most
                                 // one, 0.85 otherwise.
-                                state.ExtendedInput.aUCtPmsNkx[group - 1] = AnchorDesign9.AnchorAnalysis.CountPositive(state.BaseInput.CountA, state.BaseInput.Vector04) <= 1 ? 1d : 0.85d;
+                                state.ExtendedInput.RealVector23[group - 1] = DowelDesign.DowelCalculator.CountPositiveEntries(state.BaseInput.CountA, state.BaseInput.Vector04) <= 1 ? 1d : 0.85d;
                             }
                             else
                             {
-                                state.ExtendedInput.aUCtPmsNkx[group - 1] = 1d;
+                                state.ExtendedInput.RealVector23[group - 1] = 1d;
                             }
                         }
-                        for (group = 1; group <= state.ExtendedInput.BHVhWlTqkC; group++)
+                        for (group = 1; group <= state.ExtendedInput.IntValue05; group++)
                         {
                             if (state.ExtendedInput.FlagD)
                             {
-                                state.FaktorSeis = state.ExtendedInput.aUCtPmsNkx[group - 1] * state.ExtendedInput.RealValue39;
+                                state.FaktorSeis = state.ExtendedInput.RealVector23[group - 1] * state.ExtendedInput.RealValue39;
                             }
                             else
                             {
                                 state.FaktorSeis = 1d;
                             }
                             // Slot 6 divides by gjd, the same divisor used for slot 3.
-                            if (state.DuebelSum[group - 1] / (state.FaktorSeis * state.ExtendedInput.g2m2rLsrZ[group - 1] / state.BaseInput.RealValue28) > state.SecondaryInput.Vector05[6])
+                            if (state.DuebelSum[group - 1] / (state.FaktorSeis * state.ExtendedInput.RealVector21[group - 1] / state.BaseInput.RealValue28) > state.SecondaryInput.Vector05[6])
                             {
-                                state.SecondaryInput.Vector05[6] = state.DuebelSum[group - 1] / (state.FaktorSeis * state.ExtendedInput.g2m2rLsrZ[group - 1] / state.BaseInput.RealValue28);
-                                state.ExtendedInput.RealValue20 = state.ExtendedInput.g2m2rLsrZ[group - 1];
-                                state.ExtendedInput.RealValue21 = state.ExtendedInput.TCnGqwNGo[group - 1];
-                                state.ExtendedInput.RealValue22 = state.ExtendedInput.gjw[group - 1];
-                                state.ExtendedInput.RealValue23 = state.ExtendedInput.XYhcRYdwJ[group - 1];
-                                state.ExtendedInput.m6KtYLPOXd = state.ExtendedInput.RealValue22 / state.ExtendedInput.jHTtt5jyMY;
-                                state.ExtendedInput.ZO9tEZYExn = state.ExtendedInput.AFxAiKJId[group - 1];
-                                state.ExtendedInput.yx8toe8qeY = state.ExtendedInput.r1shGMAjcB[group - 1];
-                                state.ExtendedInput.CSqtDUc8GJ = state.ExtendedInput.Npn1ev6o8[group - 1];
-                                state.ExtendedInput.MNJtaxoqIx = state.ExtendedInput.ynR0B9Av3[group - 1];
-                                state.ExtendedInput.RealValue28 = state.ExtendedInput.QnfztFnD4[group - 1];
-                                state.ExtendedInput.iYXhxk3HdE = state.Hef_Strich;
-                                state.ExtendedInput.u6Gt26mX8Z = state.ExtendedInput.aUCtPmsNkx[group - 1];
+                                state.SecondaryInput.Vector05[6] = state.DuebelSum[group - 1] / (state.FaktorSeis * state.ExtendedInput.RealVector21[group - 1] / state.BaseInput.RealValue28);
+                                state.ExtendedInput.RealValue20 = state.ExtendedInput.RealVector21[group - 1];
+                                state.ExtendedInput.RealValue21 = state.ExtendedInput.RealVector14[group - 1];
+                                state.ExtendedInput.RealValue22 = state.ExtendedInput.RealVector15[group - 1];
+                                state.ExtendedInput.RealValue23 = state.ExtendedInput.RealVector16[group - 1];
+                                state.ExtendedInput.RealValue26 = state.ExtendedInput.RealValue22 / state.ExtendedInput.RealValue25;
+                                state.ExtendedInput.RealValue27 = state.ExtendedInput.RealVector17[group - 1];
+                                state.ExtendedInput.RealValue33 = state.ExtendedInput.RealVector18[group - 1];
+                                state.ExtendedInput.RealValue29 = state.ExtendedInput.RealVector19[group - 1];
+                                state.ExtendedInput.RealValue30 = state.ExtendedInput.RealVector20[group - 1];
+                                state.ExtendedInput.RealValue28 = state.ExtendedInput.RealVector22[group - 1];
+                                state.ExtendedInput.RealValue34 = state.Hef_Strich;
+                                state.ExtendedInput.RealValue24 = state.ExtendedInput.RealVector23[group - 1];
                             }
                         }
                     }
-                    state.ExtendedInput.AjrtgAF29B = 1d;
+                    state.ExtendedInput.RealValue35 = 1d;
                     // Without gko, with (int)yeJ7ygXfb == 0 and enotGMSFiI from 2 to 4, the whole
                     // splitting part is skipped and slot 4 is left untouched. AjrtgAF29B has
                     // already been set to 1 before this exit.
-                    if (!state.ExtendedInput.FlagF && (int)state.BaseInput.RangeDescriptorRef == 0 && state.ExtendedInput.enotGMSFiI > 1 && state.ExtendedInput.enotGMSFiI < 5)
+                    if (!state.ExtendedInput.FlagF && (int)state.BaseInput.RangeDescriptorRef == 0 && state.ExtendedInput.FlagA > 1 && state.ExtendedInput.FlagA < 5)
                     {
                         return;
                     }
@@ -935,16 +935,16 @@ namespace AnchorDesign10
                         // Under gko, ComputeDesignResistance supplies LBWsbJy5g and ubYlkdmD2.
                         // These become the grouping distance and the edge limit for splitting
                         // below.
-                        AnchorDesign9.AnchorAnalysis.ComputeDesignResistance(state.BaseInput.RealValue41, state.BaseInput.RealValue50, state.ExtendedInput.yeJ7ygXfb, state.ExtendedInput.oJqhAiZD0B, state.ExtendedInput.enotGMSFiI, ref state.BaseInput.LBWsbJy5g, ref state.BaseInput.ubYlkdmD2);
+                        DowelDesign.DowelCalculator.ComputeCodeFactor(state.BaseInput.RealValue41, state.BaseInput.RealValue50, state.ExtendedInput.RealValue41, state.ExtendedInput.RealValue12, state.ExtendedInput.FlagA, ref state.BaseInput.LBWsbJy5g, ref state.BaseInput.ubYlkdmD2);
                     }
                     // For enotGMSFiI 6, ubYlkdmD2 is taken from a table keyed by pkdhagbeNH
                     // (matched within ±0.00005 to 8, 10, 12, 16 or 20) and by gEhhNTSKil. Any
                     // other pkdhagbeNH keeps the previous ubYlkdmD2, but LBWsbJy5g is still
                     // doubled from it. Example: pkdhagbeNH = 10, gEhhNTSKil = 110 and hkJhDfBjDT =
                     // 60 give 144 and 288.
-                    if (state.ExtendedInput.enotGMSFiI == 6)
+                    if (state.ExtendedInput.FlagA == 6)
                     {
-                        if (state.BaseInput.pkdhagbeNH + 0.00005d > 8d && state.BaseInput.pkdhagbeNH - 0.00005d < 8d)
+                        if (state.BaseInput.RealValue42 + 0.00005d > 8d && state.BaseInput.RealValue42 - 0.00005d < 8d)
                         {
                             if (state.BaseInput.RealValue50 <= 99)
                             {
@@ -955,7 +955,7 @@ namespace AnchorDesign10
                                 state.BaseInput.ubYlkdmD2 = 2d * state.BaseInput.RealValue41;
                             }
                         }
-                        if (state.BaseInput.pkdhagbeNH + 0.00005d > 10d && state.BaseInput.pkdhagbeNH - 0.00005d < 10d)
+                        if (state.BaseInput.RealValue42 + 0.00005d > 10d && state.BaseInput.RealValue42 - 0.00005d < 10d)
                         {
                             if (state.BaseInput.RealValue50 <= 99)
                             {
@@ -970,7 +970,7 @@ namespace AnchorDesign10
                                 state.BaseInput.ubYlkdmD2 = 1.9d * state.BaseInput.RealValue41;
                             }
                         }
-                        if (state.BaseInput.pkdhagbeNH + 0.00005d > 12d && state.BaseInput.pkdhagbeNH - 0.00005d < 12d)
+                        if (state.BaseInput.RealValue42 + 0.00005d > 12d && state.BaseInput.RealValue42 - 0.00005d < 12d)
                         {
                             if (state.BaseInput.RealValue50 <= 119)
                             {
@@ -985,11 +985,11 @@ namespace AnchorDesign10
                                 state.BaseInput.ubYlkdmD2 = 1.5d * state.BaseInput.RealValue41;
                             }
                         }
-                        if (state.BaseInput.pkdhagbeNH + 0.00005d > 16d && state.BaseInput.pkdhagbeNH - 0.00005d < 16d)
+                        if (state.BaseInput.RealValue42 + 0.00005d > 16d && state.BaseInput.RealValue42 - 0.00005d < 16d)
                         {
                             state.BaseInput.ubYlkdmD2 = 2d * state.BaseInput.RealValue41;
                         }
-                        if (state.BaseInput.pkdhagbeNH + 0.00005d > 20d && state.BaseInput.pkdhagbeNH - 0.00005d < 20d)
+                        if (state.BaseInput.RealValue42 + 0.00005d > 20d && state.BaseInput.RealValue42 - 0.00005d < 20d)
                         {
                             state.BaseInput.ubYlkdmD2 = 2.4d * state.BaseInput.RealValue41;
                         }
@@ -997,16 +997,16 @@ namespace AnchorDesign10
                     }
                     if (state.BaseInput.CountA == 1)
                     {
-                        state.ExtendedInput.gjs = 1;
-                        state.ExtendedInput.MmlbUMYVx[0] = 1;
-                        state.ExtendedInput.ojSxVWLir[0][0] = 1;
+                        state.ExtendedInput.IntValue06 = 1;
+                        state.ExtendedInput.IntVector04[0] = 1;
+                        state.ExtendedInput.IntMatrix03[0][0] = 1;
                     }
                     else
                     {
                         state.KSteuer = 0;
-                        AnchorDesign9.AnchorAnalysis.GroupCoincidentPoints(state.SecondaryInput.Vector02, state.SecondaryInput.Vector03, state.BaseInput.Vector04, state.BaseInput.Vector03, state.BaseInput.LBWsbJy5g, state.BaseInput.CountA, state.KSteuer, ref state.ExtendedInput.gjs, ref state.ExtendedInput.MmlbUMYVx, ref state.ExtendedInput.ojSxVWLir);
+                        DowelDesign.DowelCalculator.BuildDowelGroups(state.SecondaryInput.Vector02, state.SecondaryInput.Vector03, state.BaseInput.Vector04, state.BaseInput.Vector03, state.BaseInput.LBWsbJy5g, state.BaseInput.CountA, state.KSteuer, ref state.ExtendedInput.IntValue06, ref state.ExtendedInput.IntVector04, ref state.ExtendedInput.IntMatrix03);
                     }
-                    for (group = 1; group <= state.ExtendedInput.gjs; group++)
+                    for (group = 1; group <= state.ExtendedInput.IntValue06; group++)
                     {
                         // The base value is restored for every group because
                         // ComputeRowInterference rewrites giz through ref. For enotGMSFiI 3 to 5
@@ -1015,19 +1015,19 @@ namespace AnchorDesign10
                         {
                             state.BaseInput.giz = state.NorkcSpaltenOriginal;
                         }
-                        else if (state.ExtendedInput.enotGMSFiI <= 2 || state.ExtendedInput.enotGMSFiI > 5)
+                        else if (state.ExtendedInput.FlagA <= 2 || state.ExtendedInput.FlagA > 5)
                         {
                             state.BaseInput.giz = state.NorkcSpaltenOriginal;
                         }
                         else
                         {
-                            state.BaseInput.giz = state.ExtendedInput.nf7YDFWFAH * state.PsiConcrete;
+                            state.BaseInput.giz = state.ExtendedInput.RealValue42 * state.PsiConcrete;
                         }
                         state.DuebelSum2[group - 1] = 0d;
-                        dowelsInGroup = state.ExtendedInput.MmlbUMYVx[group - 1];
+                        dowelsInGroup = state.ExtendedInput.IntVector04[group - 1];
                         for (index = 1; index <= dowelsInGroup; index++)
                         {
-                            dowelNumber = state.ExtendedInput.ojSxVWLir[group - 1][index - 1];
+                            dowelNumber = state.ExtendedInput.IntMatrix03[group - 1][index - 1];
                             state.DuebelSum2[group - 1] = state.DuebelSum2[group - 1] + state.BaseInput.Vector04[dowelNumber - 1];
                         }
                         // Bounding box of the group's dowels. Its smallest distance to the four
@@ -1036,10 +1036,10 @@ namespace AnchorDesign10
                         maxX = -999999d;
                         minY = 999999d;
                         maxY = -999999d;
-                        dowelsInGroup = state.ExtendedInput.MmlbUMYVx[group - 1];
+                        dowelsInGroup = state.ExtendedInput.IntVector04[group - 1];
                         for (index = 1; index <= dowelsInGroup; index++)
                         {
-                            dowelNumber = state.ExtendedInput.ojSxVWLir[group - 1][index - 1];
+                            dowelNumber = state.ExtendedInput.IntMatrix03[group - 1][index - 1];
                             if (state.SecondaryInput.Vector02[dowelNumber - 1] < minX)
                             {
                                 minX = state.SecondaryInput.Vector02[dowelNumber - 1];
@@ -1080,13 +1080,13 @@ namespace AnchorDesign10
                         // otherwise. BaseInput and ExtendedInput hold different yeJ7ygXfb fields.
                         // Example: ubYlkdmD2 = 150 needs an edge distance of at least 180.
                         checkSplitting = true;
-                        if ((int)state.BaseInput.RangeDescriptorRef == 0 && state.ExtendedInput.lyGt9Tjuct)
+                        if ((int)state.BaseInput.RangeDescriptorRef == 0 && state.ExtendedInput.FlagB)
                         {
                             checkSplitting = false;
                         }
                         if (state.ExtendedInput.FlagF)
                         {
-                            if (minEdgeDistance >= 1.2d * state.BaseInput.ubYlkdmD2 && state.BaseInput.RealValue50 >= 2 * state.ExtendedInput.yeJ7ygXfb)
+                            if (minEdgeDistance >= 1.2d * state.BaseInput.ubYlkdmD2 && state.BaseInput.RealValue50 >= 2 * state.ExtendedInput.RealValue41)
                             {
                                 checkSplitting = false;
                             }
@@ -1099,12 +1099,12 @@ namespace AnchorDesign10
                         {
                             // Written only when the group is checked. An unchecked group leaves
                             // its entry as it was.
-                            state.ExtendedInput.PnZtcyoWQ9[group - 1] = true;
+                            state.ExtendedInput.FlagArray03[group - 1] = true;
                             state.SteuerungSonderfallDreiRaender = 0;
-                            AnchorDesign9.AnchorAnalysis.ComputeRowInterference(group, state.SteuerungSonderfallDreiRaender, state.XKoordinateC1, state.XKoordinateC3, state.YKoordinateC2, state.YKoordinateC4, state.BaseInput.LBWsbJy5g, state.BaseInput.ubYlkdmD2, state.BaseInput.RealValue41, state.BaseInput.RealValue44, state.BaseInput.RealValue45, state.BaseInput.RealValue46, state.BaseInput.RealValue47, state.ExtendedInput.MmlbUMYVx, state.ExtendedInput.ojSxVWLir, state.SecondaryInput.Vector02, state.SecondaryInput.Vector03, ref state.Hef_Spalten_Strich, ref state.Scrn_Spalten_Strich, ref state.Ccrn_Spalten_Strich, ref state.BaseInput.giz);
+                            DowelDesign.DowelCalculator.EvaluateRowPattern(group, state.SteuerungSonderfallDreiRaender, state.XKoordinateC1, state.XKoordinateC3, state.YKoordinateC2, state.YKoordinateC4, state.BaseInput.LBWsbJy5g, state.BaseInput.ubYlkdmD2, state.BaseInput.RealValue41, state.BaseInput.RealValue44, state.BaseInput.RealValue45, state.BaseInput.RealValue46, state.BaseInput.RealValue47, state.ExtendedInput.IntVector04, state.ExtendedInput.IntMatrix03, state.SecondaryInput.Vector02, state.SecondaryInput.Vector03, ref state.Hef_Spalten_Strich, ref state.Scrn_Spalten_Strich, ref state.Ccrn_Spalten_Strich, ref state.BaseInput.giz);
                             state.KSteuer = 0;
-                            AnchorDesign9.AnchorAnalysis.ComputeOverlapArea(state.BaseInput.Vector04, state.SecondaryInput.Vector02, state.SecondaryInput.Vector03, state.BaseInput.CountA, group, state.KSteuer, state.Scrn_Spalten_Strich, state.Ccrn_Spalten_Strich, state.XKoordinateC1, state.XKoordinateC3, state.YKoordinateC2, state.YKoordinateC4, state.ExtendedInput.MmlbUMYVx, state.ExtendedInput.ojSxVWLir, ref state.SecondaryInput.RealValue16, ref state.SecondaryInput.RealValue17, ref state.BaseInput.nI0fksYjp);
-                            AnchorDesign9.AnchorAnalysis.ComputeStiffnessFactors(group, state.Scrn_Spalten_Strich, state.Ccrn_Spalten_Strich, state.XKoordinateC1, state.XKoordinateC3, state.YKoordinateC2, state.YKoordinateC4, state.BaseInput.Vector04, state.SecondaryInput.Vector02, state.SecondaryInput.Vector03, state.ExtendedInput.MmlbUMYVx, state.ExtendedInput.ojSxVWLir, ref state.BaseInput.giy, ref state.BaseInput.tQY6dcucE, ref state.BaseInput.snv4qe0Fu, ref state.BaseInput.covhhFsN2R, ref state.BaseInput.apFhtWHwwX);
+                            DowelDesign.DowelCalculator.ComputeOverlapRatio(state.BaseInput.Vector04, state.SecondaryInput.Vector02, state.SecondaryInput.Vector03, state.BaseInput.CountA, group, state.KSteuer, state.Scrn_Spalten_Strich, state.Ccrn_Spalten_Strich, state.XKoordinateC1, state.XKoordinateC3, state.YKoordinateC2, state.YKoordinateC4, state.ExtendedInput.IntVector04, state.ExtendedInput.IntMatrix03, ref state.SecondaryInput.RealValue16, ref state.SecondaryInput.RealValue17, ref state.BaseInput.nI0fksYjp);
+                            DowelDesign.DowelCalculator.ComputeEdgeFactors(group, state.Scrn_Spalten_Strich, state.Ccrn_Spalten_Strich, state.XKoordinateC1, state.XKoordinateC3, state.YKoordinateC2, state.YKoordinateC4, state.BaseInput.Vector04, state.SecondaryInput.Vector02, state.SecondaryInput.Vector03, state.ExtendedInput.IntVector04, state.ExtendedInput.IntMatrix03, ref state.BaseInput.giy, ref state.BaseInput.tQY6dcucE, ref state.BaseInput.snv4qe0Fu, ref state.BaseInput.covhhFsN2R, ref state.BaseInput.apFhtWHwwX);
                             // The factor is (gEhhNTSKil/ExtendedInput.yeJ7ygXfb)^(2/3). Under gko
                             // it is clamped between 1 and
                             // (2·hkJhDfBjDT/ExtendedInput.yeJ7ygXfb)^(2/3), otherwise between 1
@@ -1112,19 +1112,19 @@ namespace AnchorDesign10
                             // gko.
                             if (state.ExtendedInput.FlagF)
                             {
-                                state.BaseInput.f2YSu4UnY = System.Math.Pow(state.BaseInput.RealValue50 / state.ExtendedInput.yeJ7ygXfb, 0.6666667d);
+                                state.BaseInput.f2YSu4UnY = System.Math.Pow(state.BaseInput.RealValue50 / state.ExtendedInput.RealValue41, 0.6666667d);
                                 if (state.BaseInput.f2YSu4UnY < 1d)
                                 {
                                     state.BaseInput.f2YSu4UnY = 1d;
                                 }
-                                if (state.BaseInput.f2YSu4UnY > System.Math.Pow(2d * state.BaseInput.RealValue41 / state.ExtendedInput.yeJ7ygXfb, 0.6666667d))
+                                if (state.BaseInput.f2YSu4UnY > System.Math.Pow(2d * state.BaseInput.RealValue41 / state.ExtendedInput.RealValue41, 0.6666667d))
                                 {
-                                    state.BaseInput.f2YSu4UnY = System.Math.Pow(2d * state.BaseInput.RealValue41 / state.ExtendedInput.yeJ7ygXfb, 0.6666667d);
+                                    state.BaseInput.f2YSu4UnY = System.Math.Pow(2d * state.BaseInput.RealValue41 / state.ExtendedInput.RealValue41, 0.6666667d);
                                 }
                             }
                             else
                             {
-                                state.BaseInput.f2YSu4UnY = System.Math.Pow(state.BaseInput.RealValue50 / state.ExtendedInput.yeJ7ygXfb, 0.6666667d);
+                                state.BaseInput.f2YSu4UnY = System.Math.Pow(state.BaseInput.RealValue50 / state.ExtendedInput.RealValue41, 0.6666667d);
                                 if (state.BaseInput.f2YSu4UnY > 1.5d)
                                 {
                                     state.BaseInput.f2YSu4UnY = 1.5d;
@@ -1136,23 +1136,23 @@ namespace AnchorDesign10
                             }
                             // s8rBlHxDa holds the gjk copied at the start, so the later refresh of
                             // gjk under gko does not reach this product.
-                            state.BaseInput.dQlwVnkCQ = state.BaseInput.giz * state.BaseInput.nI0fksYjp * state.BaseInput.giy * state.BaseInput.tQY6dcucE * state.BaseInput.snv4qe0Fu * state.BaseInput.s8rBlHxDa * state.BaseInput.f2YSu4UnY;
-                            state.ExtendedInput.gjz[group - 1] = state.BaseInput.giz;
-                            state.ExtendedInput.covhhFsN2R[group - 1] = state.SecondaryInput.RealValue16;
-                            state.ExtendedInput.apFhtWHwwX[group - 1] = state.SecondaryInput.RealValue17;
-                            state.ExtendedInput.djfhYpO0o0[group - 1] = state.BaseInput.giy;
-                            state.ExtendedInput.gka[group - 1] = state.BaseInput.tQY6dcucE;
-                            state.ExtendedInput.hkJhDfBjDT[group - 1] = state.BaseInput.snv4qe0Fu;
-                            state.ExtendedInput.pkdhagbeNH[group - 1] = state.BaseInput.f2YSu4UnY;
-                            state.ExtendedInput.gkb[group - 1] = state.BaseInput.dQlwVnkCQ;
-                            state.ExtendedInput.gIUhoAbNXG[group - 1] = state.DuebelSum2[group - 1];
+                            state.BaseInput.RealValue14 = state.BaseInput.giz * state.BaseInput.nI0fksYjp * state.BaseInput.giy * state.BaseInput.tQY6dcucE * state.BaseInput.snv4qe0Fu * state.BaseInput.s8rBlHxDa * state.BaseInput.f2YSu4UnY;
+                            state.ExtendedInput.RealVector24[group - 1] = state.BaseInput.giz;
+                            state.ExtendedInput.RealVector25[group - 1] = state.SecondaryInput.RealValue16;
+                            state.ExtendedInput.RealVector26[group - 1] = state.SecondaryInput.RealValue17;
+                            state.ExtendedInput.RealVector27[group - 1] = state.BaseInput.giy;
+                            state.ExtendedInput.RealVector28[group - 1] = state.BaseInput.tQY6dcucE;
+                            state.ExtendedInput.RealVector29[group - 1] = state.BaseInput.snv4qe0Fu;
+                            state.ExtendedInput.RealVector30[group - 1] = state.BaseInput.f2YSu4UnY;
+                            state.ExtendedInput.RealVector31[group - 1] = state.BaseInput.RealValue14;
+                            state.ExtendedInput.RealVector32[group - 1] = state.DuebelSum2[group - 1];
                             if (state.ExtendedInput.FlagD)
                             {
-                                state.ExtendedInput.guotMcQVek[group - 1] = AnchorDesign9.AnchorAnalysis.CountPositive(state.BaseInput.CountA, state.BaseInput.Vector04) <= 1 ? 1d : 0.85d;
+                                state.ExtendedInput.RealVector33[group - 1] = DowelDesign.DowelCalculator.CountPositiveEntries(state.BaseInput.CountA, state.BaseInput.Vector04) <= 1 ? 1d : 0.85d;
                             }
                             else
                             {
-                                state.ExtendedInput.guotMcQVek[group - 1] = 1d;
+                                state.ExtendedInput.RealVector33[group - 1] = 1d;
                             }
                         }
                     }
@@ -1160,13 +1160,13 @@ namespace AnchorDesign10
                     // slot 4. If no group does, it stays −9999, and the modified result below can
                     // then never replace slot 4.
                     maxSplittingUtilization = -9999.0d;
-                    for (group = 1; group <= state.ExtendedInput.gjs; group++)
+                    for (group = 1; group <= state.ExtendedInput.IntValue06; group++)
                     {
-                        if (state.ExtendedInput.PnZtcyoWQ9[group - 1])
+                        if (state.ExtendedInput.FlagArray03[group - 1])
                         {
                             if (state.ExtendedInput.FlagD)
                             {
-                                state.FaktorSeis = state.ExtendedInput.guotMcQVek[group - 1] * state.ExtendedInput.RealValue39;
+                                state.FaktorSeis = state.ExtendedInput.RealVector33[group - 1] * state.ExtendedInput.RealValue39;
                             }
                             else
                             {
@@ -1175,30 +1175,30 @@ namespace AnchorDesign10
                             // Set as soon as any group was checked, even if that group does not
                             // become governing.
                             state.BaseInput.LR2J15gEe = true;
-                            if (state.ExtendedInput.gIUhoAbNXG[group - 1] / (state.FaktorSeis * state.ExtendedInput.gkb[group - 1] / state.BaseInput.RealValue27) > state.SecondaryInput.Vector05[4])
+                            if (state.ExtendedInput.RealVector32[group - 1] / (state.FaktorSeis * state.ExtendedInput.RealVector31[group - 1] / state.BaseInput.RealValue27) > state.SecondaryInput.Vector05[4])
                             {
-                                maxSplittingUtilization = state.ExtendedInput.gIUhoAbNXG[group - 1] / (state.FaktorSeis * state.ExtendedInput.gkb[group - 1] / state.BaseInput.RealValue27);
-                                state.SecondaryInput.Vector05[4] = state.ExtendedInput.gIUhoAbNXG[group - 1] / (state.FaktorSeis * state.ExtendedInput.gkb[group - 1] / state.BaseInput.RealValue27);
-                                state.ExtendedInput.gmY8iUCtY = group;
-                                state.BaseInput.dQlwVnkCQ = state.ExtendedInput.gkb[group - 1];
-                                state.BaseInput.giz = state.ExtendedInput.gjz[group - 1];
-                                state.SecondaryInput.RealValue16 = state.ExtendedInput.covhhFsN2R[group - 1];
-                                state.SecondaryInput.RealValue17 = state.ExtendedInput.apFhtWHwwX[group - 1];
+                                maxSplittingUtilization = state.ExtendedInput.RealVector32[group - 1] / (state.FaktorSeis * state.ExtendedInput.RealVector31[group - 1] / state.BaseInput.RealValue27);
+                                state.SecondaryInput.Vector05[4] = state.ExtendedInput.RealVector32[group - 1] / (state.FaktorSeis * state.ExtendedInput.RealVector31[group - 1] / state.BaseInput.RealValue27);
+                                state.ExtendedInput.RealValue43 = group;
+                                state.BaseInput.RealValue14 = state.ExtendedInput.RealVector31[group - 1];
+                                state.BaseInput.giz = state.ExtendedInput.RealVector24[group - 1];
+                                state.SecondaryInput.RealValue16 = state.ExtendedInput.RealVector25[group - 1];
+                                state.SecondaryInput.RealValue17 = state.ExtendedInput.RealVector26[group - 1];
                                 state.BaseInput.nI0fksYjp = state.SecondaryInput.RealValue16 / state.SecondaryInput.RealValue17;
-                                state.BaseInput.giy = state.ExtendedInput.djfhYpO0o0[group - 1];
-                                state.BaseInput.tQY6dcucE = state.ExtendedInput.gka[group - 1];
-                                state.BaseInput.snv4qe0Fu = state.ExtendedInput.hkJhDfBjDT[group - 1];
-                                state.BaseInput.f2YSu4UnY = state.ExtendedInput.pkdhagbeNH[group - 1];
-                                state.ExtendedInput.RealValue09 = state.ExtendedInput.gIUhoAbNXG[group - 1];
-                                state.ExtendedInput.AcUhZryp9e = state.Hef_Spalten_Strich;
-                                state.ExtendedInput.AjrtgAF29B = state.ExtendedInput.guotMcQVek[group - 1];
+                                state.BaseInput.giy = state.ExtendedInput.RealVector27[group - 1];
+                                state.BaseInput.tQY6dcucE = state.ExtendedInput.RealVector28[group - 1];
+                                state.BaseInput.snv4qe0Fu = state.ExtendedInput.RealVector29[group - 1];
+                                state.BaseInput.f2YSu4UnY = state.ExtendedInput.RealVector30[group - 1];
+                                state.ExtendedInput.RealValue09 = state.ExtendedInput.RealVector32[group - 1];
+                                state.ExtendedInput.RealValue49 = state.Hef_Spalten_Strich;
+                                state.ExtendedInput.RealValue35 = state.ExtendedInput.RealVector33[group - 1];
                             }
                         }
                     }
                     checkSplitting = false;
-                    for (group = 1; group <= state.ExtendedInput.gjs; group++)
+                    for (group = 1; group <= state.ExtendedInput.IntValue06; group++)
                     {
-                        if (state.ExtendedInput.PnZtcyoWQ9[group - 1] == trueFlag)
+                        if (state.ExtendedInput.FlagArray03[group - 1] == trueFlag)
                         {
                             checkSplitting = true;
                         }
@@ -1206,7 +1206,7 @@ namespace AnchorDesign10
                     // The modified splitting check runs only without gko, for enotGMSFiI 2 or 3,
                     // and only when at least one group was checked above. Because of the early
                     // return above, this path is reached only with (int)yeJ7ygXfb other than 0.
-                    if (!state.ExtendedInput.FlagF && state.ExtendedInput.enotGMSFiI > 1 && state.ExtendedInput.enotGMSFiI < 4 && checkSplitting == trueFlag)
+                    if (!state.ExtendedInput.FlagF && state.ExtendedInput.FlagA > 1 && state.ExtendedInput.FlagA < 4 && checkSplitting == trueFlag)
                     {
                         modifiedGroupCount = 0;
                         // The local tables allow at most 9 groups of at most 9 dowels. The zeroing
@@ -1252,8 +1252,8 @@ namespace AnchorDesign10
                         }
                         // The modified check uses its own grouping distance u5cYf3bhuU and edge
                         // distance gkv.
-                        modifiedSpacing = state.ExtendedInput.u5cYf3bhuU;
-                        modifiedEdgeDistance = state.ExtendedInput.gkv;
+                        modifiedSpacing = state.ExtendedInput.RealValue50;
+                        modifiedEdgeDistance = state.ExtendedInput.RealValue51;
                         if (state.BaseInput.CountA == 1)
                         {
                             modifiedGroupCount = 1;
@@ -1263,13 +1263,13 @@ namespace AnchorDesign10
                         else
                         {
                             state.KSteuer = 0;
-                            AnchorDesign9.AnchorAnalysis.GroupCoincidentPoints(state.SecondaryInput.Vector02, state.SecondaryInput.Vector03, state.BaseInput.Vector04, state.BaseInput.Vector03, modifiedSpacing, state.BaseInput.CountA, state.KSteuer, ref modifiedGroupCount, ref modifiedGroupSizes, ref modifiedGroupDowels);
+                            DowelDesign.DowelCalculator.BuildDowelGroups(state.SecondaryInput.Vector02, state.SecondaryInput.Vector03, state.BaseInput.Vector04, state.BaseInput.Vector03, modifiedSpacing, state.BaseInput.CountA, state.KSteuer, ref modifiedGroupCount, ref modifiedGroupSizes, ref modifiedGroupDowels);
                         }
                         for (group = 1; group <= modifiedGroupCount; group++)
                         {
                             // Reset for every group because ComputeRowInterference rewrites
                             // modifiedBaseResistance through ref.
-                            modifiedBaseResistance = state.ExtendedInput.juUYaWKpIj * state.PsiConcrete;
+                            modifiedBaseResistance = state.ExtendedInput.RealValue52 * state.PsiConcrete;
                             modifiedGroupLoads[group - 1] = 0d;
                             dowelsInGroup = modifiedGroupSizes[group - 1];
                             for (index = 1; index <= dowelsInGroup; index++)
@@ -1333,11 +1333,11 @@ namespace AnchorDesign10
                             {
                                 modifiedGroupChecked[group - 1] = true;
                                 state.SteuerungSonderfallDreiRaender = 0;
-                                AnchorDesign9.AnchorAnalysis.ComputeRowInterference(group, state.SteuerungSonderfallDreiRaender, state.XKoordinateC1, state.XKoordinateC3, state.YKoordinateC2, state.YKoordinateC4, modifiedSpacing, modifiedEdgeDistance, state.BaseInput.RealValue41, state.BaseInput.RealValue44, state.BaseInput.RealValue45, state.BaseInput.RealValue46, state.BaseInput.RealValue47, modifiedGroupSizes, modifiedGroupDowels, state.SecondaryInput.Vector02, state.SecondaryInput.Vector03, ref state.Hef_Spalten_StrichMod, ref state.Scrn_Spalten_StrichMod, ref state.Ccrn_Spalten_StrichMod, ref modifiedBaseResistance);
+                                DowelDesign.DowelCalculator.EvaluateRowPattern(group, state.SteuerungSonderfallDreiRaender, state.XKoordinateC1, state.XKoordinateC3, state.YKoordinateC2, state.YKoordinateC4, modifiedSpacing, modifiedEdgeDistance, state.BaseInput.RealValue41, state.BaseInput.RealValue44, state.BaseInput.RealValue45, state.BaseInput.RealValue46, state.BaseInput.RealValue47, modifiedGroupSizes, modifiedGroupDowels, state.SecondaryInput.Vector02, state.SecondaryInput.Vector03, ref state.Hef_Spalten_StrichMod, ref state.Scrn_Spalten_StrichMod, ref state.Ccrn_Spalten_StrichMod, ref modifiedBaseResistance);
                                 state.KSteuer = 0;
-                                AnchorDesign9.AnchorAnalysis.ComputeOverlapArea(state.BaseInput.Vector04, state.SecondaryInput.Vector02, state.SecondaryInput.Vector03, state.BaseInput.CountA, group, state.KSteuer, state.Scrn_Spalten_StrichMod, state.Ccrn_Spalten_StrichMod, state.XKoordinateC1, state.XKoordinateC3, state.YKoordinateC2, state.YKoordinateC4, modifiedGroupSizes, modifiedGroupDowels, ref modifiedArea, ref modifiedReferenceArea, ref modifiedAreaRatio);
-                                AnchorDesign9.AnchorAnalysis.ComputeStiffnessFactors(group, state.Scrn_Spalten_StrichMod, state.Ccrn_Spalten_StrichMod, state.XKoordinateC1, state.XKoordinateC3, state.YKoordinateC2, state.YKoordinateC4, state.BaseInput.Vector04, state.SecondaryInput.Vector02, state.SecondaryInput.Vector03, modifiedGroupSizes, modifiedGroupDowels, ref modifiedEdgeFactor, ref modifiedShellFactor, ref modifiedEccentricityFactor, ref modifiedExtraFactor1, ref modifiedExtraFactor2);
-                                modifiedThicknessFactor = System.Math.Pow(state.BaseInput.RealValue50 / state.ExtendedInput.yeJ7ygXfb, 0.6666667d);
+                                DowelDesign.DowelCalculator.ComputeOverlapRatio(state.BaseInput.Vector04, state.SecondaryInput.Vector02, state.SecondaryInput.Vector03, state.BaseInput.CountA, group, state.KSteuer, state.Scrn_Spalten_StrichMod, state.Ccrn_Spalten_StrichMod, state.XKoordinateC1, state.XKoordinateC3, state.YKoordinateC2, state.YKoordinateC4, modifiedGroupSizes, modifiedGroupDowels, ref modifiedArea, ref modifiedReferenceArea, ref modifiedAreaRatio);
+                                DowelDesign.DowelCalculator.ComputeEdgeFactors(group, state.Scrn_Spalten_StrichMod, state.Ccrn_Spalten_StrichMod, state.XKoordinateC1, state.XKoordinateC3, state.YKoordinateC2, state.YKoordinateC4, state.BaseInput.Vector04, state.SecondaryInput.Vector02, state.SecondaryInput.Vector03, modifiedGroupSizes, modifiedGroupDowels, ref modifiedEdgeFactor, ref modifiedShellFactor, ref modifiedEccentricityFactor, ref modifiedExtraFactor1, ref modifiedExtraFactor2);
+                                modifiedThicknessFactor = System.Math.Pow(state.BaseInput.RealValue50 / state.ExtendedInput.RealValue41, 0.6666667d);
                                 if (modifiedThicknessFactor > 1.5d)
                                 {
                                     modifiedThicknessFactor = 1.5d;
@@ -1360,11 +1360,11 @@ namespace AnchorDesign10
                                 modifiedLoads[group - 1] = modifiedGroupLoads[group - 1];
                                 if (state.ExtendedInput.FlagD)
                                 {
-                                    state.ExtendedInput.m0GtkMVg5X[group - 1] = AnchorDesign9.AnchorAnalysis.CountPositive(state.BaseInput.CountA, state.BaseInput.Vector04) <= 1 ? 1d : 0.85d;
+                                    state.ExtendedInput.RealVector34[group - 1] = DowelDesign.DowelCalculator.CountPositiveEntries(state.BaseInput.CountA, state.BaseInput.Vector04) <= 1 ? 1d : 0.85d;
                                 }
                                 else
                                 {
-                                    state.ExtendedInput.m0GtkMVg5X[group - 1] = 1d;
+                                    state.ExtendedInput.RealVector34[group - 1] = 1d;
                                 }
                             }
                         }
@@ -1375,7 +1375,7 @@ namespace AnchorDesign10
                             {
                                 if (state.ExtendedInput.FlagD)
                                 {
-                                    state.FaktorSeis = state.ExtendedInput.m0GtkMVg5X[group - 1] * state.ExtendedInput.RealValue39;
+                                    state.FaktorSeis = state.ExtendedInput.RealVector34[group - 1] * state.ExtendedInput.RealValue39;
                                 }
                                 else
                                 {
@@ -1407,15 +1407,15 @@ namespace AnchorDesign10
                             {
                                 if (state.ExtendedInput.FlagD)
                                 {
-                                    state.FaktorSeis = state.ExtendedInput.m0GtkMVg5X[governingGroup - 1] * state.ExtendedInput.RealValue39;
+                                    state.FaktorSeis = state.ExtendedInput.RealVector34[governingGroup - 1] * state.ExtendedInput.RealValue39;
                                 }
                                 else
                                 {
                                     state.FaktorSeis = 1d;
                                 }
                                 state.SecondaryInput.Vector05[4] = modifiedLoads[governingGroup - 1] / (state.FaktorSeis * modifiedResistances[governingGroup - 1] / state.BaseInput.RealValue27);
-                                state.ExtendedInput.gmY8iUCtY = governingGroup;
-                                state.BaseInput.dQlwVnkCQ = modifiedResistances[governingGroup - 1];
+                                state.ExtendedInput.RealValue43 = governingGroup;
+                                state.BaseInput.RealValue14 = modifiedResistances[governingGroup - 1];
                                 state.BaseInput.giz = modifiedBaseResistances[governingGroup - 1];
                                 state.SecondaryInput.RealValue16 = modifiedAreas[governingGroup - 1];
                                 state.SecondaryInput.RealValue17 = modifiedReferenceAreas[governingGroup - 1];
@@ -1425,32 +1425,32 @@ namespace AnchorDesign10
                                 state.BaseInput.snv4qe0Fu = modifiedEccentricityFactors[governingGroup - 1];
                                 state.BaseInput.f2YSu4UnY = modifiedThicknessFactors[governingGroup - 1];
                                 state.ExtendedInput.RealValue09 = modifiedLoads[governingGroup - 1];
-                                state.ExtendedInput.AcUhZryp9e = state.Hef_Spalten_Strich;
-                                state.ExtendedInput.AjrtgAF29B = state.ExtendedInput.m0GtkMVg5X[governingGroup - 1];
+                                state.ExtendedInput.RealValue49 = state.Hef_Spalten_Strich;
+                                state.ExtendedInput.RealValue35 = state.ExtendedInput.RealVector34[governingGroup - 1];
                                 // All 9 per-group entries and the grouping itself are replaced.
                                 // Readers of gjs, MmlbUMYVx, ojSxVWLir and PnZtcyoWQ9 then see the
                                 // modified groups instead of the original ones.
                                 for (index = 1; index <= 9; index++)
                                 {
-                                    state.ExtendedInput.gjz[index - 1] = modifiedBaseResistances[index - 1];
-                                    state.ExtendedInput.covhhFsN2R[index - 1] = modifiedAreas[index - 1];
-                                    state.ExtendedInput.apFhtWHwwX[index - 1] = modifiedReferenceAreas[index - 1];
-                                    state.ExtendedInput.djfhYpO0o0[index - 1] = modifiedEdgeFactors[index - 1];
-                                    state.ExtendedInput.gka[index - 1] = modifiedShellFactors[index - 1];
-                                    state.ExtendedInput.hkJhDfBjDT[index - 1] = modifiedEccentricityFactors[index - 1];
-                                    state.ExtendedInput.pkdhagbeNH[index - 1] = modifiedThicknessFactors[index - 1];
-                                    state.ExtendedInput.gkb[index - 1] = modifiedResistances[index - 1];
-                                    state.ExtendedInput.gIUhoAbNXG[index - 1] = modifiedLoads[index - 1];
-                                    state.ExtendedInput.guotMcQVek[index - 1] = state.ExtendedInput.m0GtkMVg5X[index - 1];
+                                    state.ExtendedInput.RealVector24[index - 1] = modifiedBaseResistances[index - 1];
+                                    state.ExtendedInput.RealVector25[index - 1] = modifiedAreas[index - 1];
+                                    state.ExtendedInput.RealVector26[index - 1] = modifiedReferenceAreas[index - 1];
+                                    state.ExtendedInput.RealVector27[index - 1] = modifiedEdgeFactors[index - 1];
+                                    state.ExtendedInput.RealVector28[index - 1] = modifiedShellFactors[index - 1];
+                                    state.ExtendedInput.RealVector29[index - 1] = modifiedEccentricityFactors[index - 1];
+                                    state.ExtendedInput.RealVector30[index - 1] = modifiedThicknessFactors[index - 1];
+                                    state.ExtendedInput.RealVector31[index - 1] = modifiedResistances[index - 1];
+                                    state.ExtendedInput.RealVector32[index - 1] = modifiedLoads[index - 1];
+                                    state.ExtendedInput.RealVector33[index - 1] = state.ExtendedInput.RealVector34[index - 1];
                                 }
-                                state.ExtendedInput.gjs = modifiedGroupCount;
+                                state.ExtendedInput.IntValue06 = modifiedGroupCount;
                                 for (index = 1; index <= 9; index++)
                                 {
-                                    state.ExtendedInput.PnZtcyoWQ9[index - 1] = modifiedGroupChecked[index - 1];
-                                    state.ExtendedInput.MmlbUMYVx[index - 1] = modifiedGroupSizes[index - 1];
+                                    state.ExtendedInput.FlagArray03[index - 1] = modifiedGroupChecked[index - 1];
+                                    state.ExtendedInput.IntVector04[index - 1] = modifiedGroupSizes[index - 1];
                                     for (inner = 1; inner <= 9; inner++)
                                     {
-                                        state.ExtendedInput.ojSxVWLir[index - 1][inner - 1] = modifiedGroupDowels[index - 1][inner - 1];
+                                        state.ExtendedInput.IntMatrix03[index - 1][inner - 1] = modifiedGroupDowels[index - 1][inner - 1];
                                     }
                                 }
                             }

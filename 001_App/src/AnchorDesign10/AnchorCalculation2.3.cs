@@ -116,7 +116,7 @@ namespace AnchorDesign10
 
             // Fills the direct-load shares (VLastX/Y) and the torsion shares (VMtX/Y) for each
             // anchor. Every resultant below is the sum of the two.
-            AnchorAnalysis.SolveLinearAdjustment(state.SecondaryInput.Vector02, state.SecondaryInput.Vector03, state.ExtendedInput.FlagArray01, state.ExtendedInput.FlagArray02, state.BaseInput.CountA, state.BaseInput.bVAhkUGZXA, state.BaseInput.QCtUh74ki, state.BaseInput.bkZn9IVxc, state.ExtendedInput.RealValue03, state.ExtendedInput.RealValue04, state.XSchwerpunktAnkerplatte, state.YSchwerpunktAnkerplatte, ref auxValue1, ref auxValue2, ref state.SecondaryInput.snv4qe0Fu, ref state.SecondaryInput.ORKD49yHF, ref state.VLastX, ref state.VLastY, ref state.VMtX, ref state.VMtY, ref state.Duebelquerkraft);
+            DowelDesign.DowelCalculator.DistributeShearForces(state.SecondaryInput.Vector02, state.SecondaryInput.Vector03, state.ExtendedInput.FlagArray01, state.ExtendedInput.FlagArray02, state.BaseInput.CountA, state.BaseInput.RealValue70, state.BaseInput.QCtUh74ki, state.BaseInput.bkZn9IVxc, state.ExtendedInput.RealValue03, state.ExtendedInput.RealValue04, state.XSchwerpunktAnkerplatte, state.YSchwerpunktAnkerplatte, ref auxValue1, ref auxValue2, ref state.SecondaryInput.snv4qe0Fu, ref state.SecondaryInput.ORKD49yHF, ref state.VLastX, ref state.VLastY, ref state.VMtX, ref state.VMtY, ref state.Duebelquerkraft);
 
             // An anchor's shear resultant is the vector sum of its load and torsion parts. For
             // example, X = 3 and Y = 4 give 5.
@@ -148,18 +148,18 @@ namespace AnchorDesign10
                 }
                 // If CUiYeNmgT2 ends at zero, the division gives infinity or NaN before Min is
                 // applied.
-                state.ExtendedInput.RealValue36 = Math.Min(state.ExtendedInput.RealValue46 / state.ExtendedInput.RealValue45, 1);
+                state.ExtendedInput.RealValue47 = Math.Min(state.ExtendedInput.RealValue46 / state.ExtendedInput.RealValue45, 1);
             }
             else
             {
-                state.ExtendedInput.RealValue36 = 1;
+                state.ExtendedInput.RealValue47 = 1;
             }
             // The group factor bQ8Y6xvdWh is applied only to multi-anchor groups that take the
             // branch without a lever arm. A single anchor, or the h4tkxArfF case, uses the plain
             // resistance.
             if (state.BaseInput.CountA > 1 && !state.SecondaryInput.FlagOne)
             {
-                state.SecondaryInput.RealValue23 = state.ExtendedInput.bQ8Y6xvdWh * state.BaseInput.uJshJqGbFI;
+                state.SecondaryInput.RealValue23 = state.ExtendedInput.RealValue53 * state.BaseInput.uJshJqGbFI;
             }
             else
             {
@@ -176,7 +176,7 @@ namespace AnchorDesign10
             }
             if (state.ExtendedInput.FlagD)
             {
-                state.FaktorSeis = state.ExtendedInput.RealValue48 * state.ExtendedInput.RealValue47 * state.ExtendedInput.RealValue36;
+                state.FaktorSeis = state.ExtendedInput.RealValue48 * state.ExtendedInput.RealValue36 * state.ExtendedInput.RealValue47;
             }
             else
             {
@@ -215,8 +215,8 @@ namespace AnchorDesign10
                     {
                         state.SecondaryInput.RealValue11 = state.SecondaryInput.RealValue23;
                     }
-                    state.ExtendedInput.gkw = state.SecondaryInput.ORKD49yHF;
-                    state.ExtendedInput.h7EY47bf2B = 0;
+                    state.ExtendedInput.RealValue54 = state.SecondaryInput.ORKD49yHF;
+                    state.ExtendedInput.IntValue07 = 0;
                     state.SecondaryInput.Vector05[7] = state.SecondaryInput.ORKD49yHF / (state.SecondaryInput.RealValue11 / state.BaseInput.RealValue26);
                 }
                 else
@@ -247,8 +247,8 @@ namespace AnchorDesign10
                             {
                                 state.SecondaryInput.Vector05[7] = state.BaseInput.Vector03[i - 1] / (bendingResistance / state.BaseInput.RealValue26);
                                 state.SecondaryInput.RealValue11 = bendingResistance;
-                                state.ExtendedInput.h7EY47bf2B = Math.Abs(state.SecondaryInput.Vector07[i - 1]);
-                                state.ExtendedInput.gkw = state.BaseInput.Vector03[i - 1];
+                                state.ExtendedInput.IntValue07 = Math.Abs(state.SecondaryInput.Vector07[i - 1]);
+                                state.ExtendedInput.RealValue54 = state.BaseInput.Vector03[i - 1];
                             }
                         }
                     }
@@ -272,32 +272,32 @@ namespace AnchorDesign10
                             {
                                 state.SecondaryInput.Vector05[7] = state.BaseInput.Vector03[i - 1] / (bendingResistance / state.BaseInput.RealValue26);
                                 state.SecondaryInput.RealValue11 = bendingResistance;
-                                state.ExtendedInput.h7EY47bf2B = Math.Abs(state.BaseInput.Vector04[i - 1]);
-                                state.ExtendedInput.gkw = state.BaseInput.Vector03[i - 1];
+                                state.ExtendedInput.IntValue07 = Math.Abs(state.BaseInput.Vector04[i - 1]);
+                                state.ExtendedInput.RealValue54 = state.BaseInput.Vector03[i - 1];
                             }
                         }
                     }
                 }
             }
 
-            state.ExtendedInput.In3Yw6eZoa = false;
-            state.ExtendedInput.r9YY8sCKR9 = 0;
-            state.ExtendedInput.gkx = 0;
+            state.ExtendedInput.FlagC = false;
+            state.ExtendedInput.IntValue08 = 0;
+            state.ExtendedInput.IntValue09 = 0;
             // With more than two anchors and the h0IYso35Pb flag set, and oH5hnf5epv not set, only
             // two anchors are assumed to carry the shear. The resistance becomes 2/n of the group
             // value. For example, four anchors give half.
-            if (state.ExtendedInput.h0IYso35Pb && state.BaseInput.CountA > 2 && !state.ExtendedInput.oH5hnf5epv)
+            if (state.ExtendedInput.FlagE && state.BaseInput.CountA > 2 && !state.ExtendedInput.FlagG)
             {
                 if (!state.SecondaryInput.FlagOne)
                 {
-                    state.ExtendedInput.In3Yw6eZoa = true;
-                    state.ExtendedInput.r9YY8sCKR9 = 2 * state.SecondaryInput.RealValue23 / state.BaseInput.CountA;
-                    state.SecondaryInput.Vector05[7] = state.SecondaryInput.ORKD49yHF / (state.FaktorSeis * state.ExtendedInput.r9YY8sCKR9 / state.BaseInput.RealValue25);
+                    state.ExtendedInput.FlagC = true;
+                    state.ExtendedInput.IntValue08 = 2 * state.SecondaryInput.RealValue23 / state.BaseInput.CountA;
+                    state.SecondaryInput.Vector05[7] = state.SecondaryInput.ORKD49yHF / (state.FaktorSeis * state.ExtendedInput.IntValue08 / state.BaseInput.RealValue25);
                 }
                 else
                 {
-                    state.ExtendedInput.In3Yw6eZoa = true;
-                    state.ExtendedInput.gkx = 2 * state.SecondaryInput.RealValue11 / state.BaseInput.CountA;
+                    state.ExtendedInput.FlagC = true;
+                    state.ExtendedInput.IntValue09 = 2 * state.SecondaryInput.RealValue11 / state.BaseInput.CountA;
                     // A utilisation above 99990 comes from the near-zero resistance fallback. It
                     // is pinned to 99999 instead of being recomputed.
                     if (state.SecondaryInput.Vector05[7] > 99990)
@@ -306,12 +306,12 @@ namespace AnchorDesign10
                     }
                     else
                     {
-                        state.SecondaryInput.Vector05[7] = state.ExtendedInput.gkw / (state.FaktorSeis * state.ExtendedInput.gkx / state.BaseInput.RealValue25);
+                        state.SecondaryInput.Vector05[7] = state.ExtendedInput.RealValue54 / (state.FaktorSeis * state.ExtendedInput.IntValue09 / state.BaseInput.RealValue25);
                     }
                 }
             }
-            state.ExtendedInput.gku = 1;
-            state.ExtendedInput.xwahdWPjJV = false;
+            state.ExtendedInput.IntValue10 = 1;
+            state.ExtendedInput.FlagH = false;
 
             // Pull-out check, run only when gko is set. Anchors are clustered by the critical
             // spacing RtEhuYjCTW. Each cluster is checked as a group, or anchor by anchor when
@@ -320,51 +320,51 @@ namespace AnchorDesign10
             {
                 // A negative qt9hKTrRCY means no given spacing. The spacing is then derived from
                 // d5tt8sOf86 and EcDhctyqy1 and capped at 3 × hkJhDfBjDT.
-                if (state.ExtendedInput.qt9hKTrRCY < 0)
+                if (state.ExtendedInput.RealValue08 < 0)
                 {
-                    state.ExtendedInput.RtEhuYjCTW = 20 * state.ExtendedInput.d5tt8sOf86 * Math.Sqrt(state.ExtendedInput.EcDhctyqy1 / 7.5);
-                    if (state.ExtendedInput.RtEhuYjCTW > 3 * state.BaseInput.RealValue41)
+                    state.ExtendedInput.RealValue55 = 20 * state.ExtendedInput.RealValue13 * Math.Sqrt(state.ExtendedInput.RealValue07 / 7.5);
+                    if (state.ExtendedInput.RealValue55 > 3 * state.BaseInput.RealValue41)
                     {
-                        state.ExtendedInput.RtEhuYjCTW = 3 * state.BaseInput.RealValue41;
+                        state.ExtendedInput.RealValue55 = 3 * state.BaseInput.RealValue41;
                     }
                 }
                 else
                 {
-                    state.ExtendedInput.RtEhuYjCTW = state.ExtendedInput.qt9hKTrRCY;
+                    state.ExtendedInput.RealValue55 = state.ExtendedInput.RealValue08;
                 }
-                state.ExtendedInput.PpWh1NqwGt = state.ExtendedInput.RtEhuYjCTW / 2;
+                state.ExtendedInput.RealValue56 = state.ExtendedInput.RealValue55 / 2;
                 // A single anchor forms one cluster of one member, so grouping is skipped.
                 if (state.BaseInput.CountA == 1)
                 {
-                    state.ExtendedInput.snv4qe0Fu = 1;
-                    state.ExtendedInput.JqmvN7KDi[0] = 1;
-                    state.ExtendedInput.VLum7sFjs[0][0] = 1;
+                    state.ExtendedInput.IntValue11 = 1;
+                    state.ExtendedInput.IntVector05[0] = 1;
+                    state.ExtendedInput.IntMatrix04[0][0] = 1;
                 }
                 else
                 {
                     state.KSteuer = 1;
-                    AnchorAnalysis.GroupCoincidentPoints(state.SecondaryInput.Vector02, state.SecondaryInput.Vector03, state.BaseInput.Vector04, state.BaseInput.Vector03, state.ExtendedInput.RtEhuYjCTW, state.BaseInput.CountA, state.KSteuer, ref state.ExtendedInput.snv4qe0Fu, ref state.ExtendedInput.JqmvN7KDi, ref state.ExtendedInput.VLum7sFjs);
+                    DowelDesign.DowelCalculator.BuildDowelGroups(state.SecondaryInput.Vector02, state.SecondaryInput.Vector03, state.BaseInput.Vector04, state.BaseInput.Vector03, state.ExtendedInput.RealValue55, state.BaseInput.CountA, state.KSteuer, ref state.ExtendedInput.IntValue11, ref state.ExtendedInput.IntVector05, ref state.ExtendedInput.IntMatrix04);
                 }
                 for (int i = 1; i <= 9; i++)
                 {
-                    state.ExtendedInput.NdEhilNN47[i - 1] = false;
+                    state.ExtendedInput.FlagArray04[i - 1] = false;
                 }
-                int pulloutGroupCount = state.ExtendedInput.snv4qe0Fu;
+                int pulloutGroupCount = state.ExtendedInput.IntValue11;
                 for (int group = 1; group <= pulloutGroupCount; group++)
                 {
                     // The base value is reset for each cluster because ComputeRowInterference and
                     // the three-edge case reduce it in place.
                     state.SecondaryInput.RealValue26 = state.NorkpHerausziehenTR29Original;
-                    AnchorAnalysis.FlagCrossingSegments(group, state.ExtendedInput.JqmvN7KDi, state.ExtendedInput.VLum7sFjs, state.VLastX, state.VLastY, state.VMtX, state.VMtY, state.VLastXD1, state.VLastYD1, state.VMtXD1, state.VMtYD1, state.VLastXD2, state.VLastYD2, state.VMtXD2, state.VMtYD2, crossingLoadsX, crossingLoadsY, ref state.ExtendedInput.NdEhilNN47);
-                    if (!state.ExtendedInput.NdEhilNN47[group - 1])
+                    DowelDesign.DowelCalculator.FlagCrossingPairs(group, state.ExtendedInput.IntVector05, state.ExtendedInput.IntMatrix04, state.VLastX, state.VLastY, state.VMtX, state.VMtY, state.VLastXD1, state.VLastYD1, state.VMtXD1, state.VMtYD1, state.VLastXD2, state.VLastYD2, state.VMtXD2, state.VMtYD2, crossingLoadsX, crossingLoadsY, ref state.ExtendedInput.FlagArray04);
+                    if (!state.ExtendedInput.FlagArray04[group - 1])
                     {
                         // gke = true marks group governance. It is reset if a per-anchor check
                         // later governs.
-                        state.ExtendedInput.gke = true;
+                        state.ExtendedInput.FlagI = true;
                         state.SteuerungSonderfallDreiRaender = 1;
-                        AnchorAnalysis.ComputeRowInterference(group, state.SteuerungSonderfallDreiRaender, state.XKoordinateC1, state.XKoordinateC3, state.YKoordinateC2, state.YKoordinateC4, state.ExtendedInput.RtEhuYjCTW, state.ExtendedInput.PpWh1NqwGt, state.BaseInput.RealValue41, state.BaseInput.RealValue44, state.BaseInput.RealValue45, state.BaseInput.RealValue46, state.BaseInput.RealValue47, state.ExtendedInput.JqmvN7KDi, state.ExtendedInput.VLum7sFjs, state.SecondaryInput.Vector02, state.SecondaryInput.Vector03, ref state.Hef_Strich, ref state.Scrn_Strich, ref state.Ccrn_Strich, ref state.SecondaryInput.RealValue26);
+                        DowelDesign.DowelCalculator.EvaluateRowPattern(group, state.SteuerungSonderfallDreiRaender, state.XKoordinateC1, state.XKoordinateC3, state.YKoordinateC2, state.YKoordinateC4, state.ExtendedInput.RealValue55, state.ExtendedInput.RealValue56, state.BaseInput.RealValue41, state.BaseInput.RealValue44, state.BaseInput.RealValue45, state.BaseInput.RealValue46, state.BaseInput.RealValue47, state.ExtendedInput.IntVector05, state.ExtendedInput.IntMatrix04, state.SecondaryInput.Vector02, state.SecondaryInput.Vector03, ref state.Hef_Strich, ref state.Scrn_Strich, ref state.Ccrn_Strich, ref state.SecondaryInput.RealValue26);
                         state.KSteuer = 1;
-                        AnchorAnalysis.ComputeOverlapArea(state.BaseInput.Vector04, state.SecondaryInput.Vector02, state.SecondaryInput.Vector03, state.BaseInput.CountA, group, state.KSteuer, state.Scrn_Strich, state.Ccrn_Strich, state.XKoordinateC1, state.XKoordinateC3, state.YKoordinateC2, state.YKoordinateC4, state.ExtendedInput.JqmvN7KDi, state.ExtendedInput.VLum7sFjs, ref state.SecondaryInput.RealValue21, ref state.SecondaryInput.RealValue22, ref state.BaseInput.hLttBjXdh);
+                        DowelDesign.DowelCalculator.ComputeOverlapRatio(state.BaseInput.Vector04, state.SecondaryInput.Vector02, state.SecondaryInput.Vector03, state.BaseInput.CountA, group, state.KSteuer, state.Scrn_Strich, state.Ccrn_Strich, state.XKoordinateC1, state.XKoordinateC3, state.YKoordinateC2, state.YKoordinateC4, state.ExtendedInput.IntVector05, state.ExtendedInput.IntMatrix04, ref state.SecondaryInput.RealValue21, ref state.SecondaryInput.RealValue22, ref state.BaseInput.hLttBjXdh);
                         double minX = 999999;
                         double minY = 999999;
                         double maxX = -999999;
@@ -377,10 +377,10 @@ namespace AnchorDesign10
                         double loadCenterY = 0;
                         // anchorCount comes from grouping and is at least 1 for each listed
                         // cluster, which the division at line 347 needs.
-                        int anchorCount = state.ExtendedInput.JqmvN7KDi[group - 1];
+                        int anchorCount = state.ExtendedInput.IntVector05[group - 1];
                         for (int k = 1; k <= anchorCount; k++)
                         {
-                            int anchor = state.ExtendedInput.VLum7sFjs[group - 1][k - 1];
+                            int anchor = state.ExtendedInput.IntMatrix04[group - 1][k - 1];
                             if (state.SecondaryInput.Vector02[anchor - 1] < minX)
                             {
                                 minX = state.SecondaryInput.Vector02[anchor - 1];
@@ -527,8 +527,8 @@ namespace AnchorDesign10
                         {
                             state.Vorfaktor = 2.3;
                         }
-                        state.AnzahlDuebel = state.ExtendedInput.JqmvN7KDi[group - 1];
-                        state.Zw = state.ExtendedInput.d5tt8sOf86 * state.ExtendedInput.EA7h99qDVL / (state.Vorfaktor * Math.Sqrt(state.Hef_Strich * state.ExtendedInput.neKtS64bkY));
+                        state.AnzahlDuebel = state.ExtendedInput.IntVector05[group - 1];
+                        state.Zw = state.ExtendedInput.RealValue13 * state.ExtendedInput.RealValue06 / (state.Vorfaktor * Math.Sqrt(state.Hef_Strich * state.ExtendedInput.RealValue05));
                         // The basic group factor is √n − (√n − 1) × Zw^1.5, with a minimum of 1.
                         // For example, n = 4 and Zw = 1 give 1.
                         state.GruppenfaktorNullPryoutTR29 = Math.Sqrt(state.AnzahlDuebel) - (Math.Sqrt(state.AnzahlDuebel) - 1) * Math.Pow(state.Zw, 1.5);
@@ -536,57 +536,57 @@ namespace AnchorDesign10
                         {
                             state.GruppenfaktorNullPryoutTR29 = 1;
                         }
-                        AnchorAnalysis.ComputeGapForSelectedRows(state.BaseInput.FlagSeven, group, state.ExtendedInput.JqmvN7KDi[group - 1], state.SecondaryInput.Vector02, state.SecondaryInput.Vector03, state.ExtendedInput.VLum7sFjs, state.Scrn_Strich, ref state.MittlererAchsabstand);
+                        DowelDesign.DowelCalculator.ComputeGapFromSelectedMask(state.BaseInput.FlagSeven, group, state.ExtendedInput.IntVector05[group - 1], state.SecondaryInput.Vector02, state.SecondaryInput.Vector03, state.ExtendedInput.IntMatrix04, state.Scrn_Strich, ref state.MittlererAchsabstand);
                         // Reduces the group factor toward 1 as the mean spacing nears s_cr.
-                        state.ExtendedInput.ZpQtBHFnuc = state.GruppenfaktorNullPryoutTR29 - Math.Sqrt(state.MittlererAchsabstand / state.Scrn_Strich) * (state.GruppenfaktorNullPryoutTR29 - 1);
-                        if (state.ExtendedInput.ZpQtBHFnuc < 1)
+                        state.ExtendedInput.IntValue12 = state.GruppenfaktorNullPryoutTR29 - Math.Sqrt(state.MittlererAchsabstand / state.Scrn_Strich) * (state.GruppenfaktorNullPryoutTR29 - 1);
+                        if (state.ExtendedInput.IntValue12 < 1)
                         {
-                            state.ExtendedInput.ZpQtBHFnuc = 1;
+                            state.ExtendedInput.IntValue12 = 1;
                         }
                         // The group resistance is the product of the base value, area ratio, edge
                         // factor, group factor, both eccentricity factors, gjk and UX2EDqXBC.
-                        state.BaseInput.CG0a5it7m = state.SecondaryInput.RealValue26 * state.BaseInput.hLttBjXdh * state.BaseInput.ZlbYnsVXF * state.ExtendedInput.ZpQtBHFnuc * state.SecondaryInput.CG0a5it7m * state.SecondaryInput.nI0fksYjp * state.BaseInput.gjk * state.BaseInput.UX2EDqXBC;
+                        state.BaseInput.CG0a5it7m = state.SecondaryInput.RealValue26 * state.BaseInput.hLttBjXdh * state.BaseInput.ZlbYnsVXF * state.ExtendedInput.IntValue12 * state.SecondaryInput.CG0a5it7m * state.SecondaryInput.nI0fksYjp * state.BaseInput.gjk * state.BaseInput.UX2EDqXBC;
                         // The components are stored per cluster so the governing cluster can be
                         // reported afterwards.
-                        state.ExtendedInput.gkj[group - 1] = state.SecondaryInput.RealValue26;
-                        state.ExtendedInput.c1Jtwcg34b[group - 1] = state.SecondaryInput.RealValue21;
-                        state.ExtendedInput.n0lts9hK84[group - 1] = state.SecondaryInput.RealValue22;
-                        state.ExtendedInput.Eo9tl8rLcK[group - 1] = state.BaseInput.ZlbYnsVXF;
-                        state.ExtendedInput.uh0tq14YmK[group - 1] = state.ExtendedInput.ZpQtBHFnuc;
-                        state.ExtendedInput.fxZtQTtSxA[group - 1] = state.SecondaryInput.CG0a5it7m;
-                        state.ExtendedInput.GCFtpGTSga[group - 1] = state.SecondaryInput.nI0fksYjp;
-                        state.ExtendedInput.gkk[group - 1] = state.BaseInput.CG0a5it7m;
+                        state.ExtendedInput.RealVector35[group - 1] = state.SecondaryInput.RealValue26;
+                        state.ExtendedInput.RealVector36[group - 1] = state.SecondaryInput.RealValue21;
+                        state.ExtendedInput.RealVector37[group - 1] = state.SecondaryInput.RealValue22;
+                        state.ExtendedInput.RealVector38[group - 1] = state.BaseInput.ZlbYnsVXF;
+                        state.ExtendedInput.RealVector39[group - 1] = state.ExtendedInput.IntValue12;
+                        state.ExtendedInput.RealVector40[group - 1] = state.SecondaryInput.CG0a5it7m;
+                        state.ExtendedInput.RealVector41[group - 1] = state.SecondaryInput.nI0fksYjp;
+                        state.ExtendedInput.RealVector42[group - 1] = state.BaseInput.CG0a5it7m;
                         state.BaseInput.TCnGqwNGo = Math.Sqrt(state.Parent.Square(sumLoadX) + state.Parent.Square(sumLoadY));
-                        state.ExtendedInput.gkl[group - 1] = state.BaseInput.TCnGqwNGo;
+                        state.ExtendedInput.RealVector43[group - 1] = state.BaseInput.TCnGqwNGo;
                         if (state.ExtendedInput.FlagD)
                         {
                             // The seismic reduction is 0.85 for one anchor and 0.75 for groups. It
                             // is combined with RXdtAGkBGn and the ratio ZVAYt85wXm.
-                            state.ExtendedInput.WLRt7DphKa[group - 1] = state.BaseInput.CountA <= 1 ? 0.85 : 0.75;
-                            state.FaktorSeis = state.ExtendedInput.WLRt7DphKa[group - 1] * state.ExtendedInput.RealValue47 * state.ExtendedInput.RealValue36;
+                            state.ExtendedInput.IntVector06[group - 1] = state.BaseInput.CountA <= 1 ? 0.85 : 0.75;
+                            state.FaktorSeis = state.ExtendedInput.IntVector06[group - 1] * state.ExtendedInput.RealValue36 * state.ExtendedInput.RealValue47;
                         }
                         else
                         {
-                            state.ExtendedInput.WLRt7DphKa[group - 1] = 1;
+                            state.ExtendedInput.IntVector06[group - 1] = 1;
                             state.FaktorSeis = 1;
                         }
                         // The `>=` lets a later case of equal utilisation take over as governing.
-                        if (state.ExtendedInput.gkl[group - 1] / (state.FaktorSeis * state.ExtendedInput.gkk[group - 1] / state.SecondaryInput.RealValue04) >= state.SecondaryInput.Vector05[10])
+                        if (state.ExtendedInput.RealVector43[group - 1] / (state.FaktorSeis * state.ExtendedInput.RealVector42[group - 1] / state.SecondaryInput.RealValue04) >= state.SecondaryInput.Vector05[10])
                         {
-                            state.SecondaryInput.Vector05[10] = state.ExtendedInput.gkl[group - 1] / (state.FaktorSeis * state.ExtendedInput.gkk[group - 1] / state.SecondaryInput.RealValue04);
-                            state.ExtendedInput.gjt = group;
-                            state.ExtendedInput.gke = true;
-                            state.ExtendedInput.gkf = state.Hef_Strich;
-                            governingResistance = state.ExtendedInput.gkk[group - 1];
-                            governingBaseValue = state.ExtendedInput.gkj[group - 1];
-                            governingArea = state.ExtendedInput.c1Jtwcg34b[group - 1];
-                            governingReferenceArea = state.ExtendedInput.n0lts9hK84[group - 1];
-                            governingAreaRatio = state.ExtendedInput.c1Jtwcg34b[group - 1] / state.ExtendedInput.n0lts9hK84[group - 1];
-                            governingEdgeFactor = state.ExtendedInput.Eo9tl8rLcK[group - 1];
-                            governingFactorX = state.ExtendedInput.fxZtQTtSxA[group - 1];
-                            governingFactorY = state.ExtendedInput.GCFtpGTSga[group - 1];
-                            governingLoad = state.ExtendedInput.gkl[group - 1];
-                            governingSeismicFactor = state.ExtendedInput.WLRt7DphKa[group - 1];
+                            state.SecondaryInput.Vector05[10] = state.ExtendedInput.RealVector43[group - 1] / (state.FaktorSeis * state.ExtendedInput.RealVector42[group - 1] / state.SecondaryInput.RealValue04);
+                            state.ExtendedInput.RealValue57 = group;
+                            state.ExtendedInput.FlagI = true;
+                            state.ExtendedInput.RealValue58 = state.Hef_Strich;
+                            governingResistance = state.ExtendedInput.RealVector42[group - 1];
+                            governingBaseValue = state.ExtendedInput.RealVector35[group - 1];
+                            governingArea = state.ExtendedInput.RealVector36[group - 1];
+                            governingReferenceArea = state.ExtendedInput.RealVector37[group - 1];
+                            governingAreaRatio = state.ExtendedInput.RealVector36[group - 1] / state.ExtendedInput.RealVector37[group - 1];
+                            governingEdgeFactor = state.ExtendedInput.RealVector38[group - 1];
+                            governingFactorX = state.ExtendedInput.RealVector40[group - 1];
+                            governingFactorY = state.ExtendedInput.RealVector41[group - 1];
+                            governingLoad = state.ExtendedInput.RealVector43[group - 1];
+                            governingSeismicFactor = state.ExtendedInput.IntVector06[group - 1];
                         }
                     }
                     else
@@ -595,23 +595,23 @@ namespace AnchorDesign10
                         // member edges, is added to an integrator. GetWeightSumForId then returns
                         // that anchor's share of the projected area.
                         ElementIntegrator integrator = new ElementIntegrator();
-                        int anchorCount = state.ExtendedInput.JqmvN7KDi[group - 1];
+                        int anchorCount = state.ExtendedInput.IntVector05[group - 1];
                         for (int k = 1; k <= anchorCount; k++)
                         {
-                            int anchor = state.ExtendedInput.VLum7sFjs[group - 1][k - 1];
-                            state.X1 = Math.Max(state.SecondaryInput.Vector02[anchor - 1] - state.ExtendedInput.PpWh1NqwGt, state.XKoordinateC1);
-                            state.Y1 = Math.Max(state.SecondaryInput.Vector03[anchor - 1] - state.ExtendedInput.PpWh1NqwGt, state.YKoordinateC4);
-                            state.X2 = Math.Min(state.SecondaryInput.Vector02[anchor - 1] + state.ExtendedInput.PpWh1NqwGt, state.XKoordinateC3);
-                            state.Y2 = Math.Min(state.SecondaryInput.Vector03[anchor - 1] + state.ExtendedInput.PpWh1NqwGt, state.YKoordinateC2);
+                            int anchor = state.ExtendedInput.IntMatrix04[group - 1][k - 1];
+                            state.X1 = Math.Max(state.SecondaryInput.Vector02[anchor - 1] - state.ExtendedInput.RealValue56, state.XKoordinateC1);
+                            state.Y1 = Math.Max(state.SecondaryInput.Vector03[anchor - 1] - state.ExtendedInput.RealValue56, state.YKoordinateC4);
+                            state.X2 = Math.Min(state.SecondaryInput.Vector02[anchor - 1] + state.ExtendedInput.RealValue56, state.XKoordinateC3);
+                            state.Y2 = Math.Min(state.SecondaryInput.Vector03[anchor - 1] + state.ExtendedInput.RealValue56, state.YKoordinateC2);
                             integrator.AddElement(anchor, state.X1, state.Y1, state.X2, state.Y2);
                         }
-                        state.ExtendedInput.gke = false;
+                        state.ExtendedInput.FlagI = false;
                         for (int k = 1; k <= anchorCount; k++)
                         {
-                            int anchor = state.ExtendedInput.VLum7sFjs[group - 1][k - 1];
+                            int anchor = state.ExtendedInput.IntMatrix04[group - 1][k - 1];
                             int nearEdgeCount = 0;
                             double maxEdgeDistance = 0;
-                            if (Math.Abs(state.SecondaryInput.Vector02[anchor - 1] - state.XKoordinateC1) <= state.ExtendedInput.PpWh1NqwGt)
+                            if (Math.Abs(state.SecondaryInput.Vector02[anchor - 1] - state.XKoordinateC1) <= state.ExtendedInput.RealValue56)
                             {
                                 nearEdgeCount++;
                                 if (Math.Abs(state.SecondaryInput.Vector02[anchor - 1] - state.XKoordinateC1) > maxEdgeDistance)
@@ -619,7 +619,7 @@ namespace AnchorDesign10
                                     maxEdgeDistance = Math.Abs(state.SecondaryInput.Vector02[anchor - 1] - state.XKoordinateC1);
                                 }
                             }
-                            if (Math.Abs(state.SecondaryInput.Vector03[anchor - 1] - state.YKoordinateC2) <= state.ExtendedInput.PpWh1NqwGt)
+                            if (Math.Abs(state.SecondaryInput.Vector03[anchor - 1] - state.YKoordinateC2) <= state.ExtendedInput.RealValue56)
                             {
                                 nearEdgeCount++;
                                 if (Math.Abs(state.SecondaryInput.Vector03[anchor - 1] - state.YKoordinateC2) > maxEdgeDistance)
@@ -627,7 +627,7 @@ namespace AnchorDesign10
                                     maxEdgeDistance = Math.Abs(state.SecondaryInput.Vector03[anchor - 1] - state.YKoordinateC2);
                                 }
                             }
-                            if (Math.Abs(state.SecondaryInput.Vector02[anchor - 1] - state.XKoordinateC3) <= state.ExtendedInput.PpWh1NqwGt)
+                            if (Math.Abs(state.SecondaryInput.Vector02[anchor - 1] - state.XKoordinateC3) <= state.ExtendedInput.RealValue56)
                             {
                                 nearEdgeCount++;
                                 if (Math.Abs(state.SecondaryInput.Vector02[anchor - 1] - state.XKoordinateC3) > maxEdgeDistance)
@@ -635,7 +635,7 @@ namespace AnchorDesign10
                                     maxEdgeDistance = Math.Abs(state.SecondaryInput.Vector02[anchor - 1] - state.XKoordinateC3);
                                 }
                             }
-                            if (Math.Abs(state.SecondaryInput.Vector03[anchor - 1] - state.YKoordinateC4) <= state.ExtendedInput.PpWh1NqwGt)
+                            if (Math.Abs(state.SecondaryInput.Vector03[anchor - 1] - state.YKoordinateC4) <= state.ExtendedInput.RealValue56)
                             {
                                 nearEdgeCount++;
                                 if (Math.Abs(state.SecondaryInput.Vector03[anchor - 1] - state.YKoordinateC4) > maxEdgeDistance)
@@ -648,15 +648,15 @@ namespace AnchorDesign10
                             // largest such edge distance.
                             if (nearEdgeCount >= 3)
                             {
-                                state.Hef_Strich = state.BaseInput.RealValue41 * maxEdgeDistance / state.ExtendedInput.PpWh1NqwGt;
+                                state.Hef_Strich = state.BaseInput.RealValue41 * maxEdgeDistance / state.ExtendedInput.RealValue56;
                                 state.SecondaryInput.RealValue26 = state.NorkpHerausziehenTR29Original * state.Hef_Strich / state.BaseInput.RealValue41;
                                 state.Ccrn_Strich = maxEdgeDistance;
                                 state.Scrn_Strich = 2 * maxEdgeDistance;
                             }
                             else
                             {
-                                state.Scrn_Strich = state.ExtendedInput.RtEhuYjCTW;
-                                state.Ccrn_Strich = state.ExtendedInput.PpWh1NqwGt;
+                                state.Scrn_Strich = state.ExtendedInput.RealValue55;
+                                state.Ccrn_Strich = state.ExtendedInput.RealValue56;
                                 state.Hef_Strich = state.BaseInput.RealValue41;
                                 state.SecondaryInput.RealValue26 = state.NorkpHerausziehenTR29Original;
                             }
@@ -689,17 +689,17 @@ namespace AnchorDesign10
                             }
                             // There is no group effect in the per-anchor check, so the group and
                             // eccentricity factors are fixed at 1.
-                            state.ExtendedInput.ZpQtBHFnuc = 1;
+                            state.ExtendedInput.IntValue12 = 1;
                             double resistance = state.SecondaryInput.RealValue26 * areaRatio * edgeFactor * state.BaseInput.gjk * state.BaseInput.UX2EDqXBC;
-                            state.ExtendedInput.i9gtyPu9k8[anchor - 1] = state.SecondaryInput.RealValue26;
-                            state.ExtendedInput.yoEt5LFSS3[anchor - 1] = projectedArea;
-                            state.ExtendedInput.o3VtbJqrEv[anchor - 1] = referenceArea;
-                            state.ExtendedInput.IpQtdaiOUr[anchor - 1] = edgeFactor;
-                            state.ExtendedInput.eaLtmPv3Hk[anchor - 1] = 1;
-                            state.ExtendedInput.NYktvycARC[anchor - 1] = 1;
+                            state.ExtendedInput.RealVector44[anchor - 1] = state.SecondaryInput.RealValue26;
+                            state.ExtendedInput.RealVector45[anchor - 1] = projectedArea;
+                            state.ExtendedInput.RealVector46[anchor - 1] = referenceArea;
+                            state.ExtendedInput.RealVector47[anchor - 1] = edgeFactor;
+                            state.ExtendedInput.IntVector09[anchor - 1] = 1;
+                            state.ExtendedInput.IntVector10[anchor - 1] = 1;
                             state.ExtendedInput.quqtIF0kFB[anchor - 1] = 1;
-                            state.ExtendedInput.U87txPtcOT[anchor - 1] = resistance;
-                            state.ExtendedInput.UxTtZZX6Tn[anchor - 1] = resultantLoads[anchor - 1];
+                            state.ExtendedInput.RealVector48[anchor - 1] = resistance;
+                            state.ExtendedInput.RealVector49[anchor - 1] = resultantLoads[anchor - 1];
                             if (state.ExtendedInput.FlagD)
                             {
                                 state.ExtendedInput.vD6tToaTtK[anchor - 1] = state.BaseInput.CountA <= 1 ? 0.85 : 0.75;
@@ -710,27 +710,27 @@ namespace AnchorDesign10
                             }
                             if (state.ExtendedInput.FlagD)
                             {
-                                state.FaktorSeis = state.ExtendedInput.vD6tToaTtK[anchor - 1] * state.ExtendedInput.RealValue47 * state.ExtendedInput.RealValue36;
+                                state.FaktorSeis = state.ExtendedInput.vD6tToaTtK[anchor - 1] * state.ExtendedInput.RealValue36 * state.ExtendedInput.RealValue47;
                             }
                             else
                             {
                                 state.FaktorSeis = 1;
                             }
-                            if (state.ExtendedInput.UxTtZZX6Tn[anchor - 1] / (state.FaktorSeis * state.ExtendedInput.U87txPtcOT[anchor - 1] / state.SecondaryInput.RealValue04) >= state.SecondaryInput.Vector05[10])
+                            if (state.ExtendedInput.RealVector49[anchor - 1] / (state.FaktorSeis * state.ExtendedInput.RealVector48[anchor - 1] / state.SecondaryInput.RealValue04) >= state.SecondaryInput.Vector05[10])
                             {
-                                state.SecondaryInput.Vector05[10] = state.ExtendedInput.UxTtZZX6Tn[anchor - 1] / (state.FaktorSeis * state.ExtendedInput.U87txPtcOT[anchor - 1] / state.SecondaryInput.RealValue04);
+                                state.SecondaryInput.Vector05[10] = state.ExtendedInput.RealVector49[anchor - 1] / (state.FaktorSeis * state.ExtendedInput.RealVector48[anchor - 1] / state.SecondaryInput.RealValue04);
                                 state.ExtendedInput.iBLhUSYpOW = anchor;
-                                state.ExtendedInput.gke = false;
-                                state.ExtendedInput.gkf = state.Hef_Strich;
-                                governingResistance = state.ExtendedInput.U87txPtcOT[anchor - 1];
-                                governingBaseValue = state.ExtendedInput.i9gtyPu9k8[anchor - 1];
-                                governingArea = state.ExtendedInput.yoEt5LFSS3[anchor - 1];
-                                governingReferenceArea = state.ExtendedInput.o3VtbJqrEv[anchor - 1];
-                                governingAreaRatio = state.ExtendedInput.yoEt5LFSS3[anchor - 1] / state.ExtendedInput.o3VtbJqrEv[anchor - 1];
-                                governingEdgeFactor = state.ExtendedInput.IpQtdaiOUr[anchor - 1];
-                                governingFactorX = state.ExtendedInput.NYktvycARC[anchor - 1];
+                                state.ExtendedInput.FlagI = false;
+                                state.ExtendedInput.RealValue58 = state.Hef_Strich;
+                                governingResistance = state.ExtendedInput.RealVector48[anchor - 1];
+                                governingBaseValue = state.ExtendedInput.RealVector44[anchor - 1];
+                                governingArea = state.ExtendedInput.RealVector45[anchor - 1];
+                                governingReferenceArea = state.ExtendedInput.RealVector46[anchor - 1];
+                                governingAreaRatio = state.ExtendedInput.RealVector45[anchor - 1] / state.ExtendedInput.RealVector46[anchor - 1];
+                                governingEdgeFactor = state.ExtendedInput.RealVector47[anchor - 1];
+                                governingFactorX = state.ExtendedInput.IntVector10[anchor - 1];
                                 governingFactorY = state.ExtendedInput.quqtIF0kFB[anchor - 1];
-                                governingLoad = state.ExtendedInput.UxTtZZX6Tn[anchor - 1];
+                                governingLoad = state.ExtendedInput.RealVector49[anchor - 1];
                                 governingSeismicFactor = state.ExtendedInput.vD6tToaTtK[anchor - 1];
                             }
                         }
@@ -747,34 +747,34 @@ namespace AnchorDesign10
             }
             if (state.BaseInput.CountA == 1)
             {
-                state.ExtendedInput.tQY6dcucE = 1;
+                state.ExtendedInput.IntValue13 = 1;
                 state.ExtendedInput.OXWdLEW9e[0] = 1;
-                state.ExtendedInput.wRmZpfKEH[0][0] = 1;
+                state.ExtendedInput.IntMatrix06[0][0] = 1;
             }
             else
             {
                 state.KSteuer = 1;
-                AnchorAnalysis.GroupCoincidentPoints(state.SecondaryInput.Vector02, state.SecondaryInput.Vector03, state.BaseInput.Vector04, state.BaseInput.Vector03, state.BaseInput.P29h8m8sA0, state.BaseInput.CountA, state.KSteuer, ref state.ExtendedInput.tQY6dcucE, ref state.ExtendedInput.OXWdLEW9e, ref state.ExtendedInput.wRmZpfKEH);
+                DowelDesign.DowelCalculator.BuildDowelGroups(state.SecondaryInput.Vector02, state.SecondaryInput.Vector03, state.BaseInput.Vector04, state.BaseInput.Vector03, state.BaseInput.P29h8m8sA0, state.BaseInput.CountA, state.KSteuer, ref state.ExtendedInput.IntValue13, ref state.ExtendedInput.OXWdLEW9e, ref state.ExtendedInput.IntMatrix06);
             }
             for (int i = 1; i <= 9; i++)
             {
-                state.ExtendedInput.EEKhCpjMtM[i - 1] = false;
+                state.ExtendedInput.FlagArray05[i - 1] = false;
             }
-            int pryoutGroupCount = state.ExtendedInput.tQY6dcucE;
+            int pryoutGroupCount = state.ExtendedInput.IntValue13;
             for (int group = 1; group <= pryoutGroupCount; group++)
             {
                 // The pry-out base value is reset for each cluster because the steps below change
                 // it in place.
                 state.SecondaryInput.RealValue26 = state.NorkcPryoutOriginal;
-                AnchorAnalysis.FlagCrossingSegments(group, state.ExtendedInput.OXWdLEW9e, state.ExtendedInput.wRmZpfKEH, state.VLastX, state.VLastY, state.VMtX, state.VMtY, state.VLastXD1, state.VLastYD1, state.VMtXD1, state.VMtYD1, state.VLastXD2, state.VLastYD2, state.VMtXD2, state.VMtYD2, crossingLoadsX, crossingLoadsY, ref state.ExtendedInput.EEKhCpjMtM);
-                if (!state.ExtendedInput.EEKhCpjMtM[group - 1])
+                DowelDesign.DowelCalculator.FlagCrossingPairs(group, state.ExtendedInput.OXWdLEW9e, state.ExtendedInput.IntMatrix06, state.VLastX, state.VLastY, state.VMtX, state.VMtY, state.VLastXD1, state.VLastYD1, state.VMtXD1, state.VMtYD1, state.VLastXD2, state.VLastYD2, state.VMtXD2, state.VMtYD2, crossingLoadsX, crossingLoadsY, ref state.ExtendedInput.FlagArray05);
+                if (!state.ExtendedInput.FlagArray05[group - 1])
                 {
-                    state.ExtendedInput.gke = true;
+                    state.ExtendedInput.FlagI = true;
                     // Unlike pull-out (flag 1), the three-edge special case is off here.
                     state.SteuerungSonderfallDreiRaender = 0;
-                    AnchorAnalysis.ComputeRowInterference(group, state.SteuerungSonderfallDreiRaender, state.XKoordinateC1, state.XKoordinateC3, state.YKoordinateC2, state.YKoordinateC4, state.BaseInput.P29h8m8sA0, state.BaseInput.xMVhBka7mP, state.BaseInput.RealValue41, state.BaseInput.RealValue44, state.BaseInput.RealValue45, state.BaseInput.RealValue46, state.BaseInput.RealValue47, state.ExtendedInput.OXWdLEW9e, state.ExtendedInput.wRmZpfKEH, state.SecondaryInput.Vector02, state.SecondaryInput.Vector03, ref state.Hef_Strich, ref state.Scrn_Strich, ref state.Ccrn_Strich, ref state.SecondaryInput.RealValue26);
+                    DowelDesign.DowelCalculator.EvaluateRowPattern(group, state.SteuerungSonderfallDreiRaender, state.XKoordinateC1, state.XKoordinateC3, state.YKoordinateC2, state.YKoordinateC4, state.BaseInput.P29h8m8sA0, state.BaseInput.xMVhBka7mP, state.BaseInput.RealValue41, state.BaseInput.RealValue44, state.BaseInput.RealValue45, state.BaseInput.RealValue46, state.BaseInput.RealValue47, state.ExtendedInput.OXWdLEW9e, state.ExtendedInput.IntMatrix06, state.SecondaryInput.Vector02, state.SecondaryInput.Vector03, ref state.Hef_Strich, ref state.Scrn_Strich, ref state.Ccrn_Strich, ref state.SecondaryInput.RealValue26);
                     state.KSteuer = 1;
-                    AnchorAnalysis.ComputeOverlapArea(state.BaseInput.Vector04, state.SecondaryInput.Vector02, state.SecondaryInput.Vector03, state.BaseInput.CountA, group, state.KSteuer, state.Scrn_Strich, state.Ccrn_Strich, state.XKoordinateC1, state.XKoordinateC3, state.YKoordinateC2, state.YKoordinateC4, state.ExtendedInput.OXWdLEW9e, state.ExtendedInput.wRmZpfKEH, ref state.SecondaryInput.RealValue21, ref state.SecondaryInput.RealValue22, ref state.BaseInput.hLttBjXdh);
+                    DowelDesign.DowelCalculator.ComputeOverlapRatio(state.BaseInput.Vector04, state.SecondaryInput.Vector02, state.SecondaryInput.Vector03, state.BaseInput.CountA, group, state.KSteuer, state.Scrn_Strich, state.Ccrn_Strich, state.XKoordinateC1, state.XKoordinateC3, state.YKoordinateC2, state.YKoordinateC4, state.ExtendedInput.OXWdLEW9e, state.ExtendedInput.IntMatrix06, ref state.SecondaryInput.RealValue21, ref state.SecondaryInput.RealValue22, ref state.BaseInput.hLttBjXdh);
                     double minX = 999999;
                     double minY = 999999;
                     double maxX = -999999;
@@ -788,7 +788,7 @@ namespace AnchorDesign10
                     int anchorCount = state.ExtendedInput.OXWdLEW9e[group - 1];
                     for (int k = 1; k <= anchorCount; k++)
                     {
-                        int anchor = state.ExtendedInput.wRmZpfKEH[group - 1][k - 1];
+                        int anchor = state.ExtendedInput.IntMatrix06[group - 1][k - 1];
                         if (state.SecondaryInput.Vector02[anchor - 1] < minX)
                         {
                             minX = state.SecondaryInput.Vector02[anchor - 1];
@@ -915,12 +915,12 @@ namespace AnchorDesign10
                     // scaled by √(strength ratio) replaces the computed one. That ratio is
                     // relative to class 25. An unlisted class leaves strengthFactor at 0 and the
                     // resistance at zero.
-                    if (state.ExtendedInput.f2wYldGIfF == 3298)
+                    if (state.ExtendedInput.IntValue14 == 3298)
                     {
-                        if ((state.BaseInput.pkdhagbeNH == 10 && state.BaseInput.RealValue41 == 39) || (state.BaseInput.pkdhagbeNH == 20 && state.BaseInput.RealValue41 == 80))
+                        if ((state.BaseInput.RealValue42 == 10 && state.BaseInput.RealValue41 == 39) || (state.BaseInput.RealValue42 == 20 && state.BaseInput.RealValue41 == 80))
                         {
                             double strengthFactor = 0;
-                            double strengthClass = state.ExtendedInput.neKtS64bkY;
+                            double strengthClass = state.ExtendedInput.RealValue05;
                             if (strengthClass == 25)
                             {
                                 strengthFactor = 1;
@@ -949,53 +949,53 @@ namespace AnchorDesign10
                             {
                                 strengthFactor = Math.Sqrt(2.4);
                             }
-                            if (state.BaseInput.pkdhagbeNH == 10 && state.BaseInput.RealValue41 == 39)
+                            if (state.BaseInput.RealValue42 == 10 && state.BaseInput.RealValue41 == 39)
                             {
                                 state.BaseInput.CG0a5it7m = strengthFactor * 12 * state.BaseInput.hLttBjXdh * state.BaseInput.ZlbYnsVXF * state.SecondaryInput.CG0a5it7m * state.SecondaryInput.nI0fksYjp * state.BaseInput.gjk * state.BaseInput.UX2EDqXBC;
                             }
-                            if (state.BaseInput.pkdhagbeNH == 20 && state.BaseInput.RealValue41 == 80)
+                            if (state.BaseInput.RealValue42 == 20 && state.BaseInput.RealValue41 == 80)
                             {
                                 state.BaseInput.CG0a5it7m = strengthFactor * 68.7 * state.BaseInput.hLttBjXdh * state.BaseInput.ZlbYnsVXF * state.SecondaryInput.CG0a5it7m * state.SecondaryInput.nI0fksYjp * state.BaseInput.gjk * state.BaseInput.UX2EDqXBC;
                             }
                         }
                     }
-                    state.ExtendedInput.Dwvh6bSgMM[group - 1] = state.SecondaryInput.RealValue26;
-                    state.ExtendedInput.oGdh4IsGna[group - 1] = state.SecondaryInput.RealValue21;
-                    state.ExtendedInput.eTNhSG1ehQ[group - 1] = state.SecondaryInput.RealValue22;
-                    state.ExtendedInput.xMVhBka7mP[group - 1] = state.BaseInput.ZlbYnsVXF;
-                    state.ExtendedInput.P29h8m8sA0[group - 1] = state.SecondaryInput.CG0a5it7m;
-                    state.ExtendedInput.gEhhNTSKil[group - 1] = state.SecondaryInput.nI0fksYjp;
-                    state.ExtendedInput.gkc[group - 1] = state.BaseInput.CG0a5it7m;
+                    state.ExtendedInput.RealVector50[group - 1] = state.SecondaryInput.RealValue26;
+                    state.ExtendedInput.RealVector51[group - 1] = state.SecondaryInput.RealValue21;
+                    state.ExtendedInput.RealVector52[group - 1] = state.SecondaryInput.RealValue22;
+                    state.ExtendedInput.RealVector53[group - 1] = state.BaseInput.ZlbYnsVXF;
+                    state.ExtendedInput.RealVector54[group - 1] = state.SecondaryInput.CG0a5it7m;
+                    state.ExtendedInput.RealVector55[group - 1] = state.SecondaryInput.nI0fksYjp;
+                    state.ExtendedInput.RealVector56[group - 1] = state.BaseInput.CG0a5it7m;
                     state.BaseInput.TCnGqwNGo = Math.Sqrt(state.Parent.Square(sumLoadX) + state.Parent.Square(sumLoadY));
-                    state.ExtendedInput.RpQhs2aV92[group - 1] = state.BaseInput.TCnGqwNGo;
+                    state.ExtendedInput.RealVector57[group - 1] = state.BaseInput.TCnGqwNGo;
                     if (state.ExtendedInput.FlagD)
                     {
                         state.ExtendedInput.gkn[group - 1] = state.BaseInput.CountA <= 1 ? 0.85 : 0.75;
-                        state.FaktorSeis = state.ExtendedInput.gkn[group - 1] * state.ExtendedInput.RealValue47 * state.ExtendedInput.RealValue36;
+                        state.FaktorSeis = state.ExtendedInput.gkn[group - 1] * state.ExtendedInput.RealValue36 * state.ExtendedInput.RealValue47;
                     }
                     else
                     {
                         state.ExtendedInput.gkn[group - 1] = 1;
                         state.FaktorSeis = 1;
                     }
-                    if (state.ExtendedInput.RpQhs2aV92[group - 1] / (state.FaktorSeis * state.ExtendedInput.gkc[group - 1] / state.SecondaryInput.RealValue04) >= state.SecondaryInput.Vector05[10])
+                    if (state.ExtendedInput.RealVector57[group - 1] / (state.FaktorSeis * state.ExtendedInput.RealVector56[group - 1] / state.SecondaryInput.RealValue04) >= state.SecondaryInput.Vector05[10])
                     {
-                        state.SecondaryInput.Vector05[10] = state.ExtendedInput.RpQhs2aV92[group - 1] / (state.FaktorSeis * state.ExtendedInput.gkc[group - 1] / state.SecondaryInput.RealValue04);
-                        state.ExtendedInput.gjt = group;
-                        state.ExtendedInput.gke = true;
-                        state.ExtendedInput.gkf = state.Hef_Strich;
-                        governingResistance = state.ExtendedInput.gkc[group - 1];
-                        governingBaseValue = state.ExtendedInput.Dwvh6bSgMM[group - 1];
-                        governingArea = state.ExtendedInput.oGdh4IsGna[group - 1];
-                        governingReferenceArea = state.ExtendedInput.eTNhSG1ehQ[group - 1];
+                        state.SecondaryInput.Vector05[10] = state.ExtendedInput.RealVector57[group - 1] / (state.FaktorSeis * state.ExtendedInput.RealVector56[group - 1] / state.SecondaryInput.RealValue04);
+                        state.ExtendedInput.RealValue57 = group;
+                        state.ExtendedInput.FlagI = true;
+                        state.ExtendedInput.RealValue58 = state.Hef_Strich;
+                        governingResistance = state.ExtendedInput.RealVector56[group - 1];
+                        governingBaseValue = state.ExtendedInput.RealVector50[group - 1];
+                        governingArea = state.ExtendedInput.RealVector51[group - 1];
+                        governingReferenceArea = state.ExtendedInput.RealVector52[group - 1];
                         governingAreaRatio = state.SecondaryInput.RealValue21 / state.SecondaryInput.RealValue22;
-                        governingEdgeFactor = state.ExtendedInput.xMVhBka7mP[group - 1];
-                        governingFactorX = state.ExtendedInput.P29h8m8sA0[group - 1];
-                        governingFactorY = state.ExtendedInput.gEhhNTSKil[group - 1];
-                        governingLoad = state.ExtendedInput.RpQhs2aV92[group - 1];
+                        governingEdgeFactor = state.ExtendedInput.RealVector53[group - 1];
+                        governingFactorX = state.ExtendedInput.RealVector54[group - 1];
+                        governingFactorY = state.ExtendedInput.RealVector55[group - 1];
+                        governingLoad = state.ExtendedInput.RealVector57[group - 1];
                         governingSeismicFactor = state.ExtendedInput.gkn[group - 1];
                         // xwahdWPjJV marks that pry-out, not pull-out, set the governing values.
-                        state.ExtendedInput.xwahdWPjJV = true;
+                        state.ExtendedInput.FlagH = true;
                     }
                 }
                 else
@@ -1004,20 +1004,20 @@ namespace AnchorDesign10
                     int anchorCount = state.ExtendedInput.OXWdLEW9e[group - 1];
                     for (int k = 1; k <= anchorCount; k++)
                     {
-                        int anchor = state.ExtendedInput.wRmZpfKEH[group - 1][k - 1];
+                        int anchor = state.ExtendedInput.IntMatrix06[group - 1][k - 1];
                         state.X1 = Math.Max(state.SecondaryInput.Vector02[anchor - 1] - state.BaseInput.xMVhBka7mP, state.XKoordinateC1);
                         state.Y1 = Math.Max(state.SecondaryInput.Vector03[anchor - 1] - state.BaseInput.xMVhBka7mP, state.YKoordinateC4);
                         state.X2 = Math.Min(state.SecondaryInput.Vector02[anchor - 1] + state.BaseInput.xMVhBka7mP, state.XKoordinateC3);
                         state.Y2 = Math.Min(state.SecondaryInput.Vector03[anchor - 1] + state.BaseInput.xMVhBka7mP, state.YKoordinateC2);
                         integrator.AddElement(anchor, state.X1, state.Y1, state.X2, state.Y2);
                     }
-                    state.ExtendedInput.gke = false;
+                    state.ExtendedInput.FlagI = false;
                     for (int k = 1; k <= anchorCount; k++)
                     {
                         // Reset for each anchor because the three-edge case scales it by (hef′ /
                         // hef)^1.5.
                         state.SecondaryInput.RealValue26 = state.NorkcPryoutOriginal;
-                        int anchor = state.ExtendedInput.wRmZpfKEH[group - 1][k - 1];
+                        int anchor = state.ExtendedInput.IntMatrix06[group - 1][k - 1];
                         int nearEdgeCount = 0;
                         double maxEdgeDistance = 0;
                         if (Math.Abs(state.SecondaryInput.Vector02[anchor - 1] - state.XKoordinateC1) <= state.BaseInput.xMVhBka7mP)
@@ -1092,12 +1092,12 @@ namespace AnchorDesign10
                             edgeFactor = 1;
                         }
                         double resistance = state.SecondaryInput.RealValue26 * areaRatio * edgeFactor * state.BaseInput.gjk * state.BaseInput.UX2EDqXBC;
-                        if (state.ExtendedInput.f2wYldGIfF == 3298)
+                        if (state.ExtendedInput.IntValue14 == 3298)
                         {
-                            if ((state.BaseInput.pkdhagbeNH == 10 && state.BaseInput.RealValue41 == 39) || (state.BaseInput.pkdhagbeNH == 20 && state.BaseInput.RealValue41 == 80))
+                            if ((state.BaseInput.RealValue42 == 10 && state.BaseInput.RealValue41 == 39) || (state.BaseInput.RealValue42 == 20 && state.BaseInput.RealValue41 == 80))
                             {
                                 double strengthFactor = 0;
-                                double strengthClass = state.ExtendedInput.neKtS64bkY;
+                                double strengthClass = state.ExtendedInput.RealValue05;
                                 if (strengthClass == 25)
                                 {
                                     strengthFactor = 1;
@@ -1126,24 +1126,24 @@ namespace AnchorDesign10
                                 {
                                     strengthFactor = Math.Sqrt(2.4);
                                 }
-                                if (state.BaseInput.pkdhagbeNH == 10 && state.BaseInput.RealValue41 == 39)
+                                if (state.BaseInput.RealValue42 == 10 && state.BaseInput.RealValue41 == 39)
                                 {
                                     resistance = strengthFactor * 12 * areaRatio * edgeFactor * state.BaseInput.gjk * state.BaseInput.UX2EDqXBC;
                                 }
-                                if (state.BaseInput.pkdhagbeNH == 20 && state.BaseInput.RealValue41 == 80)
+                                if (state.BaseInput.RealValue42 == 20 && state.BaseInput.RealValue41 == 80)
                                 {
                                     resistance = strengthFactor * 68.7 * areaRatio * edgeFactor * state.BaseInput.gjk * state.BaseInput.UX2EDqXBC;
                                 }
                             }
                         }
-                        state.ExtendedInput.gkd[anchor - 1] = state.SecondaryInput.RealValue26;
-                        state.ExtendedInput.VNdhQrgAKt[anchor - 1] = projectedArea;
-                        state.ExtendedInput.SAwhpVgEQC[anchor - 1] = referenceArea;
-                        state.ExtendedInput.uJshJqGbFI[anchor - 1] = edgeFactor;
+                        state.ExtendedInput.RealVector58[anchor - 1] = state.SecondaryInput.RealValue26;
+                        state.ExtendedInput.RealVector59[anchor - 1] = projectedArea;
+                        state.ExtendedInput.RealVector60[anchor - 1] = referenceArea;
+                        state.ExtendedInput.RealVector61[anchor - 1] = edgeFactor;
                         state.ExtendedInput.CXZhOG9mId[anchor - 1] = 1;
                         state.ExtendedInput.Q76hqyE53p[anchor - 1] = 1;
-                        state.ExtendedInput.LHBhy0xkKq[anchor - 1] = resistance;
-                        state.ExtendedInput.JhKh5rokoq[anchor - 1] = resultantLoads[anchor - 1];
+                        state.ExtendedInput.RealVector62[anchor - 1] = resistance;
+                        state.ExtendedInput.RealVector63[anchor - 1] = resultantLoads[anchor - 1];
                         if (state.ExtendedInput.FlagD)
                         {
                             state.ExtendedInput.gkm[anchor - 1] = state.BaseInput.CountA <= 1 ? 0.85 : 0.75;
@@ -1154,29 +1154,29 @@ namespace AnchorDesign10
                         }
                         if (state.ExtendedInput.FlagD)
                         {
-                            state.FaktorSeis = state.ExtendedInput.gkm[anchor - 1] * state.ExtendedInput.RealValue47 * state.ExtendedInput.RealValue36;
+                            state.FaktorSeis = state.ExtendedInput.gkm[anchor - 1] * state.ExtendedInput.RealValue36 * state.ExtendedInput.RealValue47;
                         }
                         else
                         {
                             state.FaktorSeis = 1;
                         }
-                        if (state.ExtendedInput.JhKh5rokoq[anchor - 1] / (state.FaktorSeis * state.ExtendedInput.LHBhy0xkKq[anchor - 1] / state.SecondaryInput.RealValue04) >= state.SecondaryInput.Vector05[10])
+                        if (state.ExtendedInput.RealVector63[anchor - 1] / (state.FaktorSeis * state.ExtendedInput.RealVector62[anchor - 1] / state.SecondaryInput.RealValue04) >= state.SecondaryInput.Vector05[10])
                         {
-                            state.SecondaryInput.Vector05[10] = state.ExtendedInput.JhKh5rokoq[anchor - 1] / (state.FaktorSeis * state.ExtendedInput.LHBhy0xkKq[anchor - 1] / state.SecondaryInput.RealValue04);
+                            state.SecondaryInput.Vector05[10] = state.ExtendedInput.RealVector63[anchor - 1] / (state.FaktorSeis * state.ExtendedInput.RealVector62[anchor - 1] / state.SecondaryInput.RealValue04);
                             state.ExtendedInput.iBLhUSYpOW = anchor;
-                            state.ExtendedInput.gke = false;
-                            state.ExtendedInput.gkf = state.Hef_Strich;
-                            governingResistance = state.ExtendedInput.LHBhy0xkKq[anchor - 1];
-                            governingBaseValue = state.ExtendedInput.gkd[anchor - 1];
-                            governingArea = state.ExtendedInput.VNdhQrgAKt[anchor - 1];
-                            governingReferenceArea = state.ExtendedInput.SAwhpVgEQC[anchor - 1];
+                            state.ExtendedInput.FlagI = false;
+                            state.ExtendedInput.RealValue58 = state.Hef_Strich;
+                            governingResistance = state.ExtendedInput.RealVector62[anchor - 1];
+                            governingBaseValue = state.ExtendedInput.RealVector58[anchor - 1];
+                            governingArea = state.ExtendedInput.RealVector59[anchor - 1];
+                            governingReferenceArea = state.ExtendedInput.RealVector60[anchor - 1];
                             governingAreaRatio = governingArea / governingReferenceArea;
-                            governingEdgeFactor = state.ExtendedInput.uJshJqGbFI[anchor - 1];
+                            governingEdgeFactor = state.ExtendedInput.RealVector61[anchor - 1];
                             governingFactorX = state.ExtendedInput.CXZhOG9mId[anchor - 1];
                             governingFactorY = state.ExtendedInput.Q76hqyE53p[anchor - 1];
-                            governingLoad = state.ExtendedInput.JhKh5rokoq[anchor - 1];
+                            governingLoad = state.ExtendedInput.RealVector63[anchor - 1];
                             governingSeismicFactor = state.ExtendedInput.gkm[anchor - 1];
-                            state.ExtendedInput.xwahdWPjJV = true;
+                            state.ExtendedInput.FlagH = true;
                         }
                     }
                 }
@@ -1193,14 +1193,14 @@ namespace AnchorDesign10
             state.SecondaryInput.CG0a5it7m = governingFactorX;
             state.SecondaryInput.nI0fksYjp = governingFactorY;
             state.BaseInput.TCnGqwNGo = governingLoad;
-            state.ExtendedInput.gku = governingSeismicFactor;
+            state.ExtendedInput.IntValue10 = governingSeismicFactor;
             // Edge distances for edges 1–4. A value above 999998.9 means there is no edge, and
             // that edge is skipped.
             state.Cc[0] = state.BaseInput.RealValue44;
             state.Cc[1] = state.BaseInput.RealValue45;
             state.Cc[2] = state.BaseInput.RealValue46;
             state.Cc[3] = state.BaseInput.RealValue47;
-            AnchorAnalysis.ComputeFastenerPositions(state.SecondaryInput.Vector02, state.SecondaryInput.Vector03, state.ExtendedInput.FlagArray01, state.ExtendedInput.FlagArray02, state.XKoordinateC1, state.YKoordinateC2, state.XKoordinateC3, state.YKoordinateC4, state.BaseInput.RealValue44, state.BaseInput.RealValue45, state.BaseInput.RealValue46, state.BaseInput.RealValue47, state.BaseInput.CountA, ref state.ExtendedInput.LBWsbJy5g, ref state.ExtendedInput.IntMatrix05, ref state.ExtendedInput.IntCube01);
+            DowelDesign.DowelCalculator.BuildDowelRows(state.SecondaryInput.Vector02, state.SecondaryInput.Vector03, state.ExtendedInput.FlagArray01, state.ExtendedInput.FlagArray02, state.XKoordinateC1, state.YKoordinateC2, state.XKoordinateC3, state.YKoordinateC4, state.BaseInput.RealValue44, state.BaseInput.RealValue45, state.BaseInput.RealValue46, state.BaseInput.RealValue47, state.BaseInput.CountA, ref state.ExtendedInput.LBWsbJy5g, ref state.ExtendedInput.IntMatrix05, ref state.ExtendedInput.IntCube01);
 
             int maxXInt = -999999;
             int minXInt = 999999;
@@ -1375,11 +1375,11 @@ namespace AnchorDesign10
                         state.NrGruppe = group;
                         if (edge == 1 || edge == 3)
                         {
-                            AnchorAnalysis.DistributeSharedLoads(edge, state.BaseInput.CountA, isRectangularLayout, state.SecondaryInput.Vector03, state.VLastXTemp, state.VMtXTemp, state.ExtendedInput.IntVector02, state.ExtendedInput.IntMatrix05, state.ExtendedInput.IntCube01, ref state.VRandX);
+                            DowelDesign.DowelCalculator.DistributeLoadToDowels(edge, state.BaseInput.CountA, isRectangularLayout, state.SecondaryInput.Vector03, state.VLastXTemp, state.VMtXTemp, state.ExtendedInput.IntVector02, state.ExtendedInput.IntMatrix05, state.ExtendedInput.IntCube01, ref state.VRandX);
                         }
                         else
                         {
-                            AnchorAnalysis.DistributeSharedLoads(edge, state.BaseInput.CountA, isRectangularLayout, state.SecondaryInput.Vector02, state.VLastYTemp, state.VMtYTemp, state.ExtendedInput.IntVector02, state.ExtendedInput.IntMatrix05, state.ExtendedInput.IntCube01, ref state.VRandY);
+                            DowelDesign.DowelCalculator.DistributeLoadToDowels(edge, state.BaseInput.CountA, isRectangularLayout, state.SecondaryInput.Vector02, state.VLastYTemp, state.VMtYTemp, state.ExtendedInput.IntVector02, state.ExtendedInput.IntMatrix05, state.ExtendedInput.IntCube01, ref state.VRandY);
                         }
                         for (int anchor = 1; anchor <= state.BaseInput.CountA; anchor++)
                         {
@@ -1504,13 +1504,13 @@ namespace AnchorDesign10
                 }
                 if (edge == 1 || edge == 3)
                 {
-                    AnchorAnalysis.ComputeExtremeDistances(edge, state.BaseInput.CountA, state.Cc, state.SecondaryInput.Vector03, state.ExtendedInput.IntVector02, state.ExtendedInput.IntMatrix05, state.ExtendedInput.IntCube01, ref state.CLinksMassgebend, ref state.CRechtsMassgebend);
-                    AnchorAnalysis.ComputeSegmentDifferences(edge, state.SecondaryInput.Vector03, state.ExtendedInput.IntVector02, state.ExtendedInput.IntMatrix05, state.ExtendedInput.IntCube01, ref groupSpacings, ref state.SMassgebend);
+                    DowelDesign.DowelCalculator.ComputeDowelDistances(edge, state.BaseInput.CountA, state.Cc, state.SecondaryInput.Vector03, state.ExtendedInput.IntVector02, state.ExtendedInput.IntMatrix05, state.ExtendedInput.IntCube01, ref state.CLinksMassgebend, ref state.CRechtsMassgebend);
+                    DowelDesign.DowelCalculator.ComputeGapStatistics(edge, state.SecondaryInput.Vector03, state.ExtendedInput.IntVector02, state.ExtendedInput.IntMatrix05, state.ExtendedInput.IntCube01, ref groupSpacings, ref state.SMassgebend);
                 }
                 else
                 {
-                    AnchorAnalysis.ComputeExtremeDistances(edge, state.BaseInput.CountA, state.Cc, state.SecondaryInput.Vector02, state.ExtendedInput.IntVector02, state.ExtendedInput.IntMatrix05, state.ExtendedInput.IntCube01, ref state.CLinksMassgebend, ref state.CRechtsMassgebend);
-                    AnchorAnalysis.ComputeSegmentDifferences(edge, state.SecondaryInput.Vector02, state.ExtendedInput.IntVector02, state.ExtendedInput.IntMatrix05, state.ExtendedInput.IntCube01, ref groupSpacings, ref state.SMassgebend);
+                    DowelDesign.DowelCalculator.ComputeDowelDistances(edge, state.BaseInput.CountA, state.Cc, state.SecondaryInput.Vector02, state.ExtendedInput.IntVector02, state.ExtendedInput.IntMatrix05, state.ExtendedInput.IntCube01, ref state.CLinksMassgebend, ref state.CRechtsMassgebend);
+                    DowelDesign.DowelCalculator.ComputeGapStatistics(edge, state.SecondaryInput.Vector02, state.ExtendedInput.IntVector02, state.ExtendedInput.IntMatrix05, state.ExtendedInput.IntCube01, ref groupSpacings, ref state.SMassgebend);
                 }
                 int groupCount = state.ExtendedInput.IntVector02[edge - 1];
                 for (int group = 1; group <= groupCount; group++)
@@ -1609,11 +1609,11 @@ namespace AnchorDesign10
                         }
                         if (state.ExtendedInput.bkXYB5gb3d == ungXVIoPb.akxlsnFsQ)
                         {
-                            state.BaseInput.gjh = Math.Min(state.BaseInput.RealValue41, 8 * state.BaseInput.pkdhagbeNH);
+                            state.BaseInput.gjh = Math.Min(state.BaseInput.RealValue41, 8 * state.BaseInput.RealValue42);
                         }
                         if (state.ExtendedInput.bkXYB5gb3d == ungXVIoPb.keXlyCx0w)
                         {
-                            state.BaseInput.gjh = Math.Min(state.BaseInput.RealValue41, 12 * state.BaseInput.pkdhagbeNH);
+                            state.BaseInput.gjh = Math.Min(state.BaseInput.RealValue41, 12 * state.BaseInput.RealValue42);
                         }
                         if (state.ExtendedInput.bkXYB5gb3d == ungXVIoPb.xIvlsIOGq)
                         {
@@ -1623,15 +1623,15 @@ namespace AnchorDesign10
                     // The exponents follow the edge-failure formula. For example, gjh / c = 1
                     // gives α = 0.1.
                     double alpha = 0.1 * Math.Pow(state.BaseInput.gjh / effectiveEdgeDistance, 0.5);
-                    double beta = 0.1 * Math.Pow(state.BaseInput.pkdhagbeNH / effectiveEdgeDistance, 0.2);
+                    double beta = 0.1 * Math.Pow(state.BaseInput.RealValue42 / effectiveEdgeDistance, 0.2);
                     double basicResistance;
                     if (state.ExtendedInput.FlagF)
                     {
-                        basicResistance = crackFactor * Math.Pow(state.BaseInput.pkdhagbeNH, alpha) * Math.Pow(state.BaseInput.gjh, beta) * Math.Sqrt(concreteStrength) * Math.Pow(effectiveEdgeDistance, 1.5) / 1000;
+                        basicResistance = crackFactor * Math.Pow(state.BaseInput.RealValue42, alpha) * Math.Pow(state.BaseInput.gjh, beta) * Math.Sqrt(concreteStrength) * Math.Pow(effectiveEdgeDistance, 1.5) / 1000;
                     }
                     else
                     {
-                        basicResistance = crackFactor * Math.Pow(state.BaseInput.pkdhagbeNH, alpha) * Math.Pow(state.BaseInput.RealValue41, beta) * Math.Sqrt(concreteStrength) * Math.Pow(effectiveEdgeDistance, 1.5) / 1000;
+                        basicResistance = crackFactor * Math.Pow(state.BaseInput.RealValue42, alpha) * Math.Pow(state.BaseInput.RealValue41, beta) * Math.Sqrt(concreteStrength) * Math.Pow(effectiveEdgeDistance, 1.5) / 1000;
                     }
                     double edgeShapeFactor;
                     if (state.CLinksMassgebend[group - 1] < state.CRechtsMassgebend[group - 1])
@@ -1771,7 +1771,7 @@ namespace AnchorDesign10
                     }
                     else
                     {
-                        switch (state.BaseInput.nymrRZT6R)
+                        switch (state.BaseInput.EngineStateRef)
                         {
                             case ReinforcementEdge.VpnFXyFP2:
                                 state.BaseInput.KP8hF5RFev = 1;
@@ -1788,7 +1788,7 @@ namespace AnchorDesign10
                     // For a single row of anchors parallel to the edge, with all anchors on one
                     // line, this flags spacing that is closer than the edge distance when the edge
                     // distance is under 150.
-                    if (state.BaseInput.CountA > 1 && state.ExtendedInput.XKOYQbyJIc == Biegtel.DxkvptH0f)
+                    if (state.BaseInput.CountA > 1 && state.ExtendedInput.FlagJ == Biegtel.DxkvptH0f)
                     {
                         bool isOffset = false;
                         for (int other = 2; other <= state.BaseInput.CountA; other++)
@@ -1837,24 +1837,24 @@ namespace AnchorDesign10
                             }
                         }
                     }
-                    state.ExtendedInput.KP8hF5RFev[edge - 1][group - 1] = basicResistance;
-                    state.ExtendedInput.n6ehPChIT1[edge - 1][group - 1] = effectiveEdgeDistance;
-                    state.ExtendedInput.bVAhkUGZXA[edge - 1][group - 1] = projectedArea;
-                    state.ExtendedInput.PyPhMZb6Nf[edge - 1][group - 1] = referenceArea;
-                    state.ExtendedInput.hDQhTkvyeY[edge - 1][group - 1] = edgeShapeFactor;
-                    state.ExtendedInput.lTChr7CGBa[edge - 1][group - 1] = thicknessFactor;
-                    state.ExtendedInput.Vrrh7dP92X[edge - 1][group - 1] = angleFactor;
-                    state.ExtendedInput.tU2hRw8SSK[edge - 1][group - 1] = eccentricityFactor;
-                    state.ExtendedInput.p9phLTHa5Q[edge - 1][group - 1] = edgeResistance;
+                    state.ExtendedInput.RealMatrix01[edge - 1][group - 1] = basicResistance;
+                    state.ExtendedInput.RealMatrix02[edge - 1][group - 1] = effectiveEdgeDistance;
+                    state.ExtendedInput.RealMatrix03[edge - 1][group - 1] = projectedArea;
+                    state.ExtendedInput.RealMatrix04[edge - 1][group - 1] = referenceArea;
+                    state.ExtendedInput.RealMatrix05[edge - 1][group - 1] = edgeShapeFactor;
+                    state.ExtendedInput.RealMatrix06[edge - 1][group - 1] = thicknessFactor;
+                    state.ExtendedInput.RealMatrix07[edge - 1][group - 1] = angleFactor;
+                    state.ExtendedInput.RealMatrix08[edge - 1][group - 1] = eccentricityFactor;
+                    state.ExtendedInput.RealMatrix09[edge - 1][group - 1] = edgeResistance;
                     if (state.ExtendedInput.FlagD)
                     {
                         // The seismic factor for edge failure is 1 for a single anchor and 0.85
                         // for groups.
-                        state.ExtendedInput.qnZtVY2B13[edge - 1][group - 1] = state.BaseInput.CountA <= 1 ? 1 : 0.85;
+                        state.ExtendedInput.IntMatrix07[edge - 1][group - 1] = state.BaseInput.CountA <= 1 ? 1 : 0.85;
                     }
                     else
                     {
-                        state.ExtendedInput.qnZtVY2B13[edge - 1][group - 1] = 1;
+                        state.ExtendedInput.IntMatrix07[edge - 1][group - 1] = 1;
                     }
                 }
             }
@@ -1868,7 +1868,7 @@ namespace AnchorDesign10
                     {
                         if (state.ExtendedInput.FlagD)
                         {
-                            state.FaktorSeis = state.ExtendedInput.qnZtVY2B13[edge - 1][group - 1] * state.ExtendedInput.RealValue47 * state.ExtendedInput.RealValue36;
+                            state.FaktorSeis = state.ExtendedInput.IntMatrix07[edge - 1][group - 1] * state.ExtendedInput.RealValue36 * state.ExtendedInput.RealValue47;
                         }
                         else
                         {
@@ -1877,23 +1877,23 @@ namespace AnchorDesign10
                         // Strict `>` here, unlike pull-out, so the first group with an equal value
                         // stays governing. gkq reports whether the governing group was flagged for
                         // close spacing.
-                        if (Math.Abs(state.ExtendedInput.gkg[edge - 1][group - 1]) > 5e-08 && state.ExtendedInput.gkg[edge - 1][group - 1] / (state.FaktorSeis * state.ExtendedInput.p9phLTHa5Q[edge - 1][group - 1] / state.BaseInput.RealValue29) > state.SecondaryInput.Vector05[9])
+                        if (Math.Abs(state.ExtendedInput.gkg[edge - 1][group - 1]) > 5e-08 && state.ExtendedInput.gkg[edge - 1][group - 1] / (state.FaktorSeis * state.ExtendedInput.RealMatrix09[edge - 1][group - 1] / state.BaseInput.RealValue29) > state.SecondaryInput.Vector05[9])
                         {
-                            state.SecondaryInput.Vector05[9] = state.ExtendedInput.gkg[edge - 1][group - 1] / (state.FaktorSeis * state.ExtendedInput.p9phLTHa5Q[edge - 1][group - 1] / state.BaseInput.RealValue29);
-                            state.SecondaryInput.wRmZpfKEH = state.ExtendedInput.KP8hF5RFev[edge - 1][group - 1];
-                            state.BaseInput.H59IhjcJs[edge - 1] = state.ExtendedInput.n6ehPChIT1[edge - 1][group - 1];
-                            state.SecondaryInput.RealValue18 = state.ExtendedInput.bVAhkUGZXA[edge - 1][group - 1];
-                            state.SecondaryInput.RealValue19 = state.ExtendedInput.PyPhMZb6Nf[edge - 1][group - 1];
-                            state.BaseInput.ojSxVWLir[edge - 1] = state.SecondaryInput.RealValue18 / state.SecondaryInput.RealValue19;
-                            state.BaseInput.wRmZpfKEH[edge - 1] = state.ExtendedInput.hDQhTkvyeY[edge - 1][group - 1];
-                            state.BaseInput.VLum7sFjs[edge - 1] = state.ExtendedInput.lTChr7CGBa[edge - 1][group - 1];
-                            state.BaseInput.xAjFOep5T[edge - 1] = state.ExtendedInput.Vrrh7dP92X[edge - 1][group - 1];
-                            state.SecondaryInput.Vector01[edge - 1] = state.ExtendedInput.tU2hRw8SSK[edge - 1][group - 1];
-                            state.BaseInput.Vector10[edge - 1] = state.ExtendedInput.p9phLTHa5Q[edge - 1][group - 1];
+                            state.SecondaryInput.Vector05[9] = state.ExtendedInput.gkg[edge - 1][group - 1] / (state.FaktorSeis * state.ExtendedInput.RealMatrix09[edge - 1][group - 1] / state.BaseInput.RealValue29);
+                            state.SecondaryInput.wRmZpfKEH = state.ExtendedInput.RealMatrix01[edge - 1][group - 1];
+                            state.BaseInput.Vector05[edge - 1] = state.ExtendedInput.RealMatrix02[edge - 1][group - 1];
+                            state.SecondaryInput.RealValue18 = state.ExtendedInput.RealMatrix03[edge - 1][group - 1];
+                            state.SecondaryInput.RealValue19 = state.ExtendedInput.RealMatrix04[edge - 1][group - 1];
+                            state.BaseInput.Vector06[edge - 1] = state.SecondaryInput.RealValue18 / state.SecondaryInput.RealValue19;
+                            state.BaseInput.Vector07[edge - 1] = state.ExtendedInput.RealMatrix05[edge - 1][group - 1];
+                            state.BaseInput.Vector08[edge - 1] = state.ExtendedInput.RealMatrix06[edge - 1][group - 1];
+                            state.BaseInput.Vector09[edge - 1] = state.ExtendedInput.RealMatrix07[edge - 1][group - 1];
+                            state.SecondaryInput.Vector01[edge - 1] = state.ExtendedInput.RealMatrix08[edge - 1][group - 1];
+                            state.BaseInput.Vector10[edge - 1] = state.ExtendedInput.RealMatrix09[edge - 1][group - 1];
                             state.BaseInput.CountB = edge;
-                            state.ExtendedInput.ubYlkdmD2[edge - 1] = group;
+                            state.ExtendedInput.RealVector64[edge - 1] = group;
                             state.SecondaryInput.Vector06[edge - 1] = state.ExtendedInput.gkg[edge - 1][group - 1];
-                            state.ExtendedInput.eVTtLF7Jyh[edge - 1] = state.ExtendedInput.qnZtVY2B13[edge - 1][group - 1];
+                            state.ExtendedInput.RealVector65[edge - 1] = state.ExtendedInput.IntMatrix07[edge - 1][group - 1];
                             if (closeSpacingFlags[edge - 1][group - 1] == 1)
                             {
                                 state.ExtendedInput.gkq = true;

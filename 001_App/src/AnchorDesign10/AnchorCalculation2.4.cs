@@ -39,50 +39,50 @@ namespace AnchorDesign10
 				int groupCount, memberCount;
 				if (a.ExtendedInput.FlagF)
 				{
-					groupCount = a.ExtendedInput.BHVhWlTqkC;
+					groupCount = a.ExtendedInput.IntValue05;
 					for (group = 1; group <= groupCount; group++)
 					{
-						memberCount = a.ExtendedInput.Hxoh07h3TS[group - 1];
+						memberCount = a.ExtendedInput.IntVector03[group - 1];
 						for (member = 1; member <= memberCount; member++)
 						{
-							anchorNo = a.ExtendedInput.QqGh3oRA5J[group - 1][member - 1];
+							anchorNo = a.ExtendedInput.IntMatrix02[group - 1][member - 1];
 							if (anchor == anchorNo)
 							{
 								// A group-level value is written to every anchor that belongs to
 								// the group. If an anchor appears in several groups, the last
 								// matching group wins.
-								a.AusnutzungZugHerausziehenTR29[anchor - 1] = a.ExtendedInput.QnfztFnD4[group - 1] / (a.ExtendedInput.aUCtPmsNkx[group - 1] * a.ExtendedInput.RealValue39 * a.ExtendedInput.g2m2rLsrZ[group - 1] / a.BaseInput.RealValue28);
+								a.AusnutzungZugHerausziehenTR29[anchor - 1] = a.ExtendedInput.RealVector22[group - 1] / (a.ExtendedInput.RealVector23[group - 1] * a.ExtendedInput.RealValue39 * a.ExtendedInput.RealVector21[group - 1] / a.BaseInput.RealValue28);
 							}
 						}
 					}
 				}
-				groupCount = a.ExtendedInput.nI0fksYjp;
+				groupCount = a.ExtendedInput.IntValue03;
 				for (group = 1; group <= groupCount; group++)
 				{
-					memberCount = a.ExtendedInput.ntw5b8eSo[group - 1];
+					memberCount = a.ExtendedInput.IntVector01[group - 1];
 					for (member = 1; member <= memberCount; member++)
 					{
-						anchorNo = a.ExtendedInput.H59IhjcJs[group - 1][member - 1];
+						anchorNo = a.ExtendedInput.IntMatrix01[group - 1][member - 1];
 						if (anchor == anchorNo)
 						{
 							// This is group-based like TR29 pullout, and here too the last
 							// matching group overwrites earlier ones.
-							a.AusnutzungZugBetonausbruch[anchor - 1] = a.ExtendedInput.WNPgXJRZ4[group - 1] / (a.ExtendedInput.wVEtF0cW8t[group - 1] * a.ExtendedInput.RealValue39 * a.ExtendedInput.VWJ3sPsbo[group - 1] / a.BaseInput.RealValue27);
+							a.AusnutzungZugBetonausbruch[anchor - 1] = a.ExtendedInput.RealVector12[group - 1] / (a.ExtendedInput.RealVector13[group - 1] * a.ExtendedInput.RealValue39 * a.ExtendedInput.RealVector11[group - 1] / a.BaseInput.RealValue27);
 						}
 					}
 				}
-				groupCount = a.ExtendedInput.gjs;
+				groupCount = a.ExtendedInput.IntValue06;
 				for (group = 1; group <= groupCount; group++)
 				{
-					if (a.ExtendedInput.PnZtcyoWQ9[group - 1])
+					if (a.ExtendedInput.FlagArray03[group - 1])
 					{
-						memberCount = a.ExtendedInput.MmlbUMYVx[group - 1];
+						memberCount = a.ExtendedInput.IntVector04[group - 1];
 						for (member = 1; member <= memberCount; member++)
 						{
-							anchorNo = a.ExtendedInput.ojSxVWLir[group - 1][member - 1];
+							anchorNo = a.ExtendedInput.IntMatrix03[group - 1][member - 1];
 							if (anchor == anchorNo)
 							{
-								a.AusnutzungZugSpalten[anchor - 1] = a.ExtendedInput.gIUhoAbNXG[group - 1] / (a.ExtendedInput.guotMcQVek[group - 1] * a.ExtendedInput.RealValue39 * a.ExtendedInput.gkb[group - 1] / a.BaseInput.RealValue27);
+								a.AusnutzungZugSpalten[anchor - 1] = a.ExtendedInput.RealVector32[group - 1] / (a.ExtendedInput.RealVector33[group - 1] * a.ExtendedInput.RealValue39 * a.ExtendedInput.RealVector31[group - 1] / a.BaseInput.RealValue27);
 							}
 						}
 					}
@@ -93,7 +93,7 @@ namespace AnchorDesign10
 				}
 				else
 				{
-					a.AusnutzungQuerStahl[anchor - 1] = a.Duebelquerkraft[anchor - 1] / (a.ExtendedInput.RealValue48 * a.ExtendedInput.RealValue47 * a.ExtendedInput.RealValue36 * a.SecondaryInput.RealValue23 / a.BaseInput.RealValue25);
+					a.AusnutzungQuerStahl[anchor - 1] = a.Duebelquerkraft[anchor - 1] / (a.ExtendedInput.RealValue48 * a.ExtendedInput.RealValue36 * a.ExtendedInput.RealValue47 * a.SecondaryInput.RealValue23 / a.BaseInput.RealValue25);
 				}
 				// The edge loop always runs over exactly four edges, whatever the geometry.
 				groupCount = 4;
@@ -116,7 +116,7 @@ namespace AnchorDesign10
 								{
 									if (anchor == anchorNo)
 									{
-										edgeUtilization = a.ExtendedInput.gkg[group - 1][member - 1] / (a.ExtendedInput.qnZtVY2B13[group - 1][member - 1] * a.ExtendedInput.RealValue47 * a.ExtendedInput.RealValue36 * a.ExtendedInput.p9phLTHa5Q[group - 1][member - 1] / a.BaseInput.RealValue29);
+										edgeUtilization = a.ExtendedInput.gkg[group - 1][member - 1] / (a.ExtendedInput.IntMatrix07[group - 1][member - 1] * a.ExtendedInput.RealValue36 * a.ExtendedInput.RealValue47 * a.ExtendedInput.RealMatrix09[group - 1][member - 1] / a.BaseInput.RealValue29);
 									}
 									else
 									{
@@ -146,42 +146,42 @@ namespace AnchorDesign10
 				// pryout and leaves the TR29 array untouched.
 				if (a.ExtendedInput.FlagF)
 				{
-					groupCount = a.ExtendedInput.tQY6dcucE;
+					groupCount = a.ExtendedInput.IntValue13;
 					for (group = 1; group <= groupCount; group++)
 					{
 						memberCount = a.ExtendedInput.OXWdLEW9e[group - 1];
 						for (member = 1; member <= memberCount; member++)
 						{
-							anchorNo = a.ExtendedInput.wRmZpfKEH[group - 1][member - 1];
+							anchorNo = a.ExtendedInput.IntMatrix06[group - 1][member - 1];
 							if (anchor == anchorNo)
 							{
-								if (a.ExtendedInput.EEKhCpjMtM[group - 1])
+								if (a.ExtendedInput.FlagArray05[group - 1])
 								{
-									a.AusnutzungQuerPryout[anchor - 1] = a.ExtendedInput.JhKh5rokoq[anchor - 1] / (a.ExtendedInput.gkm[anchor - 1] * a.ExtendedInput.RealValue47 * a.ExtendedInput.RealValue36 * a.ExtendedInput.LHBhy0xkKq[anchor - 1] / a.SecondaryInput.RealValue04);
+									a.AusnutzungQuerPryout[anchor - 1] = a.ExtendedInput.RealVector63[anchor - 1] / (a.ExtendedInput.gkm[anchor - 1] * a.ExtendedInput.RealValue36 * a.ExtendedInput.RealValue47 * a.ExtendedInput.RealVector62[anchor - 1] / a.SecondaryInput.RealValue04);
 								}
 								else
 								{
-									a.AusnutzungQuerPryout[anchor - 1] = a.ExtendedInput.RpQhs2aV92[group - 1] / (a.ExtendedInput.gkn[group - 1] * a.ExtendedInput.RealValue47 * a.ExtendedInput.RealValue36 * a.ExtendedInput.gkc[group - 1] / a.SecondaryInput.RealValue04);
+									a.AusnutzungQuerPryout[anchor - 1] = a.ExtendedInput.RealVector57[group - 1] / (a.ExtendedInput.gkn[group - 1] * a.ExtendedInput.RealValue36 * a.ExtendedInput.RealValue47 * a.ExtendedInput.RealVector56[group - 1] / a.SecondaryInput.RealValue04);
 								}
 							}
 						}
 					}
-					groupCount = a.ExtendedInput.snv4qe0Fu;
+					groupCount = a.ExtendedInput.IntValue11;
 					for (group = 1; group <= groupCount; group++)
 					{
-						memberCount = a.ExtendedInput.JqmvN7KDi[group - 1];
+						memberCount = a.ExtendedInput.IntVector05[group - 1];
 						for (member = 1; member <= memberCount; member++)
 						{
-							anchorNo = a.ExtendedInput.VLum7sFjs[group - 1][member - 1];
+							anchorNo = a.ExtendedInput.IntMatrix04[group - 1][member - 1];
 							if (anchor == anchorNo)
 							{
-								if (a.ExtendedInput.NdEhilNN47[group - 1])
+								if (a.ExtendedInput.FlagArray04[group - 1])
 								{
-									a.AusnutzungQuerPryoutTR29[anchor - 1] = a.ExtendedInput.UxTtZZX6Tn[anchor - 1] / (a.ExtendedInput.vD6tToaTtK[anchor - 1] * a.ExtendedInput.RealValue47 * a.ExtendedInput.RealValue36 * a.ExtendedInput.U87txPtcOT[anchor - 1] / a.SecondaryInput.RealValue04);
+									a.AusnutzungQuerPryoutTR29[anchor - 1] = a.ExtendedInput.RealVector49[anchor - 1] / (a.ExtendedInput.vD6tToaTtK[anchor - 1] * a.ExtendedInput.RealValue36 * a.ExtendedInput.RealValue47 * a.ExtendedInput.RealVector48[anchor - 1] / a.SecondaryInput.RealValue04);
 								}
 								else
 								{
-									a.AusnutzungQuerPryoutTR29[anchor - 1] = a.ExtendedInput.gkl[group - 1] / (a.ExtendedInput.WLRt7DphKa[group - 1] * a.ExtendedInput.RealValue47 * a.ExtendedInput.RealValue36 * a.ExtendedInput.gkk[group - 1] / a.SecondaryInput.RealValue04);
+									a.AusnutzungQuerPryoutTR29[anchor - 1] = a.ExtendedInput.RealVector43[group - 1] / (a.ExtendedInput.IntVector06[group - 1] * a.ExtendedInput.RealValue36 * a.ExtendedInput.RealValue47 * a.ExtendedInput.RealVector42[group - 1] / a.SecondaryInput.RealValue04);
 								}
 							}
 						}
@@ -189,22 +189,22 @@ namespace AnchorDesign10
 				}
 				else
 				{
-					groupCount = a.ExtendedInput.tQY6dcucE;
+					groupCount = a.ExtendedInput.IntValue13;
 					for (group = 1; group <= groupCount; group++)
 					{
 						memberCount = a.ExtendedInput.OXWdLEW9e[group - 1];
 						for (member = 1; member <= memberCount; member++)
 						{
-							anchorNo = a.ExtendedInput.wRmZpfKEH[group - 1][member - 1];
+							anchorNo = a.ExtendedInput.IntMatrix06[group - 1][member - 1];
 							if (anchor == anchorNo)
 							{
-								if (a.ExtendedInput.EEKhCpjMtM[group - 1])
+								if (a.ExtendedInput.FlagArray05[group - 1])
 								{
-									a.AusnutzungQuerPryout[anchor - 1] = a.ExtendedInput.JhKh5rokoq[anchor - 1] / (a.ExtendedInput.gkm[anchor - 1] * a.ExtendedInput.RealValue47 * a.ExtendedInput.RealValue36 * a.ExtendedInput.LHBhy0xkKq[anchor - 1] / a.SecondaryInput.RealValue04);
+									a.AusnutzungQuerPryout[anchor - 1] = a.ExtendedInput.RealVector63[anchor - 1] / (a.ExtendedInput.gkm[anchor - 1] * a.ExtendedInput.RealValue36 * a.ExtendedInput.RealValue47 * a.ExtendedInput.RealVector62[anchor - 1] / a.SecondaryInput.RealValue04);
 								}
 								else
 								{
-									a.AusnutzungQuerPryout[anchor - 1] = a.ExtendedInput.RpQhs2aV92[group - 1] / (a.ExtendedInput.gkn[group - 1] * a.ExtendedInput.RealValue47 * a.ExtendedInput.RealValue36 * a.ExtendedInput.gkc[group - 1] / a.SecondaryInput.RealValue04);
+									a.AusnutzungQuerPryout[anchor - 1] = a.ExtendedInput.RealVector57[group - 1] / (a.ExtendedInput.gkn[group - 1] * a.ExtendedInput.RealValue36 * a.ExtendedInput.RealValue47 * a.ExtendedInput.RealVector56[group - 1] / a.SecondaryInput.RealValue04);
 								}
 							}
 						}
@@ -218,7 +218,7 @@ namespace AnchorDesign10
 			// 9999 remains when no call updates the result. Otherwise the value is the code of the
 			// last winning pair: 1–3, 5–7, 9–11, 13–15 or 17–19. Codes 4, 8, 12 and 16 are never
 			// set here.
-			a.ExtendedInput.icVhjS3VUv = 9999;
+			a.ExtendedInput.IntValue15 = 9999;
 			maxTensionSteel = 0;
 			maxPullout = 0;
 			maxPulloutTR29 = 0;
@@ -299,20 +299,20 @@ namespace AnchorDesign10
 			// became governing.
 			if (updated)
 			{
-				a.ExtendedInput.icVhjS3VUv = 1;
+				a.ExtendedInput.IntValue15 = 1;
 			}
 			exponent = 1.5;
 			updated = false;
 			UpdateBestCombination(ref a, maxTensionSteel, maxPryout, exponent, a.ExtendedInput.FlagD, ref combinationType, ref factor, ref maxUtilization, ref governingTension, ref governingShear, ref hasCombination, ref updated);
 			if (updated)
 			{
-				a.ExtendedInput.icVhjS3VUv = 2;
+				a.ExtendedInput.IntValue15 = 2;
 			}
 			updated = false;
 			UpdateBestCombination(ref a, maxTensionSteel, maxEdgeFailure, exponent, a.ExtendedInput.FlagD, ref combinationType, ref factor, ref maxUtilization, ref governingTension, ref governingShear, ref hasCombination, ref updated);
 			if (updated)
 			{
-				a.ExtendedInput.icVhjS3VUv = 3;
+				a.ExtendedInput.IntValue15 = 3;
 			}
 			updated = false;
 			UpdateBestCombination(ref a, maxPulloutTR29, maxShearSteel, exponent, a.ExtendedInput.FlagD, ref combinationType, ref factor, ref maxUtilization, ref governingTension, ref governingShear, ref hasCombination, ref updated);
@@ -325,19 +325,19 @@ namespace AnchorDesign10
 			}
 			if (updated)
 			{
-				a.ExtendedInput.icVhjS3VUv = 5;
+				a.ExtendedInput.IntValue15 = 5;
 			}
 			updated = false;
 			UpdateBestCombination(ref a, maxPulloutTR29, maxPryout, exponent, a.ExtendedInput.FlagD, ref combinationType, ref factor, ref maxUtilization, ref governingTension, ref governingShear, ref hasCombination, ref updated);
 			if (updated)
 			{
-				a.ExtendedInput.icVhjS3VUv = 6;
+				a.ExtendedInput.IntValue15 = 6;
 			}
 			updated = false;
 			UpdateBestCombination(ref a, maxPulloutTR29, maxEdgeFailure, exponent, a.ExtendedInput.FlagD, ref combinationType, ref factor, ref maxUtilization, ref governingTension, ref governingShear, ref hasCombination, ref updated);
 			if (updated)
 			{
-				a.ExtendedInput.icVhjS3VUv = 7;
+				a.ExtendedInput.IntValue15 = 7;
 			}
 			updated = false;
 			UpdateBestCombination(ref a, maxConeFailure, maxShearSteel, exponent, a.ExtendedInput.FlagD, ref combinationType, ref factor, ref maxUtilization, ref governingTension, ref governingShear, ref hasCombination, ref updated);
@@ -347,19 +347,19 @@ namespace AnchorDesign10
 			}
 			if (updated)
 			{
-				a.ExtendedInput.icVhjS3VUv = 9;
+				a.ExtendedInput.IntValue15 = 9;
 			}
 			updated = false;
 			UpdateBestCombination(ref a, maxConeFailure, maxPryout, exponent, a.ExtendedInput.FlagD, ref combinationType, ref factor, ref maxUtilization, ref governingTension, ref governingShear, ref hasCombination, ref updated);
 			if (updated)
 			{
-				a.ExtendedInput.icVhjS3VUv = 10;
+				a.ExtendedInput.IntValue15 = 10;
 			}
 			updated = false;
 			UpdateBestCombination(ref a, maxConeFailure, maxEdgeFailure, exponent, a.ExtendedInput.FlagD, ref combinationType, ref factor, ref maxUtilization, ref governingTension, ref governingShear, ref hasCombination, ref updated);
 			if (updated)
 			{
-				a.ExtendedInput.icVhjS3VUv = 11;
+				a.ExtendedInput.IntValue15 = 11;
 			}
 			updated = false;
 			UpdateBestCombination(ref a, maxPullout, maxShearSteel, exponent, a.ExtendedInput.FlagD, ref combinationType, ref factor, ref maxUtilization, ref governingTension, ref governingShear, ref hasCombination, ref updated);
@@ -369,19 +369,19 @@ namespace AnchorDesign10
 			}
 			if (updated)
 			{
-				a.ExtendedInput.icVhjS3VUv = 13;
+				a.ExtendedInput.IntValue15 = 13;
 			}
 			updated = false;
 			UpdateBestCombination(ref a, maxPullout, maxPryout, exponent, a.ExtendedInput.FlagD, ref combinationType, ref factor, ref maxUtilization, ref governingTension, ref governingShear, ref hasCombination, ref updated);
 			if (updated)
 			{
-				a.ExtendedInput.icVhjS3VUv = 14;
+				a.ExtendedInput.IntValue15 = 14;
 			}
 			updated = false;
 			UpdateBestCombination(ref a, maxPullout, maxEdgeFailure, exponent, a.ExtendedInput.FlagD, ref combinationType, ref factor, ref maxUtilization, ref governingTension, ref governingShear, ref hasCombination, ref updated);
 			if (updated)
 			{
-				a.ExtendedInput.icVhjS3VUv = 15;
+				a.ExtendedInput.IntValue15 = 15;
 			}
 			updated = false;
 			UpdateBestCombination(ref a, maxSplitting, maxShearSteel, exponent, a.ExtendedInput.FlagD, ref combinationType, ref factor, ref maxUtilization, ref governingTension, ref governingShear, ref hasCombination, ref updated);
@@ -391,19 +391,19 @@ namespace AnchorDesign10
 			}
 			if (updated)
 			{
-				a.ExtendedInput.icVhjS3VUv = 17;
+				a.ExtendedInput.IntValue15 = 17;
 			}
 			updated = false;
 			UpdateBestCombination(ref a, maxSplitting, maxPryout, exponent, a.ExtendedInput.FlagD, ref combinationType, ref factor, ref maxUtilization, ref governingTension, ref governingShear, ref hasCombination, ref updated);
 			if (updated)
 			{
-				a.ExtendedInput.icVhjS3VUv = 18;
+				a.ExtendedInput.IntValue15 = 18;
 			}
 			updated = false;
 			UpdateBestCombination(ref a, maxSplitting, maxEdgeFailure, exponent, a.ExtendedInput.FlagD, ref combinationType, ref factor, ref maxUtilization, ref governingTension, ref governingShear, ref hasCombination, ref updated);
 			if (updated)
 			{
-				a.ExtendedInput.icVhjS3VUv = 19;
+				a.ExtendedInput.IntValue15 = 19;
 			}
 			// Type 1 stored the linear value divided by 1.2. Multiplying by 1.2 turns it back into
 			// tension + shear, so 1.5 from the example above becomes 1.8.

@@ -25,7 +25,7 @@ namespace AnchorDesign3
             {
                 // Only the entry at index 3 of EdgeDistances is edited here. The other entries are
                 // left as they are.
-                unitLoader.EdgeDistances[3].SetUndefined(true);
+                unitLoader.EdgeDistances[3].SetChecked(true);
             }
             else
             {
@@ -46,9 +46,9 @@ namespace AnchorDesign3
         {
             // The metric value goes into the model. The value as typed, in the user's unit, goes
             // into the report text.
-            unitLoader.ConcreteThickness = Units.UnitConversions.ToMetric(EditorHelpers.EditorUtilities.GetEditDouble(sender), GetModel().Unit);
+            unitLoader.ConcreteThickness = Units.UnitConversions.ToMetric(EditorHelpers.EditorUtilities.GetEditValueAsDouble(sender), GetModel().Unit);
             NotifyIfAllowed(LocalizationHelper.GetInstance().GetString(28515L) + Resources2.StringTable.DecodeString(225348) + LayoutItem19.Text,
-                String.Format(SourceEdit.Properties.DisplayFormat.FormatString, EditorHelpers.EditorUtilities.GetEditDouble(sender)), false);
+                String.Format(SourceEdit.Properties.DisplayFormat.FormatString, EditorHelpers.EditorUtilities.GetEditValueAsDouble(sender)), false);
         }
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -56,8 +56,8 @@ namespace AnchorDesign3
         {
             // Only X changes and Y is carried over from the current plate. The Vector2D is rebuilt
             // rather than changed in place.
-            unitLoader.Anchorplate = new Geometry.Vector2D(Units.UnitConversions.ToMetric(EditorHelpers.EditorUtilities.GetEditDouble(sender), GetModel().Unit), unitLoader.Anchorplate.Y());
-            NotifyIfAllowed(LocalizationHelper.GetInstance().GetString(21239L) + Resources2.StringTable.DecodeString(225354) + AnchorplateWidthItem.Text, String.Format(OwnerEdit.Properties.DisplayFormat.FormatString, EditorHelpers.EditorUtilities.GetEditDouble(sender)), false);
+            unitLoader.Anchorplate = new Geometry.Vector2D(Units.UnitConversions.ToMetric(EditorHelpers.EditorUtilities.GetEditValueAsDouble(sender), GetModel().Unit), unitLoader.Anchorplate.Y());
+            NotifyIfAllowed(LocalizationHelper.GetInstance().GetString(21239L) + Resources2.StringTable.DecodeString(225354) + AnchorplateWidthItem.Text, String.Format(OwnerEdit.Properties.DisplayFormat.FormatString, EditorHelpers.EditorUtilities.GetEditValueAsDouble(sender)), false);
         }
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -71,13 +71,13 @@ namespace AnchorDesign3
                 case PlateShape.AnchorplateShape.Rectangular:
                     // X is read back from the current plate so that a height edit never resets the
                     // width.
-                    unitLoader.Anchorplate = new Geometry.Vector2D(unitLoader.Anchorplate.X(), Units.UnitConversions.ToMetric(EditorHelpers.EditorUtilities.GetEditDouble(sender), GetModel().Unit));
+                    unitLoader.Anchorplate = new Geometry.Vector2D(unitLoader.Anchorplate.X(), Units.UnitConversions.ToMetric(EditorHelpers.EditorUtilities.GetEditValueAsDouble(sender), GetModel().Unit));
                     break;
                 case PlateShape.AnchorplateShape.Square:
                 case PlateShape.AnchorplateShape.Circular:
                     // Both components get the same converted value. A square or circular plate
                     // therefore always has X equal to Y after this edit.
-                    unitLoader.Anchorplate = new Geometry.Vector2D(Units.UnitConversions.ToMetric(EditorHelpers.EditorUtilities.GetEditDouble(sender), GetModel().Unit), Units.UnitConversions.ToMetric(EditorHelpers.EditorUtilities.GetEditDouble(sender), GetModel().Unit));
+                    unitLoader.Anchorplate = new Geometry.Vector2D(Units.UnitConversions.ToMetric(EditorHelpers.EditorUtilities.GetEditValueAsDouble(sender), GetModel().Unit), Units.UnitConversions.ToMetric(EditorHelpers.EditorUtilities.GetEditValueAsDouble(sender), GetModel().Unit));
                     break;
                 default:
                     // Any shape not handled above throws, so adding a new shape to the enum needs
@@ -86,16 +86,16 @@ namespace AnchorDesign3
                      ThemePalette.ThemeColors.StoredText + Resources2.StringTable.DecodeString(225360));
             }
 
-            NotifyIfAllowed(LocalizationHelper.GetInstance().GetString(21239L) + Resources2.StringTable.DecodeString(225370) + AnchorplateHeightItem.Text, String.Format(ShapeEdit.Properties.DisplayFormat.FormatString, EditorHelpers.EditorUtilities.GetEditDouble(sender)), false);
+            NotifyIfAllowed(LocalizationHelper.GetInstance().GetString(21239L) + Resources2.StringTable.DecodeString(225370) + AnchorplateHeightItem.Text, String.Format(ShapeEdit.Properties.DisplayFormat.FormatString, EditorHelpers.EditorUtilities.GetEditValueAsDouble(sender)), false);
         }
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void UpdateAnchorplateThickness(object sender, EventArgs e)
         {
             // The thickness is stored in metric, and the report uses the value as entered.
-            unitLoader.AnchorplateThickness = Units.UnitConversions.ToMetric(EditorHelpers.EditorUtilities.GetEditDouble(sender), GetModel().Unit);
+            unitLoader.AnchorplateThickness = Units.UnitConversions.ToMetric(EditorHelpers.EditorUtilities.GetEditValueAsDouble(sender), GetModel().Unit);
             NotifyIfAllowed(LocalizationHelper.GetInstance().GetString(28501L) + Resources2.StringTable.DecodeString(225376) + LayoutItem25.Text,
-                String.Format(ConfirmEdit.Properties.DisplayFormat.FormatString, EditorHelpers.EditorUtilities.GetEditDouble(sender)), false);
+                String.Format(ConfirmEdit.Properties.DisplayFormat.FormatString, EditorHelpers.EditorUtilities.GetEditValueAsDouble(sender)), false);
         }
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -155,11 +155,11 @@ namespace AnchorDesign3
             // takes the new metric value, and the other nine are read back from the current
             // Spacings.
             unitLoader.Spacings = SparseSampling.SparseSample.CreateAll(
-                Units.UnitConversions.ToMetric(EditorHelpers.EditorUtilities.GetEditDouble(sender), GetModel().Unit),
+                Units.UnitConversions.ToMetric(EditorHelpers.EditorUtilities.GetEditValueAsDouble(sender), GetModel().Unit),
                 unitLoader.Spacings.SecondValue(), unitLoader.Spacings.ThirdValue(), unitLoader.Spacings.FourthValue(), unitLoader.Spacings.FifthValue(), unitLoader.Spacings.SixthValue(), unitLoader.Spacings.SeventhValue(), unitLoader.Spacings.EighthValue(), unitLoader.Spacings.NinthValue(), unitLoader.Spacings.TenthValue());
             // The value is read from the sender a second time for the report. This is the
             // unconverted number in the user's unit.
-            NotifyIfAllowed(LocalizationHelper.GetInstance().GetString(21306L) + Resources2.StringTable.DecodeString(225406) + LayoutItem26.Text, String.Format(ValueEdit.Properties.DisplayFormat.FormatString, EditorHelpers.EditorUtilities.GetEditDouble(sender)), false);
+            NotifyIfAllowed(LocalizationHelper.GetInstance().GetString(21306L) + Resources2.StringTable.DecodeString(225406) + LayoutItem26.Text, String.Format(ValueEdit.Properties.DisplayFormat.FormatString, EditorHelpers.EditorUtilities.GetEditValueAsDouble(sender)), false);
         }
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -167,8 +167,8 @@ namespace AnchorDesign3
         {
             // This works like the other spacing handlers. All ten slots are passed in order, and
             // only the second slot is replaced.
-            unitLoader.Spacings = SparseSampling.SparseSample.CreateAll(unitLoader.Spacings.FirstValue(), Units.UnitConversions.ToMetric(EditorHelpers.EditorUtilities.GetEditDouble(sender), GetModel().Unit), unitLoader.Spacings.ThirdValue(), unitLoader.Spacings.FourthValue(), unitLoader.Spacings.FifthValue(), unitLoader.Spacings.SixthValue(), unitLoader.Spacings.SeventhValue(), unitLoader.Spacings.EighthValue(), unitLoader.Spacings.NinthValue(), unitLoader.Spacings.TenthValue());
-            NotifyIfAllowed(LocalizationHelper.GetInstance().GetString(21306L) + Resources2.StringTable.DecodeString(225412) + LayoutItem28.Text, String.Format(ChannelEdit.Properties.DisplayFormat.FormatString, EditorHelpers.EditorUtilities.GetEditDouble(sender)), false);
+            unitLoader.Spacings = SparseSampling.SparseSample.CreateAll(unitLoader.Spacings.FirstValue(), Units.UnitConversions.ToMetric(EditorHelpers.EditorUtilities.GetEditValueAsDouble(sender), GetModel().Unit), unitLoader.Spacings.ThirdValue(), unitLoader.Spacings.FourthValue(), unitLoader.Spacings.FifthValue(), unitLoader.Spacings.SixthValue(), unitLoader.Spacings.SeventhValue(), unitLoader.Spacings.EighthValue(), unitLoader.Spacings.NinthValue(), unitLoader.Spacings.TenthValue());
+            NotifyIfAllowed(LocalizationHelper.GetInstance().GetString(21306L) + Resources2.StringTable.DecodeString(225412) + LayoutItem28.Text, String.Format(ChannelEdit.Properties.DisplayFormat.FormatString, EditorHelpers.EditorUtilities.GetEditValueAsDouble(sender)), false);
         }
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -176,8 +176,8 @@ namespace AnchorDesign3
         {
             // Only the third slot is replaced. The order of arguments must match the slot order of
             // SparseSample.Create.
-            unitLoader.Spacings = SparseSampling.SparseSample.CreateAll(unitLoader.Spacings.FirstValue(), unitLoader.Spacings.SecondValue(), Units.UnitConversions.ToMetric(EditorHelpers.EditorUtilities.GetEditDouble(sender), GetModel().Unit), unitLoader.Spacings.FourthValue(), unitLoader.Spacings.FifthValue(), unitLoader.Spacings.SixthValue(), unitLoader.Spacings.SeventhValue(), unitLoader.Spacings.EighthValue(), unitLoader.Spacings.NinthValue(), unitLoader.Spacings.TenthValue());
-            NotifyIfAllowed(LocalizationHelper.GetInstance().GetString(21306L) + Resources2.StringTable.DecodeString(225418) + LayoutItem30.Text, String.Format(OriginEdit.Properties.DisplayFormat.FormatString, EditorHelpers.EditorUtilities.GetEditDouble(sender)), false);
+            unitLoader.Spacings = SparseSampling.SparseSample.CreateAll(unitLoader.Spacings.FirstValue(), unitLoader.Spacings.SecondValue(), Units.UnitConversions.ToMetric(EditorHelpers.EditorUtilities.GetEditValueAsDouble(sender), GetModel().Unit), unitLoader.Spacings.FourthValue(), unitLoader.Spacings.FifthValue(), unitLoader.Spacings.SixthValue(), unitLoader.Spacings.SeventhValue(), unitLoader.Spacings.EighthValue(), unitLoader.Spacings.NinthValue(), unitLoader.Spacings.TenthValue());
+            NotifyIfAllowed(LocalizationHelper.GetInstance().GetString(21306L) + Resources2.StringTable.DecodeString(225418) + LayoutItem30.Text, String.Format(OriginEdit.Properties.DisplayFormat.FormatString, EditorHelpers.EditorUtilities.GetEditValueAsDouble(sender)), false);
         }
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -185,61 +185,61 @@ namespace AnchorDesign3
         {
             // Only the fourth slot is replaced and the others are copied from the current
             // spacings.
-            unitLoader.Spacings = SparseSampling.SparseSample.CreateAll(unitLoader.Spacings.FirstValue(), unitLoader.Spacings.SecondValue(), unitLoader.Spacings.ThirdValue(), Units.UnitConversions.ToMetric(EditorHelpers.EditorUtilities.GetEditDouble(sender), GetModel().Unit), unitLoader.Spacings.FifthValue(), unitLoader.Spacings.SixthValue(), unitLoader.Spacings.SeventhValue(), unitLoader.Spacings.EighthValue(), unitLoader.Spacings.NinthValue(), unitLoader.Spacings.TenthValue());
+            unitLoader.Spacings = SparseSampling.SparseSample.CreateAll(unitLoader.Spacings.FirstValue(), unitLoader.Spacings.SecondValue(), unitLoader.Spacings.ThirdValue(), Units.UnitConversions.ToMetric(EditorHelpers.EditorUtilities.GetEditValueAsDouble(sender), GetModel().Unit), unitLoader.Spacings.FifthValue(), unitLoader.Spacings.SixthValue(), unitLoader.Spacings.SeventhValue(), unitLoader.Spacings.EighthValue(), unitLoader.Spacings.NinthValue(), unitLoader.Spacings.TenthValue());
             NotifyIfAllowed(LocalizationHelper.GetInstance().GetString(21306L) + Resources2.StringTable.DecodeString(225424) + LayoutItem34.Text,
-                String.Format(SlotEdit.Properties.DisplayFormat.FormatString, EditorHelpers.EditorUtilities.GetEditDouble(sender)), false);
+                String.Format(SlotEdit.Properties.DisplayFormat.FormatString, EditorHelpers.EditorUtilities.GetEditValueAsDouble(sender)), false);
         }
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void UpdateFifthSpacing(object sender, EventArgs e)
         {
             // Only the fifth slot is replaced.
-            unitLoader.Spacings = SparseSampling.SparseSample.CreateAll(unitLoader.Spacings.FirstValue(), unitLoader.Spacings.SecondValue(), unitLoader.Spacings.ThirdValue(), unitLoader.Spacings.FourthValue(), Units.UnitConversions.ToMetric(EditorHelpers.EditorUtilities.GetEditDouble(sender), GetModel().Unit), unitLoader.Spacings.SixthValue(), unitLoader.Spacings.SeventhValue(), unitLoader.Spacings.EighthValue(), unitLoader.Spacings.NinthValue(), unitLoader.Spacings.TenthValue());
-            NotifyIfAllowed(LocalizationHelper.GetInstance().GetString(21306L) + Resources2.StringTable.DecodeString(225430) + LayoutItem36.Text, String.Format(ZoneEdit.Properties.DisplayFormat.FormatString, EditorHelpers.EditorUtilities.GetEditDouble(sender)), false);
+            unitLoader.Spacings = SparseSampling.SparseSample.CreateAll(unitLoader.Spacings.FirstValue(), unitLoader.Spacings.SecondValue(), unitLoader.Spacings.ThirdValue(), unitLoader.Spacings.FourthValue(), Units.UnitConversions.ToMetric(EditorHelpers.EditorUtilities.GetEditValueAsDouble(sender), GetModel().Unit), unitLoader.Spacings.SixthValue(), unitLoader.Spacings.SeventhValue(), unitLoader.Spacings.EighthValue(), unitLoader.Spacings.NinthValue(), unitLoader.Spacings.TenthValue());
+            NotifyIfAllowed(LocalizationHelper.GetInstance().GetString(21306L) + Resources2.StringTable.DecodeString(225430) + LayoutItem36.Text, String.Format(ZoneEdit.Properties.DisplayFormat.FormatString, EditorHelpers.EditorUtilities.GetEditValueAsDouble(sender)), false);
         }
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void UpdateSixthSpacing(object sender, EventArgs e)
         {
             // Only the sixth slot is replaced.
-            unitLoader.Spacings = SparseSampling.SparseSample.CreateAll(unitLoader.Spacings.FirstValue(), unitLoader.Spacings.SecondValue(), unitLoader.Spacings.ThirdValue(), unitLoader.Spacings.FourthValue(), unitLoader.Spacings.FifthValue(), Units.UnitConversions.ToMetric(EditorHelpers.EditorUtilities.GetEditDouble(sender), GetModel().Unit), unitLoader.Spacings.SeventhValue(), unitLoader.Spacings.EighthValue(), unitLoader.Spacings.NinthValue(), unitLoader.Spacings.TenthValue());
-            NotifyIfAllowed(LocalizationHelper.GetInstance().GetString(21306L) + Resources2.StringTable.DecodeString(225436) + LayoutItem27.Text, String.Format(CodeEdit.Properties.DisplayFormat.FormatString, EditorHelpers.EditorUtilities.GetEditDouble(sender)), false);
+            unitLoader.Spacings = SparseSampling.SparseSample.CreateAll(unitLoader.Spacings.FirstValue(), unitLoader.Spacings.SecondValue(), unitLoader.Spacings.ThirdValue(), unitLoader.Spacings.FourthValue(), unitLoader.Spacings.FifthValue(), Units.UnitConversions.ToMetric(EditorHelpers.EditorUtilities.GetEditValueAsDouble(sender), GetModel().Unit), unitLoader.Spacings.SeventhValue(), unitLoader.Spacings.EighthValue(), unitLoader.Spacings.NinthValue(), unitLoader.Spacings.TenthValue());
+            NotifyIfAllowed(LocalizationHelper.GetInstance().GetString(21306L) + Resources2.StringTable.DecodeString(225436) + LayoutItem27.Text, String.Format(CodeEdit.Properties.DisplayFormat.FormatString, EditorHelpers.EditorUtilities.GetEditValueAsDouble(sender)), false);
         }
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void UpdateSeventhSpacing(object sender, EventArgs e)
         {
             // Only the seventh slot is replaced.
-            unitLoader.Spacings = SparseSampling.SparseSample.CreateAll(unitLoader.Spacings.FirstValue(), unitLoader.Spacings.SecondValue(), unitLoader.Spacings.ThirdValue(), unitLoader.Spacings.FourthValue(), unitLoader.Spacings.FifthValue(), unitLoader.Spacings.SixthValue(), Units.UnitConversions.ToMetric(EditorHelpers.EditorUtilities.GetEditDouble(sender), GetModel().Unit), unitLoader.Spacings.EighthValue(), unitLoader.Spacings.NinthValue(), unitLoader.Spacings.TenthValue());
+            unitLoader.Spacings = SparseSampling.SparseSample.CreateAll(unitLoader.Spacings.FirstValue(), unitLoader.Spacings.SecondValue(), unitLoader.Spacings.ThirdValue(), unitLoader.Spacings.FourthValue(), unitLoader.Spacings.FifthValue(), unitLoader.Spacings.SixthValue(), Units.UnitConversions.ToMetric(EditorHelpers.EditorUtilities.GetEditValueAsDouble(sender), GetModel().Unit), unitLoader.Spacings.EighthValue(), unitLoader.Spacings.NinthValue(), unitLoader.Spacings.TenthValue());
             NotifyIfAllowed(LocalizationHelper.GetInstance().GetString(21306L) + Resources2.StringTable.DecodeString(225442) + LayoutItem29.Text,
-                String.Format(RouteEdit.Properties.DisplayFormat.FormatString, EditorHelpers.EditorUtilities.GetEditDouble(sender)), false);
+                String.Format(RouteEdit.Properties.DisplayFormat.FormatString, EditorHelpers.EditorUtilities.GetEditValueAsDouble(sender)), false);
         }
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void UpdateEighthSpacing(object sender, EventArgs e)
         {
             // Only the eighth slot is replaced.
-            unitLoader.Spacings = SparseSampling.SparseSample.CreateAll(unitLoader.Spacings.FirstValue(), unitLoader.Spacings.SecondValue(), unitLoader.Spacings.ThirdValue(), unitLoader.Spacings.FourthValue(), unitLoader.Spacings.FifthValue(), unitLoader.Spacings.SixthValue(), unitLoader.Spacings.SeventhValue(), Units.UnitConversions.ToMetric(EditorHelpers.EditorUtilities.GetEditDouble(sender), GetModel().Unit), unitLoader.Spacings.NinthValue(), unitLoader.Spacings.TenthValue());
+            unitLoader.Spacings = SparseSampling.SparseSample.CreateAll(unitLoader.Spacings.FirstValue(), unitLoader.Spacings.SecondValue(), unitLoader.Spacings.ThirdValue(), unitLoader.Spacings.FourthValue(), unitLoader.Spacings.FifthValue(), unitLoader.Spacings.SixthValue(), unitLoader.Spacings.SeventhValue(), Units.UnitConversions.ToMetric(EditorHelpers.EditorUtilities.GetEditValueAsDouble(sender), GetModel().Unit), unitLoader.Spacings.NinthValue(), unitLoader.Spacings.TenthValue());
             NotifyIfAllowed(LocalizationHelper.GetInstance().GetString(21306L) + Resources2.StringTable.DecodeString(225448) + LayoutItem31.Text,
-                String.Format(ModeEdit.Properties.DisplayFormat.FormatString, EditorHelpers.EditorUtilities.GetEditDouble(sender)), false);
+                String.Format(ModeEdit.Properties.DisplayFormat.FormatString, EditorHelpers.EditorUtilities.GetEditValueAsDouble(sender)), false);
         }
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void UpdateNinthSpacing(object sender, EventArgs e)
         {
             // Only the ninth slot is replaced.
-            unitLoader.Spacings = SparseSampling.SparseSample.CreateAll(unitLoader.Spacings.FirstValue(), unitLoader.Spacings.SecondValue(), unitLoader.Spacings.ThirdValue(), unitLoader.Spacings.FourthValue(), unitLoader.Spacings.FifthValue(), unitLoader.Spacings.SixthValue(), unitLoader.Spacings.SeventhValue(), unitLoader.Spacings.EighthValue(), Units.UnitConversions.ToMetric(EditorHelpers.EditorUtilities.GetEditDouble(sender), GetModel().Unit), unitLoader.Spacings.TenthValue());
+            unitLoader.Spacings = SparseSampling.SparseSample.CreateAll(unitLoader.Spacings.FirstValue(), unitLoader.Spacings.SecondValue(), unitLoader.Spacings.ThirdValue(), unitLoader.Spacings.FourthValue(), unitLoader.Spacings.FifthValue(), unitLoader.Spacings.SixthValue(), unitLoader.Spacings.SeventhValue(), unitLoader.Spacings.EighthValue(), Units.UnitConversions.ToMetric(EditorHelpers.EditorUtilities.GetEditValueAsDouble(sender), GetModel().Unit), unitLoader.Spacings.TenthValue());
             NotifyIfAllowed(LocalizationHelper.GetInstance().GetString(21306L) + Resources2.StringTable.DecodeString(225454) + LayoutItem35.Text,
-                String.Format(LevelEdit.Properties.DisplayFormat.FormatString, EditorHelpers.EditorUtilities.GetEditDouble(sender)), false);
+                String.Format(LevelEdit.Properties.DisplayFormat.FormatString, EditorHelpers.EditorUtilities.GetEditValueAsDouble(sender)), false);
         }
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void UpdateTenthSpacing(object sender, EventArgs e)
         {
             // Only the tenth and last slot is replaced.
-            unitLoader.Spacings = SparseSampling.SparseSample.CreateAll(unitLoader.Spacings.FirstValue(), unitLoader.Spacings.SecondValue(), unitLoader.Spacings.ThirdValue(), unitLoader.Spacings.FourthValue(), unitLoader.Spacings.FifthValue(), unitLoader.Spacings.SixthValue(), unitLoader.Spacings.SeventhValue(), unitLoader.Spacings.EighthValue(), unitLoader.Spacings.NinthValue(), Units.UnitConversions.ToMetric(EditorHelpers.EditorUtilities.GetEditDouble(sender), GetModel().Unit));
+            unitLoader.Spacings = SparseSampling.SparseSample.CreateAll(unitLoader.Spacings.FirstValue(), unitLoader.Spacings.SecondValue(), unitLoader.Spacings.ThirdValue(), unitLoader.Spacings.FourthValue(), unitLoader.Spacings.FifthValue(), unitLoader.Spacings.SixthValue(), unitLoader.Spacings.SeventhValue(), unitLoader.Spacings.EighthValue(), unitLoader.Spacings.NinthValue(), Units.UnitConversions.ToMetric(EditorHelpers.EditorUtilities.GetEditValueAsDouble(sender), GetModel().Unit));
             NotifyIfAllowed(LocalizationHelper.GetInstance().GetString(21306L) + Resources2.StringTable.DecodeString(225460) + LayoutItem37.Text,
-                String.Format(TimeEdit.Properties.DisplayFormat.FormatString, EditorHelpers.EditorUtilities.GetEditDouble(sender)), false);
+                String.Format(TimeEdit.Properties.DisplayFormat.FormatString, EditorHelpers.EditorUtilities.GetEditValueAsDouble(sender)), false);
         }
         #endregion Event handlers
 

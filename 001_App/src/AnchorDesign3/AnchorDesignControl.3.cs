@@ -56,55 +56,55 @@ namespace AnchorDesign3
             // Edge distances are read in index order 0, 2, 3, 1 to match the editors. An undefined
             // distance clears its editor to null instead of showing a number, so a blank field
             // means no value and not zero.
-            if (unitLoader.EdgeDistances[0].IsUndefined())
+            if (unitLoader.EdgeDistances[0].GetChecked())
             {
                 AliasEdit.EditValue = null;
             }
             else
             {
-                EditorBinder.SetTextEditLengthValue(AliasEdit, unitLoader.EdgeDistances[0].GetValue(), GetModel().Unit);
+                EditorBinder.SetTextEditLength(AliasEdit, unitLoader.EdgeDistances[0].GetWeight(), GetModel().Unit);
             }
 
-            if (unitLoader.EdgeDistances[2].IsUndefined())
+            if (unitLoader.EdgeDistances[2].GetChecked())
             {
                 HeaderEdit.EditValue = null;
             }
             else
             {
-                EditorBinder.SetTextEditLengthValue(HeaderEdit, unitLoader.EdgeDistances[2].GetValue(), GetModel().Unit);
+                EditorBinder.SetTextEditLength(HeaderEdit, unitLoader.EdgeDistances[2].GetWeight(), GetModel().Unit);
             }
 
-            if (unitLoader.EdgeDistances[3].IsUndefined())
+            if (unitLoader.EdgeDistances[3].GetChecked())
             {
                 DestinationEdit.EditValue = null;
             }
             else
             {
-                EditorBinder.SetTextEditLengthValue(DestinationEdit, unitLoader.EdgeDistances[3].GetValue(), GetModel().Unit);
+                EditorBinder.SetTextEditLength(DestinationEdit, unitLoader.EdgeDistances[3].GetWeight(), GetModel().Unit);
             }
 
-            if (unitLoader.EdgeDistances[1].IsUndefined())
+            if (unitLoader.EdgeDistances[1].GetChecked())
             {
                 TargetEdit.EditValue = null;
             }
             else
             {
-                EditorBinder.SetTextEditLengthValue(TargetEdit, unitLoader.EdgeDistances[1].GetValue(), GetModel().Unit);
+                EditorBinder.SetTextEditLength(TargetEdit, unitLoader.EdgeDistances[1].GetWeight(), GetModel().Unit);
             }
 
             // The red or black colour depends only on whether the validator reports an error for
             // the field. It is set on every refresh, so a value that has been fixed goes back to
             // black.
-            AliasEdit.ForeColor = Options.Messages.GetEdgeDistance0Error() != null ? Color.Red : Color.Black;
-            HeaderEdit.ForeColor = Options.Messages.GetEdgeDistance2Error() != null ? Color.Red : Color.Black;
-            DestinationEdit.ForeColor = Options.Messages.GetEdgeDistance3Error() != null ? Color.Red : Color.Black;
-            TargetEdit.ForeColor = Options.Messages.GetEdgeDistance1Error() != null ? Color.Red : Color.Black;
-            SourceEdit.ForeColor = Options.Messages.GetConcreteThicknessError() != null ? Color.Red : Color.Black;
-            ValueEdit.ForeColor = Options.Messages.GetSpacing1Error() != null ? Color.Red : Color.Black;
-            ChannelEdit.ForeColor = Options.Messages.GetSpacing2Error() != null ? Color.Red : Color.Black;
-            CodeEdit.ForeColor = Options.Messages.GetSpacing6Error() != null ? Color.Red : Color.Black;
-            RouteEdit.ForeColor = Options.Messages.GetSpacing7Error() != null ? Color.Red : Color.Black;
-            EditorBinder.SetTextEditLengthValue(SourceEdit, GetModel().ConcreteThickness, GetModel().Unit);
+            AliasEdit.ForeColor = Options.Messages.GetSingleKindZeroError() != null ? Color.Red : Color.Black;
+            HeaderEdit.ForeColor = Options.Messages.GetSingleKindTwoError() != null ? Color.Red : Color.Black;
+            DestinationEdit.ForeColor = Options.Messages.GetSingleKindThreeError() != null ? Color.Red : Color.Black;
+            TargetEdit.ForeColor = Options.Messages.GetSingleKindOneError() != null ? Color.Red : Color.Black;
+            SourceEdit.ForeColor = Options.Messages.GetSingleFlag64Error() != null ? Color.Red : Color.Black;
+            ValueEdit.ForeColor = Options.Messages.GetSingleFlag2048KindOneError() != null ? Color.Red : Color.Black;
+            ChannelEdit.ForeColor = Options.Messages.GetSingleFlag2048KindTwoError() != null ? Color.Red : Color.Black;
+            CodeEdit.ForeColor = Options.Messages.GetSingleFlag2048NegativeOneError() != null ? Color.Red : Color.Black;
+            RouteEdit.ForeColor = Options.Messages.GetSingleFlag2048NegativeTwoError() != null ? Color.Red : Color.Black;
+            EditorBinder.SetTextEditLength(SourceEdit, GetModel().ConcreteThickness, GetModel().Unit);
             // Default spacer height for the plate group. The round-figure branch below raises it
             // from 22 to 43, which fills the space left by the hidden length row.
             bottomSpacer.MaxSize = new Size(0, 22);
@@ -148,15 +148,15 @@ namespace AnchorDesign3
                 case AnchorplateFigureKind.UShape:
                     // For None, OwnerEdit and ShapeEdit are not written, so they keep whatever
                     // they showed before.
-                    EditorBinder.SetTextEditLengthValue(OwnerEdit, GetModel().Anchorplate.X(), GetModel().Unit);
-                    EditorBinder.SetTextEditLengthValue(ShapeEdit, GetModel().Anchorplate.X(), GetModel().Unit);
+                    EditorBinder.SetTextEditLength(OwnerEdit, GetModel().Anchorplate.X(), GetModel().Unit);
+                    EditorBinder.SetTextEditLength(ShapeEdit, GetModel().Anchorplate.X(), GetModel().Unit);
                     LayoutItem23.Visibility = LayoutVisibility.Always;
                     LayoutItem24.Visibility = LayoutVisibility.Always;
                     break;
                 case AnchorplateFigureKind.Circle:
                 case AnchorplateFigureKind.Ring:
                 case AnchorplateFigureKind.Octagon:
-                    EditorBinder.SetTextEditLengthValue(ShapeEdit, GetModel().Anchorplate.X(), GetModel().Unit);
+                    EditorBinder.SetTextEditLength(ShapeEdit, GetModel().Anchorplate.X(), GetModel().Unit);
                     LayoutItem23.Visibility = LayoutVisibility.Never;
                     LayoutItem24.Visibility = LayoutVisibility.Always;
                     bottomSpacer.MaxSize = new Size(0, 43);
@@ -166,12 +166,12 @@ namespace AnchorDesign3
                     throw new ArgumentOutOfRangeException();
             }
 
-            EditorBinder.SetTextEditLengthValue(ConfirmEdit, GetModel().AnchorplateThickness, GetModel().Unit);
+            EditorBinder.SetTextEditLength(ConfirmEdit, GetModel().AnchorplateThickness, GetModel().Unit);
             AnchorplateGroup.Visibility = GetModel().AnchorplateAvailable ? LayoutVisibility.Always : LayoutVisibility.Never;
-            EditorBinder.SetTextEditLengthValue(DetailEdit, GetModel().EccentricityAnchors.GetX(), GetModel().Unit);
-            EditorBinder.SetTextEditLengthValue(OffsetEdit, GetModel().EccentricityAnchors.GetY(), GetModel().Unit);
-            EditorBinder.SetTextEditLengthValue(BackupEdit, GetModel().Eccentricity.GetX(), GetModel().Unit);
-            EditorBinder.SetTextEditLengthValue(ExtraEdit, GetModel().Eccentricity.GetY(), GetModel().Unit);
+            EditorBinder.SetTextEditLength(DetailEdit, GetModel().EccentricityAnchors.GetX(), GetModel().Unit);
+            EditorBinder.SetTextEditLength(OffsetEdit, GetModel().EccentricityAnchors.GetY(), GetModel().Unit);
+            EditorBinder.SetTextEditLength(BackupEdit, GetModel().Eccentricity.GetX(), GetModel().Unit);
+            EditorBinder.SetTextEditLength(ExtraEdit, GetModel().Eccentricity.GetY(), GetModel().Unit);
             // A NaN spacing means the current hole pattern has no such spacing, so its row is
             // hidden. Spacings 1 to 5 and 6 to 10 map to interleaved layout items, for example
             // spacing 6 to LayoutItem27.
@@ -302,57 +302,57 @@ namespace AnchorDesign3
                 // after the rotation override.
                 if (LayoutItem26.Visibility == LayoutVisibility.Always)
                 {
-                    EditorBinder.SetTextEditLengthValue(ValueEdit, GetModel().Spacings.FirstValue(), GetModel().Unit);
+                    EditorBinder.SetTextEditLength(ValueEdit, GetModel().Spacings.FirstValue(), GetModel().Unit);
                 }
 
                 if (LayoutItem28.Visibility == LayoutVisibility.Always)
                 {
-                    EditorBinder.SetTextEditLengthValue(ChannelEdit, GetModel().Spacings.SecondValue(), GetModel().Unit);
+                    EditorBinder.SetTextEditLength(ChannelEdit, GetModel().Spacings.SecondValue(), GetModel().Unit);
                 }
 
                 if (LayoutItem30.Visibility == LayoutVisibility.Always)
                 {
-                    EditorBinder.SetTextEditLengthValue(OriginEdit, GetModel().Spacings.ThirdValue(),
+                    EditorBinder.SetTextEditLength(OriginEdit, GetModel().Spacings.ThirdValue(),
                         GetModel().Unit);
                 }
 
                 if (LayoutItem34.Visibility == LayoutVisibility.Always)
                 {
-                    EditorBinder.SetTextEditLengthValue(SlotEdit, GetModel().Spacings.FourthValue(),
+                    EditorBinder.SetTextEditLength(SlotEdit, GetModel().Spacings.FourthValue(),
                         GetModel().Unit);
                 }
 
                 if (LayoutItem36.Visibility == LayoutVisibility.Always)
                 {
-                    EditorBinder.SetTextEditLengthValue(ZoneEdit, GetModel().Spacings.FifthValue(), GetModel().Unit);
+                    EditorBinder.SetTextEditLength(ZoneEdit, GetModel().Spacings.FifthValue(), GetModel().Unit);
                 }
 
                 if (LayoutItem27.Visibility == LayoutVisibility.Always)
                 {
-                    EditorBinder.SetTextEditLengthValue(CodeEdit, GetModel().Spacings.SixthValue(), GetModel().Unit);
+                    EditorBinder.SetTextEditLength(CodeEdit, GetModel().Spacings.SixthValue(), GetModel().Unit);
                 }
 
                 if (LayoutItem29.Visibility == LayoutVisibility.Always)
                 {
-                    EditorBinder.SetTextEditLengthValue(RouteEdit, GetModel().Spacings.SeventhValue(),
+                    EditorBinder.SetTextEditLength(RouteEdit, GetModel().Spacings.SeventhValue(),
                         GetModel().Unit);
                 }
 
                 if (LayoutItem31.Visibility == LayoutVisibility.Always)
                 {
-                    EditorBinder.SetTextEditLengthValue(ModeEdit, GetModel().Spacings.EighthValue(),
+                    EditorBinder.SetTextEditLength(ModeEdit, GetModel().Spacings.EighthValue(),
                         GetModel().Unit);
                 }
 
                 if (LayoutItem35.Visibility == LayoutVisibility.Always)
                 {
-                    EditorBinder.SetTextEditLengthValue(LevelEdit, GetModel().Spacings.NinthValue(),
+                    EditorBinder.SetTextEditLength(LevelEdit, GetModel().Spacings.NinthValue(),
                         GetModel().Unit);
                 }
 
                 if (LayoutItem37.Visibility == LayoutVisibility.Always)
                 {
-                    EditorBinder.SetTextEditLengthValue(TimeEdit, GetModel().Spacings.TenthValue(), GetModel().Unit);
+                    EditorBinder.SetTextEditLength(TimeEdit, GetModel().Spacings.TenthValue(), GetModel().Unit);
                 }
             }
             finally

@@ -298,8 +298,8 @@ namespace AnchorDesign3
         {
             {
                 var withBlock = unitLoader;
-                withBlock.LoadsAnchor.Key(UnitConversions.PoundForceToNewtons(EditorUtilities.GetEditorValue(sender), GetModel().Unit));
-                NotifyIfAllowed(presenter.GetState().GetText(28513L) + StringTable.DecodeString(224874) + BindLayoutItem.Text, string.Format(BindEdit.Properties.DisplayFormat.FormatString, EditorUtilities.GetEditorValue(sender)), false);
+                withBlock.LoadsAnchor.SetLength(UnitConversions.PoundForceToNewtons(EditorUtilities.GetEditValueAsDouble(sender), GetModel().Unit));
+                NotifyIfAllowed(presenter.GetState().GetText(28513L) + StringTable.DecodeString(224874) + BindLayoutItem.Text, string.Format(BindEdit.Properties.DisplayFormat.FormatString, EditorUtilities.GetEditValueAsDouble(sender)), false);
             }
         }
 
@@ -308,8 +308,8 @@ namespace AnchorDesign3
         {
             {
                 var withBlock = unitLoader;
-                withBlock.LoadsAnchor.Label(UnitConversions.PoundForceToNewtons(EditorUtilities.GetEditorValue(sender), GetModel().Unit));
-                NotifyIfAllowed(presenter.GetState().GetText(21724L) + StringTable.DecodeString(224880) + AnchorLayoutItem.Text, string.Format(AnchorEdit.Properties.DisplayFormat.FormatString, EditorUtilities.GetEditorValue(sender)), false);
+                withBlock.LoadsAnchor.SetHeight(UnitConversions.PoundForceToNewtons(EditorUtilities.GetEditValueAsDouble(sender), GetModel().Unit));
+                NotifyIfAllowed(presenter.GetState().GetText(21724L) + StringTable.DecodeString(224880) + AnchorLayoutItem.Text, string.Format(AnchorEdit.Properties.DisplayFormat.FormatString, EditorUtilities.GetEditValueAsDouble(sender)), false);
             }
         }
 
@@ -318,8 +318,8 @@ namespace AnchorDesign3
         {
             {
                 var withBlock = unitLoader;
-                withBlock.LoadsAnchor.Version(UnitConversions.PoundForceToNewtons(EditorUtilities.GetEditorValue(sender), GetModel().Unit));
-                NotifyIfAllowed(presenter.GetState().GetText(21724L) + StringTable.DecodeString(224886) + SecondaryLayoutItem.Text, string.Format(SecondaryEdit.Properties.DisplayFormat.FormatString, EditorUtilities.GetEditorValue(sender)), false);
+                withBlock.LoadsAnchor.SetDepth(UnitConversions.PoundForceToNewtons(EditorUtilities.GetEditValueAsDouble(sender), GetModel().Unit));
+                NotifyIfAllowed(presenter.GetState().GetText(21724L) + StringTable.DecodeString(224886) + SecondaryLayoutItem.Text, string.Format(SecondaryEdit.Properties.DisplayFormat.FormatString, EditorUtilities.GetEditValueAsDouble(sender)), false);
             }
         }
 
@@ -328,8 +328,8 @@ namespace AnchorDesign3
         {
             {
                 var withBlock = unitLoader;
-                withBlock.LoadsAnchor.Owner(UnitConversions.MomentToMetric(EditorUtilities.GetEditorValue(sender), GetModel().Unit));
-                NotifyIfAllowed(presenter.GetState().GetText(21344L) + StringTable.DecodeString(224892) + LoadLayoutItem.Text, string.Format(LoadEdit.Properties.DisplayFormat.FormatString, EditorUtilities.GetEditorValue(sender)), false);
+                withBlock.LoadsAnchor.SetOffsetX(UnitConversions.FeetToPoundForce(EditorUtilities.GetEditValueAsDouble(sender), GetModel().Unit));
+                NotifyIfAllowed(presenter.GetState().GetText(21344L) + StringTable.DecodeString(224892) + LoadLayoutItem.Text, string.Format(LoadEdit.Properties.DisplayFormat.FormatString, EditorUtilities.GetEditValueAsDouble(sender)), false);
             }
         }
 
@@ -338,8 +338,8 @@ namespace AnchorDesign3
         {
             {
                 var withBlock = unitLoader;
-                withBlock.LoadsAnchor.Region(UnitConversions.MomentToMetric(EditorUtilities.GetEditorValue(sender), GetModel().Unit));
-                NotifyIfAllowed(presenter.GetState().GetText(21344L) + StringTable.DecodeString(224898) + UnitLayoutItem.Text, string.Format(UnitEdit.Properties.DisplayFormat.FormatString, EditorUtilities.GetEditorValue(sender)), false);
+                withBlock.LoadsAnchor.SetOffsetY(UnitConversions.FeetToPoundForce(EditorUtilities.GetEditValueAsDouble(sender), GetModel().Unit));
+                NotifyIfAllowed(presenter.GetState().GetText(21344L) + StringTable.DecodeString(224898) + UnitLayoutItem.Text, string.Format(UnitEdit.Properties.DisplayFormat.FormatString, EditorUtilities.GetEditValueAsDouble(sender)), false);
             }
         }
     }

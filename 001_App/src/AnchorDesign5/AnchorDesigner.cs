@@ -214,17 +214,17 @@ namespace AnchorDesign5
 
         public string Heading
         {
-            get { return TextSource.TensionLabel; }
+            get { return TextSource.TensionLabel(); }
         }
 
         public string Subtitle
         {
-            get { return TextSource.ShearLabel; }
+            get { return TextSource.ShearLabel(); }
         }
 
         public string Footnote
         {
-            get { return TextSource.NoteLabel; }
+            get { return TextSource.CombinedLabel(); }
         }
 
         /// <summary>
@@ -606,7 +606,7 @@ namespace AnchorDesign5
             LoadCase.Support = DesignInput.ReinforcmentSpacingETAG;
             Output.HasModalDamping = DesignInput.ReinforcementSupplemental;
             LoadCase.ShrinkageStrain = anchor.GetSectionData().GetShrinkage();
-            LoadCase.ShearCapacity = anchor.GetSectionData().GetThickness();
+            LoadCase.ShearCapacity = anchor.GetSectionData().GetScale();
             LoadCase.MomentCapacity = anchor.HefSelected;
             Output.ModalResultSet = anchor.GetPrimaryExposure().GetResultRecord();
             // With an exposure curve, only the curve count is needed. Otherwise the moment,
@@ -650,7 +650,7 @@ namespace AnchorDesign5
             Results.SectionCover = 1d;
             Output.ModalLimit = anchor.GetPrimaryExposure().GetLimit();
             Output.ModalTolerance = DesignInput.ConcreteState == ConcreteStateKind.Cracked ? anchor.GetPrimaryExposure().GetToleranceCracked() : anchor.GetPrimaryExposure().GetToleranceNonCracked();
-            double thickness = anchor.GetSectionData().GetThickness();
+            double thickness = anchor.GetSectionData().GetScale();
             // Bending is considered when it is enabled, unless the plate is unclamped and its
             // stand-off is below half the nominal diameter (with a 5e-05 tolerance).
             if (DesignInput.BendingAvailable && !(DesignInput.BendingCondition == BendingCondition.BendingCondition.Unclamped && DesignInput.DistanceConcreteAnchorplate < anchor.Dnom.Value * 0.5 + 5e-05))
@@ -674,10 +674,10 @@ namespace AnchorDesign5
                 Results.SectionIsConfined = false;
             }
             // An infinite edge distance is passed on as 999999.
-            LoadCase.StepSize = DesignInput.EdgeDistances[0].IsInfinite ? 999999d : DesignInput.EdgeDistances[0].Value;
-            LoadCase.MinimumLoad = DesignInput.EdgeDistances[1].IsInfinite ? 999999d : DesignInput.EdgeDistances[1].Value;
-            LoadCase.MaximumLoad = DesignInput.EdgeDistances[2].IsInfinite ? 999999d : DesignInput.EdgeDistances[2].Value;
-            LoadCase.LoadIncrement = DesignInput.EdgeDistances[3].IsInfinite ? 999999d : DesignInput.EdgeDistances[3].Value;
+            LoadCase.StepSize = DesignInput.EdgeDistances[0].GetChecked() ? 999999d : DesignInput.EdgeDistances[0].GetWeight();
+            LoadCase.MinimumLoad = DesignInput.EdgeDistances[1].GetChecked() ? 999999d : DesignInput.EdgeDistances[1].GetWeight();
+            LoadCase.MaximumLoad = DesignInput.EdgeDistances[2].GetChecked() ? 999999d : DesignInput.EdgeDistances[2].GetWeight();
+            LoadCase.LoadIncrement = DesignInput.EdgeDistances[3].GetChecked() ? 999999d : DesignInput.EdgeDistances[3].GetWeight();
             // Geometry and slotted holes must be set before the demand codes and the table below.
             SetBasicGeometry();
             SetBasicSlottedHoles();
@@ -1228,7 +1228,7 @@ namespace AnchorDesign5
             InputGroup.BoundaryProviderRef = DesignInput.ReinforcmentSpacingETAG;
             Flags.FlagH = DesignInput.ReinforcementSupplemental;
             InputGroup.RealValue34 = anchor.GetSectionData().GetShrinkage();
-            InputGroup.RealValue42 = anchor.GetSectionData().GetThickness();
+            InputGroup.RealValue42 = anchor.GetSectionData().GetScale();
             InputGroup.RealValue41 = anchor.HefSelected;
             Flags.ResultRecordRef = anchor.GetPrimaryExposure().GetResultRecord();
             if (anchor.HasExposureCurve())
@@ -1255,7 +1255,7 @@ namespace AnchorDesign5
             ResultState.RealValue29 = 1d;
             Flags.RealValue34 = anchor.GetPrimaryExposure().GetLimit();
             Flags.RealValue35 = DesignInput.ConcreteState == ConcreteStateKind.Cracked ? anchor.GetPrimaryExposure().GetToleranceCracked() : anchor.GetPrimaryExposure().GetToleranceNonCracked();
-            double thickness = anchor.GetSectionData().GetThickness();
+            double thickness = anchor.GetSectionData().GetScale();
             if (DesignInput.BendingAvailable && !(DesignInput.BendingCondition == BendingCondition.BendingCondition.Unclamped && DesignInput.DistanceConcreteAnchorplate < anchor.Dnom.Value * 0.5 + 5e-05))
             {
                 ResultState.RealValue10 = DesignInput.DistanceConcreteAnchorplate + DesignInput.AnchorplateThickness / 2d;
@@ -1273,10 +1273,10 @@ namespace AnchorDesign5
                 ResultState.FlagOne = false;
                 ResultState.FlagThree = false;
             }
-            InputGroup.RealValue44 = DesignInput.EdgeDistances[0].IsInfinite ? 999999d : DesignInput.EdgeDistances[0].Value;
-            InputGroup.RealValue45 = DesignInput.EdgeDistances[1].IsInfinite ? 999999d : DesignInput.EdgeDistances[1].Value;
-            InputGroup.RealValue46 = DesignInput.EdgeDistances[2].IsInfinite ? 999999d : DesignInput.EdgeDistances[2].Value;
-            InputGroup.RealValue47 = DesignInput.EdgeDistances[3].IsInfinite ? 999999d : DesignInput.EdgeDistances[3].Value;
+            InputGroup.RealValue44 = DesignInput.EdgeDistances[0].GetChecked() ? 999999d : DesignInput.EdgeDistances[0].GetWeight();
+            InputGroup.RealValue45 = DesignInput.EdgeDistances[1].GetChecked() ? 999999d : DesignInput.EdgeDistances[1].GetWeight();
+            InputGroup.RealValue46 = DesignInput.EdgeDistances[2].GetChecked() ? 999999d : DesignInput.EdgeDistances[2].GetWeight();
+            InputGroup.RealValue47 = DesignInput.EdgeDistances[3].GetChecked() ? 999999d : DesignInput.EdgeDistances[3].GetWeight();
             SetAlternateGeometry();
             SetAlternateSlottedHoles();
             Flags.ShortValue01 = UnitConversions.ToInt16(anchor.ComputeDemand(new Threshold(anchor.HefSelected, Threshold.ThresholdSource.Upper)));

@@ -22,7 +22,7 @@ namespace AnchorDesign6
                 // Case 4 emits only the title and a fixed header line, with no utilization value,
                 // so Einzelergebnis[13] is never read on this path.
                 case 4:
-                    text = FillSectionTitle(Settings().Invoke(22192L), string.Empty);
+                    text = FillTwoValues(Settings().Invoke(22192L), string.Empty);
 
                     text += FillHeader(string.Format(HttpUtility.HtmlEncode(Resources2.StringTable.DecodeString(1030954)), Resources2.StringTable.DecodeString(1031218)));
                     return text;
@@ -31,7 +31,7 @@ namespace AnchorDesign6
                     // The title shows BetaNV relative to the limit. If the limit is 1 the value is
                     // BetaNV itself, and if the limit is 0 the double division yields infinity or
                     // NaN rather than throwing.
-                    text = FillSectionTitle(Settings().Invoke(22192L), Units.UnitConversions.ToDisplayString(einzelResult.BetaNV / limitValue));
+                    text = FillTwoValues(Settings().Invoke(22192L), Units.UnitConversions.ToDisplayString(einzelResult.BetaNV / limitValue));
 
                     const double grenzausnutzung = 1;
                     double shapeFactor;
@@ -80,7 +80,7 @@ namespace AnchorDesign6
             {
                 default:
                     var limitValue = einzelResult.Einzelergebnis[13];
-                    text = FillSectionTitle(Settings().Invoke(22192L), Units.UnitConversions.ToDisplayString(einzelResult.BetaNV / limitValue));
+                    text = FillTwoValues(Settings().Invoke(22192L), Units.UnitConversions.ToDisplayString(einzelResult.BetaNV / limitValue));
 
                     const double grenzausnutzung = 1;
                     double shapeFactor;
@@ -144,7 +144,7 @@ namespace AnchorDesign6
             }
 
             // The title text depends on whether dowel bending governs.
-            string text = FillSectionTitle(string.Format(Settings().Invoke(22189L), (zugkraft.Biegung_des_Duebels ? Settings().Invoke(22191L) : Settings().Invoke(22190L))), Units.UnitConversions.ToDisplayString(zugkraft.UtilizationShearMax()));
+            string text = FillTwoValues(string.Format(Settings().Invoke(22189L), (zugkraft.Biegung_des_Duebels ? Settings().Invoke(22191L) : Settings().Invoke(22190L))), Units.UnitConversions.ToDisplayString(zugkraft.UtilizationShearMax()));
             double num;
             // Tabulated resistances are normalized from the entry's output unit, while computed
             // Vrks values are used as they stand.
@@ -169,7 +169,7 @@ namespace AnchorDesign6
                 // passes.
                 text += FillThreeNamedValues(FillOptionalValues(Resources2.StringTable.DecodeString(1032252), Resources2.StringTable.DecodeString(1032258), Resources2.StringTable.DecodeString(1032264)), FillPlainValue((!(zugkraft.UtilizationShearMax() > 1.0)) ? Resources2.StringTable.DecodeString(1032282) : Resources2.StringTable.DecodeString(1032308)), (zugkraft.GetFactors().HasAdditionalFactor ? (FillOptionalValues(Resources2.StringTable.DecodeString(1032320), string.Empty, Resources2.StringTable.DecodeString(1032336)) + FillOptionalValues(Resources2.StringTable.DecodeString(1032360), string.Empty, Resources2.StringTable.DecodeString(1032378)) + FillPlainValue(Resources2.StringTable.DecodeString(1032404))) : string.Empty) + FillOptionalValues(Resources2.StringTable.DecodeString(1032410), string.Empty, Resources2.StringTable.DecodeString(1032426)) + FillOptionalValues(Resources2.StringTable.DecodeString(1032436), string.Empty, Resources2.StringTable.DecodeString(1032454)) + FillOptionalValues(Resources2.StringTable.DecodeString(1032466), string.Empty, Resources2.StringTable.DecodeString(1032474)));
                 // This path always divides by SafetyFactor, even when bending governs.
-                text += FillFiveValues(FillPlainValue(zugkraft.Ve_max.ToString(FirstUnitOutput().PrecisionForce)), FillPlainValue((!(zugkraft.UtilizationShearMax() > 1.0)) ? Resources2.StringTable.DecodeString(1032496) : Resources2.StringTable.DecodeString(1032522)), (zugkraft.GetFactors().HasAdditionalFactor ? (FillPlainValue(zugkraft.GetFactors().AdditionalFactor.ToString(Resources2.StringTable.DecodeString(1032534)) + Resources2.StringTable.DecodeString(1032542))) : "") + zugkraft.GetFactors().FirstReductionFactor.ToString(Resources2.StringTable.DecodeString(1032548)) + Resources2.StringTable.DecodeString(1032556) + zugkraft.GetFactors().SecondReductionFactor.ToString(Resources2.StringTable.DecodeString(1032562)) + Resources2.StringTable.DecodeString(1032570) + (num / zugkraft.GetInput().RealValue25).ToString(FirstUnitOutput().PrecisionForce), Resources2.StringTable.DecodeString(1032576), FillPlainValue((zugkraft.GetFactors().FirstReductionFactor * zugkraft.GetFactors().SecondReductionFactor * zugkraft.GetFactors().AdditionalFactor * num / zugkraft.GetInput().RealValue25).ToString(FirstUnitOutput().PrecisionForce)));
+                text += FillFiveValues(FillPlainValue(zugkraft.Ve_max.ToString(FirstUnitOutput().PrecisionForce)), FillPlainValue((!(zugkraft.UtilizationShearMax() > 1.0)) ? Resources2.StringTable.DecodeString(1032496) : Resources2.StringTable.DecodeString(1032522)), (zugkraft.GetFactors().HasAdditionalFactor ? (FillPlainValue(zugkraft.GetFactors().RealValue47.ToString(Resources2.StringTable.DecodeString(1032534)) + Resources2.StringTable.DecodeString(1032542))) : "") + zugkraft.GetFactors().RealValue36.ToString(Resources2.StringTable.DecodeString(1032548)) + Resources2.StringTable.DecodeString(1032556) + zugkraft.GetFactors().RealValue48.ToString(Resources2.StringTable.DecodeString(1032562)) + Resources2.StringTable.DecodeString(1032570) + (num / zugkraft.GetInput().RealValue25).ToString(FirstUnitOutput().PrecisionForce), Resources2.StringTable.DecodeString(1032576), FillPlainValue((zugkraft.GetFactors().RealValue36 * zugkraft.GetFactors().RealValue48 * zugkraft.GetFactors().RealValue47 * num / zugkraft.GetInput().RealValue25).ToString(FirstUnitOutput().PrecisionForce)));
             }
             else
             {

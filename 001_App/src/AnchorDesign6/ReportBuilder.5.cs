@@ -19,9 +19,9 @@ namespace AnchorDesign6
         return string.Empty;
       // The header shows the maximum tension utilization converted for display. The verdicts below
       // use the same value, so the header and the verdict always agree.
-      string str = this.BuildSectionHeader(this.Settings().Invoke(22187L),
+      string str = FillTwoValues(this.Settings().Invoke(22187L),
                         UnitConversions.ToDisplayString(check.UtilizationTensionMax()));
-      if (check.GetGeometry().ShowPartialFactors)
+      if (check.GetGeometry().IsModalConverged)
       {
         // Partial-factor layout puts the formula header row first. The two leading empty cells
         // keep the formula columns aligned under the value columns of the rows that follow.
@@ -75,15 +75,15 @@ namespace AnchorDesign6
                         Resources2.StringTable.DecodeString(1038188) :
                         Resources2.StringTable.DecodeString(1038162)),
                         (check.GetGeometry().ApplyReductionFactor ?
-                        FillPlainValue(check.GetGeometry().ReductionFactor.ToString(
+                        FillPlainValue(check.GetGeometry().ModalSeparation.ToString(
                         Resources2.StringTable.DecodeString(1038200)) +
                         Resources2.StringTable.DecodeString(1038208)) : "") +
-                        check.GetGeometry().StrengthFactor.ToString(Resources2.StringTable.DecodeString(1038214)) +
+                        check.GetGeometry().ModalOffset.ToString(Resources2.StringTable.DecodeString(1038214)) +
                         Resources2.StringTable.DecodeString(1038222) +
                         (check.ShearStrengthSteel / check.GetInput().PartialSafetyFactor)
                         .ToString(this.FirstUnitOutput().PrecisionForce),
                         Resources2.StringTable.DecodeString(1038228),
-                        FillPlainValue((check.GetGeometry().StrengthFactor * check.GetGeometry().ReductionFactor *
+                        FillPlainValue((check.GetGeometry().ModalOffset * check.GetGeometry().ModalSeparation *
                         check.ShearStrengthSteel / check.GetInput().PartialSafetyFactor)
                         .ToString(this.FirstUnitOutput().PrecisionForce)));
       }
@@ -145,9 +145,9 @@ namespace AnchorDesign6
       // and ψ rows appended after the if/else.
       if (!calculation.GetFactors().IsApplicable)
         return string.Empty;
-      string str = this.BuildSectionHeader(this.Settings().Invoke(22186L),
+      string str = FillTwoValues(this.Settings().Invoke(22186L),
                         UnitConversions.ToDisplayString(calculation.UtilizationAdhesiveTension()));
-      if (calculation.GetFactors().ShowPartialFactors)
+      if (calculation.GetFactors().FlagD)
       {
         str += FillFiveValues(string.Empty, string.Empty,
                         FillOptionalValues(Resources2.StringTable.DecodeString(1038418), "",
@@ -192,15 +192,15 @@ namespace AnchorDesign6
                         Resources2.StringTable.DecodeString(1038778) :
                         Resources2.StringTable.DecodeString(1038752)),
                         (calculation.GetFactors().ApplyReductionFactor ?
-                        FillPlainValue(calculation.GetFactors().ReductionFactor.ToString(
+                        FillPlainValue(calculation.GetFactors().RealValue39.ToString(
                         Resources2.StringTable.DecodeString(1038790)) +
                         Resources2.StringTable.DecodeString(1038798)) : "") +
-                        calculation.GetFactors().StrengthFactor.ToString(Resources2.StringTable.DecodeString(1038804)) +
+                        calculation.GetFactors().RealValue42.ToString(Resources2.StringTable.DecodeString(1038804)) +
                         Resources2.StringTable.DecodeString(1038812) +
                         (calculation.NrkpHerausziehenAdhesive / calculation.GetInput().RealValue28)
                         .ToString(this.FirstUnitOutput().PrecisionForce),
                         Resources2.StringTable.DecodeString(1038818),
-                        FillPlainValue((calculation.GetFactors().StrengthFactor * calculation.GetFactors().ReductionFactor *
+                        FillPlainValue((calculation.GetFactors().RealValue42 * calculation.GetFactors().RealValue39 *
                         calculation.NrkpHerausziehenAdhesive / calculation.GetInput().RealValue28)
                         .ToString(this.FirstUnitOutput().PrecisionForce)));
       }
@@ -235,7 +235,7 @@ namespace AnchorDesign6
       // These rows follow both layouts, so they print whether or not partial factors are shown.
       // The reference force is normalized through NormalizeToPoundForce with the first output unit
       // before formatting, and then gets the force unit suffix.
-      str += this.FillValueRow(
+      str += FillThreeValues(
                         FillOptionalValues(Resources2.StringTable.DecodeString(1039008),
                         Resources2.StringTable.DecodeString(1039014),
                         Resources2.StringTable.DecodeString(1039020)),
@@ -246,13 +246,13 @@ namespace AnchorDesign6
       // The actual and the reference influence areas use the area precision and the area unit
       // suffix. Their ratio is not computed here; both values come precomputed from the
       // calculation.
-      str += this.FillValueRow(
+      str += FillThreeValues(
                         FillOptionalValues(Resources2.StringTable.DecodeString(1039038), "",
                         Resources2.StringTable.DecodeString(1039044)),
                         FillPlainValue(Resources2.StringTable.DecodeString(1039054)),
                         FillPlainValue(calculation.AcNHerausziehenAdhesive.ToString(
                         this.FirstUnitOutput().PrecisionArea) + this.AreaReport()));
-      str += this.FillValueRow(
+      str += FillThreeValues(
                         FillOptionalValues(Resources2.StringTable.DecodeString(1039060),
                         Resources2.StringTable.DecodeString(1039066),
                         Resources2.StringTable.DecodeString(1039072)),
@@ -261,27 +261,27 @@ namespace AnchorDesign6
                         this.FirstUnitOutput().PrecisionArea) + this.AreaReport()));
       // The ψ factors are printed with the ψ precision and no unit. The last row takes its value
       // from the input rather than from the factors object.
-      str += this.FillValueRow(
+      str += FillThreeValues(
                         FillOptionalValues(Resources2.StringTable.DecodeString(1039088), "",
                         Resources2.StringTable.DecodeString(1039104)),
                         FillPlainValue(Resources2.StringTable.DecodeString(1039116)),
                         FillPlainValue(calculation.GetFactors().Psi1.ToString(this.FirstUnitOutput().PrecisionPsi)));
-      str += this.FillValueRow(
+      str += FillThreeValues(
                         FillOptionalValues(Resources2.StringTable.DecodeString(1039122), "",
                         Resources2.StringTable.DecodeString(1039138)),
                         FillPlainValue(Resources2.StringTable.DecodeString(1039150)),
                         FillPlainValue(calculation.GetFactors().Psi2.ToString(this.FirstUnitOutput().PrecisionPsi)));
-      str += this.FillValueRow(
+      str += FillThreeValues(
                         FillOptionalValues(Resources2.StringTable.DecodeString(1039156), "",
                         Resources2.StringTable.DecodeString(1039172)),
                         FillPlainValue(Resources2.StringTable.DecodeString(1039190)),
                         FillPlainValue(calculation.GetFactors().Psi3.ToString(this.FirstUnitOutput().PrecisionPsi)));
-      str += this.FillValueRow(
+      str += FillThreeValues(
                         FillOptionalValues(Resources2.StringTable.DecodeString(1039196), "",
                         Resources2.StringTable.DecodeString(1039212)),
                         FillPlainValue(Resources2.StringTable.DecodeString(1039230)),
                         FillPlainValue(calculation.GetFactors().Psi4.ToString(this.FirstUnitOutput().PrecisionPsi)));
-      str += this.FillValueRow(
+      str += FillThreeValues(
                         FillOptionalValues(Resources2.StringTable.DecodeString(1039236), "",
                         Resources2.StringTable.DecodeString(1039252)),
                         FillPlainValue(Resources2.StringTable.DecodeString(1039266)),

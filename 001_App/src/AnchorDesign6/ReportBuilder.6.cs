@@ -20,12 +20,12 @@ namespace AnchorDesign6
                 return string.Empty;
             // Only adhesive (bonded) anchors get a pull-out section; any other geometry yields an
             // empty string, just like a missing result entry.
-            string text = BuildHeading(Settings().Invoke(22186L), UnitConversions.ToDisplayString(check.UtilizationAdhesiveTension()));
+            string text = FillTwoValues(Settings().Invoke(22186L), UnitConversions.ToDisplayString(check.UtilizationAdhesiveTension()));
             // With reduction factors on, the check is laid out as four rows: symbols, the
             // characteristic resistance over the safety factor, the factored comparison, and the
             // final design value. Without them it collapses to two rows that compare the load
             // directly with resistance over safety factor.
-            if (check.GetGeometry().ApplyReductionFactors)
+            if (check.GetGeometry().IsModalConverged)
             {
                 text += FillFiveValues(string.Empty, string.Empty, FillOptionalValues(StringTable.DecodeString(1039272), "", StringTable.DecodeString(1039278)) + FillOptionalValues(StringTable.DecodeString(1039300), "", StringTable.DecodeString(1039318)), StringTable.DecodeString(1039336), FillOptionalValues(StringTable.DecodeString(1039342), "", StringTable.DecodeString(1039348)));
                 // This shows the unreduced resistance divided by the safety factor; a safety
@@ -40,7 +40,7 @@ namespace AnchorDesign6
                 // 9.6. SustainedLoadFactor is multiplied in even when HasSustainedLoadFactor is
                 // false, where only its printed term is left out, so the printed product matches
                 // the result only if the factor is then 1.
-                text += FillFiveValues(FillPlainValue(check.Ze_sumHerausziehenAdhesive.ToString(FirstUnitOutput().PrecisionForce)), FillPlainValue(check.UtilizationAdhesiveTension() > 1.0 ? StringTable.DecodeString(1039632) : StringTable.DecodeString(1039606)), (check.GetGeometry().HasSustainedLoadFactor ? FillPlainValue(check.GetGeometry().SustainedLoadFactor.ToString(StringTable.DecodeString(1039644)) + StringTable.DecodeString(1039652)) : "") + check.GetGeometry().ReductionFactor.ToString(StringTable.DecodeString(1039658)) + StringTable.DecodeString(1039666) + (check.NrkpHerausziehenAdhesive / check.GetInput().SafetyFactor).ToString(FirstUnitOutput().PrecisionForce), StringTable.DecodeString(1039672), FillPlainValue((check.GetGeometry().ReductionFactor * check.GetGeometry().SustainedLoadFactor * check.NrkpHerausziehenAdhesive / check.GetInput().SafetyFactor).ToString(FirstUnitOutput().PrecisionForce)));
+                text += FillFiveValues(FillPlainValue(check.Ze_sumHerausziehenAdhesive.ToString(FirstUnitOutput().PrecisionForce)), FillPlainValue(check.UtilizationAdhesiveTension() > 1.0 ? StringTable.DecodeString(1039632) : StringTable.DecodeString(1039606)), (check.GetGeometry().HasSustainedLoadFactor ? FillPlainValue(check.GetGeometry().ModalSeparation.ToString(StringTable.DecodeString(1039644)) + StringTable.DecodeString(1039652)) : "") + check.GetGeometry().ModalBias.ToString(StringTable.DecodeString(1039658)) + StringTable.DecodeString(1039666) + (check.NrkpHerausziehenAdhesive / check.GetInput().SafetyFactor).ToString(FirstUnitOutput().PrecisionForce), StringTable.DecodeString(1039672), FillPlainValue((check.GetGeometry().ModalBias * check.GetGeometry().ModalSeparation * check.NrkpHerausziehenAdhesive / check.GetInput().SafetyFactor).ToString(FirstUnitOutput().PrecisionForce)));
             }
             else
             {
@@ -52,16 +52,16 @@ namespace AnchorDesign6
             // The pull-out force is converted to the output unit before formatting, while the
             // areas, factors and bond strength below are printed as stored with only the unit
             // suffix or precision applied.
-            text += FillRow(FillOptionalValues(StringTable.DecodeString(1039862), StringTable.DecodeString(1039868), StringTable.DecodeString(1039874)), FillPlainValue(StringTable.DecodeString(1039886)), FillPlainValue(UnitConversions.NormalizeToPoundForce(check.GetGeometry().PullOutForce, FirstUnitOutput()).ToString(FirstUnitOutput().PrecisionForce) + ForceReport()));
-            text += FillRow(FillOptionalValues(StringTable.DecodeString(1039892), "", StringTable.DecodeString(1039898)), FillPlainValue(StringTable.DecodeString(1039908)), FillPlainValue(check.AcNHerausziehenAdhesive.ToString(FirstUnitOutput().PrecisionArea) + AreaReport()));
-            text += FillRow(FillOptionalValues(StringTable.DecodeString(1039914), StringTable.DecodeString(1039920), StringTable.DecodeString(1039926)), FillPlainValue(StringTable.DecodeString(1039936)), FillPlainValue(check.AocNHerausziehenAdhesive.ToString(FirstUnitOutput().PrecisionArea) + AreaReport()));
+            text += FillThreeValues(FillOptionalValues(StringTable.DecodeString(1039862), StringTable.DecodeString(1039868), StringTable.DecodeString(1039874)), FillPlainValue(StringTable.DecodeString(1039886)), FillPlainValue(UnitConversions.NormalizeToPoundForce(check.GetGeometry().PullOutForce, FirstUnitOutput()).ToString(FirstUnitOutput().PrecisionForce) + ForceReport()));
+            text += FillThreeValues(FillOptionalValues(StringTable.DecodeString(1039892), "", StringTable.DecodeString(1039898)), FillPlainValue(StringTable.DecodeString(1039908)), FillPlainValue(check.AcNHerausziehenAdhesive.ToString(FirstUnitOutput().PrecisionArea) + AreaReport()));
+            text += FillThreeValues(FillOptionalValues(StringTable.DecodeString(1039914), StringTable.DecodeString(1039920), StringTable.DecodeString(1039926)), FillPlainValue(StringTable.DecodeString(1039936)), FillPlainValue(check.AocNHerausziehenAdhesive.ToString(FirstUnitOutput().PrecisionArea) + AreaReport()));
             // Factor1 through Factor4 are formatted with the dimensionless precision,
             // PrecisionPsi, not the force precision.
-            text += FillRow(FillOptionalValues(StringTable.DecodeString(1039942), "", StringTable.DecodeString(1039958)), FillPlainValue(StringTable.DecodeString(1039970)), FillPlainValue(check.GetGeometry().Factor1.ToString(FirstUnitOutput().PrecisionPsi)));
-            text += FillRow(FillOptionalValues(StringTable.DecodeString(1039976), "", StringTable.DecodeString(1039992)), FillPlainValue(StringTable.DecodeString(1040004)), FillPlainValue(check.GetGeometry().Factor2.ToString(FirstUnitOutput().PrecisionPsi)));
-            text += FillRow(FillOptionalValues(StringTable.DecodeString(1040010), "", StringTable.DecodeString(1040026)), FillPlainValue(StringTable.DecodeString(1040044)), FillPlainValue(check.GetGeometry().Factor3.ToString(FirstUnitOutput().PrecisionPsi)));
-            text += FillRow(FillOptionalValues(StringTable.DecodeString(1040050), "", StringTable.DecodeString(1040066)), FillPlainValue(StringTable.DecodeString(1040084)), FillPlainValue(check.GetGeometry().Factor4.ToString(FirstUnitOutput().PrecisionPsi)));
-            text += FillRow(FillOptionalValues(StringTable.DecodeString(1040090), "", StringTable.DecodeString(1040106)), FillPlainValue(StringTable.DecodeString(1040120)), FillPlainValue(check.GetInput().BondStrength.ToString(FirstUnitOutput().PrecisionPsi)));
+            text += FillThreeValues(FillOptionalValues(StringTable.DecodeString(1039942), "", StringTable.DecodeString(1039958)), FillPlainValue(StringTable.DecodeString(1039970)), FillPlainValue(check.GetGeometry().Factor1.ToString(FirstUnitOutput().PrecisionPsi)));
+            text += FillThreeValues(FillOptionalValues(StringTable.DecodeString(1039976), "", StringTable.DecodeString(1039992)), FillPlainValue(StringTable.DecodeString(1040004)), FillPlainValue(check.GetGeometry().Factor2.ToString(FirstUnitOutput().PrecisionPsi)));
+            text += FillThreeValues(FillOptionalValues(StringTable.DecodeString(1040010), "", StringTable.DecodeString(1040026)), FillPlainValue(StringTable.DecodeString(1040044)), FillPlainValue(check.GetGeometry().Factor3.ToString(FirstUnitOutput().PrecisionPsi)));
+            text += FillThreeValues(FillOptionalValues(StringTable.DecodeString(1040050), "", StringTable.DecodeString(1040066)), FillPlainValue(StringTable.DecodeString(1040084)), FillPlainValue(check.GetGeometry().Factor4.ToString(FirstUnitOutput().PrecisionPsi)));
+            text += FillThreeValues(FillOptionalValues(StringTable.DecodeString(1040090), "", StringTable.DecodeString(1040106)), FillPlainValue(StringTable.DecodeString(1040120)), FillPlainValue(check.GetInput().BondStrength.ToString(FirstUnitOutput().PrecisionPsi)));
             return text;
         }
 
@@ -75,7 +75,7 @@ namespace AnchorDesign6
                 return string.Empty;
             // The heading has no utilization text, and the row shows the same minimum that was
             // tested above, formatted as a force.
-            return BuildHeading(Settings().Invoke(22185L), "") + FillRow(FillOptionalValues(StringTable.DecodeString(1040126), StringTable.DecodeString(1040132), StringTable.DecodeString(1040138)), FillPlainValue(StringTable.DecodeString(1040146)), FillPlainValue(UnitConversions.MinValue(anchor.Ze_Abstand).ToString(FirstUnitOutput().PrecisionForce) + ForceReport()));
+            return FillTwoValues(Settings().Invoke(22185L), "") + FillThreeValues(FillOptionalValues(StringTable.DecodeString(1040126), StringTable.DecodeString(1040132), StringTable.DecodeString(1040138)), FillPlainValue(StringTable.DecodeString(1040146)), FillPlainValue(UnitConversions.MinValue(anchor.Ze_Abstand).ToString(FirstUnitOutput().PrecisionForce) + ForceReport()));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -96,8 +96,8 @@ namespace AnchorDesign6
                 return string.Empty;
             // The cast to AnchorDesignBase selects the single-anchor tension utilization used in
             // the heading and in every comparison below.
-            string text = BuildHeading(Settings().Invoke(22184L), UnitConversions.ToDisplayString(((AnchorDesignBase)calculation).UtilizationTensionSingle()));
-            if (calculation.GetFactors().ApplyReductionFactors)
+            string text = FillTwoValues(Settings().Invoke(22184L), UnitConversions.ToDisplayString(((AnchorDesignBase)calculation).UtilizationTensionSingle()));
+            if (calculation.GetFactors().FlagD)
             {
                 text += FillFiveValues(string.Empty, string.Empty, FillOptionalValues(StringTable.DecodeString(1040152), "", StringTable.DecodeString(1040158)) + FillOptionalValues(StringTable.DecodeString(1040180), "", StringTable.DecodeString(1040198)), StringTable.DecodeString(1040216), FillOptionalValues(StringTable.DecodeString(1040222), "", StringTable.DecodeString(1040228)));
                 text += FillFiveValues(string.Empty, string.Empty, FillPlainValue(calculation.ShearStrengthPryout.ToString(FirstUnitOutput().PrecisionForce) + StringTable.DecodeString(1040250) + calculation.GetInput().RealValue28.ToString(StringTable.DecodeString(1040256))), StringTable.DecodeString(1040264), FillPlainValue((calculation.ShearStrengthPryout / calculation.GetInput().RealValue28).ToString(FirstUnitOutput().PrecisionForce)));
@@ -106,7 +106,7 @@ namespace AnchorDesign6
                 // resistance and Ze_max as the load: ReductionFactor * SustainedLoadFactor *
                 // ShearStrengthPryout / SafetyFactor, e.g. 1.0 * 1.0 * 30.0 / 2.0 = 15.0. The
                 // factors come from GetFactors() rather than from the geometry.
-                text += FillFiveValues(FillPlainValue(calculation.Ze_max.ToString(FirstUnitOutput().PrecisionForce)), FillPlainValue(((AnchorDesignBase)calculation).UtilizationTensionSingle() > 1.0 ? StringTable.DecodeString(1040512) : StringTable.DecodeString(1040486)), (calculation.GetFactors().HasSustainedLoadFactor ? FillPlainValue(calculation.GetFactors().SustainedLoadFactor.ToString(StringTable.DecodeString(1040524)) + StringTable.DecodeString(1040532)) : "") + calculation.GetFactors().ReductionFactor.ToString(StringTable.DecodeString(1040538)) + StringTable.DecodeString(1040546) + (calculation.ShearStrengthPryout / calculation.GetInput().RealValue28).ToString(FirstUnitOutput().PrecisionForce), StringTable.DecodeString(1040552), FillPlainValue((calculation.GetFactors().ReductionFactor * calculation.GetFactors().SustainedLoadFactor * calculation.ShearStrengthPryout / calculation.GetInput().RealValue28).ToString(FirstUnitOutput().PrecisionForce)));
+                text += FillFiveValues(FillPlainValue(calculation.Ze_max.ToString(FirstUnitOutput().PrecisionForce)), FillPlainValue(((AnchorDesignBase)calculation).UtilizationTensionSingle() > 1.0 ? StringTable.DecodeString(1040512) : StringTable.DecodeString(1040486)), (calculation.GetFactors().HasSustainedLoadFactor ? FillPlainValue(calculation.GetFactors().RealValue39.ToString(StringTable.DecodeString(1040524)) + StringTable.DecodeString(1040532)) : "") + calculation.GetFactors().RealValue44.ToString(StringTable.DecodeString(1040538)) + StringTable.DecodeString(1040546) + (calculation.ShearStrengthPryout / calculation.GetInput().RealValue28).ToString(FirstUnitOutput().PrecisionForce), StringTable.DecodeString(1040552), FillPlainValue((calculation.GetFactors().RealValue44 * calculation.GetFactors().RealValue39 * calculation.ShearStrengthPryout / calculation.GetInput().RealValue28).ToString(FirstUnitOutput().PrecisionForce)));
             }
             else
             {

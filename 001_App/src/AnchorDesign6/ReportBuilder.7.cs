@@ -26,14 +26,14 @@ namespace AnchorDesign6
 
             // The heading shows the single tension utilization of the governing entry, taken
             // through the base class, while the entry itself was chosen by shear.
-            string text = BuildHeading(Settings().Invoke(22184L),
+            string text = FillTwoValues(Settings().Invoke(22184L),
                                        UnitConversions.ToDisplayString(((AnchorDesignBase)check).UtilizationTensionSingle()));
 
             // With factors shown, the check is written as two-step: the design resistance is
             // formed first and then reduced by the reduction factor and, when enabled, the
             // cracking factor. Without factors the design resistance is compared with the load
             // directly.
-            if (check.GetGeometry().ShowFactors)
+            if (check.GetGeometry().IsModalConverged)
             {
                 // The first row of the factor layout leaves the two load columns empty and only
                 // introduces the symbols of the design resistance.
@@ -81,13 +81,13 @@ namespace AnchorDesign6
                                                           ? StringTable.DecodeString(1041102)
                                                           : StringTable.DecodeString(1041076)),
                                        (check.GetGeometry().UseCrackingFactor
-                                            ? FillPlainValue(check.GetGeometry().CrackingFactor.ToString(StringTable.DecodeString(1041114)) + StringTable.DecodeString(1041122))
+                                            ? FillPlainValue(check.GetGeometry().ModalSeparation.ToString(StringTable.DecodeString(1041114)) + StringTable.DecodeString(1041122))
                                             : "")
-                                       + check.GetGeometry().ReductionFactor.ToString(StringTable.DecodeString(1041128))
+                                       + check.GetGeometry().ModalOffsetHigh.ToString(StringTable.DecodeString(1041128))
                                        + StringTable.DecodeString(1041136)
                                        + (check.ShearStrengthPryout / check.GetInput().PartialSafetyFactor).ToString(FirstUnitOutput().PrecisionForce),
                                        StringTable.DecodeString(1041142),
-                                       FillPlainValue((check.GetGeometry().ReductionFactor * check.GetGeometry().CrackingFactor * check.ShearStrengthPryout / check.GetInput().PartialSafetyFactor).ToString(FirstUnitOutput().PrecisionForce)));
+                                       FillPlainValue((check.GetGeometry().ModalOffsetHigh * check.GetGeometry().ModalSeparation * check.ShearStrengthPryout / check.GetInput().PartialSafetyFactor).ToString(FirstUnitOutput().PrecisionForce)));
             }
             else
             {
@@ -148,12 +148,12 @@ namespace AnchorDesign6
             if (calculation == null)
                 return string.Empty;
 
-            string text = BuildHeading(Settings().Invoke(22183L),
+            string text = FillTwoValues(Settings().Invoke(22183L),
                                        UnitConversions.ToDisplayString(calculation.UtilizationTensionSingle()));
 
             // The factor flags come from GetFactors here, whereas the pryout check reads them from
             // GetGeometry; both switch between the same two layouts.
-            if (calculation.GetFactors().ShowFactors)
+            if (calculation.GetFactors().FlagD)
             {
                 text += FillFiveValues(string.Empty,
                                        string.Empty,
@@ -192,13 +192,13 @@ namespace AnchorDesign6
                                                           ? StringTable.DecodeString(1041700)
                                                           : StringTable.DecodeString(1041674)),
                                        (calculation.GetFactors().UseCrackingFactor
-                                            ? FillPlainValue(calculation.GetFactors().CrackingFactor.ToString(StringTable.DecodeString(1041712)) + StringTable.DecodeString(1041720))
+                                            ? FillPlainValue(calculation.GetFactors().RealValue39.ToString(StringTable.DecodeString(1041712)) + StringTable.DecodeString(1041720))
                                             : "")
-                                       + calculation.GetFactors().ReductionFactor.ToString(StringTable.DecodeString(1041726))
+                                       + calculation.GetFactors().RealValue43.ToString(StringTable.DecodeString(1041726))
                                        + StringTable.DecodeString(1041734)
                                        + (calculation.Nrkc_Spalten / calculation.GetInput().RealValue27).ToString(FirstUnitOutput().PrecisionForce),
                                        StringTable.DecodeString(1041740),
-                                       FillPlainValue((calculation.GetFactors().ReductionFactor * calculation.GetFactors().CrackingFactor * calculation.Nrkc_Spalten / calculation.GetInput().RealValue27).ToString(FirstUnitOutput().PrecisionForce)));
+                                       FillPlainValue((calculation.GetFactors().RealValue43 * calculation.GetFactors().RealValue39 * calculation.Nrkc_Spalten / calculation.GetInput().RealValue27).ToString(FirstUnitOutput().PrecisionForce)));
             }
             else
             {
@@ -223,42 +223,42 @@ namespace AnchorDesign6
             }
 
             // Eingangswerte
-            text += FillValueRow(FillOptionalValues(StringTable.DecodeString(1041936), StringTable.DecodeString(1041942), StringTable.DecodeString(1041948)),
+            text += FillThreeValues(FillOptionalValues(StringTable.DecodeString(1041936), StringTable.DecodeString(1041942), StringTable.DecodeString(1041948)),
                                  FillPlainValue(StringTable.DecodeString(1041960)),
                                  FillPlainValue(UnitConversions.NormalizeToPoundForce(calculation.GetInput().DesignLoad, FirstUnitOutput()).ToString(FirstUnitOutput().PrecisionForce) + ForceReport()));
             // The input rows below list the areas and psi factors that make up the breakout
             // resistance. Areas use the area precision and unit, factors use the psi precision and
             // no unit.
-            text += FillValueRow(FillOptionalValues(StringTable.DecodeString(1041966), "", StringTable.DecodeString(1041972)),
+            text += FillThreeValues(FillOptionalValues(StringTable.DecodeString(1041966), "", StringTable.DecodeString(1041972)),
                                  FillPlainValue(StringTable.DecodeString(1041982)),
                                  FillPlainValue(calculation.Acn_Spalten.ToString(FirstUnitOutput().PrecisionArea) + AreaReport()));
-            text += FillValueRow(FillOptionalValues(StringTable.DecodeString(1041988), StringTable.DecodeString(1041994), StringTable.DecodeString(1042000)),
+            text += FillThreeValues(FillOptionalValues(StringTable.DecodeString(1041988), StringTable.DecodeString(1041994), StringTable.DecodeString(1042000)),
                                  FillPlainValue(StringTable.DecodeString(1042010)),
                                  FillPlainValue(calculation.Aocn_Spalten.ToString(FirstUnitOutput().PrecisionArea) + AreaReport()));
             // The factor rows are always written in this fixed order; changing it changes the
             // printed report.
-            text += FillValueRow(FillOptionalValues(StringTable.DecodeString(1042016), "", StringTable.DecodeString(1042032)),
+            text += FillThreeValues(FillOptionalValues(StringTable.DecodeString(1042016), "", StringTable.DecodeString(1042032)),
                                  FillPlainValue(StringTable.DecodeString(1042042)),
                                  FillPlainValue(calculation.GetInput().EdgeFactor.ToString(FirstUnitOutput().PrecisionPsi)));
-            text += FillValueRow(FillOptionalValues(StringTable.DecodeString(1042048), "", StringTable.DecodeString(1042064)),
+            text += FillThreeValues(FillOptionalValues(StringTable.DecodeString(1042048), "", StringTable.DecodeString(1042064)),
                                  FillPlainValue(StringTable.DecodeString(1042076)),
                                  FillPlainValue(calculation.GetInput().EccentricityFactor.ToString(FirstUnitOutput().PrecisionPsi)));
-            text += FillValueRow(FillOptionalValues(StringTable.DecodeString(1042082), "", StringTable.DecodeString(1042098)),
+            text += FillThreeValues(FillOptionalValues(StringTable.DecodeString(1042082), "", StringTable.DecodeString(1042098)),
                                  FillPlainValue(StringTable.DecodeString(1042114)),
                                  FillPlainValue(calculation.GetInput().CrackingPsi.ToString(FirstUnitOutput().PrecisionPsi)));
-            text += FillValueRow(FillOptionalValues(StringTable.DecodeString(1042120), "", StringTable.DecodeString(1042136)),
+            text += FillThreeValues(FillOptionalValues(StringTable.DecodeString(1042120), "", StringTable.DecodeString(1042136)),
                                  FillPlainValue(StringTable.DecodeString(1042152)),
                                  FillPlainValue(calculation.GetInput().SplittingFactor.ToString(FirstUnitOutput().PrecisionPsi)));
             // The thickness factor row appears only for a positive value, so zero or a negative
             // value is treated as not applicable and leaves the row out.
             if (calculation.GetInput().ThicknessFactor > 0d)
             {
-                text += FillValueRow(FillOptionalValues(StringTable.DecodeString(1042158), "", StringTable.DecodeString(1042174)),
+                text += FillThreeValues(FillOptionalValues(StringTable.DecodeString(1042158), "", StringTable.DecodeString(1042174)),
                                      FillPlainValue(StringTable.DecodeString(1042188)),
                                      FillPlainValue(calculation.GetInput().ThicknessFactor.ToString(FirstUnitOutput().PrecisionPsi)));
             }
             // The group factor row is always printed last, after the optional thickness row.
-            text += FillValueRow(FillOptionalValues(StringTable.DecodeString(1042194), "", StringTable.DecodeString(1042210)),
+            text += FillThreeValues(FillOptionalValues(StringTable.DecodeString(1042194), "", StringTable.DecodeString(1042210)),
                                  FillPlainValue(StringTable.DecodeString(1042222)),
                                  FillPlainValue(calculation.GetInput().GroupFactor.ToString(FirstUnitOutput().PrecisionPsi)));
 

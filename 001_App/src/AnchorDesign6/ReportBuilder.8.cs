@@ -54,7 +54,7 @@ namespace AnchorDesign6
           }
       }
 
-      string report = FillHeaderRow(string.Format(Settings().Invoke(22182L), ordinal), Units.UnitConversions.ToDisplayString(dr.UtilizationShearTotal()));
+      string report = FillTwoValues(string.Format(Settings().Invoke(22182L), ordinal), Units.UnitConversions.ToDisplayString(dr.UtilizationShearTotal()));
 
       // With friction, the force row shows the friction force F_R = FrictionCoefficient *
       // ClampFactor * FrictionPointCount * Vrkc_Rand / Divisor; for example 0.2 * 1 * 2 * 1000 / 2
@@ -78,14 +78,14 @@ namespace AnchorDesign6
         report += FillFiveValues(FillPlainValue(dr.V_Gruppe[dr.GetInput().VariantNumber - 1].ToString(FirstUnitOutput().PrecisionForce)), FillPlainValue(dr.UtilizationShearTotal() > 1d ? "nach VDI 6230-2" : "vom Kunden"), FillPlainValue(dr.Vrkc_Rand[dr.GetInput().VariantNumber - 1].ToString(FirstUnitOutput().PrecisionForce) + "/" + dr.GetInput().Divisor.ToString("0")), "VDI 6230-2", FillPlainValue((dr.Vrkc_Rand[dr.GetInput().VariantNumber - 1] / dr.GetInput().Divisor).ToString(FirstUnitOutput().PrecisionForce)));
       }
 
-      report += FillResultRow(FillOptionalValues("Sicherheit ", "SF = 1 - 2", " Iterationen"), FillPlainValue("kleinste Sicherheit"), FillPlainValue(dr.Vorkc.ToString(FirstUnitOutput().PrecisionForce) + ForceReport()));
-      report += FillResultRow(FillOptionalValues("Sicherheit ", "", "SF = 1 - 2"), FillPlainValue("Sicherheit"), FillPlainValue(dr.AreaShear.ToString(FirstUnitOutput().PrecisionArea) + AreaReport()));
-      report += FillResultRow(FillOptionalValues("Nennsicherheit ", "SF = 1 - 1.5", " Iterationen"), FillPlainValue("Nennsicherheit"), FillPlainValue(dr.AreaUncrackedShear.ToString(FirstUnitOutput().PrecisionArea) + AreaReport()));
-      report += FillResultRow(FillOptionalValues("x_P", "", " Pi 28 GruppenOeDemier "), FillPlainValue("Pressungsverh GO"), FillPlainValue(dr.GetInput().BearingRatios[dr.GetInput().VariantNumber - 1].ToString(FirstUnitOutput().PrecisionPsi)));
-      report += FillResultRow(FillOptionalValues("x_Santander ", "", " BZ 119 StabilitätinkDyKea "), FillPlainValue("Pressungsverh SB"), FillPlainValue(dr.GetInput().StabilityRatios[dr.GetInput().VariantNumber - 1].ToString(FirstUnitOutput().PrecisionPsi)));
-      report += FillResultRow(FillOptionalValues("x_L ", "", " PeThS 119 LasttragfahigkHTUCmSnE "), FillPlainValue("Pressungsverh LT"), FillPlainValue(dr.GetInput().CapacityRatios[dr.GetInput().VariantNumber - 1].ToString(FirstUnitOutput().PrecisionPsi)));
-      report += FillResultRow(FillOptionalValues(Resources2.StringTable.DecodeString(1044868), "", Resources2.StringTable.DecodeString(1044884)), FillPlainValue(Resources2.StringTable.DecodeString(1044896)), FillPlainValue(dr.UtilizationTensionSum().Ratios[dr.GetInput().VariantNumber - 1].ToString(FirstUnitOutput().PrecisionPsi)));
-      report += FillResultRow(FillOptionalValues(Resources2.StringTable.DecodeString(1044902), "", Resources2.StringTable.DecodeString(1044918)), FillPlainValue(Resources2.StringTable.DecodeString(1044930)), FillPlainValue(dr.GetInput().OverallRatio.ToString(FirstUnitOutput().PrecisionPsi)));
+      report += FillThreeValues(FillOptionalValues("Sicherheit ", "SF = 1 - 2", " Iterationen"), FillPlainValue("kleinste Sicherheit"), FillPlainValue(dr.Vorkc.ToString(FirstUnitOutput().PrecisionForce) + ForceReport()));
+      report += FillThreeValues(FillOptionalValues("Sicherheit ", "", "SF = 1 - 2"), FillPlainValue("Sicherheit"), FillPlainValue(dr.AreaShear.ToString(FirstUnitOutput().PrecisionArea) + AreaReport()));
+      report += FillThreeValues(FillOptionalValues("Nennsicherheit ", "SF = 1 - 1.5", " Iterationen"), FillPlainValue("Nennsicherheit"), FillPlainValue(dr.AreaUncrackedShear.ToString(FirstUnitOutput().PrecisionArea) + AreaReport()));
+      report += FillThreeValues(FillOptionalValues("x_P", "", " Pi 28 GruppenOeDemier "), FillPlainValue("Pressungsverh GO"), FillPlainValue(dr.GetInput().BearingRatios[dr.GetInput().VariantNumber - 1].ToString(FirstUnitOutput().PrecisionPsi)));
+      report += FillThreeValues(FillOptionalValues("x_Santander ", "", " BZ 119 StabilitätinkDyKea "), FillPlainValue("Pressungsverh SB"), FillPlainValue(dr.GetInput().StabilityRatios[dr.GetInput().VariantNumber - 1].ToString(FirstUnitOutput().PrecisionPsi)));
+      report += FillThreeValues(FillOptionalValues("x_L ", "", " PeThS 119 LasttragfahigkHTUCmSnE "), FillPlainValue("Pressungsverh LT"), FillPlainValue(dr.GetInput().CapacityRatios[dr.GetInput().VariantNumber - 1].ToString(FirstUnitOutput().PrecisionPsi)));
+      report += FillThreeValues(FillOptionalValues(Resources2.StringTable.DecodeString(1044868), "", Resources2.StringTable.DecodeString(1044884)), FillPlainValue(Resources2.StringTable.DecodeString(1044896)), FillPlainValue(dr.UtilizationTensionSum().Ratios[dr.GetInput().VariantNumber - 1].ToString(FirstUnitOutput().PrecisionPsi)));
+      report += FillThreeValues(FillOptionalValues(Resources2.StringTable.DecodeString(1044902), "", Resources2.StringTable.DecodeString(1044918)), FillPlainValue(Resources2.StringTable.DecodeString(1044930)), FillPlainValue(dr.GetInput().OverallRatio.ToString(FirstUnitOutput().PrecisionPsi)));
 
       return report;
 

@@ -340,12 +340,12 @@ namespace AnchorDesign6 {
 			// Full version. The sections are joined in this fixed order, so reordering the terms
 			// reorders the printed report. It shares the header and template with the short
 			// version.
-			return BuildHeader(Settings().Invoke(22193L), Settings().Invoke(22194L)) + LoadTemplate() + BuildCombinedReport() + BuildFullReport6() + BuildFullReport2() + BuildDistanceWarning() + BuildFullReport5() + BuildFullReport3();
+			return FillTwoValues(Settings().Invoke(22193L), Settings().Invoke(22194L)) + LoadTemplate() + BuildCombinedReport() + BuildFullReport6() + BuildFullReport2() + BuildDistanceWarning() + BuildFullReport5() + BuildFullReport3();
 		}
 		private string BuildShortText() {
 			// Short version. It uses the same header and template as the full version, followed by
 			// its own smaller set of sections.
-			return BuildHeader(Settings().Invoke(22193L), Settings().Invoke(22194L)) + LoadTemplate() + BuildDocument() + BuildCombinedReport2() + BuildFullReport4();
+			return FillTwoValues(Settings().Invoke(22193L), Settings().Invoke(22194L)) + LoadTemplate() + BuildDocument() + BuildCombinedReport2() + BuildFullReport4();
 		}
 		private string GetDefaultText() {
 			return ReportTitle();

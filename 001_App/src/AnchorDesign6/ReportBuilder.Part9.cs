@@ -26,11 +26,11 @@ namespace AnchorDesign6
 
             // The header shows the tension utilization of the single anchor, and the same value
             // decides the exceed texts below.
-            string report = SectionHeader(Settings()(22183), UnitConversions.ToDisplayString(check.UtilizationTensionSingle()));
+            string report = FillTwoValues(Settings()(22183), UnitConversions.ToDisplayString(check.UtilizationTensionSingle()));
             // The reduced branch writes four rows that lead from Nrk / safety factor to the
             // reduced value. The plain branch writes two rows with the load, the status and Nrk /
             // safety factor, then the shared definition rows follow.
-            switch (check.GetGeometry().ApplyReduction)
+            switch (check.GetGeometry().IsModalConverged)
             {
                 case true:
                     {
@@ -51,9 +51,9 @@ namespace AnchorDesign6
                         // ApplySeismicReduction is false and its factor is left out of the printed
                         // text, so the printed chain and the result agree only if it is 1 in that
                         // case.
-                        report += FillFiveValues(FillPlainValue(check.Ze_SumSpalten.ToString(FirstUnitOutput().PrecisionForce)), FillPlainValue(check.UtilizationTensionSingle() > 1d ? Resources2.StringTable.DecodeString(1042596) : Resources2.StringTable.DecodeString(1042570)), (check.GetGeometry().ApplySeismicReduction ? FillPlainValue(check.GetGeometry().SeismicReduction.ToString(Resources2.StringTable.DecodeString(1042608)) + Resources2.StringTable.DecodeString(1042616)) : string.Empty) +
-                            check.GetGeometry().ReductionFactor.ToString(Resources2.StringTable.DecodeString(1042622)) + Resources2.StringTable.DecodeString(1042630) + (check.Nrkc_Spalten / check.GetInput().SafetyFactorSplitting).ToString(FirstUnitOutput().PrecisionForce), Resources2.StringTable.DecodeString(1042636),
-                            FillPlainValue((check.GetGeometry().ReductionFactor * check.GetGeometry().SeismicReduction * check.Nrkc_Spalten / check.GetInput().SafetyFactorSplitting).ToString(FirstUnitOutput().PrecisionForce)));
+                        report += FillFiveValues(FillPlainValue(check.Ze_SumSpalten.ToString(FirstUnitOutput().PrecisionForce)), FillPlainValue(check.UtilizationTensionSingle() > 1d ? Resources2.StringTable.DecodeString(1042596) : Resources2.StringTable.DecodeString(1042570)), (check.GetGeometry().ApplySeismicReduction ? FillPlainValue(check.GetGeometry().ModalSeparation.ToString(Resources2.StringTable.DecodeString(1042608)) + Resources2.StringTable.DecodeString(1042616)) : string.Empty) +
+                            check.GetGeometry().ModalGain.ToString(Resources2.StringTable.DecodeString(1042622)) + Resources2.StringTable.DecodeString(1042630) + (check.Nrkc_Spalten / check.GetInput().SafetyFactorSplitting).ToString(FirstUnitOutput().PrecisionForce), Resources2.StringTable.DecodeString(1042636),
+                            FillPlainValue((check.GetGeometry().ModalGain * check.GetGeometry().ModalSeparation * check.Nrkc_Spalten / check.GetInput().SafetyFactorSplitting).ToString(FirstUnitOutput().PrecisionForce)));
 
                         break;
                     }
@@ -73,23 +73,23 @@ namespace AnchorDesign6
             // The design tension load is converted with NormalizeToPoundForce for the chosen force
             // unit before it is formatted with the force precision, while the other force values
             // are printed as they are stored.
-            report += FillDefinitionRow(FillOptionalValues(Resources2.StringTable.DecodeString(1042832), Resources2.StringTable.DecodeString(1042838), Resources2.StringTable.DecodeString(1042844)), FillPlainValue(Resources2.StringTable.DecodeString(1042856)), FillPlainValue(UnitConversions.NormalizeToPoundForce(check.GetInput().DesignTensionLoad, FirstUnitOutput()).ToString(FirstUnitOutput().PrecisionForce) + ForceReport()));
-            report += FillDefinitionRow(FillOptionalValues(Resources2.StringTable.DecodeString(1042862), string.Empty, Resources2.StringTable.DecodeString(1042868)), FillPlainValue(Resources2.StringTable.DecodeString(1042878)), FillPlainValue(check.Acn_Spalten.ToString(FirstUnitOutput().PrecisionArea) + AreaReport()));
-            report += FillDefinitionRow(FillOptionalValues(Resources2.StringTable.DecodeString(1042884), Resources2.StringTable.DecodeString(1042890), Resources2.StringTable.DecodeString(1042896)), FillPlainValue(Resources2.StringTable.DecodeString(1042906)), FillPlainValue(check.Aocn_Spalten.ToString(FirstUnitOutput().PrecisionArea) + AreaReport()));
-            report += FillDefinitionRow(FillOptionalValues(Resources2.StringTable.DecodeString(1042912), string.Empty, Resources2.StringTable.DecodeString(1042928)), FillPlainValue(Resources2.StringTable.DecodeString(1042938)), FillPlainValue(check.GetInput().PsiEdgeDistance.ToString(FirstUnitOutput().PrecisionPsi)));
-            report += FillDefinitionRow(FillOptionalValues(Resources2.StringTable.DecodeString(1042944), string.Empty, Resources2.StringTable.DecodeString(1042960)), FillPlainValue(Resources2.StringTable.DecodeString(1042972)), FillPlainValue(check.GetInput().PsiShellSpalling.ToString(FirstUnitOutput().PrecisionPsi)));
-            report += FillDefinitionRow(FillOptionalValues(Resources2.StringTable.DecodeString(1042978), string.Empty, Resources2.StringTable.DecodeString(1042994)), FillPlainValue(Resources2.StringTable.DecodeString(1043010)), FillPlainValue(check.GetInput().PsiEccentricity.ToString(FirstUnitOutput().PrecisionPsi)));
-            report += FillDefinitionRow(FillOptionalValues(Resources2.StringTable.DecodeString(1043016), string.Empty, Resources2.StringTable.DecodeString(1043032)), FillPlainValue(Resources2.StringTable.DecodeString(1043048)), FillPlainValue(check.GetInput().PsiCracking.ToString(FirstUnitOutput().PrecisionPsi)));
+            report += FillThreeValues(FillOptionalValues(Resources2.StringTable.DecodeString(1042832), Resources2.StringTable.DecodeString(1042838), Resources2.StringTable.DecodeString(1042844)), FillPlainValue(Resources2.StringTable.DecodeString(1042856)), FillPlainValue(UnitConversions.NormalizeToPoundForce(check.GetInput().DesignTensionLoad, FirstUnitOutput()).ToString(FirstUnitOutput().PrecisionForce) + ForceReport()));
+            report += FillThreeValues(FillOptionalValues(Resources2.StringTable.DecodeString(1042862), string.Empty, Resources2.StringTable.DecodeString(1042868)), FillPlainValue(Resources2.StringTable.DecodeString(1042878)), FillPlainValue(check.Acn_Spalten.ToString(FirstUnitOutput().PrecisionArea) + AreaReport()));
+            report += FillThreeValues(FillOptionalValues(Resources2.StringTable.DecodeString(1042884), Resources2.StringTable.DecodeString(1042890), Resources2.StringTable.DecodeString(1042896)), FillPlainValue(Resources2.StringTable.DecodeString(1042906)), FillPlainValue(check.Aocn_Spalten.ToString(FirstUnitOutput().PrecisionArea) + AreaReport()));
+            report += FillThreeValues(FillOptionalValues(Resources2.StringTable.DecodeString(1042912), string.Empty, Resources2.StringTable.DecodeString(1042928)), FillPlainValue(Resources2.StringTable.DecodeString(1042938)), FillPlainValue(check.GetInput().PsiEdgeDistance.ToString(FirstUnitOutput().PrecisionPsi)));
+            report += FillThreeValues(FillOptionalValues(Resources2.StringTable.DecodeString(1042944), string.Empty, Resources2.StringTable.DecodeString(1042960)), FillPlainValue(Resources2.StringTable.DecodeString(1042972)), FillPlainValue(check.GetInput().PsiShellSpalling.ToString(FirstUnitOutput().PrecisionPsi)));
+            report += FillThreeValues(FillOptionalValues(Resources2.StringTable.DecodeString(1042978), string.Empty, Resources2.StringTable.DecodeString(1042994)), FillPlainValue(Resources2.StringTable.DecodeString(1043010)), FillPlainValue(check.GetInput().PsiEccentricity.ToString(FirstUnitOutput().PrecisionPsi)));
+            report += FillThreeValues(FillOptionalValues(Resources2.StringTable.DecodeString(1043016), string.Empty, Resources2.StringTable.DecodeString(1043032)), FillPlainValue(Resources2.StringTable.DecodeString(1043048)), FillPlainValue(check.GetInput().PsiCracking.ToString(FirstUnitOutput().PrecisionPsi)));
 
             // The reinforcement factor row is written only for a positive value, so zero or a
             // negative factor leaves the row out. The edge section below always prints its
             // reinforcement factor.
             if (check.GetInput().PsiReinforcement > 0d)
             {
-                report += FillDefinitionRow(FillOptionalValues(Resources2.StringTable.DecodeString(1043054), string.Empty, Resources2.StringTable.DecodeString(1043070)), FillPlainValue(Resources2.StringTable.DecodeString(1043084)), FillPlainValue(check.GetInput().PsiReinforcement.ToString(FirstUnitOutput().PrecisionPsi)));
+                report += FillThreeValues(FillOptionalValues(Resources2.StringTable.DecodeString(1043054), string.Empty, Resources2.StringTable.DecodeString(1043070)), FillPlainValue(Resources2.StringTable.DecodeString(1043084)), FillPlainValue(check.GetInput().PsiReinforcement.ToString(FirstUnitOutput().PrecisionPsi)));
             }
 
-            report += FillDefinitionRow(FillOptionalValues(Resources2.StringTable.DecodeString(1043090), string.Empty, Resources2.StringTable.DecodeString(1043106)), FillPlainValue(Resources2.StringTable.DecodeString(1043118)), FillPlainValue(check.GetInput().PsiSplitting.ToString(FirstUnitOutput().PrecisionPsi)));
+            report += FillThreeValues(FillOptionalValues(Resources2.StringTable.DecodeString(1043090), string.Empty, Resources2.StringTable.DecodeString(1043106)), FillPlainValue(Resources2.StringTable.DecodeString(1043118)), FillPlainValue(check.GetInput().PsiSplitting.ToString(FirstUnitOutput().PrecisionPsi)));
 
             return (report);
         }
@@ -156,8 +156,8 @@ namespace AnchorDesign6
 
             // The section title is formatted with the label of the decisive edge, and the header
             // shows the total shear utilization.
-            string report = SectionHeader(string.Format(Settings()(22182), edgeLabel), UnitConversions.ToDisplayString(calculation.UtilizationShearTotal()));
-            switch (calculation.GetFactors().ApplyReduction)
+            string report = FillTwoValues(string.Format(Settings()(22182), edgeLabel), UnitConversions.ToDisplayString(calculation.UtilizationShearTotal()));
+            switch (calculation.GetFactors().FlagD)
             {
                 case true:
                     {
@@ -177,9 +177,9 @@ namespace AnchorDesign6
                         // seismic factor is always part of the product, but it is printed only
                         // when ApplySeismicReduction is set, so it should be 1 whenever that flag
                         // is off or the shown factors will not match the result.
-                        report += FillFiveValues(FillPlainValue(calculation.V_Gruppe[calculation.GetInput().CountB - 1].ToString(FirstUnitOutput().PrecisionForce)), FillPlainValue(calculation.UtilizationShearTotal() > 1d ? Resources2.StringTable.DecodeString(1043538) : Resources2.StringTable.DecodeString(1043512)), (calculation.GetFactors().ApplySeismicReduction ? FillPlainValue(calculation.GetFactors().SeismicReduction.ToString(Resources2.StringTable.DecodeString(1043550)) + Resources2.StringTable.DecodeString(1043558)) : string.Empty) +
-                            calculation.GetFactors().ReductionFactor.ToString(Resources2.StringTable.DecodeString(1043564)) + Resources2.StringTable.DecodeString(1043572) + calculation.GetFactors().EdgeReductionFactors[calculation.GetInput().CountB - 1].ToString(Resources2.StringTable.DecodeString(1043578)) + Resources2.StringTable.DecodeString(1043586) + (calculation.Vrkc_Rand[calculation.GetInput().CountB - 1] / calculation.GetInput().RealValue29).ToString(FirstUnitOutput().PrecisionForce), Resources2.StringTable.DecodeString(1043592),
-                            FillPlainValue((calculation.GetFactors().ReductionFactor * calculation.GetFactors().EdgeReductionFactors[calculation.GetInput().CountB - 1] * calculation.GetFactors().SeismicReduction * calculation.Vrkc_Rand[calculation.GetInput().CountB - 1] / calculation.GetInput().RealValue29).ToString(FirstUnitOutput().PrecisionForce)));
+                        report += FillFiveValues(FillPlainValue(calculation.V_Gruppe[calculation.GetInput().CountB - 1].ToString(FirstUnitOutput().PrecisionForce)), FillPlainValue(calculation.UtilizationShearTotal() > 1d ? Resources2.StringTable.DecodeString(1043538) : Resources2.StringTable.DecodeString(1043512)), (calculation.GetFactors().ApplySeismicReduction ? FillPlainValue(calculation.GetFactors().RealValue47.ToString(Resources2.StringTable.DecodeString(1043550)) + Resources2.StringTable.DecodeString(1043558)) : string.Empty) +
+                            calculation.GetFactors().RealValue36.ToString(Resources2.StringTable.DecodeString(1043564)) + Resources2.StringTable.DecodeString(1043572) + calculation.GetFactors().RealVector73[calculation.GetInput().CountB - 1].ToString(Resources2.StringTable.DecodeString(1043578)) + Resources2.StringTable.DecodeString(1043586) + (calculation.Vrkc_Rand[calculation.GetInput().CountB - 1] / calculation.GetInput().RealValue29).ToString(FirstUnitOutput().PrecisionForce), Resources2.StringTable.DecodeString(1043592),
+                            FillPlainValue((calculation.GetFactors().RealValue36 * calculation.GetFactors().RealVector73[calculation.GetInput().CountB - 1] * calculation.GetFactors().RealValue47 * calculation.Vrkc_Rand[calculation.GetInput().CountB - 1] / calculation.GetInput().RealValue29).ToString(FirstUnitOutput().PrecisionForce)));
 
                         break;
                     }
@@ -199,16 +199,16 @@ namespace AnchorDesign6
             // The definition rows follow the same order in both branches: the basic resistance,
             // the projected area, the reference area, then the influence factors of the decisive
             // edge.
-            report += FillDefinitionRow(FillOptionalValues(Resources2.StringTable.DecodeString(1043776), Resources2.StringTable.DecodeString(1043782), Resources2.StringTable.DecodeString(1043788)), FillPlainValue(Resources2.StringTable.DecodeString(1043800)), FillPlainValue(calculation.Vorkc.ToString(FirstUnitOutput().PrecisionForce) + ForceReport()));
-            report += FillDefinitionRow(FillOptionalValues(Resources2.StringTable.DecodeString(1043806), string.Empty, Resources2.StringTable.DecodeString(1043812)), FillPlainValue(Resources2.StringTable.DecodeString(1043822)), FillPlainValue(calculation.AreaShear.ToString(FirstUnitOutput().PrecisionArea) + AreaReport()));
-            report += FillDefinitionRow(FillOptionalValues(Resources2.StringTable.DecodeString(1043828), Resources2.StringTable.DecodeString(1043834), Resources2.StringTable.DecodeString(1043840)), FillPlainValue(Resources2.StringTable.DecodeString(1043850)), FillPlainValue(calculation.AreaUncrackedShear.ToString(FirstUnitOutput().PrecisionArea) + AreaReport()));
-            report += FillDefinitionRow(FillOptionalValues(Resources2.StringTable.DecodeString(1043856), string.Empty, Resources2.StringTable.DecodeString(1043872)), FillPlainValue(Resources2.StringTable.DecodeString(1043882)), FillPlainValue(calculation.GetInput().PsiEdgeDistance[calculation.GetInput().CountB - 1].ToString(FirstUnitOutput().PrecisionPsi)));
-            report += FillDefinitionRow(FillOptionalValues(Resources2.StringTable.DecodeString(1043888), string.Empty, Resources2.StringTable.DecodeString(1043904)), FillPlainValue(Resources2.StringTable.DecodeString(1043914)), FillPlainValue(calculation.GetInput().PsiThickness[calculation.GetInput().CountB - 1].ToString(FirstUnitOutput().PrecisionPsi)));
-            report += FillDefinitionRow(FillOptionalValues(Resources2.StringTable.DecodeString(1043920), string.Empty, Resources2.StringTable.DecodeString(1043936)), FillPlainValue(Resources2.StringTable.DecodeString(1043956)), FillPlainValue(calculation.GetInput().PsiEccentricity[calculation.GetInput().CountB - 1].ToString(FirstUnitOutput().PrecisionPsi)));
+            report += FillThreeValues(FillOptionalValues(Resources2.StringTable.DecodeString(1043776), Resources2.StringTable.DecodeString(1043782), Resources2.StringTable.DecodeString(1043788)), FillPlainValue(Resources2.StringTable.DecodeString(1043800)), FillPlainValue(calculation.Vorkc.ToString(FirstUnitOutput().PrecisionForce) + ForceReport()));
+            report += FillThreeValues(FillOptionalValues(Resources2.StringTable.DecodeString(1043806), string.Empty, Resources2.StringTable.DecodeString(1043812)), FillPlainValue(Resources2.StringTable.DecodeString(1043822)), FillPlainValue(calculation.AreaShear.ToString(FirstUnitOutput().PrecisionArea) + AreaReport()));
+            report += FillThreeValues(FillOptionalValues(Resources2.StringTable.DecodeString(1043828), Resources2.StringTable.DecodeString(1043834), Resources2.StringTable.DecodeString(1043840)), FillPlainValue(Resources2.StringTable.DecodeString(1043850)), FillPlainValue(calculation.AreaUncrackedShear.ToString(FirstUnitOutput().PrecisionArea) + AreaReport()));
+            report += FillThreeValues(FillOptionalValues(Resources2.StringTable.DecodeString(1043856), string.Empty, Resources2.StringTable.DecodeString(1043872)), FillPlainValue(Resources2.StringTable.DecodeString(1043882)), FillPlainValue(calculation.GetInput().PsiEdgeDistance[calculation.GetInput().CountB - 1].ToString(FirstUnitOutput().PrecisionPsi)));
+            report += FillThreeValues(FillOptionalValues(Resources2.StringTable.DecodeString(1043888), string.Empty, Resources2.StringTable.DecodeString(1043904)), FillPlainValue(Resources2.StringTable.DecodeString(1043914)), FillPlainValue(calculation.GetInput().PsiThickness[calculation.GetInput().CountB - 1].ToString(FirstUnitOutput().PrecisionPsi)));
+            report += FillThreeValues(FillOptionalValues(Resources2.StringTable.DecodeString(1043920), string.Empty, Resources2.StringTable.DecodeString(1043936)), FillPlainValue(Resources2.StringTable.DecodeString(1043956)), FillPlainValue(calculation.GetInput().PsiEccentricity[calculation.GetInput().CountB - 1].ToString(FirstUnitOutput().PrecisionPsi)));
             // The load angle factor comes from UtilizationTensionSum() rather than GetInput(), but
             // it uses the same decisive edge index.
-            report += FillDefinitionRow(FillOptionalValues(Resources2.StringTable.DecodeString(1043962), string.Empty, Resources2.StringTable.DecodeString(1043978)), FillPlainValue(Resources2.StringTable.DecodeString(1043990)), FillPlainValue(calculation.UtilizationTensionSum().PsiLoadAngle[calculation.GetInput().CountB - 1].ToString(FirstUnitOutput().PrecisionPsi)));
-            report += FillDefinitionRow(FillOptionalValues(Resources2.StringTable.DecodeString(1043996), string.Empty, Resources2.StringTable.DecodeString(1044012)), FillPlainValue(Resources2.StringTable.DecodeString(1044024)), FillPlainValue(calculation.GetInput().PsiReinforcement.ToString(FirstUnitOutput().PrecisionPsi)));
+            report += FillThreeValues(FillOptionalValues(Resources2.StringTable.DecodeString(1043962), string.Empty, Resources2.StringTable.DecodeString(1043978)), FillPlainValue(Resources2.StringTable.DecodeString(1043990)), FillPlainValue(calculation.UtilizationTensionSum().PsiLoadAngle[calculation.GetInput().CountB - 1].ToString(FirstUnitOutput().PrecisionPsi)));
+            report += FillThreeValues(FillOptionalValues(Resources2.StringTable.DecodeString(1043996), string.Empty, Resources2.StringTable.DecodeString(1044012)), FillPlainValue(Resources2.StringTable.DecodeString(1044024)), FillPlainValue(calculation.GetInput().PsiReinforcement.ToString(FirstUnitOutput().PrecisionPsi)));
 
             return (report);
         }

@@ -19,8 +19,8 @@ namespace AnchorDesign6
             // This section is headed by the summed tension utilization. The steel section uses the
             // maximum utilization instead, so each header uses the same measure as its own wording
             // test.
-            string report = BuildSectionHeader(Settings().Invoke(22188L), Units.UnitConversions.ToDisplayString((shearEntry as AnchorDesignBase).UtilizationTensionSum()));
-            if (shearEntry.GetGeometry().ApplyReduction)
+            string report = FillTwoValues(Settings().Invoke(22188L), Units.UnitConversions.ToDisplayString((shearEntry as AnchorDesignBase).UtilizationTensionSum()));
+            if (shearEntry.GetGeometry().IsModalConverged)
             {
                 // The symbol row for the reduced case has empty leading columns, matching the
                 // value row that follows.
@@ -37,7 +37,7 @@ namespace AnchorDesign6
                 // strength, then divides by the safety factor. For example, 0.8 × 0.9 × 50 / 1.5
                 // gives 24. The spacing factor is part of the product whether or not
                 // HasSpacingFactor is set; the flag only decides whether its text is shown.
-                report += FillFiveValues(FillPlainValue(shearEntry.Ze_sum.ToString(FirstUnitOutput().PrecisionForce)), FillPlainValue((shearEntry as AnchorDesignBase).UtilizationTensionSum() > 1.0 ? Resources2.StringTable.DecodeString(1036718) : Resources2.StringTable.DecodeString(1036692)), (shearEntry.GetGeometry().HasSpacingFactor ? (FillPlainValue(shearEntry.GetGeometry().SpacingFactor.ToString(Resources2.StringTable.DecodeString(1036730)) + Resources2.StringTable.DecodeString(1036738))) : "") + shearEntry.GetGeometry().ReductionFactor.ToString(Resources2.StringTable.DecodeString(1036744)) + Resources2.StringTable.DecodeString(1036752) + (shearEntry.ShearStrengthConcrete / shearEntry.GetInput().SafetyFactor).ToString(FirstUnitOutput().PrecisionForce), Resources2.StringTable.DecodeString(1036758), FillPlainValue((shearEntry.GetGeometry().ReductionFactor * shearEntry.GetGeometry().SpacingFactor * shearEntry.ShearStrengthConcrete / shearEntry.GetInput().SafetyFactor).ToString(FirstUnitOutput().PrecisionForce)));
+                report += FillFiveValues(FillPlainValue(shearEntry.Ze_sum.ToString(FirstUnitOutput().PrecisionForce)), FillPlainValue((shearEntry as AnchorDesignBase).UtilizationTensionSum() > 1.0 ? Resources2.StringTable.DecodeString(1036718) : Resources2.StringTable.DecodeString(1036692)), (shearEntry.GetGeometry().HasSpacingFactor ? (FillPlainValue(shearEntry.GetGeometry().ModalSeparation.ToString(Resources2.StringTable.DecodeString(1036730)) + Resources2.StringTable.DecodeString(1036738))) : "") + shearEntry.GetGeometry().ModalScale.ToString(Resources2.StringTable.DecodeString(1036744)) + Resources2.StringTable.DecodeString(1036752) + (shearEntry.ShearStrengthConcrete / shearEntry.GetInput().SafetyFactor).ToString(FirstUnitOutput().PrecisionForce), Resources2.StringTable.DecodeString(1036758), FillPlainValue((shearEntry.GetGeometry().ModalScale * shearEntry.GetGeometry().ModalSeparation * shearEntry.ShearStrengthConcrete / shearEntry.GetInput().SafetyFactor).ToString(FirstUnitOutput().PrecisionForce)));
             }
             else
             {
@@ -49,21 +49,21 @@ namespace AnchorDesign6
             }
             // From this row on, each row is a symbol, a name and a formatted value. These rows are
             // added whether or not a reduction was applied.
-            report += FillLabeledRow(FillOptionalValues(Resources2.StringTable.DecodeString(1036948), Resources2.StringTable.DecodeString(1036954), Resources2.StringTable.DecodeString(1036960)), FillPlainValue(Resources2.StringTable.DecodeString(1036972)), FillPlainValue(shearEntry.NormalForceConcrete.ToString(FirstUnitOutput().PrecisionForce) + ForceReport()));
+            report += FillThreeValues(FillOptionalValues(Resources2.StringTable.DecodeString(1036948), Resources2.StringTable.DecodeString(1036954), Resources2.StringTable.DecodeString(1036960)), FillPlainValue(Resources2.StringTable.DecodeString(1036972)), FillPlainValue(shearEntry.NormalForceConcrete.ToString(FirstUnitOutput().PrecisionForce) + ForceReport()));
             // Areas use PrecisionArea and the area unit suffix, not the force precision.
-            report += FillLabeledRow(FillOptionalValues(Resources2.StringTable.DecodeString(1036978), "", Resources2.StringTable.DecodeString(1036984)), FillPlainValue(Resources2.StringTable.DecodeString(1036994)), FillPlainValue(shearEntry.AreaConcrete.ToString(FirstUnitOutput().PrecisionArea) + AreaReport()));
-            report += FillLabeledRow(FillOptionalValues(Resources2.StringTable.DecodeString(1037000), Resources2.StringTable.DecodeString(1037006), Resources2.StringTable.DecodeString(1037012)), FillPlainValue(Resources2.StringTable.DecodeString(1037022)), FillPlainValue(shearEntry.AreaConcreteUncracked.ToString(FirstUnitOutput().PrecisionArea) + AreaReport()));
+            report += FillThreeValues(FillOptionalValues(Resources2.StringTable.DecodeString(1036978), "", Resources2.StringTable.DecodeString(1036984)), FillPlainValue(Resources2.StringTable.DecodeString(1036994)), FillPlainValue(shearEntry.AreaConcrete.ToString(FirstUnitOutput().PrecisionArea) + AreaReport()));
+            report += FillThreeValues(FillOptionalValues(Resources2.StringTable.DecodeString(1037000), Resources2.StringTable.DecodeString(1037006), Resources2.StringTable.DecodeString(1037012)), FillPlainValue(Resources2.StringTable.DecodeString(1037022)), FillPlainValue(shearEntry.AreaConcreteUncracked.ToString(FirstUnitOutput().PrecisionArea) + AreaReport()));
             // Influence factors are dimensionless, so they get PsiPrecision and no unit suffix.
-            report += FillLabeledRow(FillOptionalValues(Resources2.StringTable.DecodeString(1037028), "", Resources2.StringTable.DecodeString(1037044)), FillPlainValue(Resources2.StringTable.DecodeString(1037054)), FillPlainValue(shearEntry.GetInput().PsiSpacing.ToString(FirstUnitOutput().PrecisionPsi)));
-            report += FillLabeledRow(FillOptionalValues(Resources2.StringTable.DecodeString(1037060), "", Resources2.StringTable.DecodeString(1037076)), FillPlainValue(Resources2.StringTable.DecodeString(1037088)), FillPlainValue(shearEntry.GetInput().PsiShell.ToString(FirstUnitOutput().PrecisionPsi)));
-            report += FillLabeledRow(FillOptionalValues(Resources2.StringTable.DecodeString(1037094), "", Resources2.StringTable.DecodeString(1037110)), FillPlainValue(Resources2.StringTable.DecodeString(1037126)), FillPlainValue(shearEntry.GetInput().PsiEccentricity.ToString(FirstUnitOutput().PrecisionPsi)));
-            report += FillLabeledRow(FillOptionalValues(Resources2.StringTable.DecodeString(1037132), "", Resources2.StringTable.DecodeString(1037148)), FillPlainValue(Resources2.StringTable.DecodeString(1037164)), FillPlainValue(shearEntry.GetInput().PsiCracking.ToString(FirstUnitOutput().PrecisionPsi)));
-            report += FillLabeledRow(FillOptionalValues(Resources2.StringTable.DecodeString(1037170), "", Resources2.StringTable.DecodeString(1037186)), FillPlainValue(Resources2.StringTable.DecodeString(1037196)), FillPlainValue(shearEntry.GetInput().PsiMoment.ToString(FirstUnitOutput().PrecisionPsi)));
+            report += FillThreeValues(FillOptionalValues(Resources2.StringTable.DecodeString(1037028), "", Resources2.StringTable.DecodeString(1037044)), FillPlainValue(Resources2.StringTable.DecodeString(1037054)), FillPlainValue(shearEntry.GetInput().PsiSpacing.ToString(FirstUnitOutput().PrecisionPsi)));
+            report += FillThreeValues(FillOptionalValues(Resources2.StringTable.DecodeString(1037060), "", Resources2.StringTable.DecodeString(1037076)), FillPlainValue(Resources2.StringTable.DecodeString(1037088)), FillPlainValue(shearEntry.GetInput().PsiShell.ToString(FirstUnitOutput().PrecisionPsi)));
+            report += FillThreeValues(FillOptionalValues(Resources2.StringTable.DecodeString(1037094), "", Resources2.StringTable.DecodeString(1037110)), FillPlainValue(Resources2.StringTable.DecodeString(1037126)), FillPlainValue(shearEntry.GetInput().PsiEccentricity.ToString(FirstUnitOutput().PrecisionPsi)));
+            report += FillThreeValues(FillOptionalValues(Resources2.StringTable.DecodeString(1037132), "", Resources2.StringTable.DecodeString(1037148)), FillPlainValue(Resources2.StringTable.DecodeString(1037164)), FillPlainValue(shearEntry.GetInput().PsiCracking.ToString(FirstUnitOutput().PrecisionPsi)));
+            report += FillThreeValues(FillOptionalValues(Resources2.StringTable.DecodeString(1037170), "", Resources2.StringTable.DecodeString(1037186)), FillPlainValue(Resources2.StringTable.DecodeString(1037196)), FillPlainValue(shearEntry.GetInput().PsiMoment.ToString(FirstUnitOutput().PrecisionPsi)));
             // The supplementary factor row appears only when the value is strictly positive. A
             // zero or negative value leaves the row out.
             if (shearEntry.GetInput().PsiSupplementary > 0.0)
             {
-                report += FillLabeledRow(FillOptionalValues(Resources2.StringTable.DecodeString(1037202), "", Resources2.StringTable.DecodeString(1037218)), FillPlainValue(Resources2.StringTable.DecodeString(1037232)), FillPlainValue(shearEntry.GetInput().PsiSupplementary.ToString(FirstUnitOutput().PrecisionPsi)));
+                report += FillThreeValues(FillOptionalValues(Resources2.StringTable.DecodeString(1037202), "", Resources2.StringTable.DecodeString(1037218)), FillPlainValue(Resources2.StringTable.DecodeString(1037232)), FillPlainValue(shearEntry.GetInput().PsiSupplementary.ToString(FirstUnitOutput().PrecisionPsi)));
             }
             return report;
         }
@@ -88,8 +88,8 @@ namespace AnchorDesign6
             }
             // The header shows the maximum tension utilization. The same value drives every
             // over/under-1.0 wording choice in this section.
-            string report = BuildSectionHeader(Settings().Invoke(22187L), Units.UnitConversions.ToDisplayString(tensionEntry.UtilizationTensionMax()));
-            if (tensionEntry.GetFactors().ApplyReduction)
+            string report = FillTwoValues(Settings().Invoke(22187L), Units.UnitConversions.ToDisplayString(tensionEntry.UtilizationTensionMax()));
+            if (tensionEntry.GetFactors().FlagD)
             {
                 report += FillFiveValues(string.Empty, string.Empty, FillOptionalValues(Resources2.StringTable.DecodeString(1037238), "", Resources2.StringTable.DecodeString(1037244)) + FillOptionalValues(Resources2.StringTable.DecodeString(1037266), "", Resources2.StringTable.DecodeString(1037284)), Resources2.StringTable.DecodeString(1037302), FillOptionalValues(Resources2.StringTable.DecodeString(1037308), "", Resources2.StringTable.DecodeString(1037314)));
                 // This line holds the steel resistance divided by the steel safety factor. The
@@ -103,7 +103,7 @@ namespace AnchorDesign6
                 // SpacingFactor × ShearStrengthSteel / SteelSafetyFactor. For example, 0.7 × 1.0 ×
                 // 40 / 1.2 gives about 23.3. The spacing factor always enters the product, and
                 // HasSpacingFactor only controls whether its term is printed.
-                report += FillFiveValues(FillPlainValue(tensionEntry.Ze_max.ToString(FirstUnitOutput().PrecisionForce)), FillPlainValue(tensionEntry.UtilizationTensionMax() > 1.0 ? Resources2.StringTable.DecodeString(1037598) : Resources2.StringTable.DecodeString(1037572)), (tensionEntry.GetFactors().HasSpacingFactor ? (FillPlainValue(tensionEntry.GetFactors().SpacingFactor.ToString(Resources2.StringTable.DecodeString(1037610)) + Resources2.StringTable.DecodeString(1037618))) : "") + tensionEntry.GetFactors().ReductionFactor.ToString(Resources2.StringTable.DecodeString(1037624)) + Resources2.StringTable.DecodeString(1037632) + (tensionEntry.ShearStrengthSteel / tensionEntry.GetInput().RealValue24).ToString(FirstUnitOutput().PrecisionForce), Resources2.StringTable.DecodeString(1037638), FillPlainValue((tensionEntry.GetFactors().ReductionFactor * tensionEntry.GetFactors().SpacingFactor * tensionEntry.ShearStrengthSteel / tensionEntry.GetInput().RealValue24).ToString(FirstUnitOutput().PrecisionForce)));
+                report += FillFiveValues(FillPlainValue(tensionEntry.Ze_max.ToString(FirstUnitOutput().PrecisionForce)), FillPlainValue(tensionEntry.UtilizationTensionMax() > 1.0 ? Resources2.StringTable.DecodeString(1037598) : Resources2.StringTable.DecodeString(1037572)), (tensionEntry.GetFactors().HasSpacingFactor ? (FillPlainValue(tensionEntry.GetFactors().RealValue39.ToString(Resources2.StringTable.DecodeString(1037610)) + Resources2.StringTable.DecodeString(1037618))) : "") + tensionEntry.GetFactors().RealValue40.ToString(Resources2.StringTable.DecodeString(1037624)) + Resources2.StringTable.DecodeString(1037632) + (tensionEntry.ShearStrengthSteel / tensionEntry.GetInput().RealValue24).ToString(FirstUnitOutput().PrecisionForce), Resources2.StringTable.DecodeString(1037638), FillPlainValue((tensionEntry.GetFactors().RealValue40 * tensionEntry.GetFactors().RealValue39 * tensionEntry.ShearStrengthSteel / tensionEntry.GetInput().RealValue24).ToString(FirstUnitOutput().PrecisionForce)));
             }
             else
             {

@@ -277,10 +277,10 @@ namespace AnchorDesign7
                         family.FindById(familyRow.ItemId);
                         family.MoveDown(familyRow.IsMovedDown);
                         family.SetMaterial(familyRow.Material);
-                        family.SetPriority(familyRow.IsPriorityNull() ? "" : familyRow.Priority);
-                        family.SetLabel(familyRow.IsLabelNull() ? "" : familyRow.Label);
-                        family.SetModifiedDate(familyRow.IsModifiedDateNull() ? null : new DateTime?(familyRow.ModifiedDate));
-                        family.SetCreatedDate(familyRow.IsCreatedDateNull() ? null : new DateTime?(familyRow.CreatedDate));
+                        family.SetFile(familyRow.IsPriorityNull() ? "" : familyRow.Priority);
+                        family.SetFileName(familyRow.IsLabelNull() ? "" : familyRow.Label);
+                        family.SetAmendmentDate(familyRow.IsModifiedDateNull() ? null : new DateTime?(familyRow.ModifiedDate));
+                        family.SetFileDate(familyRow.IsCreatedDateNull() ? null : new DateTime?(familyRow.CreatedDate));
 
                         // Only 0 (no curing time), 100 and 200 are accepted. Any other value
                         // throws.
@@ -393,9 +393,9 @@ namespace AnchorDesign7
                             anchor.GetSectionData().SetArchived(activeFamily.GetArchived());
                             anchor.GetSectionData().SetVisible(anchorRow.IsArchived);
                             anchor.GetSectionData().SetLocked(anchorRow.IsApproved);
-                            anchor.GetSectionData().SetTitle(activeFamily.GetTitle());
-                            anchor.GetSectionData().SetStartDate(activeFamily.GetStartDate());
-                            anchor.GetSectionData().SetEndDate(activeFamily.GetEndDate());
+                            anchor.GetSectionData().SetTitle(activeFamily.GetFileName());
+                            anchor.GetSectionData().SetStartDate(activeFamily.GetFileDate());
+                            anchor.GetSectionData().SetEndDate(activeFamily.GetAmendmentDate());
 
                             // When an anchor has no image of its own, it falls back to the
                             // family's image.

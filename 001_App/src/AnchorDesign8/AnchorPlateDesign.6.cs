@@ -265,10 +265,10 @@ namespace AnchorDesign8 {
       /// An unlimited edge is reported as 999999 so that the concrete checks see an edge far enough
       /// away to have no effect.
       /// </summary>
-      double ConcreteGeometry.IConcreteGeometry.C1 => !EdgeDistances[0].IsUnlimited() ? EdgeDistances[0].GetWeight() : 999999;
-      double ConcreteGeometry.IConcreteGeometry.C2 => !EdgeDistances[1].IsUnlimited() ? EdgeDistances[1].GetWeight() : 999999;
-      double ConcreteGeometry.IConcreteGeometry.C3 => !EdgeDistances[2].IsUnlimited() ? EdgeDistances[2].GetWeight() : 999999;
-      double ConcreteGeometry.IConcreteGeometry.C4 => !EdgeDistances[3].IsUnlimited() ? EdgeDistances[3].GetWeight() : 999999;
+      double ConcreteGeometry.IConcreteGeometry.C1 => !EdgeDistances[0].GetChecked() ? EdgeDistances[0].GetWeight() : 999999;
+      double ConcreteGeometry.IConcreteGeometry.C2 => !EdgeDistances[1].GetChecked() ? EdgeDistances[1].GetWeight() : 999999;
+      double ConcreteGeometry.IConcreteGeometry.C3 => !EdgeDistances[2].GetChecked() ? EdgeDistances[2].GetWeight() : 999999;
+      double ConcreteGeometry.IConcreteGeometry.C4 => !EdgeDistances[3].GetChecked() ? EdgeDistances[3].GetWeight() : 999999;
       double ConcreteGeometry.IConcreteGeometry.Sx {
          get {
             double? maxSlottedDistance = GetMinimumAnchorSpacing();
@@ -402,10 +402,10 @@ namespace AnchorDesign8 {
                EdgeDistances[3].SetWeight(130);
             }
             {
-               EdgeDistances[0].SetUnlimited(true);
-               EdgeDistances[1].SetUnlimited(true);
-               EdgeDistances[2].SetUnlimited(true);
-               EdgeDistances[3].SetUnlimited(true);
+               EdgeDistances[0].SetChecked(true);
+               EdgeDistances[1].SetChecked(true);
+               EdgeDistances[2].SetChecked(true);
+               EdgeDistances[3].SetChecked(true);
             }
             {
                ConcreteETAG = MelvaRa.DesignData.ConcreteETAG.C2025;

@@ -200,9 +200,9 @@ namespace AnchorMaterialSelection
 						}
 						// The list holds each nominal diameter once. Elements that share a
 						// diameter add no new picker entry.
-						if (!list.Contains(element.GetSectionData().NominalDiameter()))
+						if (!list.Contains(element.GetSectionData().GetScale()))
 						{
-							list.Add(element.GetSectionData().NominalDiameter());
+							list.Add(element.GetSectionData().GetScale());
 						}
 					}
 				}

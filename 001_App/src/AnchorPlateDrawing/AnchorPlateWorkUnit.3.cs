@@ -159,14 +159,14 @@ namespace AnchorPlateDrawing
             // their label indices shift with AnchorCount.
             a.Labels.Add(topNoteText);
             Model.SetTopNoteIndex(a.Labels.IndexOf(topNoteText));
-            a.Labels.Add(subtitleText);
-            Model.SetSubtitleIndex(a.Labels.IndexOf(subtitleText));
+            a.Labels.Add(bottomNoteText);
+            Model.SetSubtitleIndex(a.Labels.IndexOf(bottomNoteText));
             a.Labels.Add(titleText);
             Model.SetTitleIndex(a.Labels.IndexOf(titleText));
             a.Labels.Add(sideNoteText);
             Model.SetSideNoteIndex(a.Labels.IndexOf(sideNoteText));
-            a.Labels.Add(footerText);
-            Model.SetFooterIndex(a.Labels.IndexOf(footerText));
+            a.Labels.Add(footNoteText);
+            Model.SetFooterIndex(a.Labels.IndexOf(footNoteText));
             // Axis visibility is reset to hidden after the base geometry is in place and before
             // any load arrows are added.
             UpdateAxisXYZPlusVisibility(false);
@@ -293,7 +293,7 @@ namespace AnchorPlateDrawing
                     // The four edge leaders all test edge distance 0. Each is shown when that
                     // distance is limited, or when unlimited edges are to be shown; with &&
                     // binding tighter than ||, the second part requires both.
-                    if (!Settings.EdgeDistances[0].IsUnlimited() || PrintSettings.ShowUnlimitedEdges() && Settings.EdgeDistances[0].IsUnlimited())
+                    if (!Settings.EdgeDistances[0].GetChecked() || PrintSettings.ShowUnlimitedEdges() && Settings.EdgeDistances[0].GetChecked())
                     {
                         a.Labels.Add(leaderD);
                         Model.SetLeaderDIndex(a.Labels.IndexOf(leaderD));
@@ -301,7 +301,7 @@ namespace AnchorPlateDrawing
                 }
                 if (leaderE is object && SelectionState.CadMeasurement != MeasurementSettings.CadMeasurementKind.ShearKeyType.None)
                 {
-                    if (!Settings.EdgeDistances[0].IsUnlimited() || PrintSettings.ShowUnlimitedEdges() && Settings.EdgeDistances[0].IsUnlimited())
+                    if (!Settings.EdgeDistances[0].GetChecked() || PrintSettings.ShowUnlimitedEdges() && Settings.EdgeDistances[0].GetChecked())
                     {
                         a.Labels.Add(leaderE);
                         Model.SetLeaderEIndex(a.Labels.IndexOf(leaderE));
@@ -309,7 +309,7 @@ namespace AnchorPlateDrawing
                 }
                 if (leaderG is object && SelectionState.CadMeasurement != MeasurementSettings.CadMeasurementKind.ShearKeyType.None)
                 {
-                    if (!Settings.EdgeDistances[0].IsUnlimited() || PrintSettings.ShowUnlimitedEdges() && Settings.EdgeDistances[0].IsUnlimited())
+                    if (!Settings.EdgeDistances[0].GetChecked() || PrintSettings.ShowUnlimitedEdges() && Settings.EdgeDistances[0].GetChecked())
                     {
                         a.Labels.Add(leaderG);
                         Model.SetLeaderGIndex(a.Labels.IndexOf(leaderG));
@@ -317,7 +317,7 @@ namespace AnchorPlateDrawing
                 }
                 if (leaderF is object && SelectionState.CadMeasurement != MeasurementSettings.CadMeasurementKind.ShearKeyType.None)
                 {
-                    if (!Settings.EdgeDistances[0].IsUnlimited() || PrintSettings.ShowUnlimitedEdges() && Settings.EdgeDistances[0].IsUnlimited())
+                    if (!Settings.EdgeDistances[0].GetChecked() || PrintSettings.ShowUnlimitedEdges() && Settings.EdgeDistances[0].GetChecked())
                     {
                         a.Labels.Add(leaderF);
                         Model.SetLeaderFIndex(a.Labels.IndexOf(leaderF));
@@ -473,28 +473,28 @@ namespace AnchorPlateDrawing
             // Each edge has its own line and dimension, shown when that edge distance is limited
             // or unlimited edges are printed. Indices 0, 2, 3, 1 are added in that order, which
             // fixes the entity positions of dimensionN, O, Q and P.
-            if (!Settings.EdgeDistances[0].IsUnlimited() || PrintSettings.ShowUnlimitedEdges())
+            if (!Settings.EdgeDistances[0].GetChecked() || PrintSettings.ShowUnlimitedEdges())
             {
                 a.Entities.Add(lineI, precisionP);
                 a.Entities.Add(dimensionN, precisionP);
                 dimensionN.Selectable = true;
                 Model.SetDimensionNIndex(a.Entities.IndexOf(dimensionN));
             }
-            if (!Settings.EdgeDistances[2].IsUnlimited() || PrintSettings.ShowUnlimitedEdges())
+            if (!Settings.EdgeDistances[2].GetChecked() || PrintSettings.ShowUnlimitedEdges())
             {
                 a.Entities.Add(lineJ, precisionP);
                 a.Entities.Add(dimensionO, precisionP);
                 dimensionO.Selectable = true;
                 Model.SetDimensionOIndex(a.Entities.IndexOf(dimensionO));
             }
-            if (!Settings.EdgeDistances[3].IsUnlimited() || PrintSettings.ShowUnlimitedEdges())
+            if (!Settings.EdgeDistances[3].GetChecked() || PrintSettings.ShowUnlimitedEdges())
             {
                 a.Entities.Add(lineL, precisionP);
                 a.Entities.Add(dimensionQ, precisionP);
                 dimensionQ.Selectable = true;
                 Model.SetDimensionQIndex(a.Entities.IndexOf(dimensionQ));
             }
-            if (!Settings.EdgeDistances[1].IsUnlimited() || PrintSettings.ShowUnlimitedEdges())
+            if (!Settings.EdgeDistances[1].GetChecked() || PrintSettings.ShowUnlimitedEdges())
             {
                 a.Entities.Add(lineK, precisionP);
                 a.Entities.Add(dimensionP, precisionP);

@@ -220,23 +220,23 @@ namespace AnchorPlateDrawing
 			// plus 80. Any other value is clamped between half that centre distance and the centre
 			// distance plus PlateHeight. For example, with a centre distance of 100 and
 			// PlateHeight of 20, an input of 300 becomes 120 and an input of 30 becomes 50.
-			if (!Settings.EdgeDistances[0].IsOne())
-				marginA = Math.Max(Math.Min(Settings.EdgeDistances[0].ToInt16(), AnchorCenterXPlus() + PlateHeight), 0.5 * AnchorCenterXPlus());
+			if (!Settings.EdgeDistances[0].GetChecked())
+				marginA = Math.Max(Math.Min(Settings.EdgeDistances[0].GetWeight(), AnchorCenterXPlus() + PlateHeight), 0.5 * AnchorCenterXPlus());
 			else
 				marginA = AnchorCenterXPlus() + 80;
 			// Index 2 feeds edgeOffset on the X-minus side, so the array order is X+, Y-, X-, Y+
 			// and not the order in which the four margins are computed.
-			if (!Settings.EdgeDistances[2].IsOne())
-				edgeOffset = Math.Max(Math.Min(Settings.EdgeDistances[2].ToInt16(), AnchorCenterXMinus() + PlateHeight), 0.5 * AnchorCenterXMinus());
+			if (!Settings.EdgeDistances[2].GetChecked())
+				edgeOffset = Math.Max(Math.Min(Settings.EdgeDistances[2].GetWeight(), AnchorCenterXMinus() + PlateHeight), 0.5 * AnchorCenterXMinus());
 			else
 				edgeOffset = AnchorCenterXMinus() + 80;
-			if (!Settings.EdgeDistances[3].IsOne())
-				bottomOffset = Math.Max(Math.Min(Settings.EdgeDistances[3].ToInt16(), AnchorCenterYPlus() + PlateHeight), 0.5 * AnchorCenterYPlus());
+			if (!Settings.EdgeDistances[3].GetChecked())
+				bottomOffset = Math.Max(Math.Min(Settings.EdgeDistances[3].GetWeight(), AnchorCenterYPlus() + PlateHeight), 0.5 * AnchorCenterYPlus());
 			else
 				bottomOffset = AnchorCenterYPlus() + 80;
 			// Index 1 holds the Y-minus margin. It is computed last, after index 3 (Y plus).
-			if (!Settings.EdgeDistances[1].IsOne())
-				marginD = Math.Max(Math.Min(Settings.EdgeDistances[1].ToInt16(), AnchorCenterYMinus() + PlateHeight), 0.5 * AnchorCenterYMinus());
+			if (!Settings.EdgeDistances[1].GetChecked())
+				marginD = Math.Max(Math.Min(Settings.EdgeDistances[1].GetWeight(), AnchorCenterYMinus() + PlateHeight), 0.5 * AnchorCenterYMinus());
 			else
 				marginD = AnchorCenterYMinus() + 80;
 

@@ -211,12 +211,12 @@ namespace AnchorReports2 {
                 {
                     if (ReportModel().SeismicCategorie == SeismicCategory.NonDissipative)
                     {
-                        einzelDuebelG.AddItem(StringTable.DecodeString(1087464) + Z.GetFactors().SeismicReduction.ToString(StringTable.DecodeString(1087470)));
+                        einzelDuebelG.AddItem(StringTable.DecodeString(1087464) + Z.GetFactors().RealValue47.ToString(StringTable.DecodeString(1087470)));
                         einzelDuebelG.AddItem(StringTable.DecodeString(1087478));
                     }
-                    einzelDuebelG.AddItem(StringTable.DecodeString(1087500) + Z.GetFactors().GapFactor.ToString(StringTable.DecodeString(1087506)));
+                    einzelDuebelG.AddItem(StringTable.DecodeString(1087500) + Z.GetFactors().RealValue36.ToString(StringTable.DecodeString(1087506)));
                     einzelDuebelG.AddItem(StringTable.DecodeString(1087514));
-                    einzelDuebelG.AddItem(Z.GetFactors().LengthFactor.ToString(StringTable.DecodeString(1087538)));
+                    einzelDuebelG.AddItem(Z.GetFactors().RealValue48.ToString(StringTable.DecodeString(1087538)));
                     einzelDuebelG.AddItem(StringTable.DecodeString(1087546));
                 }
 
@@ -241,7 +241,7 @@ namespace AnchorReports2 {
                     // SeismicReduction is only printed for NonDissipative. It divides by
                     // PartialFactor alone, whatever IsVertical says. For example, 0.5 * 0.85 * 1.0
                     // * 12.0 / 1.5 = 3.4.
-                    einzelDuebelG.AddItem(StringTable.DecodeString(1087610) + (Z.GetFactors().GapFactor * Z.GetFactors().LengthFactor * Z.GetFactors().SeismicReduction * rkx / Z.GetInput().RealValue25).ToString(ReportModel().Unit.PrecisionForce) + StringTable.DecodeString(1087620) + ReportModel().Unit.Force);
+                    einzelDuebelG.AddItem(StringTable.DecodeString(1087610) + (Z.GetFactors().RealValue36 * Z.GetFactors().RealValue48 * Z.GetFactors().RealValue47 * rkx / Z.GetInput().RealValue25).ToString(ReportModel().Unit.PrecisionForce) + StringTable.DecodeString(1087620) + ReportModel().Unit.Force);
                 }
 
                 // Compacts everything added so far, then appends the utilisation summary after it.

@@ -299,7 +299,7 @@ namespace AnchorplateThickness
             #region Verankerungen vorhanden?
 
             bool hasAnchor = false;
-            foreach (AnchorDesignBase LC in GetProject().TextSource.WNPgXJRZ4())
+            foreach (AnchorDesignBase LC in GetProject().TextSource.EnumerateCases())
             {
                 for (int i = 0; i < LC.GroupCount; i++)
                 {
@@ -363,7 +363,7 @@ namespace AnchorplateThickness
                     List<pribeniaCaseLoadCli> caseLoads = new List<pribeniaCaseLoadCli>();
                     int n = 0;
 
-                    foreach (AnchorDesignBase LC in GetProject().TextSource.WNPgXJRZ4())
+                    foreach (AnchorDesignBase LC in GetProject().TextSource.EnumerateCases())
                     {
                         // The forces array holds three entries, so this loop expects at most three
                         // load cases from the project.
@@ -858,7 +858,7 @@ namespace AnchorplateThickness
 
             int n = 0;
 
-            foreach (AnchorDesignBase LC in GetProject().TextSource.WNPgXJRZ4())
+            foreach (AnchorDesignBase LC in GetProject().TextSource.EnumerateCases())
             {
                 n++;
 

@@ -100,7 +100,6 @@ namespace ModelViewer
             statusLabel = new Label { Dock = DockStyle.Bottom, AutoSize = false, Height = 18 };
             Controls.Add(model);
             Controls.Add(statusLabel);
-            model.WorkCompleted += (s, e) => OnViewChanged("Entities");
         }
 
         public ViewportLayout Viewport => model;

@@ -458,6 +458,8 @@ namespace RebarDesign2
         dy.Operations3DMode Operations3D { get; set; }
         qXsfM7BLDoXK35rEDeR.AutomaticMode AutomaticModeResult { get; set; }
         void UpdateComponent(Charting.ChartSeries component, bool value);
+        int BeginUpdate();
+        void EndUpdate();
     }
 }
 

@@ -59,7 +59,7 @@ namespace RebarDesign3
 				{
 					// Negating flips the sign of what is shown, so 12.5 becomes -12.5, and a
 					// second press gives 12.5 again.
-					double value = EditorUtilities.uabrN73pb((ButtonEdit)sender);
+					double value = EditorUtilities.GetEditValueAsDouble((ButtonEdit)sender);
 					((ButtonEdit)sender).EditValue = value * -1.0;
 				}
 				else if (tag == StringTable.DecodeString(954430))

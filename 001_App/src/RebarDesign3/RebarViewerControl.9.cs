@@ -21,63 +21,63 @@ namespace RebarDesign3
                 // The edit value is converted from the element's unit system to metric before it
                 // is stored. The status text echoes the unconverted number, formatted with the
                 // matching ribbon editor's display format, so it shows what the user typed.
-                GetSelectedElement().BauteilNeu.addForceOrMoment(Units.UnitConversions.ToMetric(EditorHelpers.EditorUtilities.GetNumber(ValueItem), GetSelectedElement().Unit));
-                SendStatusMessage(MainRibbon.NewComponentGroup.Text + Resources2.StringTable.DecodeString(954614) + MainRibbon.NewComponentLabel.Text + Resources2.StringTable.DecodeString(954622) + MainRibbon.NewLoadItem1.Text, string.Format(MainRibbon.NewLoadEdit1.Properties.DisplayFormat.FormatString, EditorHelpers.EditorUtilities.GetNumber(ValueItem)), false);
+                GetSelectedElement().BauteilNeu.addForceOrMoment(Units.UnitConversions.ToMetric(EditorHelpers.EditorUtilities.GetEditValueAsDouble(ValueItem), GetSelectedElement().Unit));
+                SendStatusMessage(MainRibbon.NewComponentGroup.Text + Resources2.StringTable.DecodeString(954614) + MainRibbon.NewComponentLabel.Text + Resources2.StringTable.DecodeString(954622) + MainRibbon.NewLoadItem1.Text, string.Format(MainRibbon.NewLoadEdit1.Properties.DisplayFormat.FormatString, EditorHelpers.EditorUtilities.GetEditValueAsDouble(ValueItem)), false);
             }
             if ((int)ApplyButton.Tag == EntityIndexes.NewRemoveTag())
             {
-                GetSelectedElement().BauteilNeu.removeForceOrMoment(Units.UnitConversions.ToMetric(EditorHelpers.EditorUtilities.GetNumber(ValueItem), GetSelectedElement().Unit));
-                SendStatusMessage(MainRibbon.NewComponentGroup.Text + Resources2.StringTable.DecodeString(954628) + MainRibbon.NewComponentLabel.Text + Resources2.StringTable.DecodeString(954636) + MainRibbon.NewLoadItem2.Text, string.Format(MainRibbon.NewLoadEdit2.Properties.DisplayFormat.FormatString, EditorHelpers.EditorUtilities.GetNumber(ValueItem)), false);
+                GetSelectedElement().BauteilNeu.removeForceOrMoment(Units.UnitConversions.ToMetric(EditorHelpers.EditorUtilities.GetEditValueAsDouble(ValueItem), GetSelectedElement().Unit));
+                SendStatusMessage(MainRibbon.NewComponentGroup.Text + Resources2.StringTable.DecodeString(954628) + MainRibbon.NewComponentLabel.Text + Resources2.StringTable.DecodeString(954636) + MainRibbon.NewLoadItem2.Text, string.Format(MainRibbon.NewLoadEdit2.Properties.DisplayFormat.FormatString, EditorHelpers.EditorUtilities.GetEditValueAsDouble(ValueItem)), false);
             }
             if ((int)ApplyButton.Tag == EntityIndexes.NewSmearTag())
             {
-                GetSelectedElement().BauteilNeu.addForceOrMomentSmear(Units.UnitConversions.ToMetric(EditorHelpers.EditorUtilities.GetNumber(ValueItem), GetSelectedElement().Unit));
-                SendStatusMessage(MainRibbon.NewComponentGroup.Text + Resources2.StringTable.DecodeString(954642) + MainRibbon.NewComponentLabel.Text + Resources2.StringTable.DecodeString(954650) + MainRibbon.NewLoadItem3.Text, string.Format(MainRibbon.NewLoadEdit3.Properties.DisplayFormat.FormatString, EditorHelpers.EditorUtilities.GetNumber(ValueItem)), false);
+                GetSelectedElement().BauteilNeu.addForceOrMomentSmear(Units.UnitConversions.ToMetric(EditorHelpers.EditorUtilities.GetEditValueAsDouble(ValueItem), GetSelectedElement().Unit));
+                SendStatusMessage(MainRibbon.NewComponentGroup.Text + Resources2.StringTable.DecodeString(954642) + MainRibbon.NewComponentLabel.Text + Resources2.StringTable.DecodeString(954650) + MainRibbon.NewLoadItem3.Text, string.Format(MainRibbon.NewLoadEdit3.Properties.DisplayFormat.FormatString, EditorHelpers.EditorUtilities.GetEditValueAsDouble(ValueItem)), false);
             }
             if ((int)ApplyButton.Tag == EntityIndexes.ExistingAddTag())
             {
-                GetSelectedElement().BauteilBestand.addForceOrMoment(Units.UnitConversions.ToMetric(EditorHelpers.EditorUtilities.GetNumber(ValueItem), GetSelectedElement().Unit));
-                SendStatusMessage(MainRibbon.ExistingComponentGroup.Text + Resources2.StringTable.DecodeString(954656) + MainRibbon.ExistingComponentLabel.Text + Resources2.StringTable.DecodeString(954664) + MainRibbon.ExistingLoadItem1.Text, string.Format(MainRibbon.ExistingLoadEdit1.Properties.DisplayFormat.FormatString, EditorHelpers.EditorUtilities.GetNumber(ValueItem)), false);
+                GetSelectedElement().BauteilBestand.addForceOrMoment(Units.UnitConversions.ToMetric(EditorHelpers.EditorUtilities.GetEditValueAsDouble(ValueItem), GetSelectedElement().Unit));
+                SendStatusMessage(MainRibbon.ExistingComponentGroup.Text + Resources2.StringTable.DecodeString(954656) + MainRibbon.ExistingComponentLabel.Text + Resources2.StringTable.DecodeString(954664) + MainRibbon.ExistingLoadItem1.Text, string.Format(MainRibbon.ExistingLoadEdit1.Properties.DisplayFormat.FormatString, EditorHelpers.EditorUtilities.GetEditValueAsDouble(ValueItem)), false);
             }
             if ((int)ApplyButton.Tag == EntityIndexes.ExistingRemoveTag())
             {
-                GetSelectedElement().BauteilBestand.removeForceOrMoment(Units.UnitConversions.ToMetric(EditorHelpers.EditorUtilities.GetNumber(ValueItem), GetSelectedElement().Unit));
-                SendStatusMessage(MainRibbon.ExistingComponentGroup.Text + Resources2.StringTable.DecodeString(954670) + MainRibbon.ExistingComponentLabel.Text + Resources2.StringTable.DecodeString(954678) + MainRibbon.ExistingLoadItem2.Text, string.Format(MainRibbon.ExistingLoadEdit2.Properties.DisplayFormat.FormatString, EditorHelpers.EditorUtilities.GetNumber(ValueItem)), false);
+                GetSelectedElement().BauteilBestand.removeForceOrMoment(Units.UnitConversions.ToMetric(EditorHelpers.EditorUtilities.GetEditValueAsDouble(ValueItem), GetSelectedElement().Unit));
+                SendStatusMessage(MainRibbon.ExistingComponentGroup.Text + Resources2.StringTable.DecodeString(954670) + MainRibbon.ExistingComponentLabel.Text + Resources2.StringTable.DecodeString(954678) + MainRibbon.ExistingLoadItem2.Text, string.Format(MainRibbon.ExistingLoadEdit2.Properties.DisplayFormat.FormatString, EditorHelpers.EditorUtilities.GetEditValueAsDouble(ValueItem)), false);
             }
             if ((int)ApplyButton.Tag == EntityIndexes.ExistingSmearTag())
             {
-                GetSelectedElement().BauteilBestand.addForceOrMomentSmear(Units.UnitConversions.ToMetric(EditorHelpers.EditorUtilities.GetNumber(ValueItem), GetSelectedElement().Unit));
-                SendStatusMessage(MainRibbon.ExistingComponentGroup.Text + Resources2.StringTable.DecodeString(954684) + MainRibbon.ExistingComponentLabel.Text + Resources2.StringTable.DecodeString(954692) + MainRibbon.ExistingLoadItem3.Text, string.Format(MainRibbon.ExistingLoadEdit3.Properties.DisplayFormat.FormatString, EditorHelpers.EditorUtilities.GetNumber(ValueItem)), false);
+                GetSelectedElement().BauteilBestand.addForceOrMomentSmear(Units.UnitConversions.ToMetric(EditorHelpers.EditorUtilities.GetEditValueAsDouble(ValueItem), GetSelectedElement().Unit));
+                SendStatusMessage(MainRibbon.ExistingComponentGroup.Text + Resources2.StringTable.DecodeString(954684) + MainRibbon.ExistingComponentLabel.Text + Resources2.StringTable.DecodeString(954692) + MainRibbon.ExistingLoadItem3.Text, string.Format(MainRibbon.ExistingLoadEdit3.Properties.DisplayFormat.FormatString, EditorHelpers.EditorUtilities.GetEditValueAsDouble(ValueItem)), false);
             }
             if ((int)ApplyButton.Tag == EntityIndexes.SupportAddTag())
             {
-                GetSelectedElement().BauteilAuflager.addForceOrMoment(Units.UnitConversions.ToMetric(EditorHelpers.EditorUtilities.GetNumber(ValueItem), GetSelectedElement().Unit));
+                GetSelectedElement().BauteilAuflager.addForceOrMoment(Units.UnitConversions.ToMetric(EditorHelpers.EditorUtilities.GetEditValueAsDouble(ValueItem), GetSelectedElement().Unit));
                 // Support loads report under the existing-component group caption, with the
                 // support label as the middle part of the path.
-                SendStatusMessage(MainRibbon.ExistingComponentGroup.Text + Resources2.StringTable.DecodeString(954698) + MainRibbon.SupportLabel.Text + Resources2.StringTable.DecodeString(954706) + MainRibbon.SupportLoadItem1.Text, string.Format(MainRibbon.SupportLoadEdit1.Properties.DisplayFormat.FormatString, EditorHelpers.EditorUtilities.GetNumber(ValueItem)), false);
+                SendStatusMessage(MainRibbon.ExistingComponentGroup.Text + Resources2.StringTable.DecodeString(954698) + MainRibbon.SupportLabel.Text + Resources2.StringTable.DecodeString(954706) + MainRibbon.SupportLoadItem1.Text, string.Format(MainRibbon.SupportLoadEdit1.Properties.DisplayFormat.FormatString, EditorHelpers.EditorUtilities.GetEditValueAsDouble(ValueItem)), false);
             }
             if ((int)ApplyButton.Tag == EntityIndexes.SupportRemoveTag())
             {
-                GetSelectedElement().BauteilAuflager.removeForceOrMoment(Units.UnitConversions.ToMetric(EditorHelpers.EditorUtilities.GetNumber(ValueItem), GetSelectedElement().Unit));
-                SendStatusMessage(MainRibbon.ExistingComponentGroup.Text + Resources2.StringTable.DecodeString(954712) + MainRibbon.SupportLabel.Text + Resources2.StringTable.DecodeString(954720) + MainRibbon.SupportLoadItem2.Text, string.Format(MainRibbon.SupportLoadEdit2.Properties.DisplayFormat.FormatString, EditorHelpers.EditorUtilities.GetNumber(ValueItem)), false);
+                GetSelectedElement().BauteilAuflager.removeForceOrMoment(Units.UnitConversions.ToMetric(EditorHelpers.EditorUtilities.GetEditValueAsDouble(ValueItem), GetSelectedElement().Unit));
+                SendStatusMessage(MainRibbon.ExistingComponentGroup.Text + Resources2.StringTable.DecodeString(954712) + MainRibbon.SupportLabel.Text + Resources2.StringTable.DecodeString(954720) + MainRibbon.SupportLoadItem2.Text, string.Format(MainRibbon.SupportLoadEdit2.Properties.DisplayFormat.FormatString, EditorHelpers.EditorUtilities.GetEditValueAsDouble(ValueItem)), false);
             }
             if ((int)ApplyButton.Tag == EntityIndexes.RebarPointTag())
             {
                 // Point and smeared rebar loads go through the pound-force conversion, line loads
                 // through the line-force conversion. Each status message uses its own text id and
                 // editor format.
-                GetSelectedElement().LoadsRebar.addPointForce(Units.UnitConversions.PoundForceToNewtons(EditorHelpers.EditorUtilities.GetNumber(ForceItem), GetSelectedElement().Unit));
-                SendStatusMessage(localizer.GetState().GetText(26045L), string.Format(colorButtonEditor.DisplayFormat.FormatString, EditorHelpers.EditorUtilities.GetNumber(ForceItem)), false);
+                GetSelectedElement().LoadsRebar.addPointForce(Units.UnitConversions.PoundForceToNewtons(EditorHelpers.EditorUtilities.GetEditValueAsDouble(ForceItem), GetSelectedElement().Unit));
+                SendStatusMessage(localizer.GetState().GetText(26045L), string.Format(colorButtonEditor.DisplayFormat.FormatString, EditorHelpers.EditorUtilities.GetEditValueAsDouble(ForceItem)), false);
             }
             if ((int)ApplyButton.Tag == EntityIndexes.RebarSmearTag())
             {
-                GetSelectedElement().LoadsRebar.addSmearedForce(Units.UnitConversions.PoundForceToNewtons(EditorHelpers.EditorUtilities.GetNumber(ForceItem), GetSelectedElement().Unit));
-                SendStatusMessage(localizer.GetState().GetText(26044L), string.Format(lengthEditC.DisplayFormat.FormatString, EditorHelpers.EditorUtilities.GetNumber(ForceItem)), false);
+                GetSelectedElement().LoadsRebar.addSmearedForce(Units.UnitConversions.PoundForceToNewtons(EditorHelpers.EditorUtilities.GetEditValueAsDouble(ForceItem), GetSelectedElement().Unit));
+                SendStatusMessage(localizer.GetState().GetText(26044L), string.Format(lengthEditC.DisplayFormat.FormatString, EditorHelpers.EditorUtilities.GetEditValueAsDouble(ForceItem)), false);
             }
             if ((int)ApplyButton.Tag == EntityIndexes.RebarLineTag())
             {
-                GetSelectedElement().LoadsRebar.addLineForce(Units.UnitConversions.ToMetricLineForce(EditorHelpers.EditorUtilities.GetNumber(ForceItem), GetSelectedElement().Unit));
-                SendStatusMessage(localizer.GetState().GetText(26388L), string.Format(fontButtonEditor.DisplayFormat.FormatString, EditorHelpers.EditorUtilities.GetNumber(ForceItem)), false);
+                GetSelectedElement().LoadsRebar.addLineForce(Units.UnitConversions.ToMetricLineForce(EditorHelpers.EditorUtilities.GetEditValueAsDouble(ForceItem), GetSelectedElement().Unit));
+                SendStatusMessage(localizer.GetState().GetText(26388L), string.Format(fontButtonEditor.DisplayFormat.FormatString, EditorHelpers.EditorUtilities.GetEditValueAsDouble(ForceItem)), false);
             }
 
             // Both toolbars are hidden whichever one issued the command, so neither stays open

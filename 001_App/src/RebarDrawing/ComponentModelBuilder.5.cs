@@ -371,7 +371,7 @@ private void BuildGeometry(BackgroundWorker worker)
 
 		profileSolid = Solid.CreatePlanar(frontCurve, 1);
 		profileSolid.ColorMethod = colorMethodType.byEntity;
-		profileSolid.Color = profileColor;
+		profileSolid.Color = frontColor;
 		profileSolid.Selectable = false;
 		// The front face takes its texture scale from the two local variables, which are both
 		// fixed at 1. The other faces pass 1 directly.

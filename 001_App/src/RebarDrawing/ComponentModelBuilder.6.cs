@@ -242,7 +242,7 @@ namespace RebarDrawing
             frontContour.CurveList.Add(new Line(anchorPoint, originPoint));
             profileSolid = Solid.CreatePlanar(frontContour, 1);
             profileSolid.ColorMethod = colorMethodType.byEntity;
-            profileSolid.Color = PQittDu1Av;
+            profileSolid.Color = frontColor;
             profileSolid.Selectable = false;
             profileSolid.ApplyMaterial(noteText, textureMappingType.Cubic, textureScaleU, textureScaleV);
             profileSolid.Translate(-NeuHalfExtents.X, -NeuHalfExtents.Y, 0);
@@ -605,11 +605,11 @@ namespace RebarDrawing
             ribSolid.Translate(-BestandHalfExtents.X - GetProject().BauteilNeu.GetRailSpacing(), -BestandHalfExtents.Y, -GetProject().BauteilBestand.GetPrimaryUnit().GetThreshold() - GetProject().BauteilNeu.GetRailWidth());
             plateSolid = Solid.CreateBox(GetProject().BauteilBestand.GetLength(), Math.Max(2, GetProject().BauteilBestand.GetSecondaryUnit().GetTolerance()), GetProject().BauteilBestand.GetHeight());
             plateSolid.Translate(-BestandHalfExtents.X - GetProject().BauteilNeu.GetRailSpacing(), BestandHalfExtents.Y - GetProject().BauteilBestand.GetSecondaryUnit().GetTolerance(), -GetProject().BauteilBestand.GetHeight() - GetProject().BauteilNeu.GetRailWidth());
-            veIhesRg7Q = Solid.CreateBox(Math.Max(2, GetProject().BauteilBestand.GetSecondaryUnit().GetOffset()), BestandHalfExtents.Y, GetProject().BauteilBestand.GetHeight());
+            edgeSolid = Solid.CreateBox(Math.Max(2, GetProject().BauteilBestand.GetSecondaryUnit().GetOffset()), BestandHalfExtents.Y, GetProject().BauteilBestand.GetHeight());
             // The boxes for the second layer start at Y = 0 and extend BestandHalfExtents.Y. They
             // cover the half of the member opposite the first layer's boxes, which start at
             // -BestandHalfExtents.Y.
-            veIhesRg7Q.Translate(-BestandHalfExtents.X - GetProject().BauteilNeu.GetRailSpacing(), 0, -GetProject().BauteilBestand.GetHeight() - GetProject().BauteilNeu.GetRailWidth());
+            edgeSolid.Translate(-BestandHalfExtents.X - GetProject().BauteilNeu.GetRailSpacing(), 0, -GetProject().BauteilBestand.GetHeight() - GetProject().BauteilNeu.GetRailWidth());
             railSolid = Solid.CreateBox(Math.Max(2, GetProject().BauteilBestand.GetSecondaryUnit().GetSpan()), BestandHalfExtents.Y, GetProject().BauteilBestand.GetHeight());
             railSolid.Translate(BestandHalfExtents.X - GetProject().BauteilBestand.GetSecondaryUnit().GetSpan() - GetProject().BauteilNeu.GetRailSpacing(), 0, -GetProject().BauteilBestand.GetHeight() - GetProject().BauteilNeu.GetRailWidth());
             coverSolid = Solid.CreateBox(GetProject().BauteilBestand.GetLength(), BestandHalfExtents.Y, Math.Max(2, GetProject().BauteilBestand.GetSecondaryUnit().GetThreshold()));
@@ -651,7 +651,7 @@ namespace RebarDrawing
             UpperPoint = new devDept.Geometry.Point3D(0, GetProject().BauteilBestand.GetDepth() + sideWidth, 0);
             // The vertical axis runs from below the existing member's bottom to above its top,
             // with margins of 1.025 times topHeight and 0.75 times topWidth.
-            ZFitmH9cA3 = new devDept.Geometry.Point3D(0, 0, -BestandHalfExtents.Z - topHeight * 1.025);
+            BottomPoint = new devDept.Geometry.Point3D(0, 0, -BestandHalfExtents.Z - topHeight * 1.025);
             TopPoint = new devDept.Geometry.Point3D(0, 0, BestandHalfExtents.Z + topWidth * .75);
             axisLine = new Line(LowerPoint, UpperPoint);
 
@@ -693,7 +693,7 @@ namespace RebarDrawing
             noteLeader.Selectable = true;
             noteLeader.Alignment = ContentAlignment.BottomCenter;
 
-            pathLine = new Line(ZFitmH9cA3, TopPoint);
+            pathLine = new Line(BottomPoint, TopPoint);
 
             pathLine.ColorMethod = colorMethodType.byEntity;
             pathLine.Color = Color.DimGray;

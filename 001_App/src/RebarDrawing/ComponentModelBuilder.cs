@@ -119,6 +119,9 @@ namespace RebarDrawing
       private Solid boltSolid;
       private Solid nutSolid;
       private Solid washerSolid;
+      private Solid sleeveSolid;
+      private Solid edgeSolid;
+      private Solid bottomCutSolid;
       private Solid bracketSolid;
       private Solid railSolid;
       private Solid capSolid;
@@ -229,7 +232,7 @@ namespace RebarDrawing
       private Point3D EndPoint;
       private Point3D LowerPoint;
       private Point3D UpperPoint;
-      private Point3D MiddlePoint;
+      private Point3D BottomPoint;
       private Point3D TopPoint;
       private double ScaleFactor = 250;
       private double frontHeight = 250;

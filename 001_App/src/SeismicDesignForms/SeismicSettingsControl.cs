@@ -257,7 +257,7 @@ namespace SeismicDesignForms {
 			LogChange(designOptionItem.Text, s);
 		}
 		private void OnDlsTensionChanged(object sender, EventArgs e) {
-			Parameters.SeismicDlsTension = EditorHelpers.EditorUtilities.ToDouble(sender);
+			Parameters.SeismicDlsTension = EditorHelpers.EditorUtilities.GetEditValueAsDouble(sender);
 
 			string s;
 			// -1 is the "default" entry, logged with its own text instead of a length.
@@ -271,7 +271,7 @@ namespace SeismicDesignForms {
 			LogChange(dlsTensionItem.Text, s);
 		}
 		private void OnDlsShearChanged(object sender, EventArgs e) {
-			Parameters.SeismicDlsShear = EditorHelpers.EditorUtilities.ToDouble(sender);
+			Parameters.SeismicDlsShear = EditorHelpers.EditorUtilities.GetEditValueAsDouble(sender);
 
 			string s;
 			if (Units.UnitConversions.AlmostEquals(Parameters.SeismicDlsShear, -1))

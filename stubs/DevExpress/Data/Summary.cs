@@ -6,6 +6,8 @@ namespace DevExpress.Data
     public enum CustomSummaryProcess { Start, Calculate, Finalize }
     public enum SummaryItemType { Sum, Min, Max, Count, Average, Custom, None }
 
+    public delegate void CustomSummaryEventHandler(object sender, CustomSummaryEventArgs e);
+
     public class CustomSummaryEventArgs : EventArgs
     {
         public int RowHandle { get; set; }

@@ -45,6 +45,8 @@ namespace DevExpress.XtraBars.Navigation
         public bool Expanded { get { return expanded; } set { expanded = value; AccordionControl?.RefreshElements(); } }
         public bool Enabled { get { return enabled; } set { enabled = value; AccordionControl?.RefreshElements(); } }
         public bool Visible { get { return visible; } set { visible = value; AccordionControl?.RefreshElements(); } }
+        public event EventHandler Click;
+        internal void OnClick() { Click?.Invoke(this, EventArgs.Empty); }
     }
     public class AccordionControlSeparator : AccordionControlElement { }
 
@@ -103,6 +105,7 @@ namespace DevExpress.XtraBars.Navigation
         }
         void OnElementClick(AccordionControlElement el)
         {
+            el.OnClick();
             if (el.Style == ElementStyle.Group) el.Expanded = !el.Expanded;
             else SelectedElement = el;
         }

@@ -15,8 +15,5 @@ namespace DevExpress.XtraEditors
 namespace DevExpress.XtraEditors.Controls
 {
     /// <summary>The editors' texts; an application sets Active to its own subclass.</summary>
-    public class Localizer : XtraLocalizer<StringId>
-    {
-        public static new XtraLocalizer<StringId> Active { get { return XtraLocalizer<StringId>.Active; } set { XtraLocalizer<StringId>.Active = value; } }
-    }
+    public class Localizer : XtraLocalizer<StringId> { }
 }

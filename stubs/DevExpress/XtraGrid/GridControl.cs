@@ -28,6 +28,7 @@ namespace DevExpress.XtraGrid
 
         public List<BaseView> ViewCollection { get; } = new List<BaseView>();
         public List<XtraEditors.Repository.RepositoryItem> RepositoryItems { get; } = new List<XtraEditors.Repository.RepositoryItem>();
+        public XtraEditors.Repository.PersistentRepository ExternalRepository { get; set; }
 
         public BaseView MainView
         {
@@ -58,6 +59,17 @@ namespace DevExpress.XtraGrid
     public class GridSummaryItem
     {
         public string FieldName { get; set; } = string.Empty;
+    }
+
+    public class GridGroupSummaryItemCollection : List<GridSummaryItem>
+    {
+        // Rows are not shown in groups, so the item is kept for the view's CustomSummaryCalculate handlers and counts only.
+        public GridSummaryItem Add(DevExpress.Data.SummaryItemType summaryType, string fieldName, Columns.GridColumn showInGroupColumnFooter, string displayFormat)
+        {
+            var item = new GridSummaryItem { FieldName = fieldName };
+            Add(item);
+            return item;
+        }
     }
 
 }

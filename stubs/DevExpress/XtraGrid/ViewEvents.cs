@@ -59,6 +59,15 @@ namespace DevExpress.XtraGrid.Views.Grid
         public GridColumn Column { get; }
     }
 
+}
+
+namespace DevExpress.XtraGrid.Views.Grid
+{
+    using DevExpress.XtraGrid.Views.Base;
+
+    public delegate void CustomRowCellEditEventHandler(object sender, CustomRowCellEditEventArgs e);
+    public delegate void FilterPopupCheckedListBoxEventHandler(object sender, FilterPopupCheckedListBoxEventArgs e);
+
     public class CustomRowCellEditEventArgs : CustomRowCellEventArgs
     {
         public CustomRowCellEditEventArgs(int rowHandle, GridColumn column, XtraEditors.Repository.RepositoryItem item) : base(rowHandle, column) { RepositoryItem = item; }

@@ -55,8 +55,9 @@ namespace DevExpress.XtraGrid.Views.Base
         internal string ActiveFilterString
         {
             get { return filter; }
-            set { filter = value ?? string.Empty; ApplyFilter(); }
+            set { filter = value ?? string.Empty; ApplyFilter(); ColumnFilterChanged?.Invoke(this, EventArgs.Empty); }
         }
+        public event EventHandler ColumnFilterChanged;
 
         internal DataView DataView { get; private set; }
 
@@ -179,10 +180,16 @@ namespace DevExpress.XtraGrid.Views.Grid
         public GridOptionsMenu OptionsMenu { get; } = new GridOptionsMenu();
         public GridOptionsSelection OptionsSelection { get; } = new GridOptionsSelection();
         public GridOptionsCustomization OptionsCustomization { get; } = new GridOptionsCustomization();
-        public List<GridSummaryItem> GroupSummary { get; } = new List<GridSummaryItem>();
+        public GridGroupSummaryItemCollection GroupSummary { get; } = new GridGroupSummaryItemCollection();
         public event RowClickEventHandler RowClick;
         public event RowStyleEventHandler RowStyle;
         public event RowIndicatorCustomDrawEventHandler CustomDrawRowIndicator;
+        // No scroll annotation bar, filter popup or cell editor of its own is drawn, so these are kept for the handlers only.
+        public event EventHandler<GridCustomScrollAnnotationsEventArgs> CustomScrollAnnotation;
+        public event EventHandler<GridScrollAnnotationsStyleEventArgs> ScrollAnnotationsStyle;
+        public event FilterPopupCheckedListBoxEventHandler ShowFilterPopupCheckedListBox;
+        public event CustomRowCellEditEventHandler CustomRowCellEdit;
+        public event DevExpress.Data.CustomSummaryEventHandler CustomSummaryCalculate;
 
         public int GroupCount { get { return Columns.Count(c => c.GroupIndex >= 0); } }
         public void ClearGrouping() { foreach (GridColumn c in Columns) c.GroupIndex = -1; }

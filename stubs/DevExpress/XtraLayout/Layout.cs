@@ -133,6 +133,7 @@ namespace DevExpress.XtraLayout
         public Control Control { get { return control; } set { control = value; Changed(); } }
         public ContentAlignment ControlAlignment { get; set; }
         public bool FillControlToClientArea { get; set; } = true;
+        public bool Expanded { get; set; } = true;
     }
     public class EmptySpaceItem : BaseLayoutItem { }
     public class SimpleSeparator : BaseLayoutItem { }

@@ -85,6 +85,8 @@ namespace DevExpress.XtraTreeList
         public event GetStateImageEventHandler GetStateImage;
         public event PopupMenuShowingEventHandler PopupMenuShowing;
         public event CustomDrawNodeCellEventHandler CustomDrawNodeCell;
+        // No row indicator is drawn beside the nodes, so this is kept for the handlers only.
+        public event CustomDrawNodeIndicatorEventHandler CustomDrawNodeIndicator;
         public event CalcNodeHeightEventHandler CalcNodeHeight;
         public event GetCustomNodeCellEditEventHandler CustomNodeCellEditForEditing;
         public event EventHandler<TreeListCustomScrollAnnotationsEventArgs> CustomScrollAnnotation;

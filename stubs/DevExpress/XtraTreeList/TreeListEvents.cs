@@ -106,6 +106,7 @@ namespace DevExpress.XtraTreeList
         public int ImageIndex { get; set; } = -1;
         public IndicatorArgs IndicatorArgs { get; } = new IndicatorArgs();
     }
+    public delegate void CustomDrawNodeIndicatorEventHandler(object sender, CustomDrawNodeIndicatorEventArgs e);
 
     public class PopupMenuShowingEventArgs : EventArgs
     {

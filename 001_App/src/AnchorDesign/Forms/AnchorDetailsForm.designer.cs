@@ -32,7 +32,7 @@ public partial class AnchorDetailsForm : AnchorSelectionControl
 
 	private DevExpress.XtraBars.Docking2010.Views.Widget.RowDefinition contentRow;
 
-	private DevExpress.XtraBars.Docking2010.Views.Widget.RowDefinition rowDefinition3;
+	private DevExpress.XtraBars.Docking2010.Views.Widget.RowDefinition footerRow;
 
 	private DevExpress.XtraBars.Navigation.NavButton navButton;
 
@@ -68,7 +68,7 @@ public partial class AnchorDetailsForm : AnchorSelectionControl
 
 	private DevExpress.XtraLayout.SplitterItem splitterItem;
 
-	private DevExpress.XtraEditors.ImageComboBoxEdit hefCombo;
+	private DevExpress.XtraEditors.ImageComboBoxEdit linkSectionCombo;
 
 	private DevExpress.XtraLayout.LayoutControlItem linkSectionItem;
 
@@ -122,7 +122,7 @@ public partial class AnchorDetailsForm : AnchorSelectionControl
 
 	private DevExpress.XtraLayout.LayoutControlItem keyWidthItem;
 
-	private DevExpress.XtraEditors.ButtonEdit boreDepthEdit;
+	private DevExpress.XtraEditors.ButtonEdit embedmentDepthEdit;
 
 	private DevExpress.XtraEditors.ButtonEdit boreDiameterEdit;
 
@@ -275,7 +275,7 @@ public partial class AnchorDetailsForm : AnchorSelectionControl
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		get
 		{
-			return hefCombo;
+			return linkSectionCombo;
 		}
 	}
 
@@ -374,7 +374,7 @@ public partial class AnchorDetailsForm : AnchorSelectionControl
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		get
 		{
-			return boreDepthEdit;
+			return embedmentDepthEdit;
 		}
 	}
 
@@ -479,7 +479,7 @@ public partial class AnchorDetailsForm : AnchorSelectionControl
 	}
 
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-	private void GridView1_RowClick(object sender, DevExpress.XtraGrid.Views.Grid.RowClickEventArgs e)
+	private void OnTechDocRowClick(object sender, DevExpress.XtraGrid.Views.Grid.RowClickEventArgs e)
 	{
 		if (e.Button == System.Windows.Forms.MouseButtons.Right && e.RowHandle >= 0)
 		{

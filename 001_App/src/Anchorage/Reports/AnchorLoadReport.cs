@@ -318,7 +318,7 @@ namespace Anchorage.Reports {
           // seismic factors. Continuing the example, factors of 1.0, 0.8 and 1.0 turn 0.625 into
           // 0.625 / 0.8 = 0.78125. Under Custom the factors play no part at all.
           if(ReportModel().SeismicCategorie != Seismic.SeismicCategory.Custom)
-            value /= calc.GetFactors().RealValue36 * calc.GetFactors().RealValue47 * calc.GetFactors().qnZtVY2B13[section][i];
+            value /= calc.GetFactors().RealValue47 * calc.GetFactors().RealValue36 * calc.GetFactors().qnZtVY2B13[section][i];
 
           // A value of exactly 1 still takes the second branch, so only values strictly above 1
           // choose the first text.
@@ -327,10 +327,10 @@ namespace Anchorage.Reports {
 
           if (ReportModel().SeismicCategorie != Seismic.SeismicCategory.Custom) {
             if (ReportModel().SeismicCategorie == Seismic.SeismicCategory.DCH) {
-              HSI.AddItem(Resources2.StringTable.DecodeString(1078884) + calc.GetFactors().RealValue36.ToString(Resources2.StringTable.DecodeString(1078890)));
+              HSI.AddItem(Resources2.StringTable.DecodeString(1078884) + calc.GetFactors().RealValue47.ToString(Resources2.StringTable.DecodeString(1078890)));
               HSI.AddItem(Resources2.StringTable.DecodeString(1078898));
             }
-            HSI.AddItem(Resources2.StringTable.DecodeString(1078920) + calc.GetFactors().RealValue47.ToString(Resources2.StringTable.DecodeString(1078926)));
+            HSI.AddItem(Resources2.StringTable.DecodeString(1078920) + calc.GetFactors().RealValue36.ToString(Resources2.StringTable.DecodeString(1078926)));
             HSI.AddItem(Resources2.StringTable.DecodeString(1078934));
             HSI.AddItem(calc.GetFactors().qnZtVY2B13[section][i].ToString(Resources2.StringTable.DecodeString(1078958)));
             HSI.AddItem(Resources2.StringTable.DecodeString(1078966));
@@ -346,7 +346,7 @@ namespace Anchorage.Reports {
           if (ReportModel().SeismicCategorie == Seismic.SeismicCategory.Custom)
             HSI.AddItem(Resources2.StringTable.DecodeString(1079014) + Units.UnitConversions.NormalizeToPoundForce(calc.GetFactors().p9phLTHa5Q[section][i] / calc.GetInput().RealValue29, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
           else
-            HSI.AddItem(Resources2.StringTable.DecodeString(1079024) + Units.UnitConversions.NormalizeToPoundForce(calc.GetFactors().RealValue47 * calc.GetFactors().qnZtVY2B13[section][i] * calc.GetFactors().RealValue36 * calc.GetFactors().p9phLTHa5Q[section][i] / calc.GetInput().RealValue29, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
+            HSI.AddItem(Resources2.StringTable.DecodeString(1079024) + Units.UnitConversions.NormalizeToPoundForce(calc.GetFactors().RealValue36 * calc.GetFactors().qnZtVY2B13[section][i] * calc.GetFactors().RealValue47 * calc.GetFactors().p9phLTHa5Q[section][i] / calc.GetInput().RealValue29, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
 
           HSI.ORKD49yHF();
 

@@ -245,7 +245,7 @@ namespace App.BeamSupportLoads
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void OnFirstSpinChanged(object sender, System.EventArgs e)
         {
-            var value = EditorHelpers.EditorUtilities.uabrN73pb(sender);
+            var value = EditorHelpers.EditorUtilities.GetEditValueAsDouble(sender);
             // Stored in metric, so that switching the unit system afterwards does not reinterpret
             // the stored number.
             GetViewModel().BauteilBestand.SetLength(Units.UnitConversions.ToMetric(value, GetViewModel().Unit));
@@ -256,7 +256,7 @@ namespace App.BeamSupportLoads
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void OnSecondSpinChanged(object sender, System.EventArgs e)
         {
-            var value = EditorHelpers.EditorUtilities.uabrN73pb(sender);
+            var value = EditorHelpers.EditorUtilities.GetEditValueAsDouble(sender);
             GetViewModel().BauteilBestand.SetHeight(Units.UnitConversions.ToMetric(value, GetViewModel().Unit));
             WOQhxhcUN7(GroupSupportSettings.Text + Resources2.StringTable.DecodeString(905650) + FadeHintLabel.Text + Resources2.StringTable.DecodeString(905658) + FadeToggleItem.Text,
                 string.Format(ColorGreenSpin.Properties.DisplayFormat.FormatString, value), false);
@@ -265,7 +265,7 @@ namespace App.BeamSupportLoads
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void OnThirdSpinChanged(object sender, System.EventArgs e)
         {
-            var value = EditorHelpers.EditorUtilities.uabrN73pb(sender);
+            var value = EditorHelpers.EditorUtilities.GetEditValueAsDouble(sender);
             GetViewModel().BauteilBestand.SetDepth(Units.UnitConversions.ToMetric(value, GetViewModel().Unit));
             WOQhxhcUN7(GroupSupportSettings.Text + Resources2.StringTable.DecodeString(905664) + FadeHintLabel.Text + Resources2.StringTable.DecodeString(905672) + FadeResetItem.Text,
                 string.Format(ColorBlueSpin.Properties.DisplayFormat.FormatString, value), false);
@@ -274,7 +274,7 @@ namespace App.BeamSupportLoads
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void OnFourthSpinChanged(object sender, System.EventArgs e)
         {
-            var value = EditorHelpers.EditorUtilities.uabrN73pb(sender);
+            var value = EditorHelpers.EditorUtilities.GetEditValueAsDouble(sender);
             GetViewModel().BauteilAuflager.SetLength(Units.UnitConversions.ToMetric(value, GetViewModel().Unit));
             WOQhxhcUN7(GroupSupportSettings.Text + Resources2.StringTable.DecodeString(905678) + FadeResetLabel.Text + Resources2.StringTable.DecodeString(905686) + FadeResetButtonItem.Text,
                 string.Format(ColorAlphaSpin.Properties.DisplayFormat.FormatString, value), false);
@@ -283,7 +283,7 @@ namespace App.BeamSupportLoads
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void OnFifthSpinChanged(object sender, System.EventArgs e)
         {
-            var value = EditorHelpers.EditorUtilities.uabrN73pb(sender);
+            var value = EditorHelpers.EditorUtilities.GetEditValueAsDouble(sender);
             GetViewModel().BauteilAuflager.SetDepth(Units.UnitConversions.ToMetric(value, GetViewModel().Unit));
             WOQhxhcUN7(GroupSupportSettings.Text + Resources2.StringTable.DecodeString(905692) + FadeResetLabel.Text + Resources2.StringTable.DecodeString(905700) + FadeApplyItem.Text,
                 string.Format(HueSpin.Properties.DisplayFormat.FormatString, value), false);
@@ -365,7 +365,7 @@ namespace App.BeamSupportLoads
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void OnLoadValueChanged(object sender, System.EventArgs e)
         {
-            var scaledValue = Units.UnitConversions.ScaleMetricToUnit(EditorHelpers.EditorUtilities.uabrN73pb(sender), GetViewModel().Unit);
+            var scaledValue = Units.UnitConversions.ScaleMetricToUnit(EditorHelpers.EditorUtilities.GetEditValueAsDouble(sender), GetViewModel().Unit);
             GetViewModel().BeginUpdate();
             GetViewModel().BauteilBestand.GetPrimaryUnit().SetLimit(scaledValue);
             GetViewModel().BauteilBestand.GetSecondaryUnit().SetLimit(scaledValue);

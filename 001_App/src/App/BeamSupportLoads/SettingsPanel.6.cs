@@ -149,7 +149,7 @@ namespace App.BeamSupportLoads
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)] private void SetMinimumValue(object sender, EventArgs e)
         {
-            double value = EditorUtilities.GetDoubleValue(sender);
+            double value = EditorUtilities.GetEditValueAsDouble(sender);
             GetViewModel().BauteilBestand.GetPrimaryUnit().SetAlternateRate(UnitConversions.ToMetric(value, GetViewModel().Unit));
             string value2 = flipVerticalCheck.Text + " = " + string.Format(NumericInput31.Properties.DisplayFormat.FormatString, value) + ", " + 
                                                                interpolationCombo.Text + " = " + NumericInput32.Text + ", " + 
@@ -164,7 +164,7 @@ namespace App.BeamSupportLoads
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)] private void SetMaximumValue(object sender, EventArgs e)
         {
-            double value = EditorUtilities.GetDoubleValue(sender);
+            double value = EditorUtilities.GetEditValueAsDouble(sender);
             GetViewModel().BauteilBestand.GetPrimaryUnit().SetDelay(UnitConversions.ToMetric(value, GetViewModel().Unit));
             string value2 = flipVerticalCheck.Text + " = " + NumericInput31.Text + ", " +
                                       interpolationCombo.Text + " = " + string.Format(NumericInput32.Properties.DisplayFormat.FormatString, value) + ", " +
@@ -205,7 +205,7 @@ namespace App.BeamSupportLoads
 
         [MethodImpl(MethodImplOptions.NoInlining)] private void SetTemperatureRange(object sender, EventArgs e)
         {
-            double value = EditorUtilities.GetDoubleValue(sender);
+            double value = EditorUtilities.GetEditValueAsDouble(sender);
             GetViewModel().BauteilBestand.GetPrimaryUnit().SetRate(UnitConversions.ToMetric(value, GetViewModel().Unit));
             // Converted to metric for the model, and logged in the entered unit via
             // NumericInput06's display format.
@@ -214,7 +214,7 @@ namespace App.BeamSupportLoads
 
         [MethodImpl(MethodImplOptions.NoInlining)] private void SetPinCount(object sender, EventArgs e)
         {
-            double value = EditorUtilities.GetDoubleValue(sender);
+            double value = EditorUtilities.GetEditValueAsDouble(sender);
             // Convert.ToInt32 rounds halves to even, so 2.5 becomes 2 and 3.5 becomes 4. A value
             // outside the int range, or NaN, throws OverflowException.
             GetViewModel().BauteilBestand.GetPrimaryUnit().SetPriority(System.Convert.ToInt32(value));
@@ -224,7 +224,7 @@ namespace App.BeamSupportLoads
 
         [MethodImpl(MethodImplOptions.NoInlining)] private void SetResistanceValue(object sender, EventArgs e)
         {
-            double value = EditorUtilities.GetDoubleValue(sender);
+            double value = EditorUtilities.GetEditValueAsDouble(sender);
             GetViewModel().BauteilBestand.GetPrimaryUnit().SetThreshold(UnitConversions.ToMetric(value, GetViewModel().Unit));
             // The layout item text is trimmed so padding in the item caption does not appear in
             // the history path.
@@ -234,7 +234,7 @@ namespace App.BeamSupportLoads
 
         [MethodImpl(MethodImplOptions.NoInlining)] private void SetCapacitanceValue(object sender, EventArgs e)
         {
-            double value = EditorUtilities.GetDoubleValue(sender);
+            double value = EditorUtilities.GetEditValueAsDouble(sender);
             GetViewModel().BauteilBestand.GetPrimaryUnit().SetOffset(UnitConversions.ToMetric(value, GetViewModel().Unit));
             RecordSnapshot(GroupSupportSettings.Text + " / " + hintLabel.Text + " / " + unitLabel.Text + " / " + borderItem.Text.Trim() + " / " + CheckSupportA.Text,
                             string.Format(GammaSpin.Properties.DisplayFormat.FormatString, value), false);
@@ -242,7 +242,7 @@ namespace App.BeamSupportLoads
 
         [MethodImpl(MethodImplOptions.NoInlining)] private void SetInductanceValue(object sender, EventArgs e)
         {
-            double value = EditorUtilities.GetDoubleValue(sender);
+            double value = EditorUtilities.GetEditValueAsDouble(sender);
             GetViewModel().BauteilBestand.GetPrimaryUnit().SetSpan(UnitConversions.ToMetric(value, GetViewModel().Unit));
             RecordSnapshot(GroupSupportSettings.Text + " / " + hintLabel.Text + " / " + valueLabel.Text + " / " + shadowItem.Text.Trim() + " / " + CheckSupportA.Text,
                             string.Format(ExposureSpin.Properties.DisplayFormat.FormatString, value), false);
@@ -250,7 +250,7 @@ namespace App.BeamSupportLoads
 
         [MethodImpl(MethodImplOptions.NoInlining)] private void SetPowerRating(object sender, EventArgs e)
         {
-            double value = EditorUtilities.GetDoubleValue(sender);
+            double value = EditorUtilities.GetEditValueAsDouble(sender);
             GetViewModel().BauteilBestand.GetPrimaryUnit().SetWeight(UnitConversions.ToMetric(value, GetViewModel().Unit));
             RecordSnapshot(GroupSupportSettings.Text + " / " + hintLabel.Text + " / " + nameLabel.Text + " / " + opacityItem.Text.Trim() + " / " + CheckSupportA.Text,
                             string.Format(NumericInput11.Properties.DisplayFormat.FormatString, value), false);
@@ -258,7 +258,7 @@ namespace App.BeamSupportLoads
 
         [MethodImpl(MethodImplOptions.NoInlining)] private void SetCurrentRating(object sender, EventArgs e)
         {
-            double value = EditorUtilities.GetDoubleValue(sender);
+            double value = EditorUtilities.GetEditValueAsDouble(sender);
             GetViewModel().BauteilBestand.GetPrimaryUnit().SetScale(UnitConversions.ToMetric(value, GetViewModel().Unit));
             RecordSnapshot(GroupSupportSettings.Text + " / " + hintLabel.Text + " / " + insetLabel.Text + " / " + InsetLeftItem.Text.Trim() + " / " + CheckSupportA.Text,
                             string.Format(FilterRadiusSpin.Properties.DisplayFormat.FormatString, value), false);

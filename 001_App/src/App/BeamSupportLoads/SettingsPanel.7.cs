@@ -62,7 +62,7 @@ namespace App.BeamSupportLoads
         private void OnValueEdited(object sender, EventArgs e)
         {
             // The converted value is computed once and the same number is passed to both queries.
-            double currentInput = UnitConversions.ScaleMetricToUnit(EditorUtilities.GetDoubleValue(sender), GetViewModel().Unit);
+            double currentInput = UnitConversions.ScaleMetricToUnit(EditorUtilities.GetEditValueAsDouble(sender), GetViewModel().Unit);
 
             ((BatchNotifier)(object)GetViewModel()).BeginUpdate();
             GetViewModel().BauteilBestand.GetSecondaryUnit().SetLimit(currentInput);
@@ -191,7 +191,7 @@ namespace App.BeamSupportLoads
 
         private void OnFormattedValueEdited(object sender, EventArgs e)
         {
-            double currentInput = EditorUtilities.GetDoubleValue(sender);
+            double currentInput = EditorUtilities.GetEditValueAsDouble(sender);
 
             // The stock stores the metric value. The log below formats the number as the user
             // entered it, in display units, using the editor's display format string.
@@ -215,7 +215,7 @@ namespace App.BeamSupportLoads
 
         private void OnLimitEdited(object sender, EventArgs e)
         {
-            double currentInput = EditorUtilities.GetDoubleValue(sender);
+            double currentInput = EditorUtilities.GetEditValueAsDouble(sender);
 
             // The stock gets the metric value. The log shows the entered value, formatted with the
             // NumericInput34 display format, rather than that editor's text.
@@ -241,7 +241,7 @@ namespace App.BeamSupportLoads
 
         private void OnThresholdEdited(object sender, EventArgs e)
         {
-            double currentInput = EditorUtilities.GetDoubleValue(sender);
+            double currentInput = EditorUtilities.GetEditValueAsDouble(sender);
 
             // The stock gets the metric value. The log shows the entered value, formatted with the
             // BrightnessSpin display format.
@@ -251,7 +251,7 @@ namespace App.BeamSupportLoads
 
         private void OnCountEdited(object sender, EventArgs e)
         {
-            double currentInput = EditorUtilities.GetDoubleValue(sender);
+            double currentInput = EditorUtilities.GetEditValueAsDouble(sender);
 
             // Convert.ToInt32 rounds halves to the nearest even number, so 2.5 becomes 2 and 3.5
             // becomes 4. A value outside the Int32 range throws OverflowException before the stock
@@ -262,7 +262,7 @@ namespace App.BeamSupportLoads
 
         private void OnWeightEdited(object sender, EventArgs e)
         {
-            double currentInput = EditorUtilities.GetDoubleValue(sender);
+            double currentInput = EditorUtilities.GetEditValueAsDouble(sender);
 
             // Weight, length, width and height all share this pattern. The metric value goes to
             // the not-ok query only, and the log shows the entered value in display units,
@@ -276,7 +276,7 @@ namespace App.BeamSupportLoads
 
         private void OnLengthEdited(object sender, EventArgs e)
         {
-            double currentInput = EditorUtilities.GetDoubleValue(sender);
+            double currentInput = EditorUtilities.GetEditValueAsDouble(sender);
 
             GetViewModel().BauteilBestand.GetSecondaryUnit().SetOffset(UnitConversions.ToMetric(currentInput, GetViewModel().Unit));
             RecordSnapshot(GroupSupportSettings.Text + StringTable.DecodeString(907098) + hintLabel.Text + StringTable.DecodeString(907106) + unitLabel.Text + StringTable.DecodeString(907112) + cornerItem.Text.Trim() + StringTable.DecodeString(907118) + CheckSupportB.Text,
@@ -285,7 +285,7 @@ namespace App.BeamSupportLoads
 
         private void OnWidthEdited(object sender, EventArgs e)
         {
-            double currentInput = EditorUtilities.GetDoubleValue(sender);
+            double currentInput = EditorUtilities.GetEditValueAsDouble(sender);
 
             GetViewModel().BauteilBestand.GetSecondaryUnit().SetSpan(UnitConversions.ToMetric(currentInput, GetViewModel().Unit));
             RecordSnapshot(GroupSupportSettings.Text + StringTable.DecodeString(907124) + hintLabel.Text + StringTable.DecodeString(907132) + valueLabel.Text + StringTable.DecodeString(907138) + marginItem.Text.Trim() + StringTable.DecodeString(907144) + CheckSupportB.Text,
@@ -294,7 +294,7 @@ namespace App.BeamSupportLoads
 
         private void OnHeightEdited(object sender, EventArgs e)
         {
-            double currentInput = EditorUtilities.GetDoubleValue(sender);
+            double currentInput = EditorUtilities.GetEditValueAsDouble(sender);
 
             GetViewModel().BauteilBestand.GetSecondaryUnit().SetTolerance(UnitConversions.ToMetric(currentInput, GetViewModel().Unit));
             RecordSnapshot(GroupSupportSettings.Text + StringTable.DecodeString(907150) + hintLabel.Text + StringTable.DecodeString(907158) + nameLabel.Text + StringTable.DecodeString(907164) + paddingItem.Text.Trim() + StringTable.DecodeString(907170) + CheckSupportB.Text,

@@ -20,7 +20,7 @@ namespace App.BeamSupportLoads {
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         void ShowStockValue(object a, System.EventArgs b) {
-            double c = EditorHelpers.EditorUtilities.ToDouble(a);
+            double c = EditorHelpers.EditorUtilities.GetEditValueAsDouble(a);
             // The stock value goes to the secondary of BauteilBestand, while every other handler
             // in this panel writes to BauteilNeu.
             this.GetViewModel().BauteilBestand.GetSecondaryUnit().SetScale(Units.UnitConversions.ToMetric(c, this.GetViewModel().Unit));
@@ -29,35 +29,35 @@ namespace App.BeamSupportLoads {
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         void ShowNewPartValue(object a, System.EventArgs b) {
-            double c = EditorHelpers.EditorUtilities.ToDouble(a);
+            double c = EditorHelpers.EditorUtilities.GetEditValueAsDouble(a);
             this.GetViewModel().BauteilNeu.SetLength(Units.UnitConversions.ToMetric(c, this.GetViewModel().Unit));
             this.ReportChange(this.InsetGroup.Text + Resources2.StringTable.DecodeString(907202) + this.FadeStatusLabel.Text + Resources2.StringTable.DecodeString(907210) + this.FadeStartItem.Text, string.Format(this.NumericInput18.Properties.DisplayFormat.FormatString, c), false);
         }
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         void ShowNewPartMinimum(object a, System.EventArgs b) {
-            double c = EditorHelpers.EditorUtilities.ToDouble(a);
+            double c = EditorHelpers.EditorUtilities.GetEditValueAsDouble(a);
             this.GetViewModel().BauteilNeu.SetDepth(Units.UnitConversions.ToMetric(c, this.GetViewModel().Unit));
             this.ReportChange(this.InsetGroup.Text + Resources2.StringTable.DecodeString(907216) + this.FadeStatusLabel.Text + Resources2.StringTable.DecodeString(907224) + this.FadeCancelItem.Text, string.Format(this.NumericInput19.Properties.DisplayFormat.FormatString, c), false);
         }
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         void ShowNewPartMaximum(object a, System.EventArgs b) {
-            double c = EditorHelpers.EditorUtilities.ToDouble(a);
+            double c = EditorHelpers.EditorUtilities.GetEditValueAsDouble(a);
             this.GetViewModel().BauteilNeu.SetHeight(Units.UnitConversions.ToMetric(c, this.GetViewModel().Unit));
             this.ReportChange(this.InsetGroup.Text + Resources2.StringTable.DecodeString(907230) + this.FadeStatusLabel.Text + Resources2.StringTable.DecodeString(907238) + this.FadeEndItem.Text, string.Format(this.NumericInput20.Properties.DisplayFormat.FormatString, c), false);
         }
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         void ShowNewPartReorder(object a, System.EventArgs b) {
-            double c = EditorHelpers.EditorUtilities.ToDouble(a);
+            double c = EditorHelpers.EditorUtilities.GetEditValueAsDouble(a);
             this.GetViewModel().BauteilNeu.SetRailSpacing(Units.UnitConversions.ToMetric(c, this.GetViewModel().Unit));
             this.ReportChange(this.InsetGroup.Text + Resources2.StringTable.DecodeString(907244) + this.durationLabel.Text + Resources2.StringTable.DecodeString(907252) + this.durationItem.Text, string.Format(this.NumericInput21.Properties.DisplayFormat.FormatString, c), false);
         }
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         void ShowNewPartSafety(object a, System.EventArgs b) {
-            double c = EditorHelpers.EditorUtilities.ToDouble(a);
+            double c = EditorHelpers.EditorUtilities.GetEditValueAsDouble(a);
             this.GetViewModel().BauteilNeu.SetRailWidth(Units.UnitConversions.ToMetric(c, this.GetViewModel().Unit));
             this.ReportChange(this.InsetGroup.Text + Resources2.StringTable.DecodeString(907258) + this.durationLabel.Text + Resources2.StringTable.DecodeString(907266) + this.easingItem.Text, string.Format(this.NumericInput22.Properties.DisplayFormat.FormatString, c), false);
         }
@@ -119,7 +119,7 @@ namespace App.BeamSupportLoads {
             // Unlike the other numeric handlers, this one converts from metric into the current
             // unit with ScaleMetricToUnit instead of calling ToMetric. The same value is then
             // written to both primary and secondary.
-            double c = Units.UnitConversions.ScaleMetricToUnit(EditorHelpers.EditorUtilities.ToDouble(a), this.GetViewModel().Unit);
+            double c = Units.UnitConversions.ScaleMetricToUnit(EditorHelpers.EditorUtilities.GetEditValueAsDouble(a), this.GetViewModel().Unit);
             ((App.Base.BatchNotifier)this.GetViewModel()).BeginUpdate();
             this.GetViewModel().BauteilNeu.GetPrimaryUnit().SetLimit(c);
             this.GetViewModel().BauteilNeu.GetSecondaryUnit().SetLimit(c);
@@ -183,7 +183,7 @@ namespace App.BeamSupportLoads {
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         void ShowLimitValue(object a, System.EventArgs b) {
-            double c = EditorHelpers.EditorUtilities.ToDouble(a);
+            double c = EditorHelpers.EditorUtilities.GetEditValueAsDouble(a);
             // The limit is stored in metric. The report shows the value in the current unit.
             this.GetViewModel().BauteilNeu.GetPrimaryUnit().SetLimit(Units.UnitConversions.ToMetric(c, this.GetViewModel().Unit));
             this.ReportChange(this.InsetGroup.Text + Resources2.StringTable.DecodeString(907570) + this.BorderEnabledCheck.Text, string.Format(this.NumericInput23.Properties.DisplayFormat.FormatString, c), false);
@@ -235,7 +235,7 @@ namespace App.BeamSupportLoads {
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         void ApplyUnitValue(object a, System.EventArgs b) {
-            double c = EditorHelpers.EditorUtilities.ToDouble(a);
+            double c = EditorHelpers.EditorUtilities.GetEditValueAsDouble(a);
             this.GetViewModel().BauteilNeu.GetPrimaryUnit().SetRate(Units.UnitConversions.ToMetric(c, this.GetViewModel().Unit));
             // The report reuses the label of the limited-mode check box, so this entry reads like
             // the mode switch and shows the typed, unconverted value.
@@ -245,7 +245,7 @@ namespace App.BeamSupportLoads {
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         void SetIntegerQuantity(object a, System.EventArgs b) {
-            double c = EditorHelpers.EditorUtilities.ToDouble(a);
+            double c = EditorHelpers.EditorUtilities.GetEditValueAsDouble(a);
             // Convert.ToInt32 rounds half to even, so 2.5 is stored as 2 and 3.5 as 4. Values
             // outside the int range throw OverflowException.
             this.GetViewModel().BauteilNeu.GetPrimaryUnit().SetPriority(System.Convert.ToInt32(c));
@@ -255,7 +255,7 @@ namespace App.BeamSupportLoads {
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         void ShowWithUnitValue(object a, System.EventArgs b) {
-            double c = EditorHelpers.EditorUtilities.ToDouble(a);
+            double c = EditorHelpers.EditorUtilities.GetEditValueAsDouble(a);
             // The value is converted to metric. The four-part description is built from labels and
             // trims the item text so stray spaces do not appear in the record.
             this.GetViewModel().BauteilNeu.GetPrimaryUnit().SetOffset(Units.UnitConversions.ToMetric(c, this.GetViewModel().Unit));
@@ -264,7 +264,7 @@ namespace App.BeamSupportLoads {
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         void ShowWithUnitAlternate(object a, System.EventArgs b) {
-            double c = EditorHelpers.EditorUtilities.ToDouble(a);
+            double c = EditorHelpers.EditorUtilities.GetEditValueAsDouble(a);
             // Same as ShowWithUnitValue, but for the alternate field and its own labels.
             this.GetViewModel().BauteilNeu.GetPrimaryUnit().SetSpan(Units.UnitConversions.ToMetric(c, this.GetViewModel().Unit));
             this.ReportChange(this.InsetGroup.Text + Resources2.StringTable.DecodeString(907878) + this.noteLabel.Text + Resources2.StringTable.DecodeString(907886) + this.keyLabel.Text + Resources2.StringTable.DecodeString(907892) + this.leftItem.Text.Trim() + Resources2.StringTable.DecodeString(907898) + this.BorderEnabledCheck.Text, string.Format(this.GlowStrengthSpin.Properties.DisplayFormat.FormatString, c), false);

@@ -19,7 +19,7 @@ namespace App.BeamSupportLoads
         {
             // The editor shows values in the current unit system; the model always stores metric
             // values, so the value is converted before it is stored.
-            Double Wert = EditorUtilities.ReadDouble(sender);
+            Double Wert = EditorUtilities.GetEditValueAsDouble(sender);
             this.GetViewModel().BauteilNeu.GetPrimaryUnit().SetNetLength(UnitConversions.ToMetric(Wert, this.GetViewModel().Unit));
             // The log entry uses the value as entered, formatted with the editor's display format,
             // so it matches what the user saw.
@@ -34,7 +34,7 @@ namespace App.BeamSupportLoads
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void OnTensileCoverLengthChanged(object sender, EventArgs e)
         {
-            Double Wert = EditorUtilities.ReadDouble(sender);
+            Double Wert = EditorUtilities.GetEditValueAsDouble(sender);
             this.GetViewModel().LaengeZugkraftdeckung_le = UnitConversions.ToMetric(Wert, this.GetViewModel().Unit);
             this.LogChange(InsetGroup.Text + "; " + noteLabel.Text + " " + fadeLabel.Text + " " + lblLaengeZugkraftdeckung.Text.Trim() + " " + BorderEnabledCheck.Text, String.Format(txtLaenge_zg.Properties.DisplayFormat.FormatString, Wert), false);
         }
@@ -110,7 +110,7 @@ namespace App.BeamSupportLoads
         {
             // Unlike the other handlers, the value is scaled from metric into the current unit
             // system instead of converted to metric, and the same value is then set on both parts.
-            Double Wert = UnitConversions.ScaleMetricToUnit(EditorUtilities.ReadDouble(sender), this.GetViewModel().Unit);
+            Double Wert = UnitConversions.ScaleMetricToUnit(EditorUtilities.GetEditValueAsDouble(sender), this.GetViewModel().Unit);
             this.GetViewModel().BeginUpdate();
             this.GetViewModel().BauteilNeu.GetSecondaryUnit().SetLimit(Wert);
             this.GetViewModel().BauteilNeu.GetPrimaryUnit().SetLimit(Wert);
@@ -192,7 +192,7 @@ namespace App.BeamSupportLoads
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void OnSectionLengthChanged(object sender, EventArgs e)
         {
-            Double Wert = EditorUtilities.ReadDouble(sender);
+            Double Wert = EditorUtilities.GetEditValueAsDouble(sender);
             this.GetViewModel().BauteilNeu.GetSecondaryUnit().SetGain(UnitConversions.ToMetric(Wert, this.GetViewModel().Unit));
             this.LogChange(InsetGroup.Text + Resources2.StringTable.DecodeString(908254) + BorderVisibleCheck.Text, String.Format(NumericInput24.Properties.DisplayFormat.FormatString, Wert), false);
         }
@@ -204,7 +204,7 @@ namespace App.BeamSupportLoads
         {
             // The span is stored in metric; the log entry repeats the slab mode text with the
             // value as entered.
-            Double Wert = EditorUtilities.ReadDouble(sender);
+            Double Wert = EditorUtilities.GetEditValueAsDouble(sender);
             this.GetViewModel().BauteilNeu.GetSecondaryUnit().SetRate(UnitConversions.ToMetric(Wert, this.GetViewModel().Unit));
             String Par;
             Par = this.historyFlagCheck.Text + " " + String.Format(NumericInput36.Properties.DisplayFormat.FormatString, Wert);
@@ -216,7 +216,7 @@ namespace App.BeamSupportLoads
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void OnCountChanged(object sender, EventArgs e)
         {
-            Double Wert = EditorUtilities.ReadDouble(sender);
+            Double Wert = EditorUtilities.GetEditValueAsDouble(sender);
             // The count is rounded to the nearest whole number; Convert.ToInt32 rounds halves to
             // even, so 2.5 gives 2 and 3.5 gives 4.
             this.GetViewModel().BauteilNeu.GetSecondaryUnit().SetPriority(Convert.ToInt32(Wert));
@@ -230,7 +230,7 @@ namespace App.BeamSupportLoads
         {
             // The load force is stored in metric; the log entry shows the entered value in the
             // editor's own display format.
-            Double Wert = EditorUtilities.ReadDouble(sender);
+            Double Wert = EditorUtilities.GetEditValueAsDouble(sender);
             this.GetViewModel().BauteilNeu.GetSecondaryUnit().SetOffset(UnitConversions.ToMetric(Wert, this.GetViewModel().Unit));
             this.LogChange(InsetGroup.Text + "; " + noteLabel.Text + " " + linkLabel.Text + " " + topItem.Text.Trim() + " " + BorderVisibleCheck.Text, String.Format(GlowSizeSpin.Properties.DisplayFormat.FormatString, Wert), false);
         }
@@ -240,7 +240,7 @@ namespace App.BeamSupportLoads
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void OnSectionForceChanged(object sender, EventArgs e)
         {
-            Double Wert = EditorUtilities.ReadDouble(sender);
+            Double Wert = EditorUtilities.GetEditValueAsDouble(sender);
             this.GetViewModel().BauteilNeu.GetSecondaryUnit().SetSpan(UnitConversions.ToMetric(Wert, this.GetViewModel().Unit));
             this.LogChange(InsetGroup.Text + "; " + noteLabel.Text + " " + keyLabel.Text + " " + bottomItem.Text.Trim() + " " + BorderVisibleCheck.Text, String.Format(BevelSpin.Properties.DisplayFormat.FormatString, Wert), false);
         }
@@ -250,7 +250,7 @@ namespace App.BeamSupportLoads
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void OnSupportForceChanged(object sender, EventArgs e)
         {
-            Double Wert = EditorUtilities.ReadDouble(sender);
+            Double Wert = EditorUtilities.GetEditValueAsDouble(sender);
             this.GetViewModel().BauteilNeu.GetSecondaryUnit().SetTolerance(UnitConversions.ToMetric(Wert, this.GetViewModel().Unit));
             this.LogChange(InsetGroup.Text + "; " + noteLabel.Text + " " + pinLabel.Text + " " + centerItem.Text.Trim() + " " + BorderVisibleCheck.Text, String.Format(NumericInput30.Properties.DisplayFormat.FormatString, Wert), false);
         }
@@ -266,7 +266,7 @@ namespace App.BeamSupportLoads
                 String Channel = e.Button.Tag.ToString();
                 if (Channel == Resources2.StringTable.DecodeString(908438))
                 {
-                    Double NewValue = EditorUtilities.ReadDouble(EditButton);
+                    Double NewValue = EditorUtilities.GetEditValueAsDouble(EditButton);
                     // Assigning EditValue raises the editor's change event again, so the matching
                     // handler stores and logs the negated value.
                     EditButton.EditValue = NewValue * -1;

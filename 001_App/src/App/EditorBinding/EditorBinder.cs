@@ -46,7 +46,7 @@ public static class EditorBinder {
         // The value is written only when it differs from the editor's current number by more than
         // the AlmostEquals tolerance, so a repeated update with the same number raises no change
         // event and does not reset the field.
-        if (!(Units.UnitConversions.AlmostEquals(EditorHelpers.EditorUtilities.GetNumericValue(text_edit), value))) {
+        if (!(Units.UnitConversions.AlmostEquals(EditorHelpers.EditorUtilities.GetEditValueAsDouble(text_edit), value))) {
             text_edit.EditValue = value;
         }
     }
@@ -56,7 +56,7 @@ public static class EditorBinder {
     public static void SetBarItemValueIfChanged(DevExpress.XtraBars.BarEditItem bar_item, double value) {
         // Same rule as for text editors: the bar item is touched only when its number really
         // changes, so a toolbar refresh does not fire EditValueChanged again.
-        if (!(Units.UnitConversions.AlmostEquals(EditorHelpers.EditorUtilities.GetNumericValue(bar_item), value))) {
+        if (!(Units.UnitConversions.AlmostEquals(EditorHelpers.EditorUtilities.GetEditValueAsDouble(bar_item), value))) {
             bar_item.EditValue = value;
         }
     }
@@ -105,7 +105,7 @@ public static class EditorBinder {
         double value_convert = Units.UnitConversions.NormalizeToPoundForce(value, unit);
 
         //當數值不同時才會改變barEdit.editValue,這樣不會跳掉，有歸零問題
-        double bar_item_value = EditorHelpers.EditorUtilities.GetNumericValue(bar_item);
+        double bar_item_value = EditorHelpers.EditorUtilities.GetEditValueAsDouble(bar_item);
 
         //方便操作
         DevExpress.XtraEditors.Repository.RepositoryItemTextEdit control_value = (DevExpress.XtraEditors.Repository.RepositoryItemTextEdit)bar_item.Edit;
@@ -151,7 +151,7 @@ public static class EditorBinder {
         double value_convert = Units.UnitConversions.ToPoundForce(value, unit);
 
         //當數值不同時才會改變barEdit.editValue,這樣不會跳掉，有歸零問題
-        double bar_item_value = EditorHelpers.EditorUtilities.GetNumericValue(bar_item);
+        double bar_item_value = EditorHelpers.EditorUtilities.GetEditValueAsDouble(bar_item);
 
         //方便操作
         DevExpress.XtraEditors.Repository.RepositoryItemTextEdit control_value = (DevExpress.XtraEditors.Repository.RepositoryItemTextEdit)bar_item.Edit;
@@ -199,7 +199,7 @@ public static class EditorBinder {
         double value_convert = Units.UnitConversions.ToDensityUnit(value, unit);
 
         //當數值不同時才會改變barEdit.editValue,這樣不會跳掉，有歸零問題
-        double spin_edit_value = EditorHelpers.EditorUtilities.GetNumericValue(spin_edit);
+        double spin_edit_value = EditorHelpers.EditorUtilities.GetEditValueAsDouble(spin_edit);
 
         //方便操作
         DevExpress.XtraEditors.Repository.RepositoryItemSpinEdit control_value = spin_edit.Properties;
@@ -271,7 +271,7 @@ public static class EditorBinder {
         double value_convert = Units.UnitConversions.NormalizeToMetric(value, unit);
 
         //當數值不同時才會改變barEdit.editValue,這樣不會跳掉，有歸零問題
-        double spin_edit_value = EditorHelpers.EditorUtilities.GetNumericValue(spin_edit);
+        double spin_edit_value = EditorHelpers.EditorUtilities.GetEditValueAsDouble(spin_edit);
 
         //方便操作
         DevExpress.XtraEditors.Repository.RepositoryItemSpinEdit control_value = spin_edit.Properties;
@@ -347,7 +347,7 @@ public static class EditorBinder {
         double value_convert = Units.UnitConversions.NormalizeToMetric(value, unit);
 
         //當數值不同時才會改變barEdit.editValue,這樣不會跳掉，有歸零問題
-        double bar_item_value = EditorHelpers.EditorUtilities.GetNumericValue(bar_item);
+        double bar_item_value = EditorHelpers.EditorUtilities.GetEditValueAsDouble(bar_item);
 
         //方便操作
         DevExpress.XtraEditors.Repository.RepositoryItemSpinEdit control_value = (DevExpress.XtraEditors.Repository.RepositoryItemSpinEdit)bar_item.Edit;

@@ -57,7 +57,7 @@ internal partial class MaterialEditorForm : XtraForm, IToolTipHost
 			helpButton.Enabled = true;
 			// Single throws if no group or more than one group has this material id, so node "mId"
 			// values must match the groups one to one.
-			selectedGroup = Enumerable.Single(formatter.GetGroups(), (Group a) => a.GetMaterialId() == node.GetValue("mId")?.ToString());
+			selectedGroup = Enumerable.Single(formatter.Groups, (Group a) => a.GetMaterialId() == node.GetValue("mId")?.ToString());
 			exporter = null;
 		}
 		if (node.Level == 2)
@@ -68,7 +68,7 @@ internal partial class MaterialEditorForm : XtraForm, IToolTipHost
 			applyButton.Enabled = false;
 			helpButton.Enabled = false;
 			TreeListNode parentNode = node.ParentNode;
-			selectedGroup = Enumerable.Single(formatter.GetGroups(), (Group a) => a.GetMaterialId() == parentNode.GetValue("mId")?.ToString());
+			selectedGroup = Enumerable.Single(formatter.Groups, (Group a) => a.GetMaterialId() == parentNode.GetValue("mId")?.ToString());
 			// Single throws unless exactly one item of the group has the id stored in the node's
 			// "thickness" column.
 			exporter = ((selectedGroup != null) ? Enumerable.Single(selectedGroup.Items, (Item a) => a.Id == node.GetValue("thickness")?.ToString()) : null);
@@ -196,14 +196,14 @@ internal partial class MaterialEditorForm : XtraForm, IToolTipHost
 		formatter.SortGroups();
 		int rootId = materialTree.AppendNode(new object[6]
 		{
-			formatter.GetCode(),
-			formatter.GetName(),
+			formatter.Code,
+			formatter.Name,
 			formatter.GetNumber(),
 			null,
 			null,
 			null
 		}, (TreeListNode)null).Id;
-		foreach (Group material in formatter.GetGroups())
+		foreach (Group material in formatter.Groups)
 		{
 			// A group whose id matches the display name overrides the requested focus key with
 			// that group's order.
@@ -308,9 +308,9 @@ internal partial class MaterialEditorForm : XtraForm, IToolTipHost
 
 	private void ShowHeader()
 	{
-		nameTextEdit.Text = formatter.GetName();
+		nameTextEdit.Text = formatter.Name;
 		valueTextEdit.Text = Enumerable.Single(ItemCatalog.LookupTables.LevelEntries, MatchesFirstStatus).GetName();
-		descriptionTextEdit.Text = formatter.GetDescription() + ((!formatter.GetDate().HasValue) ? string.Empty : (Resources2.StringTable.DecodeString(425356) + AppHelper.LookupOrPrefix(GetLabels(), Resources2.StringTable.DecodeString(425362)) + Resources2.StringTable.DecodeString(425380) + formatter.GetDate().Value.ToString(Resources2.StringTable.DecodeString(425386))));
+		descriptionTextEdit.Text = formatter.GetDescription() + ((!formatter.Date.HasValue) ? string.Empty : (Resources2.StringTable.DecodeString(425356) + AppHelper.LookupOrPrefix(GetLabels(), Resources2.StringTable.DecodeString(425362)) + Resources2.StringTable.DecodeString(425380) + formatter.Date.Value.ToString(Resources2.StringTable.DecodeString(425386))));
 		helpLink.Text = formatter.GetUrl();
 		helpLink.ToolTip = formatter.GetUrl();
 		numberTextEdit.Text = formatter.GetNumber().ToString();
@@ -322,8 +322,8 @@ internal partial class MaterialEditorForm : XtraForm, IToolTipHost
 
 	private void UpdateSummary()
 	{
-		rowIndex = formatter.GetGroups().Count;
-		itemCount = formatter.GetItemCount();
+		rowIndex = formatter.Groups.Count;
+		itemCount = formatter.CountItems();
 		maximumAmount = (decimal)itemCount * GetUnitPrice();
 		int num = GetReservedCount() + itemCount;
 		// Free slots in the limited edition, e.g. 50 - 2 reserved - 47 entries = 1.
@@ -368,7 +368,7 @@ internal partial class MaterialEditorForm : XtraForm, IToolTipHost
 		moveDownButton.Enabled = isBusy;
 		helpItem.TextVisible = isBusy;
 		newItem.Visibility = (isBusy ? LayoutVisibility.Never : LayoutVisibility.Always);
-		exportButton.Enabled = formatter.GetItemCount() > 0;
+		exportButton.Enabled = formatter.CountItems() > 0;
 	}
 
 	private bool CanAdd()

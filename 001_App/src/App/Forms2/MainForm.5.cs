@@ -386,7 +386,7 @@ namespace App.Forms2 {
                 foreach (Order lpo in lpos) {
                     msg.AppendLine(string.Format(Resources2.StringTable.DecodeString(442764),
                                                     number,
-                                                    lpo.GetReference(),
+                                                    lpo.Reference,
                                                     ItemCatalog.LookupTables.ExtraEntries[lpo.Floor].GetText(),
                                                     lpo.CountItems()));
                     number++;
@@ -399,7 +399,7 @@ namespace App.Forms2 {
                 foreach (Order pnb in pnbs) {
                     msg.AppendLine(string.Format(Resources2.StringTable.DecodeString(442942),
                                                     number,
-                                                    pnb.GetReference(),
+                                                    pnb.Reference,
                                                     ItemCatalog.LookupTables.ExtraEntries[pnb.Floor].GetText(),
                                                     pnb.CountItems()));
                     number++;

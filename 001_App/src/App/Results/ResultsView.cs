@@ -264,25 +264,25 @@ namespace App.Results
         private void btnEdgeDistance0_Click(object sender, EventArgs e)
         {
             GetReport().DesignInput.EdgeDistances[0]
-                .jwiSp43ep(GetReport().Messages.tfj6Q7opP().Addd3EUen());
+                .SetWeight(GetReport().Messages.tfj6Q7opP().Addd3EUen());
         }
 
         private void btnEdgeDistance1_Click(object sender, EventArgs e)
         {
             GetReport().DesignInput.EdgeDistances[1]
-                .jwiSp43ep(GetReport().Messages.rEg9AOZHL().Addd3EUen());
+                .SetWeight(GetReport().Messages.rEg9AOZHL().Addd3EUen());
         }
 
         private void btnEdgeDistance2_Click(object sender, EventArgs e)
         {
             GetReport().DesignInput.EdgeDistances[2]
-                .jwiSp43ep(GetReport().Messages.WBlxodHVk().Addd3EUen());
+                .SetWeight(GetReport().Messages.WBlxodHVk().Addd3EUen());
         }
 
         private void btnEdgeDistance3_Click(object sender, EventArgs e)
         {
             GetReport().DesignInput.EdgeDistances[3]
-                .jwiSp43ep(GetReport().Messages.kt10K8Zl0().Addd3EUen());
+                .SetWeight(GetReport().Messages.kt10K8Zl0().Addd3EUen());
         }
 
         private void btnApplySpacing_Click(object sender, EventArgs e)
@@ -325,7 +325,7 @@ namespace App.Results
             var sel = GetReport().Messages.First(er => er.GetTag() == ErrorFlags.Flag4096);
             // Only the slot returned by PTyDj1u9l() receives the suggestion. The four per-side
             // buttons above target fixed indexes 0 to 3.
-            GetReport().DesignInput.EdgeDistances.LightestUnchecked().jwiSp43ep(sel.Addd3EUen());
+            GetReport().DesignInput.EdgeDistances.LightestUnchecked().SetWeight(sel.Addd3EUen());
         }
 
         private void btnApplyMinSpacing_Click(object sender, EventArgs e)

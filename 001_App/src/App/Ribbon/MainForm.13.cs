@@ -36,12 +36,12 @@ namespace App.Ribbon
                 // Values typed in the alternate unit system are converted to metric here, so the
                 // limit checks and the stored spacing both work in one unit. Otherwise the typed
                 // value is used as it is.
-                currentValue = UnitConversions.ToMetric(EditorUtilities.ToDouble(lineSpacingEdit),
+                currentValue = UnitConversions.ToMetric(EditorUtilities.GetEditValueAsDouble(lineSpacingEdit),
                   UnitSystem.CreateAlternateUnits());
             }
             else
             {
-                currentValue = EditorUtilities.ToDouble(lineSpacingEdit);
+                currentValue = EditorUtilities.GetEditValueAsDouble(lineSpacingEdit);
             }
 
             // Each rule throws, so the first rule that fails is the only one reported. The catch
@@ -224,7 +224,7 @@ namespace App.Ribbon
 
                 // Salvo il nuovo passo
                 TrySaveState(localizer.GetState().GetText(21306L) + Resources2.StringTable.DecodeString(52782) + description,
-                  string.Format(layoutHost.dataController.valueEdit.Properties.DisplayFormat.FormatString, EditorUtilities.ToDouble(lineSpacingEdit)),
+                  string.Format(layoutHost.dataController.valueEdit.Properties.DisplayFormat.FormatString, EditorUtilities.GetEditValueAsDouble(lineSpacingEdit)),
                   true);
             }
         }
@@ -247,12 +247,12 @@ namespace App.Ribbon
             {
                 // The same unit handling as for a single spacing. The typed value is converted to
                 // metric only when the model uses the alternate units.
-                currentValue = UnitConversions.ToMetric(EditorUtilities.ToDouble(lineSpacingEdit),
+                currentValue = UnitConversions.ToMetric(EditorUtilities.GetEditValueAsDouble(lineSpacingEdit),
                   UnitSystem.CreateAlternateUnits());
             }
             else
             {
-                currentValue = EditorUtilities.ToDouble(lineSpacingEdit);
+                currentValue = EditorUtilities.GetEditValueAsDouble(lineSpacingEdit);
             }
 
             // These are the same empty, minimum and maximum rules as for a single spacing. One
@@ -346,7 +346,7 @@ namespace App.Ribbon
 
                 // Salvo i nuovi passi
                 TrySaveState(description + Resources2.StringTable.DecodeString(52814),
-                  string.Format(layoutHost.dataController.valueEdit.Properties.DisplayFormat.FormatString, EditorUtilities.ToDouble(lineSpacingEdit)), true);
+                  string.Format(layoutHost.dataController.valueEdit.Properties.DisplayFormat.FormatString, EditorUtilities.GetEditValueAsDouble(lineSpacingEdit)), true);
             }
         }
 
@@ -491,8 +491,8 @@ namespace App.Ribbon
         {
             // Both values are read in the unit the boxes show. They are compared directly with the
             // limits computed when the panel was opened, using the same unit conversion.
-            currentValue = EditorUtilities.ToDouble(anchorXEdit);
-            secondValue = EditorUtilities.ToDouble(anchorYEdit);
+            currentValue = EditorUtilities.GetEditValueAsDouble(anchorXEdit);
+            secondValue = EditorUtilities.GetEditValueAsDouble(anchorYEdit);
 
             // Both boxes must be filled. An empty box in either direction rejects the whole
             // change.
@@ -543,8 +543,8 @@ namespace App.Ribbon
                 // Only after validation are both values converted to metric and stored together as
                 // one vector, so X and Y never change separately.
                 GetCurrentModel().EccentricityAnchors = new Vector2(
-                  UnitConversions.ToMetric(EditorUtilities.ToDouble(anchorXEdit), GetCurrentModel().Unit),
-                  UnitConversions.ToMetric(EditorUtilities.ToDouble(anchorYEdit), GetCurrentModel().Unit));
+                  UnitConversions.ToMetric(EditorUtilities.GetEditValueAsDouble(anchorXEdit), GetCurrentModel().Unit),
+                  UnitConversions.ToMetric(EditorUtilities.GetEditValueAsDouble(anchorYEdit), GetCurrentModel().Unit));
 
                 // Nascondo il mini toolbar
                 anchorToolbar.Hide();

@@ -19,8 +19,8 @@ namespace App.Ribbon
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void ApplyEccentricity(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            currentValue = EditorUtilities.GetDouble(eccentricityXEdit);
-            secondValue = EditorUtilities.GetDouble(eccentricityYEdit);
+            currentValue = EditorUtilities.GetEditValueAsDouble(eccentricityXEdit);
+            secondValue = EditorUtilities.GetEditValueAsDouble(eccentricityYEdit);
 
             try
             {
@@ -61,8 +61,8 @@ namespace App.Ribbon
                 // The model stores eccentricity in metric, so both edit values are converted from
                 // the model's current unit system before the model is assigned; the caption below
                 // still shows the unconverted entered values.
-                GetCurrentModel().Eccentricity = new Vector2(UnitConversions.ToMetric(EditorUtilities.GetDouble(eccentricityXEdit), GetCurrentModel().Unit),
-                                                             UnitConversions.ToMetric(EditorUtilities.GetDouble(eccentricityYEdit), GetCurrentModel().Unit));
+                GetCurrentModel().Eccentricity = new Vector2(UnitConversions.ToMetric(EditorUtilities.GetEditValueAsDouble(eccentricityXEdit), GetCurrentModel().Unit),
+                                                             UnitConversions.ToMetric(EditorUtilities.GetEditValueAsDouble(eccentricityYEdit), GetCurrentModel().Unit));
 
                 // The toolbar is hidden only after a successful apply, so on a rejected value it
                 // stays open for the user to correct the entry.
@@ -279,40 +279,40 @@ namespace App.Ribbon
                     case AnchorplateStyle.ForceX:
                         // Values are read from the edits in display units and converted to the
                         // model's stored units before each setter call.
-                        GetCurrentModel().LoadsAnchor.SetLength(UnitConversions.PoundForceToNewtons(EditorUtilities.GetDouble(fileNameEdit), GetCurrentModel().Unit));
-                        GetCurrentModel().LoadsAnchor.SetLoadX(UnitConversions.PoundForceToNewtons(EditorUtilities.GetDouble(pageCountEdit), GetCurrentModel().Unit));
+                        GetCurrentModel().LoadsAnchor.SetLength(UnitConversions.PoundForceToNewtons(EditorUtilities.GetEditValueAsDouble(fileNameEdit), GetCurrentModel().Unit));
+                        GetCurrentModel().LoadsAnchor.SetLoadX(UnitConversions.PoundForceToNewtons(EditorUtilities.GetEditValueAsDouble(pageCountEdit), GetCurrentModel().Unit));
                         caption = localizer.GetState().GetText(21724L) + Resources2.StringTable.DecodeString(54738) + layoutHost.dataController.forceXFirstItem.Text + Resources2.StringTable.DecodeString(54744) + layoutHost.dataController.forceXSecondItem.Text;
                         // The display format of the matching layout editor is reused so the undo
                         // text shows values the same way the main editor does.
                         format = layoutHost.dataController.forceXEditor.Properties.DisplayFormat.FormatString;
                         break;
                     case AnchorplateStyle.ForceY:
-                        GetCurrentModel().LoadsAnchor.SetHeight(UnitConversions.PoundForceToNewtons(EditorUtilities.GetDouble(fileNameEdit), GetCurrentModel().Unit));
-                        GetCurrentModel().LoadsAnchor.SetLoadY(UnitConversions.PoundForceToNewtons(EditorUtilities.GetDouble(pageCountEdit), GetCurrentModel().Unit));
+                        GetCurrentModel().LoadsAnchor.SetHeight(UnitConversions.PoundForceToNewtons(EditorUtilities.GetEditValueAsDouble(fileNameEdit), GetCurrentModel().Unit));
+                        GetCurrentModel().LoadsAnchor.SetLoadY(UnitConversions.PoundForceToNewtons(EditorUtilities.GetEditValueAsDouble(pageCountEdit), GetCurrentModel().Unit));
                         caption = localizer.GetState().GetText(21724L) + Resources2.StringTable.DecodeString(54754) + layoutHost.dataController.forceYFirstItem.Text + Resources2.StringTable.DecodeString(54760) + layoutHost.dataController.forceYSecondItem.Text;
                         format = layoutHost.dataController.forceYEditor.Properties.DisplayFormat.FormatString;
                         break;
                     case AnchorplateStyle.ForceZ:
-                        GetCurrentModel().LoadsAnchor.SetDepth(UnitConversions.PoundForceToNewtons(EditorUtilities.GetDouble(fileNameEdit), GetCurrentModel().Unit));
-                        GetCurrentModel().LoadsAnchor.SetMoment(UnitConversions.PoundForceToNewtons(EditorUtilities.GetDouble(pageCountEdit), GetCurrentModel().Unit));
+                        GetCurrentModel().LoadsAnchor.SetDepth(UnitConversions.PoundForceToNewtons(EditorUtilities.GetEditValueAsDouble(fileNameEdit), GetCurrentModel().Unit));
+                        GetCurrentModel().LoadsAnchor.SetMoment(UnitConversions.PoundForceToNewtons(EditorUtilities.GetEditValueAsDouble(pageCountEdit), GetCurrentModel().Unit));
                         caption = localizer.GetState().GetText(21724L) + Resources2.StringTable.DecodeString(54770) + layoutHost.dataController.forceZFirstItem.Text + Resources2.StringTable.DecodeString(54776) + layoutHost.dataController.forceZSecondItem.Text;
                         format = layoutHost.dataController.forceZEditor.Properties.DisplayFormat.FormatString;
                         break;
                     case AnchorplateStyle.MomentX:
-                        GetCurrentModel().LoadsAnchor.SetOffsetX(UnitConversions.MomentToMetric(EditorUtilities.GetDouble(fileNameEdit), GetCurrentModel().Unit));
-                        GetCurrentModel().LoadsAnchor.SetShear(UnitConversions.MomentToMetric(EditorUtilities.GetDouble(pageCountEdit), GetCurrentModel().Unit));
+                        GetCurrentModel().LoadsAnchor.SetOffsetX(UnitConversions.FeetToPoundForce(EditorUtilities.GetEditValueAsDouble(fileNameEdit), GetCurrentModel().Unit));
+                        GetCurrentModel().LoadsAnchor.SetShear(UnitConversions.FeetToPoundForce(EditorUtilities.GetEditValueAsDouble(pageCountEdit), GetCurrentModel().Unit));
                         caption = localizer.GetState().GetText(21344L) + Resources2.StringTable.DecodeString(54786) + layoutHost.dataController.momentXFirstItem.Text + Resources2.StringTable.DecodeString(54792) + layoutHost.dataController.momentXSecondItem.Text;
                         format = layoutHost.dataController.momentXEditor.Properties.DisplayFormat.FormatString;
                         break;
                     case AnchorplateStyle.MomentY:
-                        GetCurrentModel().LoadsAnchor.SetOffsetY(UnitConversions.MomentToMetric(EditorUtilities.GetDouble(fileNameEdit), GetCurrentModel().Unit));
-                        GetCurrentModel().LoadsAnchor.SetTwist(UnitConversions.MomentToMetric(EditorUtilities.GetDouble(pageCountEdit), GetCurrentModel().Unit));
+                        GetCurrentModel().LoadsAnchor.SetOffsetY(UnitConversions.FeetToPoundForce(EditorUtilities.GetEditValueAsDouble(fileNameEdit), GetCurrentModel().Unit));
+                        GetCurrentModel().LoadsAnchor.SetTwist(UnitConversions.FeetToPoundForce(EditorUtilities.GetEditValueAsDouble(pageCountEdit), GetCurrentModel().Unit));
                         caption = localizer.GetState().GetText(21344L) + Resources2.StringTable.DecodeString(54802) + layoutHost.dataController.momentYFirstItem.Text + Resources2.StringTable.DecodeString(54808) + layoutHost.dataController.momentYSecondItem.Text;
                         format = layoutHost.dataController.momentYEditor.Properties.DisplayFormat.FormatString;
                         break;
                     case AnchorplateStyle.MomentZ:
-                        GetCurrentModel().LoadsAnchor.SetRotation(UnitConversions.MomentToMetric(EditorUtilities.GetDouble(fileNameEdit), GetCurrentModel().Unit));
-                        GetCurrentModel().LoadsAnchor.SetWarp(UnitConversions.MomentToMetric(EditorUtilities.GetDouble(pageCountEdit), GetCurrentModel().Unit));
+                        GetCurrentModel().LoadsAnchor.SetRotation(UnitConversions.FeetToPoundForce(EditorUtilities.GetEditValueAsDouble(fileNameEdit), GetCurrentModel().Unit));
+                        GetCurrentModel().LoadsAnchor.SetWarp(UnitConversions.FeetToPoundForce(EditorUtilities.GetEditValueAsDouble(pageCountEdit), GetCurrentModel().Unit));
                         caption = localizer.GetState().GetText(21344L) + Resources2.StringTable.DecodeString(54818) + layoutHost.dataController.momentZFirstItem.Text + Resources2.StringTable.DecodeString(54824) + layoutHost.dataController.momentZSecondItem.Text;
                         format = layoutHost.dataController.momentZEditor.Properties.DisplayFormat.FormatString;
                         break;
@@ -327,7 +327,7 @@ namespace App.Ribbon
                 // The recorded value text formats the edit values as entered, in display units,
                 // not the converted values stored in the model.
                 TrySaveState(caption,
-                             string.Format(format, EditorUtilities.GetDouble(fileNameEdit)) + Resources2.StringTable.DecodeString(54870) + string.Format(format, EditorUtilities.GetDouble(pageCountEdit)),
+                             string.Format(format, EditorUtilities.GetEditValueAsDouble(fileNameEdit)) + Resources2.StringTable.DecodeString(54870) + string.Format(format, EditorUtilities.GetEditValueAsDouble(pageCountEdit)),
                              true);
             }
             finally

@@ -138,34 +138,34 @@ namespace App.Ribbon
 				case AnchorplateStyle._initialLoadCue:
 					// The editor holds display units; the value is converted back before being
 					// stored in the model.
-					GetCurrentModel().LoadsAnchor.SetLength(Units.UnitConversions.PoundForceToNewtons(EditorHelpers.EditorUtilities.GetDoubleValue(zoomEdit), GetCurrentModel().Unit));
+					GetCurrentModel().LoadsAnchor.SetLength(Units.UnitConversions.PoundForceToNewtons(EditorHelpers.EditorUtilities.GetEditValueAsDouble(zoomEdit), GetCurrentModel().Unit));
 					text = Localizer2.GetInstance().GetText(21724L) + Resources2.StringTable.DecodeString(55574) + layoutHost.loadsPanel.initialLoadLayoutItem.Text;
 					// The display format is taken from the matching field on the loads panel, so
 					// the recorded value is formatted the same way as that field.
 					formatString = layoutHost.loadsPanel.initialLoadEdit.Properties.DisplayFormat.FormatString;
 					break;
 				case AnchorplateStyle._maximumLoadCue:
-					GetCurrentModel().LoadsAnchor.SetHeight(Units.UnitConversions.PoundForceToNewtons(EditorHelpers.EditorUtilities.GetDoubleValue(zoomEdit), GetCurrentModel().Unit));
+					GetCurrentModel().LoadsAnchor.SetHeight(Units.UnitConversions.PoundForceToNewtons(EditorHelpers.EditorUtilities.GetEditValueAsDouble(zoomEdit), GetCurrentModel().Unit));
 					text = Localizer2.GetInstance().GetText(21724L) + Resources2.StringTable.DecodeString(55580) + layoutHost.loadsPanel.maximumLoadLayoutItem.Text;
 					formatString = layoutHost.loadsPanel.maximumLoadEdit.Properties.DisplayFormat.FormatString;
 					break;
 				case AnchorplateStyle._standardLoadCue:
-					GetCurrentModel().LoadsAnchor.SetDepth(Units.UnitConversions.PoundForceToNewtons(EditorHelpers.EditorUtilities.GetDoubleValue(zoomEdit), GetCurrentModel().Unit));
+					GetCurrentModel().LoadsAnchor.SetDepth(Units.UnitConversions.PoundForceToNewtons(EditorHelpers.EditorUtilities.GetEditValueAsDouble(zoomEdit), GetCurrentModel().Unit));
 					text = Localizer2.GetInstance().GetText(21724L) + Resources2.StringTable.DecodeString(55586) + layoutHost.loadsPanel.standardLoadLayoutItem.Text;
 					formatString = layoutHost.loadsPanel.standardLoadEdit.Properties.DisplayFormat.FormatString;
 					break;
 				case AnchorplateStyle._moment0Cue:
-					GetCurrentModel().LoadsAnchor.SetOffsetX(Units.UnitConversions.ToMetricMoment(EditorHelpers.EditorUtilities.GetDoubleValue(zoomEdit), GetCurrentModel().Unit));
+					GetCurrentModel().LoadsAnchor.SetOffsetX(Units.UnitConversions.FeetToPoundForce(EditorHelpers.EditorUtilities.GetEditValueAsDouble(zoomEdit), GetCurrentModel().Unit));
 					text = Localizer2.GetInstance().GetText(21344L) + Resources2.StringTable.DecodeString(55592) + layoutHost.loadsPanel.moment0LayoutItem.Text;
 					formatString = layoutHost.loadsPanel.moment0Edit.Properties.DisplayFormat.FormatString;
 					break;
 				case AnchorplateStyle._moment90Cue:
-					GetCurrentModel().LoadsAnchor.SetOffsetY(Units.UnitConversions.ToMetricMoment(EditorHelpers.EditorUtilities.GetDoubleValue(zoomEdit), GetCurrentModel().Unit));
+					GetCurrentModel().LoadsAnchor.SetOffsetY(Units.UnitConversions.FeetToPoundForce(EditorHelpers.EditorUtilities.GetEditValueAsDouble(zoomEdit), GetCurrentModel().Unit));
 					text = Localizer2.GetInstance().GetText(21344L) + Resources2.StringTable.DecodeString(55598) + layoutHost.loadsPanel.moment90LayoutItem.Text;
 					formatString = layoutHost.loadsPanel.moment90Edit.Properties.DisplayFormat.FormatString;
 					break;
 				case AnchorplateStyle._torqueCue:
-					GetCurrentModel().LoadsAnchor.SetRotation(Units.UnitConversions.ToMetricMoment(EditorHelpers.EditorUtilities.GetDoubleValue(zoomEdit), GetCurrentModel().Unit));
+					GetCurrentModel().LoadsAnchor.SetRotation(Units.UnitConversions.FeetToPoundForce(EditorHelpers.EditorUtilities.GetEditValueAsDouble(zoomEdit), GetCurrentModel().Unit));
 					text = Localizer2.GetInstance().GetText(21344L) + Resources2.StringTable.DecodeString(55604) + layoutHost.loadsPanel.torqueLayoutItem.Text;
 					formatString = layoutHost.loadsPanel.torqueEdit.Properties.DisplayFormat.FormatString;
 					break;
@@ -175,7 +175,7 @@ namespace App.Ribbon
 			// The popup is hidden before the state is saved; the saved value is read again from
 			// zoomEdit, which still holds the entered number.
 			valueMiniToolbar.Hide();
-			TrySaveState(text, string.Format(formatString, EditorHelpers.EditorUtilities.GetDoubleValue(zoomEdit)), true);
+			TrySaveState(text, string.Format(formatString, EditorHelpers.EditorUtilities.GetEditValueAsDouble(zoomEdit)), true);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

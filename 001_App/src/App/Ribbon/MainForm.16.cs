@@ -326,7 +326,7 @@ namespace App.Ribbon
             ButtonEdit edit = (ButtonEdit)sender;
             if (tag == StringTable.DecodeString(57186))
             {
-                double value = EditorUtilities.GetNumericValue(edit);
+                double value = EditorUtilities.GetEditValueAsDouble(edit);
                 edit.EditValue = value * -1d;
             }
             else if (tag == StringTable.DecodeString(57202))

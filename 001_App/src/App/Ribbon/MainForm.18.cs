@@ -24,7 +24,7 @@ namespace App.Ribbon
             if (asm == null)
 				edgeDistances = FireProtectedElement.ThicknessSet.FromScalar(0d);
 			else
-				edgeDistances = check.MinimumEdgeDistances();
+				edgeDistances = check.EffectiveTensionResistance();
             // With no element the edge check counts as failed. The button gets the failing prefix,
             // image 26 and the help tooltip.
             bool edgeOk = asm == null ? false : check.CheckAllEdgeDistances();
@@ -156,7 +156,7 @@ namespace App.Ribbon
 			layoutHost.designPanel.spacingEdit10.Properties.Buttons[0].SuperTip = alignBottomButton.SuperTip;
 			// Three captions show the min bound and three below show the max bound. Each pairs the
 			// same resource 21306 with a different suffix.
-			str = Units.UnitConversions.NormalizeToMetric(spacingLimits.GetMinValueBound(), GetCurrentModel().Unit).ToString(GetCurrentModel().Unit.PrecisionLength) + Resources2.StringTable.DecodeString(63748) + GetCurrentModel().Unit.Length + Resources2.StringTable.DecodeString(63788);
+			str = Units.UnitConversions.NormalizeToMetric(spacingLimits.GetMinValue(), GetCurrentModel().Unit).ToString(GetCurrentModel().Unit.PrecisionLength) + Resources2.StringTable.DecodeString(63748) + GetCurrentModel().Unit.Length + Resources2.StringTable.DecodeString(63788);
 			flipHorizontalButton.Caption = string.Format(localizer.GetState().GetText(21306) + Resources2.StringTable.DecodeString(63808), str);
 			flipVerticalButton.Caption = string.Format(localizer.GetState().GetText(21306) + Resources2.StringTable.DecodeString(63876), str);
 			rotateLeftButton.Caption = string.Format(localizer.GetState().GetText(21306) + Resources2.StringTable.DecodeString(63944), str);
@@ -189,7 +189,7 @@ namespace App.Ribbon
                 // When this returns null the check gives no result, and the fallback prefix and
                 // text are used. The caption below still formats utilisation, so it shows whatever
                 // value the out parameter was given.
-                if (calculator.TextSource.GetTensionUtilisation(out utilisation, out decisive) == null)
+                if (calculator.TextSource.FindMinimumFirstCase(out utilisation, out decisive) == null)
 				{
 					prefix = Resources2.StringTable.DecodeString(64484);
 					details = localizer.GetState().GetText(21832);
@@ -235,7 +235,7 @@ namespace App.Ribbon
 				zoomInButton.Caption = string.Format(prefix + Resources2.StringTable.DecodeString(64514), (100 * utilisation).ToString(Resources2.StringTable.DecodeString(64556)));
 				BarItemHelper.SetSuperTip(zoomInButton, localizer.GetState().GetText(21297) + string.Format(Resources2.StringTable.DecodeString(64564), utilisation), details, Resources2.StringTable.DecodeString(64586) + localizer.GetState().GetText(20862) + Resources2.StringTable.DecodeString(64622), string.Empty, Resources2.StringTable.DecodeString(64640), MelvaRa.Properties.Resources.helpHi16, true, 310);
 				zoomInButton.Visibility = BarItemVisibility.Always;
-                if (calculator.TextSource.GetShearUtilisation(out utilisation, out decisive) == null)
+                if (calculator.TextSource.FindMinimumSecondCase(out utilisation, out decisive) == null)
 				{
 					prefix = Resources2.StringTable.DecodeString(64876);
 					details = localizer.GetState().GetText(21831);
@@ -283,7 +283,7 @@ namespace App.Ribbon
                 // The combined section starts from an empty string and never calls
                 // AppendDesignSummary. Without this reset it would inherit the shear breakdown.
                 details = string.Empty;
-                if (calculator.TextSource.GetCombinedUtilisation(out utilisation, out decisive) == null)
+                if (calculator.TextSource.FindMaximumRatioCase(out utilisation, out decisive) == null)
 				{
 					prefix = Resources2.StringTable.DecodeString(65352);
 					details = localizer.GetState().GetText(21830);

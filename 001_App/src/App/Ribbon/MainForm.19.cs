@@ -392,7 +392,7 @@ namespace App.Ribbon
                     XtraMessageBox.AllowHtmlText = true;
                     if (XtraMessageBox.Show(string.Format(StringTable.DecodeString(66278), caption, text), caption2, MessageBoxButtons.YesNo, MessageBoxIcon.Hand) == DialogResult.Yes)
                     {
-                        documentTree.GetFileList().Remove(a);
+                        documentTree.GetFileList().RemovePath(a);
                         documentTree.SaveAll();
                     }
                 }
@@ -415,7 +415,7 @@ namespace App.Ribbon
                 XtraMessageBox.AllowHtmlText = true;
                 if (XtraMessageBox.Show(string.Format(StringTable.DecodeString(66324), caption, text), caption2, MessageBoxButtons.YesNo, MessageBoxIcon.Hand) == DialogResult.Yes)
                 {
-                    documentTree.GetFolderList().Remove(a);
+                    documentTree.GetFolderList().RemovePath(a);
                     documentTree.SaveAll();
                 }
             }

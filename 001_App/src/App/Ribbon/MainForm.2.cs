@@ -74,11 +74,11 @@ namespace App.Ribbon
 			layoutHost.ImageSource.Design = currentModel;
 			layoutHost.MenuHost = activeContext;
 			layoutHost.AnchorModel = currentModel;
-			layoutHost.filterSource.LlnpPcR8K(currentModel);
-			layoutHost.reportSource.oTGheMdfVq(currentModel);
-			layoutHost.reportSource.q5HmTaMN9(activeContext);
+			layoutHost.filterSource.SetProjectData(currentModel);
+			layoutHost.reportSource.Calculation = currentModel;
+			layoutHost.reportSource.TooltipBuilder = activeContext;
 			layoutHost.reportSource.ge33teVsa(settings.GetShowSupports());
-			layoutHost.dataBinder.yCqE3opPj = activeContext;
+			layoutHost.dataBinder.ErrorProvider = activeContext;
 			detailBinder.Parameters = currentModel;
 			detailBinder.ChangeRecorder = changeTracker;
 			exportHelper.SetEditOptions(settings);

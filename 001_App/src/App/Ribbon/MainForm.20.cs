@@ -271,7 +271,7 @@ namespace App.Ribbon
             // collects goes nowhere after this method returns.
             AnchorDesign.Checks.AnchorCheck check = new AnchorDesign.Checks.AnchorCheck(GetCurrentModel(), new ErrorFilters.ErrorCollection(), element, new global::Formatting.LengthFormatter(localizer.GetText), settings.GetUnitSettings());
 
-            return check.MinimumEdgeDistances();
+            return check.EffectiveTensionResistance();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -491,12 +491,12 @@ namespace App.Ribbon
             {
                 case Design2.DesignMethod2.Temperature:
                     // The editor's value is an index into the catalog's temperature range list.
-                    GetCurrentModel().TemperatureRange = GetItemSource().GetPrimaryBinding().GetTemperatureRanges().GetByIndex((int) EditorHelpers.EditorUtilities.GetEditValue(sender));
+                    GetCurrentModel().TemperatureRange = GetItemSource().GetPrimaryBinding().ShortTimeValues().GetByIndex((int) EditorHelpers.EditorUtilities.GetEditValue(sender));
                     break;
                 case Design2.DesignMethod2.FireClass:
                     // The same editor index picks an entry from the fire resistance class list
                     // when the method is FireClass.
-                    GetCurrentModel().SetFireResistanceClass(GetItemSource().GetPrimaryBinding().GetFireResistanceClasses().GetByIndex((int) EditorHelpers.EditorUtilities.GetEditValue(sender)));
+                    GetCurrentModel().SetFireResistanceClass(GetItemSource().GetPrimaryBinding().FilterCount().GetByIndex((int) EditorHelpers.EditorUtilities.GetEditValue(sender)));
                     break;
                 // Any other design method throws before a step is recorded.
                 default: throw new ArgumentOutOfRangeException();

@@ -469,7 +469,7 @@ namespace App.Ribbon
 			this.feedbackButton.Visibility = (this.autoSave ? BarItemVisibility.Always : BarItemVisibility.Never);
 			this.detailBinder.LogEnabled = this.autoSave;
 			this.exportHelper.SetRecordingEnabled(this.autoSave);
-			this.layoutHost.reportSource.lqGhB9agkj(this.autoSave);
+			this.layoutHost.reportSource.ReportingEnabled = this.autoSave;
 			this.layoutHost.dataController.gnThkSGXHM(this.autoSave);
 			// The HTML viewer may not exist yet when the mode changes, so it is only updated when
 			// present.

@@ -590,11 +590,11 @@ public partial class MainForm : DevExpress.XtraBars.Ribbon.RibbonForm, Contracts
 				string message = e.GetMessage();
 				// GetCurrentModel is called twice, so both calls need to return the same model for
 				// the report and its lock check to match.
-				new AnchorReport().SaveDocument(e.GetFilePath(),
+				new AnchorReport().SaveDocument(e.GetPath(),
 												GetCurrentModel(),
 												accessChecker.IsHighlighted(),
 												IsFeatureLocked(GetCurrentModel().AnchorId));
-				changeTracker.RestoreFromFile(e.GetFilePath(), message);
+				changeTracker.RestoreFromFile(e.GetPath(), message);
 			}
 			catch (Exception ex)
 			{

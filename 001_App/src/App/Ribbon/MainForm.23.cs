@@ -25,13 +25,13 @@ namespace App.Ribbon
             GetCurrentModel().BeginUpdate();
             // A missing file is skipped silently, yet EndUpdate and DiscardFile still run, so the
             // snapshot entry is dropped either way.
-            if (System.IO.File.Exists(e.GetFileName()))
+            if (System.IO.File.Exists(e.GetPath()))
             {
                 try
                 {
                     AnchorDesign4.AnchorReport report = new AnchorDesign4.AnchorReport();
                     report.SetAnchor(localizer);
-                    report.ImportFile(e.GetFileName(), GetCurrentModel(), GetItemSource(), documentInfo.LoadAnchor, GetSelectedIds(), preferences.Anchor, ProfileFile.LoadOptions.Merge);
+                    report.ImportFile(e.GetPath(), GetCurrentModel(), GetItemSource(), documentInfo.LoadAnchor, GetSelectedIds(), preferences.Anchor, ProfileFile.LoadOptions.Merge);
                 }
                 catch (Exception exception)
                 {
@@ -45,7 +45,7 @@ namespace App.Ribbon
             GetCurrentModel().EndUpdate();
             // Runs whether the import succeeded, failed or found no file, so a snapshot is offered
             // for reopening once.
-            changeTracker.DiscardFile(e.GetFileName());
+            changeTracker.DiscardFile(e.GetPath());
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

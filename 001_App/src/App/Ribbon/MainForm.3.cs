@@ -69,7 +69,7 @@ namespace App.Ribbon {
 			viewBinder.SetViewModel(localizer);
 			startupTasks.SetSource(localizer);
 			detailBinder.Localization = localizer;
-			exportHelper.SetSource(localizer);
+			exportHelper.SetModel(localizer);
 			documentInfo.Model = localizer;
 			documentInfo.ValueChanged += new EventHandler<AnchorSelection2.AnchorSelectionEventArgs>(UpdateMaterialSummary);
 			preferences = new ProfileGallery.ProfileGalleryBinder(localizer);
@@ -252,7 +252,7 @@ namespace App.Ribbon {
 			accessChecker.highlightTile.ItemClick += new TileItemClickEventHandler(OnViewerTileClick);
 			accessChecker.railTile.ItemClick += new TileItemClickEventHandler(OnReservedTileClick);
 
-			pqbSS9yUse.skinEdit.EditValueChanged += new EventHandler(OnSkinChanged);
+			pqbSS9yUse.moduleComboBox.EditValueChanged += new EventHandler(OnSkinChanged);
 			lookAndFeel.LookAndFeel.StyleChanged += new EventHandler(OnSkinChanged2);
 			ApplyStartupLayout();
 
@@ -278,11 +278,11 @@ namespace App.Ribbon {
 			ApplyVersionText();
 
 			documentTree.LoadLists();
-			documentTree.GetFileList().ItemRequested += new EventHandler(OnMissingFileOpen);
-			documentTree.GetFolderList().ItemRequested += new EventHandler(OnOpenFolderRequested);
+			documentTree.GetFileList().ItemDropped += new EventHandler(OnMissingFileOpen);
+			documentTree.GetFolderList().ItemDropped += new EventHandler(OnOpenFolderRequested);
 			documentTree.SetToolTipController(hintController);
 			historyList.LoadHistory();
-			historyList.GetEntries().ItemRequested += new EventHandler(OnCreateFolderRequested);
+			historyList.GetEntries().ItemDropped += new EventHandler(OnCreateFolderRequested);
 			historyList.SetHintController(hintController);
 			// The most recent file is the first entry of the list. It is passed on only when the
 			// list is not empty.

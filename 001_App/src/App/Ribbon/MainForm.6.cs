@@ -416,7 +416,7 @@ namespace App.Ribbon
                 {
                     case Design2.DesignMethod2.ETAG:
                         {
-                            var card1 = calculator.TextSource.GetDowelDesign(ResultKind.ResultIndex.Default);
+                            var card1 = calculator.TextSource.FindMaxTensionEntry(ResultKind.ResultIndex.Default);
                             // A delta is passed only if its failure mode was calculated. Otherwise
                             // null is passed, so that display is blank rather than showing a stale
                             // or zero value.
@@ -427,7 +427,7 @@ namespace App.Ribbon
                     case Design2.DesignMethod2.TR29:
                     case Design2.DesignMethod2.TR32:
                         {
-                            var card1 = calculator.TextSource.GetShearCheck(ResultKind.ResultIndex.Default);
+                            var card1 = calculator.TextSource.FindMaxShearEntry(ResultKind.ResultIndex.Default);
                             // The TR29 and TR32 methods read their deltas from the shear check
                             // geometry. The ETAG method reads them from the dowel design factors.
                             layoutHost.AnchorDetails.UpdateDeltaDisplays(card1.Berechne_Versagensart_Zug ? (double?)card1.GetGeometry().TensionDelta : null, card1.Berechne_Versagensart_Querlast ? (double?)card1.GetGeometry().ShearDelta : null);

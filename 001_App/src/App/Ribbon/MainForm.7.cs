@@ -281,12 +281,12 @@ namespace App.Ribbon
                             calculator.HasWarnings();
                             ApplyFailureModes(true);
                         }
-                        layoutHost.dataBinder.ApplyUpatTheme(calculator);
+                        layoutHost.dataBinder.LoadReport(calculator);
                         // Commands are enabled only when all of these hold: there are no messages
                         // (id 0), a base text is set, the plate shape is not 0, the attachment is
                         // 0, a profile exists, the plate yield value fyk is above 0, and the
                         // seismic category is 0. If any one fails, the commands stay disabled.
-                        SetCommandsEnabled(calculator.Messages.Id() == 0 && calculator.TextSource.IsBaseSet() && (int) GetCurrentModel().AnchorplateShape != 0 && (int) GetCurrentModel().Attachment == 0 && GetCurrentModel().Profil != null && GetCurrentModel().AnchorplateFyk > 0.0 && (int) GetCurrentModel().SeismicCategorie == 0);
+                        SetCommandsEnabled(calculator.Messages.CountCriticalErrors() == 0 && calculator.TextSource.IsBaseSet() && (int) GetCurrentModel().AnchorplateShape != 0 && (int) GetCurrentModel().Attachment == 0 && GetCurrentModel().Profil != null && GetCurrentModel().AnchorplateFyk > 0.0 && (int) GetCurrentModel().SeismicCategorie == 0);
 
                     }
                     else
@@ -295,7 +295,7 @@ namespace App.Ribbon
                         // theme is applied from that result so the views do not keep the previous
                         // anchor's design.
                         calculator.EvaluateAnchor(null, -1L);
-                        layoutHost.dataBinder.ApplyUpatTheme(calculator);
+                        layoutHost.dataBinder.LoadReport(calculator);
                         SetCommandsEnabled(false);
                     }
                     // The ribbon is updated after the enabled state is set, on both branches.

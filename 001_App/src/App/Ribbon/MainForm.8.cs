@@ -51,7 +51,7 @@ namespace App.Ribbon
                 // case gets its own image and the "off" hint text. The four buttons are handled in
                 // the order 0, 2, 3, 1, and each index pairs with a fixed button, so reordering
                 // them must keep each index with the same button.
-                if (GetCurrentModel().EdgeDistances[0].IsZero())
+                if (GetCurrentModel().EdgeDistances[0].GetChecked())
                 {
                     sendToBackButton.Down = false;
                     sendToBackButton.ImageIndex = 195;
@@ -63,7 +63,7 @@ namespace App.Ribbon
                     sendToBackButton.ImageIndex = 17;
                     sendToBackButton.Hint = Localizer2.Instance().Translate(21136L);
                 }
-                if (GetCurrentModel().EdgeDistances[2].IsZero())
+                if (GetCurrentModel().EdgeDistances[2].GetChecked())
                 {
                     edge2Button.Down = false;
                     edge2Button.ImageIndex = 196;
@@ -75,7 +75,7 @@ namespace App.Ribbon
                     edge2Button.ImageIndex = 18;
                     edge2Button.Hint = Localizer2.Instance().Translate(21136L);
                 }
-                if (GetCurrentModel().EdgeDistances[3].IsZero())
+                if (GetCurrentModel().EdgeDistances[3].GetChecked())
                 {
                     edge3Button.Down = false;
                     edge3Button.ImageIndex = 197;
@@ -87,7 +87,7 @@ namespace App.Ribbon
                     edge3Button.ImageIndex = 19;
                     edge3Button.Hint = Localizer2.Instance().Translate(21136L);
                 }
-                if (GetCurrentModel().EdgeDistances[1].IsZero())
+                if (GetCurrentModel().EdgeDistances[1].GetChecked())
                 {
                     edge1Button.Down = false;
                     edge1Button.ImageIndex = 198;
@@ -809,7 +809,7 @@ namespace App.Ribbon
                 {
                     case Design2.DesignMethod2.Aci:
                         {
-                            schedules = GetItemSource().GetPrimaryBinding().GetPrimarySchedules();
+                            schedules = GetItemSource().GetPrimaryBinding().ShortTimeValues();
                             // The stored range is snapped to the first schedule entry at or after
                             // its id and written back to the model. From here on the model refers
                             // to an entry that is in the current list. Aci uses the primary
@@ -822,7 +822,7 @@ namespace App.Ribbon
                     case Design2.DesignMethod2.Ec2:
                     case Design2.DesignMethod2.Cip:
                         {
-                            schedules = GetItemSource().GetPrimaryBinding().GetSecondarySchedules();
+                            schedules = GetItemSource().GetPrimaryBinding().LongTimeValues();
                             currentEntry = schedules.FirstAtOrAfterId(GetCurrentModel().GetAlternateRange().Id);
                             GetCurrentModel().SetAlternateRange(currentEntry);
                         }

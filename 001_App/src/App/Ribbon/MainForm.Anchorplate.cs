@@ -29,21 +29,21 @@ namespace App.Ribbon
             {
                 // Edge distances are read by fixed index: 0 is bottom, 1 is right, 2 is top and 3
                 // is left, so the index order here must follow the model's edge order.
-                this.ShowEdgePopup(AnchorplateStyle.BottomEdge, this.GetCurrentModel().EdgeDistances[0].GetValue(), Resources2.StringTable.DecodeString(51150), ContentAlignment.BottomRight);
+                this.ShowEdgePopup(AnchorplateStyle.BottomEdge, this.GetCurrentModel().EdgeDistances[0].GetWeight(), Resources2.StringTable.DecodeString(51150), ContentAlignment.BottomRight);
             }
             else if (propertyName == Resources2.StringTable.DecodeString(50530))
             {
-                this.ShowEdgePopup(AnchorplateStyle.TopEdge, this.GetCurrentModel().EdgeDistances[2].GetValue(), Resources2.StringTable.DecodeString(51214), ContentAlignment.BottomRight);
+                this.ShowEdgePopup(AnchorplateStyle.TopEdge, this.GetCurrentModel().EdgeDistances[2].GetWeight(), Resources2.StringTable.DecodeString(51214), ContentAlignment.BottomRight);
             }
             else if (propertyName == Resources2.StringTable.DecodeString(50562))
             {
-                this.ShowEdgePopup(AnchorplateStyle.LeftEdge, this.GetCurrentModel().EdgeDistances[3].GetValue(), Resources2.StringTable.DecodeString(51278), ContentAlignment.BottomRight);
+                this.ShowEdgePopup(AnchorplateStyle.LeftEdge, this.GetCurrentModel().EdgeDistances[3].GetWeight(), Resources2.StringTable.DecodeString(51278), ContentAlignment.BottomRight);
             }
             else if (propertyName == Resources2.StringTable.DecodeString(50592))
             {
                 // Right reads index 1 and not 4, because the edges are not stored in the order
                 // these branches test them.
-                this.ShowEdgePopup(AnchorplateStyle.RightEdge, this.GetCurrentModel().EdgeDistances[1].GetValue(), Resources2.StringTable.DecodeString(51342), ContentAlignment.BottomRight);
+                this.ShowEdgePopup(AnchorplateStyle.RightEdge, this.GetCurrentModel().EdgeDistances[1].GetWeight(), Resources2.StringTable.DecodeString(51342), ContentAlignment.BottomRight);
             }
             else if (propertyName == Resources2.StringTable.DecodeString(50624))
             {
@@ -279,13 +279,13 @@ namespace App.Ribbon
             // always hold the model's units, whatever unit system is shown.
             if (this.GetCurrentModel().Unit == UnitSystem.CreateAlternateUnits())
             {
-                this.currentValue = UnitConversions.ToMetric(EditorUtilities.GetDoubleValue(this.rulerUnitEdit), UnitSystem.CreateAlternateUnits());
-                this.secondValue = UnitConversions.ToMetric(EditorUtilities.GetDoubleValue(this.rulerOriginEdit), UnitSystem.CreateAlternateUnits());
+                this.currentValue = UnitConversions.ToMetric(EditorUtilities.GetEditValueAsDouble(this.rulerUnitEdit), UnitSystem.CreateAlternateUnits());
+                this.secondValue = UnitConversions.ToMetric(EditorUtilities.GetEditValueAsDouble(this.rulerOriginEdit), UnitSystem.CreateAlternateUnits());
             }
             else
             {
-                this.currentValue = EditorUtilities.GetDoubleValue(this.rulerUnitEdit);
-                this.secondValue = EditorUtilities.GetDoubleValue(this.rulerOriginEdit);
+                this.currentValue = EditorUtilities.GetEditValueAsDouble(this.rulerUnitEdit);
+                this.secondValue = EditorUtilities.GetEditValueAsDouble(this.rulerOriginEdit);
             }
             try
             {
@@ -330,8 +330,8 @@ namespace App.Ribbon
                     caption = this.layoutHost.Panel.WidthLayoutItem.Text + Resources2.StringTable.DecodeString(52338) + this.layoutHost.Panel.HeightLayoutItem.Text;
                     // The undo text shows the values as typed in the display units, not the
                     // converted model values.
-                    valueText = string.Format(formatString, EditorUtilities.GetDoubleValue(this.rulerUnitEdit));
-                    valueText = valueText + Resources2.StringTable.DecodeString(52348) + string.Format(formatString, EditorUtilities.GetDoubleValue(this.rulerOriginEdit));
+                    valueText = string.Format(formatString, EditorUtilities.GetEditValueAsDouble(this.rulerUnitEdit));
+                    valueText = valueText + Resources2.StringTable.DecodeString(52348) + string.Format(formatString, EditorUtilities.GetEditValueAsDouble(this.rulerOriginEdit));
                 }
                 else if (shape == PlateShape.AnchorplateShape.Square || shape == PlateShape.AnchorplateShape.Circle)
                 {
@@ -340,7 +340,7 @@ namespace App.Ribbon
                     // ignored.
                     this.GetCurrentModel().Anchorplate = new Vector2D(this.secondValue, this.secondValue);
                     caption = this.layoutHost.Panel.HeightLayoutItem.Text;
-                    valueText = string.Format(formatString, EditorUtilities.GetDoubleValue(this.rulerOriginEdit));
+                    valueText = string.Format(formatString, EditorUtilities.GetEditValueAsDouble(this.rulerOriginEdit));
                 }
                 else
                 {

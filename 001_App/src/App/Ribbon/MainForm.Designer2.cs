@@ -1947,9 +1947,10 @@ namespace App.Ribbon
 			this.backstageViewButtonItem.ItemClick += OnBackstageSave;
 			this.barButtonItem176.ItemClick += RunGuidedTour;
 			this.guideManager.QueryGuideFlyoutControl += OnQueryGuideFlyoutControl;
+			this.guideManager.Owner = this;
+			this.guideManager.Elements.Add(this.guide);
 			this.backstageControl.SelectedTabChanged += OnBackstageTabSelected;
 			this.barButtonItem177.ItemClick += OnTouchModeItemCheckedChanged;
-			this.accessChecker.touchTile.CheckedChanged += OnTouchModeItemClick;
 			this.accessChecker.touchTile.ItemClick += OnTouchTileClick;
 			this.barButtonItem178.ItemClick += OnHomeItemClick;
 			this.barButtonItem179.ItemClick += OnStartPageItemClick;

@@ -141,9 +141,9 @@ namespace App.Ribbon
             // In alternate units the entered number is converted to metric before the range check
             // and before it is stored, so currentValue always holds the stored form.
             if (GetCurrentModel().Unit == UnitSystem.CreateAlternateUnits())
-                currentValue = UnitConversions.ToMetric(EditorUtilities.GetEditDouble(anchorplateThicknessItem), UnitSystem.CreateAlternateUnits());
+                currentValue = UnitConversions.ToMetric(EditorUtilities.GetEditValueAsDouble(anchorplateThicknessItem), UnitSystem.CreateAlternateUnits());
             else
-                currentValue = EditorUtilities.GetEditDouble(anchorplateThicknessItem);
+                currentValue = EditorUtilities.GetEditValueAsDouble(anchorplateThicknessItem);
 
             // Each failed check throws. Its message is shown in one error box and the model stays
             // unchanged. The empty check comes first so a blank entry reports as empty and not as
@@ -181,7 +181,7 @@ namespace App.Ribbon
                 // edit, and not the converted currentValue.
                 TrySaveState(localizer.GetState().GetText(28501) + ": " + layoutHost.dataController.anchorplateThicknessLayoutItem.Text,
                     string.Format(layoutHost.dataController.anchorplateThicknessTextEdit.Properties.DisplayFormat.FormatString,
-                        EditorUtilities.GetEditDouble(anchorplateThicknessItem)), true);
+                        EditorUtilities.GetEditValueAsDouble(anchorplateThicknessItem)), true);
             }
         }
 
@@ -266,25 +266,25 @@ namespace App.Ribbon
                 switch (edgeIndex)
                 {
                     case AnchorplateStyle.Left:
-                        GetCurrentModel().EdgeDistances[0].SetAuto(true);
+                        GetCurrentModel().EdgeDistances[0].SetChecked(true);
 
                         message = localizer.GetState().GetText(21305) + " " + layoutHost.dataController.firstEdgeLayoutItem.Text;
 
                         break;
                     case AnchorplateStyle.Right: 
-                        GetCurrentModel().EdgeDistances[2].SetAuto(true);
+                        GetCurrentModel().EdgeDistances[2].SetChecked(true);
 
                         message = localizer.GetState().GetText(21305) + " " + layoutHost.dataController.secondEdgeLayoutItem.Text;
 
                         break;
                     case AnchorplateStyle.Bottom:
-                        GetCurrentModel().EdgeDistances[1].SetAuto(true);
+                        GetCurrentModel().EdgeDistances[1].SetChecked(true);
 
                         message = localizer.GetState().GetText(21305) + " " + layoutHost.dataController.thirdEdgeLayoutItem.Text;
 
                         break;
                     case AnchorplateStyle.Top:
-                        GetCurrentModel().EdgeDistances[3].SetAuto(true);
+                        GetCurrentModel().EdgeDistances[3].SetChecked(true);
 
                         message = localizer.GetState().GetText(21305) + " " + layoutHost.dataController.fourthEdgeLayoutItem.Text;
 
@@ -331,27 +331,27 @@ namespace App.Ribbon
                     // The typed value is converted with the model's current unit system at the
                     // moment it is stored.
                     case AnchorplateStyle.Left: GetCurrentModel().EdgeDistances[0].SetWeight(
-                            UnitConversions.ToMetric(EditorUtilities.GetEditDouble(edgeValueItem), GetCurrentModel().Unit));
+                            UnitConversions.ToMetric(EditorUtilities.GetEditValueAsDouble(edgeValueItem), GetCurrentModel().Unit));
                     
                         message = localizer.GetState().GetText(21305) + " " + layoutHost.dataController.firstEdgeLayoutItem.Text;
 
                         break;
                     case AnchorplateStyle.Right: GetCurrentModel().EdgeDistances[2].SetWeight(
-                            UnitConversions.ToMetric(EditorUtilities.GetEditDouble(edgeValueItem), GetCurrentModel().Unit));
+                            UnitConversions.ToMetric(EditorUtilities.GetEditValueAsDouble(edgeValueItem), GetCurrentModel().Unit));
                         
                         message = localizer.GetState().GetText(21305) + " " + layoutHost.dataController.secondEdgeLayoutItem.Text;
 
                         break;
                     case AnchorplateStyle.Bottom:
                         GetCurrentModel().EdgeDistances[1].SetWeight(
-                            UnitConversions.ToMetric(EditorUtilities.GetEditDouble(edgeValueItem), GetCurrentModel().Unit));
+                            UnitConversions.ToMetric(EditorUtilities.GetEditValueAsDouble(edgeValueItem), GetCurrentModel().Unit));
 
                         message = localizer.GetState().GetText(21305) + " " + layoutHost.dataController.thirdEdgeLayoutItem.Text;
 
                         break;
                     case AnchorplateStyle.Top:
                         GetCurrentModel().EdgeDistances[3].SetWeight(
-                            UnitConversions.ToMetric(EditorUtilities.GetEditDouble(edgeValueItem), GetCurrentModel().Unit));
+                            UnitConversions.ToMetric(EditorUtilities.GetEditValueAsDouble(edgeValueItem), GetCurrentModel().Unit));
                     
                         message = localizer.GetState().GetText(21305) + " " + layoutHost.dataController.fourthEdgeLayoutItem.Text;
 
@@ -364,7 +364,7 @@ namespace App.Ribbon
                 
                 TrySaveState(message,
                     string.Format(layoutHost.dataController.edgeDistanceTextEdit.Properties.DisplayFormat.FormatString,
-                        EditorUtilities.GetEditDouble(edgeValueItem)), true);
+                        EditorUtilities.GetEditValueAsDouble(edgeValueItem)), true);
             }
         }
 
@@ -383,10 +383,10 @@ namespace App.Ribbon
                 // one update. Every path that calls BeginUpdate must reach EndUpdate.
                 GetCurrentModel().BeginUpdate();
 
-                GetCurrentModel().EdgeDistances[0].SetAuto(true);
-                GetCurrentModel().EdgeDistances[2].SetAuto(true);
-                GetCurrentModel().EdgeDistances[1].SetAuto(true);
-                GetCurrentModel().EdgeDistances[3].SetAuto(true);
+                GetCurrentModel().EdgeDistances[0].SetChecked(true);
+                GetCurrentModel().EdgeDistances[2].SetChecked(true);
+                GetCurrentModel().EdgeDistances[1].SetChecked(true);
+                GetCurrentModel().EdgeDistances[3].SetChecked(true);
 
                 GetCurrentModel().EndUpdate();
 
@@ -401,9 +401,9 @@ namespace App.Ribbon
             // Here the value is converted to metric before the range check. The single-edge
             // handler checks the raw entry.
             if (GetCurrentModel().Unit == UnitSystem.CreateAlternateUnits())
-                currentValue = UnitConversions.ToMetric(EditorUtilities.GetEditDouble(edgeValueItem), UnitSystem.CreateAlternateUnits());
+                currentValue = UnitConversions.ToMetric(EditorUtilities.GetEditValueAsDouble(edgeValueItem), UnitSystem.CreateAlternateUnits());
             else
-                currentValue = EditorUtilities.GetEditDouble(edgeValueItem);
+                currentValue = EditorUtilities.GetEditValueAsDouble(edgeValueItem);
 
             try
             {
@@ -443,7 +443,7 @@ namespace App.Ribbon
 
                 TrySaveState(localizer.GetState().GetText(21859),
                     string.Format(layoutHost.dataController.edgeDistanceTextEdit.Properties.DisplayFormat.FormatString,
-                        EditorUtilities.GetEditDouble(edgeValueItem)), true);
+                        EditorUtilities.GetEditValueAsDouble(edgeValueItem)), true);
             }
         }
 
@@ -500,9 +500,9 @@ namespace App.Ribbon
         private void ApplyConcreteThickness(object sender, ItemClickEventArgs e)
         {
             if (GetCurrentModel().Unit == UnitSystem.CreateAlternateUnits())
-                currentValue = UnitConversions.ToMetric(EditorUtilities.GetEditDouble(concreteThicknessItem), UnitSystem.CreateAlternateUnits());
+                currentValue = UnitConversions.ToMetric(EditorUtilities.GetEditValueAsDouble(concreteThicknessItem), UnitSystem.CreateAlternateUnits());
             else
-                currentValue = EditorUtilities.GetEditDouble(concreteThicknessItem);
+                currentValue = EditorUtilities.GetEditValueAsDouble(concreteThicknessItem);
 
             try
             {
@@ -535,7 +535,7 @@ namespace App.Ribbon
 
                 TrySaveState(localizer.GetState().GetText(28502) + ": " + layoutHost.dataController.concreteThicknessLayoutItem.Text,
                     string.Format(layoutHost.dataController.concreteThicknessTextEdit.Properties.DisplayFormat.FormatString,
-                        EditorUtilities.GetEditDouble(concreteThicknessItem)), true);
+                        EditorUtilities.GetEditValueAsDouble(concreteThicknessItem)), true);
             }
         }
 

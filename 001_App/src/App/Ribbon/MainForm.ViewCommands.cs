@@ -166,11 +166,11 @@ namespace App.Ribbon
         {
             // This flips edge distance 0. The message below reads the state after the flip, so it
             // describes the new setting.
-            GetCurrentModel().EdgeDistances[0].SetAutomatic(!GetCurrentModel().EdgeDistances[0].IsAutomatic());
+            GetCurrentModel().EdgeDistances[0].SetChecked(!GetCurrentModel().EdgeDistances[0].GetChecked());
             // When the distance is automatic, the message shows the localized text 28470. When it
             // is manual, the stored value goes through NormalizeToMetric with the model's unit, is
             // formatted to the unit's PrecisionLength and gets the unit's length label appended.
-            string valueText = GetCurrentModel().EdgeDistances[0].IsAutomatic() ? localizer.GetState().GetText(28470L) : Units.UnitConversions.NormalizeToMetric(GetCurrentModel().EdgeDistances[0].GetValue(), GetCurrentModel().Unit).ToString(GetCurrentModel().Unit.PrecisionLength) + Resources2.StringTable.DecodeString(47444) + GetCurrentModel().Unit.Length;
+            string valueText = GetCurrentModel().EdgeDistances[0].GetChecked() ? localizer.GetState().GetText(28470L) : Units.UnitConversions.NormalizeToMetric(GetCurrentModel().EdgeDistances[0].GetWeight(), GetCurrentModel().Unit).ToString(GetCurrentModel().Unit.PrecisionLength) + Resources2.StringTable.DecodeString(47444) + GetCurrentModel().Unit.Length;
             // The title is the localized text 21305 joined to the caption of the matching
             // data-controller item. That item must be the one for index 0.
             TrySaveState(localizer.GetState().GetText(21305L) + Resources2.StringTable.DecodeString(47450) + layoutHost.dataController.firstEdgeDistanceItem.Text, valueText, true);
@@ -181,8 +181,8 @@ namespace App.Ribbon
         {
             // Index 2 pairs with the third data-controller item. Each handler's index and item
             // must stay matched.
-            GetCurrentModel().EdgeDistances[2].SetAutomatic(!GetCurrentModel().EdgeDistances[2].IsAutomatic());
-            string valueText = GetCurrentModel().EdgeDistances[2].IsAutomatic() ? localizer.GetState().GetText(28470L) : Units.UnitConversions.NormalizeToMetric(GetCurrentModel().EdgeDistances[2].GetValue(), GetCurrentModel().Unit).ToString(GetCurrentModel().Unit.PrecisionLength) + Resources2.StringTable.DecodeString(47456) + GetCurrentModel().Unit.Length;
+            GetCurrentModel().EdgeDistances[2].SetChecked(!GetCurrentModel().EdgeDistances[2].GetChecked());
+            string valueText = GetCurrentModel().EdgeDistances[2].GetChecked() ? localizer.GetState().GetText(28470L) : Units.UnitConversions.NormalizeToMetric(GetCurrentModel().EdgeDistances[2].GetWeight(), GetCurrentModel().Unit).ToString(GetCurrentModel().Unit.PrecisionLength) + Resources2.StringTable.DecodeString(47456) + GetCurrentModel().Unit.Length;
             TrySaveState(localizer.GetState().GetText(21305L) + Resources2.StringTable.DecodeString(47462) + layoutHost.dataController.thirdEdgeDistanceItem.Text, valueText, true);
         }
 
@@ -190,8 +190,8 @@ namespace App.Ribbon
         private void ToggleFourthEdgeDistance(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             // Index 3 pairs with the fourth data-controller item.
-            GetCurrentModel().EdgeDistances[3].SetAutomatic(!GetCurrentModel().EdgeDistances[3].IsAutomatic());
-            string valueText = GetCurrentModel().EdgeDistances[3].IsAutomatic() ? localizer.GetState().GetText(28470L) : Units.UnitConversions.NormalizeToMetric(GetCurrentModel().EdgeDistances[3].GetValue(), GetCurrentModel().Unit).ToString(GetCurrentModel().Unit.PrecisionLength) + Resources2.StringTable.DecodeString(47468) + GetCurrentModel().Unit.Length;
+            GetCurrentModel().EdgeDistances[3].SetChecked(!GetCurrentModel().EdgeDistances[3].GetChecked());
+            string valueText = GetCurrentModel().EdgeDistances[3].GetChecked() ? localizer.GetState().GetText(28470L) : Units.UnitConversions.NormalizeToMetric(GetCurrentModel().EdgeDistances[3].GetWeight(), GetCurrentModel().Unit).ToString(GetCurrentModel().Unit.PrecisionLength) + Resources2.StringTable.DecodeString(47468) + GetCurrentModel().Unit.Length;
             TrySaveState(localizer.GetState().GetText(21305L) + Resources2.StringTable.DecodeString(47474) + layoutHost.dataController.fourthEdgeDistanceItem.Text, valueText, true);
         }
 
@@ -200,8 +200,8 @@ namespace App.Ribbon
         {
             // Index 1 pairs with the second data-controller item. The handler order here does not
             // follow the index order.
-            GetCurrentModel().EdgeDistances[1].SetAutomatic(!GetCurrentModel().EdgeDistances[1].IsAutomatic());
-            string valueText = GetCurrentModel().EdgeDistances[1].IsAutomatic() ? localizer.GetState().GetText(28470L) : Units.UnitConversions.NormalizeToMetric(GetCurrentModel().EdgeDistances[1].GetValue(), GetCurrentModel().Unit).ToString(GetCurrentModel().Unit.PrecisionLength) + Resources2.StringTable.DecodeString(47480) + GetCurrentModel().Unit.Length;
+            GetCurrentModel().EdgeDistances[1].SetChecked(!GetCurrentModel().EdgeDistances[1].GetChecked());
+            string valueText = GetCurrentModel().EdgeDistances[1].GetChecked() ? localizer.GetState().GetText(28470L) : Units.UnitConversions.NormalizeToMetric(GetCurrentModel().EdgeDistances[1].GetWeight(), GetCurrentModel().Unit).ToString(GetCurrentModel().Unit.PrecisionLength) + Resources2.StringTable.DecodeString(47480) + GetCurrentModel().Unit.Length;
             TrySaveState(localizer.GetState().GetText(21305L) + Resources2.StringTable.DecodeString(47486) + layoutHost.dataController.secondEdgeDistanceItem.Text, valueText, true);
         }
 
@@ -214,22 +214,22 @@ namespace App.Ribbon
             // The four distances switch to manual only when every one of them is automatic. Any
             // mix, even three automatic and one manual, sets all four to automatic. A second click
             // then turns them all manual again.
-            if (GetCurrentModel().EdgeDistances[0].IsAutomatic() && GetCurrentModel().EdgeDistances[1].IsAutomatic() && GetCurrentModel().EdgeDistances[2].IsAutomatic() && GetCurrentModel().EdgeDistances[3].IsAutomatic())
+            if (GetCurrentModel().EdgeDistances[0].GetChecked() && GetCurrentModel().EdgeDistances[1].GetChecked() && GetCurrentModel().EdgeDistances[2].GetChecked() && GetCurrentModel().EdgeDistances[3].GetChecked())
             {
-                GetCurrentModel().EdgeDistances[0].SetAutomatic(false);
-                GetCurrentModel().EdgeDistances[1].SetAutomatic(false);
-                GetCurrentModel().EdgeDistances[2].SetAutomatic(false);
-                GetCurrentModel().EdgeDistances[3].SetAutomatic(false);
+                GetCurrentModel().EdgeDistances[0].SetChecked(false);
+                GetCurrentModel().EdgeDistances[1].SetChecked(false);
+                GetCurrentModel().EdgeDistances[2].SetChecked(false);
+                GetCurrentModel().EdgeDistances[3].SetChecked(false);
                 // Both branches use the same title text (28475) and differ only in the detail
                 // text: 28476 after going manual, 28477 after going automatic.
                 TrySaveState(localizer.GetState().GetText(28475L), localizer.GetState().GetText(28476L), true);
             }
             else
             {
-                GetCurrentModel().EdgeDistances[0].SetAutomatic(true);
-                GetCurrentModel().EdgeDistances[1].SetAutomatic(true);
-                GetCurrentModel().EdgeDistances[2].SetAutomatic(true);
-                GetCurrentModel().EdgeDistances[3].SetAutomatic(true);
+                GetCurrentModel().EdgeDistances[0].SetChecked(true);
+                GetCurrentModel().EdgeDistances[1].SetChecked(true);
+                GetCurrentModel().EdgeDistances[2].SetChecked(true);
+                GetCurrentModel().EdgeDistances[3].SetChecked(true);
                 TrySaveState(localizer.GetState().GetText(28475L), localizer.GetState().GetText(28477L), true);
             }
             GetCurrentModel().EndUpdate();

@@ -310,7 +310,7 @@ namespace App.Ribbon
             }
 
             GetItemSource().GetPrimaryBinding().
-                FindAnchor(GetCurrentModel().AnchorId,
+                LocateItem(GetCurrentModel().AnchorId,
                     out Filtering.FilterGroup filterGroup,
                     out Fixings.FixingGroup _, out Analysis.FireProtectedElement anchor);
                     
@@ -347,7 +347,7 @@ namespace App.Ribbon
         private void AppendDesignSummary(ref string summary, ModelTypes.ResultKind.ResultIndex result,
             ModelTypes.ResultKind.ResultIndex governing)
         {
-            AnchorDesign11.AnchorDesignBase design = calculator.TextSource.FindDesign(result, true);
+            AnchorDesign11.AnchorDesignBase design = calculator.TextSource.FindMaxCase(result, true);
 
             if (design == null)
                 return;

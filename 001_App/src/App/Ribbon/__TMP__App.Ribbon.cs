@@ -137,27 +137,27 @@ namespace App.Ribbon
                     {
                         if (element.HasExposureCurve())
                         {
-                            if (element.GetSectionData().HasSlabBars())
+                            if (element.GetSectionData().GetDraft())
                             {
                                 hasSlabBars = true;
                             }
-                            if (element.GetSectionData().HasBeamBars())
+                            if (element.GetSectionData().GetExported())
                             {
                                 hasBeamBars = true;
                             }
-                            if (element.GetSectionData().HasColumnBars())
+                            if (element.GetSectionData().GetPinned())
                             {
                                 hasColumnBars = true;
                             }
-                            if (element.GetSectionData().HasWallBars())
+                            if (element.GetSectionData().GetHidden())
                             {
                                 hasWallBars = true;
                             }
-                            if (element.GetSectionData().HasFootingBars())
+                            if (element.GetSectionData().GetFavorite())
                             {
                                 hasFootingBars = true;
                             }
-                            if (element.GetSectionData().HasPileBars())
+                            if (element.GetSectionData().GetSelected())
                             {
                                 hasPileBars = true;
                             }

@@ -22,7 +22,7 @@ namespace App.AnchorPlate.Views
             // model untouched.
             if (a == Resources2.StringTable.DecodeString(268108))
             {
-                dataController.initialized.BackColor = themeColor;
+                dataController.TargetEdit.BackColor = themeColor;
                 // This adds the part to the current selection without clearing other parts.
                 // Several commands in a row leave several parts highlighted. The index comes from
                 // entityMap and must be inside model.Entities, or the indexer throws.
@@ -30,107 +30,107 @@ namespace App.AnchorPlate.Views
             }
             else if (a == Resources2.StringTable.DecodeString(268132))
             {
-                dataController.pageKey.BackColor = themeColor;
+                dataController.HeaderEdit.BackColor = themeColor;
                 ImageSource.model.Entities[ImageSource.entityMap.PartIndex2()].Selected = true;
             }
             else if (a == Resources2.StringTable.DecodeString(268154))
             {
-                dataController.partLabel3.BackColor = themeColor;
+                dataController.DestinationEdit.BackColor = themeColor;
                 ImageSource.model.Entities[ImageSource.entityMap.PartIndex3()].Selected = true;
             }
             else if (a == Resources2.StringTable.DecodeString(268178))
             {
-                dataController.currentView.BackColor = themeColor;
+                dataController.AliasEdit.BackColor = themeColor;
                 ImageSource.model.Entities[ImageSource.entityMap.PartIndex4()].Selected = true;
             }
             else if (a == Resources2.StringTable.DecodeString(268200))
             {
-                dataController.caption.BackColor = themeColor;
+                dataController.OwnerEdit.BackColor = themeColor;
                 ImageSource.model.Entities[ImageSource.entityMap.PartIndex5()].Selected = true;
             }
             else if (a == Resources2.StringTable.DecodeString(268224))
             {
-                dataController.partLabel6.BackColor = themeColor;
+                dataController.ShapeEdit.BackColor = themeColor;
                 ImageSource.model.Entities[ImageSource.entityMap.PartIndex6()].Selected = true;
             }
             else if (a == Resources2.StringTable.DecodeString(268234))
             {
-                dataController.partLabel7.BackColor = themeColor;
+                dataController.SourceEdit.BackColor = themeColor;
                 ImageSource.model.Entities[ImageSource.entityMap.PartIndex7()].Selected = true;
             }
             else if (a == Resources2.StringTable.DecodeString(268244))
             {
-                dataController.zoomOutItem.BackColor = themeColor;
+                dataController.ConfirmEdit.BackColor = themeColor;
                 ImageSource.model.Entities[ImageSource.entityMap.PartIndex8()].Selected = true;
             }
             else if (a == Resources2.StringTable.DecodeString(268254))
             {
-                dataController.exportExcelItem.BackColor = themeColor;
+                dataController.DetailEdit.BackColor = themeColor;
                 ImageSource.model.Entities[ImageSource.entityMap.PartIndex9()].Selected = true;
             }
             else if (a == Resources2.StringTable.DecodeString(268264))
             {
-                dataController.partLabel10.BackColor = themeColor;
+                dataController.OffsetEdit.BackColor = themeColor;
                 ImageSource.model.Entities[ImageSource.entityMap.PartIndex10()].Selected = true;
             }
             else if (a == Resources2.StringTable.DecodeString(268274))
             {
-                dataController.partLabel11.BackColor = themeColor;
+                dataController.ValueEdit.BackColor = themeColor;
                 ImageSource.model.Entities[ImageSource.entityMap.PartIndex11()].Selected = true;
             }
             else if (a == Resources2.StringTable.DecodeString(268284))
             {
-                dataController.nextPageItem.BackColor = themeColor;
+                dataController.ChannelEdit.BackColor = themeColor;
                 ImageSource.model.Entities[ImageSource.entityMap.PartIndex12()].Selected = true;
             }
             else if (a == Resources2.StringTable.DecodeString(268294))
             {
-                dataController.fitPageItem2.BackColor = themeColor;
+                dataController.OriginEdit.BackColor = themeColor;
                 ImageSource.model.Entities[ImageSource.entityMap.PartIndex13()].Selected = true;
             }
             else if (a == Resources2.StringTable.DecodeString(268304))
             {
-                dataController.exportPdfItem.BackColor = themeColor;
+                dataController.SlotEdit.BackColor = themeColor;
                 ImageSource.model.Entities[ImageSource.entityMap.PartIndex14()].Selected = true;
             }
             else if (a == Resources2.StringTable.DecodeString(268314))
             {
-                dataController.pageLayoutItem.BackColor = themeColor;
+                dataController.ZoneEdit.BackColor = themeColor;
                 ImageSource.model.Entities[ImageSource.entityMap.PartIndex15()].Selected = true;
             }
             else if (a == Resources2.StringTable.DecodeString(268324))
             {
-                dataController.GeneralTab.BackColor = themeColor;
+                dataController.CodeEdit.BackColor = themeColor;
                 ImageSource.model.Entities[ImageSource.entityMap.PartIndex16()].Selected = true;
             }
             else if (a == Resources2.StringTable.DecodeString(268332))
             {
-                dataController.partLabel17.BackColor = themeColor;
+                dataController.RouteEdit.BackColor = themeColor;
                 ImageSource.model.Entities[ImageSource.entityMap.PartIndex17()].Selected = true;
             }
             else if (a == Resources2.StringTable.DecodeString(268340))
             {
-                dataController.imageList.BackColor = themeColor;
+                dataController.ModeEdit.BackColor = themeColor;
                 ImageSource.model.Entities[ImageSource.entityMap.PartIndex18()].Selected = true;
             }
             else if (a == Resources2.StringTable.DecodeString(268346))
             {
-                dataController.exportTextItem.BackColor = themeColor;
+                dataController.LevelEdit.BackColor = themeColor;
                 ImageSource.model.Entities[ImageSource.entityMap.PartIndex19()].Selected = true;
             }
             else if (a == Resources2.StringTable.DecodeString(268356))
             {
-                dataController.partLabel20.BackColor = themeColor;
+                dataController.TimeEdit.BackColor = themeColor;
                 ImageSource.model.Entities[ImageSource.entityMap.PartIndex20()].Selected = true;
             }
             else if (a == Resources2.StringTable.DecodeString(268366))
             {
-                dataController.marginsItem.BackColor = themeColor;
+                dataController.BackupEdit.BackColor = themeColor;
                 ImageSource.model.Entities[ImageSource.entityMap.PartIndex21()].Selected = true;
             }
             else if (a == Resources2.StringTable.DecodeString(268376))
             {
-                dataController.printSetupItem.BackColor = themeColor;
+                dataController.ExtraEdit.BackColor = themeColor;
                 ImageSource.model.Entities[ImageSource.entityMap.PartIndex22()].Selected = true;
             }
             else if (a == Resources2.StringTable.DecodeString(268386))
@@ -138,8 +138,8 @@ namespace App.AnchorPlate.Views
                 // This command covers two parts at once. It colours both of their items, and
                 // unlike the single-part branches it reloads the parts instead of marking them
                 // Selected.
-                dataController.marginsItem.BackColor = themeColor;
-                dataController.printSetupItem.BackColor = themeColor;
+                dataController.BackupEdit.BackColor = themeColor;
+                dataController.ExtraEdit.BackColor = themeColor;
                 // The selection is cleared before the two reloads, so whatever was highlighted
                 // before does not stay highlighted alongside them.
                 ImageSource.ClearSelection();
@@ -150,39 +150,39 @@ namespace App.AnchorPlate.Views
             }
             else if (a == Resources2.StringTable.DecodeString(268404))
             {
-                dataController.signatureItem.BackColor = themeColor;
-                dataController.previousPageItem.BackColor = themeColor;
-                dataController.firstPageItem.BackColor = themeColor;
+                dataController.BindEdit.BackColor = themeColor;
+                dataController.AnchorEdit.BackColor = themeColor;
+                dataController.SecondaryEdit.BackColor = themeColor;
             }
             else if (a == Resources2.StringTable.DecodeString(268418))
             {
-                dataController.annotationItem.BackColor = themeColor;
-                dataController.exportButtonItem.BackColor = themeColor;
-                dataController.printButtonItem.BackColor = themeColor;
+                dataController.LoadEdit.BackColor = themeColor;
+                dataController.UnitEdit.BackColor = themeColor;
+                dataController.PreviewEdit.BackColor = themeColor;
             }
             else if (a == Resources2.StringTable.DecodeString(268432))
             {
-                dataController.stampItem.BackColor = themeColor;
-                dataController.mainTabs.BackColor = themeColor;
-                dataController.contentSplitter.BackColor = themeColor;
+                dataController.RegionEdit.BackColor = themeColor;
+                dataController.LabelEdit.BackColor = themeColor;
+                dataController.KeyEdit.BackColor = themeColor;
             }
             else if (a == Resources2.StringTable.DecodeString(268446))
             {
-                dataController.noteItem.BackColor = themeColor;
-                dataController.pageSetupItem.BackColor = themeColor;
-                dataController.printItem.BackColor = themeColor;
+                dataController.FilterEdit.BackColor = themeColor;
+                dataController.StartEdit.BackColor = themeColor;
+                dataController.ReferenceEdit.BackColor = themeColor;
             }
             else if (a == Resources2.StringTable.DecodeString(268464))
             {
-                dataController.hyperlinkItem.BackColor = themeColor;
-                dataController.ribbonController.BackColor = themeColor;
-                dataController.groupLabel.BackColor = themeColor;
+                dataController.ScopeEdit.BackColor = themeColor;
+                dataController.TagEdit.BackColor = themeColor;
+                dataController.GroupEdit.BackColor = themeColor;
             }
             else if (a == Resources2.StringTable.DecodeString(268482))
             {
-                dataController.bookmarkItem.BackColor = themeColor;
-                dataController.titleItem.BackColor = themeColor;
-                dataController.statusTextItem.BackColor = themeColor;
+                dataController.EndEdit.BackColor = themeColor;
+                dataController.AmountEdit.BackColor = themeColor;
+                dataController.NotesEdit.BackColor = themeColor;
             }
             else if (a == Resources2.StringTable.DecodeString(268500))
             {
