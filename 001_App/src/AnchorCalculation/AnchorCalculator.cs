@@ -341,11 +341,11 @@ namespace AnchorCalculation
                 }
 
                 // These message states override the pass or fail status computed above.
-                if (designer.Messages.OhwtKcHew())
+                if (designer.Messages.HasCriticalErrors())
                 {
                     n.Status = Resources2.StringTable.DecodeString(208314);
                 }
-                else if (designer.Messages.cko())
+                else if (designer.Messages.HasKindOneOrTwoErrors())
                 {
                     n.Status = Resources2.StringTable.DecodeString(208328);
                 }

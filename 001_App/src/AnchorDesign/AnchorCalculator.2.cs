@@ -56,11 +56,11 @@ namespace AnchorDesign
                 ref state.ExtendedInput.EnergyTolerance, ref state.ExtendedInput.StartTime,
                 ref state.ExtendedInput.EndTime,
                 ref state.ExtendedInput.CurrentTime, ref state.ExtendedInput.ElapsedTime, ref state.GeneralInput.TorsionConstant,
-                ref state.GeneralInput.WarpingConstant, ref state.ExtendedInput.qRJhJpoYRX,
+                ref state.GeneralInput.WarpingConstant, ref state.ExtendedInput.MaximumDisplacement,
                 ref state.ExtendedInput.RemainingTime, state.GeneralInput.MomentCapacity, state.ExtendedInput.TimeFactor,
-                state.ExtendedInput.ModalFrequency, state.ExtendedInput.DampingCoefficient, state.GeneralInput.WUR549C1P,
+                state.ExtendedInput.ModalFrequency, state.ExtendedInput.DampingCoefficient, state.GeneralInput.Support,
                 state.GeneralInput.LoadCase, state.LoadInput.SectionConcreteInfo, state.ExtendedInput.IsModalValid,
-                state.ExtendedInput.IsModalConverged, state.ExtendedInput.MassCoefficient);
+                state.ExtendedInput.IsModalConverged, state.ExtendedInput.ConcreteModel);
             // The second call sends its third result into a throw-away local, so rlehlQ2jXP from
             // the first call is kept. Its fourth result goes to IBItFjxZvZ instead of hhehrXhvvS.
             // Both calls must run before the snapshots below.
@@ -72,11 +72,11 @@ namespace AnchorDesign
                 ref state.ExtendedInput.EnergyTolerance, ref state.ExtendedInput.StartTime,
                 ref state.ExtendedInput.EndTime,
                 ref state.ExtendedInput.CurrentTime, ref state.ExtendedInput.ElapsedTime, ref state.GeneralInput.TorsionConstant,
-                ref state.GeneralInput.WarpingConstant, ref state.ExtendedInput.qRJhJpoYRX,
+                ref state.GeneralInput.WarpingConstant, ref state.ExtendedInput.MaximumDisplacement,
                 ref state.ExtendedInput.RemainingTime, state.GeneralInput.MomentCapacity, state.ExtendedInput.TimeFactor,
-                state.ExtendedInput.ModalFrequency, state.ExtendedInput.DampingCoefficient, state.GeneralInput.WUR549C1P,
+                state.ExtendedInput.ModalFrequency, state.ExtendedInput.DampingCoefficient, state.GeneralInput.Support,
                 state.GeneralInput.LoadCase, state.LoadInput.SectionConcreteInfo, state.ExtendedInput.IsModalValid,
-                state.ExtendedInput.IsModalConverged, state.ExtendedInput.MassCoefficient);
+                state.ExtendedInput.IsModalConverged, state.ExtendedInput.ConcreteModel);
 
             // These snapshots must be taken before any group loop. The loops overwrite rlehlQ2jXP,
             // Cil3oCDb7 and IBItFjxZvZ through ref arguments and read the originals back for each
@@ -287,7 +287,7 @@ namespace AnchorDesign
                         state.GeneralInput.YieldStrength,
                         state.ExtendedInput.ScaleFactor,
                         state.ExtendedInput.ModelMaterial,
-                        state.ExtendedInput.StiffnessCoefficient,
+                        state.ExtendedInput.ActiveElement,
                         state.ExtendedInput.ElementTotal,
                         state.ExtendedInput.NodeTotal,
                         state.GeneralInput.NodeCount,
@@ -857,8 +857,8 @@ namespace AnchorDesign
                     // are 1-based throughout.
                     if (state.GeneralInput.NodeCount == 1)
                     {
-                        state.ExtendedInput.ModalScratchAB = 1;
-                        state.ExtendedInput.GlobalStiffnessCube[0] = 1;
+                        state.ExtendedInput.IterationLimit = 1;
+                        state.ExtendedInput.ElementMaterialMap[0] = 1;
                         state.ExtendedInput.ElementStiffnessBlocks[0][0] = 1;
                     }
                     else
@@ -872,12 +872,12 @@ namespace AnchorDesign
                             state.GeneralInput.Oqfhq83bTP,
                             state.GeneralInput.NodeCount,
                             state.KSteuer,
-                            ref state.ExtendedInput.ModalScratchAB,
-                            ref state.ExtendedInput.GlobalStiffnessCube,
+                            ref state.ExtendedInput.IterationLimit,
+                            ref state.ExtendedInput.ElementMaterialMap,
                             ref state.ExtendedInput.ElementStiffnessBlocks);
                     }
 
-                    for (int group = 1; group <= state.ExtendedInput.ModalScratchAB; group++)
+                    for (int group = 1; group <= state.ExtendedInput.IterationLimit; group++)
                     {
                         // EvaluateRowPattern changes rlehlQ2jXP by ref. It is reset to the
                         // snapshot so each group starts from the same base value and not from the
@@ -886,7 +886,7 @@ namespace AnchorDesign
                         state.DuebelSum[group - 1] = 0.0;
                         // Member lists hold 1-based dowel numbers. Up to 9 groups of up to 9
                         // members fit the arrays.
-                        groupSize = state.ExtendedInput.GlobalStiffnessCube[group - 1];
+                        groupSize = state.ExtendedInput.ElementMaterialMap[group - 1];
                         for (int member = 1; member <= groupSize; member++)
                         {
                             dowelIndex = state.ExtendedInput.ElementStiffnessBlocks[group - 1][member - 1];
@@ -904,7 +904,7 @@ namespace AnchorDesign
                             state.GeneralInput.MinimumLoad,
                             state.GeneralInput.MaximumLoad,
                             state.GeneralInput.LoadIncrement,
-                            state.ExtendedInput.GlobalStiffnessCube,
+                            state.ExtendedInput.ElementMaterialMap,
                             state.ExtendedInput.ElementStiffnessBlocks,
                             state.LoadInput.SectionStrains,
                             state.LoadInput.SectionStresses,
@@ -926,7 +926,7 @@ namespace AnchorDesign
                             state.XKoordinateC3,
                             state.YKoordinateC2,
                             state.YKoordinateC4,
-                            state.ExtendedInput.GlobalStiffnessCube,
+                            state.ExtendedInput.ElementMaterialMap,
                             state.ExtendedInput.ElementStiffnessBlocks,
                             ref state.LoadInput.SectionTorsion,
                             ref state.LoadInput.SectionShear,
@@ -942,7 +942,7 @@ namespace AnchorDesign
                             state.GeneralInput.StepStrains,
                             state.LoadInput.SectionStrains,
                             state.LoadInput.SectionStresses,
-                            state.ExtendedInput.GlobalStiffnessCube,
+                            state.ExtendedInput.ElementMaterialMap,
                             state.ExtendedInput.ElementStiffnessBlocks,
                             ref state.GeneralInput.paJhNTI64U,
                             ref state.GeneralInput.FElhccK5dT,
@@ -965,7 +965,7 @@ namespace AnchorDesign
                             state.LoadInput.SectionStrains,
                             state.LoadInput.SectionStresses,
                             group,
-                            state.ExtendedInput.GlobalStiffnessCube,
+                            state.ExtendedInput.ElementMaterialMap,
                             state.ExtendedInput.ElementStiffnessBlocks);
                         // The group resistance is the base value times the overlap ratio, the
                         // three edge factors, He4hX962gl and the reduction factor. Each factor is
@@ -1003,7 +1003,7 @@ namespace AnchorDesign
                     // factors are copied back into the scalar report fields. If no group beats the
                     // value already in I5OTXDYEc[1], the scalars keep whatever the last group
                     // wrote.
-                    for (int group = 1; group <= state.ExtendedInput.ModalScratchAB; group++)
+                    for (int group = 1; group <= state.ExtendedInput.IterationLimit; group++)
                     {
                         if (state.ExtendedInput.IsModalConverged)
                         {
@@ -1025,8 +1025,8 @@ namespace AnchorDesign
                             state.ExtendedInput.ElementCounter = 1;
                             state.GeneralInput.F2Hhkp509w = state.ExtendedInput.ResidualScratch[group - 1];
                             state.GeneralInput.rlehlQ2jXP = state.ExtendedInput.StiffnessScratch[group - 1];
-                            state.LoadInput.SectionTorsion = state.ExtendedInput.T4vbcrv4Z[group - 1];
-                            state.LoadInput.SectionShear = state.ExtendedInput.dUDUoBQU7[group - 1];
+                            state.LoadInput.SectionTorsion = state.ExtendedInput.ModalScratchS[group - 1];
+                            state.LoadInput.SectionShear = state.ExtendedInput.DampingScratch[group - 1];
                             // This ratio is recomputed from the two restored area values instead
                             // of being stored per group.
                             state.GeneralInput.qFMhKcfXUG = state.LoadInput.SectionTorsion / state.LoadInput.SectionShear;
@@ -1051,12 +1051,12 @@ namespace AnchorDesign
                             ref state.ExtendedInput.EnergyTolerance, ref state.ExtendedInput.StartTime,
                             ref state.ExtendedInput.EndTime,
                             ref state.ExtendedInput.CurrentTime, ref state.ExtendedInput.ElapsedTime, ref state.GeneralInput.TorsionConstant,
-                            ref state.GeneralInput.WarpingConstant, ref state.ExtendedInput.qRJhJpoYRX,
+                            ref state.GeneralInput.WarpingConstant, ref state.ExtendedInput.MaximumDisplacement,
                             ref state.ExtendedInput.RemainingTime, state.GeneralInput.MomentCapacity,
                             state.ExtendedInput.TimeFactor, state.ExtendedInput.ModalFrequency,
-                            state.ExtendedInput.DampingCoefficient, state.GeneralInput.WUR549C1P,
+                            state.ExtendedInput.DampingCoefficient, state.GeneralInput.Support,
                             state.GeneralInput.LoadCase, state.LoadInput.SectionConcreteInfo, state.ExtendedInput.IsModalValid,
-                            state.ExtendedInput.IsModalConverged, state.ExtendedInput.MassCoefficient);
+                            state.ExtendedInput.IsModalConverged, state.ExtendedInput.ConcreteModel);
                         state.NorkpHerausziehenTR29Original = state.ExtendedInput.ModalMass;
                         // A negative qRJhJpoYRX means no value was given, so it is derived here
                         // and capped at 3*AXFhDTMvfR. Fw0hgeAcEV is then half of it. Example:
@@ -1162,7 +1162,7 @@ namespace AnchorDesign
                                 ref state.ExtendedInput.ModalCapacity);
                             state.AnzahlDuebel = state.ExtendedInput.ElementConnectivity[group - 1];
                             // The prefactor is 11 for uncracked concrete and 7.7 otherwise.
-                            if (state.GeneralInput.LoadCase == jl.Uncracked)
+                            if (state.GeneralInput.LoadCase == LoadModel.ConcreteStateKind.Uncracked)
                             {
                                 state.Vorfaktor = 11.0;
                             }
@@ -1273,8 +1273,8 @@ namespace AnchorDesign
                     state.ExtendedInput.ModalTolerance = 1.0;
                     // Without ghi, with cracked concrete and D7ntv66MWk equal to 2, the method
                     // ends here. No splitting check is done. XvOYhyB02e has already been set to 1.
-                    if (!state.ExtendedInput.IsModalValid && state.GeneralInput.LoadCase == jl.Cracked &&
-                        state.ExtendedInput.ModalLimitLow == 2)
+                    if (!state.ExtendedInput.IsModalValid && state.GeneralInput.LoadCase == LoadModel.ConcreteStateKind.Cracked &&
+                        state.ExtendedInput.SolverStatus == 2)
                     {
                         return;
                     }
@@ -1312,16 +1312,16 @@ namespace AnchorDesign
                         DowelCalculator.ComputeCodeFactor(
                             state.GeneralInput.MomentCapacity,
                             state.GeneralInput.StrainLimit,
-                            state.ExtendedInput.ModalScale,
+                            state.ExtendedInput.ActiveStep,
                             state.ExtendedInput.RemainingTime,
-                            state.ExtendedInput.ModalLimitLow,
+                            state.ExtendedInput.SolverStatus,
                             ref state.GeneralInput.xr7raZ8Hk,
                             ref state.GeneralInput.gfo);
                     }
 
                     if (!state.ExtendedInput.IsModalValid)
                     {
-                        if (state.ExtendedInput.ModalLimitLow == 6)
+                        if (state.ExtendedInput.SolverStatus == 6)
                         {
                             // The diameter is matched with a tolerance of ±5E-05 because it is a
                             // double. A diameter that matches none of the listed values leaves gfo
@@ -1395,7 +1395,7 @@ namespace AnchorDesign
                         // For the types 7 to 14, gfo is computed from the smallest of the four
                         // edge distances and an effective depth. The depth is capped at AXFhDTMvfR
                         // + 1.5*c*1.4142 and at uPoh3Gxu6R.
-                        if (state.ExtendedInput.ModalLimitLow >= 7 && state.ExtendedInput.ModalLimitLow <= 14)
+                        if (state.ExtendedInput.SolverStatus >= 7 && state.ExtendedInput.SolverStatus <= 14)
                         {
                             state.GeneralInput.Cil3oCDb7 = Math.Min(state.NorkcSpaltenOriginal, state.GeneralInput.CrackLimit);
                             minEdgeDistance = 999999.0;
@@ -1422,7 +1422,7 @@ namespace AnchorDesign
                             double effectiveDepth = Math.Min(state.GeneralInput.StrainLimit,
                                 state.GeneralInput.MomentCapacity + 1.5 * minEdgeDistance * 1.4142);
                             double splittingTerm = 0.0;
-                            switch (state.ExtendedInput.ModalLimitLow)
+                            switch (state.ExtendedInput.SolverStatus)
                             {
                                 case 7:
                                     splittingTerm = (state.GeneralInput.Cil3oCDb7 - 2.573) / 0.000436;
@@ -1489,7 +1489,7 @@ namespace AnchorDesign
                         {
                             state.GeneralInput.Cil3oCDb7 = Math.Min(state.NorkcSpaltenOriginal, state.ExtendedInput.ModalMass);
                         }
-                        else if (state.ExtendedInput.ModalLimitLow <= 2 || state.ExtendedInput.ModalLimitLow >= 6)
+                        else if (state.ExtendedInput.SolverStatus <= 2 || state.ExtendedInput.SolverStatus >= 6)
                         {
                             state.GeneralInput.Cil3oCDb7 = Math.Min(state.NorkcSpaltenOriginal, state.GeneralInput.CrackLimit);
                         }
@@ -1564,7 +1564,7 @@ namespace AnchorDesign
                         // drops out when the nearest edge is at least 1.0*gfo for a single dowel,
                         // or 1.2*gfo for several dowels.
                         bool splittingRelevant = true;
-                        if (state.GeneralInput.LoadCase == jl.Cracked && state.ExtendedInput.IsTransient)
+                        if (state.GeneralInput.LoadCase == LoadModel.ConcreteStateKind.Cracked && state.ExtendedInput.IsTransient)
                         {
                             splittingRelevant = false;
                         }
@@ -1641,13 +1641,13 @@ namespace AnchorDesign
                             // ((AXFhDTMvfR + 1.5*c)/thicknessMin)^(2/3) clamped to 1..2. It is
                             // forced to 1 when uPoh3Gxu6R is below A6BGFyMpM. Example: 200/100
                             // gives 1.587.
-                            if (state.GeneralInput.StrainLimit < state.ExtendedInput.ModalScale)
+                            if (state.GeneralInput.StrainLimit < state.ExtendedInput.ActiveStep)
                             {
-                                thicknessMin = state.ExtendedInput.ModalSlope;
+                                thicknessMin = state.ExtendedInput.ActiveNode;
                             }
                             else
                             {
-                                thicknessMin = state.ExtendedInput.ModalScale;
+                                thicknessMin = state.ExtendedInput.ActiveStep;
                             }
 
                             state.GeneralInput.VHLSAmKGm = Math.Pow(state.GeneralInput.StrainLimit / thicknessMin, 0.6666667);
@@ -1656,7 +1656,7 @@ namespace AnchorDesign
                             state.LeverArm = Math.Max(1.0, state.LeverArm);
                             state.LeverArm = Math.Min(2.0, state.LeverArm);
                             state.GeneralInput.VHLSAmKGm = Math.Min(state.GeneralInput.VHLSAmKGm, state.LeverArm);
-                            if (state.GeneralInput.StrainLimit < state.ExtendedInput.ModalScale)
+                            if (state.GeneralInput.StrainLimit < state.ExtendedInput.ActiveStep)
                             {
                                 state.GeneralInput.VHLSAmKGm = 1.0;
                             }
@@ -1719,14 +1719,14 @@ namespace AnchorDesign
                                 bestUtilization = state.ExtendedInput.StepRatio[group - 1] /
                                                   (state.FaktorSeis * state.ExtendedInput.MaximumStep[group - 1] /
                                                    state.GeneralInput.TorsionConstant);
-                                state.LoadInput.SectionNodeList[4] = state.ExtendedInput.GNTh8gjf86[group - 1] /
+                                state.LoadInput.SectionNodeList[4] = state.ExtendedInput.StepRatio[group - 1] /
                                                                (state.FaktorSeis * state.ExtendedInput.MaximumStep[group - 1] /
                                                                 state.GeneralInput.TorsionConstant);
                                 state.ExtendedInput.ModalGain = group;
                                 state.GeneralInput.nMhkrs6cF = state.ExtendedInput.MaximumStep[group - 1];
                                 state.GeneralInput.Cil3oCDb7 = state.ExtendedInput.SecantVector[group - 1];
-                                state.LoadInput.SectionAxial = state.ExtendedInput.AC3ht7j4Ta[group - 1];
-                                state.LoadInput.SectionMomentX = state.ExtendedInput.ggq[group - 1];
+                                state.LoadInput.SectionAxial = state.ExtendedInput.ReferenceVector[group - 1];
+                                state.LoadInput.SectionMomentX = state.ExtendedInput.UnbalancedVector[group - 1];
                                 state.GeneralInput.SNSfZ84r8 = state.LoadInput.SectionAxial / state.LoadInput.SectionMomentX;
                                 state.GeneralInput.TrTo30XNF = state.ExtendedInput.BalancedVector[group - 1];
                                 state.GeneralInput.sHO8u0EIs = state.ExtendedInput.ResidualWork[group - 1];
@@ -1752,8 +1752,8 @@ namespace AnchorDesign
                     // check is repeated with the modified spacing FK2Y2dxdDB and edge distance
                     // FXRYSai7Kb, using separate local group arrays.
                     if (!state.ExtendedInput.IsModalValid && anySplittingRelevant &&
-                        (state.ExtendedInput.ModalLimitLow == 2 || state.ExtendedInput.ModalLimitLow == 3 ||
-                         state.ExtendedInput.ModalLimitLow == 15))
+                        (state.ExtendedInput.SolverStatus == 2 || state.ExtendedInput.SolverStatus == 3 ||
+                         state.ExtendedInput.SolverStatus == 15))
                     {
                         int modifiedGroupCount = 0;
                         int selectedGroup = 0;
@@ -1960,13 +1960,13 @@ namespace AnchorDesign
                                     ref factor3,
                                     ref auxFactor1,
                                     ref auxFactor2);
-                                if (state.GeneralInput.StrainLimit < state.ExtendedInput.ModalScale)
+                                if (state.GeneralInput.StrainLimit < state.ExtendedInput.ActiveStep)
                                 {
-                                    thicknessMin = state.ExtendedInput.ModalSlope;
+                                    thicknessMin = state.ExtendedInput.ActiveNode;
                                 }
                                 else
                                 {
-                                    thicknessMin = state.ExtendedInput.ModalScale;
+                                    thicknessMin = state.ExtendedInput.ActiveStep;
                                 }
 
                                 thicknessFactor = Math.Pow(state.GeneralInput.StrainLimit / thicknessMin, 0.6666667);
@@ -1975,7 +1975,7 @@ namespace AnchorDesign
                                 state.LeverArm = Math.Max(1.0, state.LeverArm);
                                 state.LeverArm = Math.Min(2.0, state.LeverArm);
                                 thicknessFactor = Math.Min(thicknessFactor, state.LeverArm);
-                                if (state.GeneralInput.StrainLimit < state.ExtendedInput.ModalScale)
+                                if (state.GeneralInput.StrainLimit < state.ExtendedInput.ActiveStep)
                                 {
                                     thicknessFactor = 1.0;
                                 }

@@ -52,8 +52,8 @@ namespace AnchorDesign {
                         }
                     }
                 }
-                for (group = 1; (group <= state.ExtendedInput.ModalScratchAB); group = (group + 1)) {
-                    for (member = 1; (member <= state.ExtendedInput.GlobalStiffnessCube[(group - 1)]); member = (member + 1)) {
+                for (group = 1; (group <= state.ExtendedInput.IterationLimit); group = (group + 1)) {
+                    for (member = 1; (member <= state.ExtendedInput.ElementMaterialMap[(group - 1)]); member = (member + 1)) {
                         anchorIndex = state.ExtendedInput.ElementStiffnessBlocks[(group - 1)][(member - 1)];
                         if ((anchor == anchorIndex)) {
                             state.AusnutzungZugBetonausbruch[(anchor - 1)] = (state.ExtendedInput.VelocityScratch[(group - 1)] / (((state.ExtendedInput.TrialScratch[(group - 1)] * state.ExtendedInput.ModalSeparation) * state.ExtendedInput.ResidualScratch[(group - 1)]) / state.GeneralInput.TorsionConstant));
@@ -84,7 +84,7 @@ namespace AnchorDesign {
                     if ((state.CoverDistances[(group - 1)] < 999998.9)) {
                         for (member = 1; (member <= state.ExtendedInput.EnergyRatio[(group - 1)]); member = (member + 1)) {
                             for (entry = 1; (entry <= state.ExtendedInput.EnergyHistory[(group - 1)][(member - 1)]); entry = (entry + 1)) {
-                                anchorIndex = state.ExtendedInput.sPPiWtVE9[(group - 1)][(member - 1)][(entry - 1)];
+                                anchorIndex = state.ExtendedInput.GlobalStiffnessCube[(group - 1)][(member - 1)][(entry - 1)];
                                 // Members whose load is at or below 5e-8 are skipped entirely, so
                                 // they never lower or touch the maxima.
                                 if ((state.ExtendedInput.WorkHistory[(group - 1)][(member - 1)] > 4.9999999999999998E-08)) {
@@ -118,7 +118,7 @@ namespace AnchorDesign {
                 if (state.ExtendedInput.IsModalValid) {
                     for (group = 1; (group <= state.ExtendedInput.ModalWarping); group = (group + 1)) {
                         for (member = 1; (member <= state.ExtendedInput.ModalScratchI[(group - 1)]); member = (member + 1)) {
-                            anchorIndex = state.ExtendedInput.DampingHistory[(group - 1)][(member - 1)];
+                            anchorIndex = state.ExtendedInput.ElementDampingBlocks[(group - 1)][(member - 1)];
                             if ((anchor == anchorIndex)) {
                                 if (state.ExtendedInput.ActiveFlagsList[(group - 1)]) {
                                     // Here the values are read by anchor, while the other branch
@@ -133,7 +133,7 @@ namespace AnchorDesign {
                     }
                     for (group = 1; (group <= state.ExtendedInput.ModalBending); group = (group + 1)) {
                         for (member = 1; (member <= state.ExtendedInput.ConstraintScratch[(group - 1)]); member = (member + 1)) {
-                            anchorIndex = state.ExtendedInput.ForceHistory[(group - 1)][(member - 1)];
+                            anchorIndex = state.ExtendedInput.ElementLoadBlocks[(group - 1)][(member - 1)];
                             if ((anchor == anchorIndex)) {
                                 if (state.ExtendedInput.ConvergedFlagsList[(group - 1)]) {
                                     state.AusnutzungQuerPryoutTR29[(anchor - 1)] = (state.ExtendedInput.StiffnessRatio[(anchor - 1)] / ((((state.ExtendedInput.ForceRatio[(anchor - 1)] * state.ExtendedInput.ModalSkew) * state.ExtendedInput.ModalTwist) * state.ExtendedInput.DisplacementRatio[(anchor - 1)]) / state.LoadInput.TrTo30XNF));
@@ -148,7 +148,7 @@ namespace AnchorDesign {
                 else {
                     for (group = 1; (group <= state.ExtendedInput.ModalWarping); group = (group + 1)) {
                         for (member = 1; (member <= state.ExtendedInput.ModalScratchI[(group - 1)]); member = (member + 1)) {
-                            anchorIndex = state.ExtendedInput.DampingHistory[(group - 1)][(member - 1)];
+                            anchorIndex = state.ExtendedInput.ElementDampingBlocks[(group - 1)][(member - 1)];
                             if ((anchor == anchorIndex)) {
                                 if (state.ExtendedInput.ActiveFlagsList[(group - 1)]) {
                                     state.AusnutzungQuerPryout[(anchor - 1)] = (state.ExtendedInput.ModalScratchR[(anchor - 1)] / ((((state.ExtendedInput.ModalScratchU[(anchor - 1)] * state.ExtendedInput.ModalSkew) * state.ExtendedInput.ModalTwist) * state.ExtendedInput.ModalScratchX[(anchor - 1)]) / state.LoadInput.TrTo30XNF));

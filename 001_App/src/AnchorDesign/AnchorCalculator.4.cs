@@ -225,8 +225,8 @@ namespace AnchorDesign
             state.GeneralInput.RelaxationLoss = 0.0;
             state.GeneralInput.Tolerance = 0.0;
             state.GeneralInput.Ductility = 0.0;
-            state.GeneralInput.SettlementLimit = 0.0;
-            state.GeneralInput.TorsionLimit = 0.0;
+            state.GeneralInput.BondFactor = 0.0;
+            state.GeneralInput.AnchorageFactor = 0.0;
             state.GeneralInput.Embedment = 0.0;
             state.GeneralInput.MassMatrix = 0.0;
             state.GeneralInput.SafetyFactor = 0.0;
@@ -289,9 +289,9 @@ namespace AnchorDesign
             state.GeneralInput.WindPressure = 0.0;
             state.GeneralInput.SeismicCoefficient = 1.0;
             state.GeneralInput.SoilStiffness = 1.0;
-            state.GeneralInput.ReductionFactor = 1.0;
+            state.GeneralInput.FoundationLength = 1.0;
             state.GeneralInput.FoundationWidth = 1.0;
-            state.GeneralInput.CombinationFactor = 1.0;
+            state.GeneralInput.MassFactor = 1.0;
             state.GeneralInput.ReferenceStrain = 0.0;
             state.GeneralInput.ElasticModulus = 1.0;
             // This is the value of NodeSpacing that stands after the reset, because it overrides

@@ -90,11 +90,11 @@ namespace AnchorDesign10
                 state.DuebelSum2[index - 1] = 0d;
             }
             // Fills SAwhpVgEQC and RpQhs2aV92 among its outputs.
-            AnchorDesign9.AnchorAnalysis.CalculateConcreteParameters(ref state.BaseInput.gjk, ref state.BaseInput.xwahdWPjJV, ref state.BaseInput.SAwhpVgEQC, ref state.BaseInput.RealValue52, ref state.BaseInput.gjj, ref state.ExtendedInput.RealValue05, ref state.ExtendedInput.RealValue06, ref state.ExtendedInput.RealValue07, ref state.BaseInput.RealValue27, ref state.BaseInput.RealValue28, ref state.ExtendedInput.RealValue08, ref state.ExtendedInput.RealValue12, state.BaseInput.RealValue41, state.ExtendedInput.RealValue13, state.ExtendedInput.RealValue14, state.BaseInput.bVGRMorY4, state.BaseInput.RangeDescriptorRef, state.SecondaryInput.EtagRef, state.ExtendedInput.FlagF, state.ExtendedInput.FlagD, state.ExtendedInput.RealValue15);
+            AnchorDesign9.AnchorAnalysis.CalculateConcreteParameters(ref state.BaseInput.gjk, ref state.BaseInput.xwahdWPjJV, ref state.BaseInput.SAwhpVgEQC, ref state.BaseInput.RealValue52, ref state.BaseInput.gjj, ref state.ExtendedInput.RealValue05, ref state.ExtendedInput.RealValue06, ref state.ExtendedInput.RealValue07, ref state.BaseInput.RealValue27, ref state.BaseInput.RealValue28, ref state.ExtendedInput.RealValue08, ref state.ExtendedInput.RealValue12, state.BaseInput.RealValue41, state.ExtendedInput.RealValue13, state.ExtendedInput.RealValue14, state.BaseInput.BoundaryProviderRef, state.BaseInput.RangeDescriptorRef, state.SecondaryInput.EtagRef, state.ExtendedInput.FlagF, state.ExtendedInput.FlagD, state.ExtendedInput.ExcludedRef);
             // Same inputs again, but the third output goes to discardedResistance and the fourth
             // to A4qteGv2aM. SAwhpVgEQC and RpQhs2aV92 therefore keep the results of the call
             // above.
-            AnchorDesign9.AnchorAnalysis.CalculateConcreteParameters(ref state.BaseInput.gjk, ref state.BaseInput.xwahdWPjJV, ref discardedResistance, ref state.ExtendedInput.RealValue21, ref state.BaseInput.gjj, ref state.ExtendedInput.RealValue05, ref state.ExtendedInput.RealValue06, ref state.ExtendedInput.RealValue07, ref state.BaseInput.RealValue27, ref state.BaseInput.RealValue28, ref state.ExtendedInput.RealValue08, ref state.ExtendedInput.RealValue12, state.BaseInput.RealValue41, state.ExtendedInput.RealValue13, state.ExtendedInput.RealValue14, state.BaseInput.bVGRMorY4, state.BaseInput.RangeDescriptorRef, state.SecondaryInput.EtagRef, state.ExtendedInput.FlagF, state.ExtendedInput.FlagD, state.ExtendedInput.RealValue15);
+            AnchorDesign9.AnchorAnalysis.CalculateConcreteParameters(ref state.BaseInput.gjk, ref state.BaseInput.xwahdWPjJV, ref discardedResistance, ref state.ExtendedInput.RealValue21, ref state.BaseInput.gjj, ref state.ExtendedInput.RealValue05, ref state.ExtendedInput.RealValue06, ref state.ExtendedInput.RealValue07, ref state.BaseInput.RealValue27, ref state.BaseInput.RealValue28, ref state.ExtendedInput.RealValue08, ref state.ExtendedInput.RealValue12, state.BaseInput.RealValue41, state.ExtendedInput.RealValue13, state.ExtendedInput.RealValue14, state.BaseInput.BoundaryProviderRef, state.BaseInput.RangeDescriptorRef, state.SecondaryInput.EtagRef, state.ExtendedInput.FlagF, state.ExtendedInput.FlagD, state.ExtendedInput.ExcludedRef);
             // These are snapshots taken before any group loop. ComputeRowInterference rewrites
             // SAwhpVgEQC, giz and A4qteGv2aM through ref for every group, and the group loops
             // below restore them from these copies so that each group starts from the unreduced
@@ -248,7 +248,7 @@ namespace AnchorDesign10
                     // JqmvN7KDi, one value per plate corner in OX2qjgqKW, the compression results,
                     // and the bool SecondaryInput.CnUCUfNu5 that the block below may clear.
                     var plateAnalysis = new Anchorage.Solvers.DowelGroupAnalysis();
-                    plateAnalysis.CalculateAnchorPlate(state.BaseInput.RealValue32, state.BaseInput.RealValue33, state.SecondaryInput.RapL7apE2, state.BaseInput.VWJ3sPsbo, state.BaseInput.RealValue18, state.ExtendedInput.RealValue03, state.ExtendedInput.RealValue04, state.ExtendedInput.RealValue16, state.ExtendedInput.IntValue02, state.ExtendedInput.IntValue01, state.BaseInput.CountA, state.ExtendedInput.RealVector01, state.ExtendedInput.RealVector02, state.SecondaryInput.Vector02, state.SecondaryInput.Vector03, state.ExtendedInput.IntVector07, state.ExtendedInput.IntVector08, state.XSchwerpunktDuebel, state.YSchwerpunktDuebel, state.XSchwerpunktAnkerplatte, state.YSchwerpunktAnkerplatte, state.MxSchwerpunktDuebel, state.MySchwerpunktDuebel, state.BaseInput.FlagSeven, state.BaseInput.FlagNine, state.BaseInput.FlagEight, ref state.ExtendedInput.RealVector03, ref state.ExtendedInput.RealVector04, ref state.BaseInput.RealValue35, ref state.ExtendedInput.RealValue01, ref state.ExtendedInput.RealValue02, ref state.BaseInput.RealValue37, ref state.BaseInput.WNPgXJRZ4, ref state.BaseInput.gjf, ref state.BaseInput.Vector04, ref state.SecondaryInput.FlagTwo, ref state.DuebelsymmetrieZurXAchse, ref state.DuebelsymmetrieZurYAchse);
+                    plateAnalysis.CalculateAnchorPlate(state.BaseInput.RealValue32, state.BaseInput.RealValue33, state.SecondaryInput.RapL7apE2, state.BaseInput.VWJ3sPsbo, state.BaseInput.RealValue18, state.ExtendedInput.RealValue03, state.ExtendedInput.RealValue04, state.ExtendedInput.IntValue08, state.ExtendedInput.IntValue02, state.ExtendedInput.IntValue01, state.BaseInput.CountA, state.ExtendedInput.RealVector01, state.ExtendedInput.RealVector02, state.SecondaryInput.Vector02, state.SecondaryInput.Vector03, state.ExtendedInput.IntVector07, state.ExtendedInput.IntVector08, state.XSchwerpunktDuebel, state.YSchwerpunktDuebel, state.XSchwerpunktAnkerplatte, state.YSchwerpunktAnkerplatte, state.MxSchwerpunktDuebel, state.MySchwerpunktDuebel, state.BaseInput.FlagSeven, state.BaseInput.FlagNine, state.BaseInput.FlagEight, ref state.ExtendedInput.RealVector03, ref state.ExtendedInput.RealVector04, ref state.BaseInput.RealValue35, ref state.ExtendedInput.RealValue01, ref state.ExtendedInput.RealValue02, ref state.BaseInput.RealValue37, ref state.BaseInput.WNPgXJRZ4, ref state.BaseInput.gjf, ref state.BaseInput.Vector04, ref state.SecondaryInput.FlagTwo, ref state.DuebelsymmetrieZurXAchse, ref state.DuebelsymmetrieZurYAchse);
                 }
                 // SecondaryInput.CnUCUfNu5 is a bool, unlike the double BaseInput.CnUCUfNu5. For a
                 // negative axial value, edge stresses σ = N/A ± M/W are formed about the plate
@@ -765,7 +765,7 @@ namespace AnchorDesign10
                     {
                         // Refreshes A4qteGv2aM. Its copy is taken again at once, so every group
                         // below starts from it.
-                        AnchorDesign9.AnchorAnalysis.CalculateConcreteParameters(ref state.BaseInput.gjk, ref state.BaseInput.xwahdWPjJV, ref discardedResistance, ref state.ExtendedInput.RealValue21, ref state.BaseInput.gjj, ref state.ExtendedInput.RealValue05, ref state.ExtendedInput.RealValue06, ref state.ExtendedInput.RealValue07, ref state.BaseInput.RealValue27, ref state.BaseInput.RealValue28, ref state.ExtendedInput.RealValue08, ref state.ExtendedInput.RealValue12, state.BaseInput.RealValue41, state.ExtendedInput.RealValue13, state.ExtendedInput.RealValue14, state.BaseInput.bVGRMorY4, state.BaseInput.RangeDescriptorRef, state.SecondaryInput.EtagRef, state.ExtendedInput.FlagF, state.ExtendedInput.FlagD, state.ExtendedInput.RealValue15);
+                        AnchorDesign9.AnchorAnalysis.CalculateConcreteParameters(ref state.BaseInput.gjk, ref state.BaseInput.xwahdWPjJV, ref discardedResistance, ref state.ExtendedInput.RealValue21, ref state.BaseInput.gjj, ref state.ExtendedInput.RealValue05, ref state.ExtendedInput.RealValue06, ref state.ExtendedInput.RealValue07, ref state.BaseInput.RealValue27, ref state.BaseInput.RealValue28, ref state.ExtendedInput.RealValue08, ref state.ExtendedInput.RealValue12, state.BaseInput.RealValue41, state.ExtendedInput.RealValue13, state.ExtendedInput.RealValue14, state.BaseInput.BoundaryProviderRef, state.BaseInput.RangeDescriptorRef, state.SecondaryInput.EtagRef, state.ExtendedInput.FlagF, state.ExtendedInput.FlagD, state.ExtendedInput.ExcludedRef);
                         state.NorkpHerausziehenTR29Original = state.ExtendedInput.RealValue21;
                         // A negative qt9hKTrRCY is derived here as
                         // 20·d5tt8sOf86·√(EcDhctyqy1/7.5), capped at 3·hkJhDfBjDT, and oJqhAiZD0B
@@ -891,7 +891,7 @@ namespace AnchorDesign10
                     // Without gko, with (int)yeJ7ygXfb == 0 and enotGMSFiI from 2 to 4, the whole
                     // splitting part is skipped and slot 4 is left untouched. AjrtgAF29B has
                     // already been set to 1 before this exit.
-                    if (!state.ExtendedInput.FlagF && (int)state.BaseInput.RangeDescriptorRef == 0 && state.ExtendedInput.FlagA > 1 && state.ExtendedInput.FlagA < 5)
+                    if (!state.ExtendedInput.FlagF && (int)state.BaseInput.RangeDescriptorRef == 0 && state.ExtendedInput.IntValue07 > 1 && state.ExtendedInput.IntValue07 < 5)
                     {
                         return;
                     }
@@ -935,14 +935,14 @@ namespace AnchorDesign10
                         // Under gko, ComputeDesignResistance supplies LBWsbJy5g and ubYlkdmD2.
                         // These become the grouping distance and the edge limit for splitting
                         // below.
-                        DowelDesign.DowelCalculator.ComputeCodeFactor(state.BaseInput.RealValue41, state.BaseInput.RealValue50, state.ExtendedInput.RealValue41, state.ExtendedInput.RealValue12, state.ExtendedInput.FlagA, ref state.BaseInput.LBWsbJy5g, ref state.BaseInput.ubYlkdmD2);
+                        DowelDesign.DowelCalculator.ComputeCodeFactor(state.BaseInput.RealValue41, state.BaseInput.RealValue50, state.ExtendedInput.RealValue41, state.ExtendedInput.RealValue12, state.ExtendedInput.IntValue07, ref state.BaseInput.LBWsbJy5g, ref state.BaseInput.ubYlkdmD2);
                     }
                     // For enotGMSFiI 6, ubYlkdmD2 is taken from a table keyed by pkdhagbeNH
                     // (matched within ±0.00005 to 8, 10, 12, 16 or 20) and by gEhhNTSKil. Any
                     // other pkdhagbeNH keeps the previous ubYlkdmD2, but LBWsbJy5g is still
                     // doubled from it. Example: pkdhagbeNH = 10, gEhhNTSKil = 110 and hkJhDfBjDT =
                     // 60 give 144 and 288.
-                    if (state.ExtendedInput.FlagA == 6)
+                    if (state.ExtendedInput.IntValue07 == 6)
                     {
                         if (state.BaseInput.RealValue42 + 0.00005d > 8d && state.BaseInput.RealValue42 - 0.00005d < 8d)
                         {
@@ -1015,7 +1015,7 @@ namespace AnchorDesign10
                         {
                             state.BaseInput.giz = state.NorkcSpaltenOriginal;
                         }
-                        else if (state.ExtendedInput.FlagA <= 2 || state.ExtendedInput.FlagA > 5)
+                        else if (state.ExtendedInput.IntValue07 <= 2 || state.ExtendedInput.IntValue07 > 5)
                         {
                             state.BaseInput.giz = state.NorkcSpaltenOriginal;
                         }
@@ -1206,7 +1206,7 @@ namespace AnchorDesign10
                     // The modified splitting check runs only without gko, for enotGMSFiI 2 or 3,
                     // and only when at least one group was checked above. Because of the early
                     // return above, this path is reached only with (int)yeJ7ygXfb other than 0.
-                    if (!state.ExtendedInput.FlagF && state.ExtendedInput.FlagA > 1 && state.ExtendedInput.FlagA < 4 && checkSplitting == trueFlag)
+                    if (!state.ExtendedInput.FlagF && state.ExtendedInput.IntValue07 > 1 && state.ExtendedInput.IntValue07 < 4 && checkSplitting == trueFlag)
                     {
                         modifiedGroupCount = 0;
                         // The local tables allow at most 9 groups of at most 9 dowels. The zeroing

@@ -216,7 +216,7 @@ namespace AnchorDesign10
                         state.SecondaryInput.RealValue11 = state.SecondaryInput.RealValue23;
                     }
                     state.ExtendedInput.RealValue54 = state.SecondaryInput.ORKD49yHF;
-                    state.ExtendedInput.IntValue07 = 0;
+                    state.ExtendedInput.h7EY47bf2B = 0;
                     state.SecondaryInput.Vector05[7] = state.SecondaryInput.ORKD49yHF / (state.SecondaryInput.RealValue11 / state.BaseInput.RealValue26);
                 }
                 else
@@ -247,7 +247,7 @@ namespace AnchorDesign10
                             {
                                 state.SecondaryInput.Vector05[7] = state.BaseInput.Vector03[i - 1] / (bendingResistance / state.BaseInput.RealValue26);
                                 state.SecondaryInput.RealValue11 = bendingResistance;
-                                state.ExtendedInput.IntValue07 = Math.Abs(state.SecondaryInput.Vector07[i - 1]);
+                                state.ExtendedInput.h7EY47bf2B = Math.Abs(state.SecondaryInput.Vector07[i - 1]);
                                 state.ExtendedInput.RealValue54 = state.BaseInput.Vector03[i - 1];
                             }
                         }
@@ -272,7 +272,7 @@ namespace AnchorDesign10
                             {
                                 state.SecondaryInput.Vector05[7] = state.BaseInput.Vector03[i - 1] / (bendingResistance / state.BaseInput.RealValue26);
                                 state.SecondaryInput.RealValue11 = bendingResistance;
-                                state.ExtendedInput.IntValue07 = Math.Abs(state.BaseInput.Vector04[i - 1]);
+                                state.ExtendedInput.h7EY47bf2B = Math.Abs(state.BaseInput.Vector04[i - 1]);
                                 state.ExtendedInput.RealValue54 = state.BaseInput.Vector03[i - 1];
                             }
                         }
@@ -281,8 +281,8 @@ namespace AnchorDesign10
             }
 
             state.ExtendedInput.FlagC = false;
-            state.ExtendedInput.IntValue08 = 0;
-            state.ExtendedInput.IntValue09 = 0;
+            state.ExtendedInput.r9YY8sCKR9 = 0;
+            state.ExtendedInput.gkx = 0;
             // With more than two anchors and the h0IYso35Pb flag set, and oH5hnf5epv not set, only
             // two anchors are assumed to carry the shear. The resistance becomes 2/n of the group
             // value. For example, four anchors give half.
@@ -291,13 +291,13 @@ namespace AnchorDesign10
                 if (!state.SecondaryInput.FlagOne)
                 {
                     state.ExtendedInput.FlagC = true;
-                    state.ExtendedInput.IntValue08 = 2 * state.SecondaryInput.RealValue23 / state.BaseInput.CountA;
-                    state.SecondaryInput.Vector05[7] = state.SecondaryInput.ORKD49yHF / (state.FaktorSeis * state.ExtendedInput.IntValue08 / state.BaseInput.RealValue25);
+                    state.ExtendedInput.r9YY8sCKR9 = 2 * state.SecondaryInput.RealValue23 / state.BaseInput.CountA;
+                    state.SecondaryInput.Vector05[7] = state.SecondaryInput.ORKD49yHF / (state.FaktorSeis * state.ExtendedInput.r9YY8sCKR9 / state.BaseInput.RealValue25);
                 }
                 else
                 {
                     state.ExtendedInput.FlagC = true;
-                    state.ExtendedInput.IntValue09 = 2 * state.SecondaryInput.RealValue11 / state.BaseInput.CountA;
+                    state.ExtendedInput.gkx = 2 * state.SecondaryInput.RealValue11 / state.BaseInput.CountA;
                     // A utilisation above 99990 comes from the near-zero resistance fallback. It
                     // is pinned to 99999 instead of being recomputed.
                     if (state.SecondaryInput.Vector05[7] > 99990)
@@ -306,11 +306,11 @@ namespace AnchorDesign10
                     }
                     else
                     {
-                        state.SecondaryInput.Vector05[7] = state.ExtendedInput.RealValue54 / (state.FaktorSeis * state.ExtendedInput.IntValue09 / state.BaseInput.RealValue25);
+                        state.SecondaryInput.Vector05[7] = state.ExtendedInput.RealValue54 / (state.FaktorSeis * state.ExtendedInput.gkx / state.BaseInput.RealValue25);
                     }
                 }
             }
-            state.ExtendedInput.IntValue10 = 1;
+            state.ExtendedInput.gku = 1;
             state.ExtendedInput.FlagH = false;
 
             // Pull-out check, run only when gko is set. Anchors are clustered by the critical
@@ -519,7 +519,7 @@ namespace AnchorDesign10
                         }
                         // The prefactor depends on the concrete condition flag (kyaitS or
                         // otherwise) and feeds the group factor for pry-out.
-                        if (state.BaseInput.RangeDescriptorRef == MattyEdge1.kyaitS)
+                        if (state.BaseInput.RangeDescriptorRef == LoadModel.ConcreteStateKind.Uncracked)
                         {
                             state.Vorfaktor = 3.2;
                         }
@@ -538,21 +538,21 @@ namespace AnchorDesign10
                         }
                         DowelDesign.DowelCalculator.ComputeGapFromSelectedMask(state.BaseInput.FlagSeven, group, state.ExtendedInput.IntVector05[group - 1], state.SecondaryInput.Vector02, state.SecondaryInput.Vector03, state.ExtendedInput.IntMatrix04, state.Scrn_Strich, ref state.MittlererAchsabstand);
                         // Reduces the group factor toward 1 as the mean spacing nears s_cr.
-                        state.ExtendedInput.IntValue12 = state.GruppenfaktorNullPryoutTR29 - Math.Sqrt(state.MittlererAchsabstand / state.Scrn_Strich) * (state.GruppenfaktorNullPryoutTR29 - 1);
-                        if (state.ExtendedInput.IntValue12 < 1)
+                        state.ExtendedInput.ZpQtBHFnuc = state.GruppenfaktorNullPryoutTR29 - Math.Sqrt(state.MittlererAchsabstand / state.Scrn_Strich) * (state.GruppenfaktorNullPryoutTR29 - 1);
+                        if (state.ExtendedInput.ZpQtBHFnuc < 1)
                         {
-                            state.ExtendedInput.IntValue12 = 1;
+                            state.ExtendedInput.ZpQtBHFnuc = 1;
                         }
                         // The group resistance is the product of the base value, area ratio, edge
                         // factor, group factor, both eccentricity factors, gjk and UX2EDqXBC.
-                        state.BaseInput.CG0a5it7m = state.SecondaryInput.RealValue26 * state.BaseInput.hLttBjXdh * state.BaseInput.ZlbYnsVXF * state.ExtendedInput.IntValue12 * state.SecondaryInput.CG0a5it7m * state.SecondaryInput.nI0fksYjp * state.BaseInput.gjk * state.BaseInput.UX2EDqXBC;
+                        state.BaseInput.CG0a5it7m = state.SecondaryInput.RealValue26 * state.BaseInput.hLttBjXdh * state.BaseInput.ZlbYnsVXF * state.ExtendedInput.ZpQtBHFnuc * state.SecondaryInput.CG0a5it7m * state.SecondaryInput.nI0fksYjp * state.BaseInput.gjk * state.BaseInput.UX2EDqXBC;
                         // The components are stored per cluster so the governing cluster can be
                         // reported afterwards.
                         state.ExtendedInput.RealVector35[group - 1] = state.SecondaryInput.RealValue26;
                         state.ExtendedInput.RealVector36[group - 1] = state.SecondaryInput.RealValue21;
                         state.ExtendedInput.RealVector37[group - 1] = state.SecondaryInput.RealValue22;
                         state.ExtendedInput.RealVector38[group - 1] = state.BaseInput.ZlbYnsVXF;
-                        state.ExtendedInput.RealVector39[group - 1] = state.ExtendedInput.IntValue12;
+                        state.ExtendedInput.RealVector39[group - 1] = state.ExtendedInput.ZpQtBHFnuc;
                         state.ExtendedInput.RealVector40[group - 1] = state.SecondaryInput.CG0a5it7m;
                         state.ExtendedInput.RealVector41[group - 1] = state.SecondaryInput.nI0fksYjp;
                         state.ExtendedInput.RealVector42[group - 1] = state.BaseInput.CG0a5it7m;
@@ -562,12 +562,12 @@ namespace AnchorDesign10
                         {
                             // The seismic reduction is 0.85 for one anchor and 0.75 for groups. It
                             // is combined with RXdtAGkBGn and the ratio ZVAYt85wXm.
-                            state.ExtendedInput.IntVector06[group - 1] = state.BaseInput.CountA <= 1 ? 0.85 : 0.75;
-                            state.FaktorSeis = state.ExtendedInput.IntVector06[group - 1] * state.ExtendedInput.RealValue36 * state.ExtendedInput.RealValue47;
+                            state.ExtendedInput.RealVector72[group - 1] = state.BaseInput.CountA <= 1 ? 0.85 : 0.75;
+                            state.FaktorSeis = state.ExtendedInput.RealVector72[group - 1] * state.ExtendedInput.RealValue36 * state.ExtendedInput.RealValue47;
                         }
                         else
                         {
-                            state.ExtendedInput.IntVector06[group - 1] = 1;
+                            state.ExtendedInput.RealVector72[group - 1] = 1;
                             state.FaktorSeis = 1;
                         }
                         // The `>=` lets a later case of equal utilisation take over as governing.
@@ -586,7 +586,7 @@ namespace AnchorDesign10
                             governingFactorX = state.ExtendedInput.RealVector40[group - 1];
                             governingFactorY = state.ExtendedInput.RealVector41[group - 1];
                             governingLoad = state.ExtendedInput.RealVector43[group - 1];
-                            governingSeismicFactor = state.ExtendedInput.IntVector06[group - 1];
+                            governingSeismicFactor = state.ExtendedInput.RealVector72[group - 1];
                         }
                     }
                     else
@@ -689,7 +689,7 @@ namespace AnchorDesign10
                             }
                             // There is no group effect in the per-anchor check, so the group and
                             // eccentricity factors are fixed at 1.
-                            state.ExtendedInput.IntValue12 = 1;
+                            state.ExtendedInput.ZpQtBHFnuc = 1;
                             double resistance = state.SecondaryInput.RealValue26 * areaRatio * edgeFactor * state.BaseInput.gjk * state.BaseInput.UX2EDqXBC;
                             state.ExtendedInput.RealVector44[anchor - 1] = state.SecondaryInput.RealValue26;
                             state.ExtendedInput.RealVector45[anchor - 1] = projectedArea;
@@ -697,20 +697,20 @@ namespace AnchorDesign10
                             state.ExtendedInput.RealVector47[anchor - 1] = edgeFactor;
                             state.ExtendedInput.IntVector09[anchor - 1] = 1;
                             state.ExtendedInput.IntVector10[anchor - 1] = 1;
-                            state.ExtendedInput.quqtIF0kFB[anchor - 1] = 1;
+                            state.ExtendedInput.RealVector66[anchor - 1] = 1;
                             state.ExtendedInput.RealVector48[anchor - 1] = resistance;
                             state.ExtendedInput.RealVector49[anchor - 1] = resultantLoads[anchor - 1];
                             if (state.ExtendedInput.FlagD)
                             {
-                                state.ExtendedInput.vD6tToaTtK[anchor - 1] = state.BaseInput.CountA <= 1 ? 0.85 : 0.75;
+                                state.ExtendedInput.RealVector67[anchor - 1] = state.BaseInput.CountA <= 1 ? 0.85 : 0.75;
                             }
                             else
                             {
-                                state.ExtendedInput.vD6tToaTtK[anchor - 1] = 1;
+                                state.ExtendedInput.RealVector67[anchor - 1] = 1;
                             }
                             if (state.ExtendedInput.FlagD)
                             {
-                                state.FaktorSeis = state.ExtendedInput.vD6tToaTtK[anchor - 1] * state.ExtendedInput.RealValue36 * state.ExtendedInput.RealValue47;
+                                state.FaktorSeis = state.ExtendedInput.RealVector67[anchor - 1] * state.ExtendedInput.RealValue36 * state.ExtendedInput.RealValue47;
                             }
                             else
                             {
@@ -729,9 +729,9 @@ namespace AnchorDesign10
                                 governingAreaRatio = state.ExtendedInput.RealVector45[anchor - 1] / state.ExtendedInput.RealVector46[anchor - 1];
                                 governingEdgeFactor = state.ExtendedInput.RealVector47[anchor - 1];
                                 governingFactorX = state.ExtendedInput.IntVector10[anchor - 1];
-                                governingFactorY = state.ExtendedInput.quqtIF0kFB[anchor - 1];
+                                governingFactorY = state.ExtendedInput.RealVector66[anchor - 1];
                                 governingLoad = state.ExtendedInput.RealVector49[anchor - 1];
-                                governingSeismicFactor = state.ExtendedInput.vD6tToaTtK[anchor - 1];
+                                governingSeismicFactor = state.ExtendedInput.RealVector67[anchor - 1];
                             }
                         }
                     }
@@ -748,13 +748,13 @@ namespace AnchorDesign10
             if (state.BaseInput.CountA == 1)
             {
                 state.ExtendedInput.IntValue13 = 1;
-                state.ExtendedInput.OXWdLEW9e[0] = 1;
+                state.ExtendedInput.IntVector06[0] = 1;
                 state.ExtendedInput.IntMatrix06[0][0] = 1;
             }
             else
             {
                 state.KSteuer = 1;
-                DowelDesign.DowelCalculator.BuildDowelGroups(state.SecondaryInput.Vector02, state.SecondaryInput.Vector03, state.BaseInput.Vector04, state.BaseInput.Vector03, state.BaseInput.P29h8m8sA0, state.BaseInput.CountA, state.KSteuer, ref state.ExtendedInput.IntValue13, ref state.ExtendedInput.OXWdLEW9e, ref state.ExtendedInput.IntMatrix06);
+                DowelDesign.DowelCalculator.BuildDowelGroups(state.SecondaryInput.Vector02, state.SecondaryInput.Vector03, state.BaseInput.Vector04, state.BaseInput.Vector03, state.BaseInput.P29h8m8sA0, state.BaseInput.CountA, state.KSteuer, ref state.ExtendedInput.IntValue13, ref state.ExtendedInput.IntVector06, ref state.ExtendedInput.IntMatrix06);
             }
             for (int i = 1; i <= 9; i++)
             {
@@ -766,15 +766,15 @@ namespace AnchorDesign10
                 // The pry-out base value is reset for each cluster because the steps below change
                 // it in place.
                 state.SecondaryInput.RealValue26 = state.NorkcPryoutOriginal;
-                DowelDesign.DowelCalculator.FlagCrossingPairs(group, state.ExtendedInput.OXWdLEW9e, state.ExtendedInput.IntMatrix06, state.VLastX, state.VLastY, state.VMtX, state.VMtY, state.VLastXD1, state.VLastYD1, state.VMtXD1, state.VMtYD1, state.VLastXD2, state.VLastYD2, state.VMtXD2, state.VMtYD2, crossingLoadsX, crossingLoadsY, ref state.ExtendedInput.FlagArray05);
+                DowelDesign.DowelCalculator.FlagCrossingPairs(group, state.ExtendedInput.IntVector06, state.ExtendedInput.IntMatrix06, state.VLastX, state.VLastY, state.VMtX, state.VMtY, state.VLastXD1, state.VLastYD1, state.VMtXD1, state.VMtYD1, state.VLastXD2, state.VLastYD2, state.VMtXD2, state.VMtYD2, crossingLoadsX, crossingLoadsY, ref state.ExtendedInput.FlagArray05);
                 if (!state.ExtendedInput.FlagArray05[group - 1])
                 {
                     state.ExtendedInput.FlagI = true;
                     // Unlike pull-out (flag 1), the three-edge special case is off here.
                     state.SteuerungSonderfallDreiRaender = 0;
-                    DowelDesign.DowelCalculator.EvaluateRowPattern(group, state.SteuerungSonderfallDreiRaender, state.XKoordinateC1, state.XKoordinateC3, state.YKoordinateC2, state.YKoordinateC4, state.BaseInput.P29h8m8sA0, state.BaseInput.xMVhBka7mP, state.BaseInput.RealValue41, state.BaseInput.RealValue44, state.BaseInput.RealValue45, state.BaseInput.RealValue46, state.BaseInput.RealValue47, state.ExtendedInput.OXWdLEW9e, state.ExtendedInput.IntMatrix06, state.SecondaryInput.Vector02, state.SecondaryInput.Vector03, ref state.Hef_Strich, ref state.Scrn_Strich, ref state.Ccrn_Strich, ref state.SecondaryInput.RealValue26);
+                    DowelDesign.DowelCalculator.EvaluateRowPattern(group, state.SteuerungSonderfallDreiRaender, state.XKoordinateC1, state.XKoordinateC3, state.YKoordinateC2, state.YKoordinateC4, state.BaseInput.P29h8m8sA0, state.BaseInput.xMVhBka7mP, state.BaseInput.RealValue41, state.BaseInput.RealValue44, state.BaseInput.RealValue45, state.BaseInput.RealValue46, state.BaseInput.RealValue47, state.ExtendedInput.IntVector06, state.ExtendedInput.IntMatrix06, state.SecondaryInput.Vector02, state.SecondaryInput.Vector03, ref state.Hef_Strich, ref state.Scrn_Strich, ref state.Ccrn_Strich, ref state.SecondaryInput.RealValue26);
                     state.KSteuer = 1;
-                    DowelDesign.DowelCalculator.ComputeOverlapRatio(state.BaseInput.Vector04, state.SecondaryInput.Vector02, state.SecondaryInput.Vector03, state.BaseInput.CountA, group, state.KSteuer, state.Scrn_Strich, state.Ccrn_Strich, state.XKoordinateC1, state.XKoordinateC3, state.YKoordinateC2, state.YKoordinateC4, state.ExtendedInput.OXWdLEW9e, state.ExtendedInput.IntMatrix06, ref state.SecondaryInput.RealValue21, ref state.SecondaryInput.RealValue22, ref state.BaseInput.hLttBjXdh);
+                    DowelDesign.DowelCalculator.ComputeOverlapRatio(state.BaseInput.Vector04, state.SecondaryInput.Vector02, state.SecondaryInput.Vector03, state.BaseInput.CountA, group, state.KSteuer, state.Scrn_Strich, state.Ccrn_Strich, state.XKoordinateC1, state.XKoordinateC3, state.YKoordinateC2, state.YKoordinateC4, state.ExtendedInput.IntVector06, state.ExtendedInput.IntMatrix06, ref state.SecondaryInput.RealValue21, ref state.SecondaryInput.RealValue22, ref state.BaseInput.hLttBjXdh);
                     double minX = 999999;
                     double minY = 999999;
                     double maxX = -999999;
@@ -785,7 +785,7 @@ namespace AnchorDesign10
                     state.Suy = 0;
                     double loadCenterX = 0;
                     double loadCenterY = 0;
-                    int anchorCount = state.ExtendedInput.OXWdLEW9e[group - 1];
+                    int anchorCount = state.ExtendedInput.IntVector06[group - 1];
                     for (int k = 1; k <= anchorCount; k++)
                     {
                         int anchor = state.ExtendedInput.IntMatrix06[group - 1][k - 1];
@@ -970,12 +970,12 @@ namespace AnchorDesign10
                     state.ExtendedInput.RealVector57[group - 1] = state.BaseInput.TCnGqwNGo;
                     if (state.ExtendedInput.FlagD)
                     {
-                        state.ExtendedInput.gkn[group - 1] = state.BaseInput.CountA <= 1 ? 0.85 : 0.75;
-                        state.FaktorSeis = state.ExtendedInput.gkn[group - 1] * state.ExtendedInput.RealValue36 * state.ExtendedInput.RealValue47;
+                        state.ExtendedInput.RealVector68[group - 1] = state.BaseInput.CountA <= 1 ? 0.85 : 0.75;
+                        state.FaktorSeis = state.ExtendedInput.RealVector68[group - 1] * state.ExtendedInput.RealValue36 * state.ExtendedInput.RealValue47;
                     }
                     else
                     {
-                        state.ExtendedInput.gkn[group - 1] = 1;
+                        state.ExtendedInput.RealVector68[group - 1] = 1;
                         state.FaktorSeis = 1;
                     }
                     if (state.ExtendedInput.RealVector57[group - 1] / (state.FaktorSeis * state.ExtendedInput.RealVector56[group - 1] / state.SecondaryInput.RealValue04) >= state.SecondaryInput.Vector05[10])
@@ -993,7 +993,7 @@ namespace AnchorDesign10
                         governingFactorX = state.ExtendedInput.RealVector54[group - 1];
                         governingFactorY = state.ExtendedInput.RealVector55[group - 1];
                         governingLoad = state.ExtendedInput.RealVector57[group - 1];
-                        governingSeismicFactor = state.ExtendedInput.gkn[group - 1];
+                        governingSeismicFactor = state.ExtendedInput.RealVector68[group - 1];
                         // xwahdWPjJV marks that pry-out, not pull-out, set the governing values.
                         state.ExtendedInput.FlagH = true;
                     }
@@ -1001,7 +1001,7 @@ namespace AnchorDesign10
                 else
                 {
                     ElementIntegrator integrator = new ElementIntegrator();
-                    int anchorCount = state.ExtendedInput.OXWdLEW9e[group - 1];
+                    int anchorCount = state.ExtendedInput.IntVector06[group - 1];
                     for (int k = 1; k <= anchorCount; k++)
                     {
                         int anchor = state.ExtendedInput.IntMatrix06[group - 1][k - 1];
@@ -1140,21 +1140,21 @@ namespace AnchorDesign10
                         state.ExtendedInput.RealVector59[anchor - 1] = projectedArea;
                         state.ExtendedInput.RealVector60[anchor - 1] = referenceArea;
                         state.ExtendedInput.RealVector61[anchor - 1] = edgeFactor;
-                        state.ExtendedInput.CXZhOG9mId[anchor - 1] = 1;
-                        state.ExtendedInput.Q76hqyE53p[anchor - 1] = 1;
+                        state.ExtendedInput.RealVector69[anchor - 1] = 1;
+                        state.ExtendedInput.RealVector70[anchor - 1] = 1;
                         state.ExtendedInput.RealVector62[anchor - 1] = resistance;
                         state.ExtendedInput.RealVector63[anchor - 1] = resultantLoads[anchor - 1];
                         if (state.ExtendedInput.FlagD)
                         {
-                            state.ExtendedInput.gkm[anchor - 1] = state.BaseInput.CountA <= 1 ? 0.85 : 0.75;
+                            state.ExtendedInput.RealVector71[anchor - 1] = state.BaseInput.CountA <= 1 ? 0.85 : 0.75;
                         }
                         else
                         {
-                            state.ExtendedInput.gkm[anchor - 1] = 1;
+                            state.ExtendedInput.RealVector71[anchor - 1] = 1;
                         }
                         if (state.ExtendedInput.FlagD)
                         {
-                            state.FaktorSeis = state.ExtendedInput.gkm[anchor - 1] * state.ExtendedInput.RealValue36 * state.ExtendedInput.RealValue47;
+                            state.FaktorSeis = state.ExtendedInput.RealVector71[anchor - 1] * state.ExtendedInput.RealValue36 * state.ExtendedInput.RealValue47;
                         }
                         else
                         {
@@ -1172,10 +1172,10 @@ namespace AnchorDesign10
                             governingReferenceArea = state.ExtendedInput.RealVector60[anchor - 1];
                             governingAreaRatio = governingArea / governingReferenceArea;
                             governingEdgeFactor = state.ExtendedInput.RealVector61[anchor - 1];
-                            governingFactorX = state.ExtendedInput.CXZhOG9mId[anchor - 1];
-                            governingFactorY = state.ExtendedInput.Q76hqyE53p[anchor - 1];
+                            governingFactorX = state.ExtendedInput.RealVector69[anchor - 1];
+                            governingFactorY = state.ExtendedInput.RealVector70[anchor - 1];
                             governingLoad = state.ExtendedInput.RealVector63[anchor - 1];
-                            governingSeismicFactor = state.ExtendedInput.gkm[anchor - 1];
+                            governingSeismicFactor = state.ExtendedInput.RealVector71[anchor - 1];
                             state.ExtendedInput.FlagH = true;
                         }
                     }
@@ -1193,14 +1193,14 @@ namespace AnchorDesign10
             state.SecondaryInput.CG0a5it7m = governingFactorX;
             state.SecondaryInput.nI0fksYjp = governingFactorY;
             state.BaseInput.TCnGqwNGo = governingLoad;
-            state.ExtendedInput.IntValue10 = governingSeismicFactor;
+            state.ExtendedInput.gku = governingSeismicFactor;
             // Edge distances for edges 1–4. A value above 999998.9 means there is no edge, and
             // that edge is skipped.
             state.Cc[0] = state.BaseInput.RealValue44;
             state.Cc[1] = state.BaseInput.RealValue45;
             state.Cc[2] = state.BaseInput.RealValue46;
             state.Cc[3] = state.BaseInput.RealValue47;
-            DowelDesign.DowelCalculator.BuildDowelRows(state.SecondaryInput.Vector02, state.SecondaryInput.Vector03, state.ExtendedInput.FlagArray01, state.ExtendedInput.FlagArray02, state.XKoordinateC1, state.YKoordinateC2, state.XKoordinateC3, state.YKoordinateC4, state.BaseInput.RealValue44, state.BaseInput.RealValue45, state.BaseInput.RealValue46, state.BaseInput.RealValue47, state.BaseInput.CountA, ref state.ExtendedInput.LBWsbJy5g, ref state.ExtendedInput.IntMatrix05, ref state.ExtendedInput.IntCube01);
+            DowelDesign.DowelCalculator.BuildDowelRows(state.SecondaryInput.Vector02, state.SecondaryInput.Vector03, state.ExtendedInput.FlagArray01, state.ExtendedInput.FlagArray02, state.XKoordinateC1, state.YKoordinateC2, state.XKoordinateC3, state.YKoordinateC4, state.BaseInput.RealValue44, state.BaseInput.RealValue45, state.BaseInput.RealValue46, state.BaseInput.RealValue47, state.BaseInput.CountA, ref state.ExtendedInput.IntVector02, ref state.ExtendedInput.IntMatrix05, ref state.ExtendedInput.IntCube01);
 
             int maxXInt = -999999;
             int minXInt = 999999;
@@ -1303,7 +1303,7 @@ namespace AnchorDesign10
                     {
                         state.VXKantenbruch[edge - 1][group - 1] = 0;
                         state.VYKantenbruch[edge - 1][group - 1] = 0;
-                        state.ExtendedInput.gkg[edge - 1][group - 1] = 0;
+                        state.ExtendedInput.RealMatrix10[edge - 1][group - 1] = 0;
                         state.ExzentrizitaetQuerlastGruppe[edge - 1][group - 1] = 0;
                     }
                 }
@@ -1487,10 +1487,10 @@ namespace AnchorDesign10
                         {
                             state.ExzentrizitaetQuerlastGruppe[edge - 1][group - 1] = 0;
                         }
-                        state.ExtendedInput.gkg[edge - 1][group - 1] = Math.Sqrt(state.Parent.Square(state.VXKantenbruch[edge - 1][group - 1]) + state.Parent.Square(state.VYKantenbruch[edge - 1][group - 1]));
-                        if (Math.Abs(state.ExtendedInput.gkg[edge - 1][group - 1]) < 5e-05)
+                        state.ExtendedInput.RealMatrix10[edge - 1][group - 1] = Math.Sqrt(state.Parent.Square(state.VXKantenbruch[edge - 1][group - 1]) + state.Parent.Square(state.VYKantenbruch[edge - 1][group - 1]));
+                        if (Math.Abs(state.ExtendedInput.RealMatrix10[edge - 1][group - 1]) < 5e-05)
                         {
-                            state.ExtendedInput.gkg[edge - 1][group - 1] = 0;
+                            state.ExtendedInput.RealMatrix10[edge - 1][group - 1] = 0;
                         }
                     }
                 }
@@ -1516,7 +1516,7 @@ namespace AnchorDesign10
                 for (int group = 1; group <= groupCount; group++)
                 {
                     // Groups with no edge load are skipped, so their components are never written.
-                    if (Math.Abs(state.ExtendedInput.gkg[edge - 1][group - 1]) < 5e-08)
+                    if (Math.Abs(state.ExtendedInput.RealMatrix10[edge - 1][group - 1]) < 5e-08)
                     {
                         continue;
                     }
@@ -1590,7 +1590,7 @@ namespace AnchorDesign10
                     double referenceArea = 4.5 * state.Parent.Square(effectiveEdgeDistance);
                     double areaRatio = projectedArea / referenceArea;
                     double crackFactor;
-                    if (state.BaseInput.RangeDescriptorRef == MattyEdge1.kyaitS)
+                    if (state.BaseInput.RangeDescriptorRef == LoadModel.ConcreteStateKind.Uncracked)
                     {
                         crackFactor = 2.4;
                     }
@@ -1765,7 +1765,7 @@ namespace AnchorDesign10
                     }
                     // The reinforcement factor KP8hF5RFev applies only outside the kyaitS
                     // condition.
-                    if (state.BaseInput.RangeDescriptorRef == MattyEdge1.kyaitS)
+                    if (state.BaseInput.RangeDescriptorRef == LoadModel.ConcreteStateKind.Uncracked)
                     {
                         state.BaseInput.KP8hF5RFev = 1;
                     }
@@ -1788,7 +1788,7 @@ namespace AnchorDesign10
                     // For a single row of anchors parallel to the edge, with all anchors on one
                     // line, this flags spacing that is closer than the edge distance when the edge
                     // distance is under 150.
-                    if (state.BaseInput.CountA > 1 && state.ExtendedInput.FlagJ == Biegtel.DxkvptH0f)
+                    if (state.BaseInput.CountA > 1 && state.ExtendedInput.XKOYQbyJIc == Biegtel.DxkvptH0f)
                     {
                         bool isOffset = false;
                         for (int other = 2; other <= state.BaseInput.CountA; other++)
@@ -1850,11 +1850,11 @@ namespace AnchorDesign10
                     {
                         // The seismic factor for edge failure is 1 for a single anchor and 0.85
                         // for groups.
-                        state.ExtendedInput.IntMatrix07[edge - 1][group - 1] = state.BaseInput.CountA <= 1 ? 1 : 0.85;
+                        state.ExtendedInput.RealMatrix11[edge - 1][group - 1] = state.BaseInput.CountA <= 1 ? 1 : 0.85;
                     }
                     else
                     {
-                        state.ExtendedInput.IntMatrix07[edge - 1][group - 1] = 1;
+                        state.ExtendedInput.RealMatrix11[edge - 1][group - 1] = 1;
                     }
                 }
             }
@@ -1868,7 +1868,7 @@ namespace AnchorDesign10
                     {
                         if (state.ExtendedInput.FlagD)
                         {
-                            state.FaktorSeis = state.ExtendedInput.IntMatrix07[edge - 1][group - 1] * state.ExtendedInput.RealValue36 * state.ExtendedInput.RealValue47;
+                            state.FaktorSeis = state.ExtendedInput.RealMatrix11[edge - 1][group - 1] * state.ExtendedInput.RealValue36 * state.ExtendedInput.RealValue47;
                         }
                         else
                         {
@@ -1877,9 +1877,9 @@ namespace AnchorDesign10
                         // Strict `>` here, unlike pull-out, so the first group with an equal value
                         // stays governing. gkq reports whether the governing group was flagged for
                         // close spacing.
-                        if (Math.Abs(state.ExtendedInput.gkg[edge - 1][group - 1]) > 5e-08 && state.ExtendedInput.gkg[edge - 1][group - 1] / (state.FaktorSeis * state.ExtendedInput.RealMatrix09[edge - 1][group - 1] / state.BaseInput.RealValue29) > state.SecondaryInput.Vector05[9])
+                        if (Math.Abs(state.ExtendedInput.RealMatrix10[edge - 1][group - 1]) > 5e-08 && state.ExtendedInput.RealMatrix10[edge - 1][group - 1] / (state.FaktorSeis * state.ExtendedInput.RealMatrix09[edge - 1][group - 1] / state.BaseInput.RealValue29) > state.SecondaryInput.Vector05[9])
                         {
-                            state.SecondaryInput.Vector05[9] = state.ExtendedInput.gkg[edge - 1][group - 1] / (state.FaktorSeis * state.ExtendedInput.RealMatrix09[edge - 1][group - 1] / state.BaseInput.RealValue29);
+                            state.SecondaryInput.Vector05[9] = state.ExtendedInput.RealMatrix10[edge - 1][group - 1] / (state.FaktorSeis * state.ExtendedInput.RealMatrix09[edge - 1][group - 1] / state.BaseInput.RealValue29);
                             state.SecondaryInput.wRmZpfKEH = state.ExtendedInput.RealMatrix01[edge - 1][group - 1];
                             state.BaseInput.Vector05[edge - 1] = state.ExtendedInput.RealMatrix02[edge - 1][group - 1];
                             state.SecondaryInput.RealValue18 = state.ExtendedInput.RealMatrix03[edge - 1][group - 1];
@@ -1892,15 +1892,15 @@ namespace AnchorDesign10
                             state.BaseInput.Vector10[edge - 1] = state.ExtendedInput.RealMatrix09[edge - 1][group - 1];
                             state.BaseInput.CountB = edge;
                             state.ExtendedInput.RealVector64[edge - 1] = group;
-                            state.SecondaryInput.Vector06[edge - 1] = state.ExtendedInput.gkg[edge - 1][group - 1];
-                            state.ExtendedInput.RealVector65[edge - 1] = state.ExtendedInput.IntMatrix07[edge - 1][group - 1];
+                            state.SecondaryInput.Vector06[edge - 1] = state.ExtendedInput.RealMatrix10[edge - 1][group - 1];
+                            state.ExtendedInput.RealVector65[edge - 1] = state.ExtendedInput.RealMatrix11[edge - 1][group - 1];
                             if (closeSpacingFlags[edge - 1][group - 1] == 1)
                             {
-                                state.ExtendedInput.gkq = true;
+                                state.ExtendedInput.FlagA = true;
                             }
                             else
                             {
-                                state.ExtendedInput.gkq = false;
+                                state.ExtendedInput.FlagA = false;
                             }
                         }
                     }

@@ -112,11 +112,11 @@ namespace AnchorDesign10
 								anchorNo = a.ExtendedInput.IntCube01[group - 1][member - 1][index - 1];
 								// Edge entries with a load of 5e-08 or less are ignored entirely,
 								// so they cannot raise the maxima.
-								if (a.ExtendedInput.gkg[group - 1][member - 1] > 5e-08)
+								if (a.ExtendedInput.RealMatrix10[group - 1][member - 1] > 5e-08)
 								{
 									if (anchor == anchorNo)
 									{
-										edgeUtilization = a.ExtendedInput.gkg[group - 1][member - 1] / (a.ExtendedInput.IntMatrix07[group - 1][member - 1] * a.ExtendedInput.RealValue36 * a.ExtendedInput.RealValue47 * a.ExtendedInput.RealMatrix09[group - 1][member - 1] / a.BaseInput.RealValue29);
+										edgeUtilization = a.ExtendedInput.RealMatrix10[group - 1][member - 1] / (a.ExtendedInput.RealMatrix11[group - 1][member - 1] * a.ExtendedInput.RealValue36 * a.ExtendedInput.RealValue47 * a.ExtendedInput.RealMatrix09[group - 1][member - 1] / a.BaseInput.RealValue29);
 									}
 									else
 									{
@@ -149,7 +149,7 @@ namespace AnchorDesign10
 					groupCount = a.ExtendedInput.IntValue13;
 					for (group = 1; group <= groupCount; group++)
 					{
-						memberCount = a.ExtendedInput.OXWdLEW9e[group - 1];
+						memberCount = a.ExtendedInput.IntVector06[group - 1];
 						for (member = 1; member <= memberCount; member++)
 						{
 							anchorNo = a.ExtendedInput.IntMatrix06[group - 1][member - 1];
@@ -157,11 +157,11 @@ namespace AnchorDesign10
 							{
 								if (a.ExtendedInput.FlagArray05[group - 1])
 								{
-									a.AusnutzungQuerPryout[anchor - 1] = a.ExtendedInput.RealVector63[anchor - 1] / (a.ExtendedInput.gkm[anchor - 1] * a.ExtendedInput.RealValue36 * a.ExtendedInput.RealValue47 * a.ExtendedInput.RealVector62[anchor - 1] / a.SecondaryInput.RealValue04);
+									a.AusnutzungQuerPryout[anchor - 1] = a.ExtendedInput.RealVector63[anchor - 1] / (a.ExtendedInput.RealVector71[anchor - 1] * a.ExtendedInput.RealValue36 * a.ExtendedInput.RealValue47 * a.ExtendedInput.RealVector62[anchor - 1] / a.SecondaryInput.RealValue04);
 								}
 								else
 								{
-									a.AusnutzungQuerPryout[anchor - 1] = a.ExtendedInput.RealVector57[group - 1] / (a.ExtendedInput.gkn[group - 1] * a.ExtendedInput.RealValue36 * a.ExtendedInput.RealValue47 * a.ExtendedInput.RealVector56[group - 1] / a.SecondaryInput.RealValue04);
+									a.AusnutzungQuerPryout[anchor - 1] = a.ExtendedInput.RealVector57[group - 1] / (a.ExtendedInput.RealVector68[group - 1] * a.ExtendedInput.RealValue36 * a.ExtendedInput.RealValue47 * a.ExtendedInput.RealVector56[group - 1] / a.SecondaryInput.RealValue04);
 								}
 							}
 						}
@@ -177,11 +177,11 @@ namespace AnchorDesign10
 							{
 								if (a.ExtendedInput.FlagArray04[group - 1])
 								{
-									a.AusnutzungQuerPryoutTR29[anchor - 1] = a.ExtendedInput.RealVector49[anchor - 1] / (a.ExtendedInput.vD6tToaTtK[anchor - 1] * a.ExtendedInput.RealValue36 * a.ExtendedInput.RealValue47 * a.ExtendedInput.RealVector48[anchor - 1] / a.SecondaryInput.RealValue04);
+									a.AusnutzungQuerPryoutTR29[anchor - 1] = a.ExtendedInput.RealVector49[anchor - 1] / (a.ExtendedInput.RealVector67[anchor - 1] * a.ExtendedInput.RealValue36 * a.ExtendedInput.RealValue47 * a.ExtendedInput.RealVector48[anchor - 1] / a.SecondaryInput.RealValue04);
 								}
 								else
 								{
-									a.AusnutzungQuerPryoutTR29[anchor - 1] = a.ExtendedInput.RealVector43[group - 1] / (a.ExtendedInput.IntVector06[group - 1] * a.ExtendedInput.RealValue36 * a.ExtendedInput.RealValue47 * a.ExtendedInput.RealVector42[group - 1] / a.SecondaryInput.RealValue04);
+									a.AusnutzungQuerPryoutTR29[anchor - 1] = a.ExtendedInput.RealVector43[group - 1] / (a.ExtendedInput.RealVector72[group - 1] * a.ExtendedInput.RealValue36 * a.ExtendedInput.RealValue47 * a.ExtendedInput.RealVector42[group - 1] / a.SecondaryInput.RealValue04);
 								}
 							}
 						}
@@ -192,7 +192,7 @@ namespace AnchorDesign10
 					groupCount = a.ExtendedInput.IntValue13;
 					for (group = 1; group <= groupCount; group++)
 					{
-						memberCount = a.ExtendedInput.OXWdLEW9e[group - 1];
+						memberCount = a.ExtendedInput.IntVector06[group - 1];
 						for (member = 1; member <= memberCount; member++)
 						{
 							anchorNo = a.ExtendedInput.IntMatrix06[group - 1][member - 1];
@@ -200,11 +200,11 @@ namespace AnchorDesign10
 							{
 								if (a.ExtendedInput.FlagArray05[group - 1])
 								{
-									a.AusnutzungQuerPryout[anchor - 1] = a.ExtendedInput.RealVector63[anchor - 1] / (a.ExtendedInput.gkm[anchor - 1] * a.ExtendedInput.RealValue36 * a.ExtendedInput.RealValue47 * a.ExtendedInput.RealVector62[anchor - 1] / a.SecondaryInput.RealValue04);
+									a.AusnutzungQuerPryout[anchor - 1] = a.ExtendedInput.RealVector63[anchor - 1] / (a.ExtendedInput.RealVector71[anchor - 1] * a.ExtendedInput.RealValue36 * a.ExtendedInput.RealValue47 * a.ExtendedInput.RealVector62[anchor - 1] / a.SecondaryInput.RealValue04);
 								}
 								else
 								{
-									a.AusnutzungQuerPryout[anchor - 1] = a.ExtendedInput.RealVector57[group - 1] / (a.ExtendedInput.gkn[group - 1] * a.ExtendedInput.RealValue36 * a.ExtendedInput.RealValue47 * a.ExtendedInput.RealVector56[group - 1] / a.SecondaryInput.RealValue04);
+									a.AusnutzungQuerPryout[anchor - 1] = a.ExtendedInput.RealVector57[group - 1] / (a.ExtendedInput.RealVector68[group - 1] * a.ExtendedInput.RealValue36 * a.ExtendedInput.RealValue47 * a.ExtendedInput.RealVector56[group - 1] / a.SecondaryInput.RealValue04);
 								}
 							}
 						}

@@ -236,7 +236,7 @@ namespace AnchorDesign10
 			
 			try
 			{
-				CalculateAnchorLoads(ref d);
+				CalculateConcreteUtilizations(ref d);
 			}
 			catch (Exception)
 			{

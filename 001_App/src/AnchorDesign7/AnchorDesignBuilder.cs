@@ -807,7 +807,7 @@ namespace AnchorDesign7
                 item.GetPrimaryExposure().SetIntValue14(tbottom.IntValue14);
             }
 
-            item.GetSectionData().SetDepth(tbottom.IsSectionDepthNull() ? 0d : tbottom.SectionDepth);
+            item.GetSectionData().SetDepth(tbottom.IsMetric31Null() ? 0d : tbottom.Metric31);
             item.GetPrimaryExposure().SetMetric32(tbottom.IsMetric32Null() ? 0d : tbottom.Metric32);
             item.GetPrimaryExposure().SetMetric33(tbottom.IsMetric33Null() ? 0d : tbottom.Metric33);
             item.GetPrimaryExposure().SetMetric34(tbottom.IsMetric34Null() ? 0d : tbottom.Metric34);
@@ -817,7 +817,7 @@ namespace AnchorDesign7
             item.GetPrimaryExposure().SetMeasure04(tbottom.IsMeasure04Null() ? 0d : tbottom.Measure04);
             // A null Measure05 defaults to 1.
             item.GetPrimaryExposure().SetMeasure05(tbottom.IsMeasure05Null() ? 1d : tbottom.Measure05);
-            item.GetSectionData().SetHeight(tbottom.IsSectionHeightNull() ? 0d : tbottom.SectionHeight);
+            item.GetSectionData().SetHeight(tbottom.IsMeasure06Null() ? 0d : tbottom.Measure06);
             item.GetPrimaryExposure().SetMeasure07(tbottom.IsMeasure07Null() ? 0d : tbottom.Measure07);
             item.GetPrimaryExposure().Measure08 = tbottom.IsMeasure08Null() ? 0d : tbottom.Measure08;
             item.GetPrimaryExposure().SetMeasure09(tbottom.IsMeasure09Null() ? 0d : tbottom.Measure09);

@@ -641,7 +641,7 @@ namespace AnchorDesign8
             // Event subscriptions are not restored by deserialization, so they are attached again
             // here.
             LoadsAnchor.PropertyChanged += OnDesignMethodChanged;
-            EdgeDistances.PropertyChanged += edgeDistancesChanged;
+            EdgeDistances.PropertyChanged += OnEdgeDistancesChanged;
 
             if (Unit == null)
                 Unit = UnitSystem.CreateDefaultUnits();

@@ -353,7 +353,7 @@ namespace AnchorDesign8 {
                DistanceConcreteAnchorplate = 30;
             }
             {
-               set_ElementCost(6m / 10);
+               ElementCost = 6m / 10;
             }
 
             {
@@ -517,13 +517,13 @@ namespace AnchorDesign8 {
       }
 
       public DrillingOptions.DrillingRebarKind DrillingRebar {
-         get { return drillingRebar; }
+         get { return drillingRebarKind; }
          set {
-            if (drillingRebar == value) {
+            if (drillingRebarKind == value) {
                return;
             }
 
-            drillingRebar = value;
+            drillingRebarKind = value;
             QueueChange(Resources2.StringTable.DecodeString(513664), ActionFlags.ChangeKind.RebarCalculation);
          }
       }

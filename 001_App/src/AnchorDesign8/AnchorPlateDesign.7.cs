@@ -54,7 +54,7 @@ namespace AnchorDesign8
         {
             get
             {
-                return WwatKaI93A;
+                return componentNotifier;
             }
         }
 

@@ -220,7 +220,7 @@ namespace AnchorDesign8
       anchorplateNotifier.PropertyChanged += OnDesignMethodChanged;
 
       EdgeDistances = new k15yu1B98Xp1DojfxLA.CheckableList();
-      EdgeDistances.PropertyChanged += uabrN73pb;
+      EdgeDistances.PropertyChanged += OnEdgeDistancesChanged;
       // The hole pattern is set through its property so the plate shape is built from it at once.
       AnchorplateHolePattern = HolePatternEnum.HolePatternKind.MBT1;
 

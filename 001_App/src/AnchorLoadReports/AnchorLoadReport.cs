@@ -74,7 +74,7 @@ namespace AnchorLoadReports
             //### Tabelle
             double gmeMoment = 0, SummeMomentX = 0, SummeMomentY = 0;
             int counter = 0;
-            foreach (BoundingBox item in Layout().GetCalculation().GetAnchorLoads())
+            foreach (BoundingBox item in Layout().TextSource.GetSummaries())
             {
                 counter++;
                 // Each anchor adds one row copied from rowData, numbered from 1 in load order.
@@ -94,7 +94,7 @@ namespace AnchorLoadReports
             }
 
             // col Sigb
-            AnchorDesignBase design = Layout().GetCalculation().GetDesign();
+            AnchorDesignBase design = Layout().TextSource.GetGoverningCase();
             // Strain is the compressive stress in report units divided by 30000 and scaled by
             // 1000, with the sign flipped. Example: Sigb = -15 gives -(-15 / 30000 * 1000) = 0.5.
             cellStrainValue.Text = (-(design.Sigb.ScaleMetricToUnit(ReportModel().Unit) / 30000d * 1000)).ToString("0.0");

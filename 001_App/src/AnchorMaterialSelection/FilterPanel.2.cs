@@ -239,11 +239,11 @@ namespace AnchorMaterialSelection
         private void ApplyGradeFilter(object sender, EventArgs e) {
             List<HeadKind> res = (from CheckedListBoxItem i in this.gradeChecklist.Properties.Items where i.CheckState == CheckState.Checked select (HeadKind)i.Value).ToList<HeadKind>();
             if (this.gradeFilter == null) {
-                this.gradeFilter = new FilteredSelection(o => res.Contains(o.HeadType), false);
+                this.gradeFilter = new FilteredSelection(o => !o.HeadType.HasValue || res.Contains(o.HeadType.Value), false);
                 this.ContentProvider.AddFilter(this.gradeFilter);
             }
             else {
-                this.ContentProvider.UpdateFilter(this.gradeFilter, o => res.Contains(o.HeadType));
+                this.ContentProvider.UpdateFilter(this.gradeFilter, o => !o.HeadType.HasValue || res.Contains(o.HeadType.Value));
             }
             this.RaiseValueChanged(sender);
         }

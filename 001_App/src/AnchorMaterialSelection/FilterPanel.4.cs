@@ -70,7 +70,7 @@ namespace AnchorMaterialSelection {
 
             FilterGroup group;
             FixingGroup fixingGroup;
-            IAnchorCatalogItem anchor;
+            Analysis.FireProtectedElement anchor;
 
             ContentProvider.LocateItem(AnchorFilter.AnchorId, out group, out fixingGroup, out anchor);
 

@@ -5,6 +5,29 @@ namespace AnchorMaterialSelection
 {
     public partial class FilterPanel
     {
+
+        /// <summary>The check list opens with the editor's checked entries.</summary>
+        private void OnCheckedComboPopup(object sender, System.EventArgs e)
+        {
+            valueAtPopup = ((DevExpress.XtraEditors.CheckedComboBoxEdit)sender).EditValue;
+        }
+
+        /// <summary>
+        /// As in OnItemChecking, fewer than defaultMode checked entries are refused: the list then
+        /// keeps the entries it had when it opened.
+        /// </summary>
+        private void OnCheckedComboCloseUp(object sender, DevExpress.XtraEditors.Controls.CloseUpEventArgs e)
+        {
+            char separator = ((DevExpress.XtraEditors.CheckedComboBoxEdit)sender).Properties.SeparatorChar;
+            if (System.Convert.ToString(e.Value).Split(new[] { separator }, System.StringSplitOptions.RemoveEmptyEntries).Length < defaultMode)
+            {
+                e.AcceptValue = false;
+                e.Value = valueAtPopup;
+                ShowSelectionWarning();
+            }
+        }
+
+        private object valueAtPopup;
         // The state a filter of the panel captured when it was built. As with the filters beside
         // them, an item that does not state the value passes, and each test is given twice (the
         // first for AddFilter, the copy for UpdateFilter).

@@ -5,6 +5,7 @@ using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using Resources2;
 using seltaNor;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
@@ -279,7 +280,7 @@ namespace AnchorplateThickness
             sigma = new double[] { 0, 0, 0 };
             thickness = 0;
 
-            if (GetProject().Messages.OhwtKcHew())
+            if (GetProject().Messages.HasCriticalErrors())
             {
                 return StringTable.DecodeString(1022056);
             }

@@ -466,7 +466,7 @@ namespace Calculation
         {
             string text = OptimizeArrangement(stock);
             OnResultCalculated(new StringPairEventArgs(text, string.Empty));
-            GetInput().UpdateComponent(GetInput().BauteilNeu, false);
+            GetInput().UpdateBarPositions(GetInput().BauteilNeu, false);
             UpdateAnchorages(stock);
         }
 

@@ -238,6 +238,46 @@ namespace SimulationModels
 
 		public bool FlagNine;
 
+		// Values the calculation reads and writes only under these names.
+		public double apFhtWHwwX;
+		public double bkZn9IVxc;
+		public double CG0a5it7m;
+		public double covhhFsN2R;
+		public double CXZhOG9mId;
+		public bool dPQp1kZb5;
+		public double f2YSu4UnY;
+		public double giy;
+		public double giz;
+		public double gjf;
+		public double gjh;
+		public double gjj;
+		public double gjk;
+		public double gmY8iUCtY;
+		public double hLttBjXdh;
+		public double JhKh5rokoq;
+		public double KP8hF5RFev;
+		public double LBWsbJy5g;
+		public double LHBhy0xkKq;
+		public bool LR2J15gEe;
+		public double nI0fksYjp;
+		public double P29h8m8sA0;
+		public double Q76hqyE53p;
+		public double QCtUh74ki;
+		public ModelTypes.ResultKind.AnchorLoadType RapL7apE2;
+		public double s8rBlHxDa;
+		public double SAwhpVgEQC;
+		public double snv4qe0Fu;
+		public double TCnGqwNGo;
+		public double tQY6dcucE;
+		public double ubYlkdmD2;
+		public double uJshJqGbFI;
+		public double UX2EDqXBC;
+		public double VWJ3sPsbo;
+		public double WNPgXJRZ4;
+		public double xMVhBka7mP;
+		public double xwahdWPjJV;
+		public double ZlbYnsVXF;
+
 		/// <summary>
 		/// Returns a new 9-element zero array on every call, so callers can write into it without
 		/// affecting anyone else's copy.
@@ -383,6 +423,15 @@ namespace SolverData
 		public bool FlagThree;
 
 		public double[] Vector07;
+
+		// Values the calculation reads and writes only under these names.
+		public double CG0a5it7m;
+		public double EZFMmWoSB;
+		public double nI0fksYjp;
+		public double ORKD49yHF;
+		public double RapL7apE2;
+		public double snv4qe0Fu;
+		public double wRmZpfKEH;
 
 		/// <summary>
 		/// Vector05 is the only 14-element buffer. The rest are 4 or 9 long, and code indexing them
@@ -751,6 +800,16 @@ namespace TraceData
 		public long LongValue01;
 
 		public JxA5dfqenmhwOQaaN1O.AnchorKind ResultRecordRef;
+
+		// Values the calculation reads and writes only under these names.
+		public double bkXYB5gb3d;
+		public double gku;
+		public double gkx;
+		public double h7EY47bf2B;
+		public double iBLhUSYpOW;
+		public double r9YY8sCKR9;
+		public Shared.Biegtel XKOYQbyJIc;
+		public double ZpQtBHFnuc;
 
 		/// <summary>
 		/// Returns a new all-false 9-element array on each call, so no two callers ever share

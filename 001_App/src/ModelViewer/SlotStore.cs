@@ -244,5 +244,41 @@ namespace ModelViewer
         public void SetTitleIndex(int value) { Set(value); }
         public void SetTopNoteIndex(int value) { Set(value); }
         public void SetWasherIndex(int value) { Set(value); }
+
+        /// <summary>The parts and part groups that the anchor plate view highlights.</summary>
+        public int PartIndex1() { return Get("GetPartIndex1"); }
+        public int PartIndex2() { return Get("GetPartIndex2"); }
+        public int PartIndex3() { return Get("GetPartIndex3"); }
+        public int PartIndex4() { return Get("GetPartIndex4"); }
+        public int PartIndex5() { return Get("GetPartIndex5"); }
+        public int PartIndex6() { return Get("GetPartIndex6"); }
+        public int PartIndex7() { return Get("GetPartIndex7"); }
+        public int PartIndex8() { return Get("GetPartIndex8"); }
+        public int PartIndex9() { return Get("GetPartIndex9"); }
+        public int PartIndex10() { return Get("GetPartIndex10"); }
+        public int PartIndex11() { return Get("GetPartIndex11"); }
+        public int PartIndex12() { return Get("GetPartIndex12"); }
+        public int PartIndex13() { return Get("GetPartIndex13"); }
+        public int PartIndex14() { return Get("GetPartIndex14"); }
+        public int PartIndex15() { return Get("GetPartIndex15"); }
+        public int PartIndex16() { return Get("GetPartIndex16"); }
+        public int PartIndex17() { return Get("GetPartIndex17"); }
+        public int PartIndex18() { return Get("GetPartIndex18"); }
+        public int PartIndex19() { return Get("GetPartIndex19"); }
+        public int PartIndex20() { return Get("GetPartIndex20"); }
+        public int PartIndex21() { return Get("GetPartIndex21"); }
+        public int PartIndex22() { return Get("GetPartIndex22"); }
+        public int GroupIndex1() { return Get("GetGroupIndex1"); }
+        public int GroupIndex2() { return Get("GetGroupIndex2"); }
+        public int GroupIndex3() { return Get("GetGroupIndex3"); }
+        public int GroupIndex4() { return Get("GetGroupIndex4"); }
+        public int GroupIndex5() { return Get("GetGroupIndex5"); }
+        public int GroupIndex6() { return Get("GetGroupIndex6"); }
+        public int GroupPartnerIndex1() { return Get("GetGroupPartnerIndex1"); }
+        public int GroupPartnerIndex2() { return Get("GetGroupPartnerIndex2"); }
+        public int GroupPartnerIndex3() { return Get("GetGroupPartnerIndex3"); }
+        public int GroupPartnerIndex4() { return Get("GetGroupPartnerIndex4"); }
+        public int GroupPartnerIndex5() { return Get("GetGroupPartnerIndex5"); }
+        public int GroupPartnerIndex6() { return Get("GetGroupPartnerIndex6"); }
     }
 }

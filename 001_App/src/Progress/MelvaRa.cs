@@ -457,7 +457,7 @@ namespace RebarDesign2
         double LaengeZugkraftdeckung_le { get; set; }
         dy.Operations3DMode Operations3D { get; set; }
         qXsfM7BLDoXK35rEDeR.AutomaticMode AutomaticModeResult { get; set; }
-        void UpdateComponent(Charting.ChartSeries component, bool value);
+        void UpdateBarPositions(Charting.ChartSeries component, bool existing);
         int BeginUpdate();
         void EndUpdate();
     }

@@ -99,7 +99,7 @@ namespace RebarDesign3
             // DocumentTabPage and OutlineTabPage both read id 26063, so these two tabs show
             // identical text until one of them gets its own id.
             this.OutlineTabPage.Text = this.localizer.GetState().GetText(26063);
-            this.D9gcFtCcbe.Text = this.localizer.GetState().GetText(20641);
+            this.notesTabPage.Text = this.localizer.GetState().GetText(20641);
             this.ModelPage.Text = this.localizer.GetState().GetText(26067);
             this.DetailTabPage.Text = this.localizer.GetState().GetText(26066);
             this.ParametersTabPage.Text = this.localizer.GetState().GetText(26065);

@@ -99,22 +99,22 @@ private void RefreshRebarFamilies( object sender, ChangeEventArgs e ) {
             LoadItem.EditValue = GetSelectedElement().BelastungPro;
 
             // Each connection type checks its own ribbon item and assigns captions to both layers
-            // of the existing and new parts. The pairs are either GetTitle/TyitZi0UvK or
+            // of the existing and new parts. The pairs are either GetTitle/GetStatusText or
             // GetSubtitle/GetFooterText, depending on the type. Any unlisted type throws.
             switch( GetSelectedElement().TypeBewehrungsanschluss ) {
             case ConnectionType.Type1:
                 ShadedViewItem.Checked = true;
                 GetSelectedElement().BauteilBestand.GetPrimaryUnit().SetLabel(GetTitle());
-                GetSelectedElement().BauteilBestand.GetSecondaryUnit().SetLabel(TyitZi0UvK());
+                GetSelectedElement().BauteilBestand.GetSecondaryUnit().SetLabel(GetStatusText());
                 GetSelectedElement().BauteilNeu.GetPrimaryUnit().SetLabel(GetTitle());
-                GetSelectedElement().BauteilNeu.GetSecondaryUnit().SetLabel(TyitZi0UvK());
+                GetSelectedElement().BauteilNeu.GetSecondaryUnit().SetLabel(GetStatusText());
                 break;
             case ConnectionType.Type2:
                 ShowToolbarItem.Checked = true;
                 GetSelectedElement().BauteilBestand.GetPrimaryUnit().SetLabel(GetTitle());
-                GetSelectedElement().BauteilBestand.GetSecondaryUnit().SetLabel(TyitZi0UvK());
+                GetSelectedElement().BauteilBestand.GetSecondaryUnit().SetLabel(GetStatusText());
                 GetSelectedElement().BauteilNeu.GetPrimaryUnit().SetLabel(GetTitle());
-                GetSelectedElement().BauteilNeu.GetSecondaryUnit().SetLabel(TyitZi0UvK());
+                GetSelectedElement().BauteilNeu.GetSecondaryUnit().SetLabel(GetStatusText());
                 break;
             case ConnectionType.Type3:
                 typeThreeCheck.Checked = true;
@@ -126,7 +126,7 @@ private void RefreshRebarFamilies( object sender, ChangeEventArgs e ) {
             case ConnectionType.Type4:
                 RenderedViewItem.Checked = true;
                 GetSelectedElement().BauteilBestand.GetPrimaryUnit().SetLabel( GetTitle());
-                GetSelectedElement().BauteilBestand.GetSecondaryUnit().SetLabel(TyitZi0UvK());
+                GetSelectedElement().BauteilBestand.GetSecondaryUnit().SetLabel(GetStatusText());
                 GetSelectedElement().BauteilNeu.GetPrimaryUnit().SetLabel( GetSubtitle());
                 GetSelectedElement().BauteilNeu.GetSecondaryUnit().SetLabel(GetFooterText());
                 break;
@@ -142,14 +142,14 @@ private void RefreshRebarFamilies( object sender, ChangeEventArgs e ) {
                 GetSelectedElement().BauteilBestand.GetPrimaryUnit().SetLabel( GetSubtitle());
                 GetSelectedElement().BauteilBestand.GetSecondaryUnit().SetLabel(GetFooterText());
                 GetSelectedElement().BauteilNeu.GetPrimaryUnit().SetLabel( GetTitle());
-                GetSelectedElement().BauteilNeu.GetSecondaryUnit().SetLabel( TyitZi0UvK());
+                GetSelectedElement().BauteilNeu.GetSecondaryUnit().SetLabel( GetStatusText());
                 break;
             case ConnectionType.Type7:
                 ShowRulerItem.Checked = true;
                 GetSelectedElement().BauteilBestand.GetPrimaryUnit().SetLabel( GetTitle());
-                GetSelectedElement().BauteilBestand.GetSecondaryUnit().SetLabel( TyitZi0UvK());
+                GetSelectedElement().BauteilBestand.GetSecondaryUnit().SetLabel( GetStatusText());
                 GetSelectedElement().BauteilNeu.GetPrimaryUnit().SetLabel( GetTitle());
-                GetSelectedElement().BauteilNeu.GetSecondaryUnit().SetLabel( TyitZi0UvK());
+                GetSelectedElement().BauteilNeu.GetSecondaryUnit().SetLabel( GetStatusText());
                 break;
             default: throw new ArgumentOutOfRangeException( ThemeColors.StoredText + "value" );
             }

@@ -17,6 +17,7 @@ using ThemePalette;
 using Timing;
 using Units;
 using Units2;
+using Resources2;
 
 namespace RebarDesign3
 {

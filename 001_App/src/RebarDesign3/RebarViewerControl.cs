@@ -298,7 +298,7 @@ namespace RebarDesign3
 
 		private RebarDesign2.IRebarDesign treeModel;
 		private bool isVisible;
-		private bool isDirty;
+		private bool isSecondaryLayerVisible;
 		private bool isReadOnly;
 		private bool isInitialized;
 		private string fileName;

@@ -10,6 +10,7 @@ using MelvaRa.Tools;
 namespace RegistrationWizard2 {
     public class RegistrationForm : DevExpress.XtraEditors.XtraForm {
         private Sources.ResourceSource source;
+        private eJFSG80yxjsoeQ9Ywpd.BIupy008cotcktMGjGw product;
         private IContainer components;
         private DevExpress.XtraWizard.WizardControl wizardControl;
         private DevExpress.XtraWizard.WelcomeWizardPage welcomePage;
@@ -27,6 +28,7 @@ namespace RegistrationWizard2 {
         }
 
         public Sources.ResourceSource GetProvider() { return source; }
+        public void SetProduct(eJFSG80yxjsoeQ9Ywpd.BIupy008cotcktMGjGw value) { product = value; }
         public void SetProvider(Sources.ResourceSource value) { if (source == value) { return; } source = value; if (source == null) { return; } source.Changed += OnSourceChanged; UpdateTexts(); }
         private void OnSourceChanged(object sender, EventArgs e) { UpdateTexts(); }
         private void UpdateTexts() {

@@ -454,5 +454,47 @@ namespace Rendering
 			// releasing it stays with whoever created it.
 			this.thumbnail = a;
 		}
+
+		private System.Drawing.Color foregroundColor;
+
+		private System.Drawing.Color backgroundTopColor;
+
+		private System.Drawing.Color backgroundBottomColor;
+
+		private double textHeight;
+
+		private double arrowheadSize;
+
+		private bool isEnabled;
+
+		private bool showUnlimitedEdges;
+
+		private bool showSymbols;
+
+		public System.Drawing.Color GetForegroundColor() { return this.foregroundColor; }
+
+		public void SetForegroundColor(System.Drawing.Color a) { this.foregroundColor = a; }
+
+		public System.Drawing.Color GetBackgroundTopColor() { return this.backgroundTopColor; }
+
+		public void SetBackgroundTopColor(System.Drawing.Color a) { this.backgroundTopColor = a; }
+
+		public System.Drawing.Color GetBackgroundBottomColor() { return this.backgroundBottomColor; }
+
+		public void SetBackgroundBottomColor(System.Drawing.Color a) { this.backgroundBottomColor = a; }
+
+		public double GetTextHeight() { return this.textHeight; }
+
+		public void SetTextHeight(double a) { this.textHeight = a; }
+
+		public double GetArrowheadSize() { return this.arrowheadSize; }
+
+		public bool IsEnabled() { return this.isEnabled; }
+
+		public void SetEnabled(bool a) { this.isEnabled = a; }
+
+		public bool ShowUnlimitedEdges() { return this.showUnlimitedEdges; }
+
+		public bool ShowSymbols() { return this.showSymbols; }
 	}
 }

@@ -18,26 +18,26 @@ namespace Reports2 {
         protected override void InitReport() {
             // The anchor-load and design-note subreports appear for either seismic or anchor
             // design; the other seismic parts need seismic design alone.
-            anchorLoadSubreport.Visible = Layout().Project().IsSeismicDesign() || Layout().Project().IsAnchorDesign();
-            seismicLoadSubreport.Visible = Layout().Project().IsSeismicDesign();
-            designCalculationSubreport.Visible = Layout().Project().IsSeismicDesign();
-            pullOutTestSubreport.Visible = Layout().Project().IsSeismicDesign();
-            seismicLoadSubreport2.Visible = Layout().Project().IsSeismicDesign();
-            anchorLoadSubreport2.Visible = Layout().Project().IsAnchorDesign();
+            anchorLoadSubreport.Visible = Layout().TextSource.IsSeismicDesign() || Layout().TextSource.IsAnchorDesign();
+            seismicLoadSubreport.Visible = Layout().TextSource.IsSeismicDesign();
+            designCalculationSubreport.Visible = Layout().TextSource.IsSeismicDesign();
+            pullOutTestSubreport.Visible = Layout().TextSource.IsSeismicDesign();
+            seismicLoadSubreport2.Visible = Layout().TextSource.IsSeismicDesign();
+            anchorLoadSubreport2.Visible = Layout().TextSource.IsAnchorDesign();
             // anchorLoadSubreport3 shows only for anchor design when the chosen method has an
             // anchor-load result: Standard reads GetResult, Simplified and Extended read
             // GetMethodResult. A DesignMethod value with no case here throws, so a new method
             // needs its own branch.
-            anchorLoadSubreport3.Visible = Layout().Project().IsAnchorDesign() & (ReportModel().DesignMethod switch
+            anchorLoadSubreport3.Visible = Layout().TextSource.IsAnchorDesign() & (ReportModel().DesignMethod switch
                                                              {
-                                                                 Design2.DesignMethod2.Standard => Layout().Project().GetResult(ModelTypes.ResultKind.ResultIndex.AnchorLoads, true) != null,
-                                                                 Design2.DesignMethod2.Simplified => Layout().Project().GetMethodResult(ModelTypes.ResultKind.ResultIndex.AnchorLoads, true) != null,
-                                                                 Design2.DesignMethod2.Extended => Layout().Project().GetMethodResult(ModelTypes.ResultKind.ResultIndex.AnchorLoads, true) != null,
+                                                                 Design2.DesignMethod2.Standard => Layout().TextSource.FindMaxTensionEntry(ModelTypes.ResultKind.ResultIndex.AnchorLoads, true) != null,
+                                                                 Design2.DesignMethod2.Simplified => Layout().TextSource.FindMaxShearEntry(ModelTypes.ResultKind.ResultIndex.AnchorLoads, true) != null,
+                                                                 Design2.DesignMethod2.Extended => Layout().TextSource.FindMaxShearEntry(ModelTypes.ResultKind.ResultIndex.AnchorLoads, true) != null,
                                                                  _ => throw new ArgumentOutOfRangeException()
                                                              });
-            anchorSeismicSubreport.Visible = Layout().Project().IsAnchorDesign();
-            interactionSubreport.Visible = Layout().Project().IsInteractionDesign();
-            designNoteSubreport.Visible = Layout().Project().IsSeismicDesign() || Layout().Project().IsAnchorDesign();
+            anchorSeismicSubreport.Visible = Layout().TextSource.IsAnchorDesign();
+            interactionSubreport.Visible = Layout().TextSource.IsInteractionDesign();
+            designNoteSubreport.Visible = Layout().TextSource.IsSeismicDesign() || Layout().TextSource.IsAnchorDesign();
             
             // Visibility is set before the base InitReport runs, so the base setup sees which
             // subreports are shown.

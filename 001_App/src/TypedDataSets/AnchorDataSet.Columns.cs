@@ -3477,6 +3477,10 @@ namespace TypedDataSets {
                 return this.IsNull(this.anchorDataTable.yZptFdbD62);
             }
 
+            public bool IsMeasure06Null() {
+                return this.IsNull(this.anchorDataTable.SQQtRfDVHm);
+            }
+
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
             public bool IsMeasure07Null() {
@@ -3769,6 +3773,10 @@ namespace TypedDataSets {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
             public bool IsMetric30Null() {
                 return this.IsNull(this.anchorDataTable.Column057);
+            }
+
+            public bool IsMetric31Null() {
+                return this.IsNull(this.anchorDataTable.Column058);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

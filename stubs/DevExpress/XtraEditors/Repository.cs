@@ -237,6 +237,7 @@ namespace DevExpress.XtraEditors.Repository
         /// <summary>Adds a value; one that is not an item becomes an item showing its text.</summary>
         public void Add(object item) { base.Add(item as ImageComboBoxItem ?? new ImageComboBoxItem(item?.ToString(), item)); }
         public void Add(string description, object value, int imageIndex) { Add(new ImageComboBoxItem(description, value, imageIndex)); }
+        public void Add(object value, string description) { Add(new ImageComboBoxItem(description, value)); }
         public ImageComboBoxItem GetItem(object value) { foreach (var i in this) if (Equals(i.Value, value)) return i; return null; }
         public void BeginUpdate() { }
         public void EndUpdate() { CollectionChanged?.Invoke(this, EventArgs.Empty); }

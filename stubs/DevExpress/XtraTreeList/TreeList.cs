@@ -106,6 +106,13 @@ namespace DevExpress.XtraTreeList
         public TreeListNode AppendNode(object nodeData, TreeListNode parentNode) { return AppendNode(nodeData, parentNode, CheckState.Unchecked); }
         public TreeListNode AppendNode(object nodeData, int parentNodeId) { return AppendNode(nodeData, FindNodeByID(parentNodeId)); }
         public TreeListNode AppendNode(object nodeData, int parentNodeId, CheckState checkState) { return AppendNode(nodeData, FindNodeByID(parentNodeId), checkState); }
+        public TreeListNode AppendNode(object nodeData, int parentNodeId, int imageIndex, int selectImageIndex, int stateImageIndex)
+        {
+            var node = AppendNode(nodeData, parentNodeId);
+            node.View.ImageIndex = imageIndex; node.View.SelectedImageIndex = selectImageIndex;
+            if (!Tree.CheckBoxes && stateImageIndex >= 0) node.View.StateImageIndex = stateImageIndex;
+            return node;
+        }
 
         public TreeListNode AppendNode(object nodeData, TreeListNode parentNode, CheckState checkState)
         {
@@ -194,6 +201,8 @@ namespace DevExpress.XtraTreeList
 
         public int GetVisibleIndexByNode(TreeListNode node) { return node == null ? -1 : VisibleNodes().IndexOf(node); }
         public TreeListNode GetNodeByVisibleIndex(int index) { List<TreeListNode> v = VisibleNodes(); return index >= 0 && index < v.Count ? v[index] : null; }
+        public void MovePrev() { TreeListNode n = GetNodeByVisibleIndex(GetVisibleIndexByNode(FocusedNode) - 1); if (n != null) FocusedNode = n; }
+        public void MoveNext() { TreeListNode n = GetNodeByVisibleIndex(GetVisibleIndexByNode(FocusedNode) + 1); if (n != null) FocusedNode = n; }
 
         public int TopVisibleNodeIndex
         {

@@ -36,6 +36,16 @@ namespace Analysis.Model
         public CalculationMethods.ReinforcementSpacing Support;
         public ModelTypes.ResultKind.AnchorLoadType StartNode;
         public ModelTypes.ResultKind.AnchorLoadType EndNode;
+
+        // Values the calculation reads and writes only under these names.
+        public ModelTypes.ResultKind.AnchorLoadType H2SZN5pvd;
+        public double AC3ht7j4Ta, bIWhpkwWfY, Cil3oCDb7, dUDUoBQU7, F2Hhkp509w, FElhccK5dT, GDFw4bkPj;
+        public double gfo, gfu, GmE2ZEoW2, He4hX962gl, HNphsvPkMR, i9MhWTZFMv;
+        public double kDZh4PaIUr, n07qWLo5g, nFwCnkihu, nMhkrs6cF, nOshhpTaey, o4thxk8s35, Oqfhq83bTP, P8OWBgdvG;
+        public double paJhNTI64U, QbBypFm4J, qFMhKcfXUG, rlehlQ2jXP, sHO8u0EIs, SNSfZ84r8;
+        public double TrTo30XNF, twaheDY6eB, VHLSAmKGm, xr7raZ8Hk;
+        public bool gfp, gga, KZcdXb3Mf;
+
         /// <summary>
         /// Returns a new nine-element array on each call, so callers never share storage. The loop
         /// only restates the zero that new arrays already hold.

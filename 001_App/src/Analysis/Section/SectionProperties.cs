@@ -27,6 +27,10 @@ namespace Analysis.Section
         public bool SectionIsConfined;
         public double[] SectionBarSpacing;
 
+        // Values the calculation reads and writes only under these names.
+        public bool ggi;
+        public double H2SZN5pvd, PTJ0XI9C8, sPPiWtVE9, TrTo30XNF;
+
         /// <summary>
         /// Arrays are sized here and never grown: four section nodes and rebar layers, nine
         /// strains, stresses, curvatures and bar spacings, fourteen node-list entries. Other array

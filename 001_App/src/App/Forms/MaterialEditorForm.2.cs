@@ -109,27 +109,27 @@ namespace App.Forms
 			// no longer loading or busy.
 			this.isLoading = false;
 			this.isBusy = false;
-			this.EaCpj4PFR();
-			this.UMbEBum4U();
-			this.ykFPdmbUp();
+			this.FillLookups();
+			this.RefreshState();
+			this.ShowHeader();
 			// A display name that is null, empty or only whitespace falls back to the current
 			// path.
 			string context = string.IsNullOrWhiteSpace(this.GetDisplayName()) ? this.GetCurrentPath() : this.GetDisplayName();
 			// The state saver is attached to materialTree before the tree is filled with this
 			// context.
 			this.dataSet = new ap.TreeListStateSaver(this.materialTree);
-			this.VYIi4HN01(context);
+			this.LoadTree(context);
 			// Expanding last means every node ends up expanded, whatever state the fill left.
 			this.materialTree.ExpandAll();
         }
 
 		/// <summary>
-		/// Refresh forwards to vWmk5ZePI.
+		/// Refresh forwards to RefreshState.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void OnRefreshClick(object sender, EventArgs e)
 		{
-			this.vWmk5ZePI();
+			this.RefreshState();
 		}
 
 		/// <summary>

@@ -53,7 +53,7 @@ internal partial class MaterialEditorForm : XtraForm, IToolTipHost
 			// In the limited edition a new entry may only be added while entries plus reserved
 			// ones stay below fifty; e.g. 47 entries and 2 reserved allow one more, 48 and 2 do
 			// not.
-			applyButton.Enabled = GetPageSource() != DisplayMode2.PageData.Limited || itemCount + GetReservedCount() < 50;
+			applyButton.Enabled = GetPageSource() != DisplayMode2.PageData.Limited || itemCount + GetSelectedIndex() < 50;
 			helpButton.Enabled = true;
 			// Single throws if no group or more than one group has this material id, so node "mId"
 			// values must match the groups one to one.
@@ -231,7 +231,7 @@ internal partial class MaterialEditorForm : XtraForm, IToolTipHost
 					item.Order,
 					item.Description,
 					item.IsEnabled,
-					GetUnitPrice()
+					GetMinimumAmount()
 				}, treeListNode.Id);
 			}
 		}
@@ -324,14 +324,14 @@ internal partial class MaterialEditorForm : XtraForm, IToolTipHost
 	{
 		rowIndex = formatter.Groups.Count;
 		itemCount = formatter.CountItems();
-		maximumAmount = (decimal)itemCount * GetUnitPrice();
-		int num = GetReservedCount() + itemCount;
+		maximumAmount = (decimal)itemCount * GetMinimumAmount();
+		int num = GetSelectedIndex() + itemCount;
 		// Free slots in the limited edition, e.g. 50 - 2 reserved - 47 entries = 1.
-		int num2 = 50 - GetReservedCount() - itemCount;
+		int num2 = 50 - GetSelectedIndex() - itemCount;
 		commentTextEdit.Text = rowIndex.ToString();
 		// Only the limited edition shows the breakdown of total, entries, reserved and free
 		// through the keyName format; otherwise just the entry count is shown.
-		urlTextEdit.Text = ((GetPageSource() == DisplayMode2.PageData.Limited) ? string.Format(keyName, new object[4] { num, itemCount, GetReservedCount(), num2 }) : itemCount.ToString());
+		urlTextEdit.Text = ((GetPageSource() == DisplayMode2.PageData.Limited) ? string.Format(keyName, new object[4] { num, itemCount, GetSelectedIndex(), num2 }) : itemCount.ToString());
 		aliasTextEdit.Text = string.Format(Resources2.StringTable.DecodeString(425416), maximumAmount);
 	}
 
@@ -377,7 +377,7 @@ internal partial class MaterialEditorForm : XtraForm, IToolTipHost
 		deleteButton.ToolTip = baseTooltip;
 		// Equality with fifty blocks adding once the cap is reached; the focus handler uses the
 		// same cap with a less-than check.
-		if (GetPageSource() == DisplayMode2.PageData.Limited && itemCount + GetReservedCount() == 50)
+		if (GetPageSource() == DisplayMode2.PageData.Limited && itemCount + GetSelectedIndex() == 50)
 		{
 			baseTooltip = AppHelper.LookupOrPrefix(GetLabels(), Resources2.StringTable.DecodeString(425546));
 			deleteButton.ToolTip = baseTooltip;

@@ -207,7 +207,7 @@ namespace App.Forms
             var newId = formatter.AddItem(materialFamilyId, materialFamily.GetSize(), diameter, tensileStrength, chemicalCompos, warnWire);
             formatter.SortGroups();
             formatter.SortItems();
-            RefreshTree(newId);
+            LoadTree(newId);
         }
 
         /// <summary>
@@ -276,7 +276,7 @@ namespace App.Forms
             formatter.AddItemForMaterial(name, materialFamilyId, diameter, tensileStrength, chemicalCompos, warnWire);
             formatter.SortGroups();
             formatter.SortItems();
-            RefreshTree(name);
+            LoadTree(name);
         }
 
         /// <summary>
@@ -304,7 +304,7 @@ namespace App.Forms
             }
             formatter.SortGroups();
             formatter.SortItems();
-            RefreshTree(exporter.Id);
+            LoadTree(exporter.Id);
         }
 
         /// <summary>
@@ -321,7 +321,7 @@ namespace App.Forms
                 wizard.SetFormatTexts(GetResources());
                 wizard.SetMessageTexts(GetLabels());
                 wizard.SetSelectionMode(GetPageSource());
-                wizard.SetCurrentQuantity(phwhIcyoMM + GetNextIdOffset());
+                wizard.SetCurrentQuantity(itemCount + GetSelectedIndex());
                 wizard.SetCurrentSelection(selectedGroup);
                 var ids = formatter.Groups.Select(c => c.Order).ToList();
                 wizard.SetExcludedMaterialIds(ids);
@@ -348,7 +348,7 @@ namespace App.Forms
             // The re-sort and refresh run even when the wizard was cancelled.
             formatter.SortGroups();
             formatter.SortItems();
-            RefreshTree(string.Empty);
+            LoadTree(string.Empty);
         }
 
         private void DeleteMaterial()
@@ -374,8 +374,8 @@ namespace App.Forms
             formatter.RemoveItem(exporter.Id);
             // The running item count is refreshed from the formatter after removal.
             // AddMaterialGroup passes it to the wizard as the current quantity.
-            phwhIcyoMM = formatter.CountItems();
-            RefreshTree(focusedName);
+            itemCount = formatter.CountItems();
+            LoadTree(focusedName);
         }
 
         private void DeleteGroup()
@@ -388,7 +388,7 @@ namespace App.Forms
 
             string focusedName = GetNeighborItemName(materialTree.FocusedNode);
             formatter.RemoveGroup(selectedGroup.Id);
-            RefreshTree(focusedName);
+            LoadTree(focusedName);
         }
 
         /// <summary>

@@ -18,6 +18,7 @@ using q;
 using Contracts;
 using BBUVLcDz42mGKHrcLtT;
 using App.Utilities;
+using Resources2;
 using ImR5wrIjwKutLaeQBD8;
 using Materials;
 using Items;
@@ -51,7 +52,7 @@ namespace App.Forms
         private ActiveContext presenter;
         private bool isReadOnly;
         private int rowIndex;
-        private int columnIndex;
+        private int itemCount;
         private decimal maximumAmount;
         private Order formatter;
         private Group selectedGroup;

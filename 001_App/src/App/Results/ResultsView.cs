@@ -130,7 +130,7 @@ namespace App.Results
             // On a failed check only the errors page is shown, without tab headers, and the method
             // returns before any browser navigates. The report pages keep whatever they showed
             // last.
-            if (_result.Messages.OhwtKcHew())
+            if (_result.Messages.HasCriticalErrors())
             {
                 summaryTabPage.PageVisible = false;
                 detailsTabPage.PageVisible = false;
@@ -150,7 +150,7 @@ namespace App.Results
             TabControl.ShowTabHeader = DevExpress.Utils.DefaultBoolean.True;
             // When the check passes, the errors page can still appear, with the warning icon, for
             // messages that do not block the result.
-            errorsTabPage.PageVisible = GetReport().Messages.cko();
+            errorsTabPage.PageVisible = GetReport().Messages.HasKindOneOrTwoErrors();
             errorsTabPage.Image = MelvaRa.Properties.Resources.Warn24;
 
             if (_result.TextSource.HasTensionFailure())

@@ -50,13 +50,13 @@ namespace App.Ribbon
             // When the first group's Id is 26, the anchor is taken from its fourth entry.
             // Otherwise the very first entry is used. Both paths assume the groups and entries
             // being indexed exist, because First throws on an empty sequence.
-            if (GetItemSource().GetGroups().First().Id == 26)
+            if (GetItemSource().GetSecondaryBinding().First().Id == 26)
             {
-                GetCurrentModel().Anchor = GetItemSource().GetGroups().First().Skip(3).First().First();
+                GetCurrentModel().Anchor = GetItemSource().GetSecondaryBinding().First().Skip(3).First().First();
             }
             else
             {
-                GetCurrentModel().Anchor = GetItemSource().GetGroups().First().First().First();
+                GetCurrentModel().Anchor = GetItemSource().GetSecondaryBinding().First().First().First();
             }
 
             GetCurrentModel().EndUpdate();
@@ -187,7 +187,7 @@ namespace App.Ribbon
                     layoutHost.RefreshView();
                     // The report source is reloaded so the pages tab shows the sample's reports
                     // when the guide targets it.
-                    layoutHost.reportSource.Reload();
+                    layoutHost.reportSource.ExpandAllNodes();
                     guideForm.SetCaption(StringTable.DecodeString(67728) + localizer.GetState().GetText(21088L) + StringTable.DecodeString(67738) + localizer.GetState().GetText(21086L));
                     guide.Properties.FlyoutLocation = GuideFlyoutLocation.Bottom;
                     guide.TargetElement = layoutHost.PagesTab;

@@ -22,7 +22,7 @@ namespace App.Ribbon {
             layoutHost.ImageSource.ControlTypeMeasure=ViewportControl.ComparisonMode.SingleEdge;
             layoutHost.ImageSource.CadMeasurement=MeasurementSettings.CadMeasurementKind.ShearKeyType.Standard;
             layoutHost.ImageSource.ArrowHeadType=default(devDept.Eyeshot.Entities.arrowheadType);
-            layoutHost.ImageSource.backgroundStyle.ZdI976QrS(ThemeColors.BaseFontSize);
+            layoutHost.ImageSource.backgroundStyle.SetTextHeight(ThemeColors.BaseFontSize);
             layoutHost.ImageSource.backgroundStyle.SetLineWeight(ThemeColors.LineSpacingFactor);
             // The font is rebuilt from the current size returned by bfw() and is always bold. Only
             // the family comes from the string table.
@@ -41,9 +41,9 @@ namespace App.Ribbon {
             layoutHost.ImageSource.Viewport.Viewports[0].Grid.ColorAxisY=ThemeColors.ShadowColor;
             layoutHost.ImageSource.Viewport.Viewports[0].Background.TopColor=ThemeColors.PanelWhite;
             layoutHost.ImageSource.Viewport.Viewports[0].Background.BottomColor=ThemeColors.LightGray;
-            layoutHost.ImageSource.backgroundStyle.Mpb4cs0ge(ThemeColors.SelectionBlue);
-            layoutHost.ImageSource.backgroundStyle.QaQlgjMCA(ThemeColors.MutedAmber);
-            layoutHost.ImageSource.backgroundStyle.Gp5GcvtOB(ThemeColors.AmberColor);
+            layoutHost.ImageSource.backgroundStyle.SetForegroundColor(ThemeColors.SelectionBlue);
+            layoutHost.ImageSource.backgroundStyle.SetBackgroundBottomColor(ThemeColors.MutedAmber);
+            layoutHost.ImageSource.backgroundStyle.SetBackgroundTopColor(ThemeColors.AmberColor);
             // ResetSettings runs after all the explicit values are set and before the flag is
             // restored. Moving it earlier or later changes which values end up in effect.
             layoutHost.ImageSource.ResetSettings(false);
@@ -59,13 +59,13 @@ namespace App.Ribbon {
         private void ApplyGridColor(object a, EventArgs b) {
             // The cast throws if EditValue is null or is not a Color. The same applies to the
             // other colour handlers.
-            layoutHost.ImageSource.backgroundStyle.Mpb4cs0ge((Color)foregroundColorEdit.EditValue);
+            layoutHost.ImageSource.backgroundStyle.SetForegroundColor((Color)foregroundColorEdit.EditValue);
             layoutHost.ImageSource.RefreshLoads(false);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ApplyBottomColor(object a, EventArgs b) {
-            layoutHost.ImageSource.backgroundStyle.QaQlgjMCA((Color)backgroundBottomColorEdit.EditValue);
+            layoutHost.ImageSource.backgroundStyle.SetBackgroundBottomColor((Color)backgroundBottomColorEdit.EditValue);
             layoutHost.ImageSource.RefreshLoads(false);
         }
 
@@ -101,7 +101,7 @@ namespace App.Ribbon {
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ApplyTopColor(object a, EventArgs b) {
-            layoutHost.ImageSource.backgroundStyle.Gp5GcvtOB((Color)backgroundTopColorEdit.EditValue);
+            layoutHost.ImageSource.backgroundStyle.SetBackgroundTopColor((Color)backgroundTopColorEdit.EditValue);
             layoutHost.ImageSource.RefreshLoads(false);
         }
 
@@ -135,16 +135,16 @@ namespace App.Ribbon {
                     layoutHost.ImageSource.backgroundStyle.SetLabelFont(new Font(layoutHost.ImageSource.backgroundStyle.GetLabelFont().Name,layoutHost.ImageSource.backgroundStyle.GetTextScale(),FontStyle.Bold));
                     layoutHost.ImageSource.RefreshLoads(false);
                 } else if(c==Resources2.StringTable.DecodeString(47782)) {
-                    layoutHost.ImageSource.backgroundStyle.Mpb4cs0ge(ThemeColors.SelectionBlue);
+                    layoutHost.ImageSource.backgroundStyle.SetForegroundColor(ThemeColors.SelectionBlue);
                     layoutHost.ImageSource.RefreshLoads(false);
                 } else if(c==Resources2.StringTable.DecodeString(47842)) {
-                    layoutHost.ImageSource.backgroundStyle.QaQlgjMCA(ThemeColors.MutedAmber);
+                    layoutHost.ImageSource.backgroundStyle.SetBackgroundBottomColor(ThemeColors.MutedAmber);
                     layoutHost.ImageSource.RefreshLoads(false);
                 } else if(c==Resources2.StringTable.DecodeString(47896)) {
                     layoutHost.ImageSource.backgroundStyle.SetGridColor(ThemeColors.OverlayGray);
                     layoutHost.ImageSource.RefreshLoads(false);
                 } else if(c==Resources2.StringTable.DecodeString(47946)) {
-                    layoutHost.ImageSource.backgroundStyle.Gp5GcvtOB(ThemeColors.AmberColor);
+                    layoutHost.ImageSource.backgroundStyle.SetBackgroundTopColor(ThemeColors.AmberColor);
                     layoutHost.ImageSource.RefreshLoads(false);
                 } else if(c==Resources2.StringTable.DecodeString(47992)) {
                     layoutHost.ImageSource.backgroundStyle.SetBackColor(ThemeColors.HighlightCyan);
@@ -178,7 +178,7 @@ namespace App.Ribbon {
                     // No RefreshLoads call follows here, unlike the branches around it.
                     layoutHost.ImageSource.ArrowHeadType=default(devDept.Eyeshot.Entities.arrowheadType);
                 } else if(c==Resources2.StringTable.DecodeString(48960)) {
-                    layoutHost.ImageSource.backgroundStyle.ZdI976QrS(ThemeColors.BaseFontSize);
+                    layoutHost.ImageSource.backgroundStyle.SetTextHeight(ThemeColors.BaseFontSize);
                     layoutHost.ImageSource.RefreshLoads(false);
                 } else if(c==Resources2.StringTable.DecodeString(49040)) {
                     layoutHost.ImageSource.backgroundStyle.SetLineWeight(ThemeColors.LineSpacingFactor);
@@ -217,7 +217,7 @@ namespace App.Ribbon {
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ApplyScale(object a, EventArgs b) {
             // EditValue must be a boxed double here.
-            layoutHost.ImageSource.backgroundStyle.ZdI976QrS((double)fontStyleComboBox.EditValue);
+            layoutHost.ImageSource.backgroundStyle.SetTextHeight((double)fontStyleComboBox.EditValue);
             layoutHost.ImageSource.RefreshLoads(false);
         }
 

@@ -416,7 +416,7 @@ namespace App.Ribbon
 		{
 			using (RegistrationWizard2.RegistrationForm registrationForm = new RegistrationWizard2.RegistrationForm())
 			{
-				registrationForm.SetModel(localizer);
+				registrationForm.SetProvider(localizer);
 				registrationForm.SetProduct(featureGate);
 				registrationForm.ShowDialog();
 			}
@@ -471,27 +471,27 @@ namespace App.Ribbon
 		{
 			hintController.HideHint();
 			ribbonHost.ShowApplicationButtonContentControl();
-			documentTree.Host.ShowPanel();
+			documentTree.FileGrid.ShowPanel();
 			historyList.Host.ShowPanel();
 			calculationPanel.orderGrid.ShowPanel();
-			buttonPanel.Host.ShowPanel();
+			buttonPanel.headerPanel.ShowPanel();
 			messagesPanel.Host.ShowPanel();
-			viewBinder.Host.ShowPanel();
+			viewBinder.contentPanel.ShowPanel();
 			startupTasks.Host.ShowPanel();
-			fileSystemWatcher.Host.ShowPanel();
+			fileSystemWatcher.LogoGallery.ShowPanel();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void OnFormDeactivate(object sender, System.EventArgs e)
 		{
-			documentTree.Host.HidePanel();
+			documentTree.FileGrid.HidePanel();
 			historyList.Host.HidePanel();
 			calculationPanel.orderGrid.HidePanel();
-			buttonPanel.Host.HidePanel();
+			buttonPanel.headerPanel.HidePanel();
 			messagesPanel.Host.HidePanel();
-			viewBinder.Host.HidePanel();
+			viewBinder.contentPanel.HidePanel();
 			startupTasks.Host.HidePanel();
-			fileSystemWatcher.Host.HidePanel();
+			fileSystemWatcher.LogoGallery.HidePanel();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -517,8 +517,8 @@ namespace App.Ribbon
 		{
 			// FindById is chained directly, so an id that is not present fails here rather than
 			// returning false.
-			AnchorKind kind = GetItemSource().GetItems().FindById(id).GetDefinition()
-				.GetKind();
+			AnchorKind? kind = GetItemSource().GetPrimaryBinding().FindItem(id)
+				.AnchorType;
 			// Only Object and Wheel kinds count as locked.
 			return kind.Equals(AnchorKind.Object) || kind.Equals(AnchorKind.Wheel);
 		}

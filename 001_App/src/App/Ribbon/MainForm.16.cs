@@ -117,7 +117,7 @@ namespace App.Ribbon
             settings.SetScale(Width);
             settings.SetPrecision(Height);
             settings.SetAutoSave(WindowState == FormWindowState.Maximized);
-            settings.SetPageFormat(GetCurrentModel().GetGalleryItemCode());
+            settings.SetPageFormat(GetCurrentModel().GetGeometry());
             string tempFile = AppPaths.GetDataFolder() + StringTable.DecodeString(56198);
             // The temporary file is deleted only when GetShowGridLines is false. Otherwise it is
             // kept for the next run.

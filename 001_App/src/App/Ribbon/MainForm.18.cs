@@ -16,8 +16,8 @@ namespace App.Ribbon
 		{
 		    // asm can be null when no element matches AnchorId. Every value taken from check below
 		    // is guarded by asm == null, so no check runs without an element.
-		    var asm = GetItemSource().GetElements().FindById(GetCurrentModel().AnchorId);
-			AnchorCheck check = new AnchorCheck(GetCurrentModel(), new ErrorCollection(), asm, localizer.GetText, settings.GetOptions());
+		    var asm = GetItemSource().GetPrimaryBinding().FindItem(GetCurrentModel().AnchorId);
+			AnchorCheck check = new AnchorCheck(GetCurrentModel(), new ErrorCollection(), asm, localizer.GetText, settings.GetReportAuthor());
 			FireProtectedElement.ThicknessSet edgeDistances;
             // With no element, the distances become a scalar zero. GetMinValue and the GetValueA
             // to GetValueD calls then still have a value to format.

@@ -239,11 +239,11 @@ namespace App.Ribbon
                 }
             }
 
-            element = GetItemSource().GetFilterGroups().FindElement(num);
+            element = GetItemSource().GetPrimaryBinding().FindItem(num);
 
             if (element == null)
             {
-                if (((b & ProfileFile.LoadOptions.NativeFormat) == 0) && GetCurrentModel().GetAnchorKind() == AnchorKind.AnchorPlate)
+                if (((b & ProfileFile.LoadOptions.NativeFormat) == 0) && GetCurrentModel().Details == AnchorKind.AnchorPlate)
                 {
                     XtraMessageBox.Show(localizer.GetState().GetText(21131L) + StringTable.DecodeString(66002) + num.ToString() + StringTable.DecodeString(66010), StringTable.DecodeString(66016), MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 }
@@ -251,11 +251,11 @@ namespace App.Ribbon
                 // Falls back to the first element of the first group when the stored anchor id is
                 // not in the catalog, so the model is never left without an anchor while any
                 // groups exist.
-                if (GetItemSource().GetFilterGroups().Any())
+                if (GetItemSource().GetPrimaryBinding().Any())
                 {
                     // First() on the inner sequences throws if the first group or its first
                     // subgroup is empty; only the outer sequence is checked by Any().
-                    element = GetItemSource().GetFilterGroups().First().First().First();
+                    element = GetItemSource().GetPrimaryBinding().First().First().First();
                 }
             }
 
@@ -272,7 +272,7 @@ namespace App.Ribbon
             // view switching below reads the final anchor kind.
             GetCurrentModel().EndUpdate();
 
-            switch (GetCurrentModel().GetAnchorKind())
+            switch (GetCurrentModel().Details)
             {
                 case AnchorKind.None:
                     this.ShowStartScreen();

@@ -60,7 +60,7 @@ namespace App.Ribbon
 				// Detach from the outgoing model first, so its events no longer reach this form
 				// once it is replaced.
 				currentModel.PropertyChanged -= OnAnchorStateChanged;
-				currentModel.JjhcVGesA -= OnRecalculateClick;
+				currentModel.GeometryChanged -= OnRecalculateClick;
 			}
 			currentModel = model;
 			// Every view and helper below is pointed at the new model before any handler is
@@ -77,7 +77,7 @@ namespace App.Ribbon
 			layoutHost.filterSource.SetProjectData(currentModel);
 			layoutHost.reportSource.Calculation = currentModel;
 			layoutHost.reportSource.TooltipBuilder = activeContext;
-			layoutHost.reportSource.ge33teVsa(settings.GetShowSupports());
+			layoutHost.reportSource.AnnotationsSuppressed = settings.GetShowSupports();
 			layoutHost.dataBinder.ErrorProvider = activeContext;
 			detailBinder.Parameters = currentModel;
 			detailBinder.ChangeRecorder = changeTracker;
@@ -90,7 +90,7 @@ namespace App.Ribbon
 			if (currentModel != null)
 			{
 				currentModel.PropertyChanged += OnAnchorStateChanged;
-				currentModel.JjhcVGesA += OnRecalculateClick;
+				currentModel.GeometryChanged += OnRecalculateClick;
 				OnRecalculateClick(null, EventArgs.Empty);
 			}
 			layoutHost.dataController.gYKh4nrHl0(currentModel);

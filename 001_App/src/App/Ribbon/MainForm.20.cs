@@ -158,7 +158,7 @@ namespace App.Ribbon
 
             // KeepUnitSystem is added only when the gallery code is not UserDefined. AsTemplate
             // and Untitled are always set.
-            if (GetCurrentModel().GetGalleryCode() != CodeKinds.GalleryItemCode.UserDefined)
+            if (GetCurrentModel().GetGeometry() != CodeKinds.GalleryItemCode.UserDefined)
             {
                 options |= ProfileValidation.ProfileFile.LoadOptions.KeepUnitSystem;
             }
@@ -245,7 +245,7 @@ namespace App.Ribbon
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void OnRunIodClick(object  sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            documentInfo.Execute();
+            documentInfo.ResetSelections();
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -253,7 +253,7 @@ namespace App.Ribbon
         {
             // Resolve yields the filter group and fixing group too. Only the fire-protected
             // element is kept.
-            GetItemSource().GetFixings().Resolve(GetCurrentModel().AnchorId, out Filtering.FilterGroup _, out Fixings.FixingGroup _, out Analysis.FireProtectedElement element);
+            GetItemSource().GetPrimaryBinding().LocateItem(GetCurrentModel().AnchorId, out Filtering.FilterGroup _, out Fixings.FixingGroup _, out Analysis.FireProtectedElement element);
 
             // The demand is computed against the element's currently selected hef, marked with the
             // Selected source.
@@ -265,11 +265,11 @@ namespace App.Ribbon
         [MethodImpl(MethodImplOptions.NoInlining)]
         private Analysis.FireProtectedElement.ThicknessSet BuildEdgeSettings()
         {
-            Analysis.FireProtectedElement element = GetItemSource().GetFixings().GetElement(GetCurrentModel().AnchorId);
+            Analysis.FireProtectedElement element = GetItemSource().GetPrimaryBinding().FindItem(GetCurrentModel().AnchorId);
 
             // The check gets a new ErrorCollection that nothing else holds, so whatever the check
             // collects goes nowhere after this method returns.
-            AnchorDesign.Checks.AnchorCheck check = new AnchorDesign.Checks.AnchorCheck(GetCurrentModel(), new ErrorFilters.ErrorCollection(), element, new global::Formatting.LengthFormatter(localizer.GetText), settings.GetUnitSettings());
+            AnchorDesign.Checks.AnchorCheck check = new AnchorDesign.Checks.AnchorCheck(GetCurrentModel(), new ErrorFilters.ErrorCollection(), element, new global::Formatting.LengthFormatter(localizer.GetText), settings.GetReportAuthor());
 
             return check.EffectiveTensionResistance();
         }
@@ -363,9 +363,9 @@ namespace App.Ribbon
         {
             // The element comes through Resolve here, while BuildEdgeSettings uses GetElement.
             // Both are keyed by the model's AnchorId.
-            GetItemSource().GetFixings().Resolve(GetCurrentModel().AnchorId, out Filtering.FilterGroup _, out Fixings.FixingGroup _, out Analysis.FireProtectedElement element);
+            GetItemSource().GetPrimaryBinding().LocateItem(GetCurrentModel().AnchorId, out Filtering.FilterGroup _, out Fixings.FixingGroup _, out Analysis.FireProtectedElement element);
 
-            AnchorDesign.Checks.AnchorCheck check = new AnchorDesign.Checks.AnchorCheck(GetCurrentModel(), new ErrorFilters.ErrorCollection(), element, new global::Formatting.LengthFormatter(localizer.GetText), settings.GetUnitSettings());
+            AnchorDesign.Checks.AnchorCheck check = new AnchorDesign.Checks.AnchorCheck(GetCurrentModel(), new ErrorFilters.ErrorCollection(), element, new global::Formatting.LengthFormatter(localizer.GetText), settings.GetReportAuthor());
 
             return check.ShearResistance();
         }
@@ -491,12 +491,12 @@ namespace App.Ribbon
             {
                 case Design2.DesignMethod2.Temperature:
                     // The editor's value is an index into the catalog's temperature range list.
-                    GetCurrentModel().TemperatureRange = GetItemSource().GetPrimaryBinding().ShortTimeValues().GetByIndex((int) EditorHelpers.EditorUtilities.GetEditValue(sender));
+                    GetCurrentModel().TemperatureRange = GetItemSource().GetPrimaryBinding().ShortTimeValues().FindById((int) EditorHelpers.EditorUtilities.GetEditValue(sender));
                     break;
                 case Design2.DesignMethod2.FireClass:
                     // The same editor index picks an entry from the fire resistance class list
                     // when the method is FireClass.
-                    GetCurrentModel().SetFireResistanceClass(GetItemSource().GetPrimaryBinding().FilterCount().GetByIndex((int) EditorHelpers.EditorUtilities.GetEditValue(sender)));
+                    GetCurrentModel().SetTemperatureRangeAux(GetItemSource().GetPrimaryBinding().FilterCount().FindById((int) EditorHelpers.EditorUtilities.GetEditValue(sender)));
                     break;
                 // Any other design method throws before a step is recorded.
                 default: throw new ArgumentOutOfRangeException();
@@ -510,9 +510,9 @@ namespace App.Ribbon
         private void OnTemperatureChanged(object  sender, EventArgs e)
         {
             // The edit value must box a decimal, or the cast throws.
-            GetCurrentModel().SetTemperature((decimal) EditorHelpers.EditorUtilities.GetEditValue(sender));
+            GetCurrentModel().ElementCost = (decimal) EditorHelpers.EditorUtilities.GetEditValue(sender);
 
-            TrySaveState(autoSaveIntervalEdit.Caption, autoSaveIntervalSpinEdit.GetDisplayText(GetCurrentModel().GetTemperature()), false);
+            TrySaveState(autoSaveIntervalEdit.Caption, autoSaveIntervalSpinEdit.GetDisplayText(GetCurrentModel().ElementCost), false);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

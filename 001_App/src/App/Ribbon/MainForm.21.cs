@@ -118,7 +118,7 @@ namespace App.Ribbon
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void OnReportSourceCommandClick(object sender, ItemClickEventArgs e)
 		{
-			this.layoutHost.reportSource.CfCofUrNP().PvSDX3ZMH();
+			this.layoutHost.reportSource.Presenter.RequestFullRecalculation();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -239,37 +239,37 @@ namespace App.Ribbon
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void OnPreviousRecordClick(object sender, ItemClickEventArgs e)
 		{
-			this.layoutHost.reportSource.aul.MovePrev();
+			this.layoutHost.reportSource.anchorTree.MovePrev();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void OnNextRecordClick(object sender, ItemClickEventArgs e)
 		{
-			this.layoutHost.reportSource.aul.MoveNext();
+			this.layoutHost.reportSource.anchorTree.MoveNext();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void OnReloadPageClick(object sender, ItemClickEventArgs e)
 		{
-			this.layoutHost.reportSource.btF6PJBEg();
+			this.layoutHost.reportSource.ToggleDetailView();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void OnReportPrimaryActionClick(object sender, ItemClickEventArgs e)
 		{
-			this.layoutHost.reportSource.aut();
+			this.layoutHost.reportSource.ToggleLevelOne();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void OnReportSecondaryActionClick(object sender, ItemClickEventArgs e)
 		{
-			this.layoutHost.reportSource.auu();
+			this.layoutHost.reportSource.ToggleLevelTwo();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void OnReportTertiaryActionClick(object sender, ItemClickEventArgs e)
 		{
-			this.layoutHost.reportSource.aus();
+			this.layoutHost.reportSource.ToggleExpandAll();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -462,7 +462,7 @@ namespace App.Ribbon
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void OnModeChanged(object sender, EventArgs e)
 		{
-			this.buttonPanel.Exeg4UdQE(sender, e);
+			this.buttonPanel._Button4Aktiviert_VisibleChanged(sender, e);
 			// Every dependent component is switched to the same autoSave value so none keeps
 			// logging or recording on its own.
 			this.helpToolButton.Visibility = (this.autoSave ? BarItemVisibility.Always : BarItemVisibility.Never);
@@ -477,7 +477,7 @@ namespace App.Ribbon
 			if (flag)
 			{
 				this.htmlViewer.MessagesEnabled = this.autoSave;
-				this.htmlViewer.MainRibbon.sJatMhrrNT(this.autoSave);
+				this.htmlViewer.MainRibbon.IsDirty = this.autoSave;
 			}
 			// The settings entry is enabled only when the report title contains the given marker
 			// text.
@@ -513,7 +513,7 @@ namespace App.Ribbon
 		private void OnZoomCheckChanged(object sender, EventArgs e)
 		{
 			CheckEdit checkEdit = (CheckEdit)sender;
-			this.layoutHost.reportSource.ge33teVsa(checkEdit.Checked);
+			this.layoutHost.reportSource.AnnotationsSuppressed = checkEdit.Checked;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

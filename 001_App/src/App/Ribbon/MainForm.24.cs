@@ -115,7 +115,7 @@ namespace App.Ribbon
             {
                 // The cast to int truncates the value returned by of8U0ul3a before comparing, so
                 // only ids within int range can match.
-                return !(m.Id == (int)projektDaten.of8U0ul3a());
+                return !(m.Id == (int)projektDaten.GetGeometry());
             }
         }
 

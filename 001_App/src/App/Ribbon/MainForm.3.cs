@@ -108,23 +108,23 @@ namespace App.Ribbon {
 			fileSystemWatcher.SetHintType(settings.HintType);
 
 			UpdateSplashStatus(Resources2.StringTable.DecodeString(29564));
-			commandRouter = new ManufacturerRibbon.RibbonLogoUpdater(accessChecker, GetItemSource().GetGeometries(), localizer, activeContext, fillColorEdit);
+			commandRouter = new ManufacturerRibbon.RibbonLogoUpdater(accessChecker, GetItemSource().GetView(), localizer, activeContext, fillColorEdit);
 
 			// When the keyword contains the given marker, group 30 is switched on if it exists and
 			// is inactive, before the group list is handed to the view binder.
 			if (settings.GetKeyword().Contains(Resources2.StringTable.DecodeString(29614))) {
-				FilterGroup group = GetItemSource().GetGroups().GetById(30L);
+				FilterGroup group = GetItemSource().GetSecondaryBinding().GetById(30L);
 				if (group != null && !group.Active) {
 					group.Active = true;
 				}
 			}
-			viewBinder.SecondaryCatalog = GetItemSource().GetGroups();
+			viewBinder.SecondaryCatalog = GetItemSource().GetSecondaryBinding();
 			viewBinder.Catalog = GetItemSource().GetPrimaryBinding();
 			// With exactly one group there is nothing to choose between, so the backstage item and
 			// the second main button are hidden.
-			if (GetItemSource().GetGroups().GetItems().Count() == 1) {
+			if (GetItemSource().GetSecondaryBinding().GetItems().Count() == 1) {
 				backstageItem.Visible = false;
-				accessChecker.mainButtons.Buttons[1].Properties.Visible = false;
+				accessChecker.toolPanel.Buttons[1].Properties.Visible = false;
 			}
 
 			UpdateSplashStatus(Resources2.StringTable.DecodeString(29632));
@@ -134,23 +134,23 @@ namespace App.Ribbon {
 			// catalog changes.
 			PopulateTreeList(GetItemSource().GetPrimaryBinding(), EventArgs.Empty);
 
-			layoutHost.profilePanel.SetSelection(GetItemSource().GetSelection());
+			layoutHost.profilePanel.SetSelection(GetItemSource().GetTertiaryBinding());
 			layoutHost.profilePanel.StatusMessage += new EventHandler<EventArgs>(RaiseStatusMessage);
 			layoutHost.profilePanel.ShowRequested += new EventHandler(ShowProfileEditor);
 			layoutHost.profilePanel.HideRequested += new EventHandler(HideProfileEditor);
 			layoutHost.profilePanel.SetChangeTracker(changeTracker);
-			layoutHost.summaryPanel.SetSelection(GetItemSource().GetSelection());
-			documentInfo.ContentProvider = GetItemSource().GetSelection();
-			overviewPanel.SetSelection(GetItemSource().GetSelection());
-			detailBinder.SeismicData = GetItemSource().GetSelection();
-			GetItemSource().GetSelection().ContentChanged += new EventHandler(RefreshProfileState);
-			GetItemSource().GetSelection().SelectionChanged += new EventHandler(RefreshProfileState);
+			layoutHost.summaryPanel.SetSelection(GetItemSource().GetTertiaryBinding());
+			documentInfo.ContentProvider = GetItemSource().GetTertiaryBinding();
+			overviewPanel.SetSelection(GetItemSource().GetTertiaryBinding());
+			detailBinder.SeismicData = GetItemSource().GetTertiaryBinding();
+			GetItemSource().GetTertiaryBinding().ContentChanged += new EventHandler(RefreshProfileState);
+			GetItemSource().GetTertiaryBinding().SelectionChanged += new EventHandler(RefreshProfileState);
 
 			bool hasRebarGroups = false;
 			// Rebar support is on only if at least one selected entry with a count above zero
 			// belongs to a known group. For example, groups {10, 30} and selected ids {30} give
 			// true, while {50} or an empty selection gives false.
-			List<long> groupIds = GetItemSource().GetGroups().Select(group => group.Id).ToList();
+			List<long> groupIds = GetItemSource().GetSecondaryBinding().Select(group => group.Id).ToList();
 			List<long> selectedIds = GetSelectedIds().Where(entry => entry.Count > 0).Select(entry => entry.GroupId).ToList();
 			hasRebarGroups = groupIds.Intersect(selectedIds).Any();
 			accessChecker.SetHighlighted(hasRebarGroups);
@@ -185,11 +185,11 @@ namespace App.Ribbon {
 			CodeKinds.GalleryItemCode? pageFormat = settings.GetPageFormat();
 			// A missing page format falls back to the first geometry's id. First() throws if the
 			// item source has no geometries.
-			projektDaten.SetGeometry(pageFormat.GetValueOrDefault((CodeKinds.GalleryItemCode)GetItemSource().GetGeometries().First().Id));
+			projektDaten.SetGeometry(pageFormat.GetValueOrDefault((CodeKinds.GalleryItemCode)GetItemSource().GetView().First().Id));
 			// A stored format can name a geometry that is no longer in the item source; it is then
 			// replaced by the first one, so the project always refers to a listed geometry.
-			if (GetItemSource().GetGeometries().All(group => group.Id != (long)projektDaten.GetGeometry())) {
-				projektDaten.SetGeometry((CodeKinds.GalleryItemCode)GetItemSource().GetGeometries().First().Id);
+			if (GetItemSource().GetView().All(group => group.Id != (long)projektDaten.GetGeometry())) {
+				projektDaten.SetGeometry((CodeKinds.GalleryItemCode)GetItemSource().GetView().First().Id);
 			}
 
 			calculator = new AnchorDesign5.AnchorDesigner(projektDaten, localizer);
@@ -205,17 +205,17 @@ namespace App.Ribbon {
 
 			layoutHost.mainTabs.SelectedPageChanged += new DevExpress.XtraTab.TabPageChangedEventHandler(OnLayoutTabChanged);
 
-			buttonPanel.dismissButton.Click += new EventHandler(OnAlertDismissed);
-			buttonPanel.resetButton.Click += new EventHandler(OnResetTimerTick);
+			buttonPanel.updateButton.Click += new EventHandler(OnAlertDismissed);
+			buttonPanel.laterButton.Click += new EventHandler(OnResetTimerTick);
 
-			accessChecker.topButtons.ButtonClick += new DevExpress.XtraBars.Docking2010.ButtonEventHandler(OnWidgetButtonClick);
-			accessChecker.mainButtons.ButtonClick += new DevExpress.XtraBars.Docking2010.ButtonEventHandler(OnWidgetButtonClick);
-			accessChecker.navigationButtons.ButtonClick += new DevExpress.XtraBars.Docking2010.ButtonEventHandler(OnWidgetButtonClick);
-			accessChecker.footerButtons.ButtonClick += new DevExpress.XtraBars.Docking2010.ButtonEventHandler(OnWidgetButtonClick);
+			accessChecker.filePanel.ButtonClick += new DevExpress.XtraBars.Docking2010.ButtonEventHandler(OnWidgetButtonClick);
+			accessChecker.toolPanel.ButtonClick += new DevExpress.XtraBars.Docking2010.ButtonEventHandler(OnWidgetButtonClick);
+			accessChecker.themePanel.ButtonClick += new DevExpress.XtraBars.Docking2010.ButtonEventHandler(OnWidgetButtonClick);
+			accessChecker.reportPanel.ButtonClick += new DevExpress.XtraBars.Docking2010.ButtonEventHandler(OnWidgetButtonClick);
 
 			accessChecker.designTile.ItemClick += new TileItemClickEventHandler(OnDesignTileClick);
-			accessChecker.prerequisitesTile.ItemClick += new TileItemClickEventHandler(OnInspectionTileClick);
-			accessChecker.projectsTile.ItemClick += new TileItemClickEventHandler(OnNewTileClick);
+			accessChecker.pageTile.ItemClick += new TileItemClickEventHandler(OnInspectionTileClick);
+			accessChecker.helpTile.ItemClick += new TileItemClickEventHandler(OnNewTileClick);
 
 			documentModel.actionButton.Click += new EventHandler(OnMenuItemOneClick);
 			documentTree.copyButton.Click += new EventHandler(OnMenuItemTwoClick);
@@ -233,7 +233,7 @@ namespace App.Ribbon {
 			layoutHost.refreshButton.Click += new EventHandler(OnFormLoadRefresh);
 			pqbSS9yUse.importButton.Click += new EventHandler(OnRegisterClicked);
 			pqbSS9yUse.resetButton.Click += new EventHandler(OnOptionsButtonClick);
-			buttonPanel.fifthButton.Click += new EventHandler(OnMenuItemFiveClick);
+			buttonPanel._NeuesLayoutErstellen.Click += new EventHandler(OnMenuItemFiveClick);
 			viewBinder.copyButton.Click += new EventHandler(OnViewCopyClick);
 			viewBinder.aboutButton.Click += new EventHandler(ShowAboutBox);
 			startupTasks.eighthButton.Click += new EventHandler(OnMenuItemEightClick);
@@ -244,7 +244,7 @@ namespace App.Ribbon {
 			layoutHost.statusPanel.MouseMove += new MouseEventHandler(OnImageAreaMouseMove);
 
 			pqbSS9yUse.applyButton.Click += new EventHandler(OnMenuItemSixClick);
-			pqbSS9yUse.SetSettingsStore(GetItemSource().GetGeometries());
+			pqbSS9yUse.SetSettingsStore(GetItemSource().GetView());
 			pqbSS9yUse.SetThemeDefinition(settings);
 			pqbSS9yUse.styleCombo.EditValueChanged += new EventHandler(OnRibbonStyleChanged);
 			pqbSS9yUse.hintTypeComboBox.EditValueChanged += new EventHandler(OnZoomChanged);
@@ -256,8 +256,8 @@ namespace App.Ribbon {
 			lookAndFeel.LookAndFeel.StyleChanged += new EventHandler(OnSkinChanged2);
 			ApplyStartupLayout();
 
-			accessChecker.firstTile.ItemClick += new TileItemClickEventHandler(OnTileOneClick);
-			accessChecker.secondTile.ItemClick += new TileItemClickEventHandler(OnTileTwoClick);
+			accessChecker.infoTile.ItemClick += new TileItemClickEventHandler(OnTileOneClick);
+			accessChecker.newsTile.ItemClick += new TileItemClickEventHandler(OnTileTwoClick);
 
 			layoutHost.viewportControl.SelectionChanged += new ModelViewer.ViewportControl.SelectionChangedHandler(OnViewportSelectionChanged);
 
@@ -340,7 +340,7 @@ namespace App.Ribbon {
 			#endregion
 
 			detailBinder.helpButton.Click += new EventHandler(OpenSettingsDialog);
-			if (accessChecker.IsToggleMode()) {
+			if (accessChecker.IsHighlighted()) {
 				alignLeftButton.ButtonStyle = BarButtonStyle.Check;
 			}
 
@@ -353,8 +353,8 @@ namespace App.Ribbon {
 			// alerts are shown on launch; with one whose service is not running a warning is
 			// flagged; with a running service the alert timer is started instead.
 			if (!Formatting2.LabelTextFactory.IsSet(Resources2.StringTable.DecodeString(30200)) && !Formatting2.LabelTextFactory.IsSet(Resources2.StringTable.DecodeString(30238))) {
-				buttonPanel.ResetAlerts();
-				buttonPanel.LoadAlerts();
+				buttonPanel.ShowNotes();
+				buttonPanel.LoadLatestDocument();
 				if (IsLocalInstallPresent()) {
 					if (IsServiceRunning(Resources2.StringTable.DecodeString(30270))) {
 						alertTimer.Enabled = true;

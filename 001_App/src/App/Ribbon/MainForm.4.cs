@@ -44,7 +44,7 @@ namespace App.Ribbon
 			settings.SetReportProject(activeSettings.Author());
 			settings.SetReportSite(activeSettings.Category());
 			settings.SetReportEngineer(activeSettings.Source());
-			settings.SetReportDestination(activeSettings.Destination());
+			settings.SetReportCustomer(activeSettings.Destination());
 			settings.SetReportChecker(activeSettings.Reference());
 			settings.SetReportComment(activeSettings.Note());
 		}

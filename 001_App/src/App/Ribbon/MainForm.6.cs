@@ -395,8 +395,8 @@ namespace App.Ribbon
         {
             // The router is given a snapshot of the model before the recalculate action runs, so
             // the action works on a fixed copy rather than the live model.
-            commandRouter.SetModel(this.currentModel.CreateSnapshot());
-            commandRouter.GetRecalculateAction().Invoke();
+            commandRouter.ApplyManufacturer(this.currentModel.GetGeometry());
+            commandRouter.GetClickHandler().Invoke();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

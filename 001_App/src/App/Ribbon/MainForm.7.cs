@@ -269,7 +269,7 @@ namespace App.Ribbon
                     calculator.PageName = settings.GetReportAuthor();
                     // The fire-protected element decides which branch runs. When it is null, the
                     // anchor has no valid parent in the catalog and no design can be run.
-                    GetItemSource().GetAnchorCatalog().GetValidParent(GetCurrentModel().AnchorId, out FilterGroup oParent, out FixingGroup oCat, out FireProtectedElement oBB);
+                    GetItemSource().GetPrimaryBinding().LocateItem(GetCurrentModel().AnchorId, out FilterGroup oParent, out FixingGroup oCat, out FireProtectedElement oBB);
                     if (oBB is not null)
                     {
                         // The load list and the second failure-mode pass depend on a successful

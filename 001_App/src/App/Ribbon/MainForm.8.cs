@@ -365,7 +365,7 @@ namespace App.Ribbon
                     previewPageComboBox.Items.Clear();
                     previewPageComboBox.Items.Add(new ImageComboBoxItem(Localizer2.Instance().Translate(21725L), ViewportControl.AnchorAlignment.Normal));
                     previewPageComboBox.Items.Add(new ImageComboBoxItem(Localizer2.Instance().Translate(21724L) + Resources2.StringTable.DecodeString(42250), ViewportControl.AnchorAlignment.HighSeismic));
-                    previewPageEdit.EditValue = layoutHost.ImageSource.backgroundStyle.GetPreviewPage();
+                    previewPageEdit.EditValue = layoutHost.ImageSource.backgroundStyle.GetMode();
                     previewPageEdit.Visibility = BarItemVisibility.Always;
                 }
 
@@ -380,7 +380,7 @@ namespace App.Ribbon
                 // whatever value it held before.
                 if (GetCurrentModel().DesignMethod == Design2.DesignMethod2.Ec2 || GetCurrentModel().DesignMethod == Design2.DesignMethod2.Cip)
                 {
-                    autoSaveIntervalEdit.EditValue = GetCurrentModel().GetConcreteFactor();
+                    autoSaveIntervalEdit.EditValue = GetCurrentModel().ElementCost;
                 }
 
                 // Seismic categories One and Two share the group caption and show the option
@@ -823,8 +823,8 @@ namespace App.Ribbon
                     case Design2.DesignMethod2.Cip:
                         {
                             schedules = GetItemSource().GetPrimaryBinding().LongTimeValues();
-                            currentEntry = schedules.FirstAtOrAfterId(GetCurrentModel().GetAlternateRange().Id);
-                            GetCurrentModel().SetAlternateRange(currentEntry);
+                            currentEntry = schedules.FirstAtOrAfterId(GetCurrentModel().GetTemperatureRangeAux().Id);
+                            GetCurrentModel().SetTemperatureRangeAux(currentEntry);
                         }
                         break;
                     default:

@@ -142,7 +142,7 @@ public partial class MainForm
 	private void ShowStartScreen()
 	{
 		// The model is switched to start mode before the ribbon and panels are rearranged.
-		GetCurrentModel().SetMode(Catalog3.AnchorKind.Start);
+		GetCurrentModel().Details = Catalog3.AnchorKind.Start;
 		ribbonHost.HideApplicationButtonContentControl();
 		ribbonHost.Minimized = true;
 		ribbonHost.ShowExpandCollapseButton = DefaultBoolean.False;
@@ -236,7 +236,7 @@ public partial class MainForm
 		OnRecalculateClick(this, null);
 		// This flag is set only after the recalculation above has run.
 		designViewShown = true;
-		GetCurrentModel().SetMode(Catalog3.AnchorKind.Design);
+		GetCurrentModel().Details = Catalog3.AnchorKind.Design;
 		pasteButton.Enabled = true;
 		animationTimer.Enabled = true;
 		// This comes last, after the recalculation and the mode change, so the tracker starts from
@@ -256,7 +256,7 @@ public partial class MainForm
 			htmlViewer = new RebarViewerControl();
 			htmlViewer.Name = "DXRControl";
 			htmlViewer.Dock = DockStyle.Fill;
-			htmlViewer.Context = activeContext;
+			htmlViewer.ActiveView = activeContext;
 			// The viewer and its detail panel are built only on the first call. Later calls skip
 			// this block and only switch pages and visibility, so the ribbon pages below are added
 			// to the categories only once.
@@ -265,7 +265,7 @@ public partial class MainForm
 			htmlViewer.SetLabel(settings.GetUserLabel());
 			htmlViewer.SetDocumentModel(GetSelectedIds());
 			base.Controls.Add(htmlViewer);
-			htmlViewer.SetSettings(settings);
+			htmlViewer.SetViewMode(settings);
 			htmlViewer.SetDisplayName(settings.GetDisplayName());
 			htmlViewer.ConfigureViewport();
 			htmlViewer.SetSelectedElement(GetCurrentModel());
@@ -296,8 +296,8 @@ public partial class MainForm
 			htmlViewer.ApplyPendingView();
 			htmlViewer.MessageHost = changeTracker;
 			htmlViewer.MessagesEnabled = autoSave;
-			htmlViewer.MainRibbon.SetChangeTracker(changeTracker);
-			htmlViewer.MainRibbon.SetAutoSave(autoSave);
+			htmlViewer.MainRibbon.UndoRedo = changeTracker;
+			htmlViewer.MainRibbon.IsDirty = autoSave;
 		}
 		base.FormBorderStyle = FormBorderStyle.Sizable;
 		ribbonHost.Visible = true;
@@ -325,7 +325,7 @@ public partial class MainForm
 		htmlViewer.PrintPage.Visible = true;
 		alertSettingsButton.Visibility = BarItemVisibility.Always;
 		// The mode switches to viewer only after all ribbon pages have been toggled.
-		GetCurrentModel().SetMode(Catalog3.AnchorKind.Viewer);
+		GetCurrentModel().Details = Catalog3.AnchorKind.Viewer;
 		statusBar.Visible = false;
 		// The form's own status bar is hidden above and the ribbon is pointed at the viewer's
 		// status bar instead. The start screen and the design view do not point it back here.

@@ -47,43 +47,43 @@ namespace App.Ribbon
             }
             else if (propertyName == Resources2.StringTable.DecodeString(50624))
             {
-                this.ShowSidePopup(AnchorplateStyle.TopLeftHoleSpacing, this.GetCurrentModel().Spacings.GetTopLeftHoleSpacing(), Resources2.StringTable.DecodeString(51406), ContentAlignment.BottomCenter);
+                this.ShowSidePopup(AnchorplateStyle.TopLeftHoleSpacing, this.GetCurrentModel().Spacings.FirstValue(), Resources2.StringTable.DecodeString(51406), ContentAlignment.BottomCenter);
             }
             else if (propertyName == Resources2.StringTable.DecodeString(50642))
             {
-                this.ShowSidePopup(AnchorplateStyle.TopRightHoleSpacing, this.GetCurrentModel().Spacings.GetTopRightHoleSpacing(), Resources2.StringTable.DecodeString(51468), ContentAlignment.BottomCenter);
+                this.ShowSidePopup(AnchorplateStyle.TopRightHoleSpacing, this.GetCurrentModel().Spacings.SecondValue(), Resources2.StringTable.DecodeString(51468), ContentAlignment.BottomCenter);
             }
             else if (propertyName == Resources2.StringTable.DecodeString(50660))
             {
-                this.ShowSidePopup(AnchorplateStyle.TopSpacing, this.GetCurrentModel().Spacings.GetTopSpacing(), Resources2.StringTable.DecodeString(51530), ContentAlignment.BottomCenter);
+                this.ShowSidePopup(AnchorplateStyle.TopSpacing, this.GetCurrentModel().Spacings.ThirdValue(), Resources2.StringTable.DecodeString(51530), ContentAlignment.BottomCenter);
             }
             else if (propertyName == Resources2.StringTable.DecodeString(50678))
             {
-                this.ShowSidePopup(AnchorplateStyle.LeftSpacing, this.GetCurrentModel().Spacings.GetLeftSpacing(), Resources2.StringTable.DecodeString(51592), ContentAlignment.BottomCenter);
+                this.ShowSidePopup(AnchorplateStyle.LeftSpacing, this.GetCurrentModel().Spacings.FourthValue(), Resources2.StringTable.DecodeString(51592), ContentAlignment.BottomCenter);
             }
             else if (propertyName == Resources2.StringTable.DecodeString(50696))
             {
-                this.ShowSidePopup(AnchorplateStyle.RightSpacing, this.GetCurrentModel().Spacings.GetRightSpacing(), Resources2.StringTable.DecodeString(51654), ContentAlignment.BottomCenter);
+                this.ShowSidePopup(AnchorplateStyle.RightSpacing, this.GetCurrentModel().Spacings.FifthValue(), Resources2.StringTable.DecodeString(51654), ContentAlignment.BottomCenter);
             }
             else if (propertyName == Resources2.StringTable.DecodeString(50714))
             {
-                this.ShowSidePopup(AnchorplateStyle.BottomSpacing, this.GetCurrentModel().Spacings.GetBottomSpacing(), Resources2.StringTable.DecodeString(51716), ContentAlignment.BottomRight);
+                this.ShowSidePopup(AnchorplateStyle.BottomSpacing, this.GetCurrentModel().Spacings.SixthValue(), Resources2.StringTable.DecodeString(51716), ContentAlignment.BottomRight);
             }
             else if (propertyName == Resources2.StringTable.DecodeString(50732))
             {
-                this.ShowSidePopup(AnchorplateStyle.TopSpacingRightHole, this.GetCurrentModel().Spacings.GetTopSpacingRightHole(), Resources2.StringTable.DecodeString(51778), ContentAlignment.BottomRight);
+                this.ShowSidePopup(AnchorplateStyle.TopSpacingRightHole, this.GetCurrentModel().Spacings.SeventhValue(), Resources2.StringTable.DecodeString(51778), ContentAlignment.BottomRight);
             }
             else if (propertyName == Resources2.StringTable.DecodeString(50750))
             {
-                this.ShowSidePopup(AnchorplateStyle.TopSpacingLeftHole, this.GetCurrentModel().Spacings.GetTopSpacingLeftHole(), Resources2.StringTable.DecodeString(51840), ContentAlignment.BottomRight);
+                this.ShowSidePopup(AnchorplateStyle.TopSpacingLeftHole, this.GetCurrentModel().Spacings.EighthValue(), Resources2.StringTable.DecodeString(51840), ContentAlignment.BottomRight);
             }
             else if (propertyName == Resources2.StringTable.DecodeString(50768))
             {
-                this.ShowSidePopup(AnchorplateStyle.RightSpacingLeftHole, this.GetCurrentModel().Spacings.GetRightSpacingLeftHole(), Resources2.StringTable.DecodeString(51902), ContentAlignment.BottomRight);
+                this.ShowSidePopup(AnchorplateStyle.RightSpacingLeftHole, this.GetCurrentModel().Spacings.NinthValue(), Resources2.StringTable.DecodeString(51902), ContentAlignment.BottomRight);
             }
             else if (propertyName == Resources2.StringTable.DecodeString(50786))
             {
-                this.ShowSidePopup(AnchorplateStyle.RightSpacingRightHole, this.GetCurrentModel().Spacings.GetRightSpacingRightHole(), Resources2.StringTable.DecodeString(51964), ContentAlignment.BottomRight);
+                this.ShowSidePopup(AnchorplateStyle.RightSpacingRightHole, this.GetCurrentModel().Spacings.TenthValue(), Resources2.StringTable.DecodeString(51964), ContentAlignment.BottomRight);
             }
             else if (propertyName == Resources2.StringTable.DecodeString(50804))
             {

@@ -316,7 +316,7 @@ namespace App.Ribbon
                     
             CodeKinds.GalleryItemCode code = (CodeKinds.GalleryItemCode)(int)filterGroup.Id;
                     
-            GetCurrentModel().SetGalleryCode(code);
+            GetCurrentModel().SetGeometry(code);
 
             animationTimer.Interval = Tk6qWxHOIN;
 

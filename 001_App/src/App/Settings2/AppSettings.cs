@@ -2084,5 +2084,43 @@ namespace App.Settings2
 		}
 
 		internal delegate void ChangedEventHandler(object sender, EventArgs e);
+
+		// The options panel's own settings, kept under the names its callers use.
+		private string licenseText = string.Empty;
+		private int viewMode;
+		private string unitModule = string.Empty;
+		private bool firstOption;
+		private bool secondOption;
+		private bool thirdOption;
+		private string fontName = Resources2.StringTable.DecodeString(372574);
+		private int renderHint = -1;
+		private int meshSize;
+		private bool touchMode;
+		private string userLabel = string.Empty;
+		private string displayName = string.Empty;
+		private bool saveOnExit;
+		private bool restoreLastSession;
+
+		public string vk() { return this.licenseText; }
+		public void itWhB16lp2(string value) { this.licenseText = value; }
+		public int ZHUhSu46cK() { return this.viewMode; }
+		public void C0qhExwPMf(int value) { this.viewMode = value; }
+		public string V7KlXyAqr() { return this.unitModule; }
+		public bool LiShF14Bm7() { return this.firstOption; }
+		public void e1ahkt5Dll(bool value) { this.firstOption = value; }
+		public bool B7rhIMHEC1() { return this.secondOption; }
+		public void bKlhOhOoKi(bool value) { this.secondOption = value; }
+		public bool EHZhdpdAnW() { return this.thirdOption; }
+		public void U1GhMMKgkQ(bool value) { this.thirdOption = value; }
+		public string khthtXTZAD() { return this.fontName; }
+		public void QtKhYlkQ1U(string value) { this.fontName = value; }
+		public int BgQh1M8nPD() { return this.renderHint; }
+		public void tFphXmXgdj(int value) { this.renderHint = value; }
+		public int xAWxRoqql() { return this.meshSize; }
+		public void SetTouchMode(bool value) { this.touchMode = value; }
+		public string GetUserLabel() { return this.userLabel; }
+		public string GetDisplayName() { return this.displayName; }
+		public bool GetSaveOnExit() { return this.saveOnExit; }
+		public bool GetRestoreLastSession() { return this.restoreLastSession; }
 	}
 }

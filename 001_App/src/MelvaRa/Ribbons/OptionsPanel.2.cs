@@ -15,27 +15,27 @@ namespace MelvaRa.Ribbons {
 			moduleComboBox.Properties.Items.Clear();
 			modeCombo.SelectedIndex = GetThemeDefinition().ZHUhSu46cK();
 			moduleComboBox.Properties.Items.Add(new DevExpress.XtraEditors.Controls.ImageComboBoxItem("Measurement Units", "Windows Default", 0));
-			if (GetSettingsStore().fox(9L) != null) {
+			if (GetSettingsStore().FindById(9L) != null) {
 				this.moduleComboBox.Properties.Items.Add(new DevExpress.XtraEditors.Controls.ImageComboBoxItem("Imperial_Inch", "Imperial_Inch", 0));
 			}
-			if (GetSettingsStore().fox(10L) != null) {
+			if (GetSettingsStore().FindById(10L) != null) {
 				this.moduleComboBox.Properties.Items.Add(new DevExpress.XtraEditors.Controls.ImageComboBoxItem("Metric_microns", "Metric_microns", 0));
 			}
-			if (GetSettingsStore().fox(46L) != null) {
+			if (GetSettingsStore().FindById(46L) != null) {
 				this.moduleComboBox.Properties.Items.Add(new DevExpress.XtraEditors.Controls.ImageComboBoxItem("Metric_cm", "Metric_cm", 0));
 			}
-			if (GetSettingsStore().fox(49L) != null) {
+			if (GetSettingsStore().FindById(49L) != null) {
 				this.moduleComboBox.Properties.Items.Add(new DevExpress.XtraEditors.Controls.ImageComboBoxItem("Metric_M", "Metric_M", 0));
 			}
 			// Decimal foot is offered if any one of the three related entries exists.
-			if (GetSettingsStore().fox(36L) != null || GetSettingsStore().fox(38L) != null || GetSettingsStore().fox(37L) != null) {
+			if (GetSettingsStore().FindById(36L) != null || GetSettingsStore().FindById(38L) != null || GetSettingsStore().FindById(37L) != null) {
 				this.moduleComboBox.Properties.Items.Add(new DevExpress.XtraEditors.Controls.ImageComboBoxItem("Imperial_Decimal_Foot", "Imperial_Decimal_Foot", 0));
 			}
 
-			if (GetSettingsStore().fox(43L) != null) {
+			if (GetSettingsStore().FindById(43L) != null) {
 				this.moduleComboBox.Properties.Items.Add(new DevExpress.XtraEditors.Controls.ImageComboBoxItem("Imperial_Fractional_Inch", "Imperial_Fractional_Inch", 0));
 			}
-			if (GetSettingsStore().fox(45L) != null) {
+			if (GetSettingsStore().FindById(45L) != null) {
 				this.moduleComboBox.Properties.Items.Add(new DevExpress.XtraEditors.Controls.ImageComboBoxItem("Imperial_Architectural_Feet_and_Inches", "Imperial_Architectural_Feet_and_Inches", 0));
 			}
 			this.moduleComboBox.Properties.Items.Add(new DevExpress.XtraEditors.Controls.ImageComboBoxItem("Angle (Degrees)", "Angle (Degrees)", 0));
@@ -147,10 +147,10 @@ namespace MelvaRa.Ribbons {
 			this.Cursor = Cursors.WaitCursor;
 			WebFetch.WebRequestHelper.ProxyCheck proxyCheck = new WebFetch.WebRequestHelper.ProxyCheck(initialMessage);
 			// Any status value above 1 selects the alternative connection text.
-			string text = ((int) proxyCheck.uabrN73pb() > 1) ? languageProvider.GetState().GetText(26465L) : languageProvider.GetState().GetText(26408L);
+			string text = ((int) proxyCheck.GetStatus() > 1) ? languageProvider.GetState().GetText(26465L) : languageProvider.GetState().GetText(26408L);
 			this.cacheLabel.Text = (proxyCheck.GetUsesProxy() ? languageProvider.GetState().GetText(26414L) : languageProvider.GetState().GetText(26413L));
 			this.connectionItem.Text = text;
-			switch (proxyCheck.uabrN73pb()) {
+			switch (proxyCheck.GetStatus()) {
 				case WebFetch.WebRequestHelper.ConnectionStatus.Direct:
 					this.expiryDescriptionLabel.Text = languageProvider.GetState().GetText(26413L);
 					break;

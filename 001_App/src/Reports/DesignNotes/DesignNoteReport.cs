@@ -259,7 +259,7 @@ namespace Reports.DesignNotes
                         case DesignMethod2.Standard:
                             // Limit value of the edge distance result, normalized to the report
                             // unit before printing.
-                            var alpha_om = Layout().TextSource.GetResult(ResultKind.ResultIndex.EdgeDistance).GetLimits().Value;
+                            var alpha_om = Layout().TextSource.FindMaxTensionEntry(ResultKind.ResultIndex.EdgeDistance).GetLimits().Value;
                             // Text 21463 must contain a '|' separator: index 1 is read
                             // unconditionally below, so a translation without it throws
                             // IndexOutOfRangeException.
@@ -283,11 +283,11 @@ namespace Reports.DesignNotes
                     switch (ReportModel().DesignMethod)
                     {
                         case DesignMethod2.Standard:
-                            anyPara = Layout().TextSource.GetResult(ResultKind.ResultIndex.Slenderness).GetStatus().IsActive;
+                            anyPara = Layout().TextSource.FindMaxTensionEntry(ResultKind.ResultIndex.Slenderness).GetStatus().IsActive;
                             break;
                         case DesignMethod2.Simplified:
                         case DesignMethod2.Advanced:
-                            anyPara = Layout().TextSource.GetExtendedResult(ResultKind.ResultIndex.Slenderness).GetStatus().IsExtendedActive;
+                            anyPara = Layout().TextSource.FindMaxShearEntry(ResultKind.ResultIndex.Slenderness).GetStatus().IsExtendedActive;
                             break;
                         default:
                             throw new ArgumentOutOfRangeException();
@@ -330,12 +330,12 @@ namespace Reports.DesignNotes
                     {
                         case DesignMethod2.Standard:
                             anyPara =
-                                Layout().TextSource.FindResult(
+                                Layout().TextSource.FindMaxTensionEntry(
                                     ResultKind.ResultIndex.Bending, true) != null;
                             break;
                         case DesignMethod2.Simplified:
                         case DesignMethod2.Advanced:
-                            anyPara = Layout().TextSource.FindExtendedResult(ResultKind.ResultIndex.Bending, true) != null;
+                            anyPara = Layout().TextSource.FindMaxShearEntry(ResultKind.ResultIndex.Bending, true) != null;
                             break;
                         default:
                             throw new ArgumentOutOfRangeException();

@@ -227,8 +227,8 @@ namespace App.AnchorPlate.Views
                 this.localizer = value;
                 // The new source, null included, goes to every child control before the null
                 // check, so children are updated even when localization is removed.
-                this.dataController.SetResourceSource(value);
-                this.reportSource.SetResourceSource(value);
+                this.dataController.SetPresenter(value);
+                this.reportSource.CalculationModel = value;
                 this.filterSource.SetTranslator(value);
                 this.dataBinder.TextModel = value;
                 this.parameterPanel.SetLocalization(value);
@@ -322,7 +322,7 @@ namespace App.AnchorPlate.Views
             ((DevExpress.XtraEditors.XtraScrollableControl)this.contentSplitter).Appearance.BackColor2 = ThemeColors.LightGray;
             // Tab headers are hidden, so pages are switched only from code.
             this.mainTabs.ShowTabHeader = DevExpress.Utils.DefaultBoolean.False;
-            dataController.TagTextChanged += new EventHandler<EventArgs>(this.OnTagTextChanged);
+            dataController.Changed += new EventHandler<EventArgs>(this.OnTagTextChanged);
             ImageSource.ViewChanged += new ViewportControl.ViewChangedHandler(this.OnSettingsPropertyChanged);
             // This bar item is never shown to the user.
             this.customBarItem.Visibility = DevExpress.XtraBars.BarItemVisibility.Never;

@@ -14,9 +14,9 @@ namespace App.AnchorPlate.Views
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void ApplyViewCommand(string a)
         {
-            // The right-hand view is shown before the command is matched, so it appears even for a
-            // command that then throws or changes nothing.
-            dataController.ShowRightView();
+            // The editors' colours are reset before the command is matched, even for a command
+            // that then throws or changes nothing.
+            dataController.ApplyControlBackColor();
             // Each command matches one branch only, compared by exact, case-sensitive string
             // equality. A branch that only sets colours (the later multi-item ones) leaves the 3D
             // model untouched.

@@ -54,7 +54,7 @@ namespace App.AnchorPlate.Views
    // The header depends on the language setting. English loads a script in the head. Spanish and
    // all other languages link a stylesheet, and the Spanish header also adds a base tag that sends
    // links to a new window.
-   switch (localizer.GetSettings().UkKf0bAeZ()) {
+   switch (localizer.GetSettings().GetLanguage()) {
     case Editions.LanguageCode.English: 
      // Each header ends inside an open src or href attribute. The matching scriptTag string starts
      // with the resource path and closes that attribute and the head element.
@@ -339,7 +339,7 @@ namespace App.AnchorPlate.Views
   [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
   public void ShowSummaryPage() {
    parameterTabs.SelectedTabPage = HeaderTab;
-   dataBinder.IkedLihAG();
+   dataBinder.SelectErrorsTab();
   }
   [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
   public void RotateViewRight() {
