@@ -2,11 +2,11 @@ namespace AnchorDesign3
 {
     partial class AnchorDesignControl
     {
-        private DevExpress.XtraLayout.LayoutControlItem Guotrt1Ppo;
-        private DevExpress.XtraLayout.LayoutControlItem S3StlEkayT;
-        private DevExpress.XtraLayout.LayoutControlItem CM5tVkEafr;
-        private DevExpress.XtraLayout.LayoutControlItem nDEYD6flbc;
-        private DevExpress.XtraLayout.LayoutControlItem ISLYCT2ulX;
+        internal DevExpress.XtraLayout.LayoutControlItem Guotrt1Ppo;
+        internal DevExpress.XtraLayout.LayoutControlItem S3StlEkayT;
+        internal DevExpress.XtraLayout.LayoutControlItem CM5tVkEafr;
+        internal DevExpress.XtraLayout.LayoutControlItem nDEYD6flbc;
+        internal DevExpress.XtraLayout.LayoutControlItem ISLYCT2ulX;
         private DevExpress.XtraEditors.TextEdit FactorEdit;
 
         #region Component Designer generated code

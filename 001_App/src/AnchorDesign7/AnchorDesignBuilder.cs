@@ -122,7 +122,7 @@ namespace AnchorDesign7
                         group.SetRegion(groupRow.IsFaxNull() ? "" : groupRow.Author);
                         group.SetGrade(groupRow.IsMobileNull() ? "" : groupRow.Url);
                         group.SetFinish(groupRow.IsRegionNull() ? "" : groupRow.Email);
-                        group.SetCoating(groupRow.IsProvinceNull() ? "" : groupRow.Coating);
+                        group.SetCoating(groupRow.IsProvinceNull() ? "" : groupRow.Province);
                         group.SetRemark(groupRow.IsTitleNull() ? "" : groupRow.Title2);
                         group.SetReference(groupRow.Category);
                         group.SetQuantity(groupRow.Quantity);
@@ -676,7 +676,7 @@ namespace AnchorDesign7
             item.GetSectionData().SetScale(tbottom.Amount);
             item.GetPrimaryExposure().SetTax(tbottom.IsTaxNull() ? 0d : tbottom.Tax);
             item.GetPrimaryExposure().SetTotal(tbottom.IsTotalNull() ? 0d : tbottom.Total);
-            item.GetSectionData().SetWidth(tbottom.IsSectionWidthNull() ? 0d : tbottom.SectionWidth);
+            item.GetSectionData().SetWidth(tbottom.IsElevationNull() ? 0d : tbottom.Elevation);
             item.GetPrimaryExposure().SetPrice(tbottom.IsPriceNull() ? 0d : tbottom.Price);
             // A null speed defaults to the scale. That is why SetScale must come first.
             item.GetPrimaryExposure().SetSpeed(tbottom.IsSpeedNull() ? item.GetSectionData().GetScale() : tbottom.Speed);

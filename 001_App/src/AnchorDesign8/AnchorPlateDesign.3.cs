@@ -1,3 +1,4 @@
+using ERaiXrq9qAs1PpfdwEx;
 using System;
 using System.Runtime.CompilerServices;
 
@@ -335,7 +336,7 @@ namespace AnchorDesign8
 					{
 						// 3.25 in the alternate unit system, converted to metric before it is
 						// stored.
-						ConcreteThickness = ToMetric(3.25, UnitSystem.CreateAlternateUnits());
+						ConcreteThickness = Units.UnitConversions.ToMetric(3.25, UnitSystem.CreateAlternateUnits());
 					}
 				}
 				finally
@@ -612,7 +613,7 @@ namespace AnchorDesign8
 			{
 				// Uses a tolerance check, so changes smaller than what AlmostEquals counts as a
 				// difference are dropped and queue no change.
-				if (AlmostEquals(shearLoad, value))
+				if (Units.UnitConversions.AlmostEquals(shearLoad, value))
 				{
 					return;
 				}
@@ -632,7 +633,7 @@ namespace AnchorDesign8
 			set
 			{
 				// Same tolerance rule as for the double properties, using the decimal comparison.
-				if (AlmostEqualsDecimal(safetyFactor, value))
+				if (Units.UnitConversions.AlmostEqualsDecimal(safetyFactor, value))
 				{
 					return;
 				}
@@ -651,7 +652,7 @@ namespace AnchorDesign8
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				if (AlmostEquals(tensileLoad, value))
+				if (Units.UnitConversions.AlmostEquals(tensileLoad, value))
 				{
 					return;
 				}
@@ -697,11 +698,11 @@ namespace AnchorDesign8
 						// Turning the plate on fills defaults only where the stored values are
 						// near zero: thickness 10 and size 310 by 150. Values the user already
 						// entered are kept.
-						if (IsNearZero(anchorplateThickness))
+						if (Units.UnitConversions.IsNearZero(anchorplateThickness))
 						{
 							anchorplateThickness = 10.0;
 						}
-						if (IsNearZero(anchorplate.X()) || IsNearZero(anchorplate.Y()))
+						if (Units.UnitConversions.IsNearZero(anchorplate.X()) || Units.UnitConversions.IsNearZero(anchorplate.Y()))
 						{
 							anchorplate = new Vector2D(310.0, 150.0);
 						}

@@ -1,3 +1,4 @@
+using jm8ophq5HgSfOvf4ygD;
 using System;
 using System.Drawing;
 using System.Linq;
@@ -577,7 +578,7 @@ namespace AnchorDesign8
                         if (shearResistance != Seismic.SeismicCategory.None)
                         {
                             loadMode = default(LoadModel.ConcreteStateKind);
-                            LoadsAnchor.ExternalAdjustment(true);
+                            LoadsAnchor.SetFlipped(true);
                             BendingAvailable = false;
                         }
                         QueueChange("SeismicCategorie", ActionFlags.ChangeKind.Property);

@@ -1,3 +1,5 @@
+using jm8ophq5HgSfOvf4ygD;
+using VXv8vCqlsfRJti9ZMQP;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -20,17 +20,17 @@ namespace AnchorMaterialSelection
     public partial class FilterPanel : XtraUserControl, IAnchorSelectionInfo {
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ApplyMethodFilter(object sender, EventArgs e) {
-            // If nothing is checked, res is empty and every entry is excluded.
+            // If nothing is checked, res is empty and every entry that lists fixing types is excluded.
             List<FixingType> res = (from CheckedListBoxItem i in this.checkedComboB.Properties.Items where i.CheckState == CheckState.Checked select (FixingType)i.Value).ToList<FixingType>();
             if (this.materialFilter == null) {
                 // The predicate captures this call's list. The filter is created and registered
                 // once, and later calls replace its predicate through UpdateFilter rather than
                 // adding a second filter for the same criterion.
-                this.materialFilter = new FilteredSelection(o => res.Contains(o.FixingType), false);
+                this.materialFilter = new FilteredSelection(new FixingTypeFilter { res = res }.MatchesFixingTypes, false);
                 this.ContentProvider.AddFilter(this.materialFilter);
             }
             else {
-                this.ContentProvider.UpdateFilter(this.materialFilter, o => res.Contains(o.FixingType));
+                this.ContentProvider.UpdateFilter(this.materialFilter, new FixingTypeFilter { res = res }.MatchesFixingTypesOrEmpty);
             }
             this.RaiseValueChanged(sender);
         }

@@ -32,6 +32,24 @@ namespace AnchorMaterialSelection
         // them, an item that does not state the value passes, and each test is given twice (the
         // first for AddFilter, the copy for UpdateFilter).
 
+        /// <summary>
+        /// Products that offer an embedment depth between the chosen limits with at least the
+        /// chosen fixture thickness, for the seismic category of the panel's design.
+        /// </summary>
+        private sealed class HefFilterState
+        {
+            public FilterPanel Panel;
+
+            public double hefMin;
+
+            public double hefMax;
+
+            public double tfixMin;
+
+            internal bool MatchesHefAndTfix(IAnchorCatalogItem item) { return item.HefAndTfixAvailable(hefMin, hefMax, tfixMin, Panel.AnchorFilter.SeismicCategorie); }
+            internal bool MatchesHefAndTfixCopy(IAnchorCatalogItem item) { return MatchesHefAndTfix(item); }
+        }
+
         /// <summary>Products whose nominal diameter reaches the chosen minimum.</summary>
         private sealed class LowerLimitState
         {

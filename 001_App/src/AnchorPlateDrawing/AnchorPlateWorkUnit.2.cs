@@ -30,7 +30,7 @@ namespace AnchorPlateDrawing
                 // The dimension line sits below the lower of the plate's bottom edge and y = 0,
                 // pushed down by offset. For example, bottomOffset 10 with plate origin Y 30 gives
                 // min(0, -20) - 5 = -25 for an offset of 5.
-                double y = Math.Min(0, this.bottomOffset - GetPlateOrigin().Y) - offset;
+                double y = Math.Min(0, this.bottomOffset - AnchorStartPoint().Y) - offset;
                 // The dimension line is placed at the X midpoint of the two bores. For bores at X
                 // 40 and X 100 that is 40 - (-60)/2 = 70.
                 dimension = new LinearDim(Plane.XY, local, local2, new Point3D((local.X - (local.X - local2.X) / 2.0), y, 0.0), 0x12);
@@ -141,7 +141,7 @@ namespace AnchorPlateDrawing
                 // The dimension line sits to the right of the plate, at baseOffsetX plus any
                 // positive leftover width, plus offset. For example, width 300, spacings 200,
                 // origin X 20 and edgeOffset 30 give max(0, 50) = 50, added to baseOffsetX.
-                double x = (this.baseOffsetX + Math.Max(0.0, ((Settings.Anchorplate.X() - Settings.RealSpacingsAllX) - GetPlateOrigin().X) - this.edgeOffset)) + offset;
+                double x = (this.baseOffsetX + Math.Max(0.0, ((Settings.Anchorplate.X() - Settings.RealSpacingsAllX) - AnchorStartPoint().X) - this.edgeOffset)) + offset;
                 // The dimension line is placed at the Y midpoint of the two bores. For bores at Y
                 // 0 and Y 80 that is 40.
                 dimension = new LinearDim(plane, local, local2, new Point3D(x, (local.Y - (local.Y - local2.Y) / 2.0), 0.0), 0x12);

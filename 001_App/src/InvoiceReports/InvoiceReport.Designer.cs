@@ -162,7 +162,7 @@ namespace InvoiceReports
 				foreach (Order family in GetAnchorFamilies())
 				{
 					family.CountItems();
-					comments.AppendLine(string.Format(Resources2.StringTable.DecodeString(394614), position, family.Secr8Hig6(), family.CountItems()));
+					comments.AppendLine(string.Format(Resources2.StringTable.DecodeString(394614), position, family.Reference, family.CountItems()));
 					position++;
 				}
 				comments.AppendLine();
@@ -174,7 +174,7 @@ namespace InvoiceReports
 				foreach (Order secondaryFamily in GetSecondaryAnchors())
 				{
 					secondaryFamily.CountItems();
-					comments.AppendLine(string.Format(Resources2.StringTable.DecodeString(394848), position, secondaryFamily.Secr8Hig6(), secondaryFamily.CountItems()));
+					comments.AppendLine(string.Format(Resources2.StringTable.DecodeString(394848), position, secondaryFamily.Reference, secondaryFamily.CountItems()));
 					position++;
 				}
 				comments.AppendLine();

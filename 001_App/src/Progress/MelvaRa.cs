@@ -441,6 +441,7 @@ namespace RebarDesign2
         Collections.RecordList RebarFam { set; }
         long RebarFamId { get; }
         App.Sections.BeamSection LoadsRebar { get; }
+        App.Sections.BeamSection LoadsAnchor { get; }
         Charting.ChartSeries BauteilAuflager { get; set; }
         Charting.ChartSeries BauteilBestand { get; set; }
         Charting.ChartSeries BauteilNeu { get; set; }

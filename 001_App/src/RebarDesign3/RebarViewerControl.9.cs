@@ -327,6 +327,12 @@ namespace RebarDesign3
             tabControl.SelectedTabPage = tbpageRotateImage;
         }
 
+        /// <summary>The page browser offers no developer tools; its properties dialog shows the loaded page.</summary>
+        public void ShowDevTools()
+        {
+            htmlViewer.ShowPropertiesDialog();
+        }
+
         /// <summary>
         /// Renders the saved camera at 2000x2000 with shadows, planar reflections, view cube and
         /// coordinate icon off, then returns whatever image the clipboard holds afterwards. The

@@ -86,6 +86,43 @@ namespace RebarDrawing
         }
 
         /// <summary>
+        /// The Bend case: the members, straight bars, loads and dimensions of the loop model, plus
+        /// one bent bar per position in each layer of the existing member. A bent bar drops from
+        /// the top layer at the front face (first layer) or the back face (second layer) and runs
+        /// along the bottom layer. pinSolid and spacerSolid enclose the bent bars of each layer.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void BuildModel2(System.ComponentModel.BackgroundWorker worker)
+        {
+            BuildGeometry(worker);
+            var primary = GetProject().BauteilBestand.GetPrimaryUnit();
+            var secondary = GetProject().BauteilBestand.GetSecondaryUnit();
+            for (int layer = 0; layer < 2; layer++)
+            {
+                var unit = layer == 0 ? primary : secondary;
+                Double diameter = unit.GetBaseValue();
+                Double barLength = GetProject().BauteilBestand.GetDepth() - unit.GetThreshold() - 0.02;
+                // The vertical leg runs from the top layer's axis to the bottom layer's axis, as the
+                // straight bars of BuildGeometry place them.
+                Double top = -diameter / 2 - primary.GetWeight() - 0.2;
+                Double bottom = -GetProject().BauteilBestand.GetHeight() + diameter / 2 + 0.2 + secondary.GetTolerance();
+                Double front = -BestandHalfExtents.Y + unit.GetThreshold() + 0.01;
+                Double y = layer == 0 ? front : front + barLength;
+                Double x0 = -BestandHalfExtents.X - GetProject().BauteilNeu.GetRailSpacing() + unit.GetOffset() + diameter / 2 + 0.1;
+                List<Mesh> meshes = layer == 0 ? frontMeshes : topMeshes;
+                for (int i = 0; i < unit.GetPriority(); i++)
+                {
+                    // -90° turns the horizontal leg to +Y from the front face, +90° to -Y from the back.
+                    AddBentBarMeshes(meshes, new Point3D(x0 + i * unit.GetRate(), y, top), layer == 0 ? -90.0 : 90.0, diameter, GetBarBendRadius(diameter),
+                        top - bottom + diameter / 2, barLength, layer == 0 ? GetScene().GetExistingPrimaryGroup() : GetScene().GetExistingSecondaryGroup());
+                }
+                Solid box = Solid.CreateBox(((unit.GetPriority() - 1) * unit.GetRate()) + diameter + 2, barLength + 2, top - bottom + diameter + 2);
+                box.Translate(x0 - diameter / 2 - 1, front - 1, bottom - diameter / 2 - 1);
+                if (layer == 0) pinSolid = box; else spacerSolid = box;
+            }
+        }
+
+        /// <summary>
         /// Returns start, then indexA - 1 jittered points stepping about 35.1 along the axis, then
         /// end. When the span is shorter than 70.2, only start and end are returned. Z is always
         /// taken from end.

@@ -211,9 +211,9 @@ namespace RebarImport
                             figure.SetGuideValues(rebarRow.FirstDouble, rebarRow.SecondDouble, rebarRow.ThirdDouble,
                                 rebarRow.FourthDouble, rebarRow.FifthDouble, rebarRow.SixthDouble, rebarRow.SeventhDouble,
                                 rebarRow.EighthDouble, rebarRow.NinthDouble);
-                            figure.SetStartLength(rebarRow.IsGainNull() ? 0.0 : rebarRow.Gain);
-                            figure.SetEndLength(rebarRow.IsBiasNull() ? 0.0 : rebarRow.Bias);
-                            figure.SetMiddleLength(rebarRow.IsNoiseNull() ? 0.0 : rebarRow.Noise);
+                            figure.SetStartLength(rebarRow.IsFirstOptionalNull() ? 0.0 : rebarRow.Gain);
+                            figure.SetEndLength(rebarRow.IsSecondOptionalNull() ? 0.0 : rebarRow.Bias);
+                            figure.SetMiddleLength(rebarRow.IsThirdOptionalNull() ? 0.0 : rebarRow.Noise);
                             // When the rebar has no picture of its own, it falls back to the
                             // family photo. That photo may itself still be null at this point.
                             if (!rebarRow.IsElapsedNull())

@@ -455,43 +455,36 @@ namespace Rendering
 			this.thumbnail = a;
 		}
 
-		private System.Drawing.Color foregroundColor;
-
-		private System.Drawing.Color backgroundTopColor;
-
-		private System.Drawing.Color backgroundBottomColor;
-
-		private double textHeight;
-
 		private double arrowheadSize;
-
-		private bool isEnabled;
 
 		private bool showUnlimitedEdges;
 
 		private bool showSymbols;
 
-		public System.Drawing.Color GetForegroundColor() { return this.foregroundColor; }
+		// The ribbon's foreground and background top/bottom colours are the drawing's line,
+		// highlight and shadow colours; text height, enabled state and the generic height and
+		// visibility fields are one each.
+		public System.Drawing.Color GetForegroundColor() { return this.lineColor; }
 
-		public void SetForegroundColor(System.Drawing.Color a) { this.foregroundColor = a; }
+		public void SetForegroundColor(System.Drawing.Color a) { this.lineColor = a; }
 
-		public System.Drawing.Color GetBackgroundTopColor() { return this.backgroundTopColor; }
+		public System.Drawing.Color GetBackgroundTopColor() { return this.highlightColor; }
 
-		public void SetBackgroundTopColor(System.Drawing.Color a) { this.backgroundTopColor = a; }
+		public void SetBackgroundTopColor(System.Drawing.Color a) { this.highlightColor = a; }
 
-		public System.Drawing.Color GetBackgroundBottomColor() { return this.backgroundBottomColor; }
+		public System.Drawing.Color GetBackgroundBottomColor() { return this.shadowColor; }
 
-		public void SetBackgroundBottomColor(System.Drawing.Color a) { this.backgroundBottomColor = a; }
+		public void SetBackgroundBottomColor(System.Drawing.Color a) { this.shadowColor = a; }
 
-		public double GetTextHeight() { return this.textHeight; }
+		public double GetTextHeight() { return this.height; }
 
-		public void SetTextHeight(double a) { this.textHeight = a; }
+		public void SetTextHeight(double a) { this.height = a; }
 
 		public double GetArrowheadSize() { return this.arrowheadSize; }
 
-		public bool IsEnabled() { return this.isEnabled; }
+		public bool IsEnabled() { return this.isVisible; }
 
-		public void SetEnabled(bool a) { this.isEnabled = a; }
+		public void SetEnabled(bool a) { this.isVisible = a; }
 
 		public bool ShowUnlimitedEdges() { return this.showUnlimitedEdges; }
 

@@ -2596,6 +2596,78 @@ namespace TypedDataSets {
                     return this.quantityColumn;
                 }
             }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public global::System.Data.DataColumn lLbFIZdxh {
+                get {
+                    return this.priorityColumn;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public global::System.Data.DataColumn hzq {
+                get {
+                    return this.categoryColumn;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public global::System.Data.DataColumn tWw5FXfJd {
+                get {
+                    return this.tagColumn;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public global::System.Data.DataColumn TickColumn {
+                get {
+                    return this.keyColumn;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public global::System.Data.DataColumn SequenceColumn {
+                get {
+                    return this.titleColumn;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public global::System.Data.DataColumn UnitColumn {
+                get {
+                    return this.summaryColumn;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public global::System.Data.DataColumn ElapsedColumn {
+                get {
+                    return this.authorColumn;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public global::System.Data.DataColumn ReadingColumn {
+                get {
+                    return this.updatedDateColumn;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public global::System.Data.DataColumn DriftColumn {
+                get {
+                    return this.statusColumn;
+                }
+            }
         }
 
         public partial class AnchorRow5 {
@@ -2606,6 +2678,117 @@ namespace TypedDataSets {
             internal AnchorRow5(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.columnIndexes = ((ChildTableR)(this.Table));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public long Tick {
+                get {
+                    return ((long)(this[this.columnIndexes.TickColumn]));
+                }
+                set {
+                    this[this.columnIndexes.TickColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public long Sequence {
+                get {
+                    return ((long)(this[this.columnIndexes.SequenceColumn]));
+                }
+                set {
+                    this[this.columnIndexes.SequenceColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public string Unit {
+                get {
+                    return ((string)(this[this.columnIndexes.UnitColumn]));
+                }
+                set {
+                    this[this.columnIndexes.UnitColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public long Elapsed {
+                get {
+                    return ((long)(this[this.columnIndexes.ElapsedColumn]));
+                }
+                set {
+                    this[this.columnIndexes.ElapsedColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public double Reading {
+                get {
+                    return ((double)(this[this.columnIndexes.ReadingColumn]));
+                }
+                set {
+                    this[this.columnIndexes.ReadingColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public double Drift {
+                get {
+                    return ((double)(this[this.columnIndexes.DriftColumn]));
+                }
+                set {
+                    this[this.columnIndexes.DriftColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public double Gain {
+                get {
+                    return ((double)(this[this.columnIndexes.lLbFIZdxh]));
+                }
+                set {
+                    this[this.columnIndexes.lLbFIZdxh] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public double Bias {
+                get {
+                    return ((double)(this[this.columnIndexes.hzq]));
+                }
+                set {
+                    this[this.columnIndexes.hzq] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public double Noise {
+                get {
+                    return ((double)(this[this.columnIndexes.tWw5FXfJd]));
+                }
+                set {
+                    this[this.columnIndexes.tWw5FXfJd] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public bool IsElapsedNull() {
+                return this.IsNull(this.columnIndexes.ElapsedColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public bool IsFirstLongNull() {
+                return this.IsNull(this.columnIndexes.hzs);
             }
         }
 
@@ -3841,6 +4024,12 @@ namespace TypedDataSets {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public bool IsElevationNull() {
+                return this.IsNull(this.anchorDataTable.Column006);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
             public bool IsTaxNull() {
                 return this.IsNull(this.anchorDataTable.Column007);
             }
@@ -4071,6 +4260,14 @@ namespace TypedDataSets {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public global::System.Data.DataColumn LabelColumn {
+                get {
+                    return this.labelColumn;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
             public global::System.Data.DataColumn Metric1Column {
                 get {
                     return this.metric1Column;
@@ -4185,6 +4382,17 @@ namespace TypedDataSets {
         // The sensor values in the order of the audit table's value columns: the nine samples, the
         // tolerance, then the four whole-number settings, as SensorVector reads them.
         public partial class MeasurementRow {
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public long Number {
+                get {
+                    return ((long)(this[this.tableAudit.LabelColumn]));
+                }
+                set {
+                    this[this.tableAudit.LabelColumn] = value;
+                }
+            }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]

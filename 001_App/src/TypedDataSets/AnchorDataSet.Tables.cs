@@ -159,7 +159,31 @@ namespace TypedDataSets {
             }
         }
 
-        public partial class AnchorTable : global::System.Data.TypedTableBase<global::System.Data.DataRow> {
+        public partial class AnchorTable : global::System.Data.TypedTableBase<ParentRow> {
+            private global::System.Data.DataColumn columnAnchorId;
+            private global::System.Data.DataColumn columnItemId;
+            private global::System.Data.DataColumn columnNote;
+            private global::System.Data.DataColumn columnQuantity;
+            private global::System.Data.DataColumn columnPosition;
+            private global::System.Data.DataColumn columnIsPublished;
+            private global::System.Data.DataColumn columnIsFeatured;
+            private global::System.Data.DataColumn columnIsCustomFixing;
+            private global::System.Data.DataColumn columnIsVisible;
+            private global::System.Data.DataColumn columnIsEnabled;
+            private global::System.Data.DataColumn columnIsArchived;
+            private global::System.Data.DataColumn columnIsApproved;
+            private global::System.Data.DataColumn columnIsLocked;
+            private global::System.Data.DataColumn columnRate;
+            private global::System.Data.DataColumn columnDiscount;
+            private global::System.Data.DataColumn columnTax;
+            private global::System.Data.DataColumn columnScore;
+            private global::System.Data.DataColumn columnBalance;
+            private global::System.Data.DataColumn columnWeight;
+            private global::System.Data.DataColumn columnHeight;
+            private global::System.Data.DataColumn columnWidth;
+            private global::System.Data.DataColumn columnTotal;
+            private global::System.Data.DataColumn columnImageId;
+            private global::System.Data.DataColumn columnTicks;
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
             public AnchorTable() {
@@ -196,12 +220,328 @@ namespace TypedDataSets {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public global::System.Data.DataColumn AnchorIdColumn {
+                get {
+                    return this.columnAnchorId;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public global::System.Data.DataColumn ItemIdColumn {
+                get {
+                    return this.columnItemId;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public global::System.Data.DataColumn NoteColumn {
+                get {
+                    return this.columnNote;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public global::System.Data.DataColumn QuantityColumn {
+                get {
+                    return this.columnQuantity;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public global::System.Data.DataColumn PositionColumn {
+                get {
+                    return this.columnPosition;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public global::System.Data.DataColumn IsPublishedColumn {
+                get {
+                    return this.columnIsPublished;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public global::System.Data.DataColumn IsFeaturedColumn {
+                get {
+                    return this.columnIsFeatured;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public global::System.Data.DataColumn IsCustomFixingColumn {
+                get {
+                    return this.columnIsCustomFixing;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public global::System.Data.DataColumn IsVisibleColumn {
+                get {
+                    return this.columnIsVisible;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public global::System.Data.DataColumn IsEnabledColumn {
+                get {
+                    return this.columnIsEnabled;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public global::System.Data.DataColumn IsArchivedColumn {
+                get {
+                    return this.columnIsArchived;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public global::System.Data.DataColumn IsApprovedColumn {
+                get {
+                    return this.columnIsApproved;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public global::System.Data.DataColumn IsLockedColumn {
+                get {
+                    return this.columnIsLocked;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public global::System.Data.DataColumn RateColumn {
+                get {
+                    return this.columnRate;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public global::System.Data.DataColumn DiscountColumn {
+                get {
+                    return this.columnDiscount;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public global::System.Data.DataColumn TaxColumn {
+                get {
+                    return this.columnTax;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public global::System.Data.DataColumn ScoreColumn {
+                get {
+                    return this.columnScore;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public global::System.Data.DataColumn BalanceColumn {
+                get {
+                    return this.columnBalance;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public global::System.Data.DataColumn WeightColumn {
+                get {
+                    return this.columnWeight;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public global::System.Data.DataColumn HeightColumn {
+                get {
+                    return this.columnHeight;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public global::System.Data.DataColumn WidthColumn {
+                get {
+                    return this.columnWidth;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public global::System.Data.DataColumn TotalColumn {
+                get {
+                    return this.columnTotal;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public global::System.Data.DataColumn ImageIdColumn {
+                get {
+                    return this.columnImageId;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public global::System.Data.DataColumn TicksColumn {
+                get {
+                    return this.columnTicks;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public global::System.Data.DataColumn Reference {
+                get {
+                    return this.columnHeight;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public global::System.Data.DataColumn Version {
+                get {
+                    return this.columnHeight;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public global::System.Data.DataColumn Code {
+                get {
+                    return this.columnWidth;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public global::System.Data.DataColumn Label {
+                get {
+                    return this.columnTotal;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public ParentRow this[int index] {
+                get {
+                    return ((ParentRow)(this.Rows[index]));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
             internal void InitVars() {
+                this.columnAnchorId = base.Columns[0];
+                this.columnItemId = base.Columns[1];
+                this.columnNote = base.Columns[2];
+                this.columnQuantity = base.Columns[3];
+                this.columnPosition = base.Columns[4];
+                this.columnIsPublished = base.Columns[5];
+                this.columnIsFeatured = base.Columns[6];
+                this.columnIsCustomFixing = base.Columns[7];
+                this.columnIsVisible = base.Columns[8];
+                this.columnIsEnabled = base.Columns[9];
+                this.columnIsArchived = base.Columns[10];
+                this.columnIsApproved = base.Columns[11];
+                this.columnIsLocked = base.Columns[12];
+                this.columnRate = base.Columns[13];
+                this.columnDiscount = base.Columns[14];
+                this.columnTax = base.Columns[15];
+                this.columnScore = base.Columns[16];
+                this.columnBalance = base.Columns[17];
+                this.columnWeight = base.Columns[18];
+                this.columnHeight = base.Columns[19];
+                this.columnWidth = base.Columns[20];
+                this.columnTotal = base.Columns[21];
+                this.columnImageId = base.Columns[22];
+                this.columnTicks = base.Columns[23];
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
             private void InitClass() {
+                this.columnAnchorId = new global::System.Data.DataColumn("AnchorId", typeof(long), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAnchorId);
+                this.columnItemId = new global::System.Data.DataColumn("ItemId", typeof(long), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnItemId);
+                this.columnNote = new global::System.Data.DataColumn("Note", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNote);
+                this.columnQuantity = new global::System.Data.DataColumn("Quantity", typeof(long), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQuantity);
+                this.columnPosition = new global::System.Data.DataColumn("Position", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPosition);
+                this.columnIsPublished = new global::System.Data.DataColumn("IsPublished", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIsPublished);
+                this.columnIsFeatured = new global::System.Data.DataColumn("IsFeatured", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIsFeatured);
+                this.columnIsCustomFixing = new global::System.Data.DataColumn("IsCustomFixing", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIsCustomFixing);
+                this.columnIsVisible = new global::System.Data.DataColumn("IsVisible", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIsVisible);
+                this.columnIsEnabled = new global::System.Data.DataColumn("IsEnabled", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIsEnabled);
+                this.columnIsArchived = new global::System.Data.DataColumn("IsArchived", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIsArchived);
+                this.columnIsApproved = new global::System.Data.DataColumn("IsApproved", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIsApproved);
+                this.columnIsLocked = new global::System.Data.DataColumn("IsLocked", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIsLocked);
+                this.columnRate = new global::System.Data.DataColumn("Rate", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRate);
+                this.columnDiscount = new global::System.Data.DataColumn("Discount", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDiscount);
+                this.columnTax = new global::System.Data.DataColumn("Tax", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTax);
+                this.columnScore = new global::System.Data.DataColumn("Score", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnScore);
+                this.columnBalance = new global::System.Data.DataColumn("Balance", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBalance);
+                this.columnWeight = new global::System.Data.DataColumn("Weight", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWeight);
+                this.columnHeight = new global::System.Data.DataColumn("Height", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHeight);
+                this.columnWidth = new global::System.Data.DataColumn("Width", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWidth);
+                this.columnTotal = new global::System.Data.DataColumn("Total", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTotal);
+                this.columnImageId = new global::System.Data.DataColumn("ImageId", typeof(long), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnImageId);
+                this.columnTicks = new global::System.Data.DataColumn("Ticks", typeof(long), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTicks);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new ParentRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            protected override global::System.Type GetRowType() {
+                return typeof(ParentRow);
             }
         }
 
@@ -578,6 +918,14 @@ namespace TypedDataSets {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public global::System.Data.DataColumn DateColumn {
+                get {
+                    return this.columnIsArchived;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
             public int RowCount {
                 get {
                     return this.Rows.Count;
@@ -755,7 +1103,9 @@ namespace TypedDataSets {
             }
         }
 
-        public partial class ChildTableH : global::System.Data.TypedTableBase<global::System.Data.DataRow> {
+        public partial class ChildTableH : global::System.Data.TypedTableBase<ImageRow> {
+            private global::System.Data.DataColumn columnNoteId;
+            private global::System.Data.DataColumn columnContent;
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
             public ChildTableH() {
@@ -792,12 +1142,54 @@ namespace TypedDataSets {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public global::System.Data.DataColumn NoteIdColumn {
+                get {
+                    return this.columnNoteId;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public global::System.Data.DataColumn ContentColumn {
+                get {
+                    return this.columnContent;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public ImageRow this[int index] {
+                get {
+                    return ((ImageRow)(this.Rows[index]));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
             internal void InitVars() {
+                this.columnNoteId = base.Columns[0];
+                this.columnContent = base.Columns[1];
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
             private void InitClass() {
+                this.columnNoteId = new global::System.Data.DataColumn(null, typeof(long), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNoteId);
+                this.columnContent = new global::System.Data.DataColumn(null, typeof(byte[]), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnContent);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new ImageRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            protected override global::System.Type GetRowType() {
+                return typeof(ImageRow);
             }
         }
 
@@ -1488,7 +1880,11 @@ namespace TypedDataSets {
             }
         }
 
-        public partial class ChildTableQ : global::System.Data.TypedTableBase<global::System.Data.DataRow> {
+        public partial class ChildTableQ : global::System.Data.TypedTableBase<DocumentRow> {
+            private global::System.Data.DataColumn columnVersion;
+            private global::System.Data.DataColumn columnRevision;
+            private global::System.Data.DataColumn columnTitle;
+            private global::System.Data.DataColumn columnBody;
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
             public ChildTableQ() {
@@ -1525,12 +1921,76 @@ namespace TypedDataSets {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public global::System.Data.DataColumn VersionColumn {
+                get {
+                    return this.columnVersion;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public global::System.Data.DataColumn RevisionColumn {
+                get {
+                    return this.columnRevision;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public global::System.Data.DataColumn TitleColumn {
+                get {
+                    return this.columnTitle;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public global::System.Data.DataColumn BodyColumn {
+                get {
+                    return this.columnBody;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public DocumentRow this[int index] {
+                get {
+                    return ((DocumentRow)(this.Rows[index]));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
             internal void InitVars() {
+                this.columnVersion = base.Columns[0];
+                this.columnRevision = base.Columns[1];
+                this.columnTitle = base.Columns[2];
+                this.columnBody = base.Columns[3];
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
             private void InitClass() {
+                this.columnVersion = new global::System.Data.DataColumn(null, typeof(long), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVersion);
+                this.columnRevision = new global::System.Data.DataColumn(null, typeof(long), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRevision);
+                this.columnTitle = new global::System.Data.DataColumn(null, typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTitle);
+                this.columnBody = new global::System.Data.DataColumn(null, typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBody);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new DocumentRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            protected override global::System.Type GetRowType() {
+                return typeof(DocumentRow);
             }
         }
 
@@ -1733,23 +2193,23 @@ namespace TypedDataSets {
 
         public partial class NoteRow : global::System.Data.DataRow {
 
-            private ChildTableE tableChildTableE;
+            private ChildTableE columns;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
             internal NoteRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableChildTableE = ((ChildTableE)(this.Table));
+                this.columns = ((ChildTableE)(this.Table));
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
             public long Total {
                 get {
-                    return ((long)(this[this.tableChildTableE.TotalColumn]));
+                    return ((long)(this[this.columns.TotalColumn]));
                 }
                 set {
-                    this[this.tableChildTableE.TotalColumn] = value;
+                    this[this.columns.TotalColumn] = value;
                 }
             }
 
@@ -1757,10 +2217,10 @@ namespace TypedDataSets {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
             public int Rank {
                 get {
-                    return ((int)(this[this.tableChildTableE.RankColumn]));
+                    return ((int)(this[this.columns.RankColumn]));
                 }
                 set {
-                    this[this.tableChildTableE.RankColumn] = value;
+                    this[this.columns.RankColumn] = value;
                 }
             }
 
@@ -1768,10 +2228,10 @@ namespace TypedDataSets {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
             public int PageNumber {
                 get {
-                    return ((int)(this[this.tableChildTableE.PageNumberColumn]));
+                    return ((int)(this[this.columns.PageNumberColumn]));
                 }
                 set {
-                    this[this.tableChildTableE.PageNumberColumn] = value;
+                    this[this.columns.PageNumberColumn] = value;
                 }
             }
 
@@ -1779,10 +2239,10 @@ namespace TypedDataSets {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
             public int Sequence {
                 get {
-                    return ((int)(this[this.tableChildTableE.SequenceColumn]));
+                    return ((int)(this[this.columns.SequenceColumn]));
                 }
                 set {
-                    this[this.tableChildTableE.SequenceColumn] = value;
+                    this[this.columns.SequenceColumn] = value;
                 }
             }
 
@@ -1790,10 +2250,10 @@ namespace TypedDataSets {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
             public double Score {
                 get {
-                    return ((double)(this[this.tableChildTableE.ScoreColumn]));
+                    return ((double)(this[this.columns.ScoreColumn]));
                 }
                 set {
-                    this[this.tableChildTableE.ScoreColumn] = value;
+                    this[this.columns.ScoreColumn] = value;
                 }
             }
 
@@ -1801,10 +2261,10 @@ namespace TypedDataSets {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
             public double Ratio {
                 get {
-                    return ((double)(this[this.tableChildTableE.RatioColumn]));
+                    return ((double)(this[this.columns.RatioColumn]));
                 }
                 set {
-                    this[this.tableChildTableE.RatioColumn] = value;
+                    this[this.columns.RatioColumn] = value;
                 }
             }
 
@@ -1812,10 +2272,10 @@ namespace TypedDataSets {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
             public double Scale {
                 get {
-                    return ((double)(this[this.tableChildTableE.ScaleColumn]));
+                    return ((double)(this[this.columns.ScaleColumn]));
                 }
                 set {
-                    this[this.tableChildTableE.ScaleColumn] = value;
+                    this[this.columns.ScaleColumn] = value;
                 }
             }
 
@@ -1823,10 +2283,10 @@ namespace TypedDataSets {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
             public bool IsApproved {
                 get {
-                    return ((bool)(this[this.tableChildTableE.IsApprovedColumn]));
+                    return ((bool)(this[this.columns.IsApprovedColumn]));
                 }
                 set {
-                    this[this.tableChildTableE.IsApprovedColumn] = value;
+                    this[this.columns.IsApprovedColumn] = value;
                 }
             }
 
@@ -1834,10 +2294,10 @@ namespace TypedDataSets {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
             public bool IsLocked {
                 get {
-                    return ((bool)(this[this.tableChildTableE.IsLockedColumn]));
+                    return ((bool)(this[this.columns.IsLockedColumn]));
                 }
                 set {
-                    this[this.tableChildTableE.IsLockedColumn] = value;
+                    this[this.columns.IsLockedColumn] = value;
                 }
             }
 
@@ -1845,10 +2305,10 @@ namespace TypedDataSets {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
             public bool IsArchived {
                 get {
-                    return ((bool)(this[this.tableChildTableE.IsArchivedColumn]));
+                    return ((bool)(this[this.columns.IsArchivedColumn]));
                 }
                 set {
-                    this[this.tableChildTableE.IsArchivedColumn] = value;
+                    this[this.columns.IsArchivedColumn] = value;
                 }
             }
 
@@ -1856,10 +2316,10 @@ namespace TypedDataSets {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
             public bool IsPublic {
                 get {
-                    return ((bool)(this[this.tableChildTableE.IsPublicColumn]));
+                    return ((bool)(this[this.columns.IsPublicColumn]));
                 }
                 set {
-                    this[this.tableChildTableE.IsPublicColumn] = value;
+                    this[this.columns.IsPublicColumn] = value;
                 }
             }
 
@@ -1867,10 +2327,10 @@ namespace TypedDataSets {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
             public bool IsFeatured {
                 get {
-                    return ((bool)(this[this.tableChildTableE.IsFeaturedColumn]));
+                    return ((bool)(this[this.columns.IsFeaturedColumn]));
                 }
                 set {
-                    this[this.tableChildTableE.IsFeaturedColumn] = value;
+                    this[this.columns.IsFeaturedColumn] = value;
                 }
             }
 
@@ -1878,10 +2338,10 @@ namespace TypedDataSets {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
             public bool IsEnabled {
                 get {
-                    return ((bool)(this[this.tableChildTableE.IsEnabledColumn]));
+                    return ((bool)(this[this.columns.IsEnabledColumn]));
                 }
                 set {
-                    this[this.tableChildTableE.IsEnabledColumn] = value;
+                    this[this.columns.IsEnabledColumn] = value;
                 }
             }
 
@@ -1889,10 +2349,10 @@ namespace TypedDataSets {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
             public int Priority {
                 get {
-                    return ((int)(this[this.tableChildTableE.PriorityColumn]));
+                    return ((int)(this[this.columns.PriorityColumn]));
                 }
                 set {
-                    this[this.tableChildTableE.PriorityColumn] = value;
+                    this[this.columns.PriorityColumn] = value;
                 }
             }
 
@@ -1900,10 +2360,10 @@ namespace TypedDataSets {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
             public int Width {
                 get {
-                    return ((int)(this[this.tableChildTableE.WidthColumn]));
+                    return ((int)(this[this.columns.WidthColumn]));
                 }
                 set {
-                    this[this.tableChildTableE.WidthColumn] = value;
+                    this[this.columns.WidthColumn] = value;
                 }
             }
 
@@ -1911,84 +2371,497 @@ namespace TypedDataSets {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
             public double Weight {
                 get {
-                    return ((double)(this[this.tableChildTableE.WeightColumn]));
+                    return ((double)(this[this.columns.WeightColumn]));
                 }
                 set {
-                    this[this.tableChildTableE.WeightColumn] = value;
+                    this[this.columns.WeightColumn] = value;
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
             public bool IsHeightNull() {
-                return this.IsNull(this.tableChildTableE.RankColumn);
+                return this.IsNull(this.columns.RankColumn);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
             public bool IsFontNull() {
-                return this.IsNull(this.tableChildTableE.PageNumberColumn);
+                return this.IsNull(this.columns.PageNumberColumn);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
             public bool IsTitleNull() {
-                return this.IsNull(this.tableChildTableE.IsApprovedColumn);
+                return this.IsNull(this.columns.IsApprovedColumn);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
             public bool IsAuthorNull() {
-                return this.IsNull(this.tableChildTableE.IsLockedColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
-            public bool IsDateNull() {
-                return this.IsNull(this.tableChildTableE.IsArchivedColumn);
+                return this.IsNull(this.columns.IsLockedColumn);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
             public bool IsColorNull() {
-                return this.IsNull(this.tableChildTableE.IsPublicColumn);
+                return this.IsNull(this.columns.IsPublicColumn);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
             public bool IsStyleNull() {
-                return this.IsNull(this.tableChildTableE.IsFeaturedColumn);
+                return this.IsNull(this.columns.IsFeaturedColumn);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
             public bool IsSizeNull() {
-                return this.IsNull(this.tableChildTableE.IsEnabledColumn);
+                return this.IsNull(this.columns.IsEnabledColumn);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
             public bool IsMarginNull() {
-                return this.IsNull(this.tableChildTableE.PriorityColumn);
+                return this.IsNull(this.columns.PriorityColumn);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
             public bool IsBorderNull() {
-                return this.IsNull(this.tableChildTableE.WidthColumn);
+                return this.IsNull(this.columns.WidthColumn);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
             public bool IsLineNull() {
-                return this.IsNull(this.tableChildTableE.ScaleColumn);
+                return this.IsNull(this.columns.ScaleColumn);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
             public bool IsCaptionNull() {
-                return this.IsNull(this.tableChildTableE.RatioColumn);
+                return this.IsNull(this.columns.RatioColumn);
             }
         }
+
+        public partial class ImageRow : global::System.Data.DataRow {
+
+            private ChildTableH tableChildTableH;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            internal ImageRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableChildTableH = ((ChildTableH)(this.Table));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public long NoteId {
+                get {
+                    return ((long)(this[this.tableChildTableH.NoteIdColumn]));
+                }
+                set {
+                    this[this.tableChildTableH.NoteIdColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public byte[] Content {
+                get {
+                    return ((byte[])(this[this.tableChildTableH.ContentColumn]));
+                }
+                set {
+                    this[this.tableChildTableH.ContentColumn] = value;
+                }
+            }
+        }
+
+
+        public partial class DocumentRow : global::System.Data.DataRow {
+
+            private ChildTableQ tableChildTableQ;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            internal DocumentRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableChildTableQ = ((ChildTableQ)(this.Table));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public long Version {
+                get {
+                    return ((long)(this[this.tableChildTableQ.VersionColumn]));
+                }
+                set {
+                    this[this.tableChildTableQ.VersionColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public long Revision {
+                get {
+                    return ((long)(this[this.tableChildTableQ.RevisionColumn]));
+                }
+                set {
+                    this[this.tableChildTableQ.RevisionColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public string Title {
+                get {
+                    return ((string)(this[this.tableChildTableQ.TitleColumn]));
+                }
+                set {
+                    this[this.tableChildTableQ.TitleColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public string Body {
+                get {
+                    return ((string)(this[this.tableChildTableQ.BodyColumn]));
+                }
+                set {
+                    this[this.tableChildTableQ.BodyColumn] = value;
+                }
+            }
+        }
+
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class ParentRow : global::System.Data.DataRow {
+
+            private AnchorTable anchorTable;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            internal ParentRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.anchorTable = ((AnchorTable)(this.Table));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public long AnchorId {
+                get {
+                    return ((long)(this[this.anchorTable.AnchorIdColumn]));
+                }
+                set {
+                    this[this.anchorTable.AnchorIdColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public long ItemId {
+                get {
+                    return ((long)(this[this.anchorTable.ItemIdColumn]));
+                }
+                set {
+                    this[this.anchorTable.ItemIdColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public string Note {
+                get {
+                    return ((string)(this[this.anchorTable.NoteColumn]));
+                }
+                set {
+                    this[this.anchorTable.NoteColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public long Quantity {
+                get {
+                    return ((long)(this[this.anchorTable.QuantityColumn]));
+                }
+                set {
+                    this[this.anchorTable.QuantityColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public int Position {
+                get {
+                    return ((int)(this[this.anchorTable.PositionColumn]));
+                }
+                set {
+                    this[this.anchorTable.PositionColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public bool IsPublished {
+                get {
+                    return ((bool)(this[this.anchorTable.IsPublishedColumn]));
+                }
+                set {
+                    this[this.anchorTable.IsPublishedColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public bool IsFeatured {
+                get {
+                    return ((bool)(this[this.anchorTable.IsFeaturedColumn]));
+                }
+                set {
+                    this[this.anchorTable.IsFeaturedColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public bool IsCustomFixing {
+                get {
+                    return ((bool)(this[this.anchorTable.IsCustomFixingColumn]));
+                }
+                set {
+                    this[this.anchorTable.IsCustomFixingColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public bool IsVisible {
+                get {
+                    return ((bool)(this[this.anchorTable.IsVisibleColumn]));
+                }
+                set {
+                    this[this.anchorTable.IsVisibleColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public bool IsEnabled {
+                get {
+                    return ((bool)(this[this.anchorTable.IsEnabledColumn]));
+                }
+                set {
+                    this[this.anchorTable.IsEnabledColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public bool IsArchived {
+                get {
+                    return ((bool)(this[this.anchorTable.IsArchivedColumn]));
+                }
+                set {
+                    this[this.anchorTable.IsArchivedColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public bool IsApproved {
+                get {
+                    return ((bool)(this[this.anchorTable.IsApprovedColumn]));
+                }
+                set {
+                    this[this.anchorTable.IsApprovedColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public bool IsLocked {
+                get {
+                    return ((bool)(this[this.anchorTable.IsLockedColumn]));
+                }
+                set {
+                    this[this.anchorTable.IsLockedColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public double Rate {
+                get {
+                    return ((double)(this[this.anchorTable.RateColumn]));
+                }
+                set {
+                    this[this.anchorTable.RateColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public double Discount {
+                get {
+                    return ((double)(this[this.anchorTable.DiscountColumn]));
+                }
+                set {
+                    this[this.anchorTable.DiscountColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public double Tax {
+                get {
+                    return ((double)(this[this.anchorTable.TaxColumn]));
+                }
+                set {
+                    this[this.anchorTable.TaxColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public double Score {
+                get {
+                    return ((double)(this[this.anchorTable.ScoreColumn]));
+                }
+                set {
+                    this[this.anchorTable.ScoreColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public double Balance {
+                get {
+                    return ((double)(this[this.anchorTable.BalanceColumn]));
+                }
+                set {
+                    this[this.anchorTable.BalanceColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public double Weight {
+                get {
+                    return ((double)(this[this.anchorTable.WeightColumn]));
+                }
+                set {
+                    this[this.anchorTable.WeightColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public double Height {
+                get {
+                    return ((double)(this[this.anchorTable.HeightColumn]));
+                }
+                set {
+                    this[this.anchorTable.HeightColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public double Width {
+                get {
+                    return ((double)(this[this.anchorTable.WidthColumn]));
+                }
+                set {
+                    this[this.anchorTable.WidthColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public double Total {
+                get {
+                    return ((double)(this[this.anchorTable.TotalColumn]));
+                }
+                set {
+                    this[this.anchorTable.TotalColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public long ImageId {
+                get {
+                    return ((long)(this[this.anchorTable.ImageIdColumn]));
+                }
+                set {
+                    this[this.anchorTable.ImageIdColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public long Ticks {
+                get {
+                    return ((long)(this[this.anchorTable.TicksColumn]));
+                }
+                set {
+                    this[this.anchorTable.TicksColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public bool IsRateNull() {
+                return this.IsNull(this.anchorTable.RateColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public bool IsDiscountNull() {
+                return this.IsNull(this.anchorTable.DiscountColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public bool IsTaxNull() {
+                return this.IsNull(this.anchorTable.TaxColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public bool IsScoreNull() {
+                return this.IsNull(this.anchorTable.ScoreColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public bool IsBalanceNull() {
+                return this.IsNull(this.anchorTable.BalanceColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public bool IsWeightNull() {
+                return this.IsNull(this.anchorTable.WeightColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public bool IsSizeNull() {
+                return this.IsNull(this.anchorTable.ImageIdColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public bool IsTicksNull() {
+                return this.IsNull(this.anchorTable.TicksColumn);
+            }
+        }
+
     }
 }

@@ -9,5 +9,20 @@ namespace eJFSG80yxjsoeQ9Ywpd
         public BIupy008cotcktMGjGw(string index) : base(index)
         {
         }
+
+        public ProcessPlatform GetSystemInfo()
+        {
+            return new ProcessPlatform();
+        }
+
+        /// <summary>The process the catalogue runs in.</summary>
+        public class ProcessPlatform
+        {
+            /// <summary>64 in a 64-bit process, 32 otherwise.</summary>
+            public int GetPlatformBits()
+            {
+                return System.IntPtr.Size * 8;
+            }
+        }
     }
 }

@@ -114,6 +114,8 @@ namespace DevExpress.XtraBars.Navigation
     public interface INavigationPage
     {
         string Caption { get; set; }
+        string Name { get; set; }
+        System.Windows.Forms.Control.ControlCollection Controls { get; }
     }
 
     public delegate void SelectedPageChangedEventHandler(object sender, SelectedPageChangedEventArgs e);

@@ -46,6 +46,7 @@ namespace devDept.Eyeshot.Entities
         public virtual void TransformBy(Transformation t) { foreach (var p in Points) p.TransformBy(t); }
         public void Translate(double dx, double dy, double dz = 0) => TransformBy(new Translation(dx, dy, dz));
         public void Rotate(double angle, Vector3D axis) => TransformBy(new Rotation(angle, axis));
+        public void Rotate(double angle, Vector3D axis, Point3D center) => TransformBy(new Rotation(angle, axis, center));
         public double TextureScaleU = 1, TextureScaleV = 1;
         public void ApplyMaterial(string name, textureMappingType mapping, double u, double v) { MaterialName = name; ApplyTextureMapping(mapping, u, v); }
         public void ApplyTextureMapping(textureMappingType mapping, double u, double v) { TextureMapping = mapping; TextureScaleU = u; TextureScaleV = v; }

@@ -70,6 +70,7 @@ namespace devDept.Geometry
         public static Plane YZ => new Plane(Point3D.Origin, Vector3D.AxisY, Vector3D.AxisZ);
         public Point3D PointAt(double u, double v) => Origin + AxisX * u + AxisY * v;
         public void Rotate(double angle, Vector3D axis) => TransformBy(new Rotation(angle, axis));
+        public void Rotate(double angle, Vector3D axis, Point3D center) => TransformBy(new Rotation(angle, axis, center));
         public void TransformBy(Transformation t)
         {
             Origin = t * Origin; AxisX = t.Apply(AxisX).Unit(); AxisY = t.Apply(AxisY).Unit(); AxisZ = t.Apply(AxisZ).Unit();

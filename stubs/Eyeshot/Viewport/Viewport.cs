@@ -94,6 +94,7 @@ namespace devDept.Eyeshot
     public class EntityList : List<Entity>
     {
         public void Add(Entity entity, int layerIndex) { entity.LayerIndex = layerIndex; Add(entity); }
+        public void AddRange(IEnumerable<Entity> entities, int layerIndex) { foreach (var e in entities) Add(e, layerIndex); }
         public void ClearSelection() { foreach (var e in this) e.Selected = false; }
     }
 

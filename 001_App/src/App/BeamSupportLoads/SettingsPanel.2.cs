@@ -126,7 +126,7 @@ namespace App.BeamSupportLoads
             CheckSupportB.ToolTipController = a;
             ShadowColorEdit.ToolTipController = a;
             GlowPresetEdit.ToolTipController = a;
-            EttcLRiaey.ToolTipController = a;
+            bondPositionCombo.ToolTipController = a;
             originModeCombo.ToolTipController = a;
             BrightnessSpin.ToolTipController = a;
             BorderWidthSpin.ToolTipController = a;

@@ -17,8 +17,8 @@ namespace App.BeamSupportLoads
             // would dereference null fields.
             this.InitializeComponent();
             // Both image choices go through the same setup, so a change there affects both.
-            this.SetupImageChoice(ImageChoice1);
-            this.SetupImageChoice(ImageChoice2);
+            this.FillLoadCaseCombo(ImageChoice1);
+            this.FillLoadCaseCombo(ImageChoice2);
             // Each numeric input is subscribed once, here. A new spin added in the designer needs
             // its own line or it skips the shared key filtering. Subscribing it again elsewhere
             // would run the handler twice per key.

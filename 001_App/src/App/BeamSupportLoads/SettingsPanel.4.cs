@@ -200,10 +200,10 @@ namespace App.BeamSupportLoads
             CheckSupportA.Checked = GetViewModel().BauteilBestand.GetPrimaryUnit().GetArmed();
             // Selects the combo entries from the existing member's first side; the numeric
             // arguments are passed as they stand to the helper.
-            XdfhRy6igm(GetViewModel().BauteilBestand.GetPrimaryUnit().GetBaseValue(),
+            FillRebarDiameterCombo(GetViewModel().BauteilBestand.GetPrimaryUnit().GetBaseValue(),
                 rotationCombo, 7, false);
-            HZ0hBshuOU(GetViewModel().BauteilBestand.GetPrimaryUnit().GetAlternateValue(), interpolationCombo, 7);
-            HZ0hBshuOU(GetViewModel().BauteilBestand.GetPrimaryUnit().GetMaxValue(), flipCombo, 3);
+            FillAnchorDiameterCombo(GetViewModel().BauteilBestand.GetPrimaryUnit().GetAlternateValue(), interpolationCombo, 7);
+            FillAnchorDiameterCombo(GetViewModel().BauteilBestand.GetPrimaryUnit().GetMaxValue(), flipCombo, 3);
             ImageChoice1.EditValue = GetViewModel().BauteilBestand.GetPrimaryUnit().GetSource();
 
             EditorBinder.ConfigureSpinEditLength(NumericInput31,
@@ -358,9 +358,9 @@ namespace App.BeamSupportLoads
             marginItem.Enabled = GetViewModel().BauteilBestand.GetSecondaryUnit().GetKind() ==
                                  AnchorType.Hooked;
 
-            far(GetViewModel().BauteilBestand.GetPrimaryUnit(), GlowStyleCombo);
+            FillBondPositionCombo(GetViewModel().BauteilBestand.GetPrimaryUnit(), GlowStyleCombo);
 
-            QIXh0ItbcE(GetViewModel().BauteilBestand.GetPrimaryUnit(), OriginCombo);
+            FillConcreteConditionCombo(GetViewModel().BauteilBestand.GetPrimaryUnit(), OriginCombo);
 
             // Oberflächenparameter
             EditorBinder.ConfigureSpinEditLength(NumericInput06,
@@ -407,11 +407,11 @@ namespace App.BeamSupportLoads
 
             // Repeats the first-side block for the second side of the existing member with its own
             // set of editors.
-            XdfhRy6igm(GetViewModel().BauteilBestand.GetSecondaryUnit().GetBaseValue(), presetSizeCombo, 7,
+            FillRebarDiameterCombo(GetViewModel().BauteilBestand.GetSecondaryUnit().GetBaseValue(), presetSizeCombo, 7,
                 false);
-            HZ0hBshuOU(GetViewModel().BauteilBestand.GetSecondaryUnit().GetAlternateValue(),
+            FillAnchorDiameterCombo(GetViewModel().BauteilBestand.GetSecondaryUnit().GetAlternateValue(),
                 presetCombo, 7);
-            HZ0hBshuOU(GetViewModel().BauteilBestand.GetSecondaryUnit().GetMaxValue(), presetTypeCombo,
+            FillAnchorDiameterCombo(GetViewModel().BauteilBestand.GetSecondaryUnit().GetMaxValue(), presetTypeCombo,
                 3);
             ImageChoice2.EditValue = GetViewModel().BauteilBestand.GetSecondaryUnit().GetSource();
 
@@ -529,9 +529,9 @@ namespace App.BeamSupportLoads
                         ThemeColors.StoredText + StringTable.DecodeString(904916));
             }
 
-            far(GetViewModel().BauteilBestand.GetSecondaryUnit(), EttcLRiaey);
+            FillBondPositionCombo(GetViewModel().BauteilBestand.GetSecondaryUnit(), bondPositionCombo);
 
-            QIXh0ItbcE(GetViewModel().BauteilBestand.GetSecondaryUnit(), originModeCombo);
+            FillConcreteConditionCombo(GetViewModel().BauteilBestand.GetSecondaryUnit(), originModeCombo);
 
             // Oberflächenparameter
             EditorBinder.ConfigureSpinEditLength(BrightnessSpin,
@@ -712,11 +712,11 @@ namespace App.BeamSupportLoads
                 StringTable.DecodeString(905040) + GetViewModel().Unit.Pressure;
 
             // Höhenschnitt
-            XdfhRy6igm(GetViewModel().BauteilNeu.GetPrimaryUnit().GetBaseValue(), BorderWeightCombo, 4,
+            FillRebarDiameterCombo(GetViewModel().BauteilNeu.GetPrimaryUnit().GetBaseValue(), BorderWeightCombo, 4,
                 true);
 
 
-            far(GetViewModel().BauteilNeu.GetPrimaryUnit(), BorderCapCombo);
+            FillBondPositionCombo(GetViewModel().BauteilNeu.GetPrimaryUnit(), BorderCapCombo);
 
 
             verboseCheck.Checked =
@@ -868,9 +868,9 @@ namespace App.BeamSupportLoads
                 StringTable.DecodeString(905376) + GetViewModel().Unit.Pressure;
 
             // Höhenschnitt
-            XdfhRy6igm(GetViewModel().BauteilNeu.GetSecondaryUnit().GetBaseValue(), BorderStyleCombo, 4,
+            FillRebarDiameterCombo(GetViewModel().BauteilNeu.GetSecondaryUnit().GetBaseValue(), BorderStyleCombo, 4,
                 true);
-            far(GetViewModel().BauteilNeu.GetSecondaryUnit(), BorderJoinCombo);
+            FillBondPositionCombo(GetViewModel().BauteilNeu.GetSecondaryUnit(), BorderJoinCombo);
 
             autoLoadCheck.Checked =
                 GetViewModel().BauteilNeu.GetSecondaryUnit().GetKind() == AnchorType.Straight;

@@ -249,7 +249,7 @@ namespace App.BeamSupportLoads
             // Stored in metric, so that switching the unit system afterwards does not reinterpret
             // the stored number.
             GetViewModel().BauteilBestand.SetLength(Units.UnitConversions.ToMetric(value, GetViewModel().Unit));
-            WOQhxhcUN7(GroupSupportSettings.Text + Resources2.StringTable.DecodeString(905636) + FadeHintLabel.Text + Resources2.StringTable.DecodeString(905644) + FadeHintItem.Text,
+            RecordSnapshot(GroupSupportSettings.Text + Resources2.StringTable.DecodeString(905636) + FadeHintLabel.Text + Resources2.StringTable.DecodeString(905644) + FadeHintItem.Text,
                 string.Format(ColorRedSpin.Properties.DisplayFormat.FormatString, value), false);
         }
 
@@ -258,7 +258,7 @@ namespace App.BeamSupportLoads
         {
             var value = EditorHelpers.EditorUtilities.GetEditValueAsDouble(sender);
             GetViewModel().BauteilBestand.SetHeight(Units.UnitConversions.ToMetric(value, GetViewModel().Unit));
-            WOQhxhcUN7(GroupSupportSettings.Text + Resources2.StringTable.DecodeString(905650) + FadeHintLabel.Text + Resources2.StringTable.DecodeString(905658) + FadeToggleItem.Text,
+            RecordSnapshot(GroupSupportSettings.Text + Resources2.StringTable.DecodeString(905650) + FadeHintLabel.Text + Resources2.StringTable.DecodeString(905658) + FadeToggleItem.Text,
                 string.Format(ColorGreenSpin.Properties.DisplayFormat.FormatString, value), false);
         }
 
@@ -267,7 +267,7 @@ namespace App.BeamSupportLoads
         {
             var value = EditorHelpers.EditorUtilities.GetEditValueAsDouble(sender);
             GetViewModel().BauteilBestand.SetDepth(Units.UnitConversions.ToMetric(value, GetViewModel().Unit));
-            WOQhxhcUN7(GroupSupportSettings.Text + Resources2.StringTable.DecodeString(905664) + FadeHintLabel.Text + Resources2.StringTable.DecodeString(905672) + FadeResetItem.Text,
+            RecordSnapshot(GroupSupportSettings.Text + Resources2.StringTable.DecodeString(905664) + FadeHintLabel.Text + Resources2.StringTable.DecodeString(905672) + FadeResetItem.Text,
                 string.Format(ColorBlueSpin.Properties.DisplayFormat.FormatString, value), false);
         }
 
@@ -276,7 +276,7 @@ namespace App.BeamSupportLoads
         {
             var value = EditorHelpers.EditorUtilities.GetEditValueAsDouble(sender);
             GetViewModel().BauteilAuflager.SetLength(Units.UnitConversions.ToMetric(value, GetViewModel().Unit));
-            WOQhxhcUN7(GroupSupportSettings.Text + Resources2.StringTable.DecodeString(905678) + FadeResetLabel.Text + Resources2.StringTable.DecodeString(905686) + FadeResetButtonItem.Text,
+            RecordSnapshot(GroupSupportSettings.Text + Resources2.StringTable.DecodeString(905678) + FadeResetLabel.Text + Resources2.StringTable.DecodeString(905686) + FadeResetButtonItem.Text,
                 string.Format(ColorAlphaSpin.Properties.DisplayFormat.FormatString, value), false);
         }
 
@@ -285,7 +285,7 @@ namespace App.BeamSupportLoads
         {
             var value = EditorHelpers.EditorUtilities.GetEditValueAsDouble(sender);
             GetViewModel().BauteilAuflager.SetDepth(Units.UnitConversions.ToMetric(value, GetViewModel().Unit));
-            WOQhxhcUN7(GroupSupportSettings.Text + Resources2.StringTable.DecodeString(905692) + FadeResetLabel.Text + Resources2.StringTable.DecodeString(905700) + FadeApplyItem.Text,
+            RecordSnapshot(GroupSupportSettings.Text + Resources2.StringTable.DecodeString(905692) + FadeResetLabel.Text + Resources2.StringTable.DecodeString(905700) + FadeApplyItem.Text,
                 string.Format(HueSpin.Properties.DisplayFormat.FormatString, value), false);
         }
 
@@ -299,7 +299,7 @@ namespace App.BeamSupportLoads
         {
             GetViewModel().BauteilBestand.GetPrimaryUnit().SetArmed(CheckSupportA.Checked);
             UpdateItemVisibility();
-            WOQhxhcUN7(GroupSupportSettings.Text + Resources2.StringTable.DecodeString(905706) + LabelSupportStart.Text + Resources2.StringTable.DecodeString(905714) + CheckSupportA.Text,
+            RecordSnapshot(GroupSupportSettings.Text + Resources2.StringTable.DecodeString(905706) + LabelSupportStart.Text + Resources2.StringTable.DecodeString(905714) + CheckSupportA.Text,
                 GetViewModel().BauteilBestand.GetPrimaryUnit().GetArmed() ? Resources2.StringTable.DecodeString(905754) : Resources2.StringTable.DecodeString(905720), false);
         }
 
@@ -320,7 +320,7 @@ namespace App.BeamSupportLoads
                 GetViewModel().BauteilBestand.GetPrimaryUnit().SetStage(GetViewModel().Unit == Units2.UnitSystem.CreateDefaultUnits() ? DisplayModels.BrushStyle.ONE : DisplayModels.BrushStyle.FOUR);
                 GetViewModel().BauteilBestand.GetSecondaryUnit().SetStage(GetViewModel().Unit == Units2.UnitSystem.CreateDefaultUnits() ? DisplayModels.BrushStyle.ONE : DisplayModels.BrushStyle.FOUR);
                 GetViewModel().EndUpdate();
-                WOQhxhcUN7(GroupSupportSettings.Text + Resources2.StringTable.DecodeString(905776) + BjatIvsNm3.Text,
+                RecordSnapshot(GroupSupportSettings.Text + Resources2.StringTable.DecodeString(905776) + BjatIvsNm3.Text,
                     GlowColorEdit.Text, false);
             }
         }
@@ -336,7 +336,7 @@ namespace App.BeamSupportLoads
                 GetViewModel().BauteilBestand.GetPrimaryUnit().SetStage(GetViewModel().Unit == Units2.UnitSystem.CreateDefaultUnits() ? DisplayModels.BrushStyle.TWO : DisplayModels.BrushStyle.FIVE);
                 GetViewModel().BauteilBestand.GetSecondaryUnit().SetStage(GetViewModel().Unit == Units2.UnitSystem.CreateDefaultUnits() ? DisplayModels.BrushStyle.TWO : DisplayModels.BrushStyle.FIVE);
                 GetViewModel().EndUpdate();
-                WOQhxhcUN7(GroupSupportSettings.Text + Resources2.StringTable.DecodeString(905784) + BjatIvsNm3.Text,
+                RecordSnapshot(GroupSupportSettings.Text + Resources2.StringTable.DecodeString(905784) + BjatIvsNm3.Text,
                     GlowColorEdit.Text, false);
             }
         }
@@ -352,7 +352,7 @@ namespace App.BeamSupportLoads
                 GetViewModel().BauteilBestand.GetPrimaryUnit().SetStage(DisplayModels.BrushStyle.THREE);
                 GetViewModel().BauteilBestand.GetSecondaryUnit().SetStage(DisplayModels.BrushStyle.THREE);
                 GetViewModel().EndUpdate();
-                WOQhxhcUN7(GroupSupportSettings.Text + Resources2.StringTable.DecodeString(905792) + BjatIvsNm3.Text,
+                RecordSnapshot(GroupSupportSettings.Text + Resources2.StringTable.DecodeString(905792) + BjatIvsNm3.Text,
                     CheckFixedLoad.Text + Resources2.StringTable.DecodeString(905800) + GlowColorEdit.Text, false);
             }
         }
@@ -370,7 +370,7 @@ namespace App.BeamSupportLoads
             GetViewModel().BauteilBestand.GetPrimaryUnit().SetLimit(scaledValue);
             GetViewModel().BauteilBestand.GetSecondaryUnit().SetLimit(scaledValue);
             GetViewModel().EndUpdate();
-            WOQhxhcUN7(GroupSupportSettings.Text + Resources2.StringTable.DecodeString(905806) + BjatIvsNm3.Text,
+            RecordSnapshot(GroupSupportSettings.Text + Resources2.StringTable.DecodeString(905806) + BjatIvsNm3.Text,
                 CheckFixedLoad.Text + Resources2.StringTable.DecodeString(905814) + GlowColorEdit.Text, false);
         }
     }

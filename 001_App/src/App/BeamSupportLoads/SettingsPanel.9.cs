@@ -23,7 +23,7 @@ namespace App.BeamSupportLoads
             this.GetViewModel().BauteilNeu.GetPrimaryUnit().SetNetLength(UnitConversions.ToMetric(Wert, this.GetViewModel().Unit));
             // The log entry uses the value as entered, formatted with the editor's display format,
             // so it matches what the user saw.
-            this.LogChange(InsetGroup.Text + "; " + noteLabel.Text + " " + pinLabel.Text + " " + rightItem.Text.Trim() + " " + BorderEnabledCheck.Text, String.Format(NumericInput29.Properties.DisplayFormat.FormatString, Wert), false);
+            this.RecordSnapshot(InsetGroup.Text + "; " + noteLabel.Text + " " + pinLabel.Text + " " + rightItem.Text.Trim() + " " + BorderEnabledCheck.Text, String.Format(NumericInput29.Properties.DisplayFormat.FormatString, Wert), false);
         }
 
         /// <summary>
@@ -36,7 +36,7 @@ namespace App.BeamSupportLoads
         {
             Double Wert = EditorUtilities.GetEditValueAsDouble(sender);
             this.GetViewModel().LaengeZugkraftdeckung_le = UnitConversions.ToMetric(Wert, this.GetViewModel().Unit);
-            this.LogChange(InsetGroup.Text + "; " + noteLabel.Text + " " + fadeLabel.Text + " " + lblLaengeZugkraftdeckung.Text.Trim() + " " + BorderEnabledCheck.Text, String.Format(txtLaenge_zg.Properties.DisplayFormat.FormatString, Wert), false);
+            this.RecordSnapshot(InsetGroup.Text + "; " + noteLabel.Text + " " + fadeLabel.Text + " " + lblLaengeZugkraftdeckung.Text.Trim() + " " + BorderEnabledCheck.Text, String.Format(txtLaenge_zg.Properties.DisplayFormat.FormatString, Wert), false);
         }
 
         /// <param name="sender">Event-Sender</param>
@@ -47,8 +47,8 @@ namespace App.BeamSupportLoads
             // RefreshState runs after the model change and before logging, so the log entry reads
             // the enabled state as the model now holds it.
             this.GetViewModel().BauteilNeu.GetSecondaryUnit().SetArmed(BorderVisibleCheck.Checked);
-            this.RefreshState();
-            this.LogChange(InsetGroup.Text + "; " + directionLabel.Text + " " + BorderVisibleCheck.Text, this.GetViewModel().BauteilNeu.GetSecondaryUnit().GetArmed() ? Resources2.StringTable.DecodeString(908004) : Resources2.StringTable.DecodeString(907970), false);
+            this.UpdateEffectItemsVisibility();
+            this.RecordSnapshot(InsetGroup.Text + "; " + directionLabel.Text + " " + BorderVisibleCheck.Text, this.GetViewModel().BauteilNeu.GetSecondaryUnit().GetArmed() ? Resources2.StringTable.DecodeString(908004) : Resources2.StringTable.DecodeString(907970), false);
         }
 
         /// <param name="sender">Event-Sender</param>
@@ -68,7 +68,7 @@ namespace App.BeamSupportLoads
                 this.GetViewModel().BauteilNeu.GetSecondaryUnit().SetStage(this.GetViewModel().Unit == UnitSystem.CreateDefaultUnits() ? DisplayModels.BrushStyle.PresetOne : DisplayModels.BrushStyle.PresetOneAlternate);
                 this.GetViewModel().BauteilNeu.GetPrimaryUnit().SetStage(this.GetViewModel().Unit == UnitSystem.CreateDefaultUnits() ? DisplayModels.BrushStyle.PresetOne : DisplayModels.BrushStyle.PresetOneAlternate);
                 this.GetViewModel().EndUpdate();
-                this.LogChange(InsetGroup.Text + "; " + speedLabel.Text, standardLabel.Text, false);
+                this.RecordSnapshot(InsetGroup.Text + "; " + speedLabel.Text, standardLabel.Text, false);
             }
         }
 
@@ -83,7 +83,7 @@ namespace App.BeamSupportLoads
                 this.GetViewModel().BauteilNeu.GetSecondaryUnit().SetStage(this.GetViewModel().Unit == UnitSystem.CreateDefaultUnits() ? DisplayModels.BrushStyle.PresetTwo : DisplayModels.BrushStyle.PresetTwoAlternate);
                 this.GetViewModel().BauteilNeu.GetPrimaryUnit().SetStage(this.GetViewModel().Unit == UnitSystem.CreateDefaultUnits() ? DisplayModels.BrushStyle.PresetTwo : DisplayModels.BrushStyle.PresetTwoAlternate);
                 this.GetViewModel().EndUpdate();
-                this.LogChange(InsetGroup.Text + "; " + speedLabel.Text, standardLabel.Text, false);
+                this.RecordSnapshot(InsetGroup.Text + "; " + speedLabel.Text, standardLabel.Text, false);
             }
         }
 
@@ -99,7 +99,7 @@ namespace App.BeamSupportLoads
                 this.GetViewModel().BauteilNeu.GetSecondaryUnit().SetStage(DisplayModels.BrushStyle.PresetThree);
                 this.GetViewModel().BauteilNeu.GetPrimaryUnit().SetStage(DisplayModels.BrushStyle.PresetThree);
                 this.GetViewModel().EndUpdate();
-                this.LogChange(InsetGroup.Text + "; " + speedLabel.Text, ClipEnabledCheck.Text + " " + standardLabel.Text, false);
+                this.RecordSnapshot(InsetGroup.Text + "; " + speedLabel.Text, ClipEnabledCheck.Text + " " + standardLabel.Text, false);
             }
         }
 
@@ -115,7 +115,7 @@ namespace App.BeamSupportLoads
             this.GetViewModel().BauteilNeu.GetSecondaryUnit().SetLimit(Wert);
             this.GetViewModel().BauteilNeu.GetPrimaryUnit().SetLimit(Wert);
             this.GetViewModel().EndUpdate();
-            this.LogChange(InsetGroup.Text + "; " + speedLabel.Text, ClipEnabledCheck.Text + " " + standardLabel.Text, false);
+            this.RecordSnapshot(InsetGroup.Text + "; " + speedLabel.Text, ClipEnabledCheck.Text + " " + standardLabel.Text, false);
         }
 
         /// <param name="sender">Event-Sender</param>
@@ -128,7 +128,7 @@ namespace App.BeamSupportLoads
             Double Wert = this.ToDoubleOrNaN(sender);
             this.GetViewModel().BauteilNeu.GetSecondaryUnit().SetBaseValue(Wert);
             // The log entry records the combo text, not the number that was stored.
-            this.LogChange(InsetGroup.Text + "; " + brightnessLabel.Text + " " + BorderVisibleCheck.Text, BorderStyleCombo.Text, false);
+            this.RecordSnapshot(InsetGroup.Text + "; " + brightnessLabel.Text + " " + BorderVisibleCheck.Text, BorderStyleCombo.Text, false);
         }
 
         /// <param name="sender">Event-Sender</param>
@@ -155,12 +155,12 @@ namespace App.BeamSupportLoads
             CheckEdit EditCheck = (CheckEdit)sender;
             if (EditCheck != null && EditCheck.Checked)
             {
-                if (EditCheck == this.historyPinCheck) this.LogChange(InsetGroup.Text + "; " + presetValueLabel.Text + " " + BorderVisibleCheck.Text, this.historyPinCheck.Text, false);
+                if (EditCheck == this.historyPinCheck) this.RecordSnapshot(InsetGroup.Text + "; " + presetValueLabel.Text + " " + BorderVisibleCheck.Text, this.historyPinCheck.Text, false);
                 if (EditCheck == this.historyFlagCheck)
                 {
                     // The slab entry records the current span value along with the mode text.
                     String Par = this.historyFlagCheck.Text + " " + String.Format(NumericInput36.Properties.DisplayFormat.FormatString, NumericInput36.EditValue);
-                    this.LogChange(InsetGroup.Text + "; " + presetValueLabel.Text + " " + BorderVisibleCheck.Text, Par, false);
+                    this.RecordSnapshot(InsetGroup.Text + "; " + presetValueLabel.Text + " " + BorderVisibleCheck.Text, Par, false);
                 }
             }
         }
@@ -171,7 +171,7 @@ namespace App.BeamSupportLoads
         private void OnItemKindChanged(object sender, EventArgs e)
         {
             this.GetViewModel().BauteilNeu.GetSecondaryUnit().SetChannel((BondCondition.BondPosition)BorderJoinCombo.EditValue);
-            this.LogChange(InsetGroup.Text + "; " + filterLabel.Text + " " + BorderVisibleCheck.Text, BorderJoinCombo.Text, false);
+            this.RecordSnapshot(InsetGroup.Text + "; " + filterLabel.Text + " " + BorderVisibleCheck.Text, BorderJoinCombo.Text, false);
         }
 
         /// <param name="sender">Event-Sender</param>
@@ -182,9 +182,9 @@ namespace App.BeamSupportLoads
             this.GetViewModel().BauteilNeu.GetSecondaryUnit().SetEnabled(lockCheck.Checked);
             // RefreshState runs after the flag is set; when the flag is set, the log entry also
             // includes the current section length text.
-            this.RefreshState();
+            this.UpdateEffectItemsVisibility();
             String ResultStr = this.GetViewModel().BauteilNeu.GetSecondaryUnit().GetEnabled() ? Resources2.StringTable.DecodeString(908158) + NumericInput24.Text : Resources2.StringTable.DecodeString(908132);
-            this.LogChange(InsetGroup.Text + Resources2.StringTable.DecodeString(908182) + BorderVisibleCheck.Text, ResultStr, false);
+            this.RecordSnapshot(InsetGroup.Text + Resources2.StringTable.DecodeString(908182) + BorderVisibleCheck.Text, ResultStr, false);
         }
 
         /// <param name="sender">Event-Sender</param>
@@ -194,7 +194,7 @@ namespace App.BeamSupportLoads
         {
             Double Wert = EditorUtilities.GetEditValueAsDouble(sender);
             this.GetViewModel().BauteilNeu.GetSecondaryUnit().SetGain(UnitConversions.ToMetric(Wert, this.GetViewModel().Unit));
-            this.LogChange(InsetGroup.Text + Resources2.StringTable.DecodeString(908254) + BorderVisibleCheck.Text, String.Format(NumericInput24.Properties.DisplayFormat.FormatString, Wert), false);
+            this.RecordSnapshot(InsetGroup.Text + Resources2.StringTable.DecodeString(908254) + BorderVisibleCheck.Text, String.Format(NumericInput24.Properties.DisplayFormat.FormatString, Wert), false);
         }
 
         /// <param name="sender">Event-Sender</param>
@@ -208,7 +208,7 @@ namespace App.BeamSupportLoads
             this.GetViewModel().BauteilNeu.GetSecondaryUnit().SetRate(UnitConversions.ToMetric(Wert, this.GetViewModel().Unit));
             String Par;
             Par = this.historyFlagCheck.Text + " " + String.Format(NumericInput36.Properties.DisplayFormat.FormatString, Wert);
-            this.LogChange(InsetGroup.Text + "; " + presetValueLabel.Text + " " + BorderVisibleCheck.Text, Par, false);
+            this.RecordSnapshot(InsetGroup.Text + "; " + presetValueLabel.Text + " " + BorderVisibleCheck.Text, Par, false);
         }
 
         /// <param name="sender">Event-Sender</param>
@@ -220,7 +220,7 @@ namespace App.BeamSupportLoads
             // The count is rounded to the nearest whole number; Convert.ToInt32 rounds halves to
             // even, so 2.5 gives 2 and 3.5 gives 4.
             this.GetViewModel().BauteilNeu.GetSecondaryUnit().SetPriority(Convert.ToInt32(Wert));
-            this.LogChange(InsetGroup.Text + "; " + presetNameLabel.Text + " " + BorderVisibleCheck.Text, String.Format(BorderRadiusSpin.Properties.DisplayFormat.FormatString, Wert), false);
+            this.RecordSnapshot(InsetGroup.Text + "; " + presetNameLabel.Text + " " + BorderVisibleCheck.Text, String.Format(BorderRadiusSpin.Properties.DisplayFormat.FormatString, Wert), false);
         }
 
         /// <param name="sender">Event-Sender</param>
@@ -232,7 +232,7 @@ namespace App.BeamSupportLoads
             // editor's own display format.
             Double Wert = EditorUtilities.GetEditValueAsDouble(sender);
             this.GetViewModel().BauteilNeu.GetSecondaryUnit().SetOffset(UnitConversions.ToMetric(Wert, this.GetViewModel().Unit));
-            this.LogChange(InsetGroup.Text + "; " + noteLabel.Text + " " + linkLabel.Text + " " + topItem.Text.Trim() + " " + BorderVisibleCheck.Text, String.Format(GlowSizeSpin.Properties.DisplayFormat.FormatString, Wert), false);
+            this.RecordSnapshot(InsetGroup.Text + "; " + noteLabel.Text + " " + linkLabel.Text + " " + topItem.Text.Trim() + " " + BorderVisibleCheck.Text, String.Format(GlowSizeSpin.Properties.DisplayFormat.FormatString, Wert), false);
         }
 
         /// <param name="sender">Event-Sender</param>
@@ -242,7 +242,7 @@ namespace App.BeamSupportLoads
         {
             Double Wert = EditorUtilities.GetEditValueAsDouble(sender);
             this.GetViewModel().BauteilNeu.GetSecondaryUnit().SetSpan(UnitConversions.ToMetric(Wert, this.GetViewModel().Unit));
-            this.LogChange(InsetGroup.Text + "; " + noteLabel.Text + " " + keyLabel.Text + " " + bottomItem.Text.Trim() + " " + BorderVisibleCheck.Text, String.Format(BevelSpin.Properties.DisplayFormat.FormatString, Wert), false);
+            this.RecordSnapshot(InsetGroup.Text + "; " + noteLabel.Text + " " + keyLabel.Text + " " + bottomItem.Text.Trim() + " " + BorderVisibleCheck.Text, String.Format(BevelSpin.Properties.DisplayFormat.FormatString, Wert), false);
         }
 
         /// <param name="sender">Event-Sender</param>
@@ -252,7 +252,7 @@ namespace App.BeamSupportLoads
         {
             Double Wert = EditorUtilities.GetEditValueAsDouble(sender);
             this.GetViewModel().BauteilNeu.GetSecondaryUnit().SetTolerance(UnitConversions.ToMetric(Wert, this.GetViewModel().Unit));
-            this.LogChange(InsetGroup.Text + "; " + noteLabel.Text + " " + pinLabel.Text + " " + centerItem.Text.Trim() + " " + BorderVisibleCheck.Text, String.Format(NumericInput30.Properties.DisplayFormat.FormatString, Wert), false);
+            this.RecordSnapshot(InsetGroup.Text + "; " + noteLabel.Text + " " + pinLabel.Text + " " + centerItem.Text.Trim() + " " + BorderVisibleCheck.Text, String.Format(NumericInput30.Properties.DisplayFormat.FormatString, Wert), false);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

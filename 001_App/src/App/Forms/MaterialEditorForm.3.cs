@@ -192,13 +192,13 @@ internal partial class MaterialEditorForm : XtraForm, IToolTipHost
 		materialTree.ClearNodes();
 		materialTree.BeginUnboundLoad();
 		materialTree.Columns[Resources2.StringTable.DecodeString(425268)].Visible = !GetIsDirty();
-		formatter.Reload();
+		formatter.SortItems();
 		formatter.SortGroups();
 		int rootId = materialTree.AppendNode(new object[6]
 		{
 			formatter.Code,
 			formatter.Name,
-			formatter.GetNumber(),
+			formatter.Limit,
 			null,
 			null,
 			null
@@ -284,7 +284,7 @@ internal partial class MaterialEditorForm : XtraForm, IToolTipHost
 		categoryCombo.Properties.Items.Clear();
 		// Language id 0 gets numeric choices 10 to 500 aligned to the far side; any other language
 		// gets two text entries, both with value 0.
-		if (GetLocalizer().GetLanguageId() == 0L)
+		if (GetLocalizer().Priority == 0L)
 		{
 			for (int i = 10; i <= 500; i++)
 			{
@@ -310,10 +310,10 @@ internal partial class MaterialEditorForm : XtraForm, IToolTipHost
 	{
 		nameTextEdit.Text = formatter.Name;
 		valueTextEdit.Text = Enumerable.Single(ItemCatalog.LookupTables.LevelEntries, MatchesFirstStatus).GetName();
-		descriptionTextEdit.Text = formatter.GetDescription() + ((!formatter.Date.HasValue) ? string.Empty : (Resources2.StringTable.DecodeString(425356) + AppHelper.LookupOrPrefix(GetLabels(), Resources2.StringTable.DecodeString(425362)) + Resources2.StringTable.DecodeString(425380) + formatter.Date.Value.ToString(Resources2.StringTable.DecodeString(425386))));
-		helpLink.Text = formatter.GetUrl();
-		helpLink.ToolTip = formatter.GetUrl();
-		numberTextEdit.Text = formatter.GetNumber().ToString();
+		descriptionTextEdit.Text = formatter.Note + ((!formatter.Date.HasValue) ? string.Empty : (Resources2.StringTable.DecodeString(425356) + AppHelper.LookupOrPrefix(GetLabels(), Resources2.StringTable.DecodeString(425362)) + Resources2.StringTable.DecodeString(425380) + formatter.Date.Value.ToString(Resources2.StringTable.DecodeString(425386))));
+		helpLink.Text = formatter.Code;
+		helpLink.ToolTip = formatter.Code;
+		numberTextEdit.Text = formatter.Limit.ToString();
 		filterTextEdit.Text = Enumerable.Single(ItemCatalog.LookupTables.PrimaryEntries, MatchesSecondStatus).GetName();
 		keyTextEdit.Text = Enumerable.Single(ItemCatalog.LookupTables.ExtraEntries, MatchesThirdStatus).GetName();
 		searchTextEdit.Text = Enumerable.Single(ItemCatalog.LookupTables.LoadedEntries, MatchesFourthStatus).GetName();

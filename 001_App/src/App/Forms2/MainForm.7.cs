@@ -28,7 +28,7 @@ namespace App.Forms2 {
                 var parentName = ItemCatalog.LookupTables.LoadedEntries.Single(context.MatchesFamilyParent).GetName();
 
                 var text = new System.Text.StringBuilder();
-                text.AppendFormat(formats[Resources2.StringTable.DecodeString(445536)], family.Secr8Hig6());
+                text.AppendFormat(formats[Resources2.StringTable.DecodeString(445536)], family.Reference);
                 text.AppendFormat(formats[Resources2.StringTable.DecodeString(445568)], App.Utilities.AppHelper.LookupOrPrefix(captionTexts, Resources2.StringTable.DecodeString(445594)));
                 text.AppendFormat(formats[Resources2.StringTable.DecodeString(445624)], family.Priority);
                 text.Append(Resources2.StringTable.DecodeString(445644));

@@ -512,7 +512,7 @@ namespace App.Forms2 {
 		{
 			var res = new System.Collections.Generic.List<App.Customers.Customer>();
 		
-			foreach (Families.Order p in document.GetSections()) res.Add(new App.Customers.Customer(p.Name, p.GetLabel(), p.Status, p.Priority));
+			foreach (Families.Order p in document.GetSections()) res.Add(new App.Customers.Customer(p.Name, p.Reference, p.Status, p.Priority));
 		
 			return res;
 		}

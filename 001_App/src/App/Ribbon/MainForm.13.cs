@@ -104,7 +104,7 @@ namespace App.Ribbon
 
                         // The label text becomes part of the change description recorded by
                         // TrySaveState.
-                        description = layoutHost.dataController.firstSpacingItem.Text;
+                        description = layoutHost.dataController.LayoutItem26.Text;
                         break;
 
                     case AnchorplateStyle.XSpacing2:
@@ -116,7 +116,7 @@ namespace App.Ribbon
                             GetCurrentModel().Spacings.EighthValue(), GetCurrentModel().Spacings.NinthValue(),
                             GetCurrentModel().Spacings.TenthValue());
 
-                        description = layoutHost.dataController.secondSpacingItem.Text;
+                        description = layoutHost.dataController.LayoutItem28.Text;
                         break;
 
                     case AnchorplateStyle.XSpacing3:
@@ -128,7 +128,7 @@ namespace App.Ribbon
                             GetCurrentModel().Spacings.SeventhValue(), GetCurrentModel().Spacings.EighthValue(),
                             GetCurrentModel().Spacings.NinthValue(), GetCurrentModel().Spacings.TenthValue());
 
-                        description = layoutHost.dataController.thirdSpacingItem.Text;
+                        description = layoutHost.dataController.LayoutItem30.Text;
                         break;
 
                     case AnchorplateStyle.XSpacing4:
@@ -140,7 +140,7 @@ namespace App.Ribbon
                             GetCurrentModel().Spacings.SeventhValue(), GetCurrentModel().Spacings.EighthValue(),
                             GetCurrentModel().Spacings.NinthValue(), GetCurrentModel().Spacings.TenthValue());
 
-                        description = layoutHost.dataController.okButton.Text;
+                        description = layoutHost.dataController.LayoutItem34.Text;
                         break;
 
                     case AnchorplateStyle.XSpacing5:
@@ -152,7 +152,7 @@ namespace App.Ribbon
                             GetCurrentModel().Spacings.EighthValue(), GetCurrentModel().Spacings.NinthValue(),
                             GetCurrentModel().Spacings.TenthValue());
 
-                        description = layoutHost.dataController.fifthSpacingItem.Text;
+                        description = layoutHost.dataController.LayoutItem36.Text;
                         break;
 
                     case AnchorplateStyle.YSpacing1:
@@ -164,7 +164,7 @@ namespace App.Ribbon
                             GetCurrentModel().Spacings.EighthValue(), GetCurrentModel().Spacings.NinthValue(),
                             GetCurrentModel().Spacings.TenthValue());
 
-                        description = layoutHost.dataController.sixthSpacingItem.Text;
+                        description = layoutHost.dataController.LayoutItem27.Text;
                         break;
 
                     case AnchorplateStyle.YSpacing2:
@@ -176,7 +176,7 @@ namespace App.Ribbon
                             GetCurrentModel().Spacings.EighthValue(), GetCurrentModel().Spacings.NinthValue(),
                             GetCurrentModel().Spacings.TenthValue());
 
-                        description = layoutHost.dataController.seventhSpacingItem.Text;
+                        description = layoutHost.dataController.LayoutItem29.Text;
                         break;
 
                     case AnchorplateStyle.YSpacing3:
@@ -187,7 +187,7 @@ namespace App.Ribbon
                             GetCurrentModel().Spacings.SixthValue(), GetCurrentModel().Spacings.SeventhValue(),
                             currentValue, GetCurrentModel().Spacings.NinthValue(), GetCurrentModel().Spacings.TenthValue());
 
-                        description = layoutHost.dataController.eighthSpacingItem.Text;
+                        description = layoutHost.dataController.LayoutItem31.Text;
                         break;
 
                     case AnchorplateStyle.YSpacing4:
@@ -198,7 +198,7 @@ namespace App.Ribbon
                             GetCurrentModel().Spacings.SixthValue(), GetCurrentModel().Spacings.SeventhValue(),
                             GetCurrentModel().Spacings.EighthValue(), currentValue, GetCurrentModel().Spacings.TenthValue());
 
-                        description = layoutHost.dataController.ninthSpacingItem.Text;
+                        description = layoutHost.dataController.LayoutItem35.Text;
                         break;
 
                     case AnchorplateStyle.YSpacing5:
@@ -210,7 +210,7 @@ namespace App.Ribbon
                             GetCurrentModel().Spacings.EighthValue(), GetCurrentModel().Spacings.NinthValue(),
                             currentValue);
 
-                        description = layoutHost.dataController.tenthSpacingItem.Text;
+                        description = layoutHost.dataController.LayoutItem37.Text;
                         break;
 
                     // Only the ten spacing identifiers are handled. Any other edgeIndex reaching
@@ -224,7 +224,7 @@ namespace App.Ribbon
 
                 // Salvo il nuovo passo
                 TrySaveState(localizer.GetState().GetText(21306L) + Resources2.StringTable.DecodeString(52782) + description,
-                  string.Format(layoutHost.dataController.valueEdit.Properties.DisplayFormat.FormatString, EditorUtilities.GetEditValueAsDouble(lineSpacingEdit)),
+                  string.Format(layoutHost.dataController.ValueEdit.Properties.DisplayFormat.FormatString, EditorUtilities.GetEditValueAsDouble(lineSpacingEdit)),
                   true);
             }
         }
@@ -346,7 +346,7 @@ namespace App.Ribbon
 
                 // Salvo i nuovi passi
                 TrySaveState(description + Resources2.StringTable.DecodeString(52814),
-                  string.Format(layoutHost.dataController.valueEdit.Properties.DisplayFormat.FormatString, EditorUtilities.GetEditValueAsDouble(lineSpacingEdit)), true);
+                  string.Format(layoutHost.dataController.ValueEdit.Properties.DisplayFormat.FormatString, EditorUtilities.GetEditValueAsDouble(lineSpacingEdit)), true);
             }
         }
 
@@ -551,12 +551,12 @@ namespace App.Ribbon
 
                 // The recorded change text shows the values as the user typed them, formatted with
                 // the display format of the eccentricity editor.
-                var format = layoutHost.dataController.eccentricityEdit.Properties.DisplayFormat.FormatString;
+                var format = layoutHost.dataController.DetailEdit.Properties.DisplayFormat.FormatString;
 
                 // Salvo la nuova eccentricità
                 TrySaveState(localizer.GetState().GetText(28508L) + Resources2.StringTable.DecodeString(53118) +
-                  layoutHost.dataController.anchorEccentricityItem.Text + Resources2.StringTable.DecodeString(53124) +
-                  layoutHost.dataController.helpPopup.Text, string.Concat(string.Format(format,
+                  layoutHost.dataController.LayoutItem32.Text + Resources2.StringTable.DecodeString(53124) +
+                  layoutHost.dataController.LayoutItem33.Text, string.Concat(string.Format(format,
                 currentValue), Resources2.StringTable.DecodeString(53134), string.Format(format,
                 secondValue)), true);
             }

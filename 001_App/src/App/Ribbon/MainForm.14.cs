@@ -68,12 +68,12 @@ namespace App.Ribbon
                 // stays open for the user to correct the entry.
                 eccentricityToolbar.Hide();
 
-                string format = layoutHost.dataController.eccentricityEditor.Properties.DisplayFormat.FormatString;
+                string format = layoutHost.dataController.BackupEdit.Properties.DisplayFormat.FormatString;
 
                 // The undo caption joins the localized action text with the two item captions, and
                 // the value text uses the eccentricity editor's own display format, so the history
                 // reads the same way as the editor shows the numbers.
-                TrySaveState(localizer.GetState().GetText(28508L) + Resources2.StringTable.DecodeString(53420) + layoutHost.dataController.eccentricityXItem.Text + Resources2.StringTable.DecodeString(53426) + layoutHost.dataController.eccentricityYItem.Text,
+                TrySaveState(localizer.GetState().GetText(28508L) + Resources2.StringTable.DecodeString(53420) + layoutHost.dataController.LayoutItem15.Text + Resources2.StringTable.DecodeString(53426) + layoutHost.dataController.LayoutItem16.Text,
                              string.Format(format, currentValue) + Resources2.StringTable.DecodeString(53436) + string.Format(format, secondValue), true);
             }
         }
@@ -281,40 +281,40 @@ namespace App.Ribbon
                         // model's stored units before each setter call.
                         GetCurrentModel().LoadsAnchor.SetLength(UnitConversions.PoundForceToNewtons(EditorUtilities.GetEditValueAsDouble(fileNameEdit), GetCurrentModel().Unit));
                         GetCurrentModel().LoadsAnchor.SetLoadX(UnitConversions.PoundForceToNewtons(EditorUtilities.GetEditValueAsDouble(pageCountEdit), GetCurrentModel().Unit));
-                        caption = localizer.GetState().GetText(21724L) + Resources2.StringTable.DecodeString(54738) + layoutHost.dataController.forceXFirstItem.Text + Resources2.StringTable.DecodeString(54744) + layoutHost.dataController.forceXSecondItem.Text;
+                        caption = localizer.GetState().GetText(21724L) + Resources2.StringTable.DecodeString(54738) + layoutHost.dataController.LayoutItem01.Text + Resources2.StringTable.DecodeString(54744) + layoutHost.dataController.Guotrt1Ppo.Text;
                         // The display format of the matching layout editor is reused so the undo
                         // text shows values the same way the main editor does.
-                        format = layoutHost.dataController.forceXEditor.Properties.DisplayFormat.FormatString;
+                        format = layoutHost.dataController.RegionEdit.Properties.DisplayFormat.FormatString;
                         break;
                     case AnchorplateStyle.ForceY:
                         GetCurrentModel().LoadsAnchor.SetHeight(UnitConversions.PoundForceToNewtons(EditorUtilities.GetEditValueAsDouble(fileNameEdit), GetCurrentModel().Unit));
                         GetCurrentModel().LoadsAnchor.SetLoadY(UnitConversions.PoundForceToNewtons(EditorUtilities.GetEditValueAsDouble(pageCountEdit), GetCurrentModel().Unit));
-                        caption = localizer.GetState().GetText(21724L) + Resources2.StringTable.DecodeString(54754) + layoutHost.dataController.forceYFirstItem.Text + Resources2.StringTable.DecodeString(54760) + layoutHost.dataController.forceYSecondItem.Text;
-                        format = layoutHost.dataController.forceYEditor.Properties.DisplayFormat.FormatString;
+                        caption = localizer.GetState().GetText(21724L) + Resources2.StringTable.DecodeString(54754) + layoutHost.dataController.LayoutItem03.Text + Resources2.StringTable.DecodeString(54760) + layoutHost.dataController.S3StlEkayT.Text;
+                        format = layoutHost.dataController.LabelEdit.Properties.DisplayFormat.FormatString;
                         break;
                     case AnchorplateStyle.ForceZ:
                         GetCurrentModel().LoadsAnchor.SetDepth(UnitConversions.PoundForceToNewtons(EditorUtilities.GetEditValueAsDouble(fileNameEdit), GetCurrentModel().Unit));
                         GetCurrentModel().LoadsAnchor.SetMoment(UnitConversions.PoundForceToNewtons(EditorUtilities.GetEditValueAsDouble(pageCountEdit), GetCurrentModel().Unit));
-                        caption = localizer.GetState().GetText(21724L) + Resources2.StringTable.DecodeString(54770) + layoutHost.dataController.forceZFirstItem.Text + Resources2.StringTable.DecodeString(54776) + layoutHost.dataController.forceZSecondItem.Text;
-                        format = layoutHost.dataController.forceZEditor.Properties.DisplayFormat.FormatString;
+                        caption = localizer.GetState().GetText(21724L) + Resources2.StringTable.DecodeString(54770) + layoutHost.dataController.LayoutItem05.Text + Resources2.StringTable.DecodeString(54776) + layoutHost.dataController.LayoutItem06.Text;
+                        format = layoutHost.dataController.KeyEdit.Properties.DisplayFormat.FormatString;
                         break;
                     case AnchorplateStyle.MomentX:
                         GetCurrentModel().LoadsAnchor.SetOffsetX(UnitConversions.FeetToPoundForce(EditorUtilities.GetEditValueAsDouble(fileNameEdit), GetCurrentModel().Unit));
                         GetCurrentModel().LoadsAnchor.SetShear(UnitConversions.FeetToPoundForce(EditorUtilities.GetEditValueAsDouble(pageCountEdit), GetCurrentModel().Unit));
-                        caption = localizer.GetState().GetText(21344L) + Resources2.StringTable.DecodeString(54786) + layoutHost.dataController.momentXFirstItem.Text + Resources2.StringTable.DecodeString(54792) + layoutHost.dataController.momentXSecondItem.Text;
-                        format = layoutHost.dataController.momentXEditor.Properties.DisplayFormat.FormatString;
+                        caption = localizer.GetState().GetText(21344L) + Resources2.StringTable.DecodeString(54786) + layoutHost.dataController.LayoutItem07.Text + Resources2.StringTable.DecodeString(54792) + layoutHost.dataController.LayoutItem08.Text;
+                        format = layoutHost.dataController.FilterEdit.Properties.DisplayFormat.FormatString;
                         break;
                     case AnchorplateStyle.MomentY:
                         GetCurrentModel().LoadsAnchor.SetOffsetY(UnitConversions.FeetToPoundForce(EditorUtilities.GetEditValueAsDouble(fileNameEdit), GetCurrentModel().Unit));
                         GetCurrentModel().LoadsAnchor.SetTwist(UnitConversions.FeetToPoundForce(EditorUtilities.GetEditValueAsDouble(pageCountEdit), GetCurrentModel().Unit));
-                        caption = localizer.GetState().GetText(21344L) + Resources2.StringTable.DecodeString(54802) + layoutHost.dataController.momentYFirstItem.Text + Resources2.StringTable.DecodeString(54808) + layoutHost.dataController.momentYSecondItem.Text;
-                        format = layoutHost.dataController.momentYEditor.Properties.DisplayFormat.FormatString;
+                        caption = localizer.GetState().GetText(21344L) + Resources2.StringTable.DecodeString(54802) + layoutHost.dataController.LayoutItem09.Text + Resources2.StringTable.DecodeString(54808) + layoutHost.dataController.CM5tVkEafr.Text;
+                        format = layoutHost.dataController.StartEdit.Properties.DisplayFormat.FormatString;
                         break;
                     case AnchorplateStyle.MomentZ:
                         GetCurrentModel().LoadsAnchor.SetRotation(UnitConversions.FeetToPoundForce(EditorUtilities.GetEditValueAsDouble(fileNameEdit), GetCurrentModel().Unit));
                         GetCurrentModel().LoadsAnchor.SetWarp(UnitConversions.FeetToPoundForce(EditorUtilities.GetEditValueAsDouble(pageCountEdit), GetCurrentModel().Unit));
-                        caption = localizer.GetState().GetText(21344L) + Resources2.StringTable.DecodeString(54818) + layoutHost.dataController.momentZFirstItem.Text + Resources2.StringTable.DecodeString(54824) + layoutHost.dataController.momentZSecondItem.Text;
-                        format = layoutHost.dataController.momentZEditor.Properties.DisplayFormat.FormatString;
+                        caption = localizer.GetState().GetText(21344L) + Resources2.StringTable.DecodeString(54818) + layoutHost.dataController.LayoutItem11.Text + Resources2.StringTable.DecodeString(54824) + layoutHost.dataController.LayoutItem12.Text;
+                        format = layoutHost.dataController.ReferenceEdit.Properties.DisplayFormat.FormatString;
                         break;
                     default:
                         throw new ArgumentOutOfRangeException(Resources2.StringTable.DecodeString(54834));

@@ -228,7 +228,7 @@ namespace App.Ribbon
                 {
                     client.AddLiveUpdate(new UserInfo
                     {
-                        ModulIds = string.Join(StringTable.DecodeString(56658), featureGate.GetView().GetModuleIds().Distinct()),
+                        ModulIds = string.Join(StringTable.DecodeString(56658), featureGate.GetView().BeginUpdate().Distinct()),
                         Guid = LabelTextFactory.GetMachineGuid(),
                         WindowsVer = Environment.OSVersion.ToString().Replace(StringTable.DecodeString(56664), StringTable.DecodeString(56682)).Replace(StringTable.DecodeString(56688), StringTable.DecodeString(56716)),
                         Speicher = memoryMb.ToString(StringTable.DecodeString(56724)) + StringTable.DecodeString(56730),

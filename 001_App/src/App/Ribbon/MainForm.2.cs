@@ -93,7 +93,7 @@ namespace App.Ribbon
 				currentModel.GeometryChanged += OnRecalculateClick;
 				OnRecalculateClick(null, EventArgs.Empty);
 			}
-			layoutHost.dataController.gYKh4nrHl0(currentModel);
+			layoutHost.dataController.SetModel(currentModel);
 			// Restore the value captured before the swap, whatever the new model is.
 			layoutHost.ImageSource.RedrawEnabled = previousState;
 		}
@@ -244,7 +244,7 @@ namespace App.Ribbon
 		private void OnRibbonItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 		{
 			// Strip the same prefix from the clicked item's name to recover the language key.
-			TextRecord record = ServiceLocator.GetLocale().NLXD5d41Q(e.Item.Name.Replace((string)StringTable.DecodeString(29384), ""));
+			TextRecord record = ServiceLocator.GetLocale().FindByName(e.Item.Name.Replace((string)StringTable.DecodeString(29384), ""));
 			localizer.SetSettings(record);
 			ConfigureRibbonItems();
 			GetCurrentModel().QueueChange((string)StringTable.DecodeString(29418), ChangeKind.Language);

@@ -190,7 +190,7 @@ namespace App.Ribbon
 							this.ShowLicenseUpdateAlert();
 							try
 							{
-								LicenseSyncService.UpdateUser(registerUserData, this.localizer.GetSettings().YSUJHevYc(), productKeyNew);
+								LicenseSyncService.UpdateUser(registerUserData, this.localizer.GetSettings().GetTextValue(), productKeyNew);
 								// Only runs after UpdateUser returns without an exception, so a
 								// failed update leaves the ids unrecorded as saved.
 								LicenseSyncService.SaveLicenseIds(this.featureGate);
@@ -470,7 +470,7 @@ namespace App.Ribbon
 			this.detailBinder.LogEnabled = this.autoSave;
 			this.exportHelper.SetRecordingEnabled(this.autoSave);
 			this.layoutHost.reportSource.ReportingEnabled = this.autoSave;
-			this.layoutHost.dataController.gnThkSGXHM(this.autoSave);
+			this.layoutHost.dataController.SetNotificationEnabled(this.autoSave);
 			// The HTML viewer may not exist yet when the mode changes, so it is only updated when
 			// present.
 			bool flag = this.htmlViewer != null;

@@ -122,7 +122,7 @@ namespace App.Ribbon {
 			viewBinder.Catalog = GetItemSource().GetPrimaryBinding();
 			// With exactly one group there is nothing to choose between, so the backstage item and
 			// the second main button are hidden.
-			if (GetItemSource().GetSecondaryBinding().GetItems().Count() == 1) {
+			if (((Filtering3.FilterableList<FilterGroup>)GetItemSource().GetSecondaryBinding()).GetItems().Count() == 1) {
 				backstageItem.Visible = false;
 				accessChecker.toolPanel.Buttons[1].Properties.Visible = false;
 			}
@@ -151,7 +151,7 @@ namespace App.Ribbon {
 			// belongs to a known group. For example, groups {10, 30} and selected ids {30} give
 			// true, while {50} or an empty selection gives false.
 			List<long> groupIds = GetItemSource().GetSecondaryBinding().Select(group => group.Id).ToList();
-			List<long> selectedIds = GetSelectedIds().Where(entry => entry.Count > 0).Select(entry => entry.GroupId).ToList();
+			List<long> selectedIds = GetSelectedIds().Where(entry => entry.Count > 0).Select(entry => entry.Id()).ToList();
 			hasRebarGroups = groupIds.Intersect(selectedIds).Any();
 			accessChecker.SetHighlighted(hasRebarGroups);
 
@@ -234,8 +234,8 @@ namespace App.Ribbon {
 			pqbSS9yUse.importButton.Click += new EventHandler(OnRegisterClicked);
 			pqbSS9yUse.resetButton.Click += new EventHandler(OnOptionsButtonClick);
 			buttonPanel._NeuesLayoutErstellen.Click += new EventHandler(OnMenuItemFiveClick);
-			viewBinder.copyButton.Click += new EventHandler(OnViewCopyClick);
-			viewBinder.aboutButton.Click += new EventHandler(ShowAboutBox);
+			viewBinder.applyButton.Click += new EventHandler(OnViewCopyClick);
+			viewBinder.detailsButton.Click += new EventHandler(ShowAboutBox);
 			startupTasks.eighthButton.Click += new EventHandler(OnMenuItemEightClick);
 
 			layoutHost.profilePanel.canvas.MouseMove += new MouseEventHandler(OnImageAreaMouseMove);

@@ -70,7 +70,7 @@ namespace App.Ribbon
             // present.
             if (htmlViewer != null)
             {
-                htmlViewer.RefreshHints(hintController);
+                htmlViewer.SetToolTipController(hintController);
             }
         }
 

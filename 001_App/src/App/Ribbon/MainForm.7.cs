@@ -46,7 +46,7 @@ namespace App.Ribbon
                         // is why it is checked before the lookup.
                         if (GetCurrentModel().RebarFamId > 0L && htmlViewer != null)
                         {
-                            GetSelectedIds().SetCatalogsForRebarFamilyID_ByTecDocID(GetCurrentModel().RebarFamId, out RecordList oCat, out StockList oProd);
+                            GetSelectedIds().LocateFamily(GetCurrentModel().RebarFamId, out RecordList oCat, out StockList oProd);
                             // The catalog id is cast straight to the gallery code, so every
                             // catalog that can come back here needs a case below. Any code without
                             // a case reaches the default and throws out of this handler.

@@ -282,7 +282,7 @@ public partial class MainForm
 			personDetails.Size = new Size(1180, 543);
 			personDetails.TabIndex = 0;
 			personDetails.SetLocalization(localizer);
-			htmlViewer.DetailPanel.Controls.Add(personDetails);
+			htmlViewer.tbpageRotateImage.Controls.Add(personDetails);
 			htmlViewer.EditItem.ItemClick += OnViewerEditItemClick;
 			htmlViewer.Component.MouseMove += OnImageAreaMouseMove;
 			htmlViewer.Model.MouseMove += OnImageAreaMouseMove;
@@ -387,9 +387,9 @@ public partial class MainForm
 		}
 		// Nothing happens unless at least one path is selected. Only the first selected path is
 		// opened, and it is loaded as an import.
-		if (e.Button.Properties.Tag.ToString() == "CARRYOUT" && documentTree.GetSelectedPaths().Count > 0)
+		if (e.Button.Properties.Tag.ToString() == "CARRYOUT" && documentTree.GetFileList().Count > 0)
 		{
-			OpenDocumentPath(documentTree.GetSelectedPaths()[0].ToString(), ProfileFile.LoadOptions.Import);
+			OpenDocumentPath(documentTree.GetFileList()[0].ToString(), ProfileFile.LoadOptions.Import);
 		}
 		if (e.Button.Properties.Tag.ToString() == "PE")
 		{
@@ -407,11 +407,11 @@ public partial class MainForm
 		}
 		if (e.Button.Properties.Tag.ToString() == "OPE")
 		{
-			Formatting2.LabelTextFactory.OpenModule(this, commandRouter.GetOperationsModule());
+			Formatting2.LabelTextFactory.OpenModule(this, commandRouter.GetLogoTitle());
 		}
 		if (e.Button.Properties.Tag.ToString() == "PRODUCTION")
 		{
-			Formatting2.LabelTextFactory.OpenModule(this, commandRouter.GetProductionModule());
+			Formatting2.LabelTextFactory.OpenModule(this, commandRouter.GetLogoKey());
 		}
 		if (e.Button.Properties.Tag.ToString() == "MAINTENANCE")
 		{

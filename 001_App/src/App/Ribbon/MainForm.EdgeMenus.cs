@@ -179,8 +179,8 @@ namespace App.Ribbon
             
                 // The history entry shows the number as typed, formatted like the layout's text
                 // edit, and not the converted currentValue.
-                TrySaveState(localizer.GetState().GetText(28501) + ": " + layoutHost.dataController.anchorplateThicknessLayoutItem.Text,
-                    string.Format(layoutHost.dataController.anchorplateThicknessTextEdit.Properties.DisplayFormat.FormatString,
+                TrySaveState(localizer.GetState().GetText(28501) + ": " + layoutHost.dataController.LayoutItem25.Text,
+                    string.Format(layoutHost.dataController.ConfirmEdit.Properties.DisplayFormat.FormatString,
                         EditorUtilities.GetEditValueAsDouble(anchorplateThicknessItem)), true);
             }
         }
@@ -268,25 +268,25 @@ namespace App.Ribbon
                     case AnchorplateStyle.Left:
                         GetCurrentModel().EdgeDistances[0].SetChecked(true);
 
-                        message = localizer.GetState().GetText(21305) + " " + layoutHost.dataController.firstEdgeLayoutItem.Text;
+                        message = localizer.GetState().GetText(21305) + " " + layoutHost.dataController.ISLYCT2ulX.Text;
 
                         break;
                     case AnchorplateStyle.Right: 
                         GetCurrentModel().EdgeDistances[2].SetChecked(true);
 
-                        message = localizer.GetState().GetText(21305) + " " + layoutHost.dataController.secondEdgeLayoutItem.Text;
+                        message = localizer.GetState().GetText(21305) + " " + layoutHost.dataController.nDEYD6flbc.Text;
 
                         break;
                     case AnchorplateStyle.Bottom:
                         GetCurrentModel().EdgeDistances[1].SetChecked(true);
 
-                        message = localizer.GetState().GetText(21305) + " " + layoutHost.dataController.thirdEdgeLayoutItem.Text;
+                        message = localizer.GetState().GetText(21305) + " " + layoutHost.dataController.LayoutItem18.Text;
 
                         break;
                     case AnchorplateStyle.Top:
                         GetCurrentModel().EdgeDistances[3].SetChecked(true);
 
-                        message = localizer.GetState().GetText(21305) + " " + layoutHost.dataController.fourthEdgeLayoutItem.Text;
+                        message = localizer.GetState().GetText(21305) + " " + layoutHost.dataController.LayoutItem22.Text;
 
                         break;
                     default:
@@ -333,27 +333,27 @@ namespace App.Ribbon
                     case AnchorplateStyle.Left: GetCurrentModel().EdgeDistances[0].SetWeight(
                             UnitConversions.ToMetric(EditorUtilities.GetEditValueAsDouble(edgeValueItem), GetCurrentModel().Unit));
                     
-                        message = localizer.GetState().GetText(21305) + " " + layoutHost.dataController.firstEdgeLayoutItem.Text;
+                        message = localizer.GetState().GetText(21305) + " " + layoutHost.dataController.ISLYCT2ulX.Text;
 
                         break;
                     case AnchorplateStyle.Right: GetCurrentModel().EdgeDistances[2].SetWeight(
                             UnitConversions.ToMetric(EditorUtilities.GetEditValueAsDouble(edgeValueItem), GetCurrentModel().Unit));
                         
-                        message = localizer.GetState().GetText(21305) + " " + layoutHost.dataController.secondEdgeLayoutItem.Text;
+                        message = localizer.GetState().GetText(21305) + " " + layoutHost.dataController.nDEYD6flbc.Text;
 
                         break;
                     case AnchorplateStyle.Bottom:
                         GetCurrentModel().EdgeDistances[1].SetWeight(
                             UnitConversions.ToMetric(EditorUtilities.GetEditValueAsDouble(edgeValueItem), GetCurrentModel().Unit));
 
-                        message = localizer.GetState().GetText(21305) + " " + layoutHost.dataController.thirdEdgeLayoutItem.Text;
+                        message = localizer.GetState().GetText(21305) + " " + layoutHost.dataController.LayoutItem18.Text;
 
                         break;
                     case AnchorplateStyle.Top:
                         GetCurrentModel().EdgeDistances[3].SetWeight(
                             UnitConversions.ToMetric(EditorUtilities.GetEditValueAsDouble(edgeValueItem), GetCurrentModel().Unit));
                     
-                        message = localizer.GetState().GetText(21305) + " " + layoutHost.dataController.fourthEdgeLayoutItem.Text;
+                        message = localizer.GetState().GetText(21305) + " " + layoutHost.dataController.LayoutItem22.Text;
 
                         break;
                     default:
@@ -363,7 +363,7 @@ namespace App.Ribbon
                 alignmentToolbar.Hide();
                 
                 TrySaveState(message,
-                    string.Format(layoutHost.dataController.edgeDistanceTextEdit.Properties.DisplayFormat.FormatString,
+                    string.Format(layoutHost.dataController.AliasEdit.Properties.DisplayFormat.FormatString,
                         EditorUtilities.GetEditValueAsDouble(edgeValueItem)), true);
             }
         }
@@ -442,7 +442,7 @@ namespace App.Ribbon
                 alignmentToolbar.Hide();
 
                 TrySaveState(localizer.GetState().GetText(21859),
-                    string.Format(layoutHost.dataController.edgeDistanceTextEdit.Properties.DisplayFormat.FormatString,
+                    string.Format(layoutHost.dataController.AliasEdit.Properties.DisplayFormat.FormatString,
                         EditorUtilities.GetEditValueAsDouble(edgeValueItem)), true);
             }
         }
@@ -533,8 +533,8 @@ namespace App.Ribbon
 
                 concreteToolbar.Hide();
 
-                TrySaveState(localizer.GetState().GetText(28502) + ": " + layoutHost.dataController.concreteThicknessLayoutItem.Text,
-                    string.Format(layoutHost.dataController.concreteThicknessTextEdit.Properties.DisplayFormat.FormatString,
+                TrySaveState(localizer.GetState().GetText(28502) + ": " + layoutHost.dataController.LayoutItem19.Text,
+                    string.Format(layoutHost.dataController.SourceEdit.Properties.DisplayFormat.FormatString,
                         EditorUtilities.GetEditValueAsDouble(concreteThicknessItem)), true);
             }
         }
@@ -552,8 +552,8 @@ namespace App.Ribbon
             // records whatever that edit shows once the model has changed.
             GetCurrentModel().ConcreteThickness = ComputeAnchorDistance();
 
-            TrySaveState(localizer.GetState().GetText(28502) + ": " + layoutHost.dataController.concreteThicknessLayoutItem.Text,
-                layoutHost.dataController.concreteThicknessTextEdit.Text, true);
+            TrySaveState(localizer.GetState().GetText(28502) + ": " + layoutHost.dataController.LayoutItem19.Text,
+                layoutHost.dataController.SourceEdit.Text, true);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -173,7 +173,7 @@ namespace App.Ribbon
             string valueText = GetCurrentModel().EdgeDistances[0].GetChecked() ? localizer.GetState().GetText(28470L) : Units.UnitConversions.NormalizeToMetric(GetCurrentModel().EdgeDistances[0].GetWeight(), GetCurrentModel().Unit).ToString(GetCurrentModel().Unit.PrecisionLength) + Resources2.StringTable.DecodeString(47444) + GetCurrentModel().Unit.Length;
             // The title is the localized text 21305 joined to the caption of the matching
             // data-controller item. That item must be the one for index 0.
-            TrySaveState(localizer.GetState().GetText(21305L) + Resources2.StringTable.DecodeString(47450) + layoutHost.dataController.firstEdgeDistanceItem.Text, valueText, true);
+            TrySaveState(localizer.GetState().GetText(21305L) + Resources2.StringTable.DecodeString(47450) + layoutHost.dataController.ISLYCT2ulX.Text, valueText, true);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -183,7 +183,7 @@ namespace App.Ribbon
             // must stay matched.
             GetCurrentModel().EdgeDistances[2].SetChecked(!GetCurrentModel().EdgeDistances[2].GetChecked());
             string valueText = GetCurrentModel().EdgeDistances[2].GetChecked() ? localizer.GetState().GetText(28470L) : Units.UnitConversions.NormalizeToMetric(GetCurrentModel().EdgeDistances[2].GetWeight(), GetCurrentModel().Unit).ToString(GetCurrentModel().Unit.PrecisionLength) + Resources2.StringTable.DecodeString(47456) + GetCurrentModel().Unit.Length;
-            TrySaveState(localizer.GetState().GetText(21305L) + Resources2.StringTable.DecodeString(47462) + layoutHost.dataController.thirdEdgeDistanceItem.Text, valueText, true);
+            TrySaveState(localizer.GetState().GetText(21305L) + Resources2.StringTable.DecodeString(47462) + layoutHost.dataController.nDEYD6flbc.Text, valueText, true);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -192,7 +192,7 @@ namespace App.Ribbon
             // Index 3 pairs with the fourth data-controller item.
             GetCurrentModel().EdgeDistances[3].SetChecked(!GetCurrentModel().EdgeDistances[3].GetChecked());
             string valueText = GetCurrentModel().EdgeDistances[3].GetChecked() ? localizer.GetState().GetText(28470L) : Units.UnitConversions.NormalizeToMetric(GetCurrentModel().EdgeDistances[3].GetWeight(), GetCurrentModel().Unit).ToString(GetCurrentModel().Unit.PrecisionLength) + Resources2.StringTable.DecodeString(47468) + GetCurrentModel().Unit.Length;
-            TrySaveState(localizer.GetState().GetText(21305L) + Resources2.StringTable.DecodeString(47474) + layoutHost.dataController.fourthEdgeDistanceItem.Text, valueText, true);
+            TrySaveState(localizer.GetState().GetText(21305L) + Resources2.StringTable.DecodeString(47474) + layoutHost.dataController.LayoutItem22.Text, valueText, true);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -202,7 +202,7 @@ namespace App.Ribbon
             // follow the index order.
             GetCurrentModel().EdgeDistances[1].SetChecked(!GetCurrentModel().EdgeDistances[1].GetChecked());
             string valueText = GetCurrentModel().EdgeDistances[1].GetChecked() ? localizer.GetState().GetText(28470L) : Units.UnitConversions.NormalizeToMetric(GetCurrentModel().EdgeDistances[1].GetWeight(), GetCurrentModel().Unit).ToString(GetCurrentModel().Unit.PrecisionLength) + Resources2.StringTable.DecodeString(47480) + GetCurrentModel().Unit.Length;
-            TrySaveState(localizer.GetState().GetText(21305L) + Resources2.StringTable.DecodeString(47486) + layoutHost.dataController.secondEdgeDistanceItem.Text, valueText, true);
+            TrySaveState(localizer.GetState().GetText(21305L) + Resources2.StringTable.DecodeString(47486) + layoutHost.dataController.LayoutItem18.Text, valueText, true);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -252,14 +252,14 @@ namespace App.Ribbon
         {
             // Operations3D is set to Enabled before the mode is applied, so the mode always runs
             // with 3D operations on.
-            GetCurrentModel().Operations3D = dy.Operations3DMode.Enabled; GetCurrentModel().ApplyOperationModeOne();
+            GetCurrentModel().Operations3D = dy.Operations3DMode.Enabled; GetCurrentModel().ResetDefaults();
             TrySaveState(localizer.GetState().GetText(28487L), localizer.GetState().GetText(28488L), true);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void SwitchToOperationModeTwo(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            GetCurrentModel().Operations3D = dy.Operations3DMode.Enabled; GetCurrentModel().ApplyOperationModeTwo();
+            GetCurrentModel().Operations3D = dy.Operations3DMode.Enabled; GetCurrentModel().RefreshAnchorPositions();
             // Both operation modes report the same detail text (28488) and differ only in the
             // title.
             TrySaveState(localizer.GetState().GetText(28499L), localizer.GetState().GetText(28488L), true);

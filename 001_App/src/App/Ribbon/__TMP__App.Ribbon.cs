@@ -97,7 +97,7 @@ namespace App.Ribbon
             // Drilling method
             this.drillingMethodCombo.Items.Clear();
 
-            if (featureGate.GetTertiaryBinding().IsHammerDrillingEnabled())
+            if (featureGate.GetTertiaryBinding().HasFlaggedItem())
             {
                 this.drillingMethodCombo.Items.Add(new ImageComboBoxItem(localizer.GetState().GetText(20868L), DrillingMethod.Hammer, 219));
             }
@@ -105,7 +105,7 @@ namespace App.Ribbon
             {
                 GetCurrentModel().DrillingMethod = DrillingMethod.Diamond;
             }
-            if (featureGate.GetTertiaryBinding().IsDiamondDrillingEnabled())
+            if (featureGate.GetTertiaryBinding().HasVisibleItem())
             {
                 this.drillingMethodCombo.Items.Add(new ImageComboBoxItem(localizer.GetState().GetText(20867L), DrillingMethod.Diamond, 219));
             }

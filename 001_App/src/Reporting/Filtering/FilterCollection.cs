@@ -431,7 +431,7 @@ namespace Reporting.Filtering
                     {
                         foreach (FireProtectedElement element in ((FilterableList<FireProtectedElement>)fixingGroup).GetItems())
                         {
-                            if (element.GetSectionData().IsFlagged())
+                            if (element.GetSectionData().GetPublic())
                             {
                                 _HasFlaggedItem = true;
                                 break;
@@ -469,7 +469,7 @@ namespace Reporting.Filtering
                     {
                         foreach (FireProtectedElement element in ((FilterableList<FireProtectedElement>)fixingGroup).GetItems())
                         {
-                            if (element.GetSectionData().IsVisible())
+                            if (element.GetSectionData().GetShared())
                             {
                                 _HasVisibleItem = true;
                                 break;

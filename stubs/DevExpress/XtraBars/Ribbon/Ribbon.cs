@@ -87,6 +87,7 @@ namespace DevExpress.XtraBars.Ribbon
         public RibbonPage() { Groups = new RibbonPageGroupCollection(this); }
         public string Name { get; set; }
         public object Tag { get; set; }
+        public DevExpress.XtraEditors.LabelImageOptions ImageOptions { get; } = new DevExpress.XtraEditors.LabelImageOptions();
         public RibbonPageGroupCollection Groups { get; }
         internal RibbonControl Ribbon { get { return ribbon ?? Category?.ribbon; } }
         public string Text { get { return text; } set { text = value ?? string.Empty; Ribbon?.LayoutRibbon(); } }
