@@ -61,9 +61,9 @@ namespace Analysis
                 {
                     // A value near zero, or a threshold whose source includes the Minimum flag,
                     // selects the alternative value instead.
-                    if (UnitConversions.IsNearZero(GetPrimaryExposure().ZJGY1gA7kO()) || (threshold.GetSource() & Thresholds.Threshold.ThresholdSource.Minimum) == Thresholds.Threshold.ThresholdSource.Minimum)
-                        return GetPrimaryExposure().x98YtlV8p2();
-                    return GetPrimaryExposure().ZJGY1gA7kO();
+                    if (UnitConversions.IsNearZero(GetPrimaryExposure().RangeEnd) || (threshold.GetSource() & Thresholds.Threshold.ThresholdSource.Minimum) == Thresholds.Threshold.ThresholdSource.Minimum)
+                        return GetPrimaryExposure().RangeStart;
+                    return GetPrimaryExposure().RangeEnd;
                 }
                 else
                 {
@@ -80,7 +80,7 @@ namespace Analysis
             else if (GetSecondaryExposure() != null)
             {
                 if (!HasFireExposure())
-                    return GetSecondaryExposure().v08Dn6D4Cg();
+                    return GetSecondaryExposure().LowerReference();
                 else
                     return threshold.GetThreshold() + Math.Max(UnitConversions.ToMetric(1.25, Units2.UnitSystem.CreateAlternateUnits()), 2 * GetSecondaryExposure().b8A1qcS8N());
             }
@@ -211,12 +211,12 @@ namespace Analysis
         /// <summary>
         /// Short-term temperature range (for query result)
         /// </summary>
-        public int? TemperatureRangeShort { get { return GetPrimaryExposure().dfQHktwYG7().Any() ? (int)GetPrimaryExposure().dfQHktwYG7().Max(t => t.ShortTimeValue) : (int?)null; } }
+        public int? TemperatureRangeShort { get { return GetPrimaryExposure().Schedule.Any() ? (int)GetPrimaryExposure().Schedule.Max(t => t.ShortTimeValue) : (int?)null; } }
 
         /// <summary>
         /// Long-term temperature range (for query result)
         /// </summary>
-        public int? TemperatureRangeLong { get { return GetPrimaryExposure().dfQHktwYG7().Any() ? (int)GetPrimaryExposure().dfQHktwYG7().Max(t => t.LongTimeValue) : (int?)null; } }
+        public int? TemperatureRangeLong { get { return GetPrimaryExposure().Schedule.Any() ? (int)GetPrimaryExposure().Schedule.Max(t => t.LongTimeValue) : (int?)null; } }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public double? GetMinimumLength() { return minimumLength; }
@@ -370,8 +370,8 @@ namespace Analysis
         {
             // The primary exposure takes precedence over the secondary one, and the secondary over
             // the fallback model. A fallback model alone never has a curve.
-            if (GetPrimaryExposure() != null) return GetPrimaryExposure().c8j0JTtqW();
-            if (GetSecondaryExposure() != null) return GetSecondaryExposure().l2QQkj8JQ();
+            if (GetPrimaryExposure() != null) return GetPrimaryExposure().IsConstant;
+            if (GetSecondaryExposure() != null) return GetSecondaryExposure().UseCalculatedValues();
             if (GetFallbackModel() != null) return false;
             throw new ArgumentOutOfRangeException();
         }
@@ -790,13 +790,13 @@ namespace Analysis
                         return MinMaxPair.FromSingle(0.5 * hef);
                     // A value near zero disables interpolation over hef, and the constant value is
                     // used instead.
-                    return MinMaxPair.FromSingle(UnitConversions.IsNearZero(GetPrimaryExposure().FgDtHL9v7w()) ? GetPrimaryExposure().WJVtVRWxmq() : Calculation3.Interpolator.InterpolateBounded(GetPrimaryExposure().x39hkmkKnw(), GetPrimaryExposure().FgDtHL9v7w(), GetPrimaryExposure().WJVtVRWxmq(), GetPrimaryExposure().lSPtRrGRZx(), hef, true));
+                    return MinMaxPair.FromSingle(UnitConversions.IsNearZero(GetPrimaryExposure().AltRangeEnd) ? GetPrimaryExposure().ValueIStart : Calculation3.Interpolator.InterpolateBounded(GetPrimaryExposure().AltRangeStart, GetPrimaryExposure().AltRangeEnd, GetPrimaryExposure().ValueIStart, GetPrimaryExposure().ValueIEnd, hef, true));
                 }
                 else
                 {
                     // The result is interpolated over value, not hef, and bounded by the last
                     // argument. The pair starts with minimum and maximum equal.
-                    MinMaxPair result = MinMaxPair.FromSingle(Calculation3.Interpolator.InterpolateBounded(GetPrimaryExposure().x98YtlV8p2(), GetPrimaryExposure().ZJGY1gA7kO(), GetPrimaryExposure().WJVtVRWxmq(), GetPrimaryExposure().lSPtRrGRZx(), value, true));
+                    MinMaxPair result = MinMaxPair.FromSingle(Calculation3.Interpolator.InterpolateBounded(GetPrimaryExposure().RangeStart, GetPrimaryExposure().RangeEnd, GetPrimaryExposure().ValueIStart, GetPrimaryExposure().ValueIEnd, value, true));
                     // Mode 2 uses the spacing-limited formula. Sy pairs with edges C1 and C3,
                     // which update the maximum. Sx pairs with edges C2 and C4, which update the
                     // minimum.
@@ -828,9 +828,9 @@ namespace Analysis
             else if (GetSecondaryExposure() != null)
             {
                 if (HasFireExposure())
-                    return MinMaxPair.FromSingle(GetSecondaryExposure().iaxD6uQ81m());
+                    return MinMaxPair.FromSingle(GetSecondaryExposure().FirstBoundAtLower());
                 else
-                    return MinMaxPair.FromSingle(Calculation3.Interpolator.InterpolateBounded(GetSecondaryExposure().v08Dn6D4Cg(), GetSecondaryExposure().fln(), GetSecondaryExposure().iaxD6uQ81m(), GetSecondaryExposure().OKfccwvY9X(), value, true));
+                    return MinMaxPair.FromSingle(Calculation3.Interpolator.InterpolateBounded(GetSecondaryExposure().LowerReference(), GetSecondaryExposure().UpperReference(), GetSecondaryExposure().FirstBoundAtLower(), GetSecondaryExposure().FirstBoundAtUpper(), value, true));
             }
             // Reached with no exposure set. A null fallback model throws NullReferenceException
             // here.
@@ -853,11 +853,11 @@ namespace Analysis
                     // separate data values.
                     if (GetPrimaryExposure().lwodfgOmn7() == 1)
                         return MinMaxPair.FromSingle(0.5 * hef);
-                    return MinMaxPair.FromSingle(UnitConversions.IsNearZero(GetPrimaryExposure().FgDtHL9v7w()) ? GetPrimaryExposure().fHOtZjHDCv() : Calculation3.Interpolator.InterpolateBounded(GetPrimaryExposure().x39hkmkKnw(), GetPrimaryExposure().FgDtHL9v7w(), GetPrimaryExposure().fHOtZjHDCv(), GetPrimaryExposure().OkptjKtFFI(), hef, true));
+                    return MinMaxPair.FromSingle(UnitConversions.IsNearZero(GetPrimaryExposure().AltRangeEnd) ? GetPrimaryExposure().ValueJStart : Calculation3.Interpolator.InterpolateBounded(GetPrimaryExposure().AltRangeStart, GetPrimaryExposure().AltRangeEnd, GetPrimaryExposure().ValueJStart, GetPrimaryExposure().ValueJEnd, hef, true));
                 }
                 else
                 {
-                    MinMaxPair result = MinMaxPair.FromSingle(Calculation3.Interpolator.InterpolateBounded(GetPrimaryExposure().x98YtlV8p2(), GetPrimaryExposure().ZJGY1gA7kO(), GetPrimaryExposure().fHOtZjHDCv(), GetPrimaryExposure().OkptjKtFFI(), value, true));
+                    MinMaxPair result = MinMaxPair.FromSingle(Calculation3.Interpolator.InterpolateBounded(GetPrimaryExposure().RangeStart, GetPrimaryExposure().RangeEnd, GetPrimaryExposure().ValueJStart, GetPrimaryExposure().ValueJEnd, value, true));
                     // The mode is read from fuk rather than JBjdFMPQiN, and the area from ful.
                     if (GetPrimaryExposure().fuk() == 2)
                     {
@@ -881,9 +881,9 @@ namespace Analysis
             else if (GetSecondaryExposure() != null)
             {
                 if (HasFireExposure())
-                    return MinMaxPair.FromSingle(GetSecondaryExposure().kapDULq2we());
+                    return MinMaxPair.FromSingle(GetSecondaryExposure().SecondBoundAtLower());
                 else
-                    return MinMaxPair.FromSingle(Calculation3.Interpolator.InterpolateBounded(GetSecondaryExposure().v08Dn6D4Cg(), GetSecondaryExposure().fln(), GetSecondaryExposure().kapDULq2we(), GetSecondaryExposure().Lt3c1cvH9Y(), value, true));
+                    return MinMaxPair.FromSingle(Calculation3.Interpolator.InterpolateBounded(GetSecondaryExposure().LowerReference(), GetSecondaryExposure().UpperReference(), GetSecondaryExposure().SecondBoundAtLower(), GetSecondaryExposure().SecondBoundAtUpper(), value, true));
             }
             // Reached with no exposure set. A null fallback model throws NullReferenceException
             // here.
@@ -906,13 +906,13 @@ namespace Analysis
                         return ThicknessSet.FromScalar(0.5 * hef);
                     // The test is reversed compared with GetPrimaryLimits, but the effect is the
                     // same: a non-zero value interpolates over hef, and zero gives the constant.
-                    if (!UnitConversions.IsNearZero(GetPrimaryExposure().FgDtHL9v7w()))
-                        return ThicknessSet.FromScalar(Calculation3.Interpolator.InterpolateBounded(GetPrimaryExposure().x39hkmkKnw(), GetPrimaryExposure().FgDtHL9v7w(), GetPrimaryExposure().fsy(), GetPrimaryExposure().cgEtJVmkPT(), hef, true));
-                    return ThicknessSet.FromScalar(GetPrimaryExposure().fsy());
+                    if (!UnitConversions.IsNearZero(GetPrimaryExposure().AltRangeEnd))
+                        return ThicknessSet.FromScalar(Calculation3.Interpolator.InterpolateBounded(GetPrimaryExposure().AltRangeStart, GetPrimaryExposure().AltRangeEnd, GetPrimaryExposure().ValueKStart, GetPrimaryExposure().ValueKEnd, hef, true));
+                    return ThicknessSet.FromScalar(GetPrimaryExposure().ValueKStart);
                 }
                 else
                 {
-                    ThicknessSet result = ThicknessSet.FromScalar(Calculation3.Interpolator.InterpolateBounded(GetPrimaryExposure().x98YtlV8p2(), GetPrimaryExposure().ZJGY1gA7kO(), GetPrimaryExposure().fsy(), GetPrimaryExposure().cgEtJVmkPT(), value, true));
+                    ThicknessSet result = ThicknessSet.FromScalar(Calculation3.Interpolator.InterpolateBounded(GetPrimaryExposure().RangeStart, GetPrimaryExposure().RangeEnd, GetPrimaryExposure().ValueKStart, GetPrimaryExposure().ValueKEnd, value, true));
                     // In mode 2 each side is updated on its own: A with C1, C to C3, B to C2 and D
                     // to C4. Sy is used for A and C, and Sx for B and D.
                     if (GetPrimaryExposure().JBjdFMPQiN() == 2)
@@ -939,9 +939,9 @@ namespace Analysis
             else if (GetSecondaryExposure() != null)
             {
                 if (HasFireExposure())
-                    return ThicknessSet.FromScalar(GetSecondaryExposure().MhADOAI898());
+                    return ThicknessSet.FromScalar(GetSecondaryExposure().ThirdBoundAtLower());
                 else
-                    return ThicknessSet.FromScalar(Calculation3.Interpolator.InterpolateBounded(GetSecondaryExposure().v08Dn6D4Cg(), GetSecondaryExposure().fln(), GetSecondaryExposure().MhADOAI898(), GetSecondaryExposure().flo(), value, true));
+                    return ThicknessSet.FromScalar(Calculation3.Interpolator.InterpolateBounded(GetSecondaryExposure().LowerReference(), GetSecondaryExposure().UpperReference(), GetSecondaryExposure().ThirdBoundAtLower(), GetSecondaryExposure().ThirdBoundAtUpper(), value, true));
             }
             // The four-side limits fall back to Frequency, while the two-value limits use Power.
             return ThicknessSet.FromScalar(GetFallbackModel().Frequency);
@@ -962,13 +962,13 @@ namespace Analysis
                 {
                     if (GetPrimaryExposure().fui() == 1)
                         return ThicknessSet.FromScalar(0.5 * hef);
-                    if (!UnitConversions.IsNearZero(GetPrimaryExposure().FgDtHL9v7w()))
-                        return ThicknessSet.FromScalar(Calculation3.Interpolator.InterpolateBounded(GetPrimaryExposure().x39hkmkKnw(), GetPrimaryExposure().FgDtHL9v7w(), GetPrimaryExposure().Hh1tnFstSy(), GetPrimaryExposure().ftb(), hef, true));
-                    return ThicknessSet.FromScalar(GetPrimaryExposure().Hh1tnFstSy());
+                    if (!UnitConversions.IsNearZero(GetPrimaryExposure().AltRangeEnd))
+                        return ThicknessSet.FromScalar(Calculation3.Interpolator.InterpolateBounded(GetPrimaryExposure().AltRangeStart, GetPrimaryExposure().AltRangeEnd, GetPrimaryExposure().ValueLStart, GetPrimaryExposure().ValueLEnd, hef, true));
+                    return ThicknessSet.FromScalar(GetPrimaryExposure().ValueLStart);
                 }
                 else
                 {
-                    ThicknessSet result = ThicknessSet.FromScalar(Calculation3.Interpolator.InterpolateBounded(GetPrimaryExposure().x98YtlV8p2(), GetPrimaryExposure().ZJGY1gA7kO(), GetPrimaryExposure().Hh1tnFstSy(), GetPrimaryExposure().ftb(), value, true));
+                    ThicknessSet result = ThicknessSet.FromScalar(Calculation3.Interpolator.InterpolateBounded(GetPrimaryExposure().RangeStart, GetPrimaryExposure().RangeEnd, GetPrimaryExposure().ValueLStart, GetPrimaryExposure().ValueLEnd, value, true));
                     // Mode and area come from fuk and ful, as in GetSecondaryLimits.
                     if (GetPrimaryExposure().fuk() == 2)
                     {
@@ -992,9 +992,9 @@ namespace Analysis
             else if (GetSecondaryExposure() != null)
             {
                 if (HasFireExposure())
-                    return ThicknessSet.FromScalar(GetSecondaryExposure().flj());
+                    return ThicknessSet.FromScalar(GetSecondaryExposure().FourthBoundAtLower());
                 else
-                    return ThicknessSet.FromScalar(Calculation3.Interpolator.InterpolateBounded(GetSecondaryExposure().v08Dn6D4Cg(), GetSecondaryExposure().fln(), GetSecondaryExposure().flj(), GetSecondaryExposure().flr(), value, true));
+                    return ThicknessSet.FromScalar(Calculation3.Interpolator.InterpolateBounded(GetSecondaryExposure().LowerReference(), GetSecondaryExposure().UpperReference(), GetSecondaryExposure().FourthBoundAtLower(), GetSecondaryExposure().FourthBoundAtUpper(), value, true));
             }
             // Reached with no exposure set. A null fallback model throws NullReferenceException
             // here.

@@ -608,7 +608,7 @@ namespace AnchorDesign5
             LoadCase.ShrinkageStrain = anchor.GetSectionData().GetShrinkage();
             LoadCase.ShearCapacity = anchor.GetSectionData().GetScale();
             LoadCase.MomentCapacity = anchor.HefSelected;
-            Output.ModalResultSet = anchor.GetPrimaryExposure().GetResultRecord();
+            Output.ModalResultSet = anchor.GetPrimaryExposure().Anchor;
             // With an exposure curve, only the curve count is needed. Otherwise the moment,
             // temperature and related values are read at the concrete thickness.
             if (anchor.HasExposureCurve())
@@ -633,7 +633,7 @@ namespace AnchorDesign5
                 {
                     anchor.GetPrimaryExposure().GetMaximumIndexCracked();
                 }
-                Output.ModalCount = DesignInput.ConcreteState == ConcreteStateKind.Cracked ? anchor.GetPrimaryExposure().CountCurvesCracked(DesignInput.ConcreteThickness) : anchor.GetPrimaryExposure().CountCurvesNonCracked(DesignInput.ConcreteThickness);
+                Output.ModalCount = DesignInput.ConcreteState == ConcreteStateKind.Cracked ? anchor.GetPrimaryExposure().GetIndexA(DesignInput.ConcreteThickness) : anchor.GetPrimaryExposure().GetIndexB(DesignInput.ConcreteThickness);
                 bool sameIndex = true;
                 Output.ModalMoment = DesignInput.ConcreteState == ConcreteStateKind.Cracked ? anchor.GetPrimaryExposure().GetMomentCracked(DesignInput.ConcreteThickness, sameIndex) : anchor.GetPrimaryExposure().GetMomentNonCracked(DesignInput.ConcreteThickness, sameIndex);
                 LoadCase.Temperature = DesignInput.ConcreteState == ConcreteStateKind.Cracked ? anchor.GetPrimaryExposure().GetTemperatureCracked(DesignInput.ConcreteThickness, sameIndex) : anchor.GetPrimaryExposure().GetTemperatureNonCracked(DesignInput.ConcreteThickness, sameIndex);
@@ -694,8 +694,8 @@ namespace AnchorDesign5
             Results.SectionInertia = anchor.GetPrimaryExposure().GetInertia();
             LoadCase.PoissonRatio = anchor.GetPrimaryExposure().PoissonRatio;
             Output.IsModalValid = anchor.HasExposureCurve();
-            Output.ModalMaterial = anchor.GetPrimaryExposure().GetMaterial();
-            Output.IsModalSecondary = anchor.GetPrimaryExposure().GetStyle() == ExerciseStyle.Secondary;
+            Output.ModalMaterial = anchor.GetPrimaryExposure().Phases;
+            Output.IsModalSecondary = anchor.GetPrimaryExposure().Style == ExerciseStyle.Secondary;
             Output.UseLineSearch = DesignInput.AllowCloseToEdge;
             LoadCase.RotationLimit = DesignInput.ConcreteState == ConcreteStateKind.Cracked ? anchor.GetPrimaryExposure().GetRotationLimitCracked(DesignInput.ConcreteThickness) : anchor.GetPrimaryExposure().GetRotationLimitNonCracked(DesignInput.ConcreteThickness);
             LoadCase.DisplacementLimit = DesignInput.ConcreteState == ConcreteStateKind.Cracked ? anchor.GetPrimaryExposure().GetDisplacementLimitCracked(DesignInput.ConcreteThickness) : anchor.GetPrimaryExposure().GetDisplacementLimitNonCracked(DesignInput.ConcreteThickness);
@@ -871,14 +871,14 @@ namespace AnchorDesign5
                 CleaningPreference seismicCleaning = default(CleaningPreference);
                 if (DesignInput.ConcreteState == ConcreteStateKind.Cracked)
                 {
-                    found = anchor.GetPrimaryExposure().GetCurveSet().TryGetCurve(out crackedValue, out crackedSlope, out crackedCleaning, out crackedLimit, ConcreteStateKind.Cracked, DesignInput.DrillingMethod, DesignInput.RangeOfApplication, DesignInput.GetTemperatureRangeAux().ShortTimeValue, DesignInput.GetTemperatureRangeAux().LongTimeValue, UnitConversions.ToInt32(anchor.HefSelected), seismicLevel, DesignInput.CleaningPrefered, (double)DesignInput.ElementCost);
+                    found = anchor.GetPrimaryExposure().Candidates.TryFindBestWeighted(out crackedValue, out crackedSlope, out crackedCleaning, out crackedLimit, ConcreteStateKind.Cracked, DesignInput.DrillingMethod, DesignInput.RangeOfApplication, DesignInput.GetTemperatureRangeAux().ShortTimeValue, DesignInput.GetTemperatureRangeAux().LongTimeValue, UnitConversions.ToInt32(anchor.HefSelected), seismicLevel, DesignInput.CleaningPrefered, (double)DesignInput.ElementCost);
                 }
                 // The non-cracked lookup runs for non-cracked concrete, or when the cracked lookup
                 // succeeded without a seismic level. When a seismic cracked lookup succeeded, it
                 // is skipped and its values are zeroed.
                 if (!found.HasValue || (found.Value && seismicLevel == 0))
                 {
-                    found = anchor.GetPrimaryExposure().GetCurveSet().TryGetCurve(out value, out slope, out cleaning, out limit, ConcreteStateKind.NonCracked, DesignInput.DrillingMethod, DesignInput.RangeOfApplication, DesignInput.GetTemperatureRangeAux().ShortTimeValue, DesignInput.GetTemperatureRangeAux().LongTimeValue, UnitConversions.ToInt32(anchor.HefSelected), seismicLevel, DesignInput.CleaningPrefered, (double)DesignInput.ElementCost);
+                    found = anchor.GetPrimaryExposure().Candidates.TryFindBestWeighted(out value, out slope, out cleaning, out limit, ConcreteStateKind.NonCracked, DesignInput.DrillingMethod, DesignInput.RangeOfApplication, DesignInput.GetTemperatureRangeAux().ShortTimeValue, DesignInput.GetTemperatureRangeAux().LongTimeValue, UnitConversions.ToInt32(anchor.HefSelected), seismicLevel, DesignInput.CleaningPrefered, (double)DesignInput.ElementCost);
                 }
                 else
                 {
@@ -893,7 +893,7 @@ namespace AnchorDesign5
                 {
                     if (!found.HasValue || found.Value)
                     {
-                        found = anchor.GetPrimaryExposure().GetCurveSet().TryGetCurve(out seismicValue, out seismicSlope, out seismicCleaning, out seismicLimit, ConcreteStateKind.NonCracked, DesignInput.DrillingMethod, DesignInput.RangeOfApplication, DesignInput.GetTemperatureRangeAux().ShortTimeValue, DesignInput.GetTemperatureRangeAux().LongTimeValue, UnitConversions.ToInt32(anchor.HefSelected), 0, DesignInput.CleaningPrefered, (double)DesignInput.ElementCost);
+                        found = anchor.GetPrimaryExposure().Candidates.TryFindBestWeighted(out seismicValue, out seismicSlope, out seismicCleaning, out seismicLimit, ConcreteStateKind.NonCracked, DesignInput.DrillingMethod, DesignInput.RangeOfApplication, DesignInput.GetTemperatureRangeAux().ShortTimeValue, DesignInput.GetTemperatureRangeAux().LongTimeValue, UnitConversions.ToInt32(anchor.HefSelected), 0, DesignInput.CleaningPrefered, (double)DesignInput.ElementCost);
                     }
                     else
                     {
@@ -924,11 +924,11 @@ namespace AnchorDesign5
                 CleaningPreference cleaning = default(CleaningPreference);
                 if (DesignInput.ConcreteState == ConcreteStateKind.Cracked)
                 {
-                    found = anchor.GetPrimaryExposure().GetCurveSet().TryGetBond(out crackedBond, out crackedFlag, out crackedBondLimit, out crackedCleaning, ConcreteStateKind.Cracked, DesignInput.DrillingMethod, DesignInput.RangeOfApplication, DesignInput.GetTemperatureRangeAux().ShortTimeValue, DesignInput.GetTemperatureRangeAux().LongTimeValue, UnitConversions.ToInt32(anchor.HefSelected), seismicLevel, DesignInput.CleaningPrefered);
+                    found = anchor.GetPrimaryExposure().Candidates.TryFindBestRatio(out crackedBond, out crackedFlag, out crackedBondLimit, out crackedCleaning, ConcreteStateKind.Cracked, DesignInput.DrillingMethod, DesignInput.RangeOfApplication, DesignInput.GetTemperatureRangeAux().ShortTimeValue, DesignInput.GetTemperatureRangeAux().LongTimeValue, UnitConversions.ToInt32(anchor.HefSelected), seismicLevel, DesignInput.CleaningPrefered);
                 }
                 if (!found.HasValue || (found.Value && seismicLevel == 0))
                 {
-                    found = anchor.GetPrimaryExposure().GetCurveSet().TryGetBond(out bond, out flag, out bondLimit, out cleaning, ConcreteStateKind.NonCracked, DesignInput.DrillingMethod, DesignInput.RangeOfApplication, DesignInput.GetTemperatureRangeAux().ShortTimeValue, DesignInput.GetTemperatureRangeAux().LongTimeValue, UnitConversions.ToInt32(anchor.HefSelected), seismicLevel, DesignInput.CleaningPrefered);
+                    found = anchor.GetPrimaryExposure().Candidates.TryFindBestRatio(out bond, out flag, out bondLimit, out cleaning, ConcreteStateKind.NonCracked, DesignInput.DrillingMethod, DesignInput.RangeOfApplication, DesignInput.GetTemperatureRangeAux().ShortTimeValue, DesignInput.GetTemperatureRangeAux().LongTimeValue, UnitConversions.ToInt32(anchor.HefSelected), seismicLevel, DesignInput.CleaningPrefered);
                 }
                 if (found.Value)
                 {
@@ -1230,7 +1230,7 @@ namespace AnchorDesign5
             InputGroup.RealValue34 = anchor.GetSectionData().GetShrinkage();
             InputGroup.RealValue42 = anchor.GetSectionData().GetScale();
             InputGroup.RealValue41 = anchor.HefSelected;
-            Flags.ResultRecordRef = anchor.GetPrimaryExposure().GetResultRecord();
+            Flags.ResultRecordRef = anchor.GetPrimaryExposure().Anchor;
             if (anchor.HasExposureCurve())
             {
                 Flags.IntValue17 = DesignInput.ConcreteState == ConcreteStateKind.Cracked ? anchor.GetPrimaryExposure().GetCurveCountCracked() : anchor.GetPrimaryExposure().GetCurveCountNonCracked();
@@ -1239,7 +1239,7 @@ namespace AnchorDesign5
             {
                 int minimumIndex = DesignInput.ConcreteState == ConcreteStateKind.Cracked ? anchor.GetPrimaryExposure().GetMinimumIndexCracked() : anchor.GetPrimaryExposure().GetMinimumIndexNonCracked();
                 int maximumIndex = DesignInput.ConcreteState == ConcreteStateKind.Cracked ? anchor.GetPrimaryExposure().GetMaximumIndexCracked() : anchor.GetPrimaryExposure().GetMaximumIndexNonCracked();
-                Flags.IntValue17 = DesignInput.ConcreteState == ConcreteStateKind.Cracked ? anchor.GetPrimaryExposure().CountCurvesCracked(DesignInput.ConcreteThickness) : anchor.GetPrimaryExposure().CountCurvesNonCracked(DesignInput.ConcreteThickness);
+                Flags.IntValue17 = DesignInput.ConcreteState == ConcreteStateKind.Cracked ? anchor.GetPrimaryExposure().GetIndexA(DesignInput.ConcreteThickness) : anchor.GetPrimaryExposure().GetIndexB(DesignInput.ConcreteThickness);
                 bool sameIndex = minimumIndex == maximumIndex;
                 Flags.RealValue50 = DesignInput.ConcreteState == ConcreteStateKind.Cracked ? anchor.GetPrimaryExposure().GetMomentCracked(DesignInput.ConcreteThickness, sameIndex) : anchor.GetPrimaryExposure().GetMomentNonCracked(DesignInput.ConcreteThickness, sameIndex);
                 InputGroup.RealValue16 = DesignInput.ConcreteState == ConcreteStateKind.Cracked ? anchor.GetPrimaryExposure().GetTemperatureCracked(DesignInput.ConcreteThickness, sameIndex) : anchor.GetPrimaryExposure().GetTemperatureNonCracked(DesignInput.ConcreteThickness, sameIndex);
@@ -1292,8 +1292,8 @@ namespace AnchorDesign5
             ResultState.RealValue04 = anchor.GetPrimaryExposure().GetInertia();
             InputGroup.RealValue03 = anchor.GetPrimaryExposure().PoissonRatio;
             Flags.FlagF = anchor.HasExposureCurve();
-            Flags.PhaseScheduleRef = anchor.GetPrimaryExposure().GetMaterial();
-            Flags.FlagJ = anchor.GetPrimaryExposure().GetStyle() == ExerciseStyle.Secondary;
+            Flags.PhaseScheduleRef = anchor.GetPrimaryExposure().Phases;
+            Flags.FlagJ = anchor.GetPrimaryExposure().Style == ExerciseStyle.Secondary;
             Flags.FlagC = DesignInput.AllowCloseToEdge;
             InputGroup.RealValue49 = DesignInput.ConcreteState == ConcreteStateKind.Cracked ? anchor.GetPrimaryExposure().GetRotationLimitCracked(DesignInput.ConcreteThickness) : anchor.GetPrimaryExposure().GetRotationLimitNonCracked(DesignInput.ConcreteThickness);
             InputGroup.RealValue48 = DesignInput.ConcreteState == ConcreteStateKind.Cracked ? anchor.GetPrimaryExposure().GetDisplacementLimitCracked(DesignInput.ConcreteThickness) : anchor.GetPrimaryExposure().GetDisplacementLimitNonCracked(DesignInput.ConcreteThickness);
@@ -1456,11 +1456,11 @@ namespace AnchorDesign5
                 double limit;
                 if (DesignInput.ConcreteState == ConcreteStateKind.Cracked)
                 {
-                    found = anchor.GetPrimaryExposure().GetCurveSet().TryGetCurve(out crackedValue, out crackedSlope, out crackedCleaning, out limit, ConcreteStateKind.Cracked, DesignInput.DrillingMethod, DesignInput.RangeOfApplication, DesignInput.TemperatureRange.ShortTimeValue, DesignInput.TemperatureRange.LongTimeValue, UnitConversions.ToInt32(anchor.HefSelected), seismicLevel, DesignInput.CleaningPrefered, 1d);
+                    found = anchor.GetPrimaryExposure().Candidates.TryFindBestWeighted(out crackedValue, out crackedSlope, out crackedCleaning, out limit, ConcreteStateKind.Cracked, DesignInput.DrillingMethod, DesignInput.RangeOfApplication, DesignInput.TemperatureRange.ShortTimeValue, DesignInput.TemperatureRange.LongTimeValue, UnitConversions.ToInt32(anchor.HefSelected), seismicLevel, DesignInput.CleaningPrefered, 1d);
                 }
                 if (!found.HasValue || (found.Value && seismicLevel == 0))
                 {
-                    found = anchor.GetPrimaryExposure().GetCurveSet().TryGetCurve(out value, out slope, out cleaning, out limit, ConcreteStateKind.NonCracked, DesignInput.DrillingMethod, DesignInput.RangeOfApplication, DesignInput.TemperatureRange.ShortTimeValue, DesignInput.TemperatureRange.LongTimeValue, UnitConversions.ToInt32(anchor.HefSelected), seismicLevel, DesignInput.CleaningPrefered, 1d);
+                    found = anchor.GetPrimaryExposure().Candidates.TryFindBestWeighted(out value, out slope, out cleaning, out limit, ConcreteStateKind.NonCracked, DesignInput.DrillingMethod, DesignInput.RangeOfApplication, DesignInput.TemperatureRange.ShortTimeValue, DesignInput.TemperatureRange.LongTimeValue, UnitConversions.ToInt32(anchor.HefSelected), seismicLevel, DesignInput.CleaningPrefered, 1d);
                 }
                 else
                 {
@@ -1474,7 +1474,7 @@ namespace AnchorDesign5
                     // succeeded, so found must already hold a value here.
                     if (found.Value)
                     {
-                        found = anchor.GetPrimaryExposure().GetCurveSet().TryGetCurve(out seismicValue, out seismicSlope, out seismicCleaning, out limit, ConcreteStateKind.NonCracked, DesignInput.DrillingMethod, DesignInput.RangeOfApplication, DesignInput.TemperatureRange.ShortTimeValue, DesignInput.TemperatureRange.LongTimeValue, UnitConversions.ToInt32(anchor.HefSelected), 0, DesignInput.CleaningPrefered, 1d);
+                        found = anchor.GetPrimaryExposure().Candidates.TryFindBestWeighted(out seismicValue, out seismicSlope, out seismicCleaning, out limit, ConcreteStateKind.NonCracked, DesignInput.DrillingMethod, DesignInput.RangeOfApplication, DesignInput.TemperatureRange.ShortTimeValue, DesignInput.TemperatureRange.LongTimeValue, UnitConversions.ToInt32(anchor.HefSelected), 0, DesignInput.CleaningPrefered, 1d);
                     }
                     else
                     {
@@ -1502,11 +1502,11 @@ namespace AnchorDesign5
                 CleaningPreference cleaning = default(CleaningPreference);
                 if (DesignInput.ConcreteState == ConcreteStateKind.Cracked)
                 {
-                    found = anchor.GetPrimaryExposure().GetCurveSet().TryGetBond(out crackedBond, out crackedFlag, out crackedBondLimit, out crackedCleaning, ConcreteStateKind.Cracked, DesignInput.DrillingMethod, DesignInput.RangeOfApplication, DesignInput.TemperatureRange.ShortTimeValue, DesignInput.TemperatureRange.LongTimeValue, UnitConversions.ToInt32(anchor.HefSelected), seismicLevel, DesignInput.CleaningPrefered);
+                    found = anchor.GetPrimaryExposure().Candidates.TryFindBestRatio(out crackedBond, out crackedFlag, out crackedBondLimit, out crackedCleaning, ConcreteStateKind.Cracked, DesignInput.DrillingMethod, DesignInput.RangeOfApplication, DesignInput.TemperatureRange.ShortTimeValue, DesignInput.TemperatureRange.LongTimeValue, UnitConversions.ToInt32(anchor.HefSelected), seismicLevel, DesignInput.CleaningPrefered);
                 }
                 if (!found.HasValue || (found.Value && seismicLevel == 0))
                 {
-                    found = anchor.GetPrimaryExposure().GetCurveSet().TryGetBond(out bond, out flag, out bondLimit, out cleaning, ConcreteStateKind.NonCracked, DesignInput.DrillingMethod, DesignInput.RangeOfApplication, DesignInput.TemperatureRange.ShortTimeValue, DesignInput.TemperatureRange.LongTimeValue, UnitConversions.ToInt32(anchor.HefSelected), seismicLevel, DesignInput.CleaningPrefered);
+                    found = anchor.GetPrimaryExposure().Candidates.TryFindBestRatio(out bond, out flag, out bondLimit, out cleaning, ConcreteStateKind.NonCracked, DesignInput.DrillingMethod, DesignInput.RangeOfApplication, DesignInput.TemperatureRange.ShortTimeValue, DesignInput.TemperatureRange.LongTimeValue, UnitConversions.ToInt32(anchor.HefSelected), seismicLevel, DesignInput.CleaningPrefered);
                 }
                 if (found.Value)
                 {

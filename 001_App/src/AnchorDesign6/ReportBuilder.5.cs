@@ -40,9 +40,9 @@ namespace AnchorDesign6
         str += FillFiveValues(string.Empty, string.Empty,
                         FillPlainValue(check.ShearStrengthSteel.ToString(this.FirstUnitOutput().PrecisionForce) +
                         Resources2.StringTable.DecodeString(1037926) +
-                        check.GetInput().PartialSafetyFactor.ToString(Resources2.StringTable.DecodeString(1037932))),
+                        check.GetInput().WarpingConstant.ToString(Resources2.StringTable.DecodeString(1037932))),
                         Resources2.StringTable.DecodeString(1037940),
-                        FillPlainValue((check.ShearStrengthSteel / check.GetInput().PartialSafetyFactor)
+                        FillPlainValue((check.ShearStrengthSteel / check.GetInput().WarpingConstant)
                         .ToString(this.FirstUnitOutput().PrecisionForce)));
         // Verdict text is picked only by whether the maximum utilization exceeds 1. Exactly 1.0
         // therefore takes the second (passing) string. The reduction-factor symbols are added only
@@ -80,11 +80,11 @@ namespace AnchorDesign6
                         Resources2.StringTable.DecodeString(1038208)) : "") +
                         check.GetGeometry().ModalOffset.ToString(Resources2.StringTable.DecodeString(1038214)) +
                         Resources2.StringTable.DecodeString(1038222) +
-                        (check.ShearStrengthSteel / check.GetInput().PartialSafetyFactor)
+                        (check.ShearStrengthSteel / check.GetInput().WarpingConstant)
                         .ToString(this.FirstUnitOutput().PrecisionForce),
                         Resources2.StringTable.DecodeString(1038228),
                         FillPlainValue((check.GetGeometry().ModalOffset * check.GetGeometry().ModalSeparation *
-                        check.ShearStrengthSteel / check.GetInput().PartialSafetyFactor)
+                        check.ShearStrengthSteel / check.GetInput().WarpingConstant)
                         .ToString(this.FirstUnitOutput().PrecisionForce)));
       }
       else
@@ -114,9 +114,9 @@ namespace AnchorDesign6
                         Resources2.StringTable.DecodeString(1038360)),
                         FillPlainValue(check.ShearStrengthSteel.ToString(this.FirstUnitOutput().PrecisionForce) +
                         Resources2.StringTable.DecodeString(1038398) +
-                        check.GetInput().PartialSafetyFactor.ToString(Resources2.StringTable.DecodeString(1038404))),
+                        check.GetInput().WarpingConstant.ToString(Resources2.StringTable.DecodeString(1038404))),
                         Resources2.StringTable.DecodeString(1038412),
-                        FillPlainValue((check.ShearStrengthSteel / check.GetInput().PartialSafetyFactor)
+                        FillPlainValue((check.ShearStrengthSteel / check.GetInput().WarpingConstant)
                         .ToString(this.FirstUnitOutput().PrecisionForce)));
       }
       return str;

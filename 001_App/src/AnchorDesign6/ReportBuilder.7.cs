@@ -52,9 +52,9 @@ namespace AnchorDesign6
                                        string.Empty,
                                        FillPlainValue(check.ShearStrengthPryout.ToString(FirstUnitOutput().PrecisionForce)
                                                       + StringTable.DecodeString(1040840)
-                                                      + check.GetInput().PartialSafetyFactor.ToString(StringTable.DecodeString(1040846))),
+                                                      + check.GetInput().TorsionConstant.ToString(StringTable.DecodeString(1040846))),
                                        StringTable.DecodeString(1040854),
-                                       FillPlainValue((check.ShearStrengthPryout / check.GetInput().PartialSafetyFactor).ToString(FirstUnitOutput().PrecisionForce)));
+                                       FillPlainValue((check.ShearStrengthPryout / check.GetInput().TorsionConstant).ToString(FirstUnitOutput().PrecisionForce)));
 
                 // The middle column picks one of two strings depending on whether the utilization
                 // exceeds 1, so the printed comparison sign follows the result; exactly 1 counts
@@ -85,9 +85,9 @@ namespace AnchorDesign6
                                             : "")
                                        + check.GetGeometry().ModalOffsetHigh.ToString(StringTable.DecodeString(1041128))
                                        + StringTable.DecodeString(1041136)
-                                       + (check.ShearStrengthPryout / check.GetInput().PartialSafetyFactor).ToString(FirstUnitOutput().PrecisionForce),
+                                       + (check.ShearStrengthPryout / check.GetInput().TorsionConstant).ToString(FirstUnitOutput().PrecisionForce),
                                        StringTable.DecodeString(1041142),
-                                       FillPlainValue((check.GetGeometry().ModalOffsetHigh * check.GetGeometry().ModalSeparation * check.ShearStrengthPryout / check.GetInput().PartialSafetyFactor).ToString(FirstUnitOutput().PrecisionForce)));
+                                       FillPlainValue((check.GetGeometry().ModalOffsetHigh * check.GetGeometry().ModalSeparation * check.ShearStrengthPryout / check.GetInput().TorsionConstant).ToString(FirstUnitOutput().PrecisionForce)));
             }
             else
             {
@@ -110,9 +110,9 @@ namespace AnchorDesign6
                                                           : StringTable.DecodeString(1041274)),
                                        FillPlainValue(check.ShearStrengthPryout.ToString(FirstUnitOutput().PrecisionForce)
                                                       + StringTable.DecodeString(1041312)
-                                                      + check.GetInput().PartialSafetyFactor.ToString(StringTable.DecodeString(1041318))),
+                                                      + check.GetInput().TorsionConstant.ToString(StringTable.DecodeString(1041318))),
                                        StringTable.DecodeString(1041326),
-                                       FillPlainValue((check.ShearStrengthPryout / check.GetInput().PartialSafetyFactor).ToString(FirstUnitOutput().PrecisionForce)));
+                                       FillPlainValue((check.ShearStrengthPryout / check.GetInput().TorsionConstant).ToString(FirstUnitOutput().PrecisionForce)));
             }
 
             // The text is returned without trailing separators; the caller appends further

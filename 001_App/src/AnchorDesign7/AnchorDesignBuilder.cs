@@ -545,9 +545,9 @@ namespace AnchorDesign7
                 // The interval is built from the raw columns, not from the nullable values above.
                 // The Contains check prevents duplicate intervals.
                 var interval = new IntervalEntry((short)row.Rank, (short)row.PageNumber);
-                if (!item.GetPrimaryExposure().GetTimings().Contains(interval))
+                if (!item.GetPrimaryExposure().Schedule.Contains(interval))
                 {
-                    item.GetPrimaryExposure().GetTimings().Add(interval);
+                    item.GetPrimaryExposure().Schedule.Add(interval);
                 }
             }
 
@@ -604,7 +604,7 @@ namespace AnchorDesign7
             // null Scale or Ratio become 0 and no weight is passed.
             if (item.HasExposureCurve())
             {
-                item.GetPrimaryExposure().GetCandidates().Add(SampleParameters.Create(
+                item.GetPrimaryExposure().Candidates.Add(SampleParameters.Create(
                     row.Score,
                     row.Ratio,
                     row.IsTitleNull() ? (bool?)null : row.IsApproved,
@@ -622,7 +622,7 @@ namespace AnchorDesign7
                 return;
             }
 
-            item.GetPrimaryExposure().GetCandidates().Add(SampleParameters.CreateWithoutWeight(
+            item.GetPrimaryExposure().Candidates.Add(SampleParameters.CreateWithoutWeight(
                 row.IsLineNull() ? 0d : row.Scale,
                 row.IsCaptionNull() ? 0d : row.Ratio,
                 row.IsTitleNull() ? (bool?)null : row.IsApproved,
@@ -646,8 +646,8 @@ namespace AnchorDesign7
         {
             // A null flag on the row counts as true. The exposure must also consider joint
             // toughness or seismic loading for the flag to take effect.
-            bool shouldConsiderJointToughness = (r.IsActiveNull() || r.IsActive) && item.GetPrimaryExposure().ConsidersJointToughness();
-            bool shouldConsiderSeismicSearch = (r.IsVisibleNull() || r.IsVisible) && item.GetPrimaryExposure().ConsidersSeismic();
+            bool shouldConsiderJointToughness = (r.IsActiveNull() || r.IsActive) && item.GetPrimaryExposure().Flag01;
+            bool shouldConsiderSeismicSearch = (r.IsVisibleNull() || r.IsVisible) && item.GetPrimaryExposure().Flag02;
             if (item.HasExposureCurve())
             {
                 item.AddDetailedRecord(r.Label, r.Price, r.Depth, r.Weight, r.Sequence, r.IsDescriptionNull() ? "" : r.Description, r.Width, shouldConsiderJointToughness, shouldConsiderSeismicSearch);
@@ -656,7 +656,7 @@ namespace AnchorDesign7
             {
                 // Without a curve, the exposure's reference value is used in place of the row's
                 // Price, Depth, Weight and Sequence.
-                item.AddRecord(r.Label, item.GetPrimaryExposure().GetReferenceValue(), r.Height, r.IsDescriptionNull() ? "" : r.Description, r.Width, shouldConsiderJointToughness, shouldConsiderSeismicSearch);
+                item.AddRecord(r.Label, item.GetPrimaryExposure().ReferenceValue, r.Height, r.IsDescriptionNull() ? "" : r.Description, r.Width, shouldConsiderJointToughness, shouldConsiderSeismicSearch);
             }
         }
 
@@ -670,7 +670,7 @@ namespace AnchorDesign7
             item.SetPrimaryExposure(settingsManager);
             // IntValue10 controls both the kind flag here and which block of columns is read
             // further down.
-            item.GetPrimaryExposure().SetKindFlag(UnitConversions.IsOne(tbottom.IntValue10));
+            item.GetPrimaryExposure().IsConstant = UnitConversions.IsOne(tbottom.IntValue10);
             // A null weight is stored as -1, not 0.
             item.GetPrimaryExposure().SetWeight(tbottom.IsWeightNull() ? -1d : tbottom.Weight);
             item.GetSectionData().SetScale(tbottom.Amount);
@@ -739,7 +739,7 @@ namespace AnchorDesign7
             item.GetPrimaryExposure().SetMetric26(tbottom.IsMetric26Null() ? 0d : tbottom.Metric26);
             item.GetPrimaryExposure().SetDoubleValue17(tbottom.IsDoubleValue17Null() ? 0d : tbottom.DoubleValue17);
             item.GetPrimaryExposure().SetDoubleValue18(tbottom.DoubleValue18);
-            item.GetPrimaryExposure().SetAnchorKind((JxA5dfqenmhwOQaaN1O.AnchorKind)tbottom.IntValue10);
+            item.GetPrimaryExposure().Anchor = (JxA5dfqenmhwOQaaN1O.AnchorKind)tbottom.IntValue10;
             // Only one of the two column blocks is read. Values in the other block are left at the
             // new exposure's defaults.
             if (UnitConversions.IsOne(tbottom.IntValue10))
@@ -747,8 +747,8 @@ namespace AnchorDesign7
                 item.GetPrimaryExposure().SetCount01(tbottom.Count01);
                 item.GetPrimaryExposure().SetCount02(tbottom.IsCount02Null() ? 0 : tbottom.Count02);
                 item.GetPrimaryExposure().SetCount03(tbottom.Count03);
-                item.GetPrimaryExposure().SetDoubleValue13(tbottom.IsDoubleValue13Null() ? 0d : tbottom.DoubleValue13);
-                item.GetPrimaryExposure().SetDoubleValue14(tbottom.IsDoubleValue14Null() ? 0d : tbottom.DoubleValue14);
+                item.GetPrimaryExposure().AltRangeStart = tbottom.IsDoubleValue13Null() ? 0d : tbottom.DoubleValue13;
+                item.GetPrimaryExposure().AltRangeEnd = tbottom.IsDoubleValue14Null() ? 0d : tbottom.DoubleValue14;
                 // When Measure24 or Measure25 is present, it must agree closely with DoubleValue15
                 // or DoubleValue16. A mismatch aborts the load.
                 if (!tbottom.IsMeasure24Null() && !UnitConversions.AlmostEquals(tbottom.Measure24, tbottom.DoubleValue15))
@@ -822,10 +822,10 @@ namespace AnchorDesign7
             item.GetPrimaryExposure().Measure08 = tbottom.IsMeasure08Null() ? 0d : tbottom.Measure08;
             item.GetPrimaryExposure().SetMeasure09(tbottom.IsMeasure09Null() ? 0d : tbottom.Measure09);
             item.GetPrimaryExposure().SetMeasure10(tbottom.IsMeasure10Null() ? 0d : tbottom.Measure10);
-            item.GetPrimaryExposure().SetRateCurve((RateCurve)tbottom.IntValue11);
+            item.GetPrimaryExposure().Curve = (RateCurve)tbottom.IntValue11;
             item.GetPrimaryExposure().SetDoubleValue12(tbottom.IsDoubleValue12Null() ? 0d : tbottom.DoubleValue12);
-            item.GetPrimaryExposure().SetPhaseSchedule((PhaseSchedule)tbottom.IntValue03);
-            item.GetPrimaryExposure().SetExerciseStyle((ExerciseStyle)tbottom.IntValue09);
+            item.GetPrimaryExposure().Phases = (PhaseSchedule)tbottom.IntValue03;
+            item.GetPrimaryExposure().Style = (ExerciseStyle)tbottom.IntValue09;
             // A non-zero load factor is rejected for printed items and for bit-30 steel quality.
             if (!UnitConversions.IsNearZero(item.GetPrimaryExposure().GetLoadFactor()))
             {
@@ -838,14 +838,14 @@ namespace AnchorDesign7
                     throw new NotImplementedException(StringTable.DecodeString(1020524));
                 }
             }
-            item.GetPrimaryExposure().SetLongValue01(tbottom.LongValue01);
-            item.GetPrimaryExposure().SetLongValue02(tbottom.LongValue02);
-            item.GetPrimaryExposure().SetBoolFlag01(tbottom.BoolFlag01);
-            item.GetPrimaryExposure().SetBoolFlag02(tbottom.BoolFlag02);
+            item.GetPrimaryExposure().LongParameter01 = tbottom.LongValue01;
+            item.GetPrimaryExposure().LongParameter02 = tbottom.LongValue02;
+            item.GetPrimaryExposure().Flag01 = tbottom.BoolFlag01;
+            item.GetPrimaryExposure().Flag02 = tbottom.BoolFlag02;
 
             // These columns are read only when joint toughness or seismic loading is considered.
             // Value20 to Value25 default to 1 and the rest default to 0.
-            if (item.GetPrimaryExposure().ConsidersJointToughness() || item.GetPrimaryExposure().ConsidersSeismic())
+            if (item.GetPrimaryExposure().Flag01 || item.GetPrimaryExposure().Flag02)
             {
                 item.GetPrimaryExposure().SetValue20(tbottom.IsValue20Null() ? 1d : tbottom.Value20);
                 item.GetPrimaryExposure().SetValue21(tbottom.IsValue21Null() ? 1d : tbottom.Value21);
@@ -878,14 +878,14 @@ namespace AnchorDesign7
 
             // Schedules and candidates start empty. ApplyTauValues adds candidates afterwards, so
             // calling this method again would discard them.
-            item.GetPrimaryExposure().SetSchedules(new ScheduleList());
+            item.GetPrimaryExposure().Schedule = new ScheduleList();
             // These four flags start true for IntValue10 of 0 or 2. ApplyTauValues can set them
             // true later but never clears them.
             item.GetSectionData().SetDraft(UnitConversions.IsZeroOrTwo(tbottom.IntValue10));
             item.GetSectionData().SetExported(UnitConversions.IsZeroOrTwo(tbottom.IntValue10));
             item.GetSectionData().SetPinned(UnitConversions.IsZeroOrTwo(tbottom.IntValue10));
             item.GetSectionData().SetHidden(UnitConversions.IsZeroOrTwo(tbottom.IntValue10));
-            item.GetPrimaryExposure().SetCandidates(new CandidateList());
+            item.GetPrimaryExposure().Candidates = new CandidateList();
         }
 
         /// <summary>

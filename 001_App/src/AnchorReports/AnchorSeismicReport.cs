@@ -92,7 +92,7 @@ namespace AnchorReports
             Html.TextReport htmlBuilder = new Html.TextReport(FontProvider().GetKey());
 
             // Loop for each side situation - twice if both sides apply
-            foreach (bool shearsideIsRR in (viewModel.GetFactors().HasBothSides ? new[] { false, true } : new[] { false }))
+            foreach (bool shearsideIsRR in (viewModel.GetFactors().FlagF ? new[] { false, true } : new[] { false }))
             {
                 // Add blank line if 2nd run
                 if (shearsideIsRR)
@@ -102,12 +102,12 @@ namespace AnchorReports
                 }
 
                 // Prefix if both sides
-                if (viewModel.GetFactors().HasBothSides)
+                if (viewModel.GetFactors().FlagF)
                 {
                     // Only Standard, Reinforced and Structural write a side prefix. Any other kind
                     // falls through, writes nothing, and still gets the empty paragraph below.
                     JxA5dfqenmhwOQaaN1O.AnchorKind lengthPosition =
-                        Theme().FindItem(ReportModel().AnchorId).GetPrimaryExposure().Kind();
+                        Theme().FindItem(ReportModel().AnchorId).GetPrimaryExposure().Anchor;
                     switch (lengthPosition)
                     {
                         case JxA5dfqenmhwOQaaN1O.AnchorKind.Standard:
@@ -191,7 +191,7 @@ namespace AnchorReports
 
                 // The group count is taken per side. When it is zero the group loop below writes
                 // nothing. When it is 1 only the single-anchor heading is written.
-                int anchorCount = shearsideIsRR ? viewModel.GetFactors().GroupCountSide2 : viewModel.GetFactors().GroupCountSide1;
+                int anchorCount = shearsideIsRR ? viewModel.GetFactors().IntValue11 : viewModel.GetFactors().IntValue13;
                 if (anchorCount == 1)
                 {
                     htmlBuilder.AddItem(DataSource().GetText(21279)).Bold();
@@ -219,7 +219,7 @@ namespace AnchorReports
                     // isRow picks the layout. When false, one check is written for the whole group
                     // from the group arrays. When true, one check is written per anchor from the
                     // per-anchor arrays.
-                    var isRow = (shearsideIsRR ? viewModel.GetFactors().IndividualSide2 : viewModel.GetFactors().IndividualSide1)[i];
+                    var isRow = (shearsideIsRR ? viewModel.GetFactors().FlagArray04 : viewModel.GetFactors().FlagArray05)[i];
 
                     // The group number is written only when there is more than one group, and it
                     // counts from 1.
@@ -234,19 +234,19 @@ namespace AnchorReports
                     {
                         // Only the first AnchorCountSide2[i] entries of the group's anchor list
                         // are joined, so any unused slots past that count never reach the text.
-                        htmlBuilder.AddItem(string.Join(". +", viewModel.GetFactors().AnchorsSide2[i].Take(viewModel.GetFactors().AnchorCountSide2[i]))).Bold();
+                        htmlBuilder.AddItem(string.Join(". +", viewModel.GetFactors().IntMatrix04[i].Take(viewModel.GetFactors().IntVector05[i]))).Bold();
                     }
                     else
                     {
                         // Same as the Side2 case, but limited by AnchorCountSide1[i].
-                        htmlBuilder.AddItem(string.Join(". +", viewModel.GetFactors().AnchorsSide1[i].Take(viewModel.GetFactors().AnchorCountSide1[i]))).Bold();
+                        htmlBuilder.AddItem(string.Join(". +", viewModel.GetFactors().IntMatrix06[i].Take(viewModel.GetFactors().IntVector06[i]))).Bold();
                     }
                     // A row group is marked with an extra suffix that depends on the anchor kind.
                     // Here, unlike the prefix switch, an unknown kind throws.
                     if (isRow)
                     {
                         JxA5dfqenmhwOQaaN1O.AnchorKind lengthPosition =
-                            Theme().FindItem(ReportModel().AnchorId).GetPrimaryExposure().Kind();
+                            Theme().FindItem(ReportModel().AnchorId).GetPrimaryExposure().Anchor;
                         switch (lengthPosition)
                         {
                             case JxA5dfqenmhwOQaaN1O.AnchorKind.Standard:
@@ -277,34 +277,34 @@ namespace AnchorReports
                     {
                         htmlBuilder.AddItem("");
                         htmlBuilder.AddRow("", seismicCategory);
-                        htmlBuilder.AddItem(viewModel.GetInput().EffectiveDepth.ToString());
+                        htmlBuilder.AddItem(viewModel.GetInput().RealValue41.ToString());
                         double ratio;
                         if (shearsideIsRR)
                         {
                             // The base resistance is multiplied by tauKr before conversion. For
                             // example, 1.2 × 25 shows as 30 in the report's force unit.
-                            htmlBuilder.AddItem(Units.UnitConversions.NormalizeToPoundForce(tauKr * viewModel.GetFactors().BaseResistanceSide2[i], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
+                            htmlBuilder.AddItem(Units.UnitConversions.NormalizeToPoundForce(tauKr * viewModel.GetFactors().RealVector35[i], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
                             // The area passes through NormalizeToMetric twice before it is
                             // formatted with the area precision.
-                            htmlBuilder.AddItem(Units.UnitConversions.NormalizeToMetric(Units.UnitConversions.NormalizeToMetric(viewModel.GetFactors().ProjectedAreaSide2[i], ReportModel().Unit), ReportModel().Unit).ToString(ReportModel().Unit.PrecisionArea));
-                            htmlBuilder.AddItem(Units.UnitConversions.NormalizeToMetric(Units.UnitConversions.NormalizeToMetric(viewModel.GetFactors().ReferenceAreaSide2[i], ReportModel().Unit), ReportModel().Unit).ToString(ReportModel().Unit.PrecisionArea));
-                            htmlBuilder.AddItem(viewModel.GetFactors().EdgeFactorSide2[i].ToString(ReportModel().Unit.PrecisionPsi));
+                            htmlBuilder.AddItem(Units.UnitConversions.NormalizeToMetric(Units.UnitConversions.NormalizeToMetric(viewModel.GetFactors().RealVector36[i], ReportModel().Unit), ReportModel().Unit).ToString(ReportModel().Unit.PrecisionArea));
+                            htmlBuilder.AddItem(Units.UnitConversions.NormalizeToMetric(Units.UnitConversions.NormalizeToMetric(viewModel.GetFactors().RealVector37[i], ReportModel().Unit), ReportModel().Unit).ToString(ReportModel().Unit.PrecisionArea));
+                            htmlBuilder.AddItem(viewModel.GetFactors().RealVector38[i].ToString(ReportModel().Unit.PrecisionPsi));
                             htmlBuilder.AddItem(viewModel.GetInput().ShellSpallingFactor.ToString(ReportModel().Unit.PrecisionPsi));
-                            htmlBuilder.AddItem(viewModel.GetFactors().EccentricityFactorSide2[i].ToString(ReportModel().Unit.PrecisionPsi));
-                            htmlBuilder.AddItem(viewModel.GetFactors().CompressionFactorSide2[i].ToString(ReportModel().Unit.PrecisionPsi));
+                            htmlBuilder.AddItem(viewModel.GetFactors().RealVector40[i].ToString(ReportModel().Unit.PrecisionPsi));
+                            htmlBuilder.AddItem(viewModel.GetFactors().RealVector41[i].ToString(ReportModel().Unit.PrecisionPsi));
                             // The sustained-load factor is printed only on the second pass. The
                             // first pass lists one factor fewer.
-                            htmlBuilder.AddItem(viewModel.GetFactors().SustainedFactorSide2[i].ToString(ReportModel().Unit.PrecisionPsi));
-                            htmlBuilder.AddItem(Units.UnitConversions.NormalizeToPoundForce(viewModel.GetFactors().ResistanceSide2[i], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce) + " " + ReportModel().Unit.Force);
+                            htmlBuilder.AddItem(viewModel.GetFactors().RealVector39[i].ToString(ReportModel().Unit.PrecisionPsi));
+                            htmlBuilder.AddItem(Units.UnitConversions.NormalizeToPoundForce(viewModel.GetFactors().RealVector42[i], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce) + " " + ReportModel().Unit.Force);
                             htmlBuilder.NewParagraph();
-                            htmlBuilder.AddItem(Units.UnitConversions.NormalizeToPoundForce(viewModel.GetFactors().ActionSide2[i], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce) + " " + " = " + "NRk,s");
+                            htmlBuilder.AddItem(Units.UnitConversions.NormalizeToPoundForce(viewModel.GetFactors().RealVector43[i], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce) + " " + " = " + "NRk,s");
 
                             // Utilization is the action divided by the design resistance, which is
                             // the resistance divided by the partial factor. For example, action 10
                             // against resistance 30 with a factor of 1.5 gives 10 / 20 = 0.5. A
                             // zero resistance or partial factor makes the ratio infinite or NaN
                             // instead of throwing.
-                            ratio = viewModel.GetFactors().ActionSide2[i] / (viewModel.GetFactors().ResistanceSide2[i] / viewModel.GetInput().RealValue29);
+                            ratio = viewModel.GetFactors().RealVector43[i] / (viewModel.GetFactors().RealVector42[i] / viewModel.GetInput().RealValue29);
                             if (ReportModel().SeismicCategorie != Seismic.SeismicCategory.None)
                             {
                                 // For seismic categories the ratio is further divided by the
@@ -313,7 +313,7 @@ namespace AnchorReports
                                 // utilization.
                                 ratio /= viewModel.GetFactors().RealValue36
                                          * viewModel.GetFactors().RealValue47
-                                         * viewModel.GetFactors().AlphaEqSide2[i];
+                                         * viewModel.GetFactors().RealVector72[i];
                             }
                             // Exactly 1 still counts as passing. Only values above 1 get the
                             // warning text.
@@ -337,44 +337,44 @@ namespace AnchorReports
                                 }
                                 htmlBuilder.AddItem("γInst = " + viewModel.GetFactors().RealValue47.ToString());
                                 htmlBuilder.AddItem("γFRes = ");
-                                htmlBuilder.AddItem(viewModel.GetFactors().AlphaEqSide2[i].ToString());
+                                htmlBuilder.AddItem(viewModel.GetFactors().RealVector72[i].ToString());
                                 htmlBuilder.AddItem("");
                             }
-                            htmlBuilder.AddItem(Units.UnitConversions.NormalizeToPoundForce(viewModel.GetFactors().ResistanceSide2[i], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
+                            htmlBuilder.AddItem(Units.UnitConversions.NormalizeToPoundForce(viewModel.GetFactors().RealVector42[i], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
                             htmlBuilder.AddItem(" / " + viewModel.GetInput().RealValue29.ToString());
                             if (ReportModel().SeismicCategorie == Seismic.SeismicCategory.None)
                             {
-                                htmlBuilder.AddItem(" = " + Units.UnitConversions.NormalizeToPoundForce(viewModel.GetFactors().ResistanceSide2[i] / viewModel.GetInput().RealValue29, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
+                                htmlBuilder.AddItem(" = " + Units.UnitConversions.NormalizeToPoundForce(viewModel.GetFactors().RealVector42[i] / viewModel.GetInput().RealValue29, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
                             }
                             else
                             {
                                 // The printed seismic design resistance applies the same three
                                 // alphas that divide the ratio, so action divided by this value
                                 // gives the ratio shown below.
-                                htmlBuilder.AddItem(" = " + Units.UnitConversions.NormalizeToPoundForce(viewModel.GetFactors().RealValue47 * viewModel.GetFactors().AlphaEqSide2[i] * viewModel.GetFactors().RealValue36 * viewModel.GetFactors().ResistanceSide2[i] / viewModel.GetInput().PartialSafetyFactor, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
+                                htmlBuilder.AddItem(" = " + Units.UnitConversions.NormalizeToPoundForce(viewModel.GetFactors().RealValue47 * viewModel.GetFactors().RealVector72[i] * viewModel.GetFactors().RealValue36 * viewModel.GetFactors().RealVector42[i] / viewModel.GetInput().RealValue29, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
                             }
                         }
                         else
                         {
-                            htmlBuilder.AddItem(Units.UnitConversions.NormalizeToPoundForce(tauKr * viewModel.GetFactors().BaseResistanceSide1[i], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
-                            htmlBuilder.AddItem(Units.UnitConversions.NormalizeToMetric(Units.UnitConversions.NormalizeToMetric(viewModel.GetFactors().ProjectedAreaSide1[i], ReportModel().Unit), ReportModel().Unit).ToString(ReportModel().Unit.PrecisionArea));
-                            htmlBuilder.AddItem(Units.UnitConversions.NormalizeToMetric(Units.UnitConversions.NormalizeToMetric(viewModel.GetFactors().ReferenceAreaSide1[i], ReportModel().Unit), ReportModel().Unit).ToString(ReportModel().Unit.PrecisionArea));
-                            htmlBuilder.AddItem(viewModel.GetFactors().EdgeFactorSide1[i].ToString(ReportModel().Unit.PrecisionPsi));
+                            htmlBuilder.AddItem(Units.UnitConversions.NormalizeToPoundForce(tauKr * viewModel.GetFactors().RealVector50[i], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
+                            htmlBuilder.AddItem(Units.UnitConversions.NormalizeToMetric(Units.UnitConversions.NormalizeToMetric(viewModel.GetFactors().RealVector51[i], ReportModel().Unit), ReportModel().Unit).ToString(ReportModel().Unit.PrecisionArea));
+                            htmlBuilder.AddItem(Units.UnitConversions.NormalizeToMetric(Units.UnitConversions.NormalizeToMetric(viewModel.GetFactors().RealVector52[i], ReportModel().Unit), ReportModel().Unit).ToString(ReportModel().Unit.PrecisionArea));
+                            htmlBuilder.AddItem(viewModel.GetFactors().RealVector53[i].ToString(ReportModel().Unit.PrecisionPsi));
                             htmlBuilder.AddItem(viewModel.GetInput().ShellSpallingFactor.ToString(ReportModel().Unit.PrecisionPsi));
-                            htmlBuilder.AddItem(viewModel.GetFactors().EccentricityFactorSide1[i].ToString(ReportModel().Unit.PrecisionPsi));
-                            htmlBuilder.AddItem(viewModel.GetFactors().CompressionFactorSide1[i].ToString(ReportModel().Unit.PrecisionPsi));
-                            htmlBuilder.AddItem(Units.UnitConversions.NormalizeToPoundForce(viewModel.GetFactors().ResistanceSide1[i], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce) + " " + ReportModel().Unit.Force);
+                            htmlBuilder.AddItem(viewModel.GetFactors().RealVector54[i].ToString(ReportModel().Unit.PrecisionPsi));
+                            htmlBuilder.AddItem(viewModel.GetFactors().RealVector55[i].ToString(ReportModel().Unit.PrecisionPsi));
+                            htmlBuilder.AddItem(Units.UnitConversions.NormalizeToPoundForce(viewModel.GetFactors().RealVector56[i], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce) + " " + ReportModel().Unit.Force);
                             htmlBuilder.NewParagraph();
-                            htmlBuilder.AddItem(Units.UnitConversions.NormalizeToPoundForce(viewModel.GetFactors().ActionSide1[i], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce) + " " + " = " + "NRk,s");
+                            htmlBuilder.AddItem(Units.UnitConversions.NormalizeToPoundForce(viewModel.GetFactors().RealVector57[i], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce) + " " + " = " + "NRk,s");
 
                             // Same ratio as on the second pass, using the Side1 action, resistance
                             // and alpha arrays.
-                            ratio = viewModel.GetFactors().ActionSide1[i] / (viewModel.GetFactors().ResistanceSide1[i] / viewModel.GetInput().RealValue29);
+                            ratio = viewModel.GetFactors().RealVector57[i] / (viewModel.GetFactors().RealVector56[i] / viewModel.GetInput().RealValue29);
                             if (ReportModel().SeismicCategorie != Seismic.SeismicCategory.None)
                             {
                                 ratio /= viewModel.GetFactors().RealValue36
                                          * viewModel.GetFactors().RealValue47
-                                         * viewModel.GetFactors().AlphaEqSide1[i];
+                                         * viewModel.GetFactors().RealVector68[i];
                             }
                             if (ratio > 1)
                             {
@@ -394,18 +394,18 @@ namespace AnchorReports
                                 }
                                 htmlBuilder.AddItem("γInst = " + viewModel.GetFactors().RealValue47.ToString());
                                 htmlBuilder.AddItem("γFRes = ");
-                                htmlBuilder.AddItem(viewModel.GetFactors().AlphaEqSide1[i].ToString());
+                                htmlBuilder.AddItem(viewModel.GetFactors().RealVector68[i].ToString());
                                 htmlBuilder.AddItem("");
                             }
-                            htmlBuilder.AddItem(Units.UnitConversions.NormalizeToPoundForce(viewModel.GetFactors().ResistanceSide1[i], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
+                            htmlBuilder.AddItem(Units.UnitConversions.NormalizeToPoundForce(viewModel.GetFactors().RealVector56[i], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
                             htmlBuilder.AddItem(" / " + viewModel.GetInput().RealValue29.ToString());
                             if (ReportModel().SeismicCategorie == Seismic.SeismicCategory.None)
                             {
-                                htmlBuilder.AddItem(" = " + Units.UnitConversions.NormalizeToPoundForce(viewModel.GetFactors().ResistanceSide1[i] / viewModel.GetInput().RealValue29, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
+                                htmlBuilder.AddItem(" = " + Units.UnitConversions.NormalizeToPoundForce(viewModel.GetFactors().RealVector56[i] / viewModel.GetInput().RealValue29, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
                             }
                             else
                             {
-                                htmlBuilder.AddItem(" = " + Units.UnitConversions.NormalizeToPoundForce(viewModel.GetFactors().RealValue47 * viewModel.GetFactors().AlphaEqSide1[i] * viewModel.GetFactors().RealValue36 * viewModel.GetFactors().ResistanceSide1[i] / viewModel.GetInput().PartialSafetyFactor, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
+                                htmlBuilder.AddItem(" = " + Units.UnitConversions.NormalizeToPoundForce(viewModel.GetFactors().RealValue47 * viewModel.GetFactors().RealVector68[i] * viewModel.GetFactors().RealValue36 * viewModel.GetFactors().RealVector56[i] / viewModel.GetInput().RealValue29, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
                             }
                         }
                         // Closes the calculation paragraph before the utilization line, so the
@@ -425,39 +425,39 @@ namespace AnchorReports
                     {
                         // Per-anchor layout. It loops over the first AnchorCount[i] entries of the
                         // group's anchor list, matching the anchors joined into the heading.
-                        for (int k = 0; k < (shearsideIsRR ? viewModel.GetFactors().AnchorCountSide2 : viewModel.GetFactors().AnchorCountSide1)[i]; k++)
+                        for (int k = 0; k < (shearsideIsRR ? viewModel.GetFactors().IntVector05 : viewModel.GetFactors().IntVector06)[i]; k++)
                         {
                             // Anchor numbers in the list start at 1, while the per-anchor arrays
                             // start at 0. Number 3 reads index 2 and is printed back as 3, and a
                             // number of 0 would index -1.
-                            int anchorIndex = (shearsideIsRR ? viewModel.GetFactors().AnchorsSide2 : viewModel.GetFactors().AnchorsSide1)[i][k] - 1;
+                            int anchorIndex = (shearsideIsRR ? viewModel.GetFactors().IntMatrix04 : viewModel.GetFactors().IntMatrix06)[i][k] - 1;
                             htmlBuilder.AddItem("");
                             htmlBuilder.AddRow("", seismicCategory + (anchorIndex + 1));
-                            htmlBuilder.AddItem(viewModel.GetInput().EffectiveDepth.ToString());
+                            htmlBuilder.AddItem(viewModel.GetInput().RealValue41.ToString());
                             double anchorRatio;
                             if (shearsideIsRR)
                             {
-                                htmlBuilder.AddItem(Units.UnitConversions.NormalizeToPoundForce(tauKr * viewModel.GetFactors().AnchorBaseResistanceSide2[anchorIndex], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
-                                htmlBuilder.AddItem(Units.UnitConversions.NormalizeToMetric(Units.UnitConversions.NormalizeToMetric(viewModel.GetFactors().AnchorProjectedAreaSide2[anchorIndex], ReportModel().Unit), ReportModel().Unit).ToString(ReportModel().Unit.PrecisionArea));
-                                htmlBuilder.AddItem(Units.UnitConversions.NormalizeToMetric(Units.UnitConversions.NormalizeToMetric(viewModel.GetFactors().AnchorReferenceAreaSide2[anchorIndex], ReportModel().Unit), ReportModel().Unit).ToString(ReportModel().Unit.PrecisionArea));
-                                htmlBuilder.AddItem(viewModel.GetFactors().AnchorEdgeFactorSide2[anchorIndex].ToString(ReportModel().Unit.PrecisionPsi));
+                                htmlBuilder.AddItem(Units.UnitConversions.NormalizeToPoundForce(tauKr * viewModel.GetFactors().RealVector44[anchorIndex], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
+                                htmlBuilder.AddItem(Units.UnitConversions.NormalizeToMetric(Units.UnitConversions.NormalizeToMetric(viewModel.GetFactors().RealVector45[anchorIndex], ReportModel().Unit), ReportModel().Unit).ToString(ReportModel().Unit.PrecisionArea));
+                                htmlBuilder.AddItem(Units.UnitConversions.NormalizeToMetric(Units.UnitConversions.NormalizeToMetric(viewModel.GetFactors().RealVector46[anchorIndex], ReportModel().Unit), ReportModel().Unit).ToString(ReportModel().Unit.PrecisionArea));
+                                htmlBuilder.AddItem(viewModel.GetFactors().RealVector47[anchorIndex].ToString(ReportModel().Unit.PrecisionPsi));
                                 htmlBuilder.AddItem(viewModel.GetInput().ShellSpallingFactor.ToString(ReportModel().Unit.PrecisionPsi));
-                                htmlBuilder.AddItem(viewModel.GetFactors().AnchorEccentricityFactorSide2[anchorIndex].ToString(ReportModel().Unit.PrecisionPsi));
-                                htmlBuilder.AddItem(viewModel.GetFactors().AnchorCompressionFactorSide2[anchorIndex].ToString(ReportModel().Unit.PrecisionPsi));
-                                htmlBuilder.AddItem(viewModel.GetFactors().AnchorSustainedFactorSide2[anchorIndex].ToString(ReportModel().Unit.PrecisionPsi));
-                                htmlBuilder.AddItem(Units.UnitConversions.NormalizeToPoundForce(viewModel.GetFactors().AnchorResistanceSide2[anchorIndex], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce) + ReportModel().Unit.Force);
+                                htmlBuilder.AddItem(viewModel.GetFactors().IntVector10[anchorIndex].ToString(ReportModel().Unit.PrecisionPsi));
+                                htmlBuilder.AddItem(viewModel.GetFactors().RealVector66[anchorIndex].ToString(ReportModel().Unit.PrecisionPsi));
+                                htmlBuilder.AddItem(viewModel.GetFactors().IntVector09[anchorIndex].ToString(ReportModel().Unit.PrecisionPsi));
+                                htmlBuilder.AddItem(Units.UnitConversions.NormalizeToPoundForce(viewModel.GetFactors().RealVector48[anchorIndex], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce) + ReportModel().Unit.Force);
                                 htmlBuilder.NewParagraph();
-                                htmlBuilder.AddItem(Units.UnitConversions.NormalizeToPoundForce(viewModel.GetFactors().AnchorActionSide2[anchorIndex], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
+                                htmlBuilder.AddItem(Units.UnitConversions.NormalizeToPoundForce(viewModel.GetFactors().RealVector49[anchorIndex], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
 
                                 // Same utilization rule as the group case, using this anchor's
                                 // action and resistance. With seismic loading it is divided by
                                 // AlphaGap, AlphaSeis and this anchor's own AlphaEq.
-                                anchorRatio = viewModel.GetFactors().AnchorActionSide2[anchorIndex] / (viewModel.GetFactors().AnchorResistanceSide2[anchorIndex] / viewModel.GetInput().RealValue29);
+                                anchorRatio = viewModel.GetFactors().RealVector49[anchorIndex] / (viewModel.GetFactors().RealVector48[anchorIndex] / viewModel.GetInput().RealValue29);
                                 if (ReportModel().SeismicCategorie != Seismic.SeismicCategory.None)
                                 {
                                     anchorRatio /= viewModel.GetFactors().RealValue36
                                                    * viewModel.GetFactors().RealValue47
-                                                   * viewModel.GetFactors().AnchorAlphaEqSide2[anchorIndex];
+                                                   * viewModel.GetFactors().RealVector67[anchorIndex];
                                 }
                                 // Both branches write empty items. Only the Inline call on a
                                 // passing anchor changes the layout.
@@ -479,42 +479,42 @@ namespace AnchorReports
                                     }
                                     htmlBuilder.AddItem(viewModel.GetFactors().RealValue47.ToString());
                                     htmlBuilder.AddItem("");
-                                    htmlBuilder.AddItem(viewModel.GetFactors().AnchorAlphaEqSide2[anchorIndex].ToString());
+                                    htmlBuilder.AddItem(viewModel.GetFactors().RealVector67[anchorIndex].ToString());
                                     htmlBuilder.AddItem("");
                                 }
-                                htmlBuilder.AddItem(Units.UnitConversions.NormalizeToPoundForce(viewModel.GetFactors().AnchorResistanceSide2[anchorIndex], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
+                                htmlBuilder.AddItem(Units.UnitConversions.NormalizeToPoundForce(viewModel.GetFactors().RealVector48[anchorIndex], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
                                 htmlBuilder.AddItem(viewModel.GetInput().RealValue29.ToString());
                                 if (ReportModel().SeismicCategorie == Seismic.SeismicCategory.None)
                                 {
-                                    htmlBuilder.AddItem(Units.UnitConversions.NormalizeToPoundForce(viewModel.GetFactors().AnchorResistanceSide2[anchorIndex] / viewModel.GetInput().RealValue29, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
+                                    htmlBuilder.AddItem(Units.UnitConversions.NormalizeToPoundForce(viewModel.GetFactors().RealVector48[anchorIndex] / viewModel.GetInput().RealValue29, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
                                 }
                                 else
                                 {
                                     // Seismic design resistance for this anchor, with the alphas
                                     // applied, consistent with the anchorRatio computed above.
-                                    htmlBuilder.AddItem(Units.UnitConversions.NormalizeToPoundForce(viewModel.GetFactors().RealValue47 * viewModel.GetFactors().AnchorAlphaEqSide2[anchorIndex] * viewModel.GetFactors().RealValue36 * viewModel.GetFactors().AnchorResistanceSide2[anchorIndex] / viewModel.GetInput().PartialSafetyFactor, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
+                                    htmlBuilder.AddItem(Units.UnitConversions.NormalizeToPoundForce(viewModel.GetFactors().RealValue47 * viewModel.GetFactors().RealVector67[anchorIndex] * viewModel.GetFactors().RealValue36 * viewModel.GetFactors().RealVector48[anchorIndex] / viewModel.GetInput().RealValue29, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
                                 }
                             }
                             else
                             {
-                                htmlBuilder.AddItem(Units.UnitConversions.NormalizeToPoundForce(tauKr * viewModel.GetFactors().AnchorBaseResistanceSide1[anchorIndex], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
-                                htmlBuilder.AddItem(Units.UnitConversions.NormalizeToMetric(Units.UnitConversions.NormalizeToMetric(viewModel.GetFactors().AnchorProjectedAreaSide1[anchorIndex], ReportModel().Unit), ReportModel().Unit).ToString(ReportModel().Unit.PrecisionArea));
-                                htmlBuilder.AddItem(Units.UnitConversions.NormalizeToMetric(Units.UnitConversions.NormalizeToMetric(viewModel.GetFactors().AnchorReferenceAreaSide1[anchorIndex], ReportModel().Unit), ReportModel().Unit).ToString(ReportModel().Unit.PrecisionArea));
-                                htmlBuilder.AddItem(viewModel.GetFactors().AnchorEdgeFactorSide1[anchorIndex].ToString(ReportModel().Unit.PrecisionPsi));
+                                htmlBuilder.AddItem(Units.UnitConversions.NormalizeToPoundForce(tauKr * viewModel.GetFactors().RealVector58[anchorIndex], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
+                                htmlBuilder.AddItem(Units.UnitConversions.NormalizeToMetric(Units.UnitConversions.NormalizeToMetric(viewModel.GetFactors().RealVector59[anchorIndex], ReportModel().Unit), ReportModel().Unit).ToString(ReportModel().Unit.PrecisionArea));
+                                htmlBuilder.AddItem(Units.UnitConversions.NormalizeToMetric(Units.UnitConversions.NormalizeToMetric(viewModel.GetFactors().RealVector60[anchorIndex], ReportModel().Unit), ReportModel().Unit).ToString(ReportModel().Unit.PrecisionArea));
+                                htmlBuilder.AddItem(viewModel.GetFactors().RealVector61[anchorIndex].ToString(ReportModel().Unit.PrecisionPsi));
                                 htmlBuilder.AddItem(viewModel.GetInput().ShellSpallingFactor.ToString(ReportModel().Unit.PrecisionPsi));
-                                htmlBuilder.AddItem(viewModel.GetFactors().AnchorEccentricityFactorSide1[anchorIndex].ToString(ReportModel().Unit.PrecisionPsi));
-                                htmlBuilder.AddItem(viewModel.GetFactors().AnchorCompressionFactorSide1[anchorIndex].ToString(ReportModel().Unit.PrecisionPsi));
-                                htmlBuilder.AddItem(Units.UnitConversions.NormalizeToPoundForce(viewModel.GetFactors().AnchorResistanceSide1[anchorIndex], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce) + ReportModel().Unit.Force);
+                                htmlBuilder.AddItem(viewModel.GetFactors().RealVector69[anchorIndex].ToString(ReportModel().Unit.PrecisionPsi));
+                                htmlBuilder.AddItem(viewModel.GetFactors().RealVector70[anchorIndex].ToString(ReportModel().Unit.PrecisionPsi));
+                                htmlBuilder.AddItem(Units.UnitConversions.NormalizeToPoundForce(viewModel.GetFactors().RealVector62[anchorIndex], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce) + ReportModel().Unit.Force);
                                 htmlBuilder.NewParagraph();
-                                htmlBuilder.AddItem(Units.UnitConversions.NormalizeToPoundForce(viewModel.GetFactors().AnchorActionSide1[anchorIndex], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
+                                htmlBuilder.AddItem(Units.UnitConversions.NormalizeToPoundForce(viewModel.GetFactors().RealVector63[anchorIndex], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
 
                                 // Side1 counterpart of the per-anchor ratio.
-                                anchorRatio = viewModel.GetFactors().AnchorActionSide1[anchorIndex] / (viewModel.GetFactors().AnchorResistanceSide1[anchorIndex] / viewModel.GetInput().RealValue29);
+                                anchorRatio = viewModel.GetFactors().RealVector63[anchorIndex] / (viewModel.GetFactors().RealVector62[anchorIndex] / viewModel.GetInput().RealValue29);
                                 if (ReportModel().SeismicCategorie != Seismic.SeismicCategory.None)
                                 {
                                     anchorRatio /= viewModel.GetFactors().RealValue36
                                                    * viewModel.GetFactors().RealValue47
-                                                   * viewModel.GetFactors().AnchorAlphaEqSide1[anchorIndex];
+                                                   * viewModel.GetFactors().RealVector71[anchorIndex];
                                 }
                                 if (anchorRatio > 1)
                                 {
@@ -534,18 +534,18 @@ namespace AnchorReports
                                     }
                                     htmlBuilder.AddItem(viewModel.GetFactors().RealValue47.ToString());
                                     htmlBuilder.AddItem("");
-                                    htmlBuilder.AddItem(viewModel.GetFactors().AnchorAlphaEqSide1[anchorIndex].ToString());
+                                    htmlBuilder.AddItem(viewModel.GetFactors().RealVector71[anchorIndex].ToString());
                                     htmlBuilder.AddItem("");
                                 }
-                                htmlBuilder.AddItem(Units.UnitConversions.NormalizeToPoundForce(viewModel.GetFactors().AnchorResistanceSide1[anchorIndex], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
+                                htmlBuilder.AddItem(Units.UnitConversions.NormalizeToPoundForce(viewModel.GetFactors().RealVector62[anchorIndex], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
                                 htmlBuilder.AddItem(viewModel.GetInput().RealValue29.ToString());
                                 if (ReportModel().SeismicCategorie == Seismic.SeismicCategory.None)
                                 {
-                                    htmlBuilder.AddItem(Units.UnitConversions.NormalizeToPoundForce(viewModel.GetFactors().AnchorResistanceSide1[anchorIndex] / viewModel.GetInput().RealValue29, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
+                                    htmlBuilder.AddItem(Units.UnitConversions.NormalizeToPoundForce(viewModel.GetFactors().RealVector62[anchorIndex] / viewModel.GetInput().RealValue29, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
                                 }
                                 else
                                 {
-                                    htmlBuilder.AddItem(Units.UnitConversions.NormalizeToPoundForce(viewModel.GetFactors().RealValue47 * viewModel.GetFactors().AnchorAlphaEqSide1[anchorIndex] * viewModel.GetFactors().RealValue36 * viewModel.GetFactors().AnchorResistanceSide1[anchorIndex] / viewModel.GetInput().PartialSafetyFactor, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
+                                    htmlBuilder.AddItem(Units.UnitConversions.NormalizeToPoundForce(viewModel.GetFactors().RealValue47 * viewModel.GetFactors().RealVector71[anchorIndex] * viewModel.GetFactors().RealValue36 * viewModel.GetFactors().RealVector62[anchorIndex] / viewModel.GetInput().RealValue29, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
                                 }
                             }
                             htmlBuilder.NewParagraph();
@@ -599,7 +599,7 @@ namespace AnchorReports
             Html.TextReport htmlBuilder = new Html.TextReport(FontProvider().GetKey());
 
             // Loop for each side situation - twice if both sides apply
-            foreach (bool tensionsideIs1 in (viewModel.GetGeometry().HasBothSides ? new[] { false, true } : new[] { false }))
+            foreach (bool tensionsideIs1 in (viewModel.GetGeometry().IsModalValid ? new[] { false, true } : new[] { false }))
             {
                 // Add blank line if 2nd run
                 if (tensionsideIs1)
@@ -609,12 +609,12 @@ namespace AnchorReports
                 }
 
                 // Prefix if both sides
-                if (viewModel.GetGeometry().HasBothSides)
+                if (viewModel.GetGeometry().IsModalValid)
                 {
                     // Unlike the dowel design, any kind other than Standard or Reinforced throws
                     // here, including Structural.
                     JxA5dfqenmhwOQaaN1O.AnchorKind lengthPosition =
-                        Theme().FindItem(ReportModel().AnchorId).GetPrimaryExposure().Kind();
+                        Theme().FindItem(ReportModel().AnchorId).GetPrimaryExposure().Anchor;
                     switch (lengthPosition)
                     {
                         case JxA5dfqenmhwOQaaN1O.AnchorKind.Standard:
@@ -722,7 +722,7 @@ namespace AnchorReports
 
                     // isRow chooses between one check for the whole group and one check per
                     // anchor, as in the dowel design.
-                    var isRow = (tensionsideIs1 ? viewModel.GetGeometry().IndividualSide2 : viewModel.GetGeometry().IndividualSide1)[i];
+                    var isRow = (tensionsideIs1 ? viewModel.GetGeometry().ConvergedFlagsList : viewModel.GetGeometry().ActiveFlagsList)[i];
 
                     if (anchorCount > 1)
                     {
@@ -733,16 +733,16 @@ namespace AnchorReports
                     htmlBuilder.AddItem(DataSource().GetText(21277) + ": ").Bold();
                     if (tensionsideIs1)
                     {
-                        htmlBuilder.AddItem(string.Join(". +", viewModel.GetGeometry().AnchorsSide2[i].Take(viewModel.GetGeometry().AnchorCountSide2[i]))).Bold();
+                        htmlBuilder.AddItem(string.Join(". +", viewModel.GetGeometry().ElementLoadBlocks[i].Take(viewModel.GetGeometry().AnchorCountSide2[i]))).Bold();
                     }
                     else
                     {
-                        htmlBuilder.AddItem(string.Join(". +", viewModel.GetGeometry().AnchorsSide1[i].Take(viewModel.GetGeometry().AnchorCountSide1[i]))).Bold();
+                        htmlBuilder.AddItem(string.Join(". +", viewModel.GetGeometry().ElementDampingBlocks[i].Take(viewModel.GetGeometry().AnchorCountSide1[i]))).Bold();
                     }
                     if (isRow)
                     {
                         JxA5dfqenmhwOQaaN1O.AnchorKind lengthPosition =
-                            Theme().FindItem(ReportModel().AnchorId).GetPrimaryExposure().Kind();
+                            Theme().FindItem(ReportModel().AnchorId).GetPrimaryExposure().Anchor;
                         // A row group is accepted only for Standard and Reinforced. Any other kind
                         // throws.
                         switch (lengthPosition)
@@ -771,7 +771,7 @@ namespace AnchorReports
                     {
                         htmlBuilder.AddItem("");
                         htmlBuilder.AddRow("", seismicCategory);
-                        htmlBuilder.AddItem(viewModel.GetInput().EffectiveDepth.ToString());
+                        htmlBuilder.AddItem(viewModel.GetInput().MomentCapacity.ToString());
                         double ratio;
                         if (tensionsideIs1)
                         {
@@ -783,19 +783,19 @@ namespace AnchorReports
                             htmlBuilder.AddItem(viewModel.GetGeometry().EccentricityFactorSide2[i].ToString(ReportModel().Unit.PrecisionPsi));
                             htmlBuilder.AddItem(viewModel.GetGeometry().CompressionFactorSide2[i].ToString(ReportModel().Unit.PrecisionPsi));
                             htmlBuilder.AddItem(viewModel.GetGeometry().SustainedFactorSide2[i].ToString(ReportModel().Unit.PrecisionPsi));
-                            htmlBuilder.AddItem(Units.UnitConversions.NormalizeToPoundForce(viewModel.GetGeometry().ResistanceSide2[i], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce) + " " + ReportModel().Unit.Force);
+                            htmlBuilder.AddItem(Units.UnitConversions.NormalizeToPoundForce(viewModel.GetGeometry().ElasticRatio[i], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce) + " " + ReportModel().Unit.Force);
                             htmlBuilder.NewParagraph();
-                            htmlBuilder.AddItem(Units.UnitConversions.NormalizeToPoundForce(viewModel.GetGeometry().ActionSide2[i], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce) + " " + " = " + "NRk,s");
+                            htmlBuilder.AddItem(Units.UnitConversions.NormalizeToPoundForce(viewModel.GetGeometry().WorkRatio[i], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce) + " " + " = " + "NRk,s");
 
                             // Utilization is the action divided by (resistance / partial factor).
                             // For example, 12 / (36 / 1.5) = 0.5. With seismic loading this is
                             // divided again by AlphaGap × AlphaSeis × AlphaEq.
-                            ratio = viewModel.GetGeometry().ActionSide2[i] / (viewModel.GetGeometry().ResistanceSide2[i] / viewModel.GetInput().PartialSafetyFactor);
+                            ratio = viewModel.GetGeometry().WorkRatio[i] / (viewModel.GetGeometry().ElasticRatio[i] / viewModel.GetInput().Factor);
                             if (ReportModel().SeismicCategorie != Seismic.SeismicCategory.None)
                             {
                                 ratio /= viewModel.GetGeometry().ModalLimitLow
                                          * viewModel.GetGeometry().ModalSkew
-                                         * viewModel.GetGeometry().AlphaEqSide2[i];
+                                         * viewModel.GetGeometry().PlasticRatio[i];
                             }
                             // A ratio of exactly 1 passes.
                             if (ratio > 1)
@@ -816,20 +816,20 @@ namespace AnchorReports
                                 }
                                 htmlBuilder.AddItem("γInst = " + viewModel.GetGeometry().ModalSkew.ToString());
                                 htmlBuilder.AddItem("γFRes = ");
-                                htmlBuilder.AddItem(viewModel.GetGeometry().AlphaEqSide2[i].ToString());
+                                htmlBuilder.AddItem(viewModel.GetGeometry().PlasticRatio[i].ToString());
                                 htmlBuilder.AddItem("");
                             }
-                            htmlBuilder.AddItem(Units.UnitConversions.NormalizeToPoundForce(viewModel.GetGeometry().ResistanceSide2[i], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
-                            htmlBuilder.AddItem(" / " + viewModel.GetInput().PartialSafetyFactor.ToString());
+                            htmlBuilder.AddItem(Units.UnitConversions.NormalizeToPoundForce(viewModel.GetGeometry().ElasticRatio[i], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
+                            htmlBuilder.AddItem(" / " + viewModel.GetInput().Factor.ToString());
                             if (ReportModel().SeismicCategorie == Seismic.SeismicCategory.None)
                             {
-                                htmlBuilder.AddItem(" = " + Units.UnitConversions.NormalizeToPoundForce(viewModel.GetGeometry().ResistanceSide2[i] / viewModel.GetInput().PartialSafetyFactor, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
+                                htmlBuilder.AddItem(" = " + Units.UnitConversions.NormalizeToPoundForce(viewModel.GetGeometry().ElasticRatio[i] / viewModel.GetInput().Factor, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
                             }
                             else
                             {
                                 // The printed seismic design resistance includes all three alphas,
                                 // so action divided by it equals the ratio.
-                                htmlBuilder.AddItem(" = " + Units.UnitConversions.NormalizeToPoundForce(viewModel.GetGeometry().ModalSkew * viewModel.GetGeometry().AlphaEqSide2[i] * viewModel.GetGeometry().ModalLimitLow * viewModel.GetGeometry().ResistanceSide2[i] / viewModel.GetInput().PartialSafetyFactor, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
+                                htmlBuilder.AddItem(" = " + Units.UnitConversions.NormalizeToPoundForce(viewModel.GetGeometry().ModalSkew * viewModel.GetGeometry().PlasticRatio[i] * viewModel.GetGeometry().ModalLimitLow * viewModel.GetGeometry().ElasticRatio[i] / viewModel.GetInput().Factor, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
                             }
                         }
                         else
@@ -841,17 +841,17 @@ namespace AnchorReports
                             htmlBuilder.AddItem(viewModel.GetInput().ShellSpallingFactor.ToString(ReportModel().Unit.PrecisionPsi));
                             htmlBuilder.AddItem(viewModel.GetGeometry().EccentricityFactorSide1[i].ToString(ReportModel().Unit.PrecisionPsi));
                             htmlBuilder.AddItem(viewModel.GetGeometry().CompressionFactorSide1[i].ToString(ReportModel().Unit.PrecisionPsi));
-                            htmlBuilder.AddItem(Units.UnitConversions.NormalizeToPoundForce(viewModel.GetGeometry().ResistanceSide1[i], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce) + " " + ReportModel().Unit.Force);
+                            htmlBuilder.AddItem(Units.UnitConversions.NormalizeToPoundForce(viewModel.GetGeometry().ArcLengthScratch[i], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce) + " " + ReportModel().Unit.Force);
                             htmlBuilder.NewParagraph();
-                            htmlBuilder.AddItem(Units.UnitConversions.NormalizeToPoundForce(viewModel.GetGeometry().ActionSide1[i], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce) + " " + " = " + "NRk,s");
+                            htmlBuilder.AddItem(Units.UnitConversions.NormalizeToPoundForce(viewModel.GetGeometry().IncrementScratch[i], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce) + " " + " = " + "NRk,s");
 
                             // Side1 counterpart, with the same formula.
-                            ratio = viewModel.GetGeometry().ActionSide1[i] / (viewModel.GetGeometry().ResistanceSide1[i] / viewModel.GetInput().PartialSafetyFactor);
+                            ratio = viewModel.GetGeometry().IncrementScratch[i] / (viewModel.GetGeometry().ArcLengthScratch[i] / viewModel.GetInput().Factor);
                             if (ReportModel().SeismicCategorie != Seismic.SeismicCategory.None)
                             {
                                 ratio /= viewModel.GetGeometry().ModalLimitLow
                                          * viewModel.GetGeometry().ModalSkew
-                                         * viewModel.GetGeometry().AlphaEqSide1[i];
+                                         * viewModel.GetGeometry().ArcLengthFactor[i];
                             }
                             if (ratio > 1)
                             {
@@ -871,18 +871,18 @@ namespace AnchorReports
                                 }
                                 htmlBuilder.AddItem("γInst = " + viewModel.GetGeometry().ModalSkew.ToString());
                                 htmlBuilder.AddItem("γFRes = ");
-                                htmlBuilder.AddItem(viewModel.GetGeometry().AlphaEqSide1[i].ToString());
+                                htmlBuilder.AddItem(viewModel.GetGeometry().ArcLengthFactor[i].ToString());
                                 htmlBuilder.AddItem("");
                             }
-                            htmlBuilder.AddItem(Units.UnitConversions.NormalizeToPoundForce(viewModel.GetGeometry().ResistanceSide1[i], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
-                            htmlBuilder.AddItem(" / " + viewModel.GetInput().PartialSafetyFactor.ToString());
+                            htmlBuilder.AddItem(Units.UnitConversions.NormalizeToPoundForce(viewModel.GetGeometry().ArcLengthScratch[i], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
+                            htmlBuilder.AddItem(" / " + viewModel.GetInput().Factor.ToString());
                             if (ReportModel().SeismicCategorie == Seismic.SeismicCategory.None)
                             {
-                                htmlBuilder.AddItem(" = " + Units.UnitConversions.NormalizeToPoundForce(viewModel.GetGeometry().ResistanceSide1[i] / viewModel.GetInput().PartialSafetyFactor, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
+                                htmlBuilder.AddItem(" = " + Units.UnitConversions.NormalizeToPoundForce(viewModel.GetGeometry().ArcLengthScratch[i] / viewModel.GetInput().Factor, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
                             }
                             else
                             {
-                                htmlBuilder.AddItem(" = " + Units.UnitConversions.NormalizeToPoundForce(viewModel.GetGeometry().ModalSkew * viewModel.GetGeometry().AlphaEqSide1[i] * viewModel.GetGeometry().ModalLimitLow * viewModel.GetGeometry().ResistanceSide1[i] / viewModel.GetInput().PartialSafetyFactor, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
+                                htmlBuilder.AddItem(" = " + Units.UnitConversions.NormalizeToPoundForce(viewModel.GetGeometry().ModalSkew * viewModel.GetGeometry().ArcLengthFactor[i] * viewModel.GetGeometry().ModalLimitLow * viewModel.GetGeometry().ArcLengthScratch[i] / viewModel.GetInput().Factor, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
                             }
                         }
                         htmlBuilder.NewParagraph();
@@ -901,10 +901,10 @@ namespace AnchorReports
                         {
                             // The stored anchor numbers start at 1 and are shifted down by one to
                             // index the per-anchor arrays.
-                            int anchorIndex = (tensionsideIs1 ? viewModel.GetGeometry().AnchorsSide2 : viewModel.GetGeometry().AnchorsSide1)[i][k] - 1;
+                            int anchorIndex = (tensionsideIs1 ? viewModel.GetGeometry().ElementLoadBlocks : viewModel.GetGeometry().ElementDampingBlocks)[i][k] - 1;
                             htmlBuilder.AddItem("");
                             htmlBuilder.AddRow("", seismicCategory + (anchorIndex + 1));
-                            htmlBuilder.AddItem(viewModel.GetInput().EffectiveDepth.ToString());
+                            htmlBuilder.AddItem(viewModel.GetInput().MomentCapacity.ToString());
                             double anchorRatio;
                             if (tensionsideIs1)
                             {
@@ -916,18 +916,18 @@ namespace AnchorReports
                                 htmlBuilder.AddItem(viewModel.GetGeometry().AnchorEccentricityFactorSide2[anchorIndex].ToString(ReportModel().Unit.PrecisionPsi));
                                 htmlBuilder.AddItem(viewModel.GetGeometry().AnchorCompressionFactorSide2[anchorIndex].ToString(ReportModel().Unit.PrecisionPsi));
                                 htmlBuilder.AddItem(viewModel.GetGeometry().AnchorSustainedFactorSide2[anchorIndex].ToString(ReportModel().Unit.PrecisionPsi));
-                                htmlBuilder.AddItem(Units.UnitConversions.NormalizeToPoundForce(viewModel.GetGeometry().AnchorResistanceSide2[anchorIndex], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce) + ReportModel().Unit.Force);
+                                htmlBuilder.AddItem(Units.UnitConversions.NormalizeToPoundForce(viewModel.GetGeometry().DisplacementRatio[anchorIndex], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce) + ReportModel().Unit.Force);
                                 htmlBuilder.NewParagraph();
-                                htmlBuilder.AddItem(Units.UnitConversions.NormalizeToPoundForce(viewModel.GetGeometry().AnchorActionSide2[anchorIndex], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
+                                htmlBuilder.AddItem(Units.UnitConversions.NormalizeToPoundForce(viewModel.GetGeometry().StiffnessRatio[anchorIndex], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
 
                                 // Per-anchor utilization, using this anchor's own AlphaEq under
                                 // seismic loading.
-                                anchorRatio = viewModel.GetGeometry().AnchorActionSide2[anchorIndex] / (viewModel.GetGeometry().AnchorResistanceSide2[anchorIndex] / viewModel.GetInput().PartialSafetyFactor);
+                                anchorRatio = viewModel.GetGeometry().StiffnessRatio[anchorIndex] / (viewModel.GetGeometry().DisplacementRatio[anchorIndex] / viewModel.GetInput().Factor);
                                 if (ReportModel().SeismicCategorie != Seismic.SeismicCategory.None)
                                 {
                                     anchorRatio /= viewModel.GetGeometry().ModalLimitLow
                                                    * viewModel.GetGeometry().ModalSkew
-                                                   * viewModel.GetGeometry().AnchorAlphaEqSide2[anchorIndex];
+                                                   * viewModel.GetGeometry().ForceRatio[anchorIndex];
                                 }
                                 if (anchorRatio > 1)
                                 {
@@ -947,18 +947,18 @@ namespace AnchorReports
                                     }
                                     htmlBuilder.AddItem(viewModel.GetGeometry().ModalSkew.ToString());
                                     htmlBuilder.AddItem("");
-                                    htmlBuilder.AddItem(viewModel.GetGeometry().AnchorAlphaEqSide2[anchorIndex].ToString());
+                                    htmlBuilder.AddItem(viewModel.GetGeometry().ForceRatio[anchorIndex].ToString());
                                     htmlBuilder.AddItem("");
                                 }
-                                htmlBuilder.AddItem(Units.UnitConversions.NormalizeToPoundForce(viewModel.GetGeometry().AnchorResistanceSide2[anchorIndex], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
-                                htmlBuilder.AddItem(viewModel.GetInput().PartialSafetyFactor.ToString());
+                                htmlBuilder.AddItem(Units.UnitConversions.NormalizeToPoundForce(viewModel.GetGeometry().DisplacementRatio[anchorIndex], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
+                                htmlBuilder.AddItem(viewModel.GetInput().Factor.ToString());
                                 if (ReportModel().SeismicCategorie == Seismic.SeismicCategory.None)
                                 {
-                                    htmlBuilder.AddItem(Units.UnitConversions.NormalizeToPoundForce(viewModel.GetGeometry().AnchorResistanceSide2[anchorIndex] / viewModel.GetInput().PartialSafetyFactor, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
+                                    htmlBuilder.AddItem(Units.UnitConversions.NormalizeToPoundForce(viewModel.GetGeometry().DisplacementRatio[anchorIndex] / viewModel.GetInput().Factor, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
                                 }
                                 else
                                 {
-                                    htmlBuilder.AddItem(Units.UnitConversions.NormalizeToPoundForce(viewModel.GetGeometry().ModalSkew * viewModel.GetGeometry().AnchorAlphaEqSide2[anchorIndex] * viewModel.GetGeometry().ModalLimitLow * viewModel.GetGeometry().AnchorResistanceSide2[anchorIndex] / viewModel.GetInput().PartialSafetyFactor, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
+                                    htmlBuilder.AddItem(Units.UnitConversions.NormalizeToPoundForce(viewModel.GetGeometry().ModalSkew * viewModel.GetGeometry().ForceRatio[anchorIndex] * viewModel.GetGeometry().ModalLimitLow * viewModel.GetGeometry().DisplacementRatio[anchorIndex] / viewModel.GetInput().Factor, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
                                 }
                             }
                             else
@@ -970,17 +970,17 @@ namespace AnchorReports
                                 htmlBuilder.AddItem(viewModel.GetInput().ShellSpallingFactor.ToString(ReportModel().Unit.PrecisionPsi));
                                 htmlBuilder.AddItem(viewModel.GetGeometry().AnchorEccentricityFactorSide1[anchorIndex].ToString(ReportModel().Unit.PrecisionPsi));
                                 htmlBuilder.AddItem(viewModel.GetGeometry().AnchorCompressionFactorSide1[anchorIndex].ToString(ReportModel().Unit.PrecisionPsi));
-                                htmlBuilder.AddItem(Units.UnitConversions.NormalizeToPoundForce(viewModel.GetGeometry().AnchorResistanceSide1[anchorIndex], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce) + ReportModel().Unit.Force);
+                                htmlBuilder.AddItem(Units.UnitConversions.NormalizeToPoundForce(viewModel.GetGeometry().ModalScratchX[anchorIndex], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce) + ReportModel().Unit.Force);
                                 htmlBuilder.NewParagraph();
-                                htmlBuilder.AddItem(Units.UnitConversions.NormalizeToPoundForce(viewModel.GetGeometry().AnchorActionSide1[anchorIndex], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
+                                htmlBuilder.AddItem(Units.UnitConversions.NormalizeToPoundForce(viewModel.GetGeometry().ModalScratchR[anchorIndex], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
 
                                 // Side1 per-anchor ratio, with the same rule.
-                                anchorRatio = viewModel.GetGeometry().AnchorActionSide1[anchorIndex] / (viewModel.GetGeometry().AnchorResistanceSide1[anchorIndex] / viewModel.GetInput().PartialSafetyFactor);
+                                anchorRatio = viewModel.GetGeometry().ModalScratchR[anchorIndex] / (viewModel.GetGeometry().ModalScratchX[anchorIndex] / viewModel.GetInput().Factor);
                                 if (ReportModel().SeismicCategorie != Seismic.SeismicCategory.None)
                                 {
                                     anchorRatio /= viewModel.GetGeometry().ModalLimitLow
                                                    * viewModel.GetGeometry().ModalSkew
-                                                   * viewModel.GetGeometry().AnchorAlphaEqSide1[anchorIndex];
+                                                   * viewModel.GetGeometry().ModalScratchU[anchorIndex];
                                 }
                                 if (anchorRatio > 1)
                                 {
@@ -1000,18 +1000,18 @@ namespace AnchorReports
                                     }
                                     htmlBuilder.AddItem(viewModel.GetGeometry().ModalSkew.ToString());
                                     htmlBuilder.AddItem("");
-                                    htmlBuilder.AddItem(viewModel.GetGeometry().AnchorAlphaEqSide1[anchorIndex].ToString());
+                                    htmlBuilder.AddItem(viewModel.GetGeometry().ModalScratchU[anchorIndex].ToString());
                                     htmlBuilder.AddItem("");
                                 }
-                                htmlBuilder.AddItem(Units.UnitConversions.NormalizeToPoundForce(viewModel.GetGeometry().AnchorResistanceSide1[anchorIndex], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
-                                htmlBuilder.AddItem(viewModel.GetInput().PartialSafetyFactor.ToString());
+                                htmlBuilder.AddItem(Units.UnitConversions.NormalizeToPoundForce(viewModel.GetGeometry().ModalScratchX[anchorIndex], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
+                                htmlBuilder.AddItem(viewModel.GetInput().Factor.ToString());
                                 if (ReportModel().SeismicCategorie == Seismic.SeismicCategory.None)
                                 {
-                                    htmlBuilder.AddItem(Units.UnitConversions.NormalizeToPoundForce(viewModel.GetGeometry().AnchorResistanceSide1[anchorIndex] / viewModel.GetInput().PartialSafetyFactor, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
+                                    htmlBuilder.AddItem(Units.UnitConversions.NormalizeToPoundForce(viewModel.GetGeometry().ModalScratchX[anchorIndex] / viewModel.GetInput().Factor, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
                                 }
                                 else
                                 {
-                                    htmlBuilder.AddItem(Units.UnitConversions.NormalizeToPoundForce(viewModel.GetGeometry().ModalSkew * viewModel.GetGeometry().AnchorAlphaEqSide1[anchorIndex] * viewModel.GetGeometry().ModalLimitLow * viewModel.GetGeometry().AnchorResistanceSide1[anchorIndex] / viewModel.GetInput().PartialSafetyFactor, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
+                                    htmlBuilder.AddItem(Units.UnitConversions.NormalizeToPoundForce(viewModel.GetGeometry().ModalSkew * viewModel.GetGeometry().ModalScratchU[anchorIndex] * viewModel.GetGeometry().ModalLimitLow * viewModel.GetGeometry().ModalScratchX[anchorIndex] / viewModel.GetInput().Factor, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
                                 }
                             }
                             htmlBuilder.NewParagraph();

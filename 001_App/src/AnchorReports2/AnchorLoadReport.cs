@@ -277,7 +277,7 @@ namespace AnchorReports2 {
                 }
                 // All values in this method come from the single-dowel shear check result.
                 var Z = Layout().TextSource.FindMaxShearEntry(ResultIndex.SingleDowel);
-                this.xrLabel12.Text = string.Format(DataSource().GetText(21284), Z.UtilizationTensionSum().IsVertical ? DataSource().GetText(21286) : DataSource().GetText(21285));
+                this.xrLabel12.Text = string.Format(DataSource().GetText(21284), Z.UtilizationTensionSum().SectionIsCracked ? DataSource().GetText(21286) : DataSource().GetText(21285));
 
                 var einzelDuebelG = new TextReport(FontProvider().GetKey());
 
@@ -360,7 +360,7 @@ namespace AnchorReports2 {
                     einzelDuebelG.AddItem(StringTable.DecodeString(1088370) + Z.GetInput().StiffnessFactor.ToString(StringTable.DecodeString(1088378)));
                     einzelDuebelG.AddItem(StringTable.DecodeString(1088386));
 
-                    einzelDuebelG.AddItem(UnitConversions.NormalizeToMetric(Z.UtilizationTensionSum().LeverArm, Z.UnitOutput).ToString(Z.UnitOutput.PrecisionLength));
+                    einzelDuebelG.AddItem(UnitConversions.NormalizeToMetric(Z.UtilizationTensionSum().SectionIsSymmetric, Z.UnitOutput).ToString(Z.UnitOutput.PrecisionLength));
                     // Above this threshold no rkx figure is printed, only the alternative text.
                     if (Z.UtilizationShearMax() > 999_998)
                     {
@@ -394,12 +394,12 @@ namespace AnchorReports2 {
                 {
                     if (ReportModel().SeismicCategorie == SeismicCategory.NonDissipative)
                     {
-                        einzelDuebelG.AddItem(StringTable.DecodeString(1088508) + Z.GetGeometry().SeismicReduction.ToString(StringTable.DecodeString(1088514)));
+                        einzelDuebelG.AddItem(StringTable.DecodeString(1088508) + Z.GetGeometry().ModalSkew.ToString(StringTable.DecodeString(1088514)));
                         einzelDuebelG.AddItem(StringTable.DecodeString(1088522));
                     }
-                    einzelDuebelG.AddItem(StringTable.DecodeString(1088544) + Z.GetGeometry().GapFactor.ToString(StringTable.DecodeString(1088550)));
+                    einzelDuebelG.AddItem(StringTable.DecodeString(1088544) + Z.GetGeometry().ModalLimitLow.ToString(StringTable.DecodeString(1088550)));
                     einzelDuebelG.AddItem(StringTable.DecodeString(1088558));
-                    einzelDuebelG.AddItem(Z.GetGeometry().LengthFactor.ToString(StringTable.DecodeString(1088582)));
+                    einzelDuebelG.AddItem(Z.GetGeometry().ModalTwist.ToString(StringTable.DecodeString(1088582)));
                     einzelDuebelG.AddItem(StringTable.DecodeString(1088590));
                 }
 
@@ -407,18 +407,18 @@ namespace AnchorReports2 {
                 einzelDuebelG.AddItem(rkx.ToString(ReportModel().Unit.PrecisionForce));
                 // The partial factor choice by IsVertical must match the non-seismic resistance
                 // below.
-                einzelDuebelG.AddItem(StringTable.DecodeString(1088620) + (Z.UtilizationTensionSum().IsVertical ? Z.GetInput().PartialFactorVertical : Z.GetInput().PartialFactor).ToString(StringTable.DecodeString(1088630)));
+                einzelDuebelG.AddItem(StringTable.DecodeString(1088620) + (Z.UtilizationTensionSum().SectionIsCracked ? Z.GetInput().ShearArea : Z.GetInput().ConcreteArea).ToString(StringTable.DecodeString(1088630)));
 
                 if (ReportModel().SeismicCategorie == SeismicCategory.None)
                 {
                     // For example, rkx 12.0 and a factor of 1.5 give 8.0.
-                    einzelDuebelG.AddItem(StringTable.DecodeString(1088638) + (rkx / (Z.UtilizationTensionSum().IsVertical ? Z.GetInput().PartialFactorVertical : Z.GetInput().PartialFactor)).ToString(ReportModel().Unit.PrecisionForce) + StringTable.DecodeString(1088648) + ReportModel().Unit.Force);
+                    einzelDuebelG.AddItem(StringTable.DecodeString(1088638) + (rkx / (Z.UtilizationTensionSum().SectionIsCracked ? Z.GetInput().ShearArea : Z.GetInput().ConcreteArea)).ToString(ReportModel().Unit.PrecisionForce) + StringTable.DecodeString(1088648) + ReportModel().Unit.Force);
                 }
                 else
                 {
                     // All three seismic factors are applied for either seismic category, and only
                     // PartialFactor is used. For example, 0.5 * 0.85 * 1.0 * 12.0 / 1.5 = 3.4.
-                    einzelDuebelG.AddItem(StringTable.DecodeString(1088654) + (Z.GetGeometry().GapFactor * Z.GetGeometry().LengthFactor * Z.GetGeometry().SeismicReduction * rkx / Z.GetInput().PartialFactor).ToString(ReportModel().Unit.PrecisionForce) + StringTable.DecodeString(1088664) + ReportModel().Unit.Force);
+                    einzelDuebelG.AddItem(StringTable.DecodeString(1088654) + (Z.GetGeometry().ModalLimitLow * Z.GetGeometry().LengthFactor * Z.GetGeometry().SeismicReduction * rkx / Z.GetInput().ConcreteArea).ToString(ReportModel().Unit.PrecisionForce) + StringTable.DecodeString(1088664) + ReportModel().Unit.Force);
                 }
 
                 // Compacts the body before the utilisation summary is appended.

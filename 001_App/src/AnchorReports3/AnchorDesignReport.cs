@@ -966,7 +966,7 @@ namespace AnchorReports3 {
                     // The temperature row is hidden when the primary exposure lists no temperature
                     // ranges. TCR and TCREOTA read their ranges from GetTcrTemperatureRange
                     // instead of TemperatureRange.
-                    if (annexA.GetPrimaryExposure().GetTemperatureRanges().Count > 0) {
+                    if (annexA.GetPrimaryExposure().Schedule.Count > 0) {
                         temperatureValueCell.Text = DataSource().GetText(21476L) + StringTable.DecodeString(1072038) + DataSource().GetText(21475L) + StringTable.DecodeString(1072046) + ReportModel().TemperatureRange.ShortTime + StringTable.DecodeString(1072056) + DataSource().GetText(21474L) + StringTable.DecodeString(1072070) + ReportModel().TemperatureRange.LongTime;
                     } else {
                         temperatureRow.Visible = false;
@@ -976,7 +976,7 @@ namespace AnchorReports3 {
 
                 case DesignMethod2.TCR:
                 case DesignMethod2.TCREOTA:
-                    if (annexA.GetPrimaryExposure().GetTemperatureRanges().Count > 0) {
+                    if (annexA.GetPrimaryExposure().Schedule.Count > 0) {
                         temperatureValueCell.Text = DataSource().GetText(21476L) + StringTable.DecodeString(1072080) + DataSource().GetText(21475L) + StringTable.DecodeString(1072088) + ReportModel().GetTcrTemperatureRange().ShortTime + StringTable.DecodeString(1072098) + DataSource().GetText(21474L) + StringTable.DecodeString(1072112) + ReportModel().GetTcrTemperatureRange().LongTime;
                     } else {
                         temperatureRow.Visible = false;
@@ -991,7 +991,7 @@ namespace AnchorReports3 {
             // Only the two "except agreement on reduced VRd" ratings and AllSafetyFactorsMet reach
             // the shared case that fills the rest of the report. Any other rating throws.
             // Everything from the installation row to the drawing is set inside that shared case.
-            switch (annexA.GetPrimaryExposure().GetRating()) {
+            switch (annexA.GetPrimaryExposure().Curve) {
                 case RateCurve.AllSafetyFactorsMet:
                     if (ReportModel().DesignMethod == DesignMethod2.ETAG) {
                         // For ETAG nothing is added, and it goes straight to the shared case.

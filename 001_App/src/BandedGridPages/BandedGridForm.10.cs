@@ -40,7 +40,7 @@ namespace BandedGridPages
                 // SingleOrDefault throws if two descriptors share a title; the catch below then
                 // reports it in a message box rather than letting it escape.
                 var pageGroup = pageDescriptors.SingleOrDefault(
-                    group => group.Title == pageName);
+                    group => group.Title() == pageName);
                 
                 if (pageGroup == null)
                 {
@@ -177,7 +177,7 @@ namespace BandedGridPages
                         
                             // The settings dialog opens before the page switch below, so the PDF
                             // page appears only after it closes.
-                            if (Session.AskForSettings)
+                            if (Session().AskForSettings)
                                 ShowSettingsDialog();
                             
                             break;

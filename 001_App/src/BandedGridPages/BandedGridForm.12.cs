@@ -18,8 +18,8 @@ namespace BandedGridPages
 		/// </summary>
 		static BandedGridForm()
 		{
-			BandedGridForm.brdtVpYjOH = Path.Combine(AppPaths.aRPQJQGSn(), StringTable.DecodeString(1359954));
-			BandedGridForm.ObbtrXPKBX = new FileStore(BandedGridForm.brdtVpYjOH);
+			BandedGridForm.settingsPath = Path.Combine(AppPaths.aRPQJQGSn(), StringTable.DecodeString(1359954));
+			BandedGridForm.settingsStore = new FileStore(BandedGridForm.settingsPath);
 		}
 
 		public class StatusMessageEventArgs : EventArgs

@@ -209,7 +209,7 @@ public partial class BandedGridForm : DevExpress.XtraEditors.XtraForm, IToolTipH
             return;
         }
 
-        if (Session().BmrhStDna())
+        if (Session().AskForSettings)
         {
             return;
         }

@@ -70,11 +70,11 @@ namespace BandedGridPages
             // The save reads the PDF viewer, so its page is brought forward first.
             this.ShowReportsPage();
 
-            if (this.Session().BmrhStDna()) this.ShowSettingsDialog();
+            if (this.Session().AskForSettings) this.ShowSettingsDialog();
 
             // The flag is checked again after the dialog because the user may close it without
             // resolving the setting. In that case nothing is saved.
-            if (this.Session().BmrhStDna()) return;
+            if (this.Session().AskForSettings) return;
 
             // This is true only when all three values add up to zero, for example 0 + 0 + 0.
             if (this.HasNoRecords())
@@ -152,9 +152,9 @@ namespace BandedGridPages
 
             // This uses the same settings gate as the save. The summary is not built while the
             // flag is still set after the dialog.
-            if (this.Session().BmrhStDna()) this.ShowSettingsDialog();
+            if (this.Session().AskForSettings) this.ShowSettingsDialog();
 
-            if (this.Session().BmrhStDna()) return;
+            if (this.Session().AskForSettings) return;
 
             if (this.HasNoRecords())
             {

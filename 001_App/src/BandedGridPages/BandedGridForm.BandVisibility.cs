@@ -27,7 +27,7 @@ namespace BandedGridPages
                 request = new { pageName = GetSelectedPageName() };
                 // SingleOrDefault throws when two descriptors share a page name and returns null
                 // when none do. With null, nothing changes, not even the band.
-                var menuGroup = pageDescriptors.SingleOrDefault(group => group.uqBGeDWkCE().Equals(request.pageName));
+                var menuGroup = pageDescriptors.SingleOrDefault(group => group.Title().Equals(request.pageName));
                 if (menuGroup != null)
                 {
                     // The band belongs to one page's grid, so it only changes while that page is
@@ -75,7 +75,7 @@ namespace BandedGridPages
                 var request = new { pageName = "" };
                 this.Cursor = Cursors.WaitCursor;
                 request = new { pageName = GetSelectedPageName() };
-                var menuGroup = pageDescriptors.SingleOrDefault(group => group.uqBGeDWkCE().Equals(request.pageName));
+                var menuGroup = pageDescriptors.SingleOrDefault(group => group.Title().Equals(request.pageName));
                 if (menuGroup != null)
                 {
                     if (request.pageName.Equals(Resources2.StringTable.DecodeString(1226772)))
@@ -112,7 +112,7 @@ namespace BandedGridPages
                 var request = new { pageName = "" };
                 this.Cursor = Cursors.WaitCursor;
                 request = new { pageName = GetSelectedPageName() };
-                var menuGroup = pageDescriptors.SingleOrDefault(group => group.uqBGeDWkCE().Equals(request.pageName));
+                var menuGroup = pageDescriptors.SingleOrDefault(group => group.Title().Equals(request.pageName));
                 if (menuGroup != null)
                 {
                     if (request.pageName.Equals(Resources2.StringTable.DecodeString(1226852)))
@@ -149,7 +149,7 @@ namespace BandedGridPages
                 var request = new { pageName = "" };
                 this.Cursor = Cursors.WaitCursor;
                 request = new { pageName = GetSelectedPageName() };
-                var menuGroup = pageDescriptors.SingleOrDefault(group => group.uqBGeDWkCE().Equals(request.pageName));
+                var menuGroup = pageDescriptors.SingleOrDefault(group => group.Title().Equals(request.pageName));
                 if (menuGroup != null)
                 {
                     if (request.pageName.Equals(Resources2.StringTable.DecodeString(1226932)))
@@ -195,7 +195,7 @@ namespace BandedGridPages
                 // same value inside this call.
                 var isDown = barLayoutButton.Down;
 
-                var menuGroup = pageDescriptors.SingleOrDefault(group => group.uqBGeDWkCE().Equals(request.pageName));
+                var menuGroup = pageDescriptors.SingleOrDefault(group => group.Title().Equals(request.pageName));
                 if (menuGroup != null)
                 {
                     if (request.pageName.Equals(Resources2.StringTable.DecodeString(1227012)))
@@ -239,7 +239,7 @@ namespace BandedGridPages
                 var request = new { pageName = "" };
                 this.Cursor = Cursors.WaitCursor;
                 request = new { pageName = GetSelectedPageName() };
-                var menuGroup = pageDescriptors.SingleOrDefault(group => group.uqBGeDWkCE().Equals(request.pageName));
+                var menuGroup = pageDescriptors.SingleOrDefault(group => group.Title().Equals(request.pageName));
                 if (menuGroup != null)
                 {
                     if (request.pageName.Equals(Resources2.StringTable.DecodeString(1227096)))
@@ -276,7 +276,7 @@ namespace BandedGridPages
                 var request = new { pageName = "" };
                 this.Cursor = Cursors.WaitCursor;
                 request = new { pageName = GetSelectedPageName() };
-                var menuGroup = pageDescriptors.SingleOrDefault(group => group.uqBGeDWkCE().Equals(request.pageName));
+                var menuGroup = pageDescriptors.SingleOrDefault(group => group.Title().Equals(request.pageName));
                 if (menuGroup != null)
                 {
                     if (request.pageName.Equals(Resources2.StringTable.DecodeString(1227180)))
@@ -320,7 +320,7 @@ namespace BandedGridPages
 
                 var isDown = barScrollButton.Down;
 
-                var menuGroup = pageDescriptors.SingleOrDefault(group => group.uqBGeDWkCE().Equals(request.pageName));
+                var menuGroup = pageDescriptors.SingleOrDefault(group => group.Title().Equals(request.pageName));
                 if (menuGroup != null)
                 {
                     if (request.pageName.Equals(Resources2.StringTable.DecodeString(1227260)))
@@ -378,7 +378,7 @@ namespace BandedGridPages
                 var request = new { pageName = "" };
                 this.Cursor = Cursors.WaitCursor;
                 request = new { pageName = GetSelectedPageName() };
-                var menuGroup = pageDescriptors.SingleOrDefault(group => group.uqBGeDWkCE().Equals(request.pageName));
+                var menuGroup = pageDescriptors.SingleOrDefault(group => group.Title().Equals(request.pageName));
                 if (menuGroup != null)
                 {
                     if (barTwoPageButton.Down)

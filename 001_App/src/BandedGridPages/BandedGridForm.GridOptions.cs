@@ -25,7 +25,7 @@ namespace BandedGridPages
                 // SingleOrDefault throws when two descriptors share a title; the catch below turns
                 // that into an error box instead of a crash. No matching page means nothing
                 // happens.
-                var view = pageDescriptors.SingleOrDefault(r => r.Title == pageName);
+                var view = pageDescriptors.SingleOrDefault(r => r.Title() == pageName);
                 if (view != null)
                 {
                     var gridView = FindGridView(view.Hint());
@@ -63,7 +63,7 @@ namespace BandedGridPages
                 this.Cursor = System.Windows.Forms.Cursors.WaitCursor;
 
                 var pageName = GetSelectedPageName();
-                var view = pageDescriptors.SingleOrDefault(r => r.Title == pageName);
+                var view = pageDescriptors.SingleOrDefault(r => r.Title() == pageName);
                 if (view != null)
                 {
                     var gridView = FindGridView(view.Hint());
@@ -159,7 +159,7 @@ namespace BandedGridPages
                 // always shown or hidden together and match the button.
                 var home = ToggleBandsButton.Down;
 
-                var view = pageDescriptors.SingleOrDefault(r => r.Title == pageName);
+                var view = pageDescriptors.SingleOrDefault(r => r.Title() == pageName);
                 if (view != null)
                 {
                     // Only the listed pages own band groups; on any other page the button state is
@@ -341,7 +341,7 @@ namespace BandedGridPages
 
                 var home = ToggleExtraBandsButton.Down;
 
-                var view = pageDescriptors.SingleOrDefault(r => r.Title == pageName);
+                var view = pageDescriptors.SingleOrDefault(r => r.Title() == pageName);
                 if (view != null)
                 {
                     if (pageName.Equals(Resources2.StringTable.DecodeString(1226310)))
@@ -393,7 +393,7 @@ namespace BandedGridPages
                 var pageName = GetSelectedPageName();
 
 
-                var view = pageDescriptors.SingleOrDefault(r => r.Title == pageName);
+                var view = pageDescriptors.SingleOrDefault(r => r.Title() == pageName);
                 if (view != null)
                 {
                     if (pageName.Equals(Resources2.StringTable.DecodeString(1226528)))
@@ -430,7 +430,7 @@ namespace BandedGridPages
                 var pageName = GetSelectedPageName();
 
 
-                var view = pageDescriptors.SingleOrDefault(r => r.Title == pageName);
+                var view = pageDescriptors.SingleOrDefault(r => r.Title() == pageName);
                 if (view != null)
                 {
                     if (pageName.Equals(Resources2.StringTable.DecodeString(1226612)))

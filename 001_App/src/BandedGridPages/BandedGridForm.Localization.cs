@@ -50,8 +50,8 @@ namespace BandedGridPages
             // Mixed entries: most values here come from the string table, but this value and a few
             // others come from the translator's text source. Those values follow whatever language
             // that source serves at the time of the call.
-            labelTexts.Add(Resources2.StringTable.DecodeString(1232056), Translator().GetTextSource().GetText(29304L));
-            labelTexts.Add(Resources2.StringTable.DecodeString(1232088), Translator().GetTextSource().GetText(29305L));
+            labelTexts.Add(Resources2.StringTable.DecodeString(1232056), Translator().GetState().GetText(29304L));
+            labelTexts.Add(Resources2.StringTable.DecodeString(1232088), Translator().GetState().GetText(29305L));
             labelTexts.Add(Resources2.StringTable.DecodeString(1232126), Resources2.StringTable.DecodeString(1232158));
             labelTexts.Add(Resources2.StringTable.DecodeString(1232192), Resources2.StringTable.DecodeString(1232234));
             labelTexts.Add(Resources2.StringTable.DecodeString(1232280), Resources2.StringTable.DecodeString(1232320));
@@ -100,13 +100,13 @@ namespace BandedGridPages
             labelTexts.Add(Resources2.StringTable.DecodeString(1236340), Resources2.StringTable.DecodeString(1236388));
             // This value comes from the translator's text source rather than the string table, so
             // it follows the active language when this method runs.
-            labelTexts.Add(Resources2.StringTable.DecodeString(1236454), Translator().GetTextSource().GetText(29182L));
+            labelTexts.Add(Resources2.StringTable.DecodeString(1236454), Translator().GetState().GetText(29182L));
             labelTexts.Add(Resources2.StringTable.DecodeString(1236488), Resources2.StringTable.DecodeString(1236526));
             labelTexts.Add(Resources2.StringTable.DecodeString(1236560), Resources2.StringTable.DecodeString(1236592));
             labelTexts.Add(Resources2.StringTable.DecodeString(1236620), Resources2.StringTable.DecodeString(1236666));
             labelTexts.Add(Resources2.StringTable.DecodeString(1236714), Resources2.StringTable.DecodeString(1236754));
             labelTexts.Add(Resources2.StringTable.DecodeString(1236802), Resources2.StringTable.DecodeString(1236828));
-            labelTexts.Add(Resources2.StringTable.DecodeString(1236870), Translator().GetTextSource().GetText(29188L));
+            labelTexts.Add(Resources2.StringTable.DecodeString(1236870), Translator().GetState().GetText(29188L));
             labelTexts.Add(Resources2.StringTable.DecodeString(1236902), Resources2.StringTable.DecodeString(1236938));
             labelTexts.Add(Resources2.StringTable.DecodeString(1236970), Resources2.StringTable.DecodeString(1237000));
             labelTexts.Add(Resources2.StringTable.DecodeString(1237026), Resources2.StringTable.DecodeString(1237066));
@@ -114,12 +114,12 @@ namespace BandedGridPages
             // The translator ids here are not in ascending order, and 29193 comes after 29197
             // below. Each key is paired with its own id, so sorting the lines by id would attach
             // the wrong text to a key.
-            labelTexts.Add(Resources2.StringTable.DecodeString(1237178), Translator().GetTextSource().GetText(29192L));
+            labelTexts.Add(Resources2.StringTable.DecodeString(1237178), Translator().GetState().GetText(29192L));
             labelTexts.Add(Resources2.StringTable.DecodeString(1237214), Resources2.StringTable.DecodeString(1237252));
-            labelTexts.Add(Resources2.StringTable.DecodeString(1237286), Translator().GetTextSource().GetText(29195L));
-            labelTexts.Add(Resources2.StringTable.DecodeString(1237318), Translator().GetTextSource().GetText(29196L));
-            labelTexts.Add(Resources2.StringTable.DecodeString(1237346), Translator().GetTextSource().GetText(29197L));
-            labelTexts.Add(Resources2.StringTable.DecodeString(1237374), Translator().GetTextSource().GetText(29193L));
+            labelTexts.Add(Resources2.StringTable.DecodeString(1237286), Translator().GetState().GetText(29195L));
+            labelTexts.Add(Resources2.StringTable.DecodeString(1237318), Translator().GetState().GetText(29196L));
+            labelTexts.Add(Resources2.StringTable.DecodeString(1237346), Translator().GetState().GetText(29197L));
+            labelTexts.Add(Resources2.StringTable.DecodeString(1237374), Translator().GetState().GetText(29193L));
             labelTexts.Add(Resources2.StringTable.DecodeString(1237392), Resources2.StringTable.DecodeString(1237422));
             labelTexts.Add(Resources2.StringTable.DecodeString(1237470), Resources2.StringTable.DecodeString(1237510));
             labelTexts.Add(Resources2.StringTable.DecodeString(1237684), Resources2.StringTable.DecodeString(1237724));
@@ -142,10 +142,10 @@ namespace BandedGridPages
             labelTexts.Add(Resources2.StringTable.DecodeString(1241358), Resources2.StringTable.DecodeString(1241394));
             // The header label and the ribbon caption item both read text id 29154, so the two
             // always show the same text after this runs.
-            captionLabel.Text = Translator().GetTextSource().GetText(29154L);
+            captionLabel.Text = Translator().GetState().GetText(29154L);
             titleGroup.Text = Resources2.StringTable.DecodeString(1241524);
             subtitleLabel.Text = Resources2.StringTable.DecodeString(1241552);
-            barCaptionItem.Caption = Translator().GetTextSource().GetText(29154L);
+            barCaptionItem.Caption = Translator().GetState().GetText(29154L);
             // SelectedIds() must return an array, not null, since its Length is read here. With
             // more than one id selected, the first entry is used. With zero or one, the other is
             // used. The same suffix is appended in both cases.
@@ -155,21 +155,21 @@ namespace BandedGridPages
             // are not retranslated by this call.
             if (Session() == null)
             {
-                barPageStatus.Caption = Translator().GetTextSource().GetText(29156L);
-                barZoomStatus.Caption = Translator().GetTextSource().GetText(29164L);
-                barRotateStatus.Caption = Translator().GetTextSource().GetText(29165L);
-                barSizeStatus.Caption = Translator().GetTextSource().GetText(29166L);
-                barTimeStatus.Caption = Translator().GetTextSource().GetText(29167L);
+                barPageStatus.Caption = Translator().GetState().GetText(29156L);
+                barZoomStatus.Caption = Translator().GetState().GetText(29164L);
+                barRotateStatus.Caption = Translator().GetState().GetText(29165L);
+                barSizeStatus.Caption = Translator().GetState().GetText(29166L);
+                barTimeStatus.Caption = Translator().GetState().GetText(29167L);
                 // This caption uses id 21366, which lies outside the 291xx range of its
                 // neighbours, so it must not be renumbered along with them.
-                barCountStatus.Caption = Translator().GetTextSource().GetText(21366L);
+                barCountStatus.Caption = Translator().GetState().GetText(21366L);
             }
-            barOpenButton.Caption = Translator().GetTextSource().GetText(29168L);
+            barOpenButton.Caption = Translator().GetState().GetText(29168L);
             mainRibbonPage.Text = Resources2.StringTable.DecodeString(1241668);
-            pageRibbonGroup.Text = Translator().GetTextSource().GetText(29171L);
+            pageRibbonGroup.Text = Translator().GetState().GetText(29171L);
             editRibbonGroup.Text = Resources2.StringTable.DecodeString(1241688);
-            barNewButton.Caption = Translator().GetTextSource().GetText(29172L);
-            barCloseButton.Caption = Translator().GetTextSource().GetText(29173L);
+            barNewButton.Caption = Translator().GetState().GetText(29172L);
+            barCloseButton.Caption = Translator().GetState().GetText(29173L);
             barUndoButton.Caption = Resources2.StringTable.DecodeString(1241708);
             barRedoButton.Caption = Resources2.StringTable.DecodeString(1241744);
             ToggleFilterRowButton.Caption = Resources2.StringTable.DecodeString(1241784);
@@ -196,14 +196,14 @@ namespace BandedGridPages
             pdfFindGroup.Text = Resources2.StringTable.DecodeString(1242532);
             // The translated text is followed by a fixed string-table suffix. Changing the
             // language changes only the first part.
-            barRecentButton.Caption = Translator().GetTextSource().GetText(29177L) + Resources2.StringTable.DecodeString(1242544);
+            barRecentButton.Caption = Translator().GetState().GetText(29177L) + Resources2.StringTable.DecodeString(1242544);
             pdfPrintBarItem.Caption = Resources2.StringTable.DecodeString(1242554);
             // The caption is built from two parts, a translated text followed by a fixed suffix
             // from the string table.
-            barBookmarkButton.Caption = Translator().GetTextSource().GetText(29179L) + Resources2.StringTable.DecodeString(1242592);
+            barBookmarkButton.Caption = Translator().GetState().GetText(29179L) + Resources2.StringTable.DecodeString(1242592);
             pdfFindBarItem.Caption = Resources2.StringTable.DecodeString(1242602);
-            pdfPreviousPageBarItem.Caption = Translator().GetTextSource().GetText(29180L);
-            pdfNextPageBarItem.Caption = Translator().GetTextSource().GetText(29181L);
+            pdfPreviousPageBarItem.Caption = Translator().GetState().GetText(29180L);
+            pdfNextPageBarItem.Caption = Translator().GetState().GetText(29181L);
             pdfZoomOutBarItem.Caption = Resources2.StringTable.DecodeString(1242618);
             pdfExactZoomSubItem.Caption = Resources2.StringTable.DecodeString(1242638);
             pdfZoomInBarItem.Caption = Resources2.StringTable.DecodeString(1242650);

@@ -11,20 +11,40 @@ namespace BandedGridPages
     private q.HintKind hintType;
     private DevExpress.Utils.ToolTipController toolTipController;
     private Sources.ResourceSource translator;
+    private static readonly string settingsPath;
+    private static readonly IniFiles.FileStore settingsStore;
+    private Dictionary<string, string> formatStrings;
+    private Dictionary<string, string> labelTexts;
+    private List<App.Ui.Menus.MenuGroup> pageDescriptors;
+    private System.Drawing.Color errorColor;
+    private System.Drawing.Color warningColor;
+    private System.Drawing.Color successColor;
+    private bool isBusy;
+    private bool isLoaded;
+    private bool isDirty;
+    private string ownerName;
+    private string exportBaseName;
+    private string DocumentPath;
+    private long ExportBufferSize;
 
 
 
-    public ConfigModel.ConfigSnapshot Session { get; set; }
+    private ConfigModel.ConfigSnapshot session;
+    public ConfigModel.ConfigSnapshot Session() { return session; } public void Session(ConfigModel.ConfigSnapshot value) { session = value; }
 
     public string Mode { get; set; }
 
-    public long[] SelectedIds { get; set; }
+    private long[] selectedIds;
+    public long[] SelectedIds() { return selectedIds; } public void SelectedIds(long[] value) { selectedIds = value; }
 
-    public string UserName { get; set; }
+    private string userName;
+    public string UserName() { return userName; } public void UserName(string value) { userName = value; }
 
-    public string ServerName { get; set; }
+    private string serverName;
+    public string ServerName() { return serverName; } public void ServerName(string value) { serverName = value; }
 
-    public bool IsOnline { get; set; }
+    private bool isOnline;
+    public bool IsOnline() { return isOnline; } public void IsOnline(bool value) { isOnline = value; }
 
     public Dictionary<long, System.Drawing.Bitmap> ImageCache
     {
@@ -34,7 +54,8 @@ namespace BandedGridPages
 
     public System.Drawing.Bitmap Logo { get; set; }
 
-    public Hosting.ActiveContext Controller { get; set; }
+    private Hosting.ActiveContext controller;
+    public Hosting.ActiveContext Controller() { return controller; } public void Controller(Hosting.ActiveContext value) { controller = value; }
 
 
 
@@ -140,15 +161,13 @@ namespace BandedGridPages
       }
     }
 
-    public Sources.ResourceSource Translator
-    {
-      [MethodImpl(MethodImplOptions.NoInlining)]
-      get
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public Sources.ResourceSource Translator()
       {
         return translator;
       }
       [MethodImpl(MethodImplOptions.NoInlining)]
-      set
+      public void Translator(Sources.ResourceSource value)
       {
         if (ReferenceEquals(translator, value))
         {
@@ -166,7 +185,6 @@ namespace BandedGridPages
         // waiting for a Changed event.
         InitializeLocalizedText();
       }
-    }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void OnTranslatorChanged(object sender, EventArgs e)
@@ -177,7 +195,7 @@ namespace BandedGridPages
     [MethodImpl(MethodImplOptions.NoInlining)]
     public void SetUnknownTranslation(string section, string key, string text)
     {
-      settingsStore.SetUnknownTranslation(section, key, text);
+      settingsStore.AddUnknownTranslation(section, key, text);
     }
 
 
@@ -197,7 +215,7 @@ namespace BandedGridPages
       System.Globalization.CultureInfo.DefaultThreadCurrentCulture = currentCulture;
       System.Globalization.CultureInfo.DefaultThreadCurrentUICulture = currentCulture;
       InitializeComponent();
-      Controller = new Hosting.ActiveContext(this);
+      controller = new Hosting.ActiveContext(this);
       // Both handlers are attached in the constructor and detached in HandleFormClosing, so status
       // and busy events take effect only during that span.
       StatusChanged += ApplyStatusAppearance;
@@ -230,7 +248,7 @@ namespace BandedGridPages
         InitializeLocalizedText();
         // The window title gets the extra suffix only when online; offline it ends with the base
         // caption.
-        ownerName = IsOnline ? Resources2.StringTable.DecodeString(1197554) : string.Empty;
+        ownerName = IsOnline() ? Resources2.StringTable.DecodeString(1197554) : string.Empty;
         firstElement = navOpenItem;
         secondElement = navLinksItem;
         pdfElement = navAboutItem;
@@ -248,7 +266,7 @@ namespace BandedGridPages
         RibbonControl.EmptyAreaImageOptions.SizeMode = DevExpress.XtraBars.Ribbon.ViewInfo.RibbonEmptyAreaImageSizeMode.Squeeze;
         flyoutPanel.OwnerControl = contentFrame;
         barLanguageEdit.EditValue = MelvaRa.Masterdata.Properties.Resources.MelvaRa96x22;
-        barLanguageEdit.Caption = string.Format(Resources2.StringTable.DecodeString(1197770), UserName, ServerName);
+        barLanguageEdit.Caption = string.Format(Resources2.StringTable.DecodeString(1197770), userName, serverName);
         barVersionStatus.Visibility = isLoaded ? DevExpress.XtraBars.BarItemVisibility.Always : DevExpress.XtraBars.BarItemVisibility.Never;
         firstBand.Visible = true;
         ExtraBand1.Visible = true;
@@ -265,7 +283,7 @@ namespace BandedGridPages
         accordion.SelectedElement = firstElement;
         // The handler is attached here and detached in HandleFormClosing. Session must be set
         // before the form loads, or this line throws and the error path in the catch block runs.
-        Session.Changed += HandleIdleTick;
+        session.Changed += HandleIdleTick;
         RefreshBarCaptions();
         ClearAccordionSelection();
       }
@@ -320,7 +338,7 @@ namespace BandedGridPages
       accordion.SelectedElement = navOpenItem;
       ClearAllGrids();
       ReloadData(true);
-      Session.Changed -= HandleIdleTick;
+      session.Changed -= HandleIdleTick;
       BusyChanged -= HandleBusyChanged;
       StatusChanged -= ApplyStatusAppearance;
       // A wait form left open by an unfinished busy state is closed so it does not stay on screen

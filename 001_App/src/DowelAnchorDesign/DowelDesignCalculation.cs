@@ -164,7 +164,7 @@ namespace DowelAnchorDesign
         public override bool Biegung_des_Duebels => UtilizationTensionSum().FlagOne;
         public override double[] Einzelergebnis => UtilizationTensionSum().Vector05;
         public override double Norkc_Pryout => UnitConversions.NormalizeToPoundForce(UtilizationTensionSum().RealValue26, UnitOutput);
-        public override double Ve_max => UnitConversions.NormalizeToPoundForce(UtilizationTensionSum().MaxEccentricity, UnitOutput);
+        public override double Ve_max => UnitConversions.NormalizeToPoundForce(UtilizationTensionSum().RealValue01, UnitOutput);
         public override double Vorkc => UnitConversions.NormalizeToPoundForce(UtilizationTensionSum().RealValue20, UnitOutput);
         public override double Vrks_Biegung => UnitConversions.NormalizeToPoundForce(UtilizationTensionSum().RealValue11, UnitOutput);
         public override double Vrks_rechn => UnitConversions.NormalizeToPoundForce(UtilizationTensionSum().RealValue23, UnitOutput);

@@ -577,6 +577,26 @@ namespace Pricing
             return result;
         }
 
+        public int GetMinimumIndexCracked()
+        {
+            return this.IndexAStart;
+        }
+
+        public int GetMinimumIndexNonCracked()
+        {
+            return this.IndexBStart;
+        }
+
+        public int GetMaximumIndexCracked()
+        {
+            return this.IndexAEnd;
+        }
+
+        public int GetMaximumIndexNonCracked()
+        {
+            return this.IndexBEnd;
+        }
+
         /// <summary>
         /// M to T never look at IsConstant. They interpolate even for a constant element, so
         /// callers that want the start value in constant mode must check the flag themselves. The

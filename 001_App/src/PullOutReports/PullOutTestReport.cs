@@ -220,7 +220,7 @@ namespace PullOutReports
 				DowelDesignCalculation calculation = Layout().TextSource.FindMaxTensionEntry(ResultKind.ResultIndex.Pryout);
 				// The number of load cases drives the heading and the loop. With zero cases the
 				// plural heading is printed with 0 and no case blocks follow.
-				int count = calculation.GetFactors().CaseCount;
+				int count = calculation.GetFactors().IntValue05;
 
 				// A single case gets a plain heading. Several cases get a counted heading followed
 				// by an explanation and a highlighted line.
@@ -251,31 +251,31 @@ namespace PullOutReports
 					builder.AddItem(DataSource().GetText(21277) + StringTable.DecodeString(1093290)).Bold();
 					// Only the first NumberOfAnchors[i] entries of the failure-case list belong to
 					// case i. With 3 anchors, a list {1,2,3,0,0} prints just 1, 2 and 3.
-					builder.AddItem(String.Join<int>(StringTable.DecodeString(1093296), calculation.GetFactors().MasonryBreakoutFailureCases[i].Take(calculation.GetFactors().NumberOfAnchors[i]))).Bold();
+					builder.AddItem(String.Join<int>(StringTable.DecodeString(1093296), calculation.GetFactors().IntMatrix02[i].Take(calculation.GetFactors().IntVector03[i]))).Bold();
 					builder.EndParagraph();
 					builder.SetMargin(new Padding(0));
 
 					builder.AddItem(StringTable.DecodeString(1093304));
 					builder.AddRow("", StringTable.DecodeString(1093310) + highestSeismicCategiorySectionMasonry);
-					builder.AddItem(StringTable.DecodeString(1093322) + UnitConversions.NormalizeToPoundForce(calculation.GetFactors().PmasatCriticalLocation[i], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
-					builder.AddItem(StringTable.DecodeString(1093332) + UnitConversions.NormalizeToMetric(UnitConversions.NormalizeToMetric(calculation.GetFactors().ProjectedLoadBearingAreaAt1H_efActualOrApproximate[i], ReportModel().Unit), ReportModel().Unit).ToString(ReportModel().Unit.PrecisionArea));
-					builder.AddItem(StringTable.DecodeString(1093358) + UnitConversions.NormalizeToMetric(UnitConversions.NormalizeToMetric(calculation.GetFactors().ProjectedLoadBearingAreaAt1H_ef[i], ReportModel().Unit), ReportModel().Unit).ToString(ReportModel().Unit.PrecisionArea));
-					builder.AddItem(StringTable.DecodeString(1093368) + calculation.GetFactors().MasonryCpAdNom[i].ToString(ReportModel().Unit.PrecisionPsi));
-					builder.AddItem(StringTable.DecodeString(1093394) + calculation.GetFactors().MinimumOfAdHpAndTisAnchorLoadsPerAnchor[i].ToString(ReportModel().Unit.PrecisionPsi));
-					builder.AddItem(StringTable.DecodeString(1093418) + calculation.GetFactors().AverageReinforcingSteelLoadPerAnchor[i].ToString(ReportModel().Unit.PrecisionPsi));
-					builder.AddItem(StringTable.DecodeString(1093442) + calculation.GetFactors().ConcreteCpAdNom[i].ToString(ReportModel().Unit.PrecisionPsi));
+					builder.AddItem(StringTable.DecodeString(1093322) + UnitConversions.NormalizeToPoundForce(calculation.GetFactors().RealVector14[i], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
+					builder.AddItem(StringTable.DecodeString(1093332) + UnitConversions.NormalizeToMetric(UnitConversions.NormalizeToMetric(calculation.GetFactors().RealVector15[i], ReportModel().Unit), ReportModel().Unit).ToString(ReportModel().Unit.PrecisionArea));
+					builder.AddItem(StringTable.DecodeString(1093358) + UnitConversions.NormalizeToMetric(UnitConversions.NormalizeToMetric(calculation.GetFactors().RealVector16[i], ReportModel().Unit), ReportModel().Unit).ToString(ReportModel().Unit.PrecisionArea));
+					builder.AddItem(StringTable.DecodeString(1093368) + calculation.GetFactors().RealVector17[i].ToString(ReportModel().Unit.PrecisionPsi));
+					builder.AddItem(StringTable.DecodeString(1093394) + calculation.GetFactors().RealVector18[i].ToString(ReportModel().Unit.PrecisionPsi));
+					builder.AddItem(StringTable.DecodeString(1093418) + calculation.GetFactors().RealVector19[i].ToString(ReportModel().Unit.PrecisionPsi));
+					builder.AddItem(StringTable.DecodeString(1093442) + calculation.GetFactors().RealVector20[i].ToString(ReportModel().Unit.PrecisionPsi));
 					builder.AddItem(StringTable.DecodeString(1093466) + calculation.GetInput().UsedLargestTensileStress.ToString(ReportModel().Unit.PrecisionPsi));
-					builder.AddItem(StringTable.DecodeString(1093490) + UnitConversions.NormalizeToPoundForce(calculation.GetFactors().NominalPulloutCapacity[i], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce) + StringTable.DecodeString(1093500) + ReportModel().Unit.Force);
+					builder.AddItem(StringTable.DecodeString(1093490) + UnitConversions.NormalizeToPoundForce(calculation.GetFactors().RealVector21[i], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce) + StringTable.DecodeString(1093500) + ReportModel().Unit.Force);
 					builder.EndParagraph();
 
 					// The required force is printed before the unity check is computed. Both use
 					// the same array entry, so the number shown matches the ratio.
-					builder.AddItem(UnitConversions.NormalizeToPoundForce(calculation.GetFactors().RequiredPulloutCapacityPerAnchor[i], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce) + StringTable.DecodeString(1093506));
+					builder.AddItem(UnitConversions.NormalizeToPoundForce(calculation.GetFactors().RealVector22[i], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce) + StringTable.DecodeString(1093506));
 
 					// Utilization is the required capacity divided by the nominal capacity over
 					// the capacity reduction factor. For example, 800 / (2000 / 0.5) = 800 / 4000
 					// = 0.2. A zero nominal capacity or a zero factor gives infinity or NaN here.
-					double unityCheck = calculation.GetFactors().RequiredPulloutCapacityPerAnchor[i] / (calculation.GetFactors().NominalPulloutCapacity[i] / calculation.GetInput().RealValue28);
+					double unityCheck = calculation.GetFactors().RealVector22[i] / (calculation.GetFactors().RealVector21[i] / calculation.GetInput().RealValue28);
 					// For seismic categories the ratio is further divided by LargestOmega0Pryout
 					// times the per-case group reduction factor. With 2.5 and 0.8 that product is
 					// 2.0, so 0.2 becomes 0.1.
@@ -284,7 +284,7 @@ namespace PullOutReports
 						// This same product scales the capacity printed in the seismic branch
 						// further down. The stated capacity and the unity check therefore describe
 						// one value.
-						unityCheck /= calculation.GetFactors().LargestOmega0Pryout * calculation.GetFactors().ReductionFactorLargestAnchorGroup[i];
+						unityCheck /= calculation.GetFactors().RealValue39 * calculation.GetFactors().RealVector23[i];
 					}
 
 					// A value above 1 prints the failing text. Exactly 1 passes.
@@ -304,14 +304,14 @@ namespace PullOutReports
 					{
 						if (ReportModel().SeismicCategorie == SeismicCategory.E_F)
 						{
-							builder.AddItem(StringTable.DecodeString(1093536) + calculation.GetFactors().LargestOmega0Pryout.ToString(StringTable.DecodeString(1093542)));
+							builder.AddItem(StringTable.DecodeString(1093536) + calculation.GetFactors().RealValue39.ToString(StringTable.DecodeString(1093542)));
 							builder.AddItem(StringTable.DecodeString(1093550));
 						}
-						builder.AddItem(StringTable.DecodeString(1093572) + calculation.GetFactors().ReductionFactorLargestAnchorGroup[i].ToString(StringTable.DecodeString(1093578)));
+						builder.AddItem(StringTable.DecodeString(1093572) + calculation.GetFactors().RealVector23[i].ToString(StringTable.DecodeString(1093578)));
 						builder.AddItem(StringTable.DecodeString(1093586));
 					}
 
-					builder.AddItem(StringTable.DecodeString(1093610) + UnitConversions.NormalizeToPoundForce(calculation.GetFactors().NominalPulloutCapacity[i], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
+					builder.AddItem(StringTable.DecodeString(1093610) + UnitConversions.NormalizeToPoundForce(calculation.GetFactors().RealVector21[i], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
 					builder.AddItem(StringTable.DecodeString(1093616) + calculation.GetInput().RealValue28.ToString(StringTable.DecodeString(1093626)));
 
 					// The capacity line must repeat the arithmetic used for unityCheck, including
@@ -319,11 +319,11 @@ namespace PullOutReports
 					// disagree.
 					if (ReportModel().SeismicCategorie == SeismicCategory.A_B_C)
 					{
-						builder.AddItem(StringTable.DecodeString(1093634) + UnitConversions.NormalizeToPoundForce(calculation.GetFactors().NominalPulloutCapacity[i] / calculation.GetInput().RealValue28, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
+						builder.AddItem(StringTable.DecodeString(1093634) + UnitConversions.NormalizeToPoundForce(calculation.GetFactors().RealVector21[i] / calculation.GetInput().RealValue28, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
 					}
 					else
 					{
-						builder.AddItem(StringTable.DecodeString(1093644) + UnitConversions.NormalizeToPoundForce(calculation.GetFactors().ReductionFactorLargestAnchorGroup[i] * calculation.GetFactors().LargestOmega0Pryout * calculation.GetFactors().NominalPulloutCapacity[i] / calculation.GetInput().RealValue28, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
+						builder.AddItem(StringTable.DecodeString(1093644) + UnitConversions.NormalizeToPoundForce(calculation.GetFactors().RealVector23[i] * calculation.GetFactors().RealValue39 * calculation.GetFactors().RealVector21[i] / calculation.GetInput().RealValue28, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
 					}
 
 					builder.EndParagraph();
@@ -413,10 +413,10 @@ namespace PullOutReports
 				{
 					if (ReportModel().SeismicCategorie == SeismicCategory.E_F)
 					{
-						builder.AddItem(StringTable.DecodeString(1094000) + values.GetFactors().LargestOmega0Pryout.ToString(StringTable.DecodeString(1094006)));
+						builder.AddItem(StringTable.DecodeString(1094000) + values.GetFactors().RealValue39.ToString(StringTable.DecodeString(1094006)));
 						builder.AddItem(StringTable.DecodeString(1094014));
 					}
-					builder.AddItem(StringTable.DecodeString(1094036) + values.GetFactors().ReductionFactorAnchorGroup.ToString(StringTable.DecodeString(1094042)));
+					builder.AddItem(StringTable.DecodeString(1094036) + values.GetFactors().RealValue44.ToString(StringTable.DecodeString(1094042)));
 					builder.AddItem(StringTable.DecodeString(1094050));
 				}
 
@@ -433,7 +433,7 @@ namespace PullOutReports
 				}
 				else
 				{
-					builder.AddItem(StringTable.DecodeString(1094114) + (values.GetFactors().ReductionFactorAnchorGroup * values.GetFactors().LargestOmega0Pryout * values.ShearStrengthPryout / values.GetInput().RealValue28).ToString(ReportModel().Unit.PrecisionForce) + StringTable.DecodeString(1094124) + ReportModel().Unit.Force);
+					builder.AddItem(StringTable.DecodeString(1094114) + (values.GetFactors().RealValue44 * values.GetFactors().RealValue39 * values.ShearStrengthPryout / values.GetInput().RealValue28).ToString(ReportModel().Unit.PrecisionForce) + StringTable.DecodeString(1094124) + ReportModel().Unit.Force);
 				}
 
 				builder.EndParagraph();
@@ -522,7 +522,7 @@ namespace PullOutReports
 				DowelShearCheck calculation = Layout().TextSource.FindMaxShearEntry(ResultKind.ResultIndex.Pryout);
 				// CaseCount sets the loop bound. Every per-case array indexed by i must hold at
 				// least this many entries.
-				int count = calculation.GetGeometry().CaseCount;
+				int count = calculation.GetGeometry().StepLimit;
 
 				if (count == 1)
 				{
@@ -548,35 +548,35 @@ namespace PullOutReports
 					}
 					builder.AddItem(DataSource().GetText(21277) + StringTable.DecodeString(1095006)).Bold();
 					// Only the anchors counted for case i are listed from the failure-case array.
-					builder.AddItem(String.Join<int>(StringTable.DecodeString(1095012), calculation.GetGeometry().MasonryBreakoutFailureCases[i].Take(calculation.GetGeometry().NumberOfAnchors[i]))).Bold();
+					builder.AddItem(String.Join<int>(StringTable.DecodeString(1095012), calculation.GetGeometry().ElementLayers[i].Take(calculation.GetGeometry().ElementConnectivity[i]))).Bold();
 					builder.EndParagraph();
 					builder.SetMargin(new Padding(0));
 
 					builder.AddItem(StringTable.DecodeString(1095020));
 					builder.AddRow("", StringTable.DecodeString(1095026) + highestSeismicCategiorySectionMasonry);
-					builder.AddItem(StringTable.DecodeString(1095038) + UnitConversions.NormalizeToPoundForce(calculation.GetGeometry().LpsatCriticalLocation[i], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
-					builder.AddItem(StringTable.DecodeString(1095048) + UnitConversions.NormalizeToMetric(UnitConversions.NormalizeToMetric(calculation.GetGeometry().ProjectedLoadBearingAreaAffected[i], ReportModel().Unit), ReportModel().Unit).ToString(ReportModel().Unit.PrecisionArea));
-					builder.AddItem(StringTable.DecodeString(1095074) + UnitConversions.NormalizeToMetric(UnitConversions.NormalizeToMetric(calculation.GetGeometry().ProjectedLoadBearingAreaUnaffected[i], ReportModel().Unit), ReportModel().Unit).ToString(ReportModel().Unit.PrecisionArea));
-					builder.AddItem(StringTable.DecodeString(1095084) + calculation.GetGeometry().CompressiveStrengthInFracture[i].ToString(ReportModel().Unit.PrecisionPsi));
-					builder.AddItem(StringTable.DecodeString(1095110) + calculation.GetGeometry().PulloutResistanceSingleAnchor[i].ToString(ReportModel().Unit.PrecisionPsi));
-					builder.AddItem(StringTable.DecodeString(1095134) + calculation.GetGeometry().PulloutResistanceSingleAnchorL3[i].ToString(ReportModel().Unit.PrecisionPsi));
-					builder.AddItem(StringTable.DecodeString(1095158) + calculation.GetGeometry().PulloutResistanceSingleAnchorL3_2[i].ToString(ReportModel().Unit.PrecisionPsi));
+					builder.AddItem(StringTable.DecodeString(1095038) + UnitConversions.NormalizeToPoundForce(calculation.GetGeometry().StepTimes[i], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
+					builder.AddItem(StringTable.DecodeString(1095048) + UnitConversions.NormalizeToMetric(UnitConversions.NormalizeToMetric(calculation.GetGeometry().EnergyScratch[i], ReportModel().Unit), ReportModel().Unit).ToString(ReportModel().Unit.PrecisionArea));
+					builder.AddItem(StringTable.DecodeString(1095074) + UnitConversions.NormalizeToMetric(UnitConversions.NormalizeToMetric(calculation.GetGeometry().BacktrackScratch[i], ReportModel().Unit), ReportModel().Unit).ToString(ReportModel().Unit.PrecisionArea));
+					builder.AddItem(StringTable.DecodeString(1095084) + calculation.GetGeometry().AccelerationScratch[i].ToString(ReportModel().Unit.PrecisionPsi));
+					builder.AddItem(StringTable.DecodeString(1095110) + calculation.GetGeometry().ResidualEnergy[i].ToString(ReportModel().Unit.PrecisionPsi));
+					builder.AddItem(StringTable.DecodeString(1095134) + calculation.GetGeometry().StepEnergy[i].ToString(ReportModel().Unit.PrecisionPsi));
+					builder.AddItem(StringTable.DecodeString(1095158) + calculation.GetGeometry().LineSearchFactor[i].ToString(ReportModel().Unit.PrecisionPsi));
 					builder.AddItem(StringTable.DecodeString(1095182) + calculation.GetInput().LargestTensileStress.ToString(ReportModel().Unit.PrecisionPsi));
-					builder.AddItem(StringTable.DecodeString(1095206) + UnitConversions.NormalizeToPoundForce(calculation.GetGeometry().NominalPulloutCapacity[i], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce) + StringTable.DecodeString(1095216) + ReportModel().Unit.Force);
+					builder.AddItem(StringTable.DecodeString(1095206) + UnitConversions.NormalizeToPoundForce(calculation.GetGeometry().ModalScratchT[i], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce) + StringTable.DecodeString(1095216) + ReportModel().Unit.Force);
 					builder.EndParagraph();
 
-					builder.AddItem(UnitConversions.NormalizeToPoundForce(calculation.GetGeometry().RequiredPulloutCapacityPerAnchor[i], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce) + StringTable.DecodeString(1095222));
+					builder.AddItem(UnitConversions.NormalizeToPoundForce(calculation.GetGeometry().ModalScratchAA[i], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce) + StringTable.DecodeString(1095222));
 
 					// The unity check has the same form as the ACI masonry path: required /
 					// (nominal / reduction factor).
-					double unityCheck = calculation.GetGeometry().RequiredPulloutCapacityPerAnchor[i] / (calculation.GetGeometry().NominalPulloutCapacity[i] / calculation.GetInput().CapacityReductionFactor);
+					double unityCheck = calculation.GetGeometry().ModalScratchAA[i] / (calculation.GetGeometry().ModalScratchT[i] / calculation.GetInput().WarpingConstant);
 
 					if (ReportModel().SeismicCategorie != SeismicCategory.A_B_C)
 					{
 						// For seismic categories the ratio is divided by omega times the per-case
 						// group reduction. The capacity printed further down applies the same
 						// product.
-						unityCheck /= calculation.GetGeometry().LargestOmega0Pryout * calculation.GetGeometry().ReductionFactorLargestAnchorGroup[i];
+						unityCheck /= calculation.GetGeometry().ModalSeparation * calculation.GetGeometry().TangentVector[i];
 					}
 
 					if (unityCheck > 1)
@@ -592,25 +592,25 @@ namespace PullOutReports
 					{
 						if (ReportModel().SeismicCategorie == SeismicCategory.E_F)
 						{
-							builder.AddItem(StringTable.DecodeString(1095252) + calculation.GetGeometry().LargestOmega0Pryout.ToString(StringTable.DecodeString(1095258)));
+							builder.AddItem(StringTable.DecodeString(1095252) + calculation.GetGeometry().ModalSeparation.ToString(StringTable.DecodeString(1095258)));
 							builder.AddItem(StringTable.DecodeString(1095266));
 						}
-						builder.AddItem(StringTable.DecodeString(1095288) + calculation.GetGeometry().ReductionFactorLargestAnchorGroup[i].ToString(StringTable.DecodeString(1095294)));
+						builder.AddItem(StringTable.DecodeString(1095288) + calculation.GetGeometry().TangentVector[i].ToString(StringTable.DecodeString(1095294)));
 						builder.AddItem(StringTable.DecodeString(1095302));
 					}
 
-					builder.AddItem(StringTable.DecodeString(1095326) + UnitConversions.NormalizeToPoundForce(calculation.GetGeometry().NominalPulloutCapacity[i], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
-					builder.AddItem(StringTable.DecodeString(1095332) + calculation.GetInput().CapacityReductionFactor.ToString(StringTable.DecodeString(1095342)));
+					builder.AddItem(StringTable.DecodeString(1095326) + UnitConversions.NormalizeToPoundForce(calculation.GetGeometry().ModalScratchT[i], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
+					builder.AddItem(StringTable.DecodeString(1095332) + calculation.GetInput().WarpingConstant.ToString(StringTable.DecodeString(1095342)));
 
 					// The printed capacity must match the divisor used for unityCheck in both
 					// branches.
 					if (ReportModel().SeismicCategorie == SeismicCategory.A_B_C)
 					{
-						builder.AddItem(StringTable.DecodeString(1095350) + UnitConversions.NormalizeToPoundForce(calculation.GetGeometry().NominalPulloutCapacity[i] / calculation.GetInput().CapacityReductionFactor, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
+						builder.AddItem(StringTable.DecodeString(1095350) + UnitConversions.NormalizeToPoundForce(calculation.GetGeometry().ModalScratchT[i] / calculation.GetInput().WarpingConstant, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
 					}
 					else
 					{
-						builder.AddItem(StringTable.DecodeString(1095360) + UnitConversions.NormalizeToPoundForce(calculation.GetGeometry().ReductionFactorLargestAnchorGroup[i] * calculation.GetGeometry().LargestOmega0Pryout * calculation.GetGeometry().NominalPulloutCapacity[i] / calculation.GetInput().CapacityReductionFactor, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
+						builder.AddItem(StringTable.DecodeString(1095360) + UnitConversions.NormalizeToPoundForce(calculation.GetGeometry().TangentVector[i] * calculation.GetGeometry().ModalSeparation * calculation.GetGeometry().ModalScratchT[i] / calculation.GetInput().WarpingConstant, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
 					}
 
 					builder.EndParagraph();
@@ -692,26 +692,26 @@ namespace PullOutReports
 				{
 					if (ReportModel().SeismicCategorie == SeismicCategory.E_F)
 					{
-						builder.AddItem(StringTable.DecodeString(1095716) + advandedValuecontentSc.GetGeometry().LargestOmega0Pryout.ToString(StringTable.DecodeString(1095722)));
+						builder.AddItem(StringTable.DecodeString(1095716) + advandedValuecontentSc.GetGeometry().ModalSeparation.ToString(StringTable.DecodeString(1095722)));
 						builder.AddItem(StringTable.DecodeString(1095730));
 					}
-					builder.AddItem(StringTable.DecodeString(1095752) + advandedValuecontentSc.GetGeometry().ReductionFactorAnchorGroup.ToString(StringTable.DecodeString(1095758)));
+					builder.AddItem(StringTable.DecodeString(1095752) + advandedValuecontentSc.GetGeometry().ModalOffsetHigh.ToString(StringTable.DecodeString(1095758)));
 					builder.AddItem(StringTable.DecodeString(1095766));
 				}
 
 				builder.AddItem(StringTable.DecodeString(1095790));
 				builder.AddItem(advandedValuecontentSc.ShearStrengthPryout.ToString(ReportModel().Unit.PrecisionForce));
-				builder.AddItem(StringTable.DecodeString(1095796) + advandedValuecontentSc.GetInput().CapacityReductionFactor.ToString(StringTable.DecodeString(1095806)));
+				builder.AddItem(StringTable.DecodeString(1095796) + advandedValuecontentSc.GetInput().WarpingConstant.ToString(StringTable.DecodeString(1095806)));
 
 				// With no seismic factors the capacity is strength over the reduction factor.
 				// Otherwise it is scaled by the group factor and omega.
 				if (ReportModel().SeismicCategorie == SeismicCategory.A_B_C)
 				{
-					builder.AddItem(StringTable.DecodeString(1095814) + (advandedValuecontentSc.ShearStrengthPryout / advandedValuecontentSc.GetInput().CapacityReductionFactor).ToString(ReportModel().Unit.PrecisionForce) + StringTable.DecodeString(1095824) + ReportModel().Unit.Force);
+					builder.AddItem(StringTable.DecodeString(1095814) + (advandedValuecontentSc.ShearStrengthPryout / advandedValuecontentSc.GetInput().WarpingConstant).ToString(ReportModel().Unit.PrecisionForce) + StringTable.DecodeString(1095824) + ReportModel().Unit.Force);
 				}
 				else
 				{
-					builder.AddItem(StringTable.DecodeString(1095830) + (advandedValuecontentSc.GetGeometry().ReductionFactorAnchorGroup * advandedValuecontentSc.GetGeometry().LargestOmega0Pryout * advandedValuecontentSc.ShearStrengthPryout / advandedValuecontentSc.GetInput().CapacityReductionFactor).ToString(ReportModel().Unit.PrecisionForce) + StringTable.DecodeString(1095840) + ReportModel().Unit.Force);
+					builder.AddItem(StringTable.DecodeString(1095830) + (advandedValuecontentSc.GetGeometry().ModalOffsetHigh * advandedValuecontentSc.GetGeometry().ModalSeparation * advandedValuecontentSc.ShearStrengthPryout / advandedValuecontentSc.GetInput().WarpingConstant).ToString(ReportModel().Unit.PrecisionForce) + StringTable.DecodeString(1095840) + ReportModel().Unit.Force);
 				}
 
 				builder.EndParagraph();

@@ -302,19 +302,19 @@ namespace SeismicReports
 
             html.AddItem(StringTable.DecodeString(1099710));
             html.AddItem(shearCheck.ShearStrengthSteel.ToString(ReportModel().Unit.PrecisionForce));
-            html.AddItem(StringTable.DecodeString(1099716) + shearCheck.GetInput().GammaMs.ToString(StringTable.DecodeString(1099726)));
+            html.AddItem(StringTable.DecodeString(1099716) + shearCheck.GetInput().SteelArea.ToString(StringTable.DecodeString(1099726)));
 
             // Resistance is ShearStrengthSteel / GammaMs outside a seismic zone, and AlphaSeismic
             // * AlphaGap times that inside one. For example, 0.75 * 0.5 * 40 / 1.5 = 10.0.
             if (ReportModel().SeismicCategorie == SeismicCategory.Nichtseismisches_Gebiet)
             {
                 html.AddItem(StringTable.DecodeString(1099734) +
-                              (shearCheck.ShearStrengthSteel / shearCheck.GetInput().GammaMs).ToString(ReportModel().Unit.PrecisionForce) + StringTable.DecodeString(1099744) + ReportModel().Unit.Force);
+                              (shearCheck.ShearStrengthSteel / shearCheck.GetInput().SteelArea).ToString(ReportModel().Unit.PrecisionForce) + StringTable.DecodeString(1099744) + ReportModel().Unit.Force);
             }
             else
             {
                 html.AddItem(StringTable.DecodeString(1099750) +
-                              (shearCheck.GetGeometry().AlphaSeismic * shearCheck.GetGeometry().ModalLimitLow * shearCheck.ShearStrengthSteel / shearCheck.GetInput().GammaMs).ToString(ReportModel().Unit.PrecisionForce) + StringTable.DecodeString(1099760) + ReportModel().Unit.Force);
+                              (shearCheck.GetGeometry().AlphaSeismic * shearCheck.GetGeometry().ModalLimitLow * shearCheck.ShearStrengthSteel / shearCheck.GetInput().SteelArea).ToString(ReportModel().Unit.PrecisionForce) + StringTable.DecodeString(1099760) + ReportModel().Unit.Force);
             }
 
             html.CloseBlock();

@@ -159,7 +159,7 @@ namespace SeismicReports2
             builder.RenderWithFooter(true);
 
             // header
-            var iLen = calc.GetFactors().Count;
+            var iLen = calc.GetFactors().IntValue06;
             // This counts the checked groups first, because the header wording depends on whether
             // exactly one group is listed. A count of zero falls into the multi-group branch with
             // 0 formatted in, and the loop below then adds no groups.
@@ -167,7 +167,7 @@ namespace SeismicReports2
 
             for (var i = 0; i < iLen; i++)
             {
-                if (calc.GetFactors().IsChecked[i])
+                if (calc.GetFactors().FlagArray03[i])
                 {
                     lCount++;
                 }
@@ -192,7 +192,7 @@ namespace SeismicReports2
 
             for (var i = 0; i < iLen; i++)
             {
-                if (!calc.GetFactors().IsChecked[i])
+                if (!calc.GetFactors().FlagArray03[i])
                 {
                     continue;
                 }
@@ -216,7 +216,7 @@ namespace SeismicReports2
                 builder.AddItem(DataSource().GetText(21277L) + DecodeString(1097010)).LineBreak();
                 // Only the first RowCounts[i] entries of RowNumbers[i] belong to this group, so
                 // Take cuts the list before joining.
-                builder.AddItem(string.Join(DecodeString(1097016), calc.GetFactors().RowNumbers[i].Take(calc.GetFactors().RowCounts[i]))).LineBreak();
+                builder.AddItem(string.Join(DecodeString(1097016), calc.GetFactors().IntMatrix03[i].Take(calc.GetFactors().IntVector04[i]))).LineBreak();
                 builder.EndParagraph();
 
                 var loadFactor = calc.GetInput().LoadFactor;
@@ -231,22 +231,22 @@ namespace SeismicReports2
                 builder.SetMargin(new System.Windows.Forms.Padding(0));
                 builder.AddItem(DecodeString(1097024));
                 builder.AddRow("", DecodeString(1097030) + Gruss);
-                builder.AddItem(DecodeString(1097044) + UnitConversions.NormalizeToPoundForce(loadFactor * calc.GetFactors().LoadForce[i], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
-                builder.AddItem(DecodeString(1097054) + UnitConversions.NormalizeToMetric(UnitConversions.NormalizeToMetric(calc.GetFactors().ProjectedArea[i], ReportModel().Unit), ReportModel().Unit).ToString(ReportModel().Unit.PrecisionArea));
-                builder.AddItem(DecodeString(1097080) + UnitConversions.NormalizeToMetric(UnitConversions.NormalizeToMetric(calc.GetFactors().ReferenceArea[i], ReportModel().Unit), ReportModel().Unit).ToString(ReportModel().Unit.PrecisionArea));
-                builder.AddItem(DecodeString(1097090) + calc.GetFactors().ConcreteStress[i].ToString(ReportModel().Unit.PrecisionPsi));
+                builder.AddItem(DecodeString(1097044) + UnitConversions.NormalizeToPoundForce(loadFactor * calc.GetFactors().RealVector24[i], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
+                builder.AddItem(DecodeString(1097054) + UnitConversions.NormalizeToMetric(UnitConversions.NormalizeToMetric(calc.GetFactors().RealVector25[i], ReportModel().Unit), ReportModel().Unit).ToString(ReportModel().Unit.PrecisionArea));
+                builder.AddItem(DecodeString(1097080) + UnitConversions.NormalizeToMetric(UnitConversions.NormalizeToMetric(calc.GetFactors().RealVector26[i], ReportModel().Unit), ReportModel().Unit).ToString(ReportModel().Unit.PrecisionArea));
+                builder.AddItem(DecodeString(1097090) + calc.GetFactors().RealVector27[i].ToString(ReportModel().Unit.PrecisionPsi));
                 builder.AddItem(DecodeString(1097116) + calc.GetInput().ConcreteStrength.ToString(ReportModel().Unit.PrecisionPsi));
-                builder.AddItem(DecodeString(1097140) + calc.GetFactors().BondStress[i].ToString(ReportModel().Unit.PrecisionPsi));
-                builder.AddItem(DecodeString(1097164) + calc.GetFactors().SteelStress[i].ToString(ReportModel().Unit.PrecisionPsi));
-                builder.AddItem(DecodeString(1097188) + calc.GetFactors().LimitStress[i].ToString(ReportModel().Unit.PrecisionPsi));
-                builder.AddItem(DecodeString(1097212) + UnitConversions.NormalizeToPoundForce(calc.GetFactors().Resistance[i], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce) + DecodeString(1097222) + ReportModel().Unit.Force);
+                builder.AddItem(DecodeString(1097140) + calc.GetFactors().RealVector28[i].ToString(ReportModel().Unit.PrecisionPsi));
+                builder.AddItem(DecodeString(1097164) + calc.GetFactors().RealVector29[i].ToString(ReportModel().Unit.PrecisionPsi));
+                builder.AddItem(DecodeString(1097188) + calc.GetFactors().RealVector30[i].ToString(ReportModel().Unit.PrecisionPsi));
+                builder.AddItem(DecodeString(1097212) + UnitConversions.NormalizeToPoundForce(calc.GetFactors().RealVector31[i], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce) + DecodeString(1097222) + ReportModel().Unit.Force);
                 builder.EndParagraph();
 
-                builder.AddItem(UnitConversions.NormalizeToPoundForce(calc.GetFactors().DesignForce[i], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce) + DecodeString(1097228));
+                builder.AddItem(UnitConversions.NormalizeToPoundForce(calc.GetFactors().RealVector32[i], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce) + DecodeString(1097228));
                 // Utilization is the design force over the design resistance, the resistance
                 // divided by the safety factor. For example, a design force of 10 against a
                 // resistance of 30 with a safety factor of 1.5 gives 10 / 20 = 0.5.
-                var utilization = calc.GetFactors().DesignForce[i] / (calc.GetFactors().Resistance[i] / calc.GetInput().SafetyFactor);
+                var utilization = calc.GetFactors().RealVector32[i] / (calc.GetFactors().RealVector31[i] / calc.GetInput().RealValue27);
 
                 // PS0 keeps the plain ratio.
                 if (ReportModel().SeismicCategorie != SeismicCategory.PS0)
@@ -255,7 +255,7 @@ namespace SeismicReports2
                     // overstrength factors. With factors of 1.0 and 1.25, the 0.5 above becomes
                     // 0.4. This must stay in step with the enlarged resistance printed in the
                     // non-PS0 branch further down.
-                    utilization /= calc.GetFactors().DistributionFactor * calc.GetFactors().OverstrengthFactors[i];
+                    utilization /= calc.GetFactors().RealValue39 * calc.GetFactors().RealVector33[i];
                 }
 
                 // The pass or fail text follows the same > 1 rule as the single-anchor check
@@ -276,28 +276,28 @@ namespace SeismicReports2
                 {
                     if (ReportModel().SeismicCategorie == SeismicCategory.PS2)
                     {
-                        builder.AddItem(DecodeString(1097258) + calc.GetFactors().DistributionFactor.ToString(DecodeString(1097264)));
+                        builder.AddItem(DecodeString(1097258) + calc.GetFactors().RealValue39.ToString(DecodeString(1097264)));
                         builder.AddItem(DecodeString(1097272));
                     }
 
-                    builder.AddItem(DecodeString(1097294) + calc.GetFactors().OverstrengthFactors[i].ToString(DecodeString(1097300)));
+                    builder.AddItem(DecodeString(1097294) + calc.GetFactors().RealVector33[i].ToString(DecodeString(1097300)));
                     builder.AddItem(DecodeString(1097308));
                 }
 
-                builder.AddItem(DecodeString(1097332) + UnitConversions.NormalizeToPoundForce(calc.GetFactors().Resistance[i], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
-                builder.AddItem(DecodeString(1097338) + calc.GetInput().SafetyFactor.ToString(DecodeString(1097348)));
+                builder.AddItem(DecodeString(1097332) + UnitConversions.NormalizeToPoundForce(calc.GetFactors().RealVector31[i], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
+                builder.AddItem(DecodeString(1097338) + calc.GetInput().RealValue27.ToString(DecodeString(1097348)));
 
                 // PS0 prints the resistance reduced only by the safety factor, matching the
                 // unscaled utilization.
                 if (ReportModel().SeismicCategorie == SeismicCategory.PS0)
                 {
-                    builder.AddItem(DecodeString(1097356) + UnitConversions.NormalizeToPoundForce(calc.GetFactors().Resistance[i] / calc.GetInput().SafetyFactor, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
+                    builder.AddItem(DecodeString(1097356) + UnitConversions.NormalizeToPoundForce(calc.GetFactors().RealVector31[i] / calc.GetInput().RealValue27, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
                 }
                 else
                 {
                     // This is the same product that divides the utilization above, so the printed
                     // capacity and the verdict always agree.
-                    builder.AddItem(DecodeString(1097366) + UnitConversions.NormalizeToPoundForce(calc.GetFactors().OverstrengthFactors[i] * calc.GetFactors().DistributionFactor * calc.GetFactors().Resistance[i] / calc.GetInput().SafetyFactor, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
+                    builder.AddItem(DecodeString(1097366) + UnitConversions.NormalizeToPoundForce(calc.GetFactors().RealVector33[i] * calc.GetFactors().RealValue39 * calc.GetFactors().RealVector31[i] / calc.GetInput().RealValue27, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
                 }
 
                 builder.EndParagraph();
@@ -386,14 +386,14 @@ namespace SeismicReports2
             builder.RenderWithFooter(true);
 
             // header
-            var iLen = check.GetGeometry().Count;
+            var iLen = check.GetGeometry().LoadStepIndex;
             // Checked groups are counted first, because the header wording depends on whether
             // exactly one is listed.
             var lCount = 0;
 
             for (var i = 0; i < iLen; i++)
             {
-                if (check.GetGeometry().IsChecked[i])
+                if (check.GetGeometry().ConvergedSteps[i])
                 {
                     lCount++;
                 }
@@ -418,7 +418,7 @@ namespace SeismicReports2
 
             for (var i = 0; i < iLen; i++)
             {
-                if (!check.GetGeometry().IsChecked[i])
+                if (!check.GetGeometry().ConvergedSteps[i])
                 {
                     continue;
                 }
@@ -436,7 +436,7 @@ namespace SeismicReports2
 
                 builder.AddItem(DataSource().GetText(21277L) + DecodeString(1098098)).LineBreak();
                 // Only the first RowCounts[i] row numbers are valid for this group.
-                builder.AddItem(string.Join(DecodeString(1098104), check.GetGeometry().RowNumbers[i].Take(check.GetGeometry().RowCounts[i]))).LineBreak();
+                builder.AddItem(string.Join(DecodeString(1098104), check.GetGeometry().ElementMassBlocks[i].Take(check.GetGeometry().ElementNodeMap[i]))).LineBreak();
                 builder.EndParagraph();
 
                 var loadFactor = check.GetInput().LoadFactor;
@@ -449,27 +449,27 @@ namespace SeismicReports2
                 builder.SetMargin(new System.Windows.Forms.Padding(0));
                 builder.AddItem(DecodeString(1098112));
                 builder.AddRow("", DecodeString(1098118) + Gruss);
-                builder.AddItem(DecodeString(1098132) + UnitConversions.NormalizeToPoundForce(loadFactor * check.GetGeometry().LoadForce[i], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
-                builder.AddItem(DecodeString(1098142) + UnitConversions.NormalizeToMetric(UnitConversions.NormalizeToMetric(check.GetGeometry().ProjectedArea[i], ReportModel().Unit), ReportModel().Unit).ToString(ReportModel().Unit.PrecisionArea));
-                builder.AddItem(DecodeString(1098168) + UnitConversions.NormalizeToMetric(UnitConversions.NormalizeToMetric(check.GetGeometry().ReferenceArea[i], ReportModel().Unit), ReportModel().Unit).ToString(ReportModel().Unit.PrecisionArea));
-                builder.AddItem(DecodeString(1098178) + check.GetGeometry().ConcreteStress[i].ToString(ReportModel().Unit.PrecisionPsi));
+                builder.AddItem(DecodeString(1098132) + UnitConversions.NormalizeToPoundForce(loadFactor * check.GetGeometry().SecantVector[i], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
+                builder.AddItem(DecodeString(1098142) + UnitConversions.NormalizeToMetric(UnitConversions.NormalizeToMetric(check.GetGeometry().ReferenceVector[i], ReportModel().Unit), ReportModel().Unit).ToString(ReportModel().Unit.PrecisionArea));
+                builder.AddItem(DecodeString(1098168) + UnitConversions.NormalizeToMetric(UnitConversions.NormalizeToMetric(check.GetGeometry().UnbalancedVector[i], ReportModel().Unit), ReportModel().Unit).ToString(ReportModel().Unit.PrecisionArea));
+                builder.AddItem(DecodeString(1098178) + check.GetGeometry().BalancedVector[i].ToString(ReportModel().Unit.PrecisionPsi));
                 builder.AddItem(DecodeString(1098204) + check.GetInput().ConcreteStrength.ToString(ReportModel().Unit.PrecisionPsi));
-                builder.AddItem(DecodeString(1098228) + check.GetGeometry().BondStress[i].ToString(ReportModel().Unit.PrecisionPsi));
-                builder.AddItem(DecodeString(1098252) + check.GetGeometry().SteelStress[i].ToString(ReportModel().Unit.PrecisionPsi));
-                builder.AddItem(DecodeString(1098276) + check.GetGeometry().LimitStress[i].ToString(ReportModel().Unit.PrecisionPsi));
-                builder.AddItem(DecodeString(1098300) + UnitConversions.NormalizeToPoundForce(check.GetGeometry().Resistance[i], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce) + DecodeString(1098310) + ReportModel().Unit.Force);
+                builder.AddItem(DecodeString(1098228) + check.GetGeometry().ResidualWork[i].ToString(ReportModel().Unit.PrecisionPsi));
+                builder.AddItem(DecodeString(1098252) + check.GetGeometry().IncrementWork[i].ToString(ReportModel().Unit.PrecisionPsi));
+                builder.AddItem(DecodeString(1098276) + check.GetGeometry().ModalScratchV[i].ToString(ReportModel().Unit.PrecisionPsi));
+                builder.AddItem(DecodeString(1098300) + UnitConversions.NormalizeToPoundForce(check.GetGeometry().MaximumStep[i], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce) + DecodeString(1098310) + ReportModel().Unit.Force);
                 builder.EndParagraph();
 
-                builder.AddItem(UnitConversions.NormalizeToPoundForce(check.GetGeometry().DesignForce[i], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce) + DecodeString(1098316));
+                builder.AddItem(UnitConversions.NormalizeToPoundForce(check.GetGeometry().StepRatio[i], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce) + DecodeString(1098316));
                 // The ratio is the design force over the resistance divided by the safety factor,
                 // for example 10 / (30 / 1.5) = 0.5.
-                var utilization = check.GetGeometry().DesignForce[i] / (check.GetGeometry().Resistance[i] / check.GetInput().SafetyFactor);
+                var utilization = check.GetGeometry().StepRatio[i] / (check.GetGeometry().MaximumStep[i] / check.GetInput().SafetyFactor);
 
                 if (ReportModel().SeismicCategorie != SeismicCategory.PS0)
                 {
                     // Outside PS0 the allowed resistance is enlarged by the distribution and
                     // overstrength factors, matching the capacity printed further down.
-                    utilization /= check.GetGeometry().DistributionFactor * check.GetGeometry().OverstrengthFactors[i];
+                    utilization /= check.GetGeometry().ModalSeparation * check.GetGeometry().ConvergenceRatio[i];
                 }
 
                 // Above 1 fails. Exactly 1 still passes and is emphasized.
@@ -486,26 +486,26 @@ namespace SeismicReports2
                 {
                     if (ReportModel().SeismicCategorie == SeismicCategory.PS2)
                     {
-                        builder.AddItem(DecodeString(1098346) + check.GetGeometry().DistributionFactor.ToString(DecodeString(1098352)));
+                        builder.AddItem(DecodeString(1098346) + check.GetGeometry().ModalSeparation.ToString(DecodeString(1098352)));
                         builder.AddItem(DecodeString(1098360));
                     }
 
-                    builder.AddItem(DecodeString(1098382) + check.GetGeometry().OverstrengthFactors[i].ToString(DecodeString(1098388)));
+                    builder.AddItem(DecodeString(1098382) + check.GetGeometry().ConvergenceRatio[i].ToString(DecodeString(1098388)));
                     builder.AddItem(DecodeString(1098396));
                 }
 
-                builder.AddItem(DecodeString(1098420) + UnitConversions.NormalizeToPoundForce(check.GetGeometry().Resistance[i], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
+                builder.AddItem(DecodeString(1098420) + UnitConversions.NormalizeToPoundForce(check.GetGeometry().MaximumStep[i], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
                 builder.AddItem(DecodeString(1098426) + check.GetInput().SafetyFactor.ToString(DecodeString(1098436)));
 
                 // The PS0 capacity is reduced only by the safety factor. The other categories also
                 // include the seismic factors, as in the utilization.
                 if (ReportModel().SeismicCategorie == SeismicCategory.PS0)
                 {
-                    builder.AddItem(DecodeString(1098444) + UnitConversions.NormalizeToPoundForce(check.GetGeometry().Resistance[i] / check.GetInput().SafetyFactor, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
+                    builder.AddItem(DecodeString(1098444) + UnitConversions.NormalizeToPoundForce(check.GetGeometry().MaximumStep[i] / check.GetInput().SafetyFactor, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
                 }
                 else
                 {
-                    builder.AddItem(DecodeString(1098454) + UnitConversions.NormalizeToPoundForce(check.GetGeometry().OverstrengthFactors[i] * check.GetGeometry().DistributionFactor * check.GetGeometry().Resistance[i] / check.GetInput().SafetyFactor, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
+                    builder.AddItem(DecodeString(1098454) + UnitConversions.NormalizeToPoundForce(check.GetGeometry().ConvergenceRatio[i] * check.GetGeometry().ModalSeparation * check.GetGeometry().MaximumStep[i] / check.GetInput().SafetyFactor, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
                 }
 
                 builder.EndParagraph();

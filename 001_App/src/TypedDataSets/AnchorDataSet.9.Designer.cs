@@ -8,7 +8,7 @@ namespace TypedDataSets {
     ///</summary>
     public partial class AnchorDataSet : global::System.Data.DataSet {
         
-        public partial class NoteRow : global::System.Data.DataRow {
+        public partial class DateNullRow : global::System.Data.DataRow {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]

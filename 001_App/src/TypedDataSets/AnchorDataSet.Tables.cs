@@ -918,14 +918,6 @@ namespace TypedDataSets {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
-            public global::System.Data.DataColumn DateColumn {
-                get {
-                    return this.columnIsArchived;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
             public int RowCount {
                 get {
                     return this.Rows.Count;
@@ -1239,7 +1231,8 @@ namespace TypedDataSets {
             }
         }
 
-        public partial class AccountTable : global::System.Data.TypedTableBase<global::System.Data.DataRow> {
+        public partial class AccountTable : global::System.Data.TypedTableBase<DateNullRow> {
+            private global::System.Data.DataColumn columnDate;
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
             public AccountTable() {
@@ -1276,16 +1269,52 @@ namespace TypedDataSets {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public global::System.Data.DataColumn DateColumn {
+                get {
+                    return this.columnDate;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public DateNullRow this[int index] {
+                get {
+                    return ((DateNullRow)(this.Rows[index]));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
             internal void InitVars() {
+                this.columnDate = base.Columns[0];
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
             private void InitClass() {
+                this.columnDate = new global::System.Data.DataColumn("Date", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDate);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new DateNullRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            protected override global::System.Type GetRowType() {
+                return typeof(DateNullRow);
             }
         }
 
-        public partial class AddressTable : global::System.Data.TypedTableBase<global::System.Data.DataRow> {
+        public partial class AddressTable : global::System.Data.TypedTableBase<NullableRow> {
+            private global::System.Data.DataColumn columnCode;
+            private global::System.Data.DataColumn columnPrice;
+            private global::System.Data.DataColumn columnCost;
+            private global::System.Data.DataColumn columnWeight;
+            private global::System.Data.DataColumn columnDiscount;
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
             public AddressTable() {
@@ -1322,12 +1351,87 @@ namespace TypedDataSets {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public global::System.Data.DataColumn CodeColumn {
+                get {
+                    return this.columnCode;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public global::System.Data.DataColumn PriceColumn {
+                get {
+                    return this.columnPrice;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public global::System.Data.DataColumn CostColumn {
+                get {
+                    return this.columnCost;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public global::System.Data.DataColumn WeightColumn {
+                get {
+                    return this.columnWeight;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public global::System.Data.DataColumn DiscountColumn {
+                get {
+                    return this.columnDiscount;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public NullableRow this[int index] {
+                get {
+                    return ((NullableRow)(this.Rows[index]));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
             internal void InitVars() {
+                this.columnCode = base.Columns[0];
+                this.columnPrice = base.Columns[1];
+                this.columnCost = base.Columns[2];
+                this.columnWeight = base.Columns[3];
+                this.columnDiscount = base.Columns[4];
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
             private void InitClass() {
+                this.columnCode = new global::System.Data.DataColumn("Code", typeof(long), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCode);
+                this.columnPrice = new global::System.Data.DataColumn("Price", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPrice);
+                this.columnCost = new global::System.Data.DataColumn("Cost", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCost);
+                this.columnWeight = new global::System.Data.DataColumn("Weight", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWeight);
+                this.columnDiscount = new global::System.Data.DataColumn("Discount", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDiscount);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new NullableRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            protected override global::System.Type GetRowType() {
+                return typeof(NullableRow);
             }
         }
 
@@ -2193,23 +2297,23 @@ namespace TypedDataSets {
 
         public partial class NoteRow : global::System.Data.DataRow {
 
-            private ChildTableE columns;
+            private ChildTableE tableChildTableE;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
             internal NoteRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.columns = ((ChildTableE)(this.Table));
+                this.tableChildTableE = ((ChildTableE)(this.Table));
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
             public long Total {
                 get {
-                    return ((long)(this[this.columns.TotalColumn]));
+                    return ((long)(this[this.tableChildTableE.TotalColumn]));
                 }
                 set {
-                    this[this.columns.TotalColumn] = value;
+                    this[this.tableChildTableE.TotalColumn] = value;
                 }
             }
 
@@ -2217,10 +2321,10 @@ namespace TypedDataSets {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
             public int Rank {
                 get {
-                    return ((int)(this[this.columns.RankColumn]));
+                    return ((int)(this[this.tableChildTableE.RankColumn]));
                 }
                 set {
-                    this[this.columns.RankColumn] = value;
+                    this[this.tableChildTableE.RankColumn] = value;
                 }
             }
 
@@ -2228,10 +2332,10 @@ namespace TypedDataSets {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
             public int PageNumber {
                 get {
-                    return ((int)(this[this.columns.PageNumberColumn]));
+                    return ((int)(this[this.tableChildTableE.PageNumberColumn]));
                 }
                 set {
-                    this[this.columns.PageNumberColumn] = value;
+                    this[this.tableChildTableE.PageNumberColumn] = value;
                 }
             }
 
@@ -2239,10 +2343,10 @@ namespace TypedDataSets {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
             public int Sequence {
                 get {
-                    return ((int)(this[this.columns.SequenceColumn]));
+                    return ((int)(this[this.tableChildTableE.SequenceColumn]));
                 }
                 set {
-                    this[this.columns.SequenceColumn] = value;
+                    this[this.tableChildTableE.SequenceColumn] = value;
                 }
             }
 
@@ -2250,10 +2354,10 @@ namespace TypedDataSets {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
             public double Score {
                 get {
-                    return ((double)(this[this.columns.ScoreColumn]));
+                    return ((double)(this[this.tableChildTableE.ScoreColumn]));
                 }
                 set {
-                    this[this.columns.ScoreColumn] = value;
+                    this[this.tableChildTableE.ScoreColumn] = value;
                 }
             }
 
@@ -2261,10 +2365,10 @@ namespace TypedDataSets {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
             public double Ratio {
                 get {
-                    return ((double)(this[this.columns.RatioColumn]));
+                    return ((double)(this[this.tableChildTableE.RatioColumn]));
                 }
                 set {
-                    this[this.columns.RatioColumn] = value;
+                    this[this.tableChildTableE.RatioColumn] = value;
                 }
             }
 
@@ -2272,10 +2376,10 @@ namespace TypedDataSets {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
             public double Scale {
                 get {
-                    return ((double)(this[this.columns.ScaleColumn]));
+                    return ((double)(this[this.tableChildTableE.ScaleColumn]));
                 }
                 set {
-                    this[this.columns.ScaleColumn] = value;
+                    this[this.tableChildTableE.ScaleColumn] = value;
                 }
             }
 
@@ -2283,10 +2387,10 @@ namespace TypedDataSets {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
             public bool IsApproved {
                 get {
-                    return ((bool)(this[this.columns.IsApprovedColumn]));
+                    return ((bool)(this[this.tableChildTableE.IsApprovedColumn]));
                 }
                 set {
-                    this[this.columns.IsApprovedColumn] = value;
+                    this[this.tableChildTableE.IsApprovedColumn] = value;
                 }
             }
 
@@ -2294,10 +2398,10 @@ namespace TypedDataSets {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
             public bool IsLocked {
                 get {
-                    return ((bool)(this[this.columns.IsLockedColumn]));
+                    return ((bool)(this[this.tableChildTableE.IsLockedColumn]));
                 }
                 set {
-                    this[this.columns.IsLockedColumn] = value;
+                    this[this.tableChildTableE.IsLockedColumn] = value;
                 }
             }
 
@@ -2305,10 +2409,10 @@ namespace TypedDataSets {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
             public bool IsArchived {
                 get {
-                    return ((bool)(this[this.columns.IsArchivedColumn]));
+                    return ((bool)(this[this.tableChildTableE.IsArchivedColumn]));
                 }
                 set {
-                    this[this.columns.IsArchivedColumn] = value;
+                    this[this.tableChildTableE.IsArchivedColumn] = value;
                 }
             }
 
@@ -2316,10 +2420,10 @@ namespace TypedDataSets {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
             public bool IsPublic {
                 get {
-                    return ((bool)(this[this.columns.IsPublicColumn]));
+                    return ((bool)(this[this.tableChildTableE.IsPublicColumn]));
                 }
                 set {
-                    this[this.columns.IsPublicColumn] = value;
+                    this[this.tableChildTableE.IsPublicColumn] = value;
                 }
             }
 
@@ -2327,10 +2431,10 @@ namespace TypedDataSets {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
             public bool IsFeatured {
                 get {
-                    return ((bool)(this[this.columns.IsFeaturedColumn]));
+                    return ((bool)(this[this.tableChildTableE.IsFeaturedColumn]));
                 }
                 set {
-                    this[this.columns.IsFeaturedColumn] = value;
+                    this[this.tableChildTableE.IsFeaturedColumn] = value;
                 }
             }
 
@@ -2338,10 +2442,10 @@ namespace TypedDataSets {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
             public bool IsEnabled {
                 get {
-                    return ((bool)(this[this.columns.IsEnabledColumn]));
+                    return ((bool)(this[this.tableChildTableE.IsEnabledColumn]));
                 }
                 set {
-                    this[this.columns.IsEnabledColumn] = value;
+                    this[this.tableChildTableE.IsEnabledColumn] = value;
                 }
             }
 
@@ -2349,10 +2453,10 @@ namespace TypedDataSets {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
             public int Priority {
                 get {
-                    return ((int)(this[this.columns.PriorityColumn]));
+                    return ((int)(this[this.tableChildTableE.PriorityColumn]));
                 }
                 set {
-                    this[this.columns.PriorityColumn] = value;
+                    this[this.tableChildTableE.PriorityColumn] = value;
                 }
             }
 
@@ -2360,10 +2464,10 @@ namespace TypedDataSets {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
             public int Width {
                 get {
-                    return ((int)(this[this.columns.WidthColumn]));
+                    return ((int)(this[this.tableChildTableE.WidthColumn]));
                 }
                 set {
-                    this[this.columns.WidthColumn] = value;
+                    this[this.tableChildTableE.WidthColumn] = value;
                 }
             }
 
@@ -2371,77 +2475,83 @@ namespace TypedDataSets {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
             public double Weight {
                 get {
-                    return ((double)(this[this.columns.WeightColumn]));
+                    return ((double)(this[this.tableChildTableE.WeightColumn]));
                 }
                 set {
-                    this[this.columns.WeightColumn] = value;
+                    this[this.tableChildTableE.WeightColumn] = value;
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
             public bool IsHeightNull() {
-                return this.IsNull(this.columns.RankColumn);
+                return this.IsNull(this.tableChildTableE.RankColumn);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
             public bool IsFontNull() {
-                return this.IsNull(this.columns.PageNumberColumn);
+                return this.IsNull(this.tableChildTableE.PageNumberColumn);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
             public bool IsTitleNull() {
-                return this.IsNull(this.columns.IsApprovedColumn);
+                return this.IsNull(this.tableChildTableE.IsApprovedColumn);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
             public bool IsAuthorNull() {
-                return this.IsNull(this.columns.IsLockedColumn);
+                return this.IsNull(this.tableChildTableE.IsLockedColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public bool IsDateNull() {
+                return this.IsNull(this.tableChildTableE.IsArchivedColumn);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
             public bool IsColorNull() {
-                return this.IsNull(this.columns.IsPublicColumn);
+                return this.IsNull(this.tableChildTableE.IsPublicColumn);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
             public bool IsStyleNull() {
-                return this.IsNull(this.columns.IsFeaturedColumn);
+                return this.IsNull(this.tableChildTableE.IsFeaturedColumn);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
             public bool IsSizeNull() {
-                return this.IsNull(this.columns.IsEnabledColumn);
+                return this.IsNull(this.tableChildTableE.IsEnabledColumn);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
             public bool IsMarginNull() {
-                return this.IsNull(this.columns.PriorityColumn);
+                return this.IsNull(this.tableChildTableE.PriorityColumn);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
             public bool IsBorderNull() {
-                return this.IsNull(this.columns.WidthColumn);
+                return this.IsNull(this.tableChildTableE.WidthColumn);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
             public bool IsLineNull() {
-                return this.IsNull(this.columns.ScaleColumn);
+                return this.IsNull(this.tableChildTableE.ScaleColumn);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
             public bool IsCaptionNull() {
-                return this.IsNull(this.columns.RatioColumn);
+                return this.IsNull(this.tableChildTableE.RatioColumn);
             }
         }
 
@@ -2860,6 +2970,102 @@ namespace TypedDataSets {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
             public bool IsTicksNull() {
                 return this.IsNull(this.anchorTable.TicksColumn);
+            }
+        }
+
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class NullableRow : global::System.Data.DataRow {
+
+            private AddressTable nullableTable;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            internal NullableRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.nullableTable = ((AddressTable)(this.Table));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public long Code {
+                get {
+                    return ((long)(this[this.nullableTable.CodeColumn]));
+                }
+                set {
+                    this[this.nullableTable.CodeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public double Price {
+                get {
+                    return ((double)(this[this.nullableTable.PriceColumn]));
+                }
+                set {
+                    this[this.nullableTable.PriceColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public double Cost {
+                get {
+                    return ((double)(this[this.nullableTable.CostColumn]));
+                }
+                set {
+                    this[this.nullableTable.CostColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public double Weight {
+                get {
+                    return ((double)(this[this.nullableTable.WeightColumn]));
+                }
+                set {
+                    this[this.nullableTable.WeightColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public double Discount {
+                get {
+                    return ((double)(this[this.nullableTable.DiscountColumn]));
+                }
+                set {
+                    this[this.nullableTable.DiscountColumn] = value;
+                }
+            }
+        }
+
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class DateNullRow : global::System.Data.DataRow {
+
+            private AccountTable columns;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            internal DateNullRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.columns = ((AccountTable)(this.Table));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public global::System.DateTime Date {
+                get {
+                    return ((global::System.DateTime)(this[this.columns.DateColumn]));
+                }
+                set {
+                    this[this.columns.DateColumn] = value;
+                }
             }
         }
 

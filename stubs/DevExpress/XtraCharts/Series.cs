@@ -89,7 +89,12 @@ namespace DevExpress.XtraCharts
     public class Shadow { public bool Visible { get; set; } }
     public class LineMarkerOptions { public MarkerKind Kind { get; set; } }
 
-    public class SeriesViewBase { public Color Color { get; set; } }
+    public class SeriesViewBase : System.ComponentModel.ISupportInitialize
+    {
+        public Color Color { get; set; }
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
     public class XYDiagramSeriesViewBase : SeriesViewBase
     {
         public string AxisYName { get; set; } = string.Empty;
@@ -109,8 +114,10 @@ namespace DevExpress.XtraCharts
     }
     public class SideBySideBarSeriesView : XYDiagramSeriesViewBase { public double BarWidth { get; set; } }
 
-    public class SeriesLabelBase
+    public class SeriesLabelBase : System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public string TextPattern { get; set; } = string.Empty;
         public ResolveOverlappingMode ResolveOverlappingMode { get; set; }
         public Font Font { get; set; }

@@ -62,8 +62,10 @@ namespace DevExpress.XtraTab
         IEnumerator<XtraTabPage> IEnumerable<XtraTabPage>.GetEnumerator() { foreach (XtraTabPage p in List) yield return p; }
     }
 
-    public class XtraTabControl : TabControl
+    public class XtraTabControl : TabControl, System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         XtraTabPage lastPage;
         bool syncing;
         TabHeaderLocation headerLocation;

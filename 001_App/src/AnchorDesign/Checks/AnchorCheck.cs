@@ -490,8 +490,8 @@ namespace AnchorDesign.Checks
                     // ConcreteState 0 selects the cracked values here and below. Any other value
                     // selects the non-cracked ones.
                     if (this.Data().ConcreteState != 0)
-                        return FireProtectedElement.ThicknessSet.FromScalar(this.Design().GetSecondaryExposure().GetMinEdgeDistanceNonCracked());
-                    return FireProtectedElement.ThicknessSet.FromScalar(this.Design().GetSecondaryExposure().GetMinEdgeDistanceCracked());
+                        return FireProtectedElement.ThicknessSet.FromScalar(this.Design().GetSecondaryExposure().TenthBound());
+                    return FireProtectedElement.ThicknessSet.FromScalar(this.Design().GetSecondaryExposure().NinthBound());
                 }
             }
             if (this.Data().ConcreteState != 0)
@@ -627,7 +627,7 @@ namespace AnchorDesign.Checks
             if (this.Data().BaseMaterial == BaseMaterial.SolidMasonry || this.Data().BaseMaterial == BaseMaterial.HollowMasonry)
             {
                 if (this.Design().GetSecondaryExposure() != null)
-                    return FireProtectedElement.MinMaxPair.FromSingle(this.Data().ConcreteState == 0 ? this.Design().GetSecondaryExposure().GetMinSpacingCracked() : this.Design().GetSecondaryExposure().GetMinSpacingNonCracked());
+                    return FireProtectedElement.MinMaxPair.FromSingle(this.Data().ConcreteState == 0 ? this.Design().GetSecondaryExposure().SeventhBound() : this.Design().GetSecondaryExposure().EighthBound());
             }
             if (this.Data().ConcreteState != 0)
                 return this.Design().GetSecondaryLimits(this.Data().ConcreteThickness, this.Design().HefSelected);
@@ -711,13 +711,13 @@ namespace AnchorDesign.Checks
             // succeed at once.
             if (this.Design().GetPrimaryExposure() != null)
             {
-                productEdgeLimits = FireProtectedElement.ThicknessSet.FromScalar(this.Data().ConcreteState == 0 ? this.Design().GetPrimaryExposure().GetEdgeDistanceCracked(this.Data().ConcreteThickness, this.Design().HefSelected) : this.Design().GetPrimaryExposure().GetEdgeDistanceNonCracked(this.Data().ConcreteThickness, this.Design().HefSelected));
-                productSpacingLimits = FireProtectedElement.MinMaxPair.FromSingle(this.Data().ConcreteState == 0 ? this.Design().GetPrimaryExposure().GetSpacingCracked(this.Data().ConcreteThickness, this.Design().HefSelected) : this.Design().GetPrimaryExposure().GetSpacingNonCracked(this.Data().ConcreteThickness, this.Design().HefSelected));
+                productEdgeLimits = FireProtectedElement.ThicknessSet.FromScalar(this.Data().ConcreteState == 0 ? this.Design().GetPrimaryExposure().GetValueK(this.Data().ConcreteThickness, this.Design().HefSelected) : this.Design().GetPrimaryExposure().GetValueL(this.Data().ConcreteThickness, this.Design().HefSelected));
+                productSpacingLimits = FireProtectedElement.MinMaxPair.FromSingle(this.Data().ConcreteState == 0 ? this.Design().GetPrimaryExposure().GetValueI(this.Data().ConcreteThickness, this.Design().HefSelected) : this.Design().GetPrimaryExposure().GetValueJ(this.Data().ConcreteThickness, this.Design().HefSelected));
             }
             else if (this.Design().GetSecondaryExposure() != null)
             {
-                productEdgeLimits = FireProtectedElement.ThicknessSet.FromScalar(this.Data().ConcreteState == 0 ? this.Design().GetSecondaryExposure().GetEdgeDistanceCracked(this.Data().ConcreteThickness) : this.Design().GetSecondaryExposure().GetEdgeDistanceNonCracked(this.Data().ConcreteThickness));
-                productSpacingLimits = FireProtectedElement.MinMaxPair.FromSingle(this.Data().ConcreteState == 0 ? this.Design().GetSecondaryExposure().GetSpacingCracked(this.Data().ConcreteThickness) : this.Design().GetSecondaryExposure().GetSpacingNonCracked(this.Data().ConcreteThickness));
+                productEdgeLimits = FireProtectedElement.ThicknessSet.FromScalar(this.Data().ConcreteState == 0 ? this.Design().GetSecondaryExposure().CalcThirdBound(this.Data().ConcreteThickness) : this.Design().GetSecondaryExposure().CalcFourthBound(this.Data().ConcreteThickness));
+                productSpacingLimits = FireProtectedElement.MinMaxPair.FromSingle(this.Data().ConcreteState == 0 ? this.Design().GetSecondaryExposure().CalcFirstBound(this.Data().ConcreteThickness) : this.Design().GetSecondaryExposure().CalcSecondBound(this.Data().ConcreteThickness));
             }
             else
             {
@@ -895,7 +895,7 @@ namespace AnchorDesign.Checks
         {
             if (this.Design().GetPrimaryExposure() == null)
                 return true;
-            ExerciseStyle exerciseStyle = this.Design().GetPrimaryExposure().GetExerciseStyle();
+            ExerciseStyle exerciseStyle = this.Design().GetPrimaryExposure().Style;
             switch (exerciseStyle)
             {
                 case ExerciseStyle.Unrestricted:

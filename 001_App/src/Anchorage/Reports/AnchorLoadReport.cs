@@ -261,7 +261,7 @@ namespace Anchorage.Reports {
       for (int i = 0; i < NumberOfDesignReinforcements; ++i) {
         // Reinforcements whose capacity is near zero are skipped entirely. This also keeps the
         // division in the utilization step away from a zero denominator.
-        if (!Units.UnitConversions.IsNearZero(calc.GetFactors().p9phLTHa5Q[section][i]))
+        if (!Units.UnitConversions.IsNearZero(calc.GetFactors().RealMatrix09[section][i]))
         {
           AlreadyOne = true;
 
@@ -288,37 +288,37 @@ namespace Anchorage.Reports {
           HSI.AddItem(Resources2.StringTable.DecodeString(1078652));
           HSI.AddRow("", Resources2.StringTable.DecodeString(1078658) + seismicSuffix);
 
-          HSI.AddItem(Resources2.StringTable.DecodeString(1078670) + Units.UnitConversions.NormalizeToPoundForce(calc.GetFactors().KP8hF5RFev[section][i], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
+          HSI.AddItem(Resources2.StringTable.DecodeString(1078670) + Units.UnitConversions.NormalizeToPoundForce(calc.GetFactors().RealMatrix01[section][i], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
           // The area is passed through NormalizeToMetric twice, and the shear-check section does
           // the same. Changing one call without the other would change the printed area values.
-          HSI.AddItem(Resources2.StringTable.DecodeString(1078680) + Units.UnitConversions.NormalizeToMetric(Units.UnitConversions.NormalizeToMetric(calc.GetFactors().bVAhkUGZXA[section][i], ReportModel().Unit), ReportModel().Unit).ToString(ReportModel().Unit.PrecisionArea));
-          HSI.AddItem(Resources2.StringTable.DecodeString(1078706) + Units.UnitConversions.NormalizeToMetric(Units.UnitConversions.NormalizeToMetric(calc.GetFactors().PyPhMZb6Nf[section][i], ReportModel().Unit), ReportModel().Unit).ToString(ReportModel().Unit.PrecisionArea));
-          HSI.AddItem(Resources2.StringTable.DecodeString(1078716) + calc.GetFactors().hDQhTkvyeY[section][i].ToString(ReportModel().Unit.PrecisionPsi));
-          HSI.AddItem(Resources2.StringTable.DecodeString(1078742) + calc.GetFactors().lTChr7CGBa[section][i].ToString(ReportModel().Unit.PrecisionPsi));
-          HSI.AddItem(Resources2.StringTable.DecodeString(1078766) + calc.GetFactors().Vrrh7dP92X[section][i].ToString(ReportModel().Unit.PrecisionPsi));
-          HSI.AddItem(Resources2.StringTable.DecodeString(1078790) + calc.GetFactors().tU2hRw8SSK[section][i].ToString(ReportModel().Unit.PrecisionPsi));
+          HSI.AddItem(Resources2.StringTable.DecodeString(1078680) + Units.UnitConversions.NormalizeToMetric(Units.UnitConversions.NormalizeToMetric(calc.GetFactors().RealMatrix03[section][i], ReportModel().Unit), ReportModel().Unit).ToString(ReportModel().Unit.PrecisionArea));
+          HSI.AddItem(Resources2.StringTable.DecodeString(1078706) + Units.UnitConversions.NormalizeToMetric(Units.UnitConversions.NormalizeToMetric(calc.GetFactors().RealMatrix04[section][i], ReportModel().Unit), ReportModel().Unit).ToString(ReportModel().Unit.PrecisionArea));
+          HSI.AddItem(Resources2.StringTable.DecodeString(1078716) + calc.GetFactors().RealMatrix05[section][i].ToString(ReportModel().Unit.PrecisionPsi));
+          HSI.AddItem(Resources2.StringTable.DecodeString(1078742) + calc.GetFactors().RealMatrix06[section][i].ToString(ReportModel().Unit.PrecisionPsi));
+          HSI.AddItem(Resources2.StringTable.DecodeString(1078766) + calc.GetFactors().RealMatrix07[section][i].ToString(ReportModel().Unit.PrecisionPsi));
+          HSI.AddItem(Resources2.StringTable.DecodeString(1078790) + calc.GetFactors().RealMatrix08[section][i].ToString(ReportModel().Unit.PrecisionPsi));
 
           HSI.AddItem(Resources2.StringTable.DecodeString(1078814) + calc.GetInput().KP8hF5RFev.ToString(ReportModel().Unit.PrecisionPsi));
 
-          HSI.AddItem(Resources2.StringTable.DecodeString(1078838) + Units.UnitConversions.NormalizeToPoundForce(calc.GetFactors().p9phLTHa5Q[section][i], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce) + Resources2.StringTable.DecodeString(1078848) + ReportModel().Unit.Force);
+          HSI.AddItem(Resources2.StringTable.DecodeString(1078838) + Units.UnitConversions.NormalizeToPoundForce(calc.GetFactors().RealMatrix09[section][i], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce) + Resources2.StringTable.DecodeString(1078848) + ReportModel().Unit.Force);
 
           HSI.ORKD49yHF();
 
           // Utilization
 
-          HSI.AddItem(Units.UnitConversions.NormalizeToPoundForce(calc.GetFactors().gkg[section][i], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce) + Resources2.StringTable.DecodeString(1078854));
+          HSI.AddItem(Units.UnitConversions.NormalizeToPoundForce(calc.GetFactors().RealMatrix10[section][i], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce) + Resources2.StringTable.DecodeString(1078854));
 
           // Utilization is the design action divided by the capacity after it is divided by the
           // input factor. For example, a 50 action against a 120 capacity with a factor of 1.5
           // gives 50 / (120 / 1.5) = 50 / 80 = 0.625. The capacity is checked for near-zero before
           // this runs, so the division has a nonzero denominator.
-          var value = calc.GetFactors().gkg[section][i] / (calc.GetFactors().p9phLTHa5Q[section][i] / calc.GetInput().RealValue29);
+          var value = calc.GetFactors().RealMatrix10[section][i] / (calc.GetFactors().RealMatrix09[section][i] / calc.GetInput().RealValue29);
 
           // In a seismic category the utilization is further divided by the product of the three
           // seismic factors. Continuing the example, factors of 1.0, 0.8 and 1.0 turn 0.625 into
           // 0.625 / 0.8 = 0.78125. Under Custom the factors play no part at all.
           if(ReportModel().SeismicCategorie != Seismic.SeismicCategory.Custom)
-            value /= calc.GetFactors().RealValue47 * calc.GetFactors().RealValue36 * calc.GetFactors().qnZtVY2B13[section][i];
+            value /= calc.GetFactors().RealValue47 * calc.GetFactors().RealValue36 * calc.GetFactors().RealMatrix11[section][i];
 
           // A value of exactly 1 still takes the second branch, so only values strictly above 1
           // choose the first text.
@@ -332,11 +332,11 @@ namespace Anchorage.Reports {
             }
             HSI.AddItem(Resources2.StringTable.DecodeString(1078920) + calc.GetFactors().RealValue36.ToString(Resources2.StringTable.DecodeString(1078926)));
             HSI.AddItem(Resources2.StringTable.DecodeString(1078934));
-            HSI.AddItem(calc.GetFactors().qnZtVY2B13[section][i].ToString(Resources2.StringTable.DecodeString(1078958)));
+            HSI.AddItem(calc.GetFactors().RealMatrix11[section][i].ToString(Resources2.StringTable.DecodeString(1078958)));
             HSI.AddItem(Resources2.StringTable.DecodeString(1078966));
           }
 
-          HSI.AddItem(Resources2.StringTable.DecodeString(1078990) + Units.UnitConversions.NormalizeToPoundForce(calc.GetFactors().p9phLTHa5Q[section][i], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
+          HSI.AddItem(Resources2.StringTable.DecodeString(1078990) + Units.UnitConversions.NormalizeToPoundForce(calc.GetFactors().RealMatrix09[section][i], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
           HSI.AddItem(Resources2.StringTable.DecodeString(1078996) + calc.GetInput().RealValue29.ToString(Resources2.StringTable.DecodeString(1079006)));
 
           // The capacity printed here has to agree with the denominator used for the utilization
@@ -344,9 +344,9 @@ namespace Anchorage.Reports {
           // quotient multiplied by the same three seismic factors, so the figure on the page and
           // the ratio stay consistent.
           if (ReportModel().SeismicCategorie == Seismic.SeismicCategory.Custom)
-            HSI.AddItem(Resources2.StringTable.DecodeString(1079014) + Units.UnitConversions.NormalizeToPoundForce(calc.GetFactors().p9phLTHa5Q[section][i] / calc.GetInput().RealValue29, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
+            HSI.AddItem(Resources2.StringTable.DecodeString(1079014) + Units.UnitConversions.NormalizeToPoundForce(calc.GetFactors().RealMatrix09[section][i] / calc.GetInput().RealValue29, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
           else
-            HSI.AddItem(Resources2.StringTable.DecodeString(1079024) + Units.UnitConversions.NormalizeToPoundForce(calc.GetFactors().RealValue36 * calc.GetFactors().qnZtVY2B13[section][i] * calc.GetFactors().RealValue47 * calc.GetFactors().p9phLTHa5Q[section][i] / calc.GetInput().RealValue29, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
+            HSI.AddItem(Resources2.StringTable.DecodeString(1079024) + Units.UnitConversions.NormalizeToPoundForce(calc.GetFactors().RealValue36 * calc.GetFactors().RealMatrix11[section][i] * calc.GetFactors().RealValue47 * calc.GetFactors().RealMatrix09[section][i] / calc.GetInput().RealValue29, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
 
           HSI.ORKD49yHF();
 
@@ -402,7 +402,7 @@ namespace Anchorage.Reports {
 
       Html.TextReport HSI = new Html.TextReport(FontProvider().GetKey());
 
-      var NumberOfDesignReinforcements = calc.GetGeometry().xr7raZ8Hk[section];
+      var NumberOfDesignReinforcements = calc.GetGeometry().EnergyRatio[section];
 
       if (NumberOfDesignReinforcements == 1)
       {
@@ -422,7 +422,7 @@ namespace Anchorage.Reports {
       for (int i = 0; i < NumberOfDesignReinforcements; ++i) {
         // A capacity near zero skips the reinforcement and protects the utilization division that
         // follows.
-        if (!Units.UnitConversions.IsNearZero(calc.GetGeometry().pSFhTQZNQu[section][i]))
+        if (!Units.UnitConversions.IsNearZero(calc.GetGeometry().MassHistory[section][i]))
         {
           AlreadyOne = true;
 
@@ -438,7 +438,7 @@ namespace Anchorage.Reports {
 
           HSI.AddItem(DataSource().GetText(21277) + Resources2.StringTable.DecodeString(1079150)).CG0a5it7m();
           // Only the leading C887nAoqG[section][i] entries are listed.
-          HSI.AddItem(string.Join(Resources2.StringTable.DecodeString(1079156), calc.GetGeometry().sPPiWtVE9[section][i].Take(calc.GetGeometry().C887nAoqG[section][i]))).CG0a5it7m();
+          HSI.AddItem(string.Join(Resources2.StringTable.DecodeString(1079156), calc.GetGeometry().GlobalStiffnessCube[section][i].Take(calc.GetGeometry().C887nAoqG[section][i]))).CG0a5it7m();
 
           HSI.ORKD49yHF();
 
@@ -459,47 +459,47 @@ namespace Anchorage.Reports {
 
           HSI.AddItem(Resources2.StringTable.DecodeString(1079326) + calc.GetInput().nethifUQNI.ToString(ReportModel().Unit.PrecisionPsi));
 
-          HSI.AddItem(Resources2.StringTable.DecodeString(1079350) + Units.UnitConversions.NormalizeToPoundForce(calc.GetGeometry().pSFhTQZNQu[section][i], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce) + Resources2.StringTable.DecodeString(1079360) + ReportModel().Unit.Force);
+          HSI.AddItem(Resources2.StringTable.DecodeString(1079350) + Units.UnitConversions.NormalizeToPoundForce(calc.GetGeometry().MassHistory[section][i], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce) + Resources2.StringTable.DecodeString(1079360) + ReportModel().Unit.Force);
 
           HSI.ORKD49yHF();
 
           // Utilization
 
-          HSI.AddItem(Units.UnitConversions.NormalizeToPoundForce(calc.GetGeometry().Dw3huWEoeb[section][i], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce) + Resources2.StringTable.DecodeString(1079366));
+          HSI.AddItem(Units.UnitConversions.NormalizeToPoundForce(calc.GetGeometry().WorkHistory[section][i], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce) + Resources2.StringTable.DecodeString(1079366));
 
           // This follows the same formula as the limit-stress section, but the values come from
           // the shear-check geometry. Any change to the utilization rule must be made in both
           // places.
-          var value = calc.GetGeometry().Dw3huWEoeb[section][i] / (calc.GetGeometry().pSFhTQZNQu[section][i] / calc.GetInput().gfu);
+          var value = calc.GetGeometry().WorkHistory[section][i] / (calc.GetGeometry().MassHistory[section][i] / calc.GetInput().gfu);
 
           // The three factors divided out here must be the same three that are multiplied into the
           // printed capacity below.
           if (ReportModel().SeismicCategorie != Seismic.SeismicCategory.Custom)
-            value /= calc.GetGeometry().ZeWYDrOKs7 * calc.GetGeometry().ghj * calc.GetGeometry().ij1tHSxFR5[section][i];
+            value /= calc.GetGeometry().ModalTwist * calc.GetGeometry().ModalSkew * calc.GetGeometry().StiffnessHistory[section][i];
 
           if (value > 1) HSI.AddItem(Resources2.StringTable.DecodeString(1079372));
           else HSI.AddItem(Resources2.StringTable.DecodeString(1079384)).gnt();
 
           if (ReportModel().SeismicCategorie != Seismic.SeismicCategory.Custom) {
             if (ReportModel().SeismicCategorie == Seismic.SeismicCategory.DCH) {
-              HSI.AddItem(Resources2.StringTable.DecodeString(1079396) + calc.GetGeometry().ZeWYDrOKs7.ToString(Resources2.StringTable.DecodeString(1079402)));
+              HSI.AddItem(Resources2.StringTable.DecodeString(1079396) + calc.GetGeometry().ModalTwist.ToString(Resources2.StringTable.DecodeString(1079402)));
               HSI.AddItem(Resources2.StringTable.DecodeString(1079410));
             }
-            HSI.AddItem(Resources2.StringTable.DecodeString(1079432) + calc.GetGeometry().ghj.ToString(Resources2.StringTable.DecodeString(1079438)));
+            HSI.AddItem(Resources2.StringTable.DecodeString(1079432) + calc.GetGeometry().ModalSkew.ToString(Resources2.StringTable.DecodeString(1079438)));
             HSI.AddItem(Resources2.StringTable.DecodeString(1079446));
-            HSI.AddItem(calc.GetGeometry().ij1tHSxFR5[section][i].ToString(Resources2.StringTable.DecodeString(1079470)));
+            HSI.AddItem(calc.GetGeometry().StiffnessHistory[section][i].ToString(Resources2.StringTable.DecodeString(1079470)));
             HSI.AddItem(Resources2.StringTable.DecodeString(1079478));
           }
 
-          HSI.AddItem(Resources2.StringTable.DecodeString(1079502) + Units.UnitConversions.NormalizeToPoundForce(calc.GetGeometry().pSFhTQZNQu[section][i], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
+          HSI.AddItem(Resources2.StringTable.DecodeString(1079502) + Units.UnitConversions.NormalizeToPoundForce(calc.GetGeometry().MassHistory[section][i], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
           HSI.AddItem(Resources2.StringTable.DecodeString(1079508) + calc.GetInput().gfu.ToString(Resources2.StringTable.DecodeString(1079518)));
 
           // This must stay in step with the utilization denominator computed above, in the same
           // way as the limit-stress section.
           if (ReportModel().SeismicCategorie == Seismic.SeismicCategory.Custom)
-            HSI.AddItem(Resources2.StringTable.DecodeString(1079526) + Units.UnitConversions.NormalizeToPoundForce(calc.GetGeometry().pSFhTQZNQu[section][i] / calc.GetInput().gfu, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
+            HSI.AddItem(Resources2.StringTable.DecodeString(1079526) + Units.UnitConversions.NormalizeToPoundForce(calc.GetGeometry().MassHistory[section][i] / calc.GetInput().gfu, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
           else
-            HSI.AddItem(Resources2.StringTable.DecodeString(1079536) + Units.UnitConversions.NormalizeToPoundForce(calc.GetGeometry().ghj * calc.GetGeometry().ij1tHSxFR5[section][i] * calc.GetGeometry().ZeWYDrOKs7 * calc.GetGeometry().pSFhTQZNQu[section][i] / calc.GetInput().gfu, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
+            HSI.AddItem(Resources2.StringTable.DecodeString(1079536) + Units.UnitConversions.NormalizeToPoundForce(calc.GetGeometry().ModalSkew * calc.GetGeometry().StiffnessHistory[section][i] * calc.GetGeometry().ModalTwist * calc.GetGeometry().MassHistory[section][i] / calc.GetInput().gfu, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
 
           HSI.ORKD49yHF();
 

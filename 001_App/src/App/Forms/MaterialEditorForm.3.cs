@@ -57,7 +57,7 @@ internal partial class MaterialEditorForm : XtraForm, IToolTipHost
 			helpButton.Enabled = true;
 			// Single throws if no group or more than one group has this material id, so node "mId"
 			// values must match the groups one to one.
-			selectedGroup = Enumerable.Single(formatter.Groups, (Group a) => a.GetMaterialId() == node.GetValue("mId")?.ToString());
+			selectedGroup = Enumerable.Single(formatter.Groups, (Group a) => a.Id == node.GetValue("mId")?.ToString());
 			exporter = null;
 		}
 		if (node.Level == 2)
@@ -68,7 +68,7 @@ internal partial class MaterialEditorForm : XtraForm, IToolTipHost
 			applyButton.Enabled = false;
 			helpButton.Enabled = false;
 			TreeListNode parentNode = node.ParentNode;
-			selectedGroup = Enumerable.Single(formatter.Groups, (Group a) => a.GetMaterialId() == parentNode.GetValue("mId")?.ToString());
+			selectedGroup = Enumerable.Single(formatter.Groups, (Group a) => a.Id == parentNode.GetValue("mId")?.ToString());
 			// Single throws unless exactly one item of the group has the id stored in the node's
 			// "thickness" column.
 			exporter = ((selectedGroup != null) ? Enumerable.Single(selectedGroup.Items, (Item a) => a.Id == node.GetValue("thickness")?.ToString()) : null);
@@ -212,7 +212,7 @@ internal partial class MaterialEditorForm : XtraForm, IToolTipHost
 				focusedKey = material.Order.ToString();
 			}
 			// Single throws unless exactly one cached record has this group's material type.
-			string title = Enumerable.Single(ItemCatalog.LookupTables.CachedRecords, (ItemOptions a) => (int)material.GetMaterialType() == (int)a.GetMaterialId()).GetTitle();
+			string title = Enumerable.Single(ItemCatalog.LookupTables.CachedRecords, (ItemOptions a) => (int)material.Order == (int)a.GetPriority()).GetTitle();
 			TreeListNode treeListNode = materialTree.AppendNode(new object[6]
 			{
 				material.Order.ToString(),
@@ -386,7 +386,7 @@ internal partial class MaterialEditorForm : XtraForm, IToolTipHost
 		// Throws if no material item is selected, so this runs only after layout validation has
 		// passed.
 		int materialId = Convert.ToInt32(((ComboBoxItem)materialComboBox.SelectedItem).Value);
-		ItemOptions itemOptions = Enumerable.Single(ItemCatalog.LookupTables.CachedRecords, (ItemOptions a) => a.GetMaterialId() == materialId);
+		ItemOptions itemOptions = Enumerable.Single(ItemCatalog.LookupTables.CachedRecords, (ItemOptions a) => a.GetPriority() == materialId);
 		int num = Convert.ToInt32(orderSpinEdit.Value);
 		string text = labelComboBox.Text;
 		string text2 = categoryCombo.Text;

@@ -175,13 +175,13 @@ namespace App.Forms2 {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void RefreshView(bool modified) {
+        private void RefreshView(bool undoRedo) {
 
             // This has to run before UpdateTotals and before the report is built, because both
             // read autoSaveEnabled. The flag is true only when the document mode is 2.
             autoSaveEnabled = document.GetMode() == 2;
 
-            isLoading = modified;
+            isLoading = undoRedo;
 
             Text = BuildCaption();
             UpdateCaption();
@@ -195,7 +195,7 @@ namespace App.Forms2 {
 
             // A modified refresh triggers a PDF export and sets an orange status. An unmodified
             // refresh sets a green status.
-            if (modified) {
+            if (undoRedo) {
                 ExportPdfReport();
                 OnStatusChanged(this, new NamedColorEventArgs(AppHelper.LookupOrPrefix(captionTexts, Resources2.StringTable.DecodeString(441526)), Color.DarkOrange, Color.White));
             }

@@ -125,7 +125,7 @@ namespace App.Ribbon
                     ribbonHost.SelectedPage = homePage;
                     layoutHost.mainTabs.SelectedTabPage = layoutHost.WatermarkTab;
                     layoutHost.parameterTabs.SelectedTabPage = layoutHost.PagesTab;
-                    layoutHost.RefreshView();
+                    layoutHost.RefreshTabs();
                     guideForm.SetCaption(StringTable.DecodeString(67490) + localizer.GetState().GetText(21112L) + StringTable.DecodeString(67500) + localizer.GetState().GetText(21111L) + StringTable.DecodeString(67514) + localizer.GetState().GetText(21110L) + StringTable.DecodeString(67520) + localizer.GetState().GetText(21109L) + StringTable.DecodeString(67526) + localizer.GetState().GetText(21108L) + StringTable.DecodeString(67532) + localizer.GetState().GetText(21107L) + StringTable.DecodeString(67538) + localizer.GetState().GetText(21106L) + StringTable.DecodeString(67544) + localizer.GetState().GetText(21105L));
                     guide.Properties.FlyoutLocation = GuideFlyoutLocation.Bottom;
                     guide.TargetElement = modelSaveButton;
@@ -134,7 +134,7 @@ namespace App.Ribbon
                 case 1:
                     ribbonHost.SelectedPage = homePage;
                     layoutHost.mainTabs.SelectedTabPage = layoutHost.WatermarkTab;
-                    layoutHost.RefreshView();
+                    layoutHost.RefreshTabs();
                     guideForm.SetCaption(StringTable.DecodeString(67550) + localizer.GetState().GetText(21103L) + StringTable.DecodeString(67560) + localizer.GetState().GetText(21102L) + StringTable.DecodeString(67574) + localizer.GetState().GetText(21086L));
                     guide.Properties.FlyoutLocation = GuideFlyoutLocation.Left;
                     guide.TargetElement = colorPickerEdit;
@@ -143,7 +143,7 @@ namespace App.Ribbon
                 case 2:
                     ribbonHost.SelectedPage = anchorPage;
                     layoutHost.mainTabs.SelectedTabPage = layoutHost.WatermarkTab;
-                    layoutHost.RefreshView();
+                    layoutHost.RefreshTabs();
                     guideForm.SetCaption(StringTable.DecodeString(67582) + localizer.GetState().GetText(21100L) + StringTable.DecodeString(67592) + localizer.GetState().GetText(21099L) + StringTable.DecodeString(67606) + localizer.GetState().GetText(21086L));
                     guide.Properties.FlyoutLocation = GuideFlyoutLocation.Left;
                     guide.TargetElement = anchorGroup;
@@ -152,7 +152,7 @@ namespace App.Ribbon
                 case 3:
                     ribbonHost.SelectedPage = designPage;
                     layoutHost.mainTabs.SelectedTabPage = layoutHost.WatermarkTab;
-                    layoutHost.RefreshView();
+                    layoutHost.RefreshTabs();
                     guideForm.SetCaption(StringTable.DecodeString(67614) + localizer.GetState().GetText(21097L) + StringTable.DecodeString(67624) + localizer.GetState().GetText(21096L) + StringTable.DecodeString(67638) + localizer.GetState().GetText(21095L) + StringTable.DecodeString(67644) + localizer.GetState().GetText(21086L));
                     guide.Properties.FlyoutLocation = GuideFlyoutLocation.Left;
                     guide.TargetElement = captionItem;
@@ -161,7 +161,7 @@ namespace App.Ribbon
                 case 4:
                     ribbonHost.SelectedPage = designPage;
                     layoutHost.mainTabs.SelectedTabPage = layoutHost.WatermarkTab;
-                    layoutHost.RefreshView();
+                    layoutHost.RefreshTabs();
                     guideForm.SetCaption(StringTable.DecodeString(67652) + localizer.GetState().GetText(21094L) + StringTable.DecodeString(67662) + localizer.GetState().GetText(21093L) + StringTable.DecodeString(67676) + localizer.GetState().GetText(21092L) + StringTable.DecodeString(67682) + localizer.GetState().GetText(21086L));
                     guide.Properties.FlyoutLocation = GuideFlyoutLocation.Left;
                     guide.TargetElement = saveButton;
@@ -184,7 +184,7 @@ namespace App.Ribbon
                     ribbonHost.SelectedPage = reportsPage;
                     layoutHost.mainTabs.SelectedTabPage = layoutHost.WatermarkTab;
                     layoutHost.parameterTabs.SelectedTabPage = layoutHost.PagesTab;
-                    layoutHost.RefreshView();
+                    layoutHost.RefreshTabs();
                     // The report source is reloaded so the pages tab shows the sample's reports
                     // when the guide targets it.
                     layoutHost.reportSource.ExpandAllNodes();
@@ -195,7 +195,7 @@ namespace App.Ribbon
 
                 case 7:
                     ribbonHost.SelectedPage = mainPage;
-                    layoutHost.RefreshView();
+                    layoutHost.RefreshTabs();
                     layoutHost.parameterTabs.SelectedTabPage = layoutHost.PagesTab;
                     // Clicks the target button itself before pointing the guide at it.
                     alertSoundButton.PerformClick();

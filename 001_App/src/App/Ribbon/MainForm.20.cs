@@ -73,8 +73,8 @@ namespace App.Ribbon
         private void OnDeviceSelected(object  sender, EventArgs e)
         {
             // The background alignment is set before the view is reset to the saved view.
-            layoutHost.Viewport.backgroundStyle.SetAlignment((ModelViewer.ViewportControl.AnchorAlignment) EditorHelpers.EditorUtilities.GetEditValue(sender));
-            layoutHost.Viewport.ResetViewToSaved();
+            layoutHost.ImageSource.backgroundStyle.SetAlignment((ModelViewer.ViewportControl.AnchorAlignment) EditorHelpers.EditorUtilities.GetEditValue(sender));
+            layoutHost.ImageSource.ResetViewToSaved();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -89,7 +89,7 @@ namespace App.Ribbon
             using (App.ImagePreview.ImageViewerForm dialog = new App.ImagePreview.ImageViewerForm())
             {
                 // The dialog shows the viewport image as captured when it opens.
-                dialog.imageView.Image = layoutHost.Viewport.CaptureViewImage();
+                dialog.imageView.Image = layoutHost.ImageSource.CaptureViewImage();
 
                 if (dialog.ShowDialog() == DialogResult.OK)
                 {
@@ -101,7 +101,7 @@ namespace App.Ribbon
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void OnRecalculateClick(object  sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            layoutHost.Viewport.CopyLargeRaster();
+            layoutHost.ImageSource.CopyLargeRaster();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -233,7 +233,7 @@ namespace App.Ribbon
                 // unchanged and records no step.
                 if (thickness > 0d)
                 {
-                    layoutHost.SetAnchorplateImage(dialog.RenderImage());
+                    layoutHost.SetPreviewImage(dialog.RenderImage());
 
                     GetCurrentModel().AnchorplateThickness = thickness;
 

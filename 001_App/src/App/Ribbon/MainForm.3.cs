@@ -45,8 +45,8 @@ namespace App.Ribbon {
 
 			localizer = new Sources.ResourceSource(new RecordCatalog.RecordIndex().FindByKind(settings.GetOrientation()));
 			localizer.SetEnabled(true);
-			layoutHost.Settings = settings;
-			layoutHost.Source = localizer;
+			layoutHost.DefaultProvider = settings;
+			layoutHost.Report = localizer;
 			accessChecker.SetLocalizer(localizer);
 			documentModel.SetProvider(localizer);
 			documentTree.SetLocalizer(localizer);
@@ -193,7 +193,7 @@ namespace App.Ribbon {
 			}
 
 			calculator = new AnchorDesign5.AnchorDesigner(projektDaten, localizer);
-			layoutHost.Designer = calculator;
+			layoutHost.Configuration = calculator;
 			layoutHost.loadsPanel.SetSettings(settings);
 			layoutHost.loadsPanel.Designer = calculator;
 			layoutHost.loadsPanel.SetChangeTracker(changeTracker);
@@ -239,8 +239,8 @@ namespace App.Ribbon {
 			startupTasks.eighthButton.Click += new EventHandler(OnMenuItemEightClick);
 
 			layoutHost.profilePanel.canvas.MouseMove += new MouseEventHandler(OnImageAreaMouseMove);
-			layoutHost.viewportControl.InitializeViewport();
-			layoutHost.viewportControl.Viewport.MouseMove += new MouseEventHandler(OnDrawingAreaMouseMove);
+			layoutHost.ImageSource.InitializeViewport();
+			layoutHost.ImageSource.Viewport.MouseMove += new MouseEventHandler(OnDrawingAreaMouseMove);
 			layoutHost.statusPanel.MouseMove += new MouseEventHandler(OnImageAreaMouseMove);
 
 			pqbSS9yUse.applyButton.Click += new EventHandler(OnMenuItemSixClick);
@@ -259,7 +259,7 @@ namespace App.Ribbon {
 			accessChecker.infoTile.ItemClick += new TileItemClickEventHandler(OnTileOneClick);
 			accessChecker.newsTile.ItemClick += new TileItemClickEventHandler(OnTileTwoClick);
 
-			layoutHost.viewportControl.SelectionChanged += new ModelViewer.ViewportControl.SelectionChangedHandler(OnViewportSelectionChanged);
+			layoutHost.ImageSource.SelectionChanged += new ModelViewer.ViewportControl.SelectionChangedHandler(OnViewportSelectionChanged);
 
 			documentModel.firstTile.ItemClick += new TileItemClickEventHandler(OnTileItemClick);
 			documentModel.secondTile.ItemClick += new TileItemClickEventHandler(OnTileItemClick);
@@ -272,8 +272,8 @@ namespace App.Ribbon {
 
 			// Clears the initialized flag so ConfigureViewport sets the viewport up again after
 			// InitializeViewport ran earlier and the layout was applied.
-			layoutHost.viewportControl.IsInitialized = false;
-			layoutHost.viewportControl.ConfigureViewport();
+			layoutHost.ImageSource.IsInitialized = false;
+			layoutHost.ImageSource.ConfigureViewport();
 			ApplyAnchorplateSettings();
 			ApplyVersionText();
 

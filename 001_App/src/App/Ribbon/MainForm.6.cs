@@ -62,9 +62,9 @@ namespace App.Ribbon
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void NotifyDataChanged()
         {
-            layoutHost.RefreshHints(hintController);
-            layoutHost.MainPanel.RefreshHints(hintController);
-            layoutHost.SidePanel.RefreshHints(hintController);
+            layoutHost.ApplyToolTipController(hintController);
+            layoutHost.reportSource.SetToolTipController(hintController);
+            layoutHost.parameterPanel.SetToolTipController(hintController);
 
             // The html viewer can be null, unlike the layout panels, so it is refreshed only when
             // present.
@@ -420,7 +420,7 @@ namespace App.Ribbon
                             // A delta is passed only if its failure mode was calculated. Otherwise
                             // null is passed, so that display is blank rather than showing a stale
                             // or zero value.
-                            layoutHost.AnchorDetails.UpdateDeltaDisplays(card1.Berechne_Versagensart_Zug ? (double?)card1.GetFactors().TensionDelta : null, card1.Berechne_Versagensart_Querlast ? (double?)card1.GetFactors().ShearDelta : null);
+                            layoutHost.filterSource.UpdateDeltaDisplays(card1.Berechne_Versagensart_Zug ? (double?)card1.GetFactors().TensionDelta : null, card1.Berechne_Versagensart_Querlast ? (double?)card1.GetFactors().ShearDelta : null);
                             break;
                         }
 
@@ -430,7 +430,7 @@ namespace App.Ribbon
                             var card1 = calculator.TextSource.FindMaxShearEntry(ResultKind.ResultIndex.Default);
                             // The TR29 and TR32 methods read their deltas from the shear check
                             // geometry. The ETAG method reads them from the dowel design factors.
-                            layoutHost.AnchorDetails.UpdateDeltaDisplays(card1.Berechne_Versagensart_Zug ? (double?)card1.GetGeometry().TensionDelta : null, card1.Berechne_Versagensart_Querlast ? (double?)card1.GetGeometry().ShearDelta : null);
+                            layoutHost.filterSource.UpdateDeltaDisplays(card1.Berechne_Versagensart_Zug ? (double?)card1.GetGeometry().TensionDelta : null, card1.Berechne_Versagensart_Querlast ? (double?)card1.GetGeometry().ShearDelta : null);
                             break;
                         }
 
@@ -442,7 +442,7 @@ namespace App.Ribbon
             }
             else
             {
-                layoutHost.AnchorDetails.UpdateDeltaDisplays(null, null);
+                layoutHost.filterSource.UpdateDeltaDisplays(null, null);
             }
         }
     }

@@ -109,8 +109,8 @@ public partial class MainForm
 	private void OnLayoutTabChanged(object sender, TabPageChangedEventArgs e)
 	{
 		// Each ribbon page is shown only while its matching layout tab is selected.
-		layoutHost.ViewRibbonPage.Visible = layoutHost.TabControl.SelectedTabPage == layoutHost.ViewTabPage;
-		remotePage.Visible = layoutHost.TabControl.SelectedTabPage == layoutHost.RemoteTabPage;
+		layoutHost.PreviewPage.Visible = layoutHost.mainTabs.SelectedTabPage == layoutHost.PagesTab;
+		remotePage.Visible = layoutHost.mainTabs.SelectedTabPage == layoutHost.RemoteTabPage;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -227,9 +227,9 @@ public partial class MainForm
 		imageInsertButton.Visibility = BarItemVisibility.Never;
 		// The remote tab is selected before the refresh, so the view is drawn for that tab.
 		// Selecting it also fires the tab-changed handler, which sets the page visibility.
-		layoutHost.TabControl.SelectedTabPage = layoutHost.RemoteTabPage;
+		layoutHost.mainTabs.SelectedTabPage = layoutHost.RemoteTabPage;
 		layoutHost.ImageSource.DesignViewActive = true;
-		layoutHost.RefreshView();
+		layoutHost.RefreshTabs();
 		ApplyAnchorplateSettings();
 		GetCurrentModel().RaiseChanged("", ActionFlags.ChangeKind.ViewChanged);
 		// A null argument is passed, so the handler must not read its event arguments.
@@ -314,7 +314,7 @@ public partial class MainForm
 		alertPage.Visible = true;
 		reportsPage.Visible = false;
 		mainPage.Visible = false;
-		layoutHost.ViewTabPage.PageVisible = false;
+		layoutHost.PagesTab.PageVisible = false;
 		anchorPage.Visible = false;
 		designPage.Visible = false;
 		summaryPage.Visible = false;
@@ -353,7 +353,7 @@ public partial class MainForm
 	private void OnStartPageItemClick(object sender, ItemClickEventArgs e)
 	{
 		hintController.HideHint();
-		layoutHost.ShowStartPage();
+		layoutHost.ShowPageTab();
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -372,7 +372,7 @@ public partial class MainForm
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private void OnStartPageRequested(object sender, EventArgs e)
 	{
-		layoutHost.ShowStartPage();
+		layoutHost.ShowPageTab();
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -445,35 +445,35 @@ public partial class MainForm
 		}
 		if (ribbonHost.SelectedPage == editPage)
 		{
-			layoutHost.OpenHelp("EDIT", true);
+			layoutHost.OpenHelpTopic("EDIT");
 		}
 		if (ribbonHost.SelectedPage == reportsPage)
 		{
-			layoutHost.OpenHelp("PE", true);
+			layoutHost.OpenHelpTopic("PE");
 		}
 		if (ribbonHost.SelectedPage == mainPage)
 		{
-			layoutHost.OpenHelp("PLATE", true);
+			layoutHost.OpenHelpTopic("PLATE");
 		}
 		if (ribbonHost.SelectedPage == anchorPage)
 		{
-			layoutHost.OpenHelp("INSPECTION", true);
+			layoutHost.OpenHelpTopic("INSPECTION");
 		}
 		if (ribbonHost.SelectedPage == designPage)
 		{
-			layoutHost.OpenHelp("MAINTENANCE", true);
+			layoutHost.OpenHelpTopic("MAINTENANCE");
 		}
 		if (ribbonHost.SelectedPage == summaryPage)
 		{
-			layoutHost.OpenHelp("TICKET", true);
+			layoutHost.OpenHelpTopic("TICKET");
 		}
 		if (ribbonHost.SelectedPage == remotePage)
 		{
-			layoutHost.OpenHelp("REMOTE", true);
+			layoutHost.OpenHelpTopic("REMOTE");
 		}
-		if (ribbonHost.SelectedPage == layoutHost.ViewRibbonPage)
+		if (ribbonHost.SelectedPage == layoutHost.PreviewPage)
 		{
-			layoutHost.OpenHelp("DFIX30VIEW", true);
+			layoutHost.OpenHelpTopic("DFIX30VIEW");
 		}
 	}
 }

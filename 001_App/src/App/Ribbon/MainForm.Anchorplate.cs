@@ -320,14 +320,14 @@ namespace App.Ribbon
             {
                 string caption = string.Empty;
                 string valueText = string.Empty;
-                string formatString = this.layoutHost.Panel.ValueEdit.Properties.DisplayFormat.FormatString;
+                string formatString = this.layoutHost.dataController.ValueEdit.Properties.DisplayFormat.FormatString;
                 PlateShape.AnchorplateShape shape = this.GetCurrentModel().AnchorplateShape;
                 if (shape == PlateShape.AnchorplateShape.Rectangle)
                 {
                     // Only a rectangle takes both values, as width (currentValue) and height
                     // (secondValue).
                     this.GetCurrentModel().Anchorplate = new Vector2D(this.currentValue, this.secondValue);
-                    caption = this.layoutHost.Panel.WidthLayoutItem.Text + Resources2.StringTable.DecodeString(52338) + this.layoutHost.Panel.HeightLayoutItem.Text;
+                    caption = this.layoutHost.dataController.AnchorplateWidthItem.Text + Resources2.StringTable.DecodeString(52338) + this.layoutHost.dataController.AnchorplateHeightItem.Text;
                     // The undo text shows the values as typed in the display units, not the
                     // converted model values.
                     valueText = string.Format(formatString, EditorUtilities.GetEditValueAsDouble(this.rulerUnitEdit));
@@ -339,7 +339,7 @@ namespace App.Ribbon
                     // entry of 300 gives a plate of 300 by 300, and the hidden first editor is
                     // ignored.
                     this.GetCurrentModel().Anchorplate = new Vector2D(this.secondValue, this.secondValue);
-                    caption = this.layoutHost.Panel.HeightLayoutItem.Text;
+                    caption = this.layoutHost.dataController.AnchorplateHeightItem.Text;
                     valueText = string.Format(formatString, EditorUtilities.GetEditValueAsDouble(this.rulerOriginEdit));
                 }
                 else

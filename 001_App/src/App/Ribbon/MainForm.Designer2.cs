@@ -2055,7 +2055,7 @@ namespace App.Ribbon
 
 		private void OnViewCopyClick(object sender, EventArgs e)
 		{
-			layoutHost.Viewport.CopyLargeRaster();
+			layoutHost.ImageSource.CopyLargeRaster();
 		}
 
 		private void OnViewportSelectionChanged(object sender, EventArgs e)
@@ -2120,7 +2120,7 @@ namespace App.Ribbon
 
 		private void RefreshView()
 		{
-			layoutHost.RefreshView();
+			layoutHost.RefreshTabs();
 		}
 	}
 }

@@ -238,7 +238,7 @@ namespace App.Ribbon
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void ExecuteRestoreCommand(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            layoutHost.RestoreView();
+            layoutHost.ShowStartView();
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -155,7 +155,7 @@ namespace App.SeismicReports
 
             // With zero groups the loop below does nothing, and the report holds only the header
             // and the summary text.
-            var groupCount = design.GetFactors().GroupCount;
+            var groupCount = design.GetFactors().IntValue03;
             // A single group gets a plain sentence. Several groups get a count line and a
             // highlighted row, and each group is then numbered in the loop.
             if (groupCount == 1)
@@ -189,7 +189,7 @@ namespace App.SeismicReports
                 report.AddItem(DataSource().GetText(21277) + StringTable.DecodeString(1090520)).EndParagraph();
                 // AnchorIndices[i] can be longer than the group. Only the first AnchorCounts[i]
                 // entries are listed, joined by the decoded separator.
-                report.AddItem(string.Join(StringTable.DecodeString(1090526), design.GetFactors().AnchorIndices[i].Take(design.GetFactors().AnchorCounts[i]))).EndParagraph();
+                report.AddItem(string.Join(StringTable.DecodeString(1090526), design.GetFactors().IntMatrix01[i].Take(design.GetFactors().IntVector01[i]))).EndParagraph();
                 report.CloseTable();
 
                 // A load factor of zero or less is treated as 1, so the shown design load is the
@@ -207,17 +207,17 @@ namespace App.SeismicReports
                 report.AddRow("", StringTable.DecodeString(1090540) + cat);
                 // Only this displayed design load is scaled by loadFactor. Loads[i], which is used
                 // for the utilization below, is not scaled here.
-                report.AddItem(StringTable.DecodeString(1090552) + UnitConversions.NormalizeToPoundForce(loadFactor * design.GetFactors().DesignLoads[i], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
-                report.AddItem(StringTable.DecodeString(1090562) + UnitConversions.NormalizeToMetric(UnitConversions.NormalizeToMetric(design.GetFactors().ProjectedAreas[i], ReportModel().Unit), ReportModel().Unit).ToString(ReportModel().Unit.PrecisionArea));
-                report.AddItem(StringTable.DecodeString(1090588) + UnitConversions.NormalizeToMetric(UnitConversions.NormalizeToMetric(design.GetFactors().ReferenceAreas[i], ReportModel().Unit), ReportModel().Unit).ToString(ReportModel().Unit.PrecisionArea));
-                report.AddItem(StringTable.DecodeString(1090598) + design.GetFactors().EdgeFactors[i].ToString(ReportModel().Unit.PrecisionPsi));
+                report.AddItem(StringTable.DecodeString(1090552) + UnitConversions.NormalizeToPoundForce(loadFactor * design.GetFactors().RealVector05[i], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
+                report.AddItem(StringTable.DecodeString(1090562) + UnitConversions.NormalizeToMetric(UnitConversions.NormalizeToMetric(design.GetFactors().RealVector06[i], ReportModel().Unit), ReportModel().Unit).ToString(ReportModel().Unit.PrecisionArea));
+                report.AddItem(StringTable.DecodeString(1090588) + UnitConversions.NormalizeToMetric(UnitConversions.NormalizeToMetric(design.GetFactors().RealVector07[i], ReportModel().Unit), ReportModel().Unit).ToString(ReportModel().Unit.PrecisionArea));
+                report.AddItem(StringTable.DecodeString(1090598) + design.GetFactors().RealVector08[i].ToString(ReportModel().Unit.PrecisionPsi));
                 report.AddItem(StringTable.DecodeString(1090624) + design.GetInput().CrackingFactor.ToString(ReportModel().Unit.PrecisionPsi));
-                report.AddItem(StringTable.DecodeString(1090648) + design.GetFactors().EccentricityFactors[i].ToString(ReportModel().Unit.PrecisionPsi));
-                report.AddItem(StringTable.DecodeString(1090672) + design.GetFactors().SplittingFactors[i].ToString(ReportModel().Unit.PrecisionPsi));
-                report.AddItem(StringTable.DecodeString(1090696) + UnitConversions.NormalizeToPoundForce(design.GetFactors().Resistances[i], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce) + StringTable.DecodeString(1090706) + ReportModel().Unit.Force);
+                report.AddItem(StringTable.DecodeString(1090648) + design.GetFactors().RealVector09[i].ToString(ReportModel().Unit.PrecisionPsi));
+                report.AddItem(StringTable.DecodeString(1090672) + design.GetFactors().RealVector10[i].ToString(ReportModel().Unit.PrecisionPsi));
+                report.AddItem(StringTable.DecodeString(1090696) + UnitConversions.NormalizeToPoundForce(design.GetFactors().RealVector11[i], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce) + StringTable.DecodeString(1090706) + ReportModel().Unit.Force);
                 report.CloseTable();
 
-                report.AddItem(UnitConversions.NormalizeToPoundForce(design.GetFactors().Loads[i], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce) + StringTable.DecodeString(1090712));
+                report.AddItem(UnitConversions.NormalizeToPoundForce(design.GetFactors().RealVector12[i], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce) + StringTable.DecodeString(1090712));
 
                 // Utilization is the load divided by the design resistance, where design
                 // resistance is resistance divided by the safety factor. Example: a load of 10, a
@@ -225,13 +225,13 @@ namespace App.SeismicReports
                 // resistance of zero, the division yields infinity, which fails the check, or NaN
                 // when the load is also zero. NaN compares false against 1.0, so it lands in the
                 // passing branch.
-                var usg = design.GetFactors().Loads[i] / (design.GetFactors().Resistances[i] / design.GetInput().SafetyFactor);
+                var usg = design.GetFactors().RealVector12[i] / (design.GetFactors().RealVector11[i] / design.GetInput().RealValue27);
                 if (ReportModel().SeismicCategorie != SeismicCategory.NichtSeismisch)
                 {
                     // Seismic designs reduce the resistance by SeismicFactor times
                     // ReductionFactors[i], which is done by dividing the utilization. Example: 0.5
                     // / (0.75 × 0.8) = 0.833. A product of zero gives infinity.
-                    usg /= design.GetFactors().SeismicFactor * design.GetFactors().ReductionFactors[i];
+                    usg /= design.GetFactors().RealValue39 * design.GetFactors().RealVector13[i];
                 }
 
                 // Strict comparison, so a group at exactly 1.0 prints the passing text.
@@ -250,27 +250,27 @@ namespace App.SeismicReports
                     // factor is applied in the utilization for every seismic category.
                     if (ReportModel().SeismicCategorie == SeismicCategory.AktivSeismisch)
                     {
-                        report.AddItem(StringTable.DecodeString(1090742) + design.GetFactors().SeismicFactor.ToString(StringTable.DecodeString(1090748)));
+                        report.AddItem(StringTable.DecodeString(1090742) + design.GetFactors().RealValue39.ToString(StringTable.DecodeString(1090748)));
                         report.AddItem(StringTable.DecodeString(1090756));
                     }
 
-                    report.AddItem(StringTable.DecodeString(1090778) + design.GetFactors().ReductionFactors[i].ToString(StringTable.DecodeString(1090784)));
+                    report.AddItem(StringTable.DecodeString(1090778) + design.GetFactors().RealVector13[i].ToString(StringTable.DecodeString(1090784)));
                     report.AddItem(StringTable.DecodeString(1090792));
                 }
 
-                report.AddItem(StringTable.DecodeString(1090816) + UnitConversions.NormalizeToPoundForce(design.GetFactors().Resistances[i], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
-                report.AddItem(StringTable.DecodeString(1090822) + design.GetInput().SafetyFactor.ToString(StringTable.DecodeString(1090832)));
+                report.AddItem(StringTable.DecodeString(1090816) + UnitConversions.NormalizeToPoundForce(design.GetFactors().RealVector11[i], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
+                report.AddItem(StringTable.DecodeString(1090822) + design.GetInput().RealValue27.ToString(StringTable.DecodeString(1090832)));
 
                 // The printed design resistance must use the same reductions as usg above, so the
                 // two stay consistent. Non-seismic designs use resistance / safety factor. Seismic
                 // designs use reduction × seismic × resistance / safety factor.
                 if (ReportModel().SeismicCategorie == SeismicCategory.NichtSeismisch)
                 {
-                    report.AddItem(StringTable.DecodeString(1090840) + UnitConversions.NormalizeToPoundForce(design.GetFactors().Resistances[i] / design.GetInput().SafetyFactor, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
+                    report.AddItem(StringTable.DecodeString(1090840) + UnitConversions.NormalizeToPoundForce(design.GetFactors().RealVector11[i] / design.GetInput().RealValue27, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
                 }
                 else
                 {
-                    report.AddItem(StringTable.DecodeString(1090850) + UnitConversions.NormalizeToPoundForce(design.GetFactors().ReductionFactors[i] * design.GetFactors().SeismicFactor * design.GetFactors().Resistances[i] / design.GetInput().SafetyFactor, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
+                    report.AddItem(StringTable.DecodeString(1090850) + UnitConversions.NormalizeToPoundForce(design.GetFactors().RealVector13[i] * design.GetFactors().RealValue39 * design.GetFactors().RealVector11[i] / design.GetInput().RealValue27, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
                 }
 
                 report.CloseTable();
@@ -368,7 +368,7 @@ namespace App.SeismicReports
 
             // The group count comes from the geometry here. With zero groups only the header and
             // summary are emitted.
-            var groupCount = design.GetGeometry().GroupCount;
+            var groupCount = design.GetGeometry().IterationLimit;
             if (groupCount == 1)
             {
                 report.AddItem(DataSource().GetText(21279)).EndParagraph();
@@ -396,7 +396,7 @@ namespace App.SeismicReports
                 report.AddItem(DataSource().GetText(21277) + StringTable.DecodeString(1091598)).EndParagraph();
                 // Only the first AnchorCounts[i] indices belong to group i. Any further entries in
                 // the array are ignored.
-                report.AddItem(string.Join(StringTable.DecodeString(1091604), design.GetGeometry().AnchorIndices[i].Take(design.GetGeometry().AnchorCounts[i]))).EndParagraph();
+                report.AddItem(string.Join(StringTable.DecodeString(1091604), design.GetGeometry().ElementStiffnessBlocks[i].Take(design.GetGeometry().ElementMaterialMap[i]))).EndParagraph();
                 report.CloseTable();
 
                 // A load factor of zero or less falls back to 1, so the displayed design load is
@@ -411,28 +411,28 @@ namespace App.SeismicReports
 
                 report.AddItem(StringTable.DecodeString(1091612));
                 report.AddRow("", StringTable.DecodeString(1091618) + cat);
-                report.AddItem(StringTable.DecodeString(1091630) + UnitConversions.NormalizeToPoundForce(loadFactor * design.GetGeometry().DesignLoads[i], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
-                report.AddItem(StringTable.DecodeString(1091640) + UnitConversions.NormalizeToMetric(UnitConversions.NormalizeToMetric(design.GetGeometry().ProjectedAreas[i], ReportModel().Unit), ReportModel().Unit).ToString(ReportModel().Unit.PrecisionArea));
-                report.AddItem(StringTable.DecodeString(1091666) + UnitConversions.NormalizeToMetric(UnitConversions.NormalizeToMetric(design.GetGeometry().ReferenceAreas[i], ReportModel().Unit), ReportModel().Unit).ToString(ReportModel().Unit.PrecisionArea));
-                report.AddItem(StringTable.DecodeString(1091676) + design.GetGeometry().EdgeFactors[i].ToString(ReportModel().Unit.PrecisionPsi));
+                report.AddItem(StringTable.DecodeString(1091630) + UnitConversions.NormalizeToPoundForce(loadFactor * design.GetGeometry().StiffnessScratch[i], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
+                report.AddItem(StringTable.DecodeString(1091640) + UnitConversions.NormalizeToMetric(UnitConversions.NormalizeToMetric(design.GetGeometry().ModalScratchS[i], ReportModel().Unit), ReportModel().Unit).ToString(ReportModel().Unit.PrecisionArea));
+                report.AddItem(StringTable.DecodeString(1091666) + UnitConversions.NormalizeToMetric(UnitConversions.NormalizeToMetric(design.GetGeometry().DampingScratch[i], ReportModel().Unit), ReportModel().Unit).ToString(ReportModel().Unit.PrecisionArea));
+                report.AddItem(StringTable.DecodeString(1091676) + design.GetGeometry().MassScratch[i].ToString(ReportModel().Unit.PrecisionPsi));
                 report.AddItem(StringTable.DecodeString(1091702) + design.GetInput().CrackingFactor.ToString(ReportModel().Unit.PrecisionPsi));
-                report.AddItem(StringTable.DecodeString(1091726) + design.GetGeometry().EccentricityFactors[i].ToString(ReportModel().Unit.PrecisionPsi));
-                report.AddItem(StringTable.DecodeString(1091750) + design.GetGeometry().SplittingFactors[i].ToString(ReportModel().Unit.PrecisionPsi));
+                report.AddItem(StringTable.DecodeString(1091726) + design.GetGeometry().DisplacementScratch[i].ToString(ReportModel().Unit.PrecisionPsi));
+                report.AddItem(StringTable.DecodeString(1091750) + design.GetGeometry().ForceScratch[i].ToString(ReportModel().Unit.PrecisionPsi));
                 // This bond factor row has no counterpart in the ACI layout. BondFactors must hold
                 // groupCount entries as well.
-                report.AddItem(StringTable.DecodeString(1091774) + design.GetGeometry().BondFactors[i].ToString(ReportModel().Unit.PrecisionPsi));
-                report.AddItem(StringTable.DecodeString(1091798) + UnitConversions.NormalizeToPoundForce(design.GetGeometry().Resistances[i], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce) + StringTable.DecodeString(1091808) + ReportModel().Unit.Force);
+                report.AddItem(StringTable.DecodeString(1091774) + design.GetGeometry().MinimumStep[i].ToString(ReportModel().Unit.PrecisionPsi));
+                report.AddItem(StringTable.DecodeString(1091798) + UnitConversions.NormalizeToPoundForce(design.GetGeometry().ResidualScratch[i], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce) + StringTable.DecodeString(1091808) + ReportModel().Unit.Force);
                 report.CloseTable();
 
-                report.AddItem(UnitConversions.NormalizeToPoundForce(design.GetGeometry().Loads[i], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce) + StringTable.DecodeString(1091814));
+                report.AddItem(UnitConversions.NormalizeToPoundForce(design.GetGeometry().VelocityScratch[i], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce) + StringTable.DecodeString(1091814));
 
                 // The same utilization rule as in the ACI path: load / (resistance / safety
                 // factor), further divided by seismic × reduction for seismic categories. Example:
                 // 8 / (24 / 1.5) = 0.5.
-                var usg = design.GetGeometry().Loads[i] / (design.GetGeometry().Resistances[i] / design.GetInput().SafetyFactor);
+                var usg = design.GetGeometry().VelocityScratch[i] / (design.GetGeometry().ResidualScratch[i] / design.GetInput().SafetyFactor);
                 if (ReportModel().SeismicCategorie != SeismicCategory.NichtSeismisch)
                 {
-                    usg /= design.GetGeometry().SeismicFactor * design.GetGeometry().ReductionFactors[i];
+                    usg /= design.GetGeometry().ModalSeparation * design.GetGeometry().TrialScratch[i];
                 }
 
                 if (usg > 1.0d)
@@ -448,26 +448,26 @@ namespace App.SeismicReports
                 {
                     if (ReportModel().SeismicCategorie == SeismicCategory.AktivSeismisch)
                     {
-                        report.AddItem(StringTable.DecodeString(1091844) + design.GetGeometry().SeismicFactor.ToString(StringTable.DecodeString(1091850)));
+                        report.AddItem(StringTable.DecodeString(1091844) + design.GetGeometry().ModalSeparation.ToString(StringTable.DecodeString(1091850)));
                         report.AddItem(StringTable.DecodeString(1091858));
                     }
 
-                    report.AddItem(StringTable.DecodeString(1091880) + design.GetGeometry().ReductionFactors[i].ToString(StringTable.DecodeString(1091886)));
+                    report.AddItem(StringTable.DecodeString(1091880) + design.GetGeometry().TrialScratch[i].ToString(StringTable.DecodeString(1091886)));
                     report.AddItem(StringTable.DecodeString(1091894));
                 }
 
-                report.AddItem(StringTable.DecodeString(1091918) + UnitConversions.NormalizeToPoundForce(design.GetGeometry().Resistances[i], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
+                report.AddItem(StringTable.DecodeString(1091918) + UnitConversions.NormalizeToPoundForce(design.GetGeometry().ResidualScratch[i], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
                 report.AddItem(StringTable.DecodeString(1091924) + design.GetInput().SafetyFactor.ToString(StringTable.DecodeString(1091934)));
 
                 // Keep this design resistance in step with the usg formula above, or the printed
                 // resistance and the verdict will disagree.
                 if (ReportModel().SeismicCategorie == SeismicCategory.NichtSeismisch)
                 {
-                    report.AddItem(StringTable.DecodeString(1091942) + UnitConversions.NormalizeToPoundForce(design.GetGeometry().Resistances[i] / design.GetInput().SafetyFactor, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce) + StringTable.DecodeString(1091952) + ReportModel().Unit.Force);
+                    report.AddItem(StringTable.DecodeString(1091942) + UnitConversions.NormalizeToPoundForce(design.GetGeometry().ResidualScratch[i] / design.GetInput().SafetyFactor, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce) + StringTable.DecodeString(1091952) + ReportModel().Unit.Force);
                 }
                 else
                 {
-                    report.AddItem(StringTable.DecodeString(1091958) + UnitConversions.NormalizeToPoundForce(design.GetGeometry().ReductionFactors[i] * design.GetGeometry().SeismicFactor * design.GetGeometry().Resistances[i] / design.GetInput().SafetyFactor, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce) + StringTable.DecodeString(1091968) + ReportModel().Unit.Force);
+                    report.AddItem(StringTable.DecodeString(1091958) + UnitConversions.NormalizeToPoundForce(design.GetGeometry().TrialScratch[i] * design.GetGeometry().ModalSeparation * design.GetGeometry().ResidualScratch[i] / design.GetInput().SafetyFactor, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce) + StringTable.DecodeString(1091968) + ReportModel().Unit.Force);
                 }
 
                 report.CloseTable();

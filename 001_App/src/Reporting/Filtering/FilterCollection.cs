@@ -322,7 +322,7 @@ namespace Reporting.Filtering
                             {
                                 if (item3.GetPrimaryExposure() != null)
                                 {
-                                    _ShortTimeValues.AddMissing(item3.GetPrimaryExposure().GetTimings());
+                                    _ShortTimeValues.AddMissing(item3.GetPrimaryExposure().Schedule);
                                 }
                             }
                         }
@@ -367,7 +367,7 @@ namespace Reporting.Filtering
                             {
                                 if (item3.GetPrimaryExposure() != null)
                                 {
-                                    _LongTimeValues.AddMissing(item3.GetPrimaryExposure().GetTimings());
+                                    _LongTimeValues.AddMissing(item3.GetPrimaryExposure().Schedule);
                                 }
                             }
                         }
@@ -407,7 +407,7 @@ namespace Reporting.Filtering
                         {
                             if (item3.HasExposureCurve() && item3.GetSecondaryExposure() != null)
                             {
-                                _UnityCheckValues.AddMissing(item3.GetSecondaryExposure().GetEntries());
+                                _UnityCheckValues.AddMissing(item3.GetSecondaryExposure().TimeThresholds());
                             }
                         }
                     }

@@ -185,7 +185,7 @@ namespace Reports.DesignNotes
             // failed rating with simplified or advanced design turns it back on.
             Image.Visible = false;
             GeneralTextBox.Top = Image.Top;
-            switch (element.GetPrimaryExposure().GetRating())
+            switch (element.GetPrimaryExposure().Curve)
             {
                 case RateCurve.Failed:
                     report.AddItem(DataSource().GetText(22424)).ToLocalLabel();
