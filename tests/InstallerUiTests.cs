@@ -208,7 +208,7 @@ namespace Tests
                 Assert.True(Get<PanelControl>(form, "mainPanel").Visible);
 
                 Assert.False(Get<XtraTabPage>(form, "stepTab2").PageVisible);
-                typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance)
+                typeof(System.Windows.Forms.Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance)
                     .Invoke(form, new object[] { new KeyEventArgs(Keys.Control | Keys.Alt | Keys.F) });
                 Assert.True(Get<XtraTabPage>(form, "stepTab8").PageVisible);
 

@@ -148,9 +148,9 @@ namespace AnchorDesign6
             double num;
             // Tabulated resistances are normalized from the entry's output unit, while computed
             // Vrks values are used as they stand.
-            if (zugkraft.GetFactors().UseTabulatedResistance)
+            if (zugkraft.GetFactors().FlagI)
             {
-                num = Units.UnitConversions.NormalizeToPoundForce(zugkraft.Biegung_des_Duebels ? zugkraft.GetFactors().TabulatedBendingResistance : zugkraft.GetFactors().TabulatedShearResistance, zugkraft.UnitOutput);
+                num = Units.UnitConversions.NormalizeToPoundForce(zugkraft.Biegung_des_Duebels ? zugkraft.GetFactors().RealValue58 : zugkraft.GetFactors().RealValue57, zugkraft.UnitOutput);
             }
             else
             {
@@ -177,11 +177,11 @@ namespace AnchorDesign6
                 // Without reduction factors, a governing bending case swaps in three values: the
                 // normalized BendingShearLoad replaces Ve_max, and BendingSafetyFactor replaces
                 // SafetyFactor both in the printed formula and in the quotient.
-                text += FillFiveValues(FillPlainValue(((!zugkraft.Biegung_des_Duebels) ? zugkraft.Ve_max : Units.UnitConversions.NormalizeToPoundForce(zugkraft.GetFactors().BendingShearLoad, zugkraft.UnitOutput)).ToString(FirstUnitOutput().PrecisionForce)), FillPlainValue((!(zugkraft.UtilizationShearMax() > 1.0)) ? Resources2.StringTable.DecodeString(1032708) : Resources2.StringTable.DecodeString(1032734)), FillPlainValue(num.ToString(FirstUnitOutput().PrecisionForce) + Resources2.StringTable.DecodeString(1032746) + ((!zugkraft.Biegung_des_Duebels) ? zugkraft.GetInput().RealValue25 : zugkraft.GetInput().RealValue26).ToString(Resources2.StringTable.DecodeString(1032752))), Resources2.StringTable.DecodeString(1032760), FillPlainValue((num / ((!zugkraft.Biegung_des_Duebels) ? zugkraft.GetInput().RealValue25 : zugkraft.GetInput().RealValue26)).ToString(FirstUnitOutput().PrecisionForce)));
+                text += FillFiveValues(FillPlainValue(((!zugkraft.Biegung_des_Duebels) ? zugkraft.Ve_max : Units.UnitConversions.NormalizeToPoundForce(zugkraft.GetFactors().RealValue56, zugkraft.UnitOutput)).ToString(FirstUnitOutput().PrecisionForce)), FillPlainValue((!(zugkraft.UtilizationShearMax() > 1.0)) ? Resources2.StringTable.DecodeString(1032708) : Resources2.StringTable.DecodeString(1032734)), FillPlainValue(num.ToString(FirstUnitOutput().PrecisionForce) + Resources2.StringTable.DecodeString(1032746) + ((!zugkraft.Biegung_des_Duebels) ? zugkraft.GetInput().RealValue25 : zugkraft.GetInput().RealValue26).ToString(Resources2.StringTable.DecodeString(1032752))), Resources2.StringTable.DecodeString(1032760), FillPlainValue((num / ((!zugkraft.Biegung_des_Duebels) ? zugkraft.GetInput().RealValue25 : zugkraft.GetInput().RealValue26)).ToString(FirstUnitOutput().PrecisionForce)));
             }
 
             // A note is appended whenever tabulated resistances were used.
-            if (zugkraft.GetFactors().UseTabulatedResistance)
+            if (zugkraft.GetFactors().FlagI)
             {
                 text += FillHeader(Settings().Invoke(27345L));
             }

@@ -143,7 +143,7 @@ namespace AnchorDesign6
         return "";
       // An inapplicable check suppresses the whole section, including the reference-force, area
       // and ψ rows appended after the if/else.
-      if (!calculation.GetFactors().IsApplicable)
+      if (!calculation.GetFactors().FlagF)
         return string.Empty;
       string str = FillTwoValues(this.Settings().Invoke(22186L),
                         UnitConversions.ToDisplayString(calculation.UtilizationAdhesiveTension()));
@@ -241,7 +241,7 @@ namespace AnchorDesign6
                         Resources2.StringTable.DecodeString(1039020)),
                         FillPlainValue(Resources2.StringTable.DecodeString(1039032)),
                         FillPlainValue(UnitConversions.NormalizeToPoundForce(
-                        calculation.GetFactors().CharacteristicForce, this.FirstUnitOutput())
+                        calculation.GetFactors().RealValue21, this.FirstUnitOutput())
                         .ToString(this.FirstUnitOutput().PrecisionForce) + this.ForceReport()));
       // The actual and the reference influence areas use the area precision and the area unit
       // suffix. Their ratio is not computed here; both values come precomputed from the
@@ -265,27 +265,27 @@ namespace AnchorDesign6
                         FillOptionalValues(Resources2.StringTable.DecodeString(1039088), "",
                         Resources2.StringTable.DecodeString(1039104)),
                         FillPlainValue(Resources2.StringTable.DecodeString(1039116)),
-                        FillPlainValue(calculation.GetFactors().Psi1.ToString(this.FirstUnitOutput().PrecisionPsi)));
+                        FillPlainValue(calculation.GetFactors().RealValue27.ToString(this.FirstUnitOutput().PrecisionPsi)));
       str += FillThreeValues(
                         FillOptionalValues(Resources2.StringTable.DecodeString(1039122), "",
                         Resources2.StringTable.DecodeString(1039138)),
                         FillPlainValue(Resources2.StringTable.DecodeString(1039150)),
-                        FillPlainValue(calculation.GetFactors().Psi2.ToString(this.FirstUnitOutput().PrecisionPsi)));
+                        FillPlainValue(calculation.GetFactors().RealValue33.ToString(this.FirstUnitOutput().PrecisionPsi)));
       str += FillThreeValues(
                         FillOptionalValues(Resources2.StringTable.DecodeString(1039156), "",
                         Resources2.StringTable.DecodeString(1039172)),
                         FillPlainValue(Resources2.StringTable.DecodeString(1039190)),
-                        FillPlainValue(calculation.GetFactors().Psi3.ToString(this.FirstUnitOutput().PrecisionPsi)));
+                        FillPlainValue(calculation.GetFactors().RealValue29.ToString(this.FirstUnitOutput().PrecisionPsi)));
       str += FillThreeValues(
                         FillOptionalValues(Resources2.StringTable.DecodeString(1039196), "",
                         Resources2.StringTable.DecodeString(1039212)),
                         FillPlainValue(Resources2.StringTable.DecodeString(1039230)),
-                        FillPlainValue(calculation.GetFactors().Psi4.ToString(this.FirstUnitOutput().PrecisionPsi)));
+                        FillPlainValue(calculation.GetFactors().RealValue30.ToString(this.FirstUnitOutput().PrecisionPsi)));
       str += FillThreeValues(
                         FillOptionalValues(Resources2.StringTable.DecodeString(1039236), "",
                         Resources2.StringTable.DecodeString(1039252)),
                         FillPlainValue(Resources2.StringTable.DecodeString(1039266)),
-                        FillPlainValue(calculation.GetInput().PsiInput.ToString(this.FirstUnitOutput().PrecisionPsi)));
+                        FillPlainValue(calculation.GetInput().gjk.ToString(this.FirstUnitOutput().PrecisionPsi)));
       return str;
     }
   }

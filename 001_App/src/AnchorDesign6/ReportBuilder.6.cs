@@ -52,16 +52,16 @@ namespace AnchorDesign6
             // The pull-out force is converted to the output unit before formatting, while the
             // areas, factors and bond strength below are printed as stored with only the unit
             // suffix or precision applied.
-            text += FillThreeValues(FillOptionalValues(StringTable.DecodeString(1039862), StringTable.DecodeString(1039868), StringTable.DecodeString(1039874)), FillPlainValue(StringTable.DecodeString(1039886)), FillPlainValue(UnitConversions.NormalizeToPoundForce(check.GetGeometry().PullOutForce, FirstUnitOutput()).ToString(FirstUnitOutput().PrecisionForce) + ForceReport()));
+            text += FillThreeValues(FillOptionalValues(StringTable.DecodeString(1039862), StringTable.DecodeString(1039868), StringTable.DecodeString(1039874)), FillPlainValue(StringTable.DecodeString(1039886)), FillPlainValue(UnitConversions.NormalizeToPoundForce(check.GetGeometry().ModalMass, FirstUnitOutput()).ToString(FirstUnitOutput().PrecisionForce) + ForceReport()));
             text += FillThreeValues(FillOptionalValues(StringTable.DecodeString(1039892), "", StringTable.DecodeString(1039898)), FillPlainValue(StringTable.DecodeString(1039908)), FillPlainValue(check.AcNHerausziehenAdhesive.ToString(FirstUnitOutput().PrecisionArea) + AreaReport()));
             text += FillThreeValues(FillOptionalValues(StringTable.DecodeString(1039914), StringTable.DecodeString(1039920), StringTable.DecodeString(1039926)), FillPlainValue(StringTable.DecodeString(1039936)), FillPlainValue(check.AocNHerausziehenAdhesive.ToString(FirstUnitOutput().PrecisionArea) + AreaReport()));
             // Factor1 through Factor4 are formatted with the dimensionless precision,
             // PrecisionPsi, not the force precision.
-            text += FillThreeValues(FillOptionalValues(StringTable.DecodeString(1039942), "", StringTable.DecodeString(1039958)), FillPlainValue(StringTable.DecodeString(1039970)), FillPlainValue(check.GetGeometry().Factor1.ToString(FirstUnitOutput().PrecisionPsi)));
-            text += FillThreeValues(FillOptionalValues(StringTable.DecodeString(1039976), "", StringTable.DecodeString(1039992)), FillPlainValue(StringTable.DecodeString(1040004)), FillPlainValue(check.GetGeometry().Factor2.ToString(FirstUnitOutput().PrecisionPsi)));
-            text += FillThreeValues(FillOptionalValues(StringTable.DecodeString(1040010), "", StringTable.DecodeString(1040026)), FillPlainValue(StringTable.DecodeString(1040044)), FillPlainValue(check.GetGeometry().Factor3.ToString(FirstUnitOutput().PrecisionPsi)));
-            text += FillThreeValues(FillOptionalValues(StringTable.DecodeString(1040050), "", StringTable.DecodeString(1040066)), FillPlainValue(StringTable.DecodeString(1040084)), FillPlainValue(check.GetGeometry().Factor4.ToString(FirstUnitOutput().PrecisionPsi)));
-            text += FillThreeValues(FillOptionalValues(StringTable.DecodeString(1040090), "", StringTable.DecodeString(1040106)), FillPlainValue(StringTable.DecodeString(1040120)), FillPlainValue(check.GetInput().BondStrength.ToString(FirstUnitOutput().PrecisionPsi)));
+            text += FillThreeValues(FillOptionalValues(StringTable.DecodeString(1039942), "", StringTable.DecodeString(1039958)), FillPlainValue(StringTable.DecodeString(1039970)), FillPlainValue(check.GetGeometry().ModalForce.ToString(FirstUnitOutput().PrecisionPsi)));
+            text += FillThreeValues(FillOptionalValues(StringTable.DecodeString(1039976), "", StringTable.DecodeString(1039992)), FillPlainValue(StringTable.DecodeString(1040004)), FillPlainValue(check.GetGeometry().ModalRatio.ToString(FirstUnitOutput().PrecisionPsi)));
+            text += FillThreeValues(FillOptionalValues(StringTable.DecodeString(1040010), "", StringTable.DecodeString(1040026)), FillPlainValue(StringTable.DecodeString(1040044)), FillPlainValue(check.GetGeometry().ModalDemand.ToString(FirstUnitOutput().PrecisionPsi)));
+            text += FillThreeValues(FillOptionalValues(StringTable.DecodeString(1040050), "", StringTable.DecodeString(1040066)), FillPlainValue(StringTable.DecodeString(1040084)), FillPlainValue(check.GetGeometry().ModalAcceleration.ToString(FirstUnitOutput().PrecisionPsi)));
+            text += FillThreeValues(FillOptionalValues(StringTable.DecodeString(1040090), "", StringTable.DecodeString(1040106)), FillPlainValue(StringTable.DecodeString(1040120)), FillPlainValue(check.GetInput().He4hX962gl.ToString(FirstUnitOutput().PrecisionPsi)));
             return text;
         }
 

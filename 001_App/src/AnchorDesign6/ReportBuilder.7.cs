@@ -225,7 +225,7 @@ namespace AnchorDesign6
             // Eingangswerte
             text += FillThreeValues(FillOptionalValues(StringTable.DecodeString(1041936), StringTable.DecodeString(1041942), StringTable.DecodeString(1041948)),
                                  FillPlainValue(StringTable.DecodeString(1041960)),
-                                 FillPlainValue(UnitConversions.NormalizeToPoundForce(calculation.GetInput().DesignLoad, FirstUnitOutput()).ToString(FirstUnitOutput().PrecisionForce) + ForceReport()));
+                                 FillPlainValue(UnitConversions.NormalizeToPoundForce(calculation.GetInput().giz, FirstUnitOutput()).ToString(FirstUnitOutput().PrecisionForce) + ForceReport()));
             // The input rows below list the areas and psi factors that make up the breakout
             // resistance. Areas use the area precision and unit, factors use the psi precision and
             // no unit.
@@ -239,23 +239,23 @@ namespace AnchorDesign6
             // printed report.
             text += FillThreeValues(FillOptionalValues(StringTable.DecodeString(1042016), "", StringTable.DecodeString(1042032)),
                                  FillPlainValue(StringTable.DecodeString(1042042)),
-                                 FillPlainValue(calculation.GetInput().EdgeFactor.ToString(FirstUnitOutput().PrecisionPsi)));
+                                 FillPlainValue(calculation.GetInput().giy.ToString(FirstUnitOutput().PrecisionPsi)));
             text += FillThreeValues(FillOptionalValues(StringTable.DecodeString(1042048), "", StringTable.DecodeString(1042064)),
                                  FillPlainValue(StringTable.DecodeString(1042076)),
-                                 FillPlainValue(calculation.GetInput().EccentricityFactor.ToString(FirstUnitOutput().PrecisionPsi)));
+                                 FillPlainValue(calculation.GetInput().tQY6dcucE.ToString(FirstUnitOutput().PrecisionPsi)));
             text += FillThreeValues(FillOptionalValues(StringTable.DecodeString(1042082), "", StringTable.DecodeString(1042098)),
                                  FillPlainValue(StringTable.DecodeString(1042114)),
-                                 FillPlainValue(calculation.GetInput().CrackingPsi.ToString(FirstUnitOutput().PrecisionPsi)));
+                                 FillPlainValue(calculation.GetInput().snv4qe0Fu.ToString(FirstUnitOutput().PrecisionPsi)));
             text += FillThreeValues(FillOptionalValues(StringTable.DecodeString(1042120), "", StringTable.DecodeString(1042136)),
                                  FillPlainValue(StringTable.DecodeString(1042152)),
-                                 FillPlainValue(calculation.GetInput().SplittingFactor.ToString(FirstUnitOutput().PrecisionPsi)));
+                                 FillPlainValue(calculation.GetInput().s8rBlHxDa.ToString(FirstUnitOutput().PrecisionPsi)));
             // The thickness factor row appears only for a positive value, so zero or a negative
             // value is treated as not applicable and leaves the row out.
-            if (calculation.GetInput().ThicknessFactor > 0d)
+            if (calculation.GetInput().f2YSu4UnY > 0d)
             {
                 text += FillThreeValues(FillOptionalValues(StringTable.DecodeString(1042158), "", StringTable.DecodeString(1042174)),
                                      FillPlainValue(StringTable.DecodeString(1042188)),
-                                     FillPlainValue(calculation.GetInput().ThicknessFactor.ToString(FirstUnitOutput().PrecisionPsi)));
+                                     FillPlainValue(calculation.GetInput().f2YSu4UnY.ToString(FirstUnitOutput().PrecisionPsi)));
             }
             // The group factor row is always printed last, after the optional thickness row.
             text += FillThreeValues(FillOptionalValues(StringTable.DecodeString(1042194), "", StringTable.DecodeString(1042210)),

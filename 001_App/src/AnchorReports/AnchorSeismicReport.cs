@@ -289,7 +289,7 @@ namespace AnchorReports
                             htmlBuilder.AddItem(Units.UnitConversions.NormalizeToMetric(Units.UnitConversions.NormalizeToMetric(viewModel.GetFactors().RealVector36[i], ReportModel().Unit), ReportModel().Unit).ToString(ReportModel().Unit.PrecisionArea));
                             htmlBuilder.AddItem(Units.UnitConversions.NormalizeToMetric(Units.UnitConversions.NormalizeToMetric(viewModel.GetFactors().RealVector37[i], ReportModel().Unit), ReportModel().Unit).ToString(ReportModel().Unit.PrecisionArea));
                             htmlBuilder.AddItem(viewModel.GetFactors().RealVector38[i].ToString(ReportModel().Unit.PrecisionPsi));
-                            htmlBuilder.AddItem(viewModel.GetInput().ShellSpallingFactor.ToString(ReportModel().Unit.PrecisionPsi));
+                            htmlBuilder.AddItem(viewModel.GetInput().gjk.ToString(ReportModel().Unit.PrecisionPsi));
                             htmlBuilder.AddItem(viewModel.GetFactors().RealVector40[i].ToString(ReportModel().Unit.PrecisionPsi));
                             htmlBuilder.AddItem(viewModel.GetFactors().RealVector41[i].ToString(ReportModel().Unit.PrecisionPsi));
                             // The sustained-load factor is printed only on the second pass. The
@@ -360,7 +360,7 @@ namespace AnchorReports
                             htmlBuilder.AddItem(Units.UnitConversions.NormalizeToMetric(Units.UnitConversions.NormalizeToMetric(viewModel.GetFactors().RealVector51[i], ReportModel().Unit), ReportModel().Unit).ToString(ReportModel().Unit.PrecisionArea));
                             htmlBuilder.AddItem(Units.UnitConversions.NormalizeToMetric(Units.UnitConversions.NormalizeToMetric(viewModel.GetFactors().RealVector52[i], ReportModel().Unit), ReportModel().Unit).ToString(ReportModel().Unit.PrecisionArea));
                             htmlBuilder.AddItem(viewModel.GetFactors().RealVector53[i].ToString(ReportModel().Unit.PrecisionPsi));
-                            htmlBuilder.AddItem(viewModel.GetInput().ShellSpallingFactor.ToString(ReportModel().Unit.PrecisionPsi));
+                            htmlBuilder.AddItem(viewModel.GetInput().gjk.ToString(ReportModel().Unit.PrecisionPsi));
                             htmlBuilder.AddItem(viewModel.GetFactors().RealVector54[i].ToString(ReportModel().Unit.PrecisionPsi));
                             htmlBuilder.AddItem(viewModel.GetFactors().RealVector55[i].ToString(ReportModel().Unit.PrecisionPsi));
                             htmlBuilder.AddItem(Units.UnitConversions.NormalizeToPoundForce(viewModel.GetFactors().RealVector56[i], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce) + " " + ReportModel().Unit.Force);
@@ -441,7 +441,7 @@ namespace AnchorReports
                                 htmlBuilder.AddItem(Units.UnitConversions.NormalizeToMetric(Units.UnitConversions.NormalizeToMetric(viewModel.GetFactors().RealVector45[anchorIndex], ReportModel().Unit), ReportModel().Unit).ToString(ReportModel().Unit.PrecisionArea));
                                 htmlBuilder.AddItem(Units.UnitConversions.NormalizeToMetric(Units.UnitConversions.NormalizeToMetric(viewModel.GetFactors().RealVector46[anchorIndex], ReportModel().Unit), ReportModel().Unit).ToString(ReportModel().Unit.PrecisionArea));
                                 htmlBuilder.AddItem(viewModel.GetFactors().RealVector47[anchorIndex].ToString(ReportModel().Unit.PrecisionPsi));
-                                htmlBuilder.AddItem(viewModel.GetInput().ShellSpallingFactor.ToString(ReportModel().Unit.PrecisionPsi));
+                                htmlBuilder.AddItem(viewModel.GetInput().gjk.ToString(ReportModel().Unit.PrecisionPsi));
                                 htmlBuilder.AddItem(viewModel.GetFactors().IntVector10[anchorIndex].ToString(ReportModel().Unit.PrecisionPsi));
                                 htmlBuilder.AddItem(viewModel.GetFactors().RealVector66[anchorIndex].ToString(ReportModel().Unit.PrecisionPsi));
                                 htmlBuilder.AddItem(viewModel.GetFactors().IntVector09[anchorIndex].ToString(ReportModel().Unit.PrecisionPsi));
@@ -501,7 +501,7 @@ namespace AnchorReports
                                 htmlBuilder.AddItem(Units.UnitConversions.NormalizeToMetric(Units.UnitConversions.NormalizeToMetric(viewModel.GetFactors().RealVector59[anchorIndex], ReportModel().Unit), ReportModel().Unit).ToString(ReportModel().Unit.PrecisionArea));
                                 htmlBuilder.AddItem(Units.UnitConversions.NormalizeToMetric(Units.UnitConversions.NormalizeToMetric(viewModel.GetFactors().RealVector60[anchorIndex], ReportModel().Unit), ReportModel().Unit).ToString(ReportModel().Unit.PrecisionArea));
                                 htmlBuilder.AddItem(viewModel.GetFactors().RealVector61[anchorIndex].ToString(ReportModel().Unit.PrecisionPsi));
-                                htmlBuilder.AddItem(viewModel.GetInput().ShellSpallingFactor.ToString(ReportModel().Unit.PrecisionPsi));
+                                htmlBuilder.AddItem(viewModel.GetInput().gjk.ToString(ReportModel().Unit.PrecisionPsi));
                                 htmlBuilder.AddItem(viewModel.GetFactors().RealVector69[anchorIndex].ToString(ReportModel().Unit.PrecisionPsi));
                                 htmlBuilder.AddItem(viewModel.GetFactors().RealVector70[anchorIndex].ToString(ReportModel().Unit.PrecisionPsi));
                                 htmlBuilder.AddItem(Units.UnitConversions.NormalizeToPoundForce(viewModel.GetFactors().RealVector62[anchorIndex], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce) + ReportModel().Unit.Force);
@@ -779,7 +779,7 @@ namespace AnchorReports
                             htmlBuilder.AddItem(Units.UnitConversions.NormalizeToMetric(Units.UnitConversions.NormalizeToMetric(viewModel.GetGeometry().ProjectedAreaSide2[i], ReportModel().Unit), ReportModel().Unit).ToString(ReportModel().Unit.PrecisionArea));
                             htmlBuilder.AddItem(Units.UnitConversions.NormalizeToMetric(Units.UnitConversions.NormalizeToMetric(viewModel.GetGeometry().ReferenceAreaSide2[i], ReportModel().Unit), ReportModel().Unit).ToString(ReportModel().Unit.PrecisionArea));
                             htmlBuilder.AddItem(viewModel.GetGeometry().EdgeFactorSide2[i].ToString(ReportModel().Unit.PrecisionPsi));
-                            htmlBuilder.AddItem(viewModel.GetInput().ShellSpallingFactor.ToString(ReportModel().Unit.PrecisionPsi));
+                            htmlBuilder.AddItem(viewModel.GetInput().He4hX962gl.ToString(ReportModel().Unit.PrecisionPsi));
                             htmlBuilder.AddItem(viewModel.GetGeometry().EccentricityFactorSide2[i].ToString(ReportModel().Unit.PrecisionPsi));
                             htmlBuilder.AddItem(viewModel.GetGeometry().CompressionFactorSide2[i].ToString(ReportModel().Unit.PrecisionPsi));
                             htmlBuilder.AddItem(viewModel.GetGeometry().SustainedFactorSide2[i].ToString(ReportModel().Unit.PrecisionPsi));
@@ -838,7 +838,7 @@ namespace AnchorReports
                             htmlBuilder.AddItem(Units.UnitConversions.NormalizeToMetric(Units.UnitConversions.NormalizeToMetric(viewModel.GetGeometry().ProjectedAreaSide1[i], ReportModel().Unit), ReportModel().Unit).ToString(ReportModel().Unit.PrecisionArea));
                             htmlBuilder.AddItem(Units.UnitConversions.NormalizeToMetric(Units.UnitConversions.NormalizeToMetric(viewModel.GetGeometry().ReferenceAreaSide1[i], ReportModel().Unit), ReportModel().Unit).ToString(ReportModel().Unit.PrecisionArea));
                             htmlBuilder.AddItem(viewModel.GetGeometry().EdgeFactorSide1[i].ToString(ReportModel().Unit.PrecisionPsi));
-                            htmlBuilder.AddItem(viewModel.GetInput().ShellSpallingFactor.ToString(ReportModel().Unit.PrecisionPsi));
+                            htmlBuilder.AddItem(viewModel.GetInput().He4hX962gl.ToString(ReportModel().Unit.PrecisionPsi));
                             htmlBuilder.AddItem(viewModel.GetGeometry().EccentricityFactorSide1[i].ToString(ReportModel().Unit.PrecisionPsi));
                             htmlBuilder.AddItem(viewModel.GetGeometry().CompressionFactorSide1[i].ToString(ReportModel().Unit.PrecisionPsi));
                             htmlBuilder.AddItem(Units.UnitConversions.NormalizeToPoundForce(viewModel.GetGeometry().ArcLengthScratch[i], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce) + " " + ReportModel().Unit.Force);
@@ -912,7 +912,7 @@ namespace AnchorReports
                                 htmlBuilder.AddItem(Units.UnitConversions.NormalizeToMetric(Units.UnitConversions.NormalizeToMetric(viewModel.GetGeometry().AnchorProjectedAreaSide2[anchorIndex], ReportModel().Unit), ReportModel().Unit).ToString(ReportModel().Unit.PrecisionArea));
                                 htmlBuilder.AddItem(Units.UnitConversions.NormalizeToMetric(Units.UnitConversions.NormalizeToMetric(viewModel.GetGeometry().AnchorReferenceAreaSide2[anchorIndex], ReportModel().Unit), ReportModel().Unit).ToString(ReportModel().Unit.PrecisionArea));
                                 htmlBuilder.AddItem(viewModel.GetGeometry().AnchorEdgeFactorSide2[anchorIndex].ToString(ReportModel().Unit.PrecisionPsi));
-                                htmlBuilder.AddItem(viewModel.GetInput().ShellSpallingFactor.ToString(ReportModel().Unit.PrecisionPsi));
+                                htmlBuilder.AddItem(viewModel.GetInput().He4hX962gl.ToString(ReportModel().Unit.PrecisionPsi));
                                 htmlBuilder.AddItem(viewModel.GetGeometry().AnchorEccentricityFactorSide2[anchorIndex].ToString(ReportModel().Unit.PrecisionPsi));
                                 htmlBuilder.AddItem(viewModel.GetGeometry().AnchorCompressionFactorSide2[anchorIndex].ToString(ReportModel().Unit.PrecisionPsi));
                                 htmlBuilder.AddItem(viewModel.GetGeometry().AnchorSustainedFactorSide2[anchorIndex].ToString(ReportModel().Unit.PrecisionPsi));
@@ -967,7 +967,7 @@ namespace AnchorReports
                                 htmlBuilder.AddItem(Units.UnitConversions.NormalizeToMetric(Units.UnitConversions.NormalizeToMetric(viewModel.GetGeometry().AnchorProjectedAreaSide1[anchorIndex], ReportModel().Unit), ReportModel().Unit).ToString(ReportModel().Unit.PrecisionArea));
                                 htmlBuilder.AddItem(Units.UnitConversions.NormalizeToMetric(Units.UnitConversions.NormalizeToMetric(viewModel.GetGeometry().AnchorReferenceAreaSide1[anchorIndex], ReportModel().Unit), ReportModel().Unit).ToString(ReportModel().Unit.PrecisionArea));
                                 htmlBuilder.AddItem(viewModel.GetGeometry().AnchorEdgeFactorSide1[anchorIndex].ToString(ReportModel().Unit.PrecisionPsi));
-                                htmlBuilder.AddItem(viewModel.GetInput().ShellSpallingFactor.ToString(ReportModel().Unit.PrecisionPsi));
+                                htmlBuilder.AddItem(viewModel.GetInput().He4hX962gl.ToString(ReportModel().Unit.PrecisionPsi));
                                 htmlBuilder.AddItem(viewModel.GetGeometry().AnchorEccentricityFactorSide1[anchorIndex].ToString(ReportModel().Unit.PrecisionPsi));
                                 htmlBuilder.AddItem(viewModel.GetGeometry().AnchorCompressionFactorSide1[anchorIndex].ToString(ReportModel().Unit.PrecisionPsi));
                                 htmlBuilder.AddItem(Units.UnitConversions.NormalizeToPoundForce(viewModel.GetGeometry().ModalScratchX[anchorIndex], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce) + ReportModel().Unit.Force);

@@ -153,8 +153,8 @@ namespace AnchorReports2 {
                 // UseCorrection, the raw factor value is normalised via the output unit. Otherwise
                 // the precomputed Vrks value is used unconverted.
                 double rkx;
-                if (Z.GetFactors().UseCorrection)
-                    rkx = UnitConversions.NormalizeToPoundForce(Z.Biegung_des_Duebels ? Z.GetFactors().ResistanceBending : Z.GetFactors().ResistanceShear, Z.UnitOutput);
+                if (Z.GetFactors().FlagI)
+                    rkx = UnitConversions.NormalizeToPoundForce(Z.Biegung_des_Duebels ? Z.GetFactors().RealValue58 : Z.GetFactors().RealValue57, Z.UnitOutput);
                 else
                     rkx = Z.Biegung_des_Duebels ? Z.Vrks_Biegung : Z.Vrks_rechn;
 
@@ -165,8 +165,8 @@ namespace AnchorReports2 {
                 {
                     einzelDuebelG.AddItem(StringTable.DecodeString(1087222));
                     einzelDuebelG.AddRow("", StringTable.DecodeString(1087228));
-                    einzelDuebelG.AddItem(StringTable.DecodeString(1087240) + Z.UtilizationTensionSum().ShearPlanes.ToString(StringTable.DecodeString(1087250)));
-                    einzelDuebelG.AddItem(StringTable.DecodeString(1087258) + UnitConversions.ToPoundForce(Z.UtilizationTensionSum().DesignMoment, Z.UnitOutput).ToString(Z.UnitOutput.PrecisionMoment));
+                    einzelDuebelG.AddItem(StringTable.DecodeString(1087240) + Z.UtilizationTensionSum().RealValue29.ToString(StringTable.DecodeString(1087250)));
+                    einzelDuebelG.AddItem(StringTable.DecodeString(1087258) + UnitConversions.ToPoundForce(Z.UtilizationTensionSum().RealValue12, Z.UnitOutput).ToString(Z.UnitOutput.PrecisionMoment));
                     einzelDuebelG.AddItem(StringTable.DecodeString(1087282) + UnitConversions.NormalizeToPoundForce(Z.GetFactors().MaxHorizontalForce, Z.UnitOutput).ToString(Z.UnitOutput.PrecisionForce));
                     einzelDuebelG.AddItem(StringTable.DecodeString(1087316) + UnitConversions.NormalizeToPoundForce(Z.GetInput().LimitForce, Z.UnitOutput).ToString(Z.UnitOutput.PrecisionForce));
                     einzelDuebelG.AddItem(StringTable.DecodeString(1087326) + Z.GetInput().StiffnessFactor.ToString(StringTable.DecodeString(1087334)));
@@ -342,8 +342,8 @@ namespace AnchorReports2 {
                 // rkx must be set before the bending text and both resistance formulas. Corrected
                 // values are normalised via the output unit, while precomputed Vrks values are
                 // used as stored.
-                if (Z.GetGeometry().UseCorrection)
-                    rkx = UnitConversions.NormalizeToPoundForce(Z.Biegung_des_Duebels ? Z.GetGeometry().ResistanceBending : Z.GetGeometry().ResistanceShear, Z.UnitOutput);
+                if (Z.GetGeometry().IsModalPrimary)
+                    rkx = UnitConversions.NormalizeToPoundForce(Z.Biegung_des_Duebels ? Z.GetGeometry().ModalSectionWidth : Z.GetGeometry().ModalSectionDepth, Z.UnitOutput);
                 else
                     rkx = Z.Biegung_des_Duebels ? Z.Vrks_Biegung : Z.Vrks_rechn;
 
@@ -353,8 +353,8 @@ namespace AnchorReports2 {
                 {
                     einzelDuebelG.AddItem(StringTable.DecodeString(1088266));
                     einzelDuebelG.AddRow("", StringTable.DecodeString(1088272));
-                    einzelDuebelG.AddItem(StringTable.DecodeString(1088284) + Z.UtilizationTensionSum().ShearPlanes.ToString(StringTable.DecodeString(1088294)));
-                    einzelDuebelG.AddItem(StringTable.DecodeString(1088302) + UnitConversions.ToPoundForce(Z.UtilizationTensionSum().DesignMoment, Z.UnitOutput).ToString(Z.UnitOutput.PrecisionMoment));
+                    einzelDuebelG.AddItem(StringTable.DecodeString(1088284) + Z.UtilizationTensionSum().SectionCover.ToString(StringTable.DecodeString(1088294)));
+                    einzelDuebelG.AddItem(StringTable.DecodeString(1088302) + UnitConversions.ToPoundForce(Z.UtilizationTensionSum().SectionPerimeter, Z.UnitOutput).ToString(Z.UnitOutput.PrecisionMoment));
                     einzelDuebelG.AddItem(StringTable.DecodeString(1088326) + UnitConversions.NormalizeToPoundForce(Z.GetGeometry().MaxHorizontalForce, Z.UnitOutput).ToString(Z.UnitOutput.PrecisionForce));
                     einzelDuebelG.AddItem(StringTable.DecodeString(1088360) + UnitConversions.NormalizeToPoundForce(Z.GetInput().LimitForce, Z.UnitOutput).ToString(Z.UnitOutput.PrecisionForce));
                     einzelDuebelG.AddItem(StringTable.DecodeString(1088370) + Z.GetInput().StiffnessFactor.ToString(StringTable.DecodeString(1088378)));

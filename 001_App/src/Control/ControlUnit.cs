@@ -485,22 +485,22 @@ namespace Control
         public void RestoreFrom(SeriesState state, string changeName)
         {
             baseValue = state.GetBaseValue();
-            kind = state.GetKind();
-            variant = state.GetVariant();
+            kind = state.GetAnchorType();
+            variant = state.GetBendType();
 
             armed = state.GetArmed();
-            stage = state.GetStage();
+            stage = state.GetBrushStyle();
             limit = state.GetLimit();
-            mode = state.GetMode();
+            mode = state.GetLayoutKind();
 
             rate = state.GetRate();
-            priority = state.GetPriority();
-            channel = state.GetChannel();
+            priority = state.GetIndex();
+            channel = state.GetBondPosition();
 
             enabled = state.GetEnabled();
             gain = state.GetGain();
 
-            profile = state.GetProfile();
+            profile = state.GetBondCondition();
             threshold = state.GetThreshold();
             offset = state.GetOffset();
             span = state.GetSpan();

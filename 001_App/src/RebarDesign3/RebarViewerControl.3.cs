@@ -148,7 +148,7 @@ namespace RebarDesign3
 			// Every child view gets the same member, including null, so all panels show one
 			// selection.
 			PropertyLayoutControl.Element = a;
-			MainRibbon.SetElement(a);
+			MainRibbon.SetViewModel(a);
 			detailView.SetElement(a);
 			Component.SetElement(a);
 			Model.Element = a;
@@ -273,7 +273,7 @@ namespace RebarDesign3
 		public void SetToolTipController(ToolTipController a)
 		{
 			toolTipController = a;
-			MainRibbon.SetToolTipController(a);
+			MainRibbon.ApplyToolTipController(a);
 			Component.SetToolTipController(a);
 			Model.SetToolTipController(a);
 		}

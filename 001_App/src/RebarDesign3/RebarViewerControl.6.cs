@@ -386,9 +386,9 @@ private void RefreshRebarFamilies( object sender, ChangeEventArgs e ) {
             RefreshProperties();
 
             if( galleryGroup == null ) {
-                MainRibbon.tQoh7J9pmV();
+                MainRibbon.ShowSettings();
             } else {
-                MainRibbon.fat();
+                MainRibbon.ShowSummary();
             }
             pendingUpdates--;
         }

@@ -22,44 +22,44 @@ namespace RebarDesign3
                 // is stored. The status text echoes the unconverted number, formatted with the
                 // matching ribbon editor's display format, so it shows what the user typed.
                 GetSelectedElement().BauteilNeu.addForceOrMoment(Units.UnitConversions.ToMetric(EditorHelpers.EditorUtilities.GetEditValueAsDouble(ValueItem), GetSelectedElement().Unit));
-                SendStatusMessage(MainRibbon.NewComponentGroup.Text + Resources2.StringTable.DecodeString(954614) + MainRibbon.NewComponentLabel.Text + Resources2.StringTable.DecodeString(954622) + MainRibbon.NewLoadItem1.Text, string.Format(MainRibbon.NewLoadEdit1.Properties.DisplayFormat.FormatString, EditorHelpers.EditorUtilities.GetEditValueAsDouble(ValueItem)), false);
+                SendStatusMessage(MainRibbon.InsetGroup.Text + Resources2.StringTable.DecodeString(954614) + MainRibbon.FadeStatusLabel.Text + Resources2.StringTable.DecodeString(954622) + MainRibbon.FadeStartItem.Text, string.Format(MainRibbon.NumericInput18.Properties.DisplayFormat.FormatString, EditorHelpers.EditorUtilities.GetEditValueAsDouble(ValueItem)), false);
             }
             if ((int)ApplyButton.Tag == EntityIndexes.NewRemoveTag())
             {
                 GetSelectedElement().BauteilNeu.removeForceOrMoment(Units.UnitConversions.ToMetric(EditorHelpers.EditorUtilities.GetEditValueAsDouble(ValueItem), GetSelectedElement().Unit));
-                SendStatusMessage(MainRibbon.NewComponentGroup.Text + Resources2.StringTable.DecodeString(954628) + MainRibbon.NewComponentLabel.Text + Resources2.StringTable.DecodeString(954636) + MainRibbon.NewLoadItem2.Text, string.Format(MainRibbon.NewLoadEdit2.Properties.DisplayFormat.FormatString, EditorHelpers.EditorUtilities.GetEditValueAsDouble(ValueItem)), false);
+                SendStatusMessage(MainRibbon.InsetGroup.Text + Resources2.StringTable.DecodeString(954628) + MainRibbon.FadeStatusLabel.Text + Resources2.StringTable.DecodeString(954636) + MainRibbon.FadeCancelItem.Text, string.Format(MainRibbon.NumericInput19.Properties.DisplayFormat.FormatString, EditorHelpers.EditorUtilities.GetEditValueAsDouble(ValueItem)), false);
             }
             if ((int)ApplyButton.Tag == EntityIndexes.NewSmearTag())
             {
                 GetSelectedElement().BauteilNeu.addForceOrMomentSmear(Units.UnitConversions.ToMetric(EditorHelpers.EditorUtilities.GetEditValueAsDouble(ValueItem), GetSelectedElement().Unit));
-                SendStatusMessage(MainRibbon.NewComponentGroup.Text + Resources2.StringTable.DecodeString(954642) + MainRibbon.NewComponentLabel.Text + Resources2.StringTable.DecodeString(954650) + MainRibbon.NewLoadItem3.Text, string.Format(MainRibbon.NewLoadEdit3.Properties.DisplayFormat.FormatString, EditorHelpers.EditorUtilities.GetEditValueAsDouble(ValueItem)), false);
+                SendStatusMessage(MainRibbon.InsetGroup.Text + Resources2.StringTable.DecodeString(954642) + MainRibbon.FadeStatusLabel.Text + Resources2.StringTable.DecodeString(954650) + MainRibbon.FadeEndItem.Text, string.Format(MainRibbon.NumericInput20.Properties.DisplayFormat.FormatString, EditorHelpers.EditorUtilities.GetEditValueAsDouble(ValueItem)), false);
             }
             if ((int)ApplyButton.Tag == EntityIndexes.ExistingAddTag())
             {
                 GetSelectedElement().BauteilBestand.addForceOrMoment(Units.UnitConversions.ToMetric(EditorHelpers.EditorUtilities.GetEditValueAsDouble(ValueItem), GetSelectedElement().Unit));
-                SendStatusMessage(MainRibbon.ExistingComponentGroup.Text + Resources2.StringTable.DecodeString(954656) + MainRibbon.ExistingComponentLabel.Text + Resources2.StringTable.DecodeString(954664) + MainRibbon.ExistingLoadItem1.Text, string.Format(MainRibbon.ExistingLoadEdit1.Properties.DisplayFormat.FormatString, EditorHelpers.EditorUtilities.GetEditValueAsDouble(ValueItem)), false);
+                SendStatusMessage(MainRibbon.GroupSupportSettings.Text + Resources2.StringTable.DecodeString(954656) + MainRibbon.FadeHintLabel.Text + Resources2.StringTable.DecodeString(954664) + MainRibbon.FadeHintItem.Text, string.Format(MainRibbon.ColorRedSpin.Properties.DisplayFormat.FormatString, EditorHelpers.EditorUtilities.GetEditValueAsDouble(ValueItem)), false);
             }
             if ((int)ApplyButton.Tag == EntityIndexes.ExistingRemoveTag())
             {
                 GetSelectedElement().BauteilBestand.removeForceOrMoment(Units.UnitConversions.ToMetric(EditorHelpers.EditorUtilities.GetEditValueAsDouble(ValueItem), GetSelectedElement().Unit));
-                SendStatusMessage(MainRibbon.ExistingComponentGroup.Text + Resources2.StringTable.DecodeString(954670) + MainRibbon.ExistingComponentLabel.Text + Resources2.StringTable.DecodeString(954678) + MainRibbon.ExistingLoadItem2.Text, string.Format(MainRibbon.ExistingLoadEdit2.Properties.DisplayFormat.FormatString, EditorHelpers.EditorUtilities.GetEditValueAsDouble(ValueItem)), false);
+                SendStatusMessage(MainRibbon.GroupSupportSettings.Text + Resources2.StringTable.DecodeString(954670) + MainRibbon.FadeHintLabel.Text + Resources2.StringTable.DecodeString(954678) + MainRibbon.FadeToggleItem.Text, string.Format(MainRibbon.ColorGreenSpin.Properties.DisplayFormat.FormatString, EditorHelpers.EditorUtilities.GetEditValueAsDouble(ValueItem)), false);
             }
             if ((int)ApplyButton.Tag == EntityIndexes.ExistingSmearTag())
             {
                 GetSelectedElement().BauteilBestand.addForceOrMomentSmear(Units.UnitConversions.ToMetric(EditorHelpers.EditorUtilities.GetEditValueAsDouble(ValueItem), GetSelectedElement().Unit));
-                SendStatusMessage(MainRibbon.ExistingComponentGroup.Text + Resources2.StringTable.DecodeString(954684) + MainRibbon.ExistingComponentLabel.Text + Resources2.StringTable.DecodeString(954692) + MainRibbon.ExistingLoadItem3.Text, string.Format(MainRibbon.ExistingLoadEdit3.Properties.DisplayFormat.FormatString, EditorHelpers.EditorUtilities.GetEditValueAsDouble(ValueItem)), false);
+                SendStatusMessage(MainRibbon.GroupSupportSettings.Text + Resources2.StringTable.DecodeString(954684) + MainRibbon.FadeHintLabel.Text + Resources2.StringTable.DecodeString(954692) + MainRibbon.FadeResetItem.Text, string.Format(MainRibbon.ColorBlueSpin.Properties.DisplayFormat.FormatString, EditorHelpers.EditorUtilities.GetEditValueAsDouble(ValueItem)), false);
             }
             if ((int)ApplyButton.Tag == EntityIndexes.SupportAddTag())
             {
                 GetSelectedElement().BauteilAuflager.addForceOrMoment(Units.UnitConversions.ToMetric(EditorHelpers.EditorUtilities.GetEditValueAsDouble(ValueItem), GetSelectedElement().Unit));
                 // Support loads report under the existing-component group caption, with the
                 // support label as the middle part of the path.
-                SendStatusMessage(MainRibbon.ExistingComponentGroup.Text + Resources2.StringTable.DecodeString(954698) + MainRibbon.SupportLabel.Text + Resources2.StringTable.DecodeString(954706) + MainRibbon.SupportLoadItem1.Text, string.Format(MainRibbon.SupportLoadEdit1.Properties.DisplayFormat.FormatString, EditorHelpers.EditorUtilities.GetEditValueAsDouble(ValueItem)), false);
+                SendStatusMessage(MainRibbon.GroupSupportSettings.Text + Resources2.StringTable.DecodeString(954698) + MainRibbon.FadeResetLabel.Text + Resources2.StringTable.DecodeString(954706) + MainRibbon.FadeResetButtonItem.Text, string.Format(MainRibbon.ColorAlphaSpin.Properties.DisplayFormat.FormatString, EditorHelpers.EditorUtilities.GetEditValueAsDouble(ValueItem)), false);
             }
             if ((int)ApplyButton.Tag == EntityIndexes.SupportRemoveTag())
             {
                 GetSelectedElement().BauteilAuflager.removeForceOrMoment(Units.UnitConversions.ToMetric(EditorHelpers.EditorUtilities.GetEditValueAsDouble(ValueItem), GetSelectedElement().Unit));
-                SendStatusMessage(MainRibbon.ExistingComponentGroup.Text + Resources2.StringTable.DecodeString(954712) + MainRibbon.SupportLabel.Text + Resources2.StringTable.DecodeString(954720) + MainRibbon.SupportLoadItem2.Text, string.Format(MainRibbon.SupportLoadEdit2.Properties.DisplayFormat.FormatString, EditorHelpers.EditorUtilities.GetEditValueAsDouble(ValueItem)), false);
+                SendStatusMessage(MainRibbon.GroupSupportSettings.Text + Resources2.StringTable.DecodeString(954712) + MainRibbon.FadeResetLabel.Text + Resources2.StringTable.DecodeString(954720) + MainRibbon.FadeApplyItem.Text, string.Format(MainRibbon.HueSpin.Properties.DisplayFormat.FormatString, EditorHelpers.EditorUtilities.GetEditValueAsDouble(ValueItem)), false);
             }
             if ((int)ApplyButton.Tag == EntityIndexes.RebarPointTag())
             {
@@ -101,37 +101,37 @@ namespace RebarDesign3
 
         private void ShowFirstPopup()
         {
-            MainRibbon.ExistingComponentGroup.Expanded = true;
+            MainRibbon.GroupSupportSettings.Expanded = true;
             if (MainTabs.SelectedTabPage == PreviewTabPage)
             {
-                MainRibbon.ExistingPopupEdit1.ShowPopup();
+                MainRibbon.GlowColorEdit.ShowPopup();
             }
         }
 
         private void ShowSecondPopup()
         {
-            MainRibbon.ExistingComponentGroup.Expanded = true;
+            MainRibbon.GroupSupportSettings.Expanded = true;
             if (MainTabs.SelectedTabPage == PreviewTabPage)
             {
-                MainRibbon.ExistingPopupEdit2.ShowPopup();
+                MainRibbon.ShadowColorEdit.ShowPopup();
             }
         }
 
         private void ShowThirdPopup()
         {
-            MainRibbon.NewComponentGroup.Expanded = true;
+            MainRibbon.InsetGroup.Expanded = true;
             if (MainTabs.SelectedTabPage == PreviewTabPage)
             {
-                MainRibbon.NewPopupEdit1.ShowPopup();
+                MainRibbon.BorderTintEdit.ShowPopup();
             }
         }
 
         private void ShowFourthPopup()
         {
-            MainRibbon.NewComponentGroup.Expanded = true;
+            MainRibbon.InsetGroup.Expanded = true;
             if (MainTabs.SelectedTabPage == PreviewTabPage)
             {
-                MainRibbon.NewPopupEdit2.ShowPopup();
+                MainRibbon.BorderColorEdit.ShowPopup();
             }
         }
 

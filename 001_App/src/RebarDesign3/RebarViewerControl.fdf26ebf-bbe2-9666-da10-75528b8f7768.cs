@@ -18,7 +18,7 @@ namespace RebarDesign3
         public void HighlightByTag(string name)
         {
             // Clearing has to come first, so that only the editors for this name stay coloured.
-            MainRibbon.ClearHighlights();
+            MainRibbon.ApplyEditorBackColors();
             switch (name)
             {
                 case "BashModelTree":
@@ -91,7 +91,7 @@ namespace RebarDesign3
                     {
                         this.MainRibbon.BorderWidthSpin.BackColor = highlightColor;
                     }
-                    this.MainRibbon.GlowRadiusSpin.BackColor = highlightColor;
+                    this.MainRibbon.NumericInput17.BackColor = highlightColor;
                     break;
                 case "Effort":
                     this.MainRibbon.BorderEnabledCheck.BackColor = highlightColor;

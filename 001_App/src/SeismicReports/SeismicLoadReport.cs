@@ -181,11 +181,11 @@ namespace SeismicReports
             {
                 if (ReportModel().SeismicCategorie == SeismicCategory.Zone_2)
                 {
-                    html.AddItem(StringTable.DecodeString(1099164) + calculation.GetFactors().RealValue36.ToString(StringTable.DecodeString(1099170)));
+                    html.AddItem(StringTable.DecodeString(1099164) + calculation.GetFactors().RealValue39.ToString(StringTable.DecodeString(1099170)));
                     html.AddItem(StringTable.DecodeString(1099178));
                 }
 
-                html.AddItem(StringTable.DecodeString(1099200) + calculation.GetFactors().AlphaSeismic.ToString(StringTable.DecodeString(1099206)));
+                html.AddItem(StringTable.DecodeString(1099200) + calculation.GetFactors().RealValue40.ToString(StringTable.DecodeString(1099206)));
                 html.AddItem(StringTable.DecodeString(1099214));
             }
 
@@ -205,7 +205,7 @@ namespace SeismicReports
             else
             {
                 html.AddItem(StringTable.DecodeString(1099278) +
-                              (calculation.GetFactors().AlphaSeismic * calculation.GetFactors().RealValue36 * calculation.ShearStrengthSteel / calculation.GetInput().RealValue24).ToString(ReportModel().Unit.PrecisionForce) + StringTable.DecodeString(1099288) + ReportModel().Unit.Force);
+                              (calculation.GetFactors().RealValue40 * calculation.GetFactors().RealValue39 * calculation.ShearStrengthSteel / calculation.GetInput().RealValue24).ToString(ReportModel().Unit.PrecisionForce) + StringTable.DecodeString(1099288) + ReportModel().Unit.Force);
             }
 
             // Ends the two-column block so the summary below starts on its own.
@@ -292,11 +292,11 @@ namespace SeismicReports
             {
                 if (ReportModel().SeismicCategorie == SeismicCategory.Zone_2)
                 {
-                    html.AddItem(StringTable.DecodeString(1099636) + shearCheck.GetGeometry().ModalLimitLow.ToString(StringTable.DecodeString(1099642)));
+                    html.AddItem(StringTable.DecodeString(1099636) + shearCheck.GetGeometry().ModalSeparation.ToString(StringTable.DecodeString(1099642)));
                     html.AddItem(StringTable.DecodeString(1099650));
                 }
 
-                html.AddItem(StringTable.DecodeString(1099672) + shearCheck.GetGeometry().AlphaSeismic.ToString(StringTable.DecodeString(1099678)));
+                html.AddItem(StringTable.DecodeString(1099672) + shearCheck.GetGeometry().ModalOffset.ToString(StringTable.DecodeString(1099678)));
                 html.AddItem(StringTable.DecodeString(1099686));
             }
 
@@ -314,7 +314,7 @@ namespace SeismicReports
             else
             {
                 html.AddItem(StringTable.DecodeString(1099750) +
-                              (shearCheck.GetGeometry().AlphaSeismic * shearCheck.GetGeometry().ModalLimitLow * shearCheck.ShearStrengthSteel / shearCheck.GetInput().SteelArea).ToString(ReportModel().Unit.PrecisionForce) + StringTable.DecodeString(1099760) + ReportModel().Unit.Force);
+                              (shearCheck.GetGeometry().ModalOffset * shearCheck.GetGeometry().ModalSeparation * shearCheck.ShearStrengthSteel / shearCheck.GetInput().SteelArea).ToString(ReportModel().Unit.PrecisionForce) + StringTable.DecodeString(1099760) + ReportModel().Unit.Force);
             }
 
             html.CloseBlock();

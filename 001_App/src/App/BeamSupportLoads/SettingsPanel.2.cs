@@ -85,6 +85,8 @@ namespace App.BeamSupportLoads
         private void OnLocalizerChanged(object a, EventArgs b)
         { RefreshLocalizedText(); }
 
+        private ActiveContext helpProvider;
+
         /// <summary>
         /// Hidden from the designer property grid, so it is set only from code. RegisterHelpTopics
         /// dereferences it, so it must be assigned before a localizer is set.
@@ -92,8 +94,8 @@ namespace App.BeamSupportLoads
         [Browsable(false)]
         public ActiveContext HelpProvider
         {
-            get { return TyitZi0UvK; }
-            set { TyitZi0UvK = value; }
+            get { return helpProvider; }
+            set { helpProvider = value; }
         }
 
         /// <summary>
@@ -118,7 +120,7 @@ namespace App.BeamSupportLoads
             OriginCombo.ToolTipController = a;
             NumericInput06.ToolTipController = a;
             ShadowOffsetSpin.ToolTipController = a;
-            NexfIm4eC5.ToolTipController = a;
+            NumericInput08.ToolTipController = a;
             GammaSpin.ToolTipController = a;
             ExposureSpin.ToolTipController = a;
             NumericInput11.ToolTipController = a;
@@ -134,25 +136,25 @@ namespace App.BeamSupportLoads
             BlurStrengthSpin.ToolTipController = a;
             NumericInput15.ToolTipController = a;
             NoiseSpin.ToolTipController = a;
-            s21f4xpteP.ToolTipController = a;
+            NumericInput17.ToolTipController = a;
             NumericInput18.ToolTipController = a;
             NumericInput19.ToolTipController = a;
             NumericInput20.ToolTipController = a;
             NumericInput21.ToolTipController = a;
-            T4Roe1AKGN.ToolTipController = a;
+            NumericInput22.ToolTipController = a;
             BorderEnabledCheck.ToolTipController = a;
             BorderTintEdit.ToolTipController = a;
             BorderWeightCombo.ToolTipController = a;
             BorderCapCombo.ToolTipController = a;
-            XSDohtisVA.ToolTipController = a;
+            NumericInput23.ToolTipController = a;
             CornerColorEdit.ToolTipController = a;
             BorderInsetSpin.ToolTipController = a;
             NumericInput25.ToolTipController = a;
             GlowStrengthSpin.ToolTipController = a;
-            wYTofbr7u6.ToolTipController = a;
-            rteoiWdW1R.ToolTipController = a;
+            NumericInput29.ToolTipController = a;
+            NumericInput37.ToolTipController = a;
             BorderVisibleCheck.ToolTipController = a;
-            D9gcFtCcbe.ToolTipController = a;
+            BorderColorEdit.ToolTipController = a;
             BorderStyleCombo.ToolTipController = a;
             BorderJoinCombo.ToolTipController = a;
             NumericInput24.ToolTipController = a;
@@ -270,7 +272,7 @@ namespace App.BeamSupportLoads
                 model.GetState().GetText(26203), string.Empty, string.Empty, string.Empty, null, true, 375);
             HelpProvider.PWsRrvfty(lockCheck, string.Empty,
                 model.GetState().GetText(26203), string.Empty, string.Empty, string.Empty, null, true, 375);
-            HelpProvider.PWsRrvfty(XSDohtisVA, string.Empty,
+            HelpProvider.PWsRrvfty(NumericInput23, string.Empty,
                 model.GetState().GetText(26203), string.Empty, string.Empty, string.Empty, null, true, 375);
             HelpProvider.PWsRrvfty(NumericInput24, string.Empty,
                 model.GetState().GetText(26203), string.Empty, string.Empty, string.Empty, null, true, 375);
@@ -296,7 +298,7 @@ namespace App.BeamSupportLoads
                 StringTable.DecodeString(903412) + model.GetState().GetText(26325) + StringTable.DecodeString(903440),
                 StringTable.DecodeString(903464) + model.GetState().GetText(20862) + StringTable.DecodeString(903534), string.Empty, StringTable.DecodeString(903552),
                 MelvaRa.Rebar.Properties.Resources.helpHi16, true, 300);
-            HelpProvider.PWsRrvfty(rteoiWdW1R, model.GetState().GetText(26163), model.GetState().GetText(26372),
+            HelpProvider.PWsRrvfty(NumericInput37, model.GetState().GetText(26163), model.GetState().GetText(26372),
                 StringTable.DecodeString(903598) + model.GetState().GetText(20862) + StringTable.DecodeString(903668), string.Empty, StringTable.DecodeString(903686),
                 MelvaRa.Rebar.Properties.Resources.helpHi16, true, 300);
         }

@@ -77,7 +77,7 @@ namespace App.BeamSupportLoads
 
             // The lower limit is fixed at zero here, while the upper limit comes from the support
             // member's own value, so this field is never allowed to exceed that dimension.
-            EditorBinder.ConfigureSpinEditLength(rteoiWdW1R,
+            EditorBinder.ConfigureSpinEditLength(NumericInput37,
                 GetViewModel().LaengeZugkraftdeckung_le, 0,
                 GetViewModel().BauteilAuflager.GetParameter2(),
                 GetViewModel().Unit, DefaultWidth);
@@ -232,7 +232,7 @@ namespace App.BeamSupportLoads
                 GetViewModel().BauteilBestand.GetPrimaryUnit().GetScale(), 10, 500,
                 GetViewModel().Unit, DefaultWidth);
 
-            EditorBinder.ConfigureSpinEditLength(s21f4xpteP,
+            EditorBinder.ConfigureSpinEditLength(NumericInput17,
                 GetViewModel().BauteilBestand.GetSecondaryUnit().GetScale(), 10, 500,
                 GetViewModel().Unit, DefaultWidth);
 
@@ -306,7 +306,7 @@ namespace App.BeamSupportLoads
                     timeItem.Enabled = true;
                     MarginTopItem.Enabled = GetViewModel().BauteilBestand.GetPrimaryUnit().GetKind() ==
                                             AnchorType.Straight;
-                    lTVcktad8c.Enabled = GetViewModel().BauteilBestand.GetPrimaryUnit().GetKind() ==
+                    MarginRightItem.Enabled = GetViewModel().BauteilBestand.GetPrimaryUnit().GetKind() ==
                                          AnchorType.Hooked;
                     // The summary uses the value cast to Int16 and always uses the default unit
                     // system's length label, whatever unit is active.
@@ -321,7 +321,7 @@ namespace App.BeamSupportLoads
                     endItem.Enabled = false;
                     timeItem.Enabled = false;
                     MarginTopItem.Enabled = false;
-                    lTVcktad8c.Enabled = false;
+                    MarginRightItem.Enabled = false;
                     // Applied only for BySpacing; the other layout kinds do not call it in this
                     // refresh.
                     ApplyFirstComponentLoads();
@@ -336,7 +336,7 @@ namespace App.BeamSupportLoads
                     endItem.Enabled = false;
                     timeItem.Enabled = false;
                     MarginTopItem.Enabled = false;
-                    lTVcktad8c.Enabled = false;
+                    MarginRightItem.Enabled = false;
                     ShadowPresetEdit.EditValue = string.Format(StringTable.DecodeString(904342),
                         GetViewModel().BauteilBestand.GetPrimaryUnit().GetAlternateValue(),
                         GetViewModel().BauteilBestand.GetPrimaryUnit().GetMaxValue(),
@@ -370,7 +370,7 @@ namespace App.BeamSupportLoads
             EditorBinder.tQY6dcucE(ShadowOffsetSpin,
                 GetViewModel().BauteilBestand.GetPrimaryUnit().GetPriority(),
                 GetViewModel().Unit);
-            EditorBinder.ConfigureSpinEditLength(NexfIm4eC5,
+            EditorBinder.ConfigureSpinEditLength(NumericInput08,
                 GetViewModel().BauteilBestand.GetPrimaryUnit().GetThreshold(), 0,
                 GetViewModel().BauteilBestand.GetParameter4(),
                 GetViewModel().Unit, DefaultWidth);
@@ -598,7 +598,7 @@ namespace App.BeamSupportLoads
                 GetViewModel().BauteilNeu.GetRailSpacing(),
                 -0.5 * GetViewModel().BauteilNeu.GetParameter2(),
                 0.5 * GetViewModel().BauteilNeu.GetParameter2(), GetViewModel().Unit, DefaultWidth);
-            EditorBinder.ConfigureSpinEditLength(T4Roe1AKGN,
+            EditorBinder.ConfigureSpinEditLength(NumericInput22,
                 GetViewModel().BauteilNeu.GetRailWidth(),
                 -0.5 * GetViewModel().BauteilNeu.GetParameter6(),
                 0.5 * GetViewModel().BauteilNeu.GetParameter6(),
@@ -732,7 +732,7 @@ namespace App.BeamSupportLoads
                 GetViewModel().BauteilNeu.GetPrimaryUnit().GetKind() == AnchorType.Hooked;
 
             invertCheck.Checked = GetViewModel().BauteilNeu.GetPrimaryUnit().GetEnabled();
-            EditorBinder.ConfigureSpinEditLength(XSDohtisVA,
+            EditorBinder.ConfigureSpinEditLength(NumericInput23,
                 GetViewModel().BauteilNeu.GetPrimaryUnit().GetGain(), 10, 5000,
                 GetViewModel().Unit, DefaultWidth);
             // In Hilfsmittel mode with the flag off, the editor gets an alternative display
@@ -741,10 +741,10 @@ namespace App.BeamSupportLoads
             if (GetViewModel().AutomaticModeResult == AutomaticMode.Hilfsmittel &&
                 !GetViewModel().BauteilNeu.GetPrimaryUnit().GetEnabled())
             {
-                XSDohtisVA.Properties.DisplayFormat.FormatString =
+                NumericInput23.Properties.DisplayFormat.FormatString =
                     StringTable.DecodeString(905046);
             }
-            XSDohtisVA.Enabled = GetViewModel().BauteilNeu.GetPrimaryUnit().GetEnabled();
+            NumericInput23.Enabled = GetViewModel().BauteilNeu.GetPrimaryUnit().GetEnabled();
 
             EditorBinder.ConfigureSpinEditLength(NumericInput35,
                 GetViewModel().BauteilNeu.GetPrimaryUnit().GetRate(), 10, 500,
@@ -811,7 +811,7 @@ namespace App.BeamSupportLoads
                 GetViewModel().BauteilNeu.GetPrimaryUnit().GetSpan(), 0,
                 GetViewModel().BauteilNeu.GetParameter2(),
                 GetViewModel().Unit, DefaultWidth);
-            EditorBinder.ConfigureSpinEditLength(wYTofbr7u6,
+            EditorBinder.ConfigureSpinEditLength(NumericInput29,
                 GetViewModel().BauteilNeu.GetPrimaryUnit().GetWeight(), 0,
                 GetViewModel().BauteilNeu.GetParameter6(),
                 GetViewModel().Unit, DefaultWidth);
@@ -861,7 +861,7 @@ namespace App.BeamSupportLoads
 
             ClipGroup.EndUpdate();
 
-            D9gcFtCcbe.EditValue =
+            BorderColorEdit.EditValue =
                 UnitConversions.ToDensityUnit(GetViewModel().BauteilNeu.GetSecondaryUnit().GetLimit(),
                     GetViewModel().Unit)
                     .ToString(GetViewModel().Unit.PrecisionYieldStress) +

@@ -30,7 +30,7 @@ namespace App.BeamSupportLoads
         private void SetSeparatorsVisibility(LayoutVisibility visibility)
         {
             FadeSeparator.Visibility = visibility;
-            sgOoChyiMd.Visibility = visibility;
+            FadeMiddleSeparator.Visibility = visibility;
             FadeEndSeparator.Visibility = visibility;
             aruoEjD3dy.Visibility = visibility;
             aDeo6hugrQ.Visibility = visibility;

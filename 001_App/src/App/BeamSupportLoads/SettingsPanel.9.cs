@@ -36,7 +36,7 @@ namespace App.BeamSupportLoads
         {
             Double Wert = EditorUtilities.GetEditValueAsDouble(sender);
             this.GetViewModel().LaengeZugkraftdeckung_le = UnitConversions.ToMetric(Wert, this.GetViewModel().Unit);
-            this.RecordSnapshot(InsetGroup.Text + "; " + noteLabel.Text + " " + fadeLabel.Text + " " + lblLaengeZugkraftdeckung.Text.Trim() + " " + BorderEnabledCheck.Text, String.Format(txtLaenge_zg.Properties.DisplayFormat.FormatString, Wert), false);
+            this.RecordSnapshot(InsetGroup.Text + "; " + noteLabel.Text + " " + fadeLabel.Text + " " + fadeItem.Text.Trim() + " " + BorderEnabledCheck.Text, String.Format(NumericInput37.Properties.DisplayFormat.FormatString, Wert), false);
         }
 
         /// <param name="sender">Event-Sender</param>

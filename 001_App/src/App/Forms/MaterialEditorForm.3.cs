@@ -179,7 +179,7 @@ internal partial class MaterialEditorForm : XtraForm, IToolTipHost
 	/// </summary>
 	private int GetNextValue(Group group)
 	{
-		int num = Enumerable.Max(group.Items, (Item item) => item.Description);
+		int num = Enumerable.Max(group.Items, (Item item) => item.Order);
 		return (num + 10) / 10 * 10;
 	}
 

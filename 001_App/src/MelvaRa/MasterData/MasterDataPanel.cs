@@ -214,8 +214,8 @@ namespace MelvaRa.MasterData
 				form.ServerName(App.Formatting.DateTimeFormats.ToCompactDateText(Localization3.AppPaths.hvShLSjsb3()));
 				form.IsOnline(Formatting2.LabelTextFactory.mYB8nhqFN());
 				form.Session(GetProductInfo());
-				form.suOtturQRG(GetCompanyName());
-				form.UnEtwMwio7(LogoImages);
+				form.Mode = GetCompanyName();
+				form.ImageCache = LogoImages;
 				form.ShowDialog();
 			}
 		}
