@@ -277,7 +277,7 @@ namespace AnchorCalculation
                     result.SetIsVariable(true);
                     // The 1.0005 threshold lets utilisation rounded to 100.0% still count as
                     // passing.
-                    result.SetLabel(designer.MaxUtilization < 1.0005
+                    result.SetLabel(designer.MaxUtilization() < 1.0005
                         ? Resources2.StringTable.DecodeString(208272)
                         : Resources2.StringTable.DecodeString(208266));
                 }
@@ -328,7 +328,7 @@ namespace AnchorCalculation
                 if (r.GetIsVariable())
                 {
                     n.PrimaryLoad = r.GetMinimumValue();
-                    n.SecondaryLoad = r.HGoDmen9P();
+                    n.SecondaryLoad = r.GetMaximumValue();
                     n.TertiaryLoad = r.GetFixedValue();
                     if (optimize || close)
                     {

@@ -208,7 +208,7 @@ namespace AnchorDesign6
             // The load angle factor comes from UtilizationTensionSum() rather than GetInput(), but
             // it uses the same decisive edge index.
             report += FillThreeValues(FillOptionalValues(Resources2.StringTable.DecodeString(1043962), string.Empty, Resources2.StringTable.DecodeString(1043978)), FillPlainValue(Resources2.StringTable.DecodeString(1043990)), FillPlainValue(calculation.UtilizationTensionSum().Vector01[calculation.GetInput().CountB - 1].ToString(FirstUnitOutput().PrecisionPsi)));
-            report += FillThreeValues(FillOptionalValues(Resources2.StringTable.DecodeString(1043996), string.Empty, Resources2.StringTable.DecodeString(1044012)), FillPlainValue(Resources2.StringTable.DecodeString(1044024)), FillPlainValue(calculation.GetInput().PsiReinforcement.ToString(FirstUnitOutput().PrecisionPsi)));
+            report += FillThreeValues(FillOptionalValues(Resources2.StringTable.DecodeString(1043996), string.Empty, Resources2.StringTable.DecodeString(1044012)), FillPlainValue(Resources2.StringTable.DecodeString(1044024)), FillPlainValue(calculation.GetInput().KP8hF5RFev.ToString(FirstUnitOutput().PrecisionPsi)));
 
             return (report);
         }

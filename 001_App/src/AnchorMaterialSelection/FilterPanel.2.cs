@@ -285,11 +285,11 @@ namespace AnchorMaterialSelection
             // Every state other than Cracked is treated as uncracked.
             bool isCracked = this.AnchorFilter.ConcreteState == LoadModel.ConcreteStateKind.Cracked;
             if (this.crackedFilter == null) {
-                this.crackedFilter = new FilteredSelection(o => o.IsCracked == isCracked, true);
+                this.crackedFilter = new FilteredSelection(o => (o.ConcreteState == LoadModel.ConcreteStateKind.Cracked) == isCracked, true);
                 this.ContentProvider.AddFilter(this.crackedFilter);
             }
             else {
-                this.ContentProvider.UpdateFilter(this.crackedFilter, o => o.IsCracked == isCracked);
+                this.ContentProvider.UpdateFilter(this.crackedFilter, o => (o.ConcreteState == LoadModel.ConcreteStateKind.Cracked) == isCracked);
             }
         }
     }

@@ -573,5 +573,14 @@ namespace AnchorMaterialSelection
 			}
 			RaiseValueChanged(sender);
 		}
+
+		/// <summary>With a Rebar attachment, only products in a rebar steel quality (the tree's rebar group).</summary>
+		private sealed class RebarFilterState
+		{
+			public bool onlyRebar;
+
+			internal bool AcceptsSteelQuality(IAnchorCatalogItem item) { return !onlyRebar || (item.SteelQuality & (FlagSets.FlagSet.FlagValue)(1099511627776L | 2305843009213693952L)) != 0; }
+			internal bool AcceptsSteelQualityCopy(IAnchorCatalogItem item) { return AcceptsSteelQuality(item); }
+		}
 	}
 }

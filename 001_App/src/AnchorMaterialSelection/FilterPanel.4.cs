@@ -91,13 +91,13 @@ namespace AnchorMaterialSelection {
                 #endregion
                 #region AnchorTechList part 1
 
-                // A primary approval selects the item keyed "0", and any other approval selects
+                // A product with an approval selects the item keyed "0", and one without selects
                 // the item keyed "1".
-                int index1 = anchor.GetApproval().IsPrimary() ? 0 : 1;
+                int index1 = anchor.HasApproval == true ? 0 : 1;
                 approvalChecklist.Properties.Items[index1.ToString()].CheckState = CheckState.Checked;
 
                 #endregion
-                if (anchor.GetApproval().HasSecondary()) {
+                if (anchor.HasFireApproval == true) {
                     approvalChecklist.Properties.Items[StringTable.DecodeString(256374)].CheckState = CheckState.Checked;
                 }
                 if (fixingGroup.CurringTime.HasValue)
@@ -123,7 +123,7 @@ namespace AnchorMaterialSelection {
                 // The node is matched by its integer Tag against the material value.
                 // SingleOrDefault throws if two nodes carry the same tag, and yields null when
                 // none does.
-                DevExpress.XtraTreeList.Nodes.TreeListNode node = this.anchorTree.GetNodeList().SingleOrDefault((DevExpress.XtraTreeList.Nodes.TreeListNode item) => ((int)item.Tag).Equals((int)anchor.GetMaterial()));
+                DevExpress.XtraTreeList.Nodes.TreeListNode node = this.anchorTree.GetNodeList().SingleOrDefault((DevExpress.XtraTreeList.Nodes.TreeListNode item) => ((int)item.Tag).Equals((int)anchor.SteelQuality));
 
                 if (node != null) {
                     node.CheckState = CheckState.Checked;

@@ -192,7 +192,7 @@ namespace AnchorReports2 {
                 // With bending, the design force comes from the factors and is normalised to the
                 // output unit. Without bending, Ve_max is printed as stored. The precision comes
                 // from the report unit, not from Z.UnitOutput.
-                einzelDuebelG.AddItem((Z.Biegung_des_Duebels ? UnitConversions.NormalizeToPoundForce(Z.GetFactors().DesignForceBending, Z.UnitOutput) : Z.Ve_max).ToString(ReportModel().Unit.PrecisionForce));
+                einzelDuebelG.AddItem((Z.Biegung_des_Duebels ? UnitConversions.NormalizeToPoundForce(Z.GetFactors().RealValue56, Z.UnitOutput) : Z.Ve_max).ToString(ReportModel().Unit.PrecisionForce));
                 einzelDuebelG.AddItem(StringTable.DecodeString(1087434));
 
                 if (Z.UtilizationShearMax() > 1.0)
@@ -378,7 +378,7 @@ namespace AnchorReports2 {
 
                 // The bending force is normalised to the output unit, while Ve_max is printed as
                 // stored.
-                einzelDuebelG.AddItem((Z.Biegung_des_Duebels ? UnitConversions.NormalizeToPoundForce(Z.GetGeometry().DesignForceBending, Z.UnitOutput) : Z.Ve_max).ToString(ReportModel().Unit.PrecisionForce));
+                einzelDuebelG.AddItem((Z.Biegung_des_Duebels ? UnitConversions.NormalizeToPoundForce(Z.GetGeometry().ModalStress, Z.UnitOutput) : Z.Ve_max).ToString(ReportModel().Unit.PrecisionForce));
                 einzelDuebelG.AddItem(StringTable.DecodeString(1088478));
 
                 if (Z.UtilizationShearMax() > 1.0)
@@ -418,7 +418,7 @@ namespace AnchorReports2 {
                 {
                     // All three seismic factors are applied for either seismic category, and only
                     // PartialFactor is used. For example, 0.5 * 0.85 * 1.0 * 12.0 / 1.5 = 3.4.
-                    einzelDuebelG.AddItem(StringTable.DecodeString(1088654) + (Z.GetGeometry().ModalLimitLow * Z.GetGeometry().LengthFactor * Z.GetGeometry().SeismicReduction * rkx / Z.GetInput().ConcreteArea).ToString(ReportModel().Unit.PrecisionForce) + StringTable.DecodeString(1088664) + ReportModel().Unit.Force);
+                    einzelDuebelG.AddItem(StringTable.DecodeString(1088654) + (Z.GetGeometry().ModalLimitLow * Z.GetGeometry().ModalTwist * Z.GetGeometry().ModalSkew * rkx / Z.GetInput().ConcreteArea).ToString(ReportModel().Unit.PrecisionForce) + StringTable.DecodeString(1088664) + ReportModel().Unit.Force);
                 }
 
                 // Compacts the body before the utilisation summary is appended.

@@ -63,7 +63,7 @@ namespace BandedGridPages
                 // Mirrors the pressed state onto the page's own band-toggle item, so switching
                 // back to this page restores the same check state. A page without such an item is
                 // skipped.
-                var button = pageGroup.Buttons.SingleOrDefault(
+                var button = pageGroup.Buttons().SingleOrDefault(
                     s => s.HasKind(
                         BarItemKind.BandToggle));
 
@@ -230,7 +230,7 @@ namespace BandedGridPages
             
             RefreshDocumentHeader();
 
-            LoadData();
+            LoadData2();
             
             isBusy = false;
         }

@@ -109,7 +109,7 @@ namespace Catalog {
 		/// afterwards.
 		/// </summary>
 		public object CloneList() {
-			StockList copy = new StockList(Id, Label, Revision);
+			StockList copy = new StockList(Id(), Label(), Revision);
 			// Photo, Thumbnail and Finish copy only the reference, so the copy shares those
 			// objects with the source.
 			copy.Photo = Photo;

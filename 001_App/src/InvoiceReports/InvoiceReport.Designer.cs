@@ -114,7 +114,7 @@ namespace InvoiceReports
         
         protected override void InitReport()
         {
-            int ProjOrbatShowType = GetProjectModel().bmz();
+            int ProjOrbatShowType = GetProjectModel().GetLimit();
 			string str1;
             bool IsBom;
             switch (ProjOrbatShowType)
@@ -258,7 +258,7 @@ namespace InvoiceReports
             }
             else
             {
-                totalQuantityValueCell.Text = string.Format(Resources2.StringTable.DecodeString(395772), positionCount, GetProjectModel().bnb(), positionCount * GetProjectModel().bnb());
+                totalQuantityValueCell.Text = string.Format(Resources2.StringTable.DecodeString(395772), positionCount, GetProjectModel().GetRate(), positionCount * GetProjectModel().GetRate());
             }
 			#endregion
 

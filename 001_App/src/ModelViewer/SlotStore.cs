@@ -6,6 +6,8 @@ namespace ModelViewer
     /// <summary>
     /// The indices of the drawn entities and labels of an anchor plate view, each under its slot,
     /// so that the view can show or hide them later. A slot that was never set holds -1 (none).
+    /// The named indices of the load, moment and axis parts are kept in the numbered slots 41-79
+    /// that the visibility code reads.
     /// </summary>
     public class SlotStore
     {
@@ -29,7 +31,7 @@ namespace ModelViewer
         public void SetItems(int[] value) { items = value; }
         public int[] GetLeaderTextIndices() { return items; }
 
-        public void SetBoltIndex(int value) { Set(value); }
+        public void SetBoltIndex(int value) { Set(value, "SetSlot42"); }
         public void SetCenterMeshIndex(int value) { Set(value); }
         public void SetDimensionAIndex(int value) { Set(value); }
         public void SetDimensionBIndex(int value) { Set(value); }
@@ -54,12 +56,12 @@ namespace ModelViewer
         public void SetDimensionUIndex(int value) { Set(value); }
         public void SetDimensionVIndex(int value) { Set(value); }
         public void SetEdgeMeshDIndex(int value) { Set(value); }
-        public void SetFooterIndex(int value) { Set(value); }
-        public void SetHatchIndex(int value) { Set(value); }
-        public void SetHoleAIndex(int value) { Set(value); }
-        public void SetHoleBIndex(int value) { Set(value); }
-        public void SetHoleCIndex(int value) { Set(value); }
-        public void SetHoleDIndex(int value) { Set(value); }
+        public void SetFooterIndex(int value) { Set(value, "SetSlot79"); }
+        public void SetHatchIndex(int value) { Set(value, "SetSlot65"); }
+        public void SetHoleAIndex(int value) { Set(value, "SetSlot68"); }
+        public void SetHoleBIndex(int value) { Set(value, "SetSlot66"); }
+        public void SetHoleCIndex(int value) { Set(value, "SetSlot67"); }
+        public void SetHoleDIndex(int value) { Set(value, "SetSlot70"); }
         public void SetLeaderAIndex(int value) { Set(value); }
         public void SetLeaderBIndex(int value) { Set(value); }
         public void SetLeaderCIndex(int value) { Set(value); }
@@ -71,42 +73,42 @@ namespace ModelViewer
         public void SetLeaderIIndex(int value) { Set(value); }
         public void SetLeaderJIndex(int value) { Set(value); }
         public void SetLeaderKIndex(int value) { Set(value); }
-        public int GetLoadXArrowIndex() { return Get(); }
-        public void SetLoadXArrowIndex(int value) { Set(value); }
-        public int GetLoadXLabelIndex() { return Get(); }
-        public void SetLoadXLabelIndex(int value) { Set(value); }
-        public int GetLoadXLineIndex() { return Get(); }
-        public void SetLoadXLineIndex(int value) { Set(value); }
-        public int GetLoadYArrowIndex() { return Get(); }
-        public void SetLoadYArrowIndex(int value) { Set(value); }
-        public int GetLoadYLabelIndex() { return Get(); }
-        public void SetLoadYLabelIndex(int value) { Set(value); }
-        public int GetLoadYLineIndex() { return Get(); }
-        public void SetLoadYLineIndex(int value) { Set(value); }
-        public int GetLoadZArrowIndex() { return Get(); }
-        public void SetLoadZArrowIndex(int value) { Set(value); }
-        public int GetLoadZLabelIndex() { return Get(); }
-        public void SetLoadZLabelIndex(int value) { Set(value); }
-        public int GetLoadZLineIndex() { return Get(); }
-        public void SetLoadZLineIndex(int value) { Set(value); }
-        public int GetMomentXArrowIndex() { return Get(); }
-        public void SetMomentXArrowIndex(int value) { Set(value); }
-        public int GetMomentXLabelIndex() { return Get(); }
-        public void SetMomentXLabelIndex(int value) { Set(value); }
-        public int GetMomentXLineIndex() { return Get(); }
-        public void SetMomentXLineIndex(int value) { Set(value); }
-        public int GetMomentYArrowIndex() { return Get(); }
-        public void SetMomentYArrowIndex(int value) { Set(value); }
-        public int GetMomentYLabelIndex() { return Get(); }
-        public void SetMomentYLabelIndex(int value) { Set(value); }
-        public int GetMomentYLineIndex() { return Get(); }
-        public void SetMomentYLineIndex(int value) { Set(value); }
-        public int GetMomentZArrowIndex() { return Get(); }
-        public void SetMomentZArrowIndex(int value) { Set(value); }
-        public int GetMomentZLabelIndex() { return Get(); }
-        public void SetMomentZLabelIndex(int value) { Set(value); }
-        public int GetMomentZLineIndex() { return Get(); }
-        public void SetMomentZLineIndex(int value) { Set(value); }
+        public int GetLoadXArrowIndex() { return Get("GetSlot44"); }
+        public void SetLoadXArrowIndex(int value) { Set(value, "SetSlot44"); }
+        public int GetLoadXLabelIndex() { return Get("GetSlot56"); }
+        public void SetLoadXLabelIndex(int value) { Set(value, "SetSlot56"); }
+        public int GetLoadXLineIndex() { return Get("GetSlot50"); }
+        public void SetLoadXLineIndex(int value) { Set(value, "SetSlot50"); }
+        public int GetLoadYArrowIndex() { return Get("GetSlot45"); }
+        public void SetLoadYArrowIndex(int value) { Set(value, "SetSlot45"); }
+        public int GetLoadYLabelIndex() { return Get("GetSlot57"); }
+        public void SetLoadYLabelIndex(int value) { Set(value, "SetSlot57"); }
+        public int GetLoadYLineIndex() { return Get("GetSlot51"); }
+        public void SetLoadYLineIndex(int value) { Set(value, "SetSlot51"); }
+        public int GetLoadZArrowIndex() { return Get("GetSlot46"); }
+        public void SetLoadZArrowIndex(int value) { Set(value, "SetSlot46"); }
+        public int GetLoadZLabelIndex() { return Get("GetSlot58"); }
+        public void SetLoadZLabelIndex(int value) { Set(value, "SetSlot58"); }
+        public int GetLoadZLineIndex() { return Get("GetSlot52"); }
+        public void SetLoadZLineIndex(int value) { Set(value, "SetSlot52"); }
+        public int GetMomentXArrowIndex() { return Get("GetSlot47"); }
+        public void SetMomentXArrowIndex(int value) { Set(value, "SetSlot47"); }
+        public int GetMomentXLabelIndex() { return Get("GetSlot59"); }
+        public void SetMomentXLabelIndex(int value) { Set(value, "SetSlot59"); }
+        public int GetMomentXLineIndex() { return Get("GetSlot53"); }
+        public void SetMomentXLineIndex(int value) { Set(value, "SetSlot53"); }
+        public int GetMomentYArrowIndex() { return Get("GetSlot48"); }
+        public void SetMomentYArrowIndex(int value) { Set(value, "SetSlot48"); }
+        public int GetMomentYLabelIndex() { return Get("GetSlot60"); }
+        public void SetMomentYLabelIndex(int value) { Set(value, "SetSlot60"); }
+        public int GetMomentYLineIndex() { return Get("GetSlot54"); }
+        public void SetMomentYLineIndex(int value) { Set(value, "SetSlot54"); }
+        public int GetMomentZArrowIndex() { return Get("GetSlot49"); }
+        public void SetMomentZArrowIndex(int value) { Set(value, "SetSlot49"); }
+        public int GetMomentZLabelIndex() { return Get("GetSlot61"); }
+        public void SetMomentZLabelIndex(int value) { Set(value, "SetSlot61"); }
+        public int GetMomentZLineIndex() { return Get("GetSlot55"); }
+        public void SetMomentZLineIndex(int value) { Set(value, "SetSlot55"); }
         public void SetNoteLeaderAIndex(int value) { Set(value); }
         public void SetNoteLeaderBIndex(int value) { Set(value); }
         public void SetNoteLeaderCIndex(int value) { Set(value); }
@@ -118,12 +120,12 @@ namespace ModelViewer
         public void SetNoteLeaderIIndex(int value) { Set(value); }
         public void SetNoteLeaderJIndex(int value) { Set(value); }
         public void SetNoteLeaderKIndex(int value) { Set(value); }
-        public void SetNutIndex(int value) { Set(value); }
-        public void SetPlateIndex(int value) { Set(value); }
-        public void SetRodIndex(int value) { Set(value); }
-        public void SetShadowIndex(int value) { Set(value); }
-        public void SetSideNoteIndex(int value) { Set(value); }
-        public void SetSleeveIndex(int value) { Set(value); }
+        public void SetNutIndex(int value) { Set(value, "SetSlot64"); }
+        public void SetPlateIndex(int value) { Set(value, "SetSlot41"); }
+        public void SetRodIndex(int value) { Set(value, "SetSlot62"); }
+        public void SetShadowIndex(int value) { Set(value, "SetSlot63"); }
+        public void SetSideNoteIndex(int value) { Set(value, "SetSlot78"); }
+        public void SetSleeveIndex(int value) { Set(value, "SetSlot69"); }
         public void SetSlot01(int value) { Set(value); }
         public void SetSlot02(int value) { Set(value); }
         public void SetSlot03(int value) { Set(value); }
@@ -240,10 +242,10 @@ namespace ModelViewer
         public void SetSlot79(int value) { Set(value); }
         public void SetSlot82(int value) { Set(value); }
         public void SetSlot83(int value) { Set(value); }
-        public void SetSubtitleIndex(int value) { Set(value); }
-        public void SetTitleIndex(int value) { Set(value); }
-        public void SetTopNoteIndex(int value) { Set(value); }
-        public void SetWasherIndex(int value) { Set(value); }
+        public void SetSubtitleIndex(int value) { Set(value, "SetSlot76"); }
+        public void SetTitleIndex(int value) { Set(value, "SetSlot77"); }
+        public void SetTopNoteIndex(int value) { Set(value, "SetSlot75"); }
+        public void SetWasherIndex(int value) { Set(value, "SetSlot43"); }
 
         /// <summary>The parts and part groups that the anchor plate view highlights.</summary>
         public int PartIndex1() { return Get("GetPartIndex1"); }

@@ -159,7 +159,7 @@ namespace ProcessSelection {
             foreach(FilterGroup cat in ((FilterableList<FilterGroup>)_catalog).GetItems()) {
                 foreach(FixingGroup ser in cat.GetItems()) {
                     foreach(FireProtectedElement mod in ((FilterableList<FireProtectedElement>)ser).GetItems())
-                        mod.GetSectionData().SetFilterOptions(_filterOptions);
+                        mod.GetSectionData().SetRegion(_filterOptions);
                     }
                 }
             }

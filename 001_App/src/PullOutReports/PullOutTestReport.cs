@@ -264,7 +264,7 @@ namespace PullOutReports
 					builder.AddItem(StringTable.DecodeString(1093394) + calculation.GetFactors().RealVector18[i].ToString(ReportModel().Unit.PrecisionPsi));
 					builder.AddItem(StringTable.DecodeString(1093418) + calculation.GetFactors().RealVector19[i].ToString(ReportModel().Unit.PrecisionPsi));
 					builder.AddItem(StringTable.DecodeString(1093442) + calculation.GetFactors().RealVector20[i].ToString(ReportModel().Unit.PrecisionPsi));
-					builder.AddItem(StringTable.DecodeString(1093466) + calculation.GetInput().UsedLargestTensileStress.ToString(ReportModel().Unit.PrecisionPsi));
+					builder.AddItem(StringTable.DecodeString(1093466) + calculation.GetInput().gjk.ToString(ReportModel().Unit.PrecisionPsi));
 					builder.AddItem(StringTable.DecodeString(1093490) + UnitConversions.NormalizeToPoundForce(calculation.GetFactors().RealVector21[i], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce) + StringTable.DecodeString(1093500) + ReportModel().Unit.Force);
 					builder.EndParagraph();
 
@@ -561,7 +561,7 @@ namespace PullOutReports
 					builder.AddItem(StringTable.DecodeString(1095110) + calculation.GetGeometry().ResidualEnergy[i].ToString(ReportModel().Unit.PrecisionPsi));
 					builder.AddItem(StringTable.DecodeString(1095134) + calculation.GetGeometry().StepEnergy[i].ToString(ReportModel().Unit.PrecisionPsi));
 					builder.AddItem(StringTable.DecodeString(1095158) + calculation.GetGeometry().LineSearchFactor[i].ToString(ReportModel().Unit.PrecisionPsi));
-					builder.AddItem(StringTable.DecodeString(1095182) + calculation.GetInput().LargestTensileStress.ToString(ReportModel().Unit.PrecisionPsi));
+					builder.AddItem(StringTable.DecodeString(1095182) + calculation.GetInput().He4hX962gl.ToString(ReportModel().Unit.PrecisionPsi));
 					builder.AddItem(StringTable.DecodeString(1095206) + UnitConversions.NormalizeToPoundForce(calculation.GetGeometry().ModalScratchT[i], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce) + StringTable.DecodeString(1095216) + ReportModel().Unit.Force);
 					builder.EndParagraph();
 

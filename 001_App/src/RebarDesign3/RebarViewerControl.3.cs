@@ -119,7 +119,7 @@ namespace RebarDesign3
 							// A linear Any check per entry makes the scan quadratic in the number
 							// of distinct ranges, but it keeps one IntervalEntry per min/max pair
 							// without needing an equality comparer.
-							if (!scheduleList.Any((TimingEntry b) => entry.MinTemperature == b.GetMinimum() && entry.MaxTemperature == b.GetMaximum()))
+							if (!scheduleList.Any((TimingEntry b) => entry.MinTemperature == b.ShortTimeValue && entry.MaxTemperature == b.LongTimeValue))
 							{
 								scheduleList.Add(new IntervalEntry(entry.MinTemperature, entry.MaxTemperature));
 							}
@@ -147,11 +147,11 @@ namespace RebarDesign3
 			}
 			// Every child view gets the same member, including null, so all panels show one
 			// selection.
-			PropertyLayoutControl.Element = a;
+			PropertyLayoutControl.Units = a;
 			MainRibbon.SetViewModel(a);
-			detailView.SetElement(a);
-			Component.SetElement(a);
-			Model.Element = a;
+			detailView.SetRebar(a);
+			Component.SetDataSource(a);
+			Model.Component = a;
 			// Forces one refresh with a "CurrentMember" replace change and a null sender.
 			// RefreshRebarFamilies must therefore accept a null sender.
 			RefreshRebarFamilies(null, new ChangeEventArgs("CurrentMember", ChangeKind.Replace));

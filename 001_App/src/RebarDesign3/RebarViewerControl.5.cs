@@ -274,7 +274,7 @@ namespace RebarDesign3
             defaultSettings.SetHitCount(1);
             defaultSettings.SetIsDirty(true);
             defaultSettings.SetKey(GetDisplayName());
-            myXslipReport.ApplyVisibilityRulesWithTitle(GetSelectedNode(), GetSelectedElement(), GetDocumentModel(), defaultSettings, new ImageProvider(GetPageImage), GetLabel());
+            myXslipReport.ApplyVisibilityRulesWithTitle(GetSelectedNode(), (Records3.ProductRecord)(object)GetSelectedElement(), GetDocumentModel(), defaultSettings, new ImageProvider(GetPageImage), GetLabel());
             // The document is created before it is handed to the viewer, and the viewer then shows
             // the finished pages.
             myXslipReport.CreateDocument(true);

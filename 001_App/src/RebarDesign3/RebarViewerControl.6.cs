@@ -62,7 +62,7 @@ private void RefreshRebarFamilies( object sender, ChangeEventArgs e ) {
             anchorageDesigner.ResultCalculated += OnNoteSelected;
             
             try {
-                var selectedFamily = GetDocumentModel().FjmhmK3Tw( GetSelectedElement().RebarFamId );
+                var selectedFamily = GetDocumentModel().FindFamily( GetSelectedElement().RebarFamId );
                 // If the stored family id is not found, the calculation is skipped but the rest of
                 // the panel still refreshes.
                 if( selectedFamily != null )
@@ -195,7 +195,7 @@ private void RefreshRebarFamilies( object sender, ChangeEventArgs e ) {
             CrossPressureItem.EditValue = UnitConversions.ToDensityUnit( GetSelectedElement().Querdruck, GetSelectedElement().Unit );
 
 
-            GetDocumentModel().DXitw90fB( GetSelectedElement().RebarFamId, out RecordList familyManufacturer, out StockList galleryGroup );
+            GetDocumentModel().LocateFamily( GetSelectedElement().RebarFamId, out RecordList familyManufacturer, out StockList galleryGroup );
 
             var galleryItemGroups = new List<DevExpress.XtraBars.Ribbon.GalleryItemGroup>();
             var galleryItemCount = 0;
@@ -215,7 +215,7 @@ private void RefreshRebarFamilies( object sender, ChangeEventArgs e ) {
                         // Ranges are collected without duplicates. An entry is added only when no
                         // existing interval matches its min and max.
                         foreach( var tr in section.GetTemperatureEntries() ) {
-                            if( !temperatureRanges.Any(x => x.kmYhvQQLc(tr.MinTemperature, tr.MaxTemperature) ) )
+                            if( !temperatureRanges.Any(x => x.ShortTimeValue == tr.MinTemperature && x.LongTimeValue == tr.MaxTemperature ) )
                                 temperatureRanges.Add( new  IntervalEntry( tr.MinTemperature, tr.MaxTemperature ) );
                         }
 

@@ -26,7 +26,7 @@ namespace RebarDesign3
         {
             Calculation.AnchorageDesigner designer = new Calculation.AnchorageDesigner(GetSelectedElement());
 
-            Catalog.StockList rebarFamily = GetDocumentModel().FindRebarFamily(GetSelectedElement().RebarFamId);
+            Catalog.StockList rebarFamily = GetDocumentModel().FindFamily(GetSelectedElement().RebarFamId);
             // When the rebar family is missing or UpdateAnchorages returns false, the else branch
             // blanks all four captions, disables editing and deleting, and hides the document tab.
             // The tooltip and measurement-panel code below still runs in that case.

@@ -162,7 +162,7 @@ namespace RebarDesign3
 
         private void OnOpenRebarClick(object sender, ItemClickEventArgs e)
         {
-            Catalog.StockList family = GetDocumentModel().FindRebarFamily(GetSelectedElement().RebarFamId);
+            Catalog.StockList family = GetDocumentModel().FindFamily(GetSelectedElement().RebarFamId);
             Calculation.AnchorageDesigner designer = new Calculation.AnchorageDesigner(GetSelectedElement());
             designer.Execute(family);
         }

@@ -235,7 +235,7 @@ namespace SeismicReports2
                 builder.AddItem(DecodeString(1097054) + UnitConversions.NormalizeToMetric(UnitConversions.NormalizeToMetric(calc.GetFactors().RealVector25[i], ReportModel().Unit), ReportModel().Unit).ToString(ReportModel().Unit.PrecisionArea));
                 builder.AddItem(DecodeString(1097080) + UnitConversions.NormalizeToMetric(UnitConversions.NormalizeToMetric(calc.GetFactors().RealVector26[i], ReportModel().Unit), ReportModel().Unit).ToString(ReportModel().Unit.PrecisionArea));
                 builder.AddItem(DecodeString(1097090) + calc.GetFactors().RealVector27[i].ToString(ReportModel().Unit.PrecisionPsi));
-                builder.AddItem(DecodeString(1097116) + calc.GetInput().ConcreteStrength.ToString(ReportModel().Unit.PrecisionPsi));
+                builder.AddItem(DecodeString(1097116) + calc.GetInput().s8rBlHxDa.ToString(ReportModel().Unit.PrecisionPsi));
                 builder.AddItem(DecodeString(1097140) + calc.GetFactors().RealVector28[i].ToString(ReportModel().Unit.PrecisionPsi));
                 builder.AddItem(DecodeString(1097164) + calc.GetFactors().RealVector29[i].ToString(ReportModel().Unit.PrecisionPsi));
                 builder.AddItem(DecodeString(1097188) + calc.GetFactors().RealVector30[i].ToString(ReportModel().Unit.PrecisionPsi));
@@ -453,7 +453,7 @@ namespace SeismicReports2
                 builder.AddItem(DecodeString(1098142) + UnitConversions.NormalizeToMetric(UnitConversions.NormalizeToMetric(check.GetGeometry().ReferenceVector[i], ReportModel().Unit), ReportModel().Unit).ToString(ReportModel().Unit.PrecisionArea));
                 builder.AddItem(DecodeString(1098168) + UnitConversions.NormalizeToMetric(UnitConversions.NormalizeToMetric(check.GetGeometry().UnbalancedVector[i], ReportModel().Unit), ReportModel().Unit).ToString(ReportModel().Unit.PrecisionArea));
                 builder.AddItem(DecodeString(1098178) + check.GetGeometry().BalancedVector[i].ToString(ReportModel().Unit.PrecisionPsi));
-                builder.AddItem(DecodeString(1098204) + check.GetInput().ConcreteStrength.ToString(ReportModel().Unit.PrecisionPsi));
+                builder.AddItem(DecodeString(1098204) + check.GetInput().P8OWBgdvG.ToString(ReportModel().Unit.PrecisionPsi));
                 builder.AddItem(DecodeString(1098228) + check.GetGeometry().ResidualWork[i].ToString(ReportModel().Unit.PrecisionPsi));
                 builder.AddItem(DecodeString(1098252) + check.GetGeometry().IncrementWork[i].ToString(ReportModel().Unit.PrecisionPsi));
                 builder.AddItem(DecodeString(1098276) + check.GetGeometry().ModalScratchV[i].ToString(ReportModel().Unit.PrecisionPsi));

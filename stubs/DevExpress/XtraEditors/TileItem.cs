@@ -185,7 +185,7 @@ namespace DevExpress.XtraEditors
         public TileItem SelectedItem { get; set; }
         public int RowCount { get; set; }
         public int Position { get; set; }
-        public int ItemPadding { get; set; }
+        public Padding ItemPadding { get; set; }
         public int IndentBetweenGroups { get; set; }
         public TileItemImageScaleMode ItemImageScaleMode { get; set; }
         public TileItemContentAlignment ItemImageAlignment { get; set; }

@@ -73,6 +73,7 @@ namespace DevExpress.XtraTab
         public event TabPageChangedEventHandler SelectedPageChanged;
         public new XtraTabPageCollection TabPages { get; }
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel(null);
+        public new AppearanceObject Appearance { get; } = new AppearanceObject();
         public PageAppearance AppearancePage { get; } = new PageAppearance();
         public TabOrientation HeaderOrientation { get; set; }
         public DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
@@ -89,7 +90,7 @@ namespace DevExpress.XtraTab
                 bool hide = value == DefaultBoolean.False;
                 SizeMode = hide ? TabSizeMode.Fixed : TabSizeMode.Normal;
                 ItemSize = hide ? new Size(0, 1) : new Size(0, 18);
-                Appearance = hide ? TabAppearance.FlatButtons : TabAppearance.Normal;
+                base.Appearance = hide ? TabAppearance.FlatButtons : TabAppearance.Normal;
             }
         }
         DefaultBoolean showTabHeader;

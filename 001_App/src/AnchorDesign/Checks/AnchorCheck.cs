@@ -591,7 +591,7 @@ namespace AnchorDesign.Checks
             {
                 case -2:
                 case -1:
-                    num2 = this.ShearResistance().GetMinValueBound();
+                    num2 = this.ShearResistance().GetMinValue();
                     break;
                 case 1:
                 case 2:

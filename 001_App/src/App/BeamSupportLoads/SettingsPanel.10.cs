@@ -112,7 +112,7 @@ namespace App.BeamSupportLoads
             {
                 RecordList family;
                 StockList stock;
-                GetModel().GetRebarFamily(GetViewModel().RebarFamId, out family, out stock);
+                GetModel().LocateFamily(GetViewModel().RebarFamId, out family, out stock);
                 if (stock != null)
                 {
                     foreach (RecordBase record in stock)
@@ -245,7 +245,7 @@ namespace App.BeamSupportLoads
                 default:
                     // Any drilling kind without a case here throws. A new DrillingRebarKind value
                     // needs its own summary text.
-                    throw new ArgumentOutOfRangeException(ThemePalette.ThemeColors.InvalidValuePrefix + StringTable.DecodeString(910048));
+                    throw new ArgumentOutOfRangeException(ThemePalette.ThemeColors.StoredText + StringTable.DecodeString(910048));
             }
 
             // The drilling guide flag picks one of two texts. The early return keeps the unguided

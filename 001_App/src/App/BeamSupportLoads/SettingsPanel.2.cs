@@ -204,11 +204,11 @@ namespace App.BeamSupportLoads
             FadeStatusLabel.Text = model.GetState().GetText(26075);
             FadeStartItem.Text = model.GetState().GetText(26074);
             FadeCancelItem.Text = model.GetState().GetText(26073);
-            vntoZ3b5kF.Text = model.GetState().GetText(26072);
+            FadeEndItem.Text = model.GetState().GetText(26072);
             durationLabel.Text = model.GetState().GetText(26070);
             LabelSupportStart.Text = model.GetState().GetText(26076);
             directionLabel.Text = model.GetState().GetText(26076);
-            BjatIvsNm3.Text = model.GetState().GetText(26077);
+            displayLabel.Text = model.GetState().GetText(26077);
             speedLabel.Text = model.GetState().GetText(26077);
             fontLabel.Text = model.GetState().GetText(26078);
             brightnessLabel.Text = model.GetState().GetText(26078);

@@ -367,7 +367,7 @@ namespace App.BeamSupportLoads
                 GetViewModel().BauteilBestand.GetPrimaryUnit().GetRate(), 10,
                 GetViewModel().BauteilBestand.GetParameter2(),
                 GetViewModel().Unit, DefaultWidth);
-            EditorBinder.tQY6dcucE(ShadowOffsetSpin,
+            EditorBinder.SetTextEditIntValue(ShadowOffsetSpin,
                 GetViewModel().BauteilBestand.GetPrimaryUnit().GetPriority(),
                 GetViewModel().Unit);
             EditorBinder.ConfigureSpinEditLength(NumericInput08,
@@ -538,7 +538,7 @@ namespace App.BeamSupportLoads
                 GetViewModel().BauteilBestand.GetSecondaryUnit().GetRate(), 10,
                 GetViewModel().BauteilBestand.GetParameter2(),
                 GetViewModel().Unit, DefaultWidth);
-            EditorBinder.tQY6dcucE(BorderWidthSpin,
+            EditorBinder.SetTextEditIntValue(BorderWidthSpin,
                 GetViewModel().BauteilBestand.GetSecondaryUnit().GetPriority(),
                 GetViewModel().Unit);
             EditorBinder.ConfigureSpinEditLength(BlurRadiusSpin,
@@ -607,7 +607,7 @@ namespace App.BeamSupportLoads
             // Both items start hidden, and each connection type below shows exactly one of them
             // again.
             FadeCancelItem.Visibility = LayoutVisibility.Never;
-            vntoZ3b5kF.Visibility = LayoutVisibility.Never;
+            FadeEndItem.Visibility = LayoutVisibility.Never;
 
             // A second switch on the connection type; it runs after the editors of the new member
             // are configured, and only ZugrundTeilweisRiss shows the separators.
@@ -615,12 +615,12 @@ namespace App.BeamSupportLoads
             {
                 case ConnectionType.Einstabanschluss:
                     easingItem.Enabled = true;
-                    vntoZ3b5kF.Visibility = LayoutVisibility.Always;
+                    FadeEndItem.Visibility = LayoutVisibility.Always;
                     SetSeparatorsVisibility(LayoutVisibility.Never);
                     break;
                 case ConnectionType.Manschette:
                     easingItem.Enabled = true;
-                    vntoZ3b5kF.Visibility = LayoutVisibility.Always;
+                    FadeEndItem.Visibility = LayoutVisibility.Always;
                     SetSeparatorsVisibility(LayoutVisibility.Never);
                     break;
                 case ConnectionType.InterneVerankerung:
@@ -640,12 +640,12 @@ namespace App.BeamSupportLoads
                     break;
                 case ConnectionType.U_Schleife:
                     easingItem.Enabled = false;
-                    vntoZ3b5kF.Visibility = LayoutVisibility.Always;
+                    FadeEndItem.Visibility = LayoutVisibility.Always;
                     SetSeparatorsVisibility(LayoutVisibility.Never);
                     break;
                 case ConnectionType.ZugrundTeilweisRiss:
                     easingItem.Enabled = true;
-                    vntoZ3b5kF.Visibility = LayoutVisibility.Always;
+                    FadeEndItem.Visibility = LayoutVisibility.Always;
                     SetSeparatorsVisibility(LayoutVisibility.Always);
                     break;
                 default:
@@ -799,7 +799,7 @@ namespace App.BeamSupportLoads
                     ? StringTable.DecodeString(905254)
                     : StringTable.DecodeString(905244);
 
-            EditorBinder.tQY6dcucE(BorderInsetSpin,
+            EditorBinder.SetTextEditIntValue(BorderInsetSpin,
                 GetViewModel().BauteilNeu.GetPrimaryUnit().GetPriority(),
                 GetViewModel().Unit);
 
@@ -937,7 +937,7 @@ namespace App.BeamSupportLoads
                 AnchorType.Straight
                     ? StringTable.DecodeString(905590)
                     : StringTable.DecodeString(905580);
-            EditorBinder.tQY6dcucE(BorderRadiusSpin,
+            EditorBinder.SetTextEditIntValue(BorderRadiusSpin,
                 GetViewModel().BauteilNeu.GetSecondaryUnit().GetPriority(),
                 GetViewModel().Unit);
             EditorBinder.ConfigureSpinEditLength(GlowSizeSpin,

@@ -320,7 +320,7 @@ namespace App.BeamSupportLoads
                 GetViewModel().BauteilBestand.GetPrimaryUnit().SetStage(GetViewModel().Unit == Units2.UnitSystem.CreateDefaultUnits() ? DisplayModels.BrushStyle.ONE : DisplayModels.BrushStyle.FOUR);
                 GetViewModel().BauteilBestand.GetSecondaryUnit().SetStage(GetViewModel().Unit == Units2.UnitSystem.CreateDefaultUnits() ? DisplayModels.BrushStyle.ONE : DisplayModels.BrushStyle.FOUR);
                 GetViewModel().EndUpdate();
-                RecordSnapshot(GroupSupportSettings.Text + Resources2.StringTable.DecodeString(905776) + BjatIvsNm3.Text,
+                RecordSnapshot(GroupSupportSettings.Text + Resources2.StringTable.DecodeString(905776) + displayLabel.Text,
                     GlowColorEdit.Text, false);
             }
         }
@@ -336,7 +336,7 @@ namespace App.BeamSupportLoads
                 GetViewModel().BauteilBestand.GetPrimaryUnit().SetStage(GetViewModel().Unit == Units2.UnitSystem.CreateDefaultUnits() ? DisplayModels.BrushStyle.TWO : DisplayModels.BrushStyle.FIVE);
                 GetViewModel().BauteilBestand.GetSecondaryUnit().SetStage(GetViewModel().Unit == Units2.UnitSystem.CreateDefaultUnits() ? DisplayModels.BrushStyle.TWO : DisplayModels.BrushStyle.FIVE);
                 GetViewModel().EndUpdate();
-                RecordSnapshot(GroupSupportSettings.Text + Resources2.StringTable.DecodeString(905784) + BjatIvsNm3.Text,
+                RecordSnapshot(GroupSupportSettings.Text + Resources2.StringTable.DecodeString(905784) + displayLabel.Text,
                     GlowColorEdit.Text, false);
             }
         }
@@ -352,7 +352,7 @@ namespace App.BeamSupportLoads
                 GetViewModel().BauteilBestand.GetPrimaryUnit().SetStage(DisplayModels.BrushStyle.THREE);
                 GetViewModel().BauteilBestand.GetSecondaryUnit().SetStage(DisplayModels.BrushStyle.THREE);
                 GetViewModel().EndUpdate();
-                RecordSnapshot(GroupSupportSettings.Text + Resources2.StringTable.DecodeString(905792) + BjatIvsNm3.Text,
+                RecordSnapshot(GroupSupportSettings.Text + Resources2.StringTable.DecodeString(905792) + displayLabel.Text,
                     CheckFixedLoad.Text + Resources2.StringTable.DecodeString(905800) + GlowColorEdit.Text, false);
             }
         }
@@ -370,7 +370,7 @@ namespace App.BeamSupportLoads
             GetViewModel().BauteilBestand.GetPrimaryUnit().SetLimit(scaledValue);
             GetViewModel().BauteilBestand.GetSecondaryUnit().SetLimit(scaledValue);
             GetViewModel().EndUpdate();
-            RecordSnapshot(GroupSupportSettings.Text + Resources2.StringTable.DecodeString(905806) + BjatIvsNm3.Text,
+            RecordSnapshot(GroupSupportSettings.Text + Resources2.StringTable.DecodeString(905806) + displayLabel.Text,
                 CheckFixedLoad.Text + Resources2.StringTable.DecodeString(905814) + GlowColorEdit.Text, false);
         }
     }

@@ -288,7 +288,7 @@ namespace App.BeamSupportLoads
                 GetViewModel().BauteilBestand.GetPrimaryUnit().SetStage(GetViewModel().Unit == UnitSystem.CreateDefaultUnits() ? DisplayModels.BrushStyle.Metric : DisplayModels.BrushStyle.Imperial);
                 ((BatchNotifier)GetViewModel()).EndUpdate();
 
-                RecordSnapshot(GroupSupportSettings.Text + " / " + unitSelectionLabel.Text,
+                RecordSnapshot(GroupSupportSettings.Text + " / " + displayLabel.Text,
                                ShadowColorEdit.Text, false);
             }
         }

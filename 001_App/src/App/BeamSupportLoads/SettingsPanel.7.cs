@@ -33,7 +33,7 @@ namespace App.BeamSupportLoads
 
                 // The log is written after EndUpdate, so an entry appears only once the batch has
                 // finished.
-                RecordSnapshot(GroupSupportSettings.Text + StringTable.DecodeString(906532) + roundingLabel.Text, ShadowColorEdit.Text, false);
+                RecordSnapshot(GroupSupportSettings.Text + StringTable.DecodeString(906532) + displayLabel.Text, ShadowColorEdit.Text, false);
             }
         }
 
@@ -50,7 +50,7 @@ namespace App.BeamSupportLoads
                 GetViewModel().BauteilBestand.GetPrimaryUnit().SetStage(DisplayModels.BrushStyle.planed);
                 ((BatchNotifier)(object)GetViewModel()).EndUpdate();
 
-                RecordSnapshot(GroupSupportSettings.Text + StringTable.DecodeString(906540) + roundingLabel.Text,
+                RecordSnapshot(GroupSupportSettings.Text + StringTable.DecodeString(906540) + displayLabel.Text,
                     retryEnabledCheck.Text + StringTable.DecodeString(906548) + ShadowColorEdit.Text, false);
             }
         }
@@ -68,7 +68,7 @@ namespace App.BeamSupportLoads
             GetViewModel().BauteilBestand.GetSecondaryUnit().SetLimit(currentInput);
             GetViewModel().BauteilBestand.GetPrimaryUnit().SetLimit(currentInput);
             ((BatchNotifier)(object)GetViewModel()).EndUpdate();
-            RecordSnapshot(GroupSupportSettings.Text + StringTable.DecodeString(906554) + roundingLabel.Text,
+            RecordSnapshot(GroupSupportSettings.Text + StringTable.DecodeString(906554) + displayLabel.Text,
                 retryEnabledCheck.Text + StringTable.DecodeString(906562) + ShadowColorEdit.Text, false);
         }
 

@@ -129,7 +129,7 @@ namespace App.BeamSupportLoads {
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         void ShowStockMinimum(object a, System.EventArgs b) {
-            double c = this.ToDoubleOrNaN(a);
+            double c = ToDoubleOrNaN(a);
             this.GetViewModel().BauteilNeu.GetPrimaryUnit().SetBaseValue(c);
             this.RecordSnapshot(this.InsetGroup.Text + Resources2.StringTable.DecodeString(907386) + this.brightnessLabel.Text + Resources2.StringTable.DecodeString(907394) + this.BorderEnabledCheck.Text, this.BorderWeightCombo.Text, false);
         }

@@ -20,7 +20,7 @@ namespace App.BeamSupportLoads
             // The editor shows values in the current unit system; the model always stores metric
             // values, so the value is converted before it is stored.
             Double Wert = EditorUtilities.GetEditValueAsDouble(sender);
-            this.GetViewModel().BauteilNeu.GetPrimaryUnit().SetNetLength(UnitConversions.ToMetric(Wert, this.GetViewModel().Unit));
+            this.GetViewModel().BauteilNeu.GetPrimaryUnit().SetWeight(UnitConversions.ToMetric(Wert, this.GetViewModel().Unit));
             // The log entry uses the value as entered, formatted with the editor's display format,
             // so it matches what the user saw.
             this.RecordSnapshot(InsetGroup.Text + "; " + noteLabel.Text + " " + pinLabel.Text + " " + rightItem.Text.Trim() + " " + BorderEnabledCheck.Text, String.Format(NumericInput29.Properties.DisplayFormat.FormatString, Wert), false);
@@ -68,7 +68,7 @@ namespace App.BeamSupportLoads
                 this.GetViewModel().BauteilNeu.GetSecondaryUnit().SetStage(this.GetViewModel().Unit == UnitSystem.CreateDefaultUnits() ? DisplayModels.BrushStyle.PresetOne : DisplayModels.BrushStyle.PresetOneAlternate);
                 this.GetViewModel().BauteilNeu.GetPrimaryUnit().SetStage(this.GetViewModel().Unit == UnitSystem.CreateDefaultUnits() ? DisplayModels.BrushStyle.PresetOne : DisplayModels.BrushStyle.PresetOneAlternate);
                 this.GetViewModel().EndUpdate();
-                this.RecordSnapshot(InsetGroup.Text + "; " + speedLabel.Text, standardLabel.Text, false);
+                this.RecordSnapshot(InsetGroup.Text + "; " + speedLabel.Text, BorderColorEdit.Text, false);
             }
         }
 
@@ -83,7 +83,7 @@ namespace App.BeamSupportLoads
                 this.GetViewModel().BauteilNeu.GetSecondaryUnit().SetStage(this.GetViewModel().Unit == UnitSystem.CreateDefaultUnits() ? DisplayModels.BrushStyle.PresetTwo : DisplayModels.BrushStyle.PresetTwoAlternate);
                 this.GetViewModel().BauteilNeu.GetPrimaryUnit().SetStage(this.GetViewModel().Unit == UnitSystem.CreateDefaultUnits() ? DisplayModels.BrushStyle.PresetTwo : DisplayModels.BrushStyle.PresetTwoAlternate);
                 this.GetViewModel().EndUpdate();
-                this.RecordSnapshot(InsetGroup.Text + "; " + speedLabel.Text, standardLabel.Text, false);
+                this.RecordSnapshot(InsetGroup.Text + "; " + speedLabel.Text, BorderColorEdit.Text, false);
             }
         }
 
@@ -99,7 +99,7 @@ namespace App.BeamSupportLoads
                 this.GetViewModel().BauteilNeu.GetSecondaryUnit().SetStage(DisplayModels.BrushStyle.PresetThree);
                 this.GetViewModel().BauteilNeu.GetPrimaryUnit().SetStage(DisplayModels.BrushStyle.PresetThree);
                 this.GetViewModel().EndUpdate();
-                this.RecordSnapshot(InsetGroup.Text + "; " + speedLabel.Text, ClipEnabledCheck.Text + " " + standardLabel.Text, false);
+                this.RecordSnapshot(InsetGroup.Text + "; " + speedLabel.Text, ClipEnabledCheck.Text + " " + BorderColorEdit.Text, false);
             }
         }
 
@@ -115,7 +115,7 @@ namespace App.BeamSupportLoads
             this.GetViewModel().BauteilNeu.GetSecondaryUnit().SetLimit(Wert);
             this.GetViewModel().BauteilNeu.GetPrimaryUnit().SetLimit(Wert);
             this.GetViewModel().EndUpdate();
-            this.RecordSnapshot(InsetGroup.Text + "; " + speedLabel.Text, ClipEnabledCheck.Text + " " + standardLabel.Text, false);
+            this.RecordSnapshot(InsetGroup.Text + "; " + speedLabel.Text, ClipEnabledCheck.Text + " " + BorderColorEdit.Text, false);
         }
 
         /// <param name="sender">Event-Sender</param>
@@ -125,7 +125,7 @@ namespace App.BeamSupportLoads
         {
             // Unlike the length and force handlers, the spacing is passed on without unit
             // conversion, and it may be NaN.
-            Double Wert = this.ToDoubleOrNaN(sender);
+            Double Wert = ToDoubleOrNaN(sender);
             this.GetViewModel().BauteilNeu.GetSecondaryUnit().SetBaseValue(Wert);
             // The log entry records the combo text, not the number that was stored.
             this.RecordSnapshot(InsetGroup.Text + "; " + brightnessLabel.Text + " " + BorderVisibleCheck.Text, BorderStyleCombo.Text, false);
@@ -322,7 +322,7 @@ namespace App.BeamSupportLoads
             this.MarginLeftItem.Visibility = VisIq;
             this.rateItem.Visibility = VisIsI;
             this.timeItem.Visibility = VisIc;
-            this.limitItem.Visibility = VisIc;
+            this.MarginRightItem.Visibility = VisIc;
             this.clampItem.Visibility = VisIq;
             this.MarginBottomItem.Visibility = VisIq;
             this.previewItem.Visibility = VisIsI;

@@ -72,7 +72,7 @@ namespace App.Forms2
                 editor.SetEditMode(cx.EditMode.EditFamily);
                 editor.SetDialogOutcome(ay.DialogOutcome.InitNeu);
                 editor.SetEntryData(family);
-                editor.SetExistingEntries(CreateFamilyList());
+                editor.SetExistingEntries(CreateEntryList());
                 editor.SetMaxLength(document.MaxTextLength);
                 editor.ShowDialog();
                 family = editor.GetEntryData();
@@ -111,7 +111,7 @@ namespace App.Forms2
                 editor.SetEditMode(cx.EditMode.CopyFamily);
                 editor.SetDialogOutcome(ay.DialogOutcome.InitNeu);
                 editor.SetEntryData(copy);
-                editor.SetExistingEntries(CreateFamilyList());
+                editor.SetExistingEntries(CreateEntryList());
                 editor.SetMaxLength(document.MaxTextLength);
                 editor.ShowDialog();
                 copy = editor.GetEntryData();

@@ -120,7 +120,7 @@ namespace App.Forms2 {
                 text.AppendLine();
                 text.AppendFormat(formats[Resources2.StringTable.DecodeString(446580)], App.Utilities.AppHelper.LookupOrPrefix(captionTexts, Resources2.StringTable.DecodeString(446606)));
                 text.AppendFormat(formats[Resources2.StringTable.DecodeString(446634)], record.GetLabel());
-                var date = record.Secr8Hig6();
+                var date = record.GetExpiresAt();
 
                 if (date != null) {
                     text.Append(Resources2.StringTable.DecodeString(446654));

@@ -480,5 +480,10 @@ namespace App.Forms2
                 RegisterToolTips();
             }
         }
+
+        private Reporting.ReportDocument GetActiveDocument()
+        {
+            return document;
+        }
     }
 }

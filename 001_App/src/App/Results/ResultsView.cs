@@ -182,10 +182,10 @@ namespace App.Results
             _setBlazeError(ErrorFlags.Flag65536, itemMargin3, lblMargin3);
             this._setBlazeFlagError(ErrorFlags.Flag64, itemApplyThickness);
 
-            this._showBlazeError(_result.Messages.tfj6Q7opP(), itemEdgeDistance0);
-            this._showBlazeError(_result.Messages.rEg9AOZHL(), itemEdgeDistance1);
-            this._showBlazeError(_result.Messages.WBlxodHVk(), itemEdgeDistance2);
-            this._showBlazeError(_result.Messages.kt10K8Zl0(), itemEdgeDistance3);
+            this._showBlazeError(_result.Messages.GetSingleKindZeroError(), itemEdgeDistance0);
+            this._showBlazeError(_result.Messages.GetSingleKindOneError(), itemEdgeDistance1);
+            this._showBlazeError(_result.Messages.GetSingleKindTwoError(), itemEdgeDistance2);
+            this._showBlazeError(_result.Messages.GetSingleKindThreeError(), itemEdgeDistance3);
             // Spacing messages share Flag2048 and differ by GetCount(), which
             // btnApplySpacing_Click reads as the slot selector. The first count found, in the
             // order -1, -2, 0, 1, 2, fills the row.
@@ -258,31 +258,31 @@ namespace App.Results
             // Single throws unless exactly one message has the Flag64 tag. The row and button
             // appear only when _setBlazeFlagError finds such a message.
             GetReport().DesignInput.ConcreteThickness
-                = GetReport().Messages.Single(er => er.GetTag() == ErrorFlags.Flag64).Addd3EUen();
+                = GetReport().Messages.Single(er => er.GetTag() == ErrorFlags.Flag64).GetValue();
         }
 
         private void btnEdgeDistance0_Click(object sender, EventArgs e)
         {
             GetReport().DesignInput.EdgeDistances[0]
-                .SetWeight(GetReport().Messages.tfj6Q7opP().Addd3EUen());
+                .SetWeight(GetReport().Messages.GetSingleKindZeroError().GetValue());
         }
 
         private void btnEdgeDistance1_Click(object sender, EventArgs e)
         {
             GetReport().DesignInput.EdgeDistances[1]
-                .SetWeight(GetReport().Messages.rEg9AOZHL().Addd3EUen());
+                .SetWeight(GetReport().Messages.GetSingleKindOneError().GetValue());
         }
 
         private void btnEdgeDistance2_Click(object sender, EventArgs e)
         {
             GetReport().DesignInput.EdgeDistances[2]
-                .SetWeight(GetReport().Messages.WBlxodHVk().Addd3EUen());
+                .SetWeight(GetReport().Messages.GetSingleKindTwoError().GetValue());
         }
 
         private void btnEdgeDistance3_Click(object sender, EventArgs e)
         {
             GetReport().DesignInput.EdgeDistances[3]
-                .SetWeight(GetReport().Messages.kt10K8Zl0().Addd3EUen());
+                .SetWeight(GetReport().Messages.GetSingleKindThreeError().GetValue());
         }
 
         private void btnApplySpacing_Click(object sender, EventArgs e)
@@ -303,10 +303,10 @@ namespace App.Results
             // values.
             switch (sel.GetCount())
             {
-                case -2: toe = sel.Addd3EUen(); break;
-                case -1: tia = sel.Addd3EUen(); break;
-                case 1: toio = sel.Addd3EUen(); break;
-                case 2: tac = sel.Addd3EUen(); break;
+                case -2: toe = sel.GetValue(); break;
+                case -1: tia = sel.GetValue(); break;
+                case 1: toio = sel.GetValue(); break;
+                case 2: tac = sel.GetValue(); break;
             }
             GetReport().DesignInput.Spacings
                 = GetReport().DesignInput.Spacings = SparseSample.CreateAll(
@@ -325,7 +325,7 @@ namespace App.Results
             var sel = GetReport().Messages.First(er => er.GetTag() == ErrorFlags.Flag4096);
             // Only the slot returned by PTyDj1u9l() receives the suggestion. The four per-side
             // buttons above target fixed indexes 0 to 3.
-            GetReport().DesignInput.EdgeDistances.LightestUnchecked().SetWeight(sel.Addd3EUen());
+            GetReport().DesignInput.EdgeDistances.LightestUnchecked().SetWeight(sel.GetValue());
         }
 
         private void btnApplyMinSpacing_Click(object sender, EventArgs e)
@@ -344,13 +344,13 @@ namespace App.Results
             // keep their values, NaN included.
             GetReport().DesignInput.Spacings = SparseSample.CreateSlots0And1And5And6(
                 UnitConversions.AlmostEquals(UnitConversions.NaNToFallback(GetReport().DesignInput.Spacings.FirstValue(), double.MaxValue),
-                min) ? sel.Addd3EUen() : GetReport().DesignInput.Spacings.FirstValue(),
+                min) ? sel.GetValue() : GetReport().DesignInput.Spacings.FirstValue(),
                 UnitConversions.AlmostEquals(UnitConversions.NaNToFallback(GetReport().DesignInput.Spacings.SecondValue(), double.MaxValue),
-                min) ? sel.Addd3EUen() : GetReport().DesignInput.Spacings.SecondValue(),
+                min) ? sel.GetValue() : GetReport().DesignInput.Spacings.SecondValue(),
                 UnitConversions.AlmostEquals(UnitConversions.NaNToFallback(GetReport().DesignInput.Spacings.SixthValue(), double.MaxValue),
-                min) ? sel.Addd3EUen() : GetReport().DesignInput.Spacings.SixthValue(),
+                min) ? sel.GetValue() : GetReport().DesignInput.Spacings.SixthValue(),
                 UnitConversions.AlmostEquals(UnitConversions.NaNToFallback(GetReport().DesignInput.Spacings.SeventhValue(), double.MaxValue),
-                min) ? sel.Addd3EUen() : GetReport().DesignInput.Spacings.SeventhValue());
+                min) ? sel.GetValue() : GetReport().DesignInput.Spacings.SeventhValue());
         }
     }
 }

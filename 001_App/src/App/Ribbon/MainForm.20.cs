@@ -73,7 +73,7 @@ namespace App.Ribbon
         private void OnDeviceSelected(object  sender, EventArgs e)
         {
             // The background alignment is set before the view is reset to the saved view.
-            layoutHost.ImageSource.backgroundStyle.SetAlignment((ModelViewer.ViewportControl.AnchorAlignment) EditorHelpers.EditorUtilities.GetEditValue(sender));
+            layoutHost.ImageSource.backgroundStyle.SetMode((ModelViewer.ViewportControl.AnchorAlignment) EditorHelpers.EditorUtilities.GetEditValue(sender));
             layoutHost.ImageSource.ResetViewToSaved();
         }
 

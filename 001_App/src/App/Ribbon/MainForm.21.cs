@@ -287,7 +287,7 @@ namespace App.Ribbon
 			// Same rule as pinning: exactly one of the two buttons stays visible.
 			this.alertPinButton.Visibility = BarItemVisibility.Always;
 			this.alertUnpinButton.Visibility = BarItemVisibility.Never;
-			this.layoutHost.HhrNopOF2();
+			this.layoutHost.ShowViewerOnly();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

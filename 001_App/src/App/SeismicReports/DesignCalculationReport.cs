@@ -211,7 +211,7 @@ namespace App.SeismicReports
                 report.AddItem(StringTable.DecodeString(1090562) + UnitConversions.NormalizeToMetric(UnitConversions.NormalizeToMetric(design.GetFactors().RealVector06[i], ReportModel().Unit), ReportModel().Unit).ToString(ReportModel().Unit.PrecisionArea));
                 report.AddItem(StringTable.DecodeString(1090588) + UnitConversions.NormalizeToMetric(UnitConversions.NormalizeToMetric(design.GetFactors().RealVector07[i], ReportModel().Unit), ReportModel().Unit).ToString(ReportModel().Unit.PrecisionArea));
                 report.AddItem(StringTable.DecodeString(1090598) + design.GetFactors().RealVector08[i].ToString(ReportModel().Unit.PrecisionPsi));
-                report.AddItem(StringTable.DecodeString(1090624) + design.GetInput().CrackingFactor.ToString(ReportModel().Unit.PrecisionPsi));
+                report.AddItem(StringTable.DecodeString(1090624) + design.GetInput().gjk.ToString(ReportModel().Unit.PrecisionPsi));
                 report.AddItem(StringTable.DecodeString(1090648) + design.GetFactors().RealVector09[i].ToString(ReportModel().Unit.PrecisionPsi));
                 report.AddItem(StringTable.DecodeString(1090672) + design.GetFactors().RealVector10[i].ToString(ReportModel().Unit.PrecisionPsi));
                 report.AddItem(StringTable.DecodeString(1090696) + UnitConversions.NormalizeToPoundForce(design.GetFactors().RealVector11[i], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce) + StringTable.DecodeString(1090706) + ReportModel().Unit.Force);
@@ -415,7 +415,7 @@ namespace App.SeismicReports
                 report.AddItem(StringTable.DecodeString(1091640) + UnitConversions.NormalizeToMetric(UnitConversions.NormalizeToMetric(design.GetGeometry().ModalScratchS[i], ReportModel().Unit), ReportModel().Unit).ToString(ReportModel().Unit.PrecisionArea));
                 report.AddItem(StringTable.DecodeString(1091666) + UnitConversions.NormalizeToMetric(UnitConversions.NormalizeToMetric(design.GetGeometry().DampingScratch[i], ReportModel().Unit), ReportModel().Unit).ToString(ReportModel().Unit.PrecisionArea));
                 report.AddItem(StringTable.DecodeString(1091676) + design.GetGeometry().MassScratch[i].ToString(ReportModel().Unit.PrecisionPsi));
-                report.AddItem(StringTable.DecodeString(1091702) + design.GetInput().CrackingFactor.ToString(ReportModel().Unit.PrecisionPsi));
+                report.AddItem(StringTable.DecodeString(1091702) + design.GetInput().He4hX962gl.ToString(ReportModel().Unit.PrecisionPsi));
                 report.AddItem(StringTable.DecodeString(1091726) + design.GetGeometry().DisplacementScratch[i].ToString(ReportModel().Unit.PrecisionPsi));
                 report.AddItem(StringTable.DecodeString(1091750) + design.GetGeometry().ForceScratch[i].ToString(ReportModel().Unit.PrecisionPsi));
                 // This bond factor row has no counterpart in the ACI layout. BondFactors must hold

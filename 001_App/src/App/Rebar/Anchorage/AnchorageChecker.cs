@@ -498,12 +498,12 @@ namespace App.Rebar.Anchorage
 			// stays as the in-plane distance.
 			double primaryDistance = Connection().BauteilNeu.GetLength();
 			double secondaryDistance = Connection().BauteilNeu.GetLength();
-			double[] primaryPositions = designer.GetPrimaryProfile().Positions;
-			double[] secondaryPositions = designer.GetSecondaryProfile().Positions;
-			bool[] secondaryOnPrimaryLayer = designer.GetSecondaryReinforcement().PrimaryActive;
-			bool[] primaryOnPrimaryLayer = designer.GetPrimaryReinforcement().PrimaryActive;
-			bool[] secondaryOnSecondaryLayer = designer.GetSecondaryReinforcement().SecondaryActive;
-			bool[] primaryOnSecondaryLayer = designer.GetPrimaryReinforcement().SecondaryActive;
+			double[] primaryPositions = designer.GetPrimaryProfile().Grid;
+			double[] secondaryPositions = designer.GetSecondaryProfile().Grid;
+			bool[] secondaryOnPrimaryLayer = designer.GetSecondaryReinforcement().IsActive;
+			bool[] primaryOnPrimaryLayer = designer.GetPrimaryReinforcement().IsActive;
+			bool[] secondaryOnSecondaryLayer = designer.GetSecondaryReinforcement().IsLocked;
+			bool[] primaryOnSecondaryLayer = designer.GetPrimaryReinforcement().IsLocked;
 			List<Tuple<double, bool>> primaryLayerPoints = new List<Tuple<double, bool>>();
 			List<Tuple<double, bool>> secondaryLayerPoints = new List<Tuple<double, bool>>();
 			// Fixed to 100 slots, matching the bar-count ceiling enforced in CheckBarCounts. The
@@ -1107,7 +1107,7 @@ namespace App.Rebar.Anchorage
 		public bool CheckFlaggedRebar(AnchorageDesigner designer)
 		{
 			// A flagged secondary profile is always an error.
-			if (!designer.GetSecondaryProfile().IsFlagged)
+			if (!designer.GetSecondaryProfile().Enabled)
 			{
 				return true;
 			}
