@@ -230,7 +230,7 @@ public partial class BandedGridForm : DevExpress.XtraEditors.XtraForm, IToolTipH
             pdfViewer.NavigationPaneWidth = 300;
             pdfViewer.NavigationPaneInitialVisibility = PdfNavigationPaneVisibility.Visible;
             pdfViewer.NavigationPaneVisibility = PdfNavigationPaneVisibility.Visible;
-            pdfViewer.DefaultDocumentDirectory = Session().Ou6P3bdxN();
+            pdfViewer.DefaultDocumentDirectory = Session().GetLastFolder();
 
             // direkte Ausgabe auf pdfViewer
             using(SalesSummaryReport report = new())

@@ -97,8 +97,8 @@ namespace BandedGridPages
 
                     // A blank stored directory is ignored, and the dialog falls back to its own
                     // default folder.
-                    if (!string.IsNullOrWhiteSpace(this.Session().Ou6P3bdxN()))
-                        dialog.InitialDirectory = this.Session().Ou6P3bdxN();
+                    if (!string.IsNullOrWhiteSpace(this.Session().GetLastFolder()))
+                        dialog.InitialDirectory = this.Session().GetLastFolder();
 
                     dialog.FileName = this.BuildDefaultFileName();
                     dialog.Filter = StringTable.DecodeString(1204576);
@@ -115,8 +115,8 @@ namespace BandedGridPages
                         this.pdfViewer.SaveDocument(fileName);
 
                         // We initialize the ouput directory.
-                        this.Session().fBhpyckZ5(Path.GetDirectoryName(fileName));
-                        this.Session().qa5CPVCjq(StringTable.DecodeString(1204656), EventArgs.Empty);
+                        this.Session().SetLastFolder(Path.GetDirectoryName(fileName));
+                        this.Session().Save(StringTable.DecodeString(1204656), EventArgs.Empty);
                         this.RaiseStatusChanged(this, new StatusMessageEventArgs(TranslateKey(labelTexts, StringTable.DecodeString(1204706)), this.successColor, Color.White));
                     }
                 }

@@ -152,7 +152,7 @@ namespace InvoiceReports
             printInfoCell.Text = string.Format(Resources2.StringTable.DecodeString(393990), InvoiceNumber, ProductionDate);
             printInfoLabel.Text = string.Format(Resources2.StringTable.DecodeString(394014), InvoiceNumber, ProductionDate);
             footerInfoLabel.Text = string.Format(Resources2.StringTable.DecodeString(394060), GetProjectName(), flagSuffix, GetFamilyName());
-            introLabel.Text = GetProjectModel().UK7sdGMF4() == 0 ? Resources2.StringTable.DecodeString(394270) : Resources2.StringTable.DecodeString(394120);
+            introLabel.Text = GetProjectModel().GetTimeout() == 0 ? Resources2.StringTable.DecodeString(394270) : Resources2.StringTable.DecodeString(394120);
             #region Details
 			StringBuilder comments = new StringBuilder();
 			if (anchorFamilyCount > 0)

@@ -1,3 +1,5 @@
+using System;
+using System.Drawing;
 using AnchorDesign8;
 using AnchorPlateDrawing;
 using LoadViewing;
@@ -47,6 +49,33 @@ namespace ModelViewer
         public void FitAndRefresh()
         {
             RefreshLoads(true);
+        }
+
+        /// <summary>Sets the viewport up for the drawing and turns drawing on.</summary>
+        public void InitializeViewport()
+        {
+            model.Clear();
+            model.ToolBar.Visible = false;
+            model.OriginSymbol.Visible = false;
+            model.Viewports[0].Zoom.FitLabels = true;
+            IsInitialized = true;
+        }
+
+        /// <summary>Sets the viewport up again when the initialized flag was cleared, then draws fitted.</summary>
+        public void ConfigureViewport()
+        {
+            if (IsInitialized)
+            {
+                return;
+            }
+            InitializeViewport();
+            RefreshLoads(true);
+        }
+
+        /// <summary>Copies the view to the clipboard as a raster of twice its size.</summary>
+        public void CopyLargeRaster()
+        {
+            model.CopyToClipboardRaster(new Size(Math.Max(1, model.Width * 2), Math.Max(1, model.Height * 2)), false, true);
         }
     }
 }

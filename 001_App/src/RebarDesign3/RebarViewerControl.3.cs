@@ -274,7 +274,7 @@ namespace RebarDesign3
 		{
 			toolTipController = a;
 			MainRibbon.ApplyToolTipController(a);
-			Component.SetToolTipController(a);
+			Component.SetToolTips(a);
 			Model.SetToolTipController(a);
 		}
     }

@@ -16,28 +16,28 @@ namespace Reports2 {
 
         /// <summary>init report.</summary>
         protected override void InitReport() {
-            // The anchor-load and design-note subreports appear for either seismic or anchor
-            // design; the other seismic parts need seismic design alone.
-            anchorLoadSubreport.Visible = Layout().TextSource.IsSeismicDesign() || Layout().TextSource.IsAnchorDesign();
-            seismicLoadSubreport.Visible = Layout().TextSource.IsSeismicDesign();
-            designCalculationSubreport.Visible = Layout().TextSource.IsSeismicDesign();
-            pullOutTestSubreport.Visible = Layout().TextSource.IsSeismicDesign();
-            seismicLoadSubreport2.Visible = Layout().TextSource.IsSeismicDesign();
-            anchorLoadSubreport2.Visible = Layout().TextSource.IsAnchorDesign();
+            // The anchor-load and design-note subreports appear for either the tension or the shear
+            // check; the seismic parts need the tension check alone.
+            anchorLoadSubreport.Visible = Layout().TextSource.HasTensionFailure() || Layout().TextSource.HasShearFailure();
+            seismicLoadSubreport.Visible = Layout().TextSource.HasTensionFailure();
+            designCalculationSubreport.Visible = Layout().TextSource.HasTensionFailure();
+            pullOutTestSubreport.Visible = Layout().TextSource.HasTensionFailure();
+            seismicLoadSubreport2.Visible = Layout().TextSource.HasTensionFailure();
+            anchorLoadSubreport2.Visible = Layout().TextSource.HasShearFailure();
             // anchorLoadSubreport3 shows only for anchor design when the chosen method has an
             // anchor-load result: Standard reads GetResult, Simplified and Extended read
             // GetMethodResult. A DesignMethod value with no case here throws, so a new method
             // needs its own branch.
-            anchorLoadSubreport3.Visible = Layout().TextSource.IsAnchorDesign() & (ReportModel().DesignMethod switch
+            anchorLoadSubreport3.Visible = Layout().TextSource.HasShearFailure() & (ReportModel().DesignMethod switch
                                                              {
                                                                  Design2.DesignMethod2.Standard => Layout().TextSource.FindMaxTensionEntry(ModelTypes.ResultKind.ResultIndex.AnchorLoads, true) != null,
                                                                  Design2.DesignMethod2.Simplified => Layout().TextSource.FindMaxShearEntry(ModelTypes.ResultKind.ResultIndex.AnchorLoads, true) != null,
                                                                  Design2.DesignMethod2.Extended => Layout().TextSource.FindMaxShearEntry(ModelTypes.ResultKind.ResultIndex.AnchorLoads, true) != null,
                                                                  _ => throw new ArgumentOutOfRangeException()
                                                              });
-            anchorSeismicSubreport.Visible = Layout().TextSource.IsAnchorDesign();
-            interactionSubreport.Visible = Layout().TextSource.IsInteractionDesign();
-            designNoteSubreport.Visible = Layout().TextSource.IsSeismicDesign() || Layout().TextSource.IsAnchorDesign();
+            anchorSeismicSubreport.Visible = Layout().TextSource.HasShearFailure();
+            interactionSubreport.Visible = Layout().TextSource.HasCombinedFailure();
+            designNoteSubreport.Visible = Layout().TextSource.HasTensionFailure() || Layout().TextSource.HasShearFailure();
             
             // Visibility is set before the base InitReport runs, so the base setup sees which
             // subreports are shown.

@@ -51,6 +51,9 @@ namespace DevExpress.XtraEditors.Controls
         public SerializableAppearanceObject Appearance { get; } = new SerializableAppearanceObject();
         public int Index { get { return Collection == null ? -1 : Collection.IndexOf(this); } }
         internal EditorButtonCollection Collection { get; set; }
+        /// <summary>Raised, after the editor's own button events, when a user clicks this button.</summary>
+        public event EventHandler Click;
+        internal void RaiseClick(object editor) { Click?.Invoke(editor, EventArgs.Empty); }
     }
 
     public class EditorButtonCollection : System.Collections.ObjectModel.Collection<EditorButton>

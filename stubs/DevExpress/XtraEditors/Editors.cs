@@ -290,6 +290,7 @@ namespace DevExpress.XtraEditors
             Properties.RaiseButtonClick(this, e);
             ButtonPressed?.Invoke(this, e);
             ButtonClick?.Invoke(this, e);
+            button.RaiseClick(this);
         }
     }
 

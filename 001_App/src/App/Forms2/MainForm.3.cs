@@ -114,7 +114,7 @@ public partial class MainForm : XtraForm, IToolTipHost, ITranslationLogger
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private void RunSixthCommand(object sender, EventArgs e)
 	{
-		RunSixthAction();
+		ExportPdf();
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -132,8 +132,8 @@ public partial class MainForm : XtraForm, IToolTipHost, ITranslationLogger
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private void ClearFilter(object sender, ItemClickEventArgs e)
 	{
-		// An empty string passed to ApplyFilter removes the filter.
-		ApplyFilter(string.Empty);
+		// An empty path makes OpenDocument ask the user for the file to open.
+		OpenDocument(string.Empty);
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -197,9 +197,9 @@ public partial class MainForm : XtraForm, IToolTipHost, ITranslationLogger
 		string arg = AppHelper.LookupOrPrefix(captionTexts, StringTable.DecodeString(439410));
 		// Runs only on the contents page, only when there is at least one family, and only after
 		// the user answers Yes; with zero families no prompt is shown and nothing changes.
-		if (pageFrame.SelectedPage == contentPage && document.GetFamilyCount() > 0 && XtraMessageBox.Show(string.Format(arg, AppHelper.LookupOrPrefix(captionTexts, StringTable.DecodeString(439460))), AppHelper.LookupOrPrefix(captionTexts, StringTable.DecodeString(439494)), MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation) == DialogResult.Yes)
+		if (pageFrame.SelectedPage == contentPage && document.GetSections().Count > 0 && XtraMessageBox.Show(string.Format(arg, AppHelper.LookupOrPrefix(captionTexts, StringTable.DecodeString(439460))), AppHelper.LookupOrPrefix(captionTexts, StringTable.DecodeString(439494)), MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation) == DialogResult.Yes)
 		{
-			document.ClearFamilies();
+			document.ClearSections();
 			// The viewer is closed together with the cleared data, so that it does not keep
 			// showing output built from the entries that were just removed.
 			pdfViewer.CloseDocument();
@@ -208,9 +208,9 @@ public partial class MainForm : XtraForm, IToolTipHost, ITranslationLogger
 		}
 		// Deliberately a separate check rather than an else branch, since the selected page
 		// decides which branch applies and at most one page can be selected at a time.
-		if (pageFrame.SelectedPage == detailsPage && document.GetPersonCount() > 0 && XtraMessageBox.Show(string.Format(arg, AppHelper.LookupOrPrefix(captionTexts, StringTable.DecodeString(439538))), AppHelper.LookupOrPrefix(captionTexts, StringTable.DecodeString(439570)), MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation) == DialogResult.Yes)
+		if (pageFrame.SelectedPage == detailsPage && document.GetBookmarks().Count > 0 && XtraMessageBox.Show(string.Format(arg, AppHelper.LookupOrPrefix(captionTexts, StringTable.DecodeString(439538))), AppHelper.LookupOrPrefix(captionTexts, StringTable.DecodeString(439570)), MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation) == DialogResult.Yes)
 		{
-			document.ClearPersons();
+			document.ClearBookmarks();
 			pdfViewer.CloseDocument();
 			RebuildPersonTree(string.Empty);
 			RefreshView(undoRedo: true);
@@ -244,7 +244,7 @@ public partial class MainForm : XtraForm, IToolTipHost, ITranslationLogger
 	{
 		// The save prompt appears only when a document exists, has unsaved changes and isLoading
 		// is set; in every other case the reset goes ahead with no question asked.
-		if (document != null && !document.IsSaved() && isLoading)
+		if (document != null && document.IsDirty && isLoading)
 		{
 			DialogResult dialogResult = XtraMessageBox.Show(AppHelper.LookupOrPrefix(captionTexts, StringTable.DecodeString(439746)), AppHelper.LookupOrPrefix(captionTexts, StringTable.DecodeString(439806)), MessageBoxButtons.YesNoCancel, MessageBoxIcon.Exclamation);
 			// Cancel leaves everything as it was, including the current file path and the current
@@ -286,7 +286,7 @@ public partial class MainForm : XtraForm, IToolTipHost, ITranslationLogger
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private void RunSixthMenuCommand(object sender, ItemClickEventArgs e)
 	{
-		RunSixthAction();
+		ExportPdf();
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -305,7 +305,7 @@ public partial class MainForm : XtraForm, IToolTipHost, ITranslationLogger
 			{
 				homeItem.Text = string.Format(AppHelper.BuildLookupKey(formats, StringTable.DecodeString(439886), 1), AppHelper.LookupOrPrefix(captionTexts, StringTable.DecodeString(439898)));
 			}
-			document.SetGroupingLevel(value);
+			document.SetTimeout(value);
 			RefreshView(undoRedo: true);
 		}
 	}
@@ -316,7 +316,7 @@ public partial class MainForm : XtraForm, IToolTipHost, ITranslationLogger
 		if (document != null)
 		{
 			int num = Convert.ToInt32(languageEditItem.EditValue);
-			document.SetVisibilityOption(num);
+			document.SetPriority(num);
 			// Visibility option 1 hides the view-mode selector completely, and every other value
 			// shows it.
 			statusEditItem.Visibility = ((num == 1) ? BarItemVisibility.Never : BarItemVisibility.Always);
@@ -330,7 +330,7 @@ public partial class MainForm : XtraForm, IToolTipHost, ITranslationLogger
 		if (document != null)
 		{
 			int num = Convert.ToInt32(statusEditItem.EditValue);
-			document.SetViewMode(num);
+			document.SetLimit(num);
 			// The selected page is captured before the visibility changes, and it is then shown
 			// again through ShowSection so that the page content is rebuilt for the new mode.
 			INavigationPage selectedPage = pageFrame.SelectedPage;
@@ -393,7 +393,7 @@ public partial class MainForm : XtraForm, IToolTipHost, ITranslationLogger
 		if (document != null)
 		{
 			decimal value = Convert.ToDecimal(fontCountItem.EditValue);
-			document.SetAmountFilter(value);
+			document.SetRate(value);
 			RefreshView(undoRedo: true);
 		}
 	}
@@ -403,7 +403,7 @@ public partial class MainForm : XtraForm, IToolTipHost, ITranslationLogger
 	{
 		// Blocks the change to value 2 while the document has more than 50 families; exactly 50
 		// families are still allowed.
-		if (Convert.ToInt32(e.NewValue) == 2 && document.GetFamilyCount() > 50)
+		if (Convert.ToInt32(e.NewValue) == 2 && document.GetSections().Count > 50)
 		{
 			ShowCountMessage();
 			e.Cancel = true;

@@ -60,11 +60,11 @@ namespace App.Forms2 {
                 newMechItem = addItem.GetEntry();
 
                 if (addItem.GetResult() == ay.DialogOutcome.Accepted) {
-                    document.GetSections().Add(newMechItem);
+                    document.GetBookmarks().Add(newMechItem);
 
                     // The item list is refreshed before the view, so the totals and captions
                     // reflect the newly added entry.
-                    document.UpdateItems();
+                    document.SortBookmarks();
 
                     // Update info and set a modified state
                     RefreshView(true);
@@ -105,7 +105,7 @@ namespace App.Forms2 {
                     MessageBoxButtons.YesNo, MessageBoxIcon.Warning) != DialogResult.Yes)
                 return;
 
-            document.RemoveItem(itemToRemove.GetId());
+            document.RemoveBookmark(itemToRemove.GetId());
 
             // The tree is rebuilt before RefreshView, so the ribbon move buttons are evaluated
             // against the new tree.
@@ -164,7 +164,7 @@ namespace App.Forms2 {
 
             // Single throws if no item matches the family code or if more than one does. Family
             // codes therefore have to be unique within the document.
-            var mechItemToCopy = document.GetSections().Single(tmp.MatchesFamilyCode);
+            var mechItemToCopy = document.GetBookmarks().Single(tmp.MatchesFamilyCode);
 
             ItemRecord result = new ItemRecord();
             // This returns a copy, so edits made through the result do not reach the stored item
@@ -179,7 +179,7 @@ namespace App.Forms2 {
 
             // This has to run before UpdateTotals and before the report is built, because both
             // read autoSaveEnabled. The flag is true only when the document mode is 2.
-            autoSaveEnabled = document.GetMode() == 2;
+            autoSaveEnabled = document.GetLimit() == 2;
 
             isLoading = undoRedo;
 
@@ -212,7 +212,7 @@ namespace App.Forms2 {
             if (pageFrame.SelectedPage.Equals(contentPage)) {
                 UpdateFamilyMoveUp(null);
                 UpdateFamilyMoveDown(null);
-                exportButton.Enabled = document.GetOrders().Count > 0;
+                exportButton.Enabled = document.GetSections().Count > 0;
             }
             if (pageFrame.SelectedPage.Equals(detailsPage)) {
                 UpdatePersonMoveUp(null);
@@ -245,16 +245,16 @@ namespace App.Forms2 {
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void UpdateTotals() {
-            int totalNumber = document.GetTotalCount();
+            int totalNumber = document.CountCells();
             // In auto-save mode the flagged pieces are forced to zero, so the selected count and
             // cost equal the totals. For example, 10 total and 4 flagged at 1.50 gives 14 selected
             // and 21.00 when auto-save mode is off; when it is on, the result is 10 and 15.00.
-            int flaggedNumber = autoSaveEnabled ? 0 : document.GetFlaggedCount();
+            int flaggedNumber = autoSaveEnabled ? 0 : document.CountTags();
             // The selected figure is the sum of the total and flagged counts. It is not a subset
             // of them.
             int selectedNumber = totalNumber + flaggedNumber;
 
-            decimal totalItemPrice = document.GetUnitPrice();
+            decimal totalItemPrice = document.GetRate();
 
             string totalCost = ((decimal)totalNumber * totalItemPrice).ToString(Resources2.StringTable.DecodeString(441786));
             string flaggedCost = ((decimal)flaggedNumber * totalItemPrice).ToString(Resources2.StringTable.DecodeString(441794));
@@ -309,22 +309,22 @@ namespace App.Forms2 {
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void UpdateReportCaptions() {
             // With no contact info available, the status bar captions keep their previous text.
-            if (GetContactInfo() == null) {
+            if (GetDocumentHandler() == null) {
                 return;
             }
 
-            pageStatusItem.Caption = string.Format(AppHelper.BuildLookupKey(formats, Resources2.StringTable.DecodeString(441876), 1), (GetContactInfo().GetTakenBy()));
-            statusInfoItem.Caption = string.Format(AppHelper.BuildLookupKey(formats, Resources2.StringTable.DecodeString(441888), 1), (GetContactInfo().GetSalesName()));
-            timeStatusItem.Caption = string.Format(AppHelper.BuildLookupKey(formats, Resources2.StringTable.DecodeString(441900), 1), (GetContactInfo().GetSecondEmail()));
-            userStatusItem.Caption = string.Format(AppHelper.BuildLookupKey(formats, Resources2.StringTable.DecodeString(441912), 1), (GetContactInfo().GetPhone()));
-            sizeStatusItem.Caption = string.Format(AppHelper.BuildLookupKey(formats, Resources2.StringTable.DecodeString(441924), 1), (GetContactInfo().GetFax()));
-            modeStatusItem.Caption = string.Format(AppHelper.BuildLookupKey(formats, Resources2.StringTable.DecodeString(441936), 1), (GetContactInfo().GetEmail()));
+            pageStatusItem.Caption = string.Format(AppHelper.BuildLookupKey(formats, Resources2.StringTable.DecodeString(441876), 1), (GetDocumentHandler().GetTakenBy()));
+            statusInfoItem.Caption = string.Format(AppHelper.BuildLookupKey(formats, Resources2.StringTable.DecodeString(441888), 1), (GetDocumentHandler().GetSalesName()));
+            timeStatusItem.Caption = string.Format(AppHelper.BuildLookupKey(formats, Resources2.StringTable.DecodeString(441900), 1), (GetDocumentHandler().GetSecondEmail()));
+            userStatusItem.Caption = string.Format(AppHelper.BuildLookupKey(formats, Resources2.StringTable.DecodeString(441912), 1), (GetDocumentHandler().GetPhone()));
+            sizeStatusItem.Caption = string.Format(AppHelper.BuildLookupKey(formats, Resources2.StringTable.DecodeString(441924), 1), (GetDocumentHandler().GetFax()));
+            modeStatusItem.Caption = string.Format(AppHelper.BuildLookupKey(formats, Resources2.StringTable.DecodeString(441936), 1), (GetDocumentHandler().GetEmail()));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ShowCountMessage() {
             string message = string.Format(AppHelper.LookupOrPrefix(captionTexts, Resources2.StringTable.DecodeString(441948)),
-                                              document.GetTotalCount());
+                                              document.CountCells());
             string capture = Text;
             XtraMessageBox.Show(message, capture, MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
@@ -335,9 +335,9 @@ namespace App.Forms2 {
 
             // If the contact details are incomplete, the settings dialog is opened once. The
             // report is abandoned if the details are still incomplete afterwards.
-            if (GetContactInfo().IsIncomplete()) {
+            if (GetDocumentHandler().IsIncomplete()) {
                 ShowSettingsDialog();
-                if (GetContactInfo().IsIncomplete()) {
+                if (GetDocumentHandler().IsIncomplete()) {
                     return;
                 };
             }
@@ -356,11 +356,11 @@ namespace App.Forms2 {
                                                detailText,
                                                aSxQjO6RjkluKKYWwev.DateFormatter.FormatDateAlt(GetLastModified()));
 
-            List<Order> lpos = document.GetOrders().Where(x => x.Reason == ReasonLP.Lpo).ToList();
+            List<Order> lpos = document.GetSections().Where(x => x.Reason == ReasonLP.Lpo).ToList();
             int lposPieces = 0;
             foreach (Order lpoPiece in lpos) { lposPieces += lpoPiece.CountItems(); }
 
-            List<Order> pnbs = document.GetOrders().Where(x => x.Reason == ReasonLP.Pnb).ToList();
+            List<Order> pnbs = document.GetSections().Where(x => x.Reason == ReasonLP.Pnb).ToList();
             int pnbPieces = 0;
             foreach (Order pnbPiece in pnbs) { pnbPieces += pnbPiece.CountItems(); }
 
@@ -368,7 +368,7 @@ namespace App.Forms2 {
             List<ItemRecord> mechItems = new List<ItemRecord>();
             // In auto-save mode, items are left out of both the message and the piece counts.
             if (!autoSaveEnabled) {
-                mechItems = document.GetSections().ToList();
+                mechItems = document.GetBookmarks().ToList();
                 foreach (ItemRecord mechItem in mechItems) { mechItemPieces += mechItem.CountTags(); }
             }
 
@@ -378,7 +378,7 @@ namespace App.Forms2 {
             msg.AppendLine();
             msg.AppendLine(Resources2.StringTable.DecodeString(442296));
             msg.AppendLine();
-            msg.AppendLine(document.GetRequestType() == 0 ? Resources2.StringTable.DecodeString(442492) : Resources2.StringTable.DecodeString(442342));
+            msg.AppendLine(document.GetTimeout() == 0 ? Resources2.StringTable.DecodeString(442492) : Resources2.StringTable.DecodeString(442342));
             msg.AppendLine();
             if (lpos.Count > 0) {
                 int number = 1;
@@ -431,20 +431,20 @@ namespace App.Forms2 {
                 // were not skipped, and in that case the summed total is multiplied by the unit
                 // price. For example, 3 order pieces plus 5 item pieces at 2.50 gives 8 pieces and
                 // a cost of 20.00.
-                decimal totalCost = (decimal)piecesCount * document.GetUnitPrice();
+                decimal totalCost = (decimal)piecesCount * document.GetRate();
                 msg.AppendLine(string.Format(Resources2.StringTable.DecodeString(443262),
-                                                    piecesCount, document.GetUnitPrice(), totalCost));
+                                                    piecesCount, document.GetRate(), totalCost));
             }
             else {
                 msg.AppendLine(Resources2.StringTable.DecodeString(443416));
             }
             msg.AppendLine();
-            msg.AppendLine(GetContactInfo().GetTakenBy());
-            msg.AppendLine(GetContactInfo().GetSalesName());
-            msg.AppendLine(GetContactInfo().GetPhone());
-            msg.AppendLine(GetContactInfo().GetFax());
-            msg.AppendLine(GetContactInfo().GetEmail());
-            msg.AppendLine(GetContactInfo().GetSecondEmail());
+            msg.AppendLine(GetDocumentHandler().GetTakenBy());
+            msg.AppendLine(GetDocumentHandler().GetSalesName());
+            msg.AppendLine(GetDocumentHandler().GetPhone());
+            msg.AppendLine(GetDocumentHandler().GetFax());
+            msg.AppendLine(GetDocumentHandler().GetEmail());
+            msg.AppendLine(GetDocumentHandler().GetSecondEmail());
             msg.AppendLine();
             msg.AppendLine(Resources2.StringTable.DecodeString(443538));
             msg.AppendLine(Resources2.StringTable.DecodeString(443748));

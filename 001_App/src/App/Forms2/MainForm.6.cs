@@ -30,8 +30,8 @@ namespace App.Forms2
                 dlg.AddExtension = true;
                 dlg.DefaultExt = StringTable.DecodeString(444352);
                 dlg.FileName = string.Empty;
-                if (!string.IsNullOrWhiteSpace(GetSettings().GetLastFolder()))
-                    dlg.InitialDirectory = GetSettings().GetLastFolder();
+                if (!string.IsNullOrWhiteSpace(GetDocumentHandler().GetLastFolder()))
+                    dlg.InitialDirectory = GetDocumentHandler().GetLastFolder();
                 fileName = dlg.ShowDialog() == DialogResult.OK ? dlg.FileName : string.Empty;
             }
             return fileName;
@@ -111,8 +111,8 @@ namespace App.Forms2
                 }
                 // The last folder is remembered and saved only after a successful load, so the
                 // next dialog starts where this file was found.
-                GetSettings().SetLastFolder(Path.GetDirectoryName(filePath));
-                GetSettings().Save(StringTable.DecodeString(444578), EventArgs.Empty);
+                GetDocumentHandler().SetLastFolder(Path.GetDirectoryName(filePath));
+                GetDocumentHandler().Save(StringTable.DecodeString(444578), EventArgs.Empty);
                 currentFilePath = filePath;
                 AddRecentFile(currentFilePath);
                 AddRecentFolder(currentFilePath);
@@ -198,8 +198,8 @@ namespace App.Forms2
                 dlg.FilterIndex = 1;
                 dlg.FileName = fileName;
                 dlg.OverwritePrompt = true;
-                if (!string.IsNullOrWhiteSpace(GetSettings().GetLastFolder()))
-                    dlg.InitialDirectory = GetSettings().GetLastFolder();
+                if (!string.IsNullOrWhiteSpace(GetDocumentHandler().GetLastFolder()))
+                    dlg.InitialDirectory = GetDocumentHandler().GetLastFolder();
                 // Cancelling returns an empty string, which callers treat as "do nothing".
                 fileName = dlg.ShowDialog() == DialogResult.OK ? dlg.FileName : string.Empty;
             }
@@ -216,8 +216,8 @@ namespace App.Forms2
             }
             var path = PromptSaveFile(StringTable.DecodeString(445040));
             if (string.IsNullOrWhiteSpace(path)) return;
-            GetSettings().SetLastFolder(Path.GetDirectoryName(path));
-            GetSettings().Save(StringTable.DecodeString(445050), EventArgs.Empty);
+            GetDocumentHandler().SetLastFolder(Path.GetDirectoryName(path));
+            GetDocumentHandler().Save(StringTable.DecodeString(445050), EventArgs.Empty);
             this.Cursor = Cursors.WaitCursor;
             // These document properties are set just before SaveDocument so the written file
             // carries them.
@@ -263,8 +263,8 @@ namespace App.Forms2
             try
             {
                 pdfViewer.SaveDocument(path);
-                GetSettings().SetLastFolder(Path.GetDirectoryName(path));
-                GetSettings().Save(StringTable.DecodeString(445240), EventArgs.Empty);
+                GetDocumentHandler().SetLastFolder(Path.GetDirectoryName(path));
+                GetDocumentHandler().Save(StringTable.DecodeString(445240), EventArgs.Empty);
                 OnStatusChanged(this, new NamedColorEventArgs(AppHelper.LookupOrPrefix(captionTexts, StringTable.DecodeString(445290)), Color.Green, Color.White));
             }
             catch (Exception ex)

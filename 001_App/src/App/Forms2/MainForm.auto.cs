@@ -193,8 +193,8 @@ namespace App.Forms2 {
 			{
 				// The dropped value is cast to string here, whereas the line above only used
 				// ToString, so a non-string argument would fail at this cast.
-				GetProjectRecord().SetFolder((string)d);
-				GetProjectRecord().NotifyChanged(Resources2.StringTable.DecodeString(440044), System.EventArgs.Empty);
+				GetDocumentHandler().SetLastFolder((string)d);
+				GetDocumentHandler().Save(Resources2.StringTable.DecodeString(440044), System.EventArgs.Empty);
 				OpenDocument(string.Empty);
 			}
 			else
@@ -265,7 +265,7 @@ namespace App.Forms2 {
 		private string FindItemTitle()
 		{
 			// With more than one selection, id 11 is looked up; with none, indexing [0] throws.
-			long id = GetSelectedIds().Length > 1 ? 11 : GetSelectedIds()[0];
+			long id = GetPageOffsets().Length > 1 ? 11 : GetPageOffsets()[0];
 			var selSetting = searchOptions.Products.SingleOrDefault(e => e.Id == id);
 			return selSetting == null ? string.Empty : selSetting.Description;
 		}
@@ -275,9 +275,9 @@ namespace App.Forms2 {
 		{
 			// An empty project record opens the settings dialog first, so the check below sees
 			// whatever the user entered.
-			if (GetProjectRecord().IsEmpty()) ShowSettingsDialog();
+			if (GetDocumentHandler().IsEmpty()) ShowSettingsDialog();
 		
-			if (GetProjectRecord().IsEmpty() || document.HasNoEntries())
+			if (GetDocumentHandler().IsEmpty() || document.HasNoEntries())
 			{
 				SetPageIndex(1);
 				pdfViewer.CurrentPageNumber = GetPageIndex();
@@ -300,7 +300,7 @@ namespace App.Forms2 {
 					// NextCounter writes the increased number back at once, so every export uses
 					// up a report number even if the later steps fail.
 					report.InvoiceNumber = NextCounter(counterFilePath);
-					report.SetProjectSource(GetProjectRecord());
+					report.SetProjectSource(GetDocumentHandler());
 					report.SetProjectName(GetLastSavedPath());
 					report.SetFamilyName(aSxQjO6RjkluKKYWwev.DateFormatter.FormatDateAlt(GetLastModified()));
 					report.SetIsFlagged(GetIsReadOnly());
@@ -364,11 +364,11 @@ namespace App.Forms2 {
 			{
 				dlg.SetMode(CustomerEditing.CustomerEntryForm.DialogMode.Edit);
 				dlg.SetSource(GetViewerBridge());
-				dlg.SetRecord(GetProjectRecord());
+				dlg.SetRecord(GetDocumentHandler());
 		
 				if (dlg.ShowDialog() == System.Windows.Forms.DialogResult.OK)
 				{
-					ApplyProjectRecord(dlg.GetRecord());
+					SetDocumentHandler(dlg.GetRecord());
 		
 					UpdateReportCaptions();
 					RefreshView(true);

@@ -308,6 +308,7 @@ namespace App.AnchorPlate.Views
             this.Name = "AnchorPlateView";
             this.Size = new System.Drawing.Size(1200, 800);
             this.Load += new System.EventHandler(this.OnFormLoad);
+            this.InitializePanels();
             this.ResumeLayout(false);
         }
 
