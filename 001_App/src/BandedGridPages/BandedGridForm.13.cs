@@ -10,6 +10,8 @@ namespace BandedGridPages {
 		internal delegate void PageActionHandler (Object sender, BandedGridForm.BusyStateEventArgs e);
 
 		private sealed partial class PredicateCache {
+			internal static readonly PredicateCache Instance = new PredicateCache ();
+
 			[MethodImpl( MethodImplOptions.NoInlining )]
 			internal bool MatchesStateValue (Masterdata.MasterdataDataSet.MasterdataRow3 r) {
 				// True only for rows whose EighthCount equals 3.

@@ -240,7 +240,7 @@ public partial class BandedGridForm : DevExpress.XtraEditors.XtraForm, IToolTipH
                 report.SetSubtitle(ServerName());
                 report.SetEnabled(IsOnline());
                 report.SetFooter(DocumentPath);
-                report.SetLogo(Logo());
+                report.SetLogo(Logo);
                 // Page and line tables come from the same builder with design method 0 and 3.
                 report.SetPageTable(BuildReportTable(0));
                 report.SetLineTable(BuildReportTable(3));

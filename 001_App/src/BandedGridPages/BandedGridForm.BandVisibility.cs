@@ -42,7 +42,7 @@ namespace BandedGridPages
                     // Menu buttons are found by a numeric id. A missing button is skipped, and a
                     // duplicate id throws into the catch block.
                     var button =
-                        menuGroup.Buttons().SingleOrDefault(item => item.Hr4hvURta2khp1ZHpOz() == 9211);
+                        menuGroup.Buttons().SingleOrDefault(item => item.Id() == 9211);
                     if (button != null)
                     {
                         button.SetIsChecked(barFitPageButton.Down);
@@ -85,7 +85,7 @@ namespace BandedGridPages
                     }
 
                     var button =
-                        menuGroup.Buttons().SingleOrDefault(item => item.Hr4hvURta2khp1ZHpOz() == 8742);
+                        menuGroup.Buttons().SingleOrDefault(item => item.Id() == 8742);
                     if (button != null)
                     {
                         button.SetIsChecked(barActualSizeButton.Down);
@@ -122,7 +122,7 @@ namespace BandedGridPages
                     }
 
                     var button =
-                        menuGroup.Buttons().SingleOrDefault(item => item.Hr4hvURta2khp1ZHpOz() == 8583);
+                        menuGroup.Buttons().SingleOrDefault(item => item.Id() == 8583);
                     if (button != null)
                     {
                         button.SetIsChecked(barThumbnailsButton.Down);
@@ -159,7 +159,7 @@ namespace BandedGridPages
                     }
 
                     var button =
-                        menuGroup.Buttons().SingleOrDefault(item => item.Hr4hvURta2khp1ZHpOz() == 9292);
+                        menuGroup.Buttons().SingleOrDefault(item => item.Id() == 9292);
                     if (button != null)
                     {
                         button.SetIsChecked(barOutlineButton.Down);
@@ -212,7 +212,7 @@ namespace BandedGridPages
                     }
 
                     var button =
-                        menuGroup.Buttons().SingleOrDefault(item => item.Hr4hvURta2khp1ZHpOz() == 8934);
+                        menuGroup.Buttons().SingleOrDefault(item => item.Id() == 8934);
                     if (button != null)
                     {
                         button.SetIsChecked(isDown);
@@ -249,7 +249,7 @@ namespace BandedGridPages
                     }
 
                     var button =
-                        menuGroup.Buttons().SingleOrDefault(item => item.Hr4hvURta2khp1ZHpOz() == 8925);
+                        menuGroup.Buttons().SingleOrDefault(item => item.Id() == 8925);
                     if (button != null)
                     {
                         button.SetIsChecked(barSinglePageButton.Down);
@@ -286,7 +286,7 @@ namespace BandedGridPages
                     }
 
                     var button =
-                        menuGroup.Buttons().SingleOrDefault(item => item.Hr4hvURta2khp1ZHpOz() == 8976);
+                        menuGroup.Buttons().SingleOrDefault(item => item.Id() == 8976);
                     if (button != null)
                     {
                         button.SetIsChecked(barContinuousButton.Down);
@@ -478,7 +478,7 @@ namespace BandedGridPages
 
                     var button =
                         menuGroup.Buttons()
-                            .SingleOrDefault(item => item.Hr4hvURta2khp1ZHpOz() == 16603);
+                            .SingleOrDefault(item => item.Id() == 16603);
                     if (button != null)
                     {
                         // The menu button copies the toolbar's Down state whichever branch ran, so

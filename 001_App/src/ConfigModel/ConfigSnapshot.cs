@@ -54,6 +54,33 @@ namespace ConfigModel
         public void SetDestination(string value) { values[4] = value; }
         public void SetReference(string value) { values[5] = value; }
 
+        /// <summary>The six contact lines of a request, held in the first six texts.</summary>
+        public string GetTakenBy() { return values[0]; }
+        public string GetSalesName() { return values[1]; }
+        public string GetPhone() { return values[2]; }
+        public string GetFax() { return values[3]; }
+        public string GetEmail() { return values[4]; }
+        public string GetSecondEmail() { return values[5]; }
+
+        /// <summary>Whether none of the six contact texts is filled in.</summary>
+        public bool IsEmpty() { return values.Take(6).All(string.IsNullOrWhiteSpace); }
+
+        /// <summary>Whether any of the six contact texts is missing.</summary>
+        public bool IsIncomplete() { return values.Take(6).Any(string.IsNullOrWhiteSpace); }
+
+        private string lastFolder;
+        public string GetLastFolder() { return lastFolder; }
+        public void SetLastFolder(string value) { lastFolder = value; }
+
+        /// <summary>Reports a stored change (named by key) to the Changed listeners.</summary>
+        public void Save(string key, EventArgs e)
+        {
+            if (Changed != null)
+            {
+                Changed(this, e);
+            }
+        }
+
         public void CheckForChanges()
         {
             if (!values.SequenceEqual(originals) && Changed != null)

@@ -25,6 +25,7 @@ namespace RecordEditor
         private EditMode mOperationMode;
         private DialogOutcome mDialogOutcome;
         private Order mEntry;
+        private Groups.ItemRecord mItemEntry;
         private List<Customer> mExistingEntries;
         private Dictionary<string, string> mFieldNames;
         private Dictionary<string, string> mFormats;
@@ -64,6 +65,17 @@ namespace RecordEditor
         internal void SetEntryData(Order value)
         {
             mEntry = value;
+        }
+
+        /// <summary>The item entry edited in the NewEntry, EditEntry and Copy modes.</summary>
+        internal Groups.ItemRecord GetEntry()
+        {
+            return mItemEntry;
+        }
+
+        internal void SetEntry(Groups.ItemRecord value)
+        {
+            mItemEntry = value;
         }
 
         internal List<Customer> GetExistingEntries()

@@ -427,16 +427,16 @@ namespace App.Forms2
                 editor.ToolTipController = ToolTipController;
                 editor.SetShowHints(isPrinting);
                 editor.SetFormats(formats);
-                editor.SetResources(BuildSecondaryStrings());
-                editor.SetMode(cx.EditMode.NewEntry);
-                editor.SetResult(ay.DialogOutcome.InitNeu);
+                editor.SetLabels(BuildSecondaryStrings());
+                editor.SetEditMode(cx.EditMode.NewEntry);
+                editor.SetDialogOutcome(ay.DialogOutcome.InitNeu);
                 editor.SetEntry(entry);
                 editor.SetExistingEntries(CreateBookmarkList());
                 editor.SetMaxLength(document.MaxTextLength);
                 editor.ShowDialog();
                 // The outcome and entry are read before the using block disposes the dialog,
                 // because the document update below runs after disposal.
-                outcome = editor.GetResult();
+                outcome = editor.GetDialogOutcome();
                 entry = editor.GetEntry();
             }
             if (outcome == ay.DialogOutcome.Changed)
@@ -467,15 +467,15 @@ namespace App.Forms2
                 editor.ToolTipController = ToolTipController;
                 editor.SetShowHints(isPrinting);
                 editor.SetFormats(formats);
-                editor.SetResources(BuildSecondaryStrings());
-                editor.SetMode(cx.EditMode.EditEntry);
-                editor.SetResult(ay.DialogOutcome.InitNeu);
+                editor.SetLabels(BuildSecondaryStrings());
+                editor.SetEditMode(cx.EditMode.EditEntry);
+                editor.SetDialogOutcome(ay.DialogOutcome.InitNeu);
                 editor.SetEntry(entry);
                 editor.SetExistingEntries(CreateBookmarkList());
                 editor.SetMaxLength(document.MaxTextLength);
                 editor.ShowDialog();
                 entry = editor.GetEntry();
-                if (editor.GetResult() == ay.DialogOutcome.Changed)
+                if (editor.GetDialogOutcome() == ay.DialogOutcome.Changed)
                 {
                     // The key returned by AddBookmark is used to refocus the edited entry after
                     // the rebuild.

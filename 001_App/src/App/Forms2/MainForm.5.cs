@@ -40,15 +40,15 @@ namespace App.Forms2 {
             newMechItem.SetName(mechItemToCopy.GetName() + Resources2.StringTable.DecodeString(441366));
             newMechItem.SetCount(mechItemToCopy.GetCount() + 1);
 
-            using (EntryEditForm addItem = new EntryEditForm()) {
+            using (RecordEditor.EntryEditForm addItem = new RecordEditor.EntryEditForm()) {
                 addItem.ToolTipController = ToolTipController;
 
                 addItem.SetShowHints(isPrinting);
 
                 addItem.SetFormats(formats);
-                addItem.SetResources(BuildSecondaryStrings());
-                addItem.SetMode(cx.EditMode.Copy);
-                addItem.SetResult(ay.DialogOutcome.None);
+                addItem.SetLabels(BuildSecondaryStrings());
+                addItem.SetEditMode(cx.EditMode.Copy);
+                addItem.SetDialogOutcome(ay.DialogOutcome.None);
                 addItem.SetEntry(newMechItem);
                 addItem.SetExistingEntries(CreateBookmarkList());
                 addItem.SetMaxLength(document.MaxTextLength);
@@ -59,7 +59,7 @@ namespace App.Forms2 {
                 // instance. It is added only when the result is Accepted.
                 newMechItem = addItem.GetEntry();
 
-                if (addItem.GetResult() == ay.DialogOutcome.Accepted) {
+                if (addItem.GetDialogOutcome() == ay.DialogOutcome.Accepted) {
                     document.GetBookmarks().Add(newMechItem);
 
                     // The item list is refreshed before the view, so the totals and captions
@@ -227,9 +227,9 @@ namespace App.Forms2 {
             string totalWeightStr = themeComboBox.GetDisplayText(statusEditItem.EditValue);
             // The load part of the caption is left empty when the description is blank or
             // whitespace.
-            string vehicleLoad = string.IsNullOrWhiteSpace(document.GetLoadDescription()) ? string.Empty : string.Format(Resources2.StringTable.DecodeString(441578),
+            string vehicleLoad = string.IsNullOrWhiteSpace(document.GetTitle()) ? string.Empty : string.Format(Resources2.StringTable.DecodeString(441578),
                                                                                         AppHelper.LookupOrPrefix(captionTexts, Resources2.StringTable.DecodeString(441612)),
-                                                                                        document.GetLoadDescription());
+                                                                                        document.GetTitle());
             string marklinePart = string.Format(Resources2.StringTable.DecodeString(441646),
                                               totalWeightStr,
                                               AppHelper.LookupOrPrefix(captionTexts, Resources2.StringTable.DecodeString(441748)),

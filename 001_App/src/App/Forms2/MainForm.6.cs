@@ -221,7 +221,7 @@ namespace App.Forms2
             this.Cursor = Cursors.WaitCursor;
             // These document properties are set just before SaveDocument so the written file
             // carries them.
-            document.SetSavedPath(GetLastSavedPath());
+            document.SetAuthor(GetLastSavedPath());
             document.SetCreated(GetLastModified());
             document.SetEnabled(GetIsReadOnly());
             document.SaveDocument(path);

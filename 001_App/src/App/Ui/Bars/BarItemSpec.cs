@@ -34,6 +34,11 @@ namespace App.Ui.Bars
         public bool IsDefault() => isDefault;
         public void SetIsDefault(bool a) => isDefault = a;
 
+        private int id;
+
+        public int Id() => id;
+        public void SetId(int a) => id = a;
+
 
         /// <summary>
         /// Stores every argument as given; nothing checks or reconciles enabled, checked or default
