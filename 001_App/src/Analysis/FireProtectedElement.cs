@@ -69,10 +69,10 @@ namespace Analysis
                 {
                     // A negative value is returned negated, so the result is its absolute value. A
                     // value of exactly 1 selects the formula below. Any other value gives 32767.
-                    if (GetPrimaryExposure().tfthmYT34E() < 0)
-                        return -GetPrimaryExposure().tfthmYT34E();
-                    else if (GetPrimaryExposure().tfthmYT34E() == 1)
-                        return Math.Max(100, threshold.GetThreshold() + Math.Max(30, 2 * GetPrimaryExposure().mJFhXZ6VpX()));
+                    if (GetPrimaryExposure().IntParameter01 < 0)
+                        return -GetPrimaryExposure().IntParameter01;
+                    else if (GetPrimaryExposure().IntParameter01 == 1)
+                        return Math.Max(100, threshold.GetThreshold() + Math.Max(30, 2 * GetPrimaryExposure().Parameter58));
                     else
                         return 32767;
                 }
@@ -437,11 +437,11 @@ namespace Analysis
         /// <summary>
         /// Seismic performance category C1
         /// </summary>
-        public bool? SeismicC1 { get { return GetPrimaryExposure().LLoDLlEBNu(); } }
+        public bool? SeismicC1 { get { return GetPrimaryExposure().Flag01; } }
         /// <summary>
         /// Seismic performance category C2
         /// </summary>
-        public bool? SeismicC2 { get { return GetPrimaryExposure().BEkDjJpgAY(); } }
+        public bool? SeismicC2 { get { return GetPrimaryExposure().Flag02; } }
         /// <summary>
         /// Curing time
         /// </summary>
@@ -786,7 +786,7 @@ namespace Analysis
                 if (HasFireExposure())
                 {
                     // A value of 1 makes the limit half of hef. Example: hef 120 gives 60.
-                    if (GetPrimaryExposure().fug() == 1)
+                    if (GetPrimaryExposure().IntParameter04 == 1)
                         return MinMaxPair.FromSingle(0.5 * hef);
                     // A value near zero disables interpolation over hef, and the constant value is
                     // used instead.
@@ -800,27 +800,27 @@ namespace Analysis
                     // Mode 2 uses the spacing-limited formula. Sy pairs with edges C1 and C3,
                     // which update the maximum. Sx pairs with edges C2 and C4, which update the
                     // minimum.
-                    if (GetPrimaryExposure().JBjdFMPQiN() == 2)
+                    if (GetPrimaryExposure().IntParameter08 == 2)
                     {
                         var geometry = GetSectionData().GetRegion();
                         // Each call returns at least the incoming value, so the maximum only rises
                         // across C1 then C3, and the order does not change the result.
-                        result.SetMaxValue(MinimumDepthWithSpacing(geometry.Sy, geometry.C1, geometry.ConcreteThickness, hef, GetPrimaryExposure().tuRdbBwLDF(), result.GetMaxValueBound()));
-                        result.SetMaxValue(MinimumDepthWithSpacing(geometry.Sy, geometry.C3, geometry.ConcreteThickness, hef, GetPrimaryExposure().tuRdbBwLDF(), result.GetMaxValueBound()));
+                        result.SetMaxValue(MinimumDepthWithSpacing(geometry.Sy, geometry.C1, geometry.ConcreteThickness, hef, GetPrimaryExposure().Parameter31, result.GetMaxValueBound()));
+                        result.SetMaxValue(MinimumDepthWithSpacing(geometry.Sy, geometry.C3, geometry.ConcreteThickness, hef, GetPrimaryExposure().Parameter31, result.GetMaxValueBound()));
                         // SetMinValue marks the pair as individually set, so GetCheckedMinValue
                         // throws afterwards.
-                        result.SetMinValue(MinimumDepthWithSpacing(geometry.Sx, geometry.C2, geometry.ConcreteThickness, hef, GetPrimaryExposure().tuRdbBwLDF(), result.GetMinValue()));
-                        result.SetMinValue(MinimumDepthWithSpacing(geometry.Sx, geometry.C4, geometry.ConcreteThickness, hef, GetPrimaryExposure().tuRdbBwLDF(), result.GetMinValue()));
+                        result.SetMinValue(MinimumDepthWithSpacing(geometry.Sx, geometry.C2, geometry.ConcreteThickness, hef, GetPrimaryExposure().Parameter31, result.GetMinValue()));
+                        result.SetMinValue(MinimumDepthWithSpacing(geometry.Sx, geometry.C4, geometry.ConcreteThickness, hef, GetPrimaryExposure().Parameter31, result.GetMinValue()));
                     }
                     // Mode 3 uses the formula without the 3 * edge spacing limit, with the same
                     // pairing of edges and bounds.
-                    if (GetPrimaryExposure().JBjdFMPQiN() == 3)
+                    if (GetPrimaryExposure().IntParameter08 == 3)
                     {
                         var geometry = GetSectionData().GetRegion();
-                        result.SetMaxValue(MinimumDepth(geometry.Sy, geometry.C1, geometry.ConcreteThickness, hef, GetPrimaryExposure().tuRdbBwLDF(), result.GetMaxValueBound()));
-                        result.SetMaxValue(MinimumDepth(geometry.Sy, geometry.C3, geometry.ConcreteThickness, hef, GetPrimaryExposure().tuRdbBwLDF(), result.GetMaxValueBound()));
-                        result.SetMinValue(MinimumDepth(geometry.Sx, geometry.C2, geometry.ConcreteThickness, hef, GetPrimaryExposure().tuRdbBwLDF(), result.GetMinValue()));
-                        result.SetMinValue(MinimumDepth(geometry.Sx, geometry.C4, geometry.ConcreteThickness, hef, GetPrimaryExposure().tuRdbBwLDF(), result.GetMinValue()));
+                        result.SetMaxValue(MinimumDepth(geometry.Sy, geometry.C1, geometry.ConcreteThickness, hef, GetPrimaryExposure().Parameter31, result.GetMaxValueBound()));
+                        result.SetMaxValue(MinimumDepth(geometry.Sy, geometry.C3, geometry.ConcreteThickness, hef, GetPrimaryExposure().Parameter31, result.GetMaxValueBound()));
+                        result.SetMinValue(MinimumDepth(geometry.Sx, geometry.C2, geometry.ConcreteThickness, hef, GetPrimaryExposure().Parameter31, result.GetMinValue()));
+                        result.SetMinValue(MinimumDepth(geometry.Sx, geometry.C4, geometry.ConcreteThickness, hef, GetPrimaryExposure().Parameter31, result.GetMinValue()));
                     }
                     return result;
                 }
@@ -851,7 +851,7 @@ namespace Analysis
                 {
                     // Same structure as GetPrimaryLimits, but with a separate mode flag and
                     // separate data values.
-                    if (GetPrimaryExposure().lwodfgOmn7() == 1)
+                    if (GetPrimaryExposure().IntParameter05 == 1)
                         return MinMaxPair.FromSingle(0.5 * hef);
                     return MinMaxPair.FromSingle(UnitConversions.IsNearZero(GetPrimaryExposure().AltRangeEnd) ? GetPrimaryExposure().ValueJStart : Calculation3.Interpolator.InterpolateBounded(GetPrimaryExposure().AltRangeStart, GetPrimaryExposure().AltRangeEnd, GetPrimaryExposure().ValueJStart, GetPrimaryExposure().ValueJEnd, hef, true));
                 }
@@ -859,21 +859,21 @@ namespace Analysis
                 {
                     MinMaxPair result = MinMaxPair.FromSingle(Calculation3.Interpolator.InterpolateBounded(GetPrimaryExposure().RangeStart, GetPrimaryExposure().RangeEnd, GetPrimaryExposure().ValueJStart, GetPrimaryExposure().ValueJEnd, value, true));
                     // The mode is read from fuk rather than JBjdFMPQiN, and the area from ful.
-                    if (GetPrimaryExposure().fuk() == 2)
+                    if (GetPrimaryExposure().IntParameter09 == 2)
                     {
                         var geometry = GetSectionData().GetRegion();
-                        result.SetMaxValue(MinimumDepthWithSpacing(geometry.Sy, geometry.C1, geometry.ConcreteThickness, hef, GetPrimaryExposure().ful(), result.GetMaxValueBound()));
-                        result.SetMaxValue(MinimumDepthWithSpacing(geometry.Sy, geometry.C3, geometry.ConcreteThickness, hef, GetPrimaryExposure().ful(), result.GetMaxValueBound()));
-                        result.SetMinValue(MinimumDepthWithSpacing(geometry.Sx, geometry.C2, geometry.ConcreteThickness, hef, GetPrimaryExposure().ful(), result.GetMinValue()));
-                        result.SetMinValue(MinimumDepthWithSpacing(geometry.Sx, geometry.C4, geometry.ConcreteThickness, hef, GetPrimaryExposure().ful(), result.GetMinValue()));
+                        result.SetMaxValue(MinimumDepthWithSpacing(geometry.Sy, geometry.C1, geometry.ConcreteThickness, hef, GetPrimaryExposure().Parameter32, result.GetMaxValueBound()));
+                        result.SetMaxValue(MinimumDepthWithSpacing(geometry.Sy, geometry.C3, geometry.ConcreteThickness, hef, GetPrimaryExposure().Parameter32, result.GetMaxValueBound()));
+                        result.SetMinValue(MinimumDepthWithSpacing(geometry.Sx, geometry.C2, geometry.ConcreteThickness, hef, GetPrimaryExposure().Parameter32, result.GetMinValue()));
+                        result.SetMinValue(MinimumDepthWithSpacing(geometry.Sx, geometry.C4, geometry.ConcreteThickness, hef, GetPrimaryExposure().Parameter32, result.GetMinValue()));
                     }
-                    if (GetPrimaryExposure().fuk() == 3)
+                    if (GetPrimaryExposure().IntParameter09 == 3)
                     {
                         var geometry = GetSectionData().GetRegion();
-                        result.SetMaxValue(MinimumDepth(geometry.Sy, geometry.C1, geometry.ConcreteThickness, hef, GetPrimaryExposure().ful(), result.GetMaxValueBound()));
-                        result.SetMaxValue(MinimumDepth(geometry.Sy, geometry.C3, geometry.ConcreteThickness, hef, GetPrimaryExposure().ful(), result.GetMaxValueBound()));
-                        result.SetMinValue(MinimumDepth(geometry.Sx, geometry.C2, geometry.ConcreteThickness, hef, GetPrimaryExposure().ful(), result.GetMinValue()));
-                        result.SetMinValue(MinimumDepth(geometry.Sx, geometry.C4, geometry.ConcreteThickness, hef, GetPrimaryExposure().ful(), result.GetMinValue()));
+                        result.SetMaxValue(MinimumDepth(geometry.Sy, geometry.C1, geometry.ConcreteThickness, hef, GetPrimaryExposure().Parameter32, result.GetMaxValueBound()));
+                        result.SetMaxValue(MinimumDepth(geometry.Sy, geometry.C3, geometry.ConcreteThickness, hef, GetPrimaryExposure().Parameter32, result.GetMaxValueBound()));
+                        result.SetMinValue(MinimumDepth(geometry.Sx, geometry.C2, geometry.ConcreteThickness, hef, GetPrimaryExposure().Parameter32, result.GetMinValue()));
+                        result.SetMinValue(MinimumDepth(geometry.Sx, geometry.C4, geometry.ConcreteThickness, hef, GetPrimaryExposure().Parameter32, result.GetMinValue()));
                     }
                     return result;
                 }
@@ -902,7 +902,7 @@ namespace Analysis
             {
                 if (HasFireExposure())
                 {
-                    if (GetPrimaryExposure().xxld9e336p() == 1)
+                    if (GetPrimaryExposure().IntParameter06 == 1)
                         return ThicknessSet.FromScalar(0.5 * hef);
                     // The test is reversed compared with GetPrimaryLimits, but the effect is the
                     // same: a non-zero value interpolates over hef, and zero gives the constant.
@@ -915,23 +915,23 @@ namespace Analysis
                     ThicknessSet result = ThicknessSet.FromScalar(Calculation3.Interpolator.InterpolateBounded(GetPrimaryExposure().RangeStart, GetPrimaryExposure().RangeEnd, GetPrimaryExposure().ValueKStart, GetPrimaryExposure().ValueKEnd, value, true));
                     // In mode 2 each side is updated on its own: A with C1, C to C3, B to C2 and D
                     // to C4. Sy is used for A and C, and Sx for B and D.
-                    if (GetPrimaryExposure().JBjdFMPQiN() == 2)
+                    if (GetPrimaryExposure().IntParameter08 == 2)
                     {
                         var geometry = GetSectionData().GetRegion();
                         // The result starts from a scalar, and each setter sets isDirty, so
                         // GetCheckedValueA throws once any side has been changed.
-                        result.SetValueA(MinimumDepthForCoverWithSpacing(geometry.Sy, geometry.C1, geometry.ConcreteThickness, hef, GetPrimaryExposure().tuRdbBwLDF(), result.GetValueA()));
-                        result.SetValueC(MinimumDepthForCoverWithSpacing(geometry.Sy, geometry.C3, geometry.ConcreteThickness, hef, GetPrimaryExposure().tuRdbBwLDF(), result.GetValueC()));
-                        result.SetValueB(MinimumDepthForCoverWithSpacing(geometry.Sx, geometry.C2, geometry.ConcreteThickness, hef, GetPrimaryExposure().tuRdbBwLDF(), result.GetValueB()));
-                        result.SetValueD(MinimumDepthForCoverWithSpacing(geometry.Sx, geometry.C4, geometry.ConcreteThickness, hef, GetPrimaryExposure().tuRdbBwLDF(), result.GetValueD()));
+                        result.SetValueA(MinimumDepthForCoverWithSpacing(geometry.Sy, geometry.C1, geometry.ConcreteThickness, hef, GetPrimaryExposure().Parameter31, result.GetValueA()));
+                        result.SetValueC(MinimumDepthForCoverWithSpacing(geometry.Sy, geometry.C3, geometry.ConcreteThickness, hef, GetPrimaryExposure().Parameter31, result.GetValueC()));
+                        result.SetValueB(MinimumDepthForCoverWithSpacing(geometry.Sx, geometry.C2, geometry.ConcreteThickness, hef, GetPrimaryExposure().Parameter31, result.GetValueB()));
+                        result.SetValueD(MinimumDepthForCoverWithSpacing(geometry.Sx, geometry.C4, geometry.ConcreteThickness, hef, GetPrimaryExposure().Parameter31, result.GetValueD()));
                     }
-                    if (GetPrimaryExposure().JBjdFMPQiN() == 3)
+                    if (GetPrimaryExposure().IntParameter08 == 3)
                     {
                         var geometry = GetSectionData().GetRegion();
-                        result.SetValueA(MinimumDepthForCover(geometry.Sy, geometry.C1, geometry.ConcreteThickness, hef, GetPrimaryExposure().tuRdbBwLDF(), result.GetValueA()));
-                        result.SetValueC(MinimumDepthForCover(geometry.Sy, geometry.C3, geometry.ConcreteThickness, hef, GetPrimaryExposure().tuRdbBwLDF(), result.GetValueC()));
-                        result.SetValueB(MinimumDepthForCover(geometry.Sx, geometry.C2, geometry.ConcreteThickness, hef, GetPrimaryExposure().tuRdbBwLDF(), result.GetValueB()));
-                        result.SetValueD(MinimumDepthForCover(geometry.Sx, geometry.C4, geometry.ConcreteThickness, hef, GetPrimaryExposure().tuRdbBwLDF(), result.GetValueD()));
+                        result.SetValueA(MinimumDepthForCover(geometry.Sy, geometry.C1, geometry.ConcreteThickness, hef, GetPrimaryExposure().Parameter31, result.GetValueA()));
+                        result.SetValueC(MinimumDepthForCover(geometry.Sy, geometry.C3, geometry.ConcreteThickness, hef, GetPrimaryExposure().Parameter31, result.GetValueC()));
+                        result.SetValueB(MinimumDepthForCover(geometry.Sx, geometry.C2, geometry.ConcreteThickness, hef, GetPrimaryExposure().Parameter31, result.GetValueB()));
+                        result.SetValueD(MinimumDepthForCover(geometry.Sx, geometry.C4, geometry.ConcreteThickness, hef, GetPrimaryExposure().Parameter31, result.GetValueD()));
                     }
                     return result;
                 }
@@ -960,7 +960,7 @@ namespace Analysis
             {
                 if (HasFireExposure())
                 {
-                    if (GetPrimaryExposure().fui() == 1)
+                    if (GetPrimaryExposure().IntParameter07 == 1)
                         return ThicknessSet.FromScalar(0.5 * hef);
                     if (!UnitConversions.IsNearZero(GetPrimaryExposure().AltRangeEnd))
                         return ThicknessSet.FromScalar(Calculation3.Interpolator.InterpolateBounded(GetPrimaryExposure().AltRangeStart, GetPrimaryExposure().AltRangeEnd, GetPrimaryExposure().ValueLStart, GetPrimaryExposure().ValueLEnd, hef, true));
@@ -970,21 +970,21 @@ namespace Analysis
                 {
                     ThicknessSet result = ThicknessSet.FromScalar(Calculation3.Interpolator.InterpolateBounded(GetPrimaryExposure().RangeStart, GetPrimaryExposure().RangeEnd, GetPrimaryExposure().ValueLStart, GetPrimaryExposure().ValueLEnd, value, true));
                     // Mode and area come from fuk and ful, as in GetSecondaryLimits.
-                    if (GetPrimaryExposure().fuk() == 2)
+                    if (GetPrimaryExposure().IntParameter09 == 2)
                     {
                         var geometry = GetSectionData().GetRegion();
-                        result.SetValueA(MinimumDepthForCoverWithSpacing(geometry.Sy, geometry.C1, geometry.ConcreteThickness, hef, GetPrimaryExposure().ful(), result.GetValueA()));
-                        result.SetValueC(MinimumDepthForCoverWithSpacing(geometry.Sy, geometry.C3, geometry.ConcreteThickness, hef, GetPrimaryExposure().ful(), result.GetValueC()));
-                        result.SetValueB(MinimumDepthForCoverWithSpacing(geometry.Sx, geometry.C2, geometry.ConcreteThickness, hef, GetPrimaryExposure().ful(), result.GetValueB()));
-                        result.SetValueD(MinimumDepthForCoverWithSpacing(geometry.Sx, geometry.C4, geometry.ConcreteThickness, hef, GetPrimaryExposure().ful(), result.GetValueD()));
+                        result.SetValueA(MinimumDepthForCoverWithSpacing(geometry.Sy, geometry.C1, geometry.ConcreteThickness, hef, GetPrimaryExposure().Parameter32, result.GetValueA()));
+                        result.SetValueC(MinimumDepthForCoverWithSpacing(geometry.Sy, geometry.C3, geometry.ConcreteThickness, hef, GetPrimaryExposure().Parameter32, result.GetValueC()));
+                        result.SetValueB(MinimumDepthForCoverWithSpacing(geometry.Sx, geometry.C2, geometry.ConcreteThickness, hef, GetPrimaryExposure().Parameter32, result.GetValueB()));
+                        result.SetValueD(MinimumDepthForCoverWithSpacing(geometry.Sx, geometry.C4, geometry.ConcreteThickness, hef, GetPrimaryExposure().Parameter32, result.GetValueD()));
                     }
-                    if (GetPrimaryExposure().fuk() == 3)
+                    if (GetPrimaryExposure().IntParameter09 == 3)
                     {
                         var geometry = GetSectionData().GetRegion();
-                        result.SetValueA(MinimumDepthForCover(geometry.Sy, geometry.C1, geometry.ConcreteThickness, hef, GetPrimaryExposure().ful(), result.GetValueA()));
-                        result.SetValueC(MinimumDepthForCover(geometry.Sy, geometry.C3, geometry.ConcreteThickness, hef, GetPrimaryExposure().ful(), result.GetValueC()));
-                        result.SetValueB(MinimumDepthForCover(geometry.Sx, geometry.C2, geometry.ConcreteThickness, hef, GetPrimaryExposure().ful(), result.GetValueB()));
-                        result.SetValueD(MinimumDepthForCover(geometry.Sx, geometry.C4, geometry.ConcreteThickness, hef, GetPrimaryExposure().ful(), result.GetValueD()));
+                        result.SetValueA(MinimumDepthForCover(geometry.Sy, geometry.C1, geometry.ConcreteThickness, hef, GetPrimaryExposure().Parameter32, result.GetValueA()));
+                        result.SetValueC(MinimumDepthForCover(geometry.Sy, geometry.C3, geometry.ConcreteThickness, hef, GetPrimaryExposure().Parameter32, result.GetValueC()));
+                        result.SetValueB(MinimumDepthForCover(geometry.Sx, geometry.C2, geometry.ConcreteThickness, hef, GetPrimaryExposure().Parameter32, result.GetValueB()));
+                        result.SetValueD(MinimumDepthForCover(geometry.Sx, geometry.C4, geometry.ConcreteThickness, hef, GetPrimaryExposure().Parameter32, result.GetValueD()));
                     }
                     return result;
                 }
@@ -1012,14 +1012,14 @@ namespace Analysis
             double minimum = double.MaxValue;
             if (GetPrimaryExposure() != null)
             {
-                if (!UnitConversions.IsNearZero(GetPrimaryExposure().fsm()))
-                    minimum = Math.Min(minimum, GetPrimaryExposure().fsm());
-                if (!UnitConversions.IsNearZero(GetPrimaryExposure().i73wpHrKG()))
-                    minimum = Math.Min(minimum, GetPrimaryExposure().i73wpHrKG());
-                if (!UnitConversions.IsNearZero(GetPrimaryExposure().hE2IPdQJV()))
-                    minimum = Math.Min(minimum, GetPrimaryExposure().hE2IPdQJV());
-                if (!UnitConversions.IsNearZero(GetPrimaryExposure().YXRu3PuZh()))
-                    minimum = Math.Min(minimum, GetPrimaryExposure().YXRu3PuZh());
+                if (!UnitConversions.IsNearZero(GetPrimaryExposure().Parameter26))
+                    minimum = Math.Min(minimum, GetPrimaryExposure().Parameter26);
+                if (!UnitConversions.IsNearZero(GetPrimaryExposure().Parameter27))
+                    minimum = Math.Min(minimum, GetPrimaryExposure().Parameter27);
+                if (!UnitConversions.IsNearZero(GetPrimaryExposure().Parameter59))
+                    minimum = Math.Min(minimum, GetPrimaryExposure().Parameter59);
+                if (!UnitConversions.IsNearZero(GetPrimaryExposure().Parameter60))
+                    minimum = Math.Min(minimum, GetPrimaryExposure().Parameter60);
             }
             // Zero is never chosen in the loop, so double.MaxValue survives when no value is set.
             // This test therefore only catches a minimum that is already near zero, and

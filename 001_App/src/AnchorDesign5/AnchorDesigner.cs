@@ -613,7 +613,7 @@ namespace AnchorDesign5
             // temperature and related values are read at the concrete thickness.
             if (anchor.HasExposureCurve())
             {
-                Output.ModalCount = DesignInput.ConcreteState == ConcreteStateKind.Cracked ? anchor.GetPrimaryExposure().GetCurveCountCracked() : anchor.GetPrimaryExposure().GetCurveCountNonCracked();
+                Output.ModalCount = DesignInput.ConcreteState == ConcreteStateKind.Cracked ? anchor.GetPrimaryExposure().IntParameter02 : anchor.GetPrimaryExposure().IntParameter03;
             }
             else
             {
@@ -635,21 +635,21 @@ namespace AnchorDesign5
                 }
                 Output.ModalCount = DesignInput.ConcreteState == ConcreteStateKind.Cracked ? anchor.GetPrimaryExposure().GetIndexA(DesignInput.ConcreteThickness) : anchor.GetPrimaryExposure().GetIndexB(DesignInput.ConcreteThickness);
                 bool sameIndex = true;
-                Output.ModalMoment = DesignInput.ConcreteState == ConcreteStateKind.Cracked ? anchor.GetPrimaryExposure().GetMomentCracked(DesignInput.ConcreteThickness, sameIndex) : anchor.GetPrimaryExposure().GetMomentNonCracked(DesignInput.ConcreteThickness, sameIndex);
-                LoadCase.Temperature = DesignInput.ConcreteState == ConcreteStateKind.Cracked ? anchor.GetPrimaryExposure().GetTemperatureCracked(DesignInput.ConcreteThickness, sameIndex) : anchor.GetPrimaryExposure().GetTemperatureNonCracked(DesignInput.ConcreteThickness, sameIndex);
-                LoadCase.Curvature = DesignInput.ConcreteState == ConcreteStateKind.Cracked ? anchor.GetPrimaryExposure().GetCurvatureCracked(DesignInput.ConcreteThickness, sameIndex) : anchor.GetPrimaryExposure().GetCurvatureNonCracked(DesignInput.ConcreteThickness, sameIndex);
-                Output.ModalOffset = DesignInput.ConcreteState == ConcreteStateKind.Cracked ? anchor.GetPrimaryExposure().GetOffsetCracked(DesignInput.ConcreteThickness, sameIndex) : anchor.GetPrimaryExposure().GetOffsetNonCracked(DesignInput.ConcreteThickness, sameIndex);
-                Output.ModalWarping = DesignInput.ConcreteState == ConcreteStateKind.Cracked ? anchor.GetPrimaryExposure().GetWarpingCracked(DesignInput.ConcreteThickness, sameIndex) : anchor.GetPrimaryExposure().GetWarpingNonCracked(DesignInput.ConcreteThickness, sameIndex);
-                Output.ModalTorsion = DesignInput.ConcreteState == ConcreteStateKind.Cracked ? anchor.GetPrimaryExposure().GetTorsionCracked(DesignInput.ConcreteThickness, sameIndex) : anchor.GetPrimaryExposure().GetTorsionNonCracked(DesignInput.ConcreteThickness, sameIndex);
+                Output.ModalMoment = DesignInput.ConcreteState == ConcreteStateKind.Cracked ? anchor.GetPrimaryExposure().GetValueE(DesignInput.ConcreteThickness, sameIndex) : anchor.GetPrimaryExposure().GetValueF(DesignInput.ConcreteThickness, sameIndex);
+                LoadCase.Temperature = DesignInput.ConcreteState == ConcreteStateKind.Cracked ? anchor.GetPrimaryExposure().GetValueG(DesignInput.ConcreteThickness, sameIndex) : anchor.GetPrimaryExposure().GetValueH(DesignInput.ConcreteThickness, sameIndex);
+                LoadCase.Curvature = DesignInput.ConcreteState == ConcreteStateKind.Cracked ? anchor.GetPrimaryExposure().GetValueM(DesignInput.ConcreteThickness, sameIndex) : anchor.GetPrimaryExposure().GetValueN(DesignInput.ConcreteThickness, sameIndex);
+                Output.ModalOffset = DesignInput.ConcreteState == ConcreteStateKind.Cracked ? anchor.GetPrimaryExposure().GetValueO(DesignInput.ConcreteThickness, sameIndex) : anchor.GetPrimaryExposure().GetValueP(DesignInput.ConcreteThickness, sameIndex);
+                Output.ModalWarping = DesignInput.ConcreteState == ConcreteStateKind.Cracked ? anchor.GetPrimaryExposure().GetValueQ(DesignInput.ConcreteThickness, sameIndex) : anchor.GetPrimaryExposure().GetValueR(DesignInput.ConcreteThickness, sameIndex);
+                Output.ModalTorsion = DesignInput.ConcreteState == ConcreteStateKind.Cracked ? anchor.GetPrimaryExposure().GetValueS(DesignInput.ConcreteThickness, sameIndex) : anchor.GetPrimaryExposure().GetValueT(DesignInput.ConcreteThickness, sameIndex);
             }
             LoadCase.ShearStrainLimit = anchor.GetSectionData().GetShearStrainLimit();
-            LoadCase.AxialCapacity = anchor.GetPrimaryExposure().GetAxialCapacity();
+            LoadCase.AxialCapacity = anchor.GetPrimaryExposure().Parameter28;
             Results.SectionPerimeter = anchor.GetSectionData().GetPerimeter();
             LoadCase.StrainLimit = DesignInput.ConcreteThickness;
             // Default factor of 1, replaced below by the bending alpha when bending is considered.
             Results.SectionCover = 1d;
-            Output.ModalLimit = anchor.GetPrimaryExposure().GetLimit();
-            Output.ModalTolerance = DesignInput.ConcreteState == ConcreteStateKind.Cracked ? anchor.GetPrimaryExposure().GetToleranceCracked() : anchor.GetPrimaryExposure().GetToleranceNonCracked();
+            Output.ModalLimit = anchor.GetPrimaryExposure().Parameter29;
+            Output.ModalTolerance = DesignInput.ConcreteState == ConcreteStateKind.Cracked ? anchor.GetPrimaryExposure().Parameter30 : anchor.GetPrimaryExposure().Parameter34;
             double thickness = anchor.GetSectionData().GetScale();
             // Bending is considered when it is enabled, unless the plate is unclamped and its
             // stand-off is below half the nominal diameter (with a 5e-05 tolerance).
@@ -683,22 +683,22 @@ namespace AnchorDesign5
             SetBasicSlottedHoles();
             Output.PrimaryLoadCode = UnitConversions.ToInt16(anchor.ComputeDemand(new Threshold(anchor.HefSelected, Threshold.ThresholdSource.Upper)));
             Output.SupportCode = UnitConversions.ToInt16(anchor.ComputeDemand(new Threshold(anchor.HefSelected, Threshold.ThresholdSource.Lower)));
-            LoadCase.ElasticStrain = anchor.GetPrimaryExposure().GetElasticStrain();
-            Output.ModalBending = anchor.GetPrimaryExposure().GetBendingFactor();
-            LoadCase.SteelArea = anchor.GetPrimaryExposure().GetSteelArea();
-            LoadCase.ConcreteArea = anchor.GetPrimaryExposure().GetConcreteArea();
-            LoadCase.TorsionConstant = DesignInput.ConcreteState == ConcreteStateKind.Cracked ? anchor.GetPrimaryExposure().GetTorsionConstantCracked() : anchor.GetPrimaryExposure().GetTorsionConstantNonCracked();
-            LoadCase.WarpingConstant = DesignInput.ConcreteState == ConcreteStateKind.Cracked ? anchor.GetPrimaryExposure().GetWarpingConstantCracked() : anchor.GetPrimaryExposure().GetWarpingConstantNonCracked();
-            LoadCase.Factor = anchor.GetPrimaryExposure().GetFactor();
-            LoadCase.ShearArea = anchor.GetPrimaryExposure().GetShearArea();
-            Results.SectionInertia = anchor.GetPrimaryExposure().GetInertia();
+            LoadCase.ElasticStrain = anchor.GetPrimaryExposure().Parameter35;
+            Output.ModalBending = anchor.GetPrimaryExposure().Parameter36;
+            LoadCase.SteelArea = anchor.GetPrimaryExposure().Parameter37;
+            LoadCase.ConcreteArea = anchor.GetPrimaryExposure().Parameter38;
+            LoadCase.TorsionConstant = DesignInput.ConcreteState == ConcreteStateKind.Cracked ? anchor.GetPrimaryExposure().Parameter39 : anchor.GetPrimaryExposure().Parameter40;
+            LoadCase.WarpingConstant = DesignInput.ConcreteState == ConcreteStateKind.Cracked ? anchor.GetPrimaryExposure().Parameter41 : anchor.GetPrimaryExposure().Parameter42;
+            LoadCase.Factor = anchor.GetPrimaryExposure().Parameter43;
+            LoadCase.ShearArea = anchor.GetPrimaryExposure().Parameter44;
+            Results.SectionInertia = anchor.GetPrimaryExposure().Parameter45;
             LoadCase.PoissonRatio = anchor.GetPrimaryExposure().PoissonRatio;
             Output.IsModalValid = anchor.HasExposureCurve();
             Output.ModalMaterial = anchor.GetPrimaryExposure().Phases;
             Output.IsModalSecondary = anchor.GetPrimaryExposure().Style == ExerciseStyle.Secondary;
             Output.UseLineSearch = DesignInput.AllowCloseToEdge;
-            LoadCase.RotationLimit = DesignInput.ConcreteState == ConcreteStateKind.Cracked ? anchor.GetPrimaryExposure().GetRotationLimitCracked(DesignInput.ConcreteThickness) : anchor.GetPrimaryExposure().GetRotationLimitNonCracked(DesignInput.ConcreteThickness);
-            LoadCase.DisplacementLimit = DesignInput.ConcreteState == ConcreteStateKind.Cracked ? anchor.GetPrimaryExposure().GetDisplacementLimitCracked(DesignInput.ConcreteThickness) : anchor.GetPrimaryExposure().GetDisplacementLimitNonCracked(DesignInput.ConcreteThickness);
+            LoadCase.RotationLimit = DesignInput.ConcreteState == ConcreteStateKind.Cracked ? anchor.GetPrimaryExposure().GetValueA(DesignInput.ConcreteThickness) : anchor.GetPrimaryExposure().GetValueB(DesignInput.ConcreteThickness);
+            LoadCase.DisplacementLimit = DesignInput.ConcreteState == ConcreteStateKind.Cracked ? anchor.GetPrimaryExposure().GetValueC(DesignInput.ConcreteThickness) : anchor.GetPrimaryExposure().GetValueD(DesignInput.ConcreteThickness);
             Output.ModalTimeStep = (double)DesignInput.ElementCost;
             Output.CurrentTime = 0.6;
             // The coefficient table is null when no matching curve or bond value exists.
@@ -727,32 +727,32 @@ namespace AnchorDesign5
                     Output.ModalSpacing = -1d;
                     Output.ModalSlope = -1d;
                     Output.ModalCurvature = -1d;
-                    LoadCase.ShearStrainLimit = anchor.GetPrimaryExposure().GetShearStrainLimitC1();
-                    LoadCase.SteelArea = anchor.GetPrimaryExposure().GetSteelAreaC1();
-                    LoadCase.ElasticStrain = anchor.GetPrimaryExposure().GetElasticStrainC1();
-                    LoadCase.ConcreteArea = anchor.GetPrimaryExposure().GetConcreteAreaC1();
-                    LoadCase.TorsionConstant = anchor.GetPrimaryExposure().GetTorsionConstantC1();
-                    LoadCase.WarpingConstant = anchor.GetPrimaryExposure().GetWarpingConstantC1();
-                    LoadCase.Factor = anchor.GetPrimaryExposure().GetFactorC1();
-                    Results.SectionInertia = anchor.GetPrimaryExposure().GetInertiaC1();
+                    LoadCase.ShearStrainLimit = anchor.GetPrimaryExposure().Parameter08;
+                    LoadCase.SteelArea = anchor.GetPrimaryExposure().Parameter09;
+                    LoadCase.ElasticStrain = anchor.GetPrimaryExposure().Parameter10;
+                    LoadCase.ConcreteArea = anchor.GetPrimaryExposure().Parameter11;
+                    LoadCase.TorsionConstant = anchor.GetPrimaryExposure().Parameter12;
+                    LoadCase.WarpingConstant = anchor.GetPrimaryExposure().Parameter13;
+                    LoadCase.Factor = anchor.GetPrimaryExposure().Parameter14;
+                    Results.SectionInertia = anchor.GetPrimaryExposure().Parameter15;
                     break;
                 // C2 takes its displacement limits from the anchor and from the design input, and
                 // uses its own resistance set.
                 case SeismicCategory.C2:
                     Output.IsModalConverged = true;
                     Output.IsModalScaled = true;
-                    Output.ModalLimitHigh = anchor.GetPrimaryExposure().GetTensionDisplacementC2();
+                    Output.ModalLimitHigh = anchor.GetPrimaryExposure().Parameter16;
                     Output.ModalSpacing = DesignInput.SeismicDlsTension;
-                    Output.ModalSlope = anchor.GetPrimaryExposure().GetShearDisplacementC2();
+                    Output.ModalSlope = anchor.GetPrimaryExposure().Parameter17;
                     Output.ModalCurvature = DesignInput.SeismicDlsShear;
-                    LoadCase.ShearStrainLimit = anchor.GetPrimaryExposure().GetShearStrainLimitC2();
-                    LoadCase.SteelArea = anchor.GetPrimaryExposure().GetSteelAreaC2();
-                    LoadCase.ElasticStrain = anchor.GetPrimaryExposure().GetElasticStrainC2();
-                    LoadCase.ConcreteArea = anchor.GetPrimaryExposure().GetConcreteAreaC2();
-                    LoadCase.TorsionConstant = anchor.GetPrimaryExposure().GetTorsionConstantC2();
-                    LoadCase.WarpingConstant = anchor.GetPrimaryExposure().GetWarpingConstantC2();
-                    LoadCase.Factor = anchor.GetPrimaryExposure().GetFactorC2();
-                    Results.SectionInertia = anchor.GetPrimaryExposure().GetInertiaC2();
+                    LoadCase.ShearStrainLimit = anchor.GetPrimaryExposure().Parameter18;
+                    LoadCase.SteelArea = anchor.GetPrimaryExposure().Parameter19;
+                    LoadCase.ElasticStrain = anchor.GetPrimaryExposure().Parameter20;
+                    LoadCase.ConcreteArea = anchor.GetPrimaryExposure().Parameter21;
+                    LoadCase.TorsionConstant = anchor.GetPrimaryExposure().Parameter22;
+                    LoadCase.WarpingConstant = anchor.GetPrimaryExposure().Parameter23;
+                    LoadCase.Factor = anchor.GetPrimaryExposure().Parameter24;
+                    Results.SectionInertia = anchor.GetPrimaryExposure().Parameter25;
                     break;
                 default:
                     throw new ArgumentOutOfRangeException();
@@ -773,22 +773,22 @@ namespace AnchorDesign5
                 switch (DesignInput.ConcreteETAG)
                 {
                     case ConcreteETAG.C2530:
-                        concreteFactor = anchor.GetPrimaryExposure().GetSeismicFactorC2530();
+                        concreteFactor = anchor.GetPrimaryExposure().Parameter02;
                         break;
                     case ConcreteETAG.C3037:
-                        concreteFactor = anchor.GetPrimaryExposure().GetSeismicFactorC3037();
+                        concreteFactor = anchor.GetPrimaryExposure().Parameter03;
                         break;
                     case ConcreteETAG.C3545:
-                        concreteFactor = anchor.GetPrimaryExposure().GetSeismicFactorC3545();
+                        concreteFactor = anchor.GetPrimaryExposure().Parameter04;
                         break;
                     case ConcreteETAG.C4050:
-                        concreteFactor = anchor.GetPrimaryExposure().GetSeismicFactorC4050();
+                        concreteFactor = anchor.GetPrimaryExposure().Parameter05;
                         break;
                     case ConcreteETAG.C4555:
-                        concreteFactor = anchor.GetPrimaryExposure().GetSeismicFactorC4555();
+                        concreteFactor = anchor.GetPrimaryExposure().Parameter06;
                         break;
                     case ConcreteETAG.C5060:
-                        concreteFactor = anchor.GetPrimaryExposure().GetSeismicFactorC5060();
+                        concreteFactor = anchor.GetPrimaryExposure().Parameter07;
                         break;
                 }
             }
@@ -797,22 +797,22 @@ namespace AnchorDesign5
                 switch (DesignInput.ConcreteETAG)
                 {
                     case ConcreteETAG.C2530:
-                        concreteFactor = anchor.GetPrimaryExposure().GetCrackedFactorC2530();
+                        concreteFactor = anchor.GetPrimaryExposure().Parameter46;
                         break;
                     case ConcreteETAG.C3037:
-                        concreteFactor = anchor.GetPrimaryExposure().GetCrackedFactorC3037();
+                        concreteFactor = anchor.GetPrimaryExposure().Parameter47;
                         break;
                     case ConcreteETAG.C3545:
-                        concreteFactor = anchor.GetPrimaryExposure().GetCrackedFactorC3545();
+                        concreteFactor = anchor.GetPrimaryExposure().Parameter48;
                         break;
                     case ConcreteETAG.C4050:
-                        concreteFactor = anchor.GetPrimaryExposure().GetCrackedFactorC4050();
+                        concreteFactor = anchor.GetPrimaryExposure().Parameter49;
                         break;
                     case ConcreteETAG.C4555:
-                        concreteFactor = anchor.GetPrimaryExposure().GetCrackedFactorC4555();
+                        concreteFactor = anchor.GetPrimaryExposure().Parameter50;
                         break;
                     case ConcreteETAG.C5060:
-                        concreteFactor = anchor.GetPrimaryExposure().GetCrackedFactorC5060();
+                        concreteFactor = anchor.GetPrimaryExposure().Parameter51;
                         break;
                 }
             }
@@ -821,22 +821,22 @@ namespace AnchorDesign5
                 switch (DesignInput.ConcreteETAG)
                 {
                     case ConcreteETAG.C2530:
-                        concreteFactor = anchor.GetPrimaryExposure().GetNonCrackedFactorC2530();
+                        concreteFactor = anchor.GetPrimaryExposure().Parameter52;
                         break;
                     case ConcreteETAG.C3037:
-                        concreteFactor = anchor.GetPrimaryExposure().GetNonCrackedFactorC3037();
+                        concreteFactor = anchor.GetPrimaryExposure().Parameter53;
                         break;
                     case ConcreteETAG.C3545:
-                        concreteFactor = anchor.GetPrimaryExposure().GetNonCrackedFactorC3545();
+                        concreteFactor = anchor.GetPrimaryExposure().Parameter54;
                         break;
                     case ConcreteETAG.C4050:
-                        concreteFactor = anchor.GetPrimaryExposure().GetNonCrackedFactorC4050();
+                        concreteFactor = anchor.GetPrimaryExposure().Parameter55;
                         break;
                     case ConcreteETAG.C4555:
-                        concreteFactor = anchor.GetPrimaryExposure().GetNonCrackedFactorC4555();
+                        concreteFactor = anchor.GetPrimaryExposure().Parameter56;
                         break;
                     case ConcreteETAG.C5060:
-                        concreteFactor = anchor.GetPrimaryExposure().GetNonCrackedFactorC5060();
+                        concreteFactor = anchor.GetPrimaryExposure().Parameter57;
                         break;
                 }
             }
@@ -1233,7 +1233,7 @@ namespace AnchorDesign5
             Flags.ResultRecordRef = anchor.GetPrimaryExposure().Anchor;
             if (anchor.HasExposureCurve())
             {
-                Flags.IntValue17 = DesignInput.ConcreteState == ConcreteStateKind.Cracked ? anchor.GetPrimaryExposure().GetCurveCountCracked() : anchor.GetPrimaryExposure().GetCurveCountNonCracked();
+                Flags.IntValue17 = DesignInput.ConcreteState == ConcreteStateKind.Cracked ? anchor.GetPrimaryExposure().IntParameter02 : anchor.GetPrimaryExposure().IntParameter03;
             }
             else
             {
@@ -1241,20 +1241,20 @@ namespace AnchorDesign5
                 int maximumIndex = DesignInput.ConcreteState == ConcreteStateKind.Cracked ? anchor.GetPrimaryExposure().GetMaximumIndexCracked() : anchor.GetPrimaryExposure().GetMaximumIndexNonCracked();
                 Flags.IntValue17 = DesignInput.ConcreteState == ConcreteStateKind.Cracked ? anchor.GetPrimaryExposure().GetIndexA(DesignInput.ConcreteThickness) : anchor.GetPrimaryExposure().GetIndexB(DesignInput.ConcreteThickness);
                 bool sameIndex = minimumIndex == maximumIndex;
-                Flags.RealValue50 = DesignInput.ConcreteState == ConcreteStateKind.Cracked ? anchor.GetPrimaryExposure().GetMomentCracked(DesignInput.ConcreteThickness, sameIndex) : anchor.GetPrimaryExposure().GetMomentNonCracked(DesignInput.ConcreteThickness, sameIndex);
-                InputGroup.RealValue16 = DesignInput.ConcreteState == ConcreteStateKind.Cracked ? anchor.GetPrimaryExposure().GetTemperatureCracked(DesignInput.ConcreteThickness, sameIndex) : anchor.GetPrimaryExposure().GetTemperatureNonCracked(DesignInput.ConcreteThickness, sameIndex);
-                InputGroup.RealValue15 = DesignInput.ConcreteState == ConcreteStateKind.Cracked ? anchor.GetPrimaryExposure().GetCurvatureCracked(DesignInput.ConcreteThickness, sameIndex) : anchor.GetPrimaryExposure().GetCurvatureNonCracked(DesignInput.ConcreteThickness, sameIndex);
-                Flags.RealValue51 = DesignInput.ConcreteState == ConcreteStateKind.Cracked ? anchor.GetPrimaryExposure().GetOffsetCracked(DesignInput.ConcreteThickness, sameIndex) : anchor.GetPrimaryExposure().GetOffsetNonCracked(DesignInput.ConcreteThickness, sameIndex);
-                Flags.RealValue53 = DesignInput.ConcreteState == ConcreteStateKind.Cracked ? anchor.GetPrimaryExposure().GetWarpingCracked(DesignInput.ConcreteThickness, sameIndex) : anchor.GetPrimaryExposure().GetWarpingNonCracked(DesignInput.ConcreteThickness, sameIndex);
-                Flags.RealValue52 = DesignInput.ConcreteState == ConcreteStateKind.Cracked ? anchor.GetPrimaryExposure().GetTorsionCracked(DesignInput.ConcreteThickness, sameIndex) : anchor.GetPrimaryExposure().GetTorsionNonCracked(DesignInput.ConcreteThickness, sameIndex);
+                Flags.RealValue50 = DesignInput.ConcreteState == ConcreteStateKind.Cracked ? anchor.GetPrimaryExposure().GetValueE(DesignInput.ConcreteThickness, sameIndex) : anchor.GetPrimaryExposure().GetValueF(DesignInput.ConcreteThickness, sameIndex);
+                InputGroup.RealValue16 = DesignInput.ConcreteState == ConcreteStateKind.Cracked ? anchor.GetPrimaryExposure().GetValueG(DesignInput.ConcreteThickness, sameIndex) : anchor.GetPrimaryExposure().GetValueH(DesignInput.ConcreteThickness, sameIndex);
+                InputGroup.RealValue15 = DesignInput.ConcreteState == ConcreteStateKind.Cracked ? anchor.GetPrimaryExposure().GetValueM(DesignInput.ConcreteThickness, sameIndex) : anchor.GetPrimaryExposure().GetValueN(DesignInput.ConcreteThickness, sameIndex);
+                Flags.RealValue51 = DesignInput.ConcreteState == ConcreteStateKind.Cracked ? anchor.GetPrimaryExposure().GetValueO(DesignInput.ConcreteThickness, sameIndex) : anchor.GetPrimaryExposure().GetValueP(DesignInput.ConcreteThickness, sameIndex);
+                Flags.RealValue53 = DesignInput.ConcreteState == ConcreteStateKind.Cracked ? anchor.GetPrimaryExposure().GetValueQ(DesignInput.ConcreteThickness, sameIndex) : anchor.GetPrimaryExposure().GetValueR(DesignInput.ConcreteThickness, sameIndex);
+                Flags.RealValue52 = DesignInput.ConcreteState == ConcreteStateKind.Cracked ? anchor.GetPrimaryExposure().GetValueS(DesignInput.ConcreteThickness, sameIndex) : anchor.GetPrimaryExposure().GetValueT(DesignInput.ConcreteThickness, sameIndex);
             }
             InputGroup.RealValue54 = anchor.GetSectionData().GetShearStrainLimit();
-            InputGroup.RealValue43 = anchor.GetPrimaryExposure().GetAxialCapacity();
+            InputGroup.RealValue43 = anchor.GetPrimaryExposure().Parameter28;
             ResultState.RealValue12 = anchor.GetSectionData().GetPerimeter();
             InputGroup.RealValue50 = DesignInput.ConcreteThickness;
             ResultState.RealValue29 = 1d;
-            Flags.RealValue34 = anchor.GetPrimaryExposure().GetLimit();
-            Flags.RealValue35 = DesignInput.ConcreteState == ConcreteStateKind.Cracked ? anchor.GetPrimaryExposure().GetToleranceCracked() : anchor.GetPrimaryExposure().GetToleranceNonCracked();
+            Flags.RealValue34 = anchor.GetPrimaryExposure().Parameter29;
+            Flags.RealValue35 = DesignInput.ConcreteState == ConcreteStateKind.Cracked ? anchor.GetPrimaryExposure().Parameter30 : anchor.GetPrimaryExposure().Parameter34;
             double thickness = anchor.GetSectionData().GetScale();
             if (DesignInput.BendingAvailable && !(DesignInput.BendingCondition == BendingCondition.BendingCondition.Unclamped && DesignInput.DistanceConcreteAnchorplate < anchor.Dnom.Value * 0.5 + 5e-05))
             {
@@ -1281,22 +1281,22 @@ namespace AnchorDesign5
             SetAlternateSlottedHoles();
             Flags.ShortValue01 = UnitConversions.ToInt16(anchor.ComputeDemand(new Threshold(anchor.HefSelected, Threshold.ThresholdSource.Upper)));
             Flags.ShortValue02 = UnitConversions.ToInt16(anchor.ComputeDemand(new Threshold(anchor.HefSelected, Threshold.ThresholdSource.Lower)));
-            InputGroup.RealValue56 = anchor.GetPrimaryExposure().GetElasticStrain();
-            Flags.RealValue54 = anchor.GetPrimaryExposure().GetBendingFactor();
-            InputGroup.RealValue24 = anchor.GetPrimaryExposure().GetSteelArea();
-            InputGroup.RealValue25 = anchor.GetPrimaryExposure().GetConcreteArea();
-            InputGroup.RealValue27 = DesignInput.ConcreteState == ConcreteStateKind.Cracked ? anchor.GetPrimaryExposure().GetTorsionConstantCracked() : anchor.GetPrimaryExposure().GetTorsionConstantNonCracked();
-            InputGroup.RealValue28 = DesignInput.ConcreteState == ConcreteStateKind.Cracked ? anchor.GetPrimaryExposure().GetWarpingConstantCracked() : anchor.GetPrimaryExposure().GetWarpingConstantNonCracked();
-            InputGroup.RealValue29 = anchor.GetPrimaryExposure().GetFactor();
-            InputGroup.RealValue26 = anchor.GetPrimaryExposure().GetShearArea();
-            ResultState.RealValue04 = anchor.GetPrimaryExposure().GetInertia();
+            InputGroup.RealValue56 = anchor.GetPrimaryExposure().Parameter35;
+            Flags.RealValue54 = anchor.GetPrimaryExposure().Parameter36;
+            InputGroup.RealValue24 = anchor.GetPrimaryExposure().Parameter37;
+            InputGroup.RealValue25 = anchor.GetPrimaryExposure().Parameter38;
+            InputGroup.RealValue27 = DesignInput.ConcreteState == ConcreteStateKind.Cracked ? anchor.GetPrimaryExposure().Parameter39 : anchor.GetPrimaryExposure().Parameter40;
+            InputGroup.RealValue28 = DesignInput.ConcreteState == ConcreteStateKind.Cracked ? anchor.GetPrimaryExposure().Parameter41 : anchor.GetPrimaryExposure().Parameter42;
+            InputGroup.RealValue29 = anchor.GetPrimaryExposure().Parameter43;
+            InputGroup.RealValue26 = anchor.GetPrimaryExposure().Parameter44;
+            ResultState.RealValue04 = anchor.GetPrimaryExposure().Parameter45;
             InputGroup.RealValue03 = anchor.GetPrimaryExposure().PoissonRatio;
             Flags.FlagF = anchor.HasExposureCurve();
             Flags.PhaseScheduleRef = anchor.GetPrimaryExposure().Phases;
             Flags.FlagJ = anchor.GetPrimaryExposure().Style == ExerciseStyle.Secondary;
             Flags.FlagC = DesignInput.AllowCloseToEdge;
-            InputGroup.RealValue49 = DesignInput.ConcreteState == ConcreteStateKind.Cracked ? anchor.GetPrimaryExposure().GetRotationLimitCracked(DesignInput.ConcreteThickness) : anchor.GetPrimaryExposure().GetRotationLimitNonCracked(DesignInput.ConcreteThickness);
-            InputGroup.RealValue48 = DesignInput.ConcreteState == ConcreteStateKind.Cracked ? anchor.GetPrimaryExposure().GetDisplacementLimitCracked(DesignInput.ConcreteThickness) : anchor.GetPrimaryExposure().GetDisplacementLimitNonCracked(DesignInput.ConcreteThickness);
+            InputGroup.RealValue49 = DesignInput.ConcreteState == ConcreteStateKind.Cracked ? anchor.GetPrimaryExposure().GetValueA(DesignInput.ConcreteThickness) : anchor.GetPrimaryExposure().GetValueB(DesignInput.ConcreteThickness);
+            InputGroup.RealValue48 = DesignInput.ConcreteState == ConcreteStateKind.Cracked ? anchor.GetPrimaryExposure().GetValueC(DesignInput.ConcreteThickness) : anchor.GetPrimaryExposure().GetValueD(DesignInput.ConcreteThickness);
             // Null when no curve or bond value matches. EvaluateAnchor's compatibility check reads
             // this.
             Flags.ExcludedRef = CreateRateTable(anchor);
@@ -1319,30 +1319,30 @@ namespace AnchorDesign5
                     Flags.RealValue38 = -1d;
                     Flags.RealValue45 = -1d;
                     Flags.RealValue46 = -1d;
-                    InputGroup.RealValue54 = anchor.GetPrimaryExposure().GetShearStrainLimitC1();
-                    InputGroup.RealValue24 = anchor.GetPrimaryExposure().GetSteelAreaC1();
-                    InputGroup.RealValue56 = anchor.GetPrimaryExposure().GetElasticStrainC1();
-                    InputGroup.RealValue25 = anchor.GetPrimaryExposure().GetConcreteAreaC1();
-                    InputGroup.RealValue27 = anchor.GetPrimaryExposure().GetTorsionConstantC1();
-                    InputGroup.RealValue28 = anchor.GetPrimaryExposure().GetWarpingConstantC1();
-                    InputGroup.RealValue29 = anchor.GetPrimaryExposure().GetFactorC1();
-                    ResultState.RealValue04 = anchor.GetPrimaryExposure().GetInertiaC1();
+                    InputGroup.RealValue54 = anchor.GetPrimaryExposure().Parameter08;
+                    InputGroup.RealValue24 = anchor.GetPrimaryExposure().Parameter09;
+                    InputGroup.RealValue56 = anchor.GetPrimaryExposure().Parameter10;
+                    InputGroup.RealValue25 = anchor.GetPrimaryExposure().Parameter11;
+                    InputGroup.RealValue27 = anchor.GetPrimaryExposure().Parameter12;
+                    InputGroup.RealValue28 = anchor.GetPrimaryExposure().Parameter13;
+                    InputGroup.RealValue29 = anchor.GetPrimaryExposure().Parameter14;
+                    ResultState.RealValue04 = anchor.GetPrimaryExposure().Parameter15;
                     return;
                 case SeismicCategory.C2:
                     Flags.FlagD = true;
                     Flags.FlagE = true;
-                    Flags.RealValue37 = anchor.GetPrimaryExposure().GetTensionDisplacementC2();
+                    Flags.RealValue37 = anchor.GetPrimaryExposure().Parameter16;
                     Flags.RealValue38 = DesignInput.SeismicDlsTension;
-                    Flags.RealValue45 = anchor.GetPrimaryExposure().GetShearDisplacementC2();
+                    Flags.RealValue45 = anchor.GetPrimaryExposure().Parameter17;
                     Flags.RealValue46 = DesignInput.SeismicDlsShear;
-                    InputGroup.RealValue54 = anchor.GetPrimaryExposure().GetShearStrainLimitC2();
-                    InputGroup.RealValue24 = anchor.GetPrimaryExposure().GetSteelAreaC2();
-                    InputGroup.RealValue56 = anchor.GetPrimaryExposure().GetElasticStrainC2();
-                    InputGroup.RealValue25 = anchor.GetPrimaryExposure().GetConcreteAreaC2();
-                    InputGroup.RealValue27 = anchor.GetPrimaryExposure().GetTorsionConstantC2();
-                    InputGroup.RealValue28 = anchor.GetPrimaryExposure().GetWarpingConstantC2();
-                    InputGroup.RealValue29 = anchor.GetPrimaryExposure().GetFactorC2();
-                    ResultState.RealValue04 = anchor.GetPrimaryExposure().GetInertiaC2();
+                    InputGroup.RealValue54 = anchor.GetPrimaryExposure().Parameter18;
+                    InputGroup.RealValue24 = anchor.GetPrimaryExposure().Parameter19;
+                    InputGroup.RealValue56 = anchor.GetPrimaryExposure().Parameter20;
+                    InputGroup.RealValue25 = anchor.GetPrimaryExposure().Parameter21;
+                    InputGroup.RealValue27 = anchor.GetPrimaryExposure().Parameter22;
+                    InputGroup.RealValue28 = anchor.GetPrimaryExposure().Parameter23;
+                    InputGroup.RealValue29 = anchor.GetPrimaryExposure().Parameter24;
+                    ResultState.RealValue04 = anchor.GetPrimaryExposure().Parameter25;
                     return;
                 default:
                     throw new ArgumentOutOfRangeException();
@@ -1362,22 +1362,22 @@ namespace AnchorDesign5
                 switch (DesignInput.ConcreteETAG)
                 {
                     case ConcreteETAG.C2530:
-                        concreteFactor = anchor.GetPrimaryExposure().GetSeismicFactorC2530();
+                        concreteFactor = anchor.GetPrimaryExposure().Parameter02;
                         break;
                     case ConcreteETAG.C3037:
-                        concreteFactor = anchor.GetPrimaryExposure().GetSeismicFactorC3037();
+                        concreteFactor = anchor.GetPrimaryExposure().Parameter03;
                         break;
                     case ConcreteETAG.C3545:
-                        concreteFactor = anchor.GetPrimaryExposure().GetSeismicFactorC3545();
+                        concreteFactor = anchor.GetPrimaryExposure().Parameter04;
                         break;
                     case ConcreteETAG.C4050:
-                        concreteFactor = anchor.GetPrimaryExposure().GetSeismicFactorC4050();
+                        concreteFactor = anchor.GetPrimaryExposure().Parameter05;
                         break;
                     case ConcreteETAG.C4555:
-                        concreteFactor = anchor.GetPrimaryExposure().GetSeismicFactorC4555();
+                        concreteFactor = anchor.GetPrimaryExposure().Parameter06;
                         break;
                     case ConcreteETAG.C5060:
-                        concreteFactor = anchor.GetPrimaryExposure().GetSeismicFactorC5060();
+                        concreteFactor = anchor.GetPrimaryExposure().Parameter07;
                         break;
                 }
             }
@@ -1386,22 +1386,22 @@ namespace AnchorDesign5
                 switch (DesignInput.ConcreteETAG)
                 {
                     case ConcreteETAG.C2530:
-                        concreteFactor = anchor.GetPrimaryExposure().GetCrackedFactorC2530();
+                        concreteFactor = anchor.GetPrimaryExposure().Parameter46;
                         break;
                     case ConcreteETAG.C3037:
-                        concreteFactor = anchor.GetPrimaryExposure().GetCrackedFactorC3037();
+                        concreteFactor = anchor.GetPrimaryExposure().Parameter47;
                         break;
                     case ConcreteETAG.C3545:
-                        concreteFactor = anchor.GetPrimaryExposure().GetCrackedFactorC3545();
+                        concreteFactor = anchor.GetPrimaryExposure().Parameter48;
                         break;
                     case ConcreteETAG.C4050:
-                        concreteFactor = anchor.GetPrimaryExposure().GetCrackedFactorC4050();
+                        concreteFactor = anchor.GetPrimaryExposure().Parameter49;
                         break;
                     case ConcreteETAG.C4555:
-                        concreteFactor = anchor.GetPrimaryExposure().GetCrackedFactorC4555();
+                        concreteFactor = anchor.GetPrimaryExposure().Parameter50;
                         break;
                     case ConcreteETAG.C5060:
-                        concreteFactor = anchor.GetPrimaryExposure().GetCrackedFactorC5060();
+                        concreteFactor = anchor.GetPrimaryExposure().Parameter51;
                         break;
                 }
             }
@@ -1410,22 +1410,22 @@ namespace AnchorDesign5
                 switch (DesignInput.ConcreteETAG)
                 {
                     case ConcreteETAG.C2530:
-                        concreteFactor = anchor.GetPrimaryExposure().GetNonCrackedFactorC2530();
+                        concreteFactor = anchor.GetPrimaryExposure().Parameter52;
                         break;
                     case ConcreteETAG.C3037:
-                        concreteFactor = anchor.GetPrimaryExposure().GetNonCrackedFactorC3037();
+                        concreteFactor = anchor.GetPrimaryExposure().Parameter53;
                         break;
                     case ConcreteETAG.C3545:
-                        concreteFactor = anchor.GetPrimaryExposure().GetNonCrackedFactorC3545();
+                        concreteFactor = anchor.GetPrimaryExposure().Parameter54;
                         break;
                     case ConcreteETAG.C4050:
-                        concreteFactor = anchor.GetPrimaryExposure().GetNonCrackedFactorC4050();
+                        concreteFactor = anchor.GetPrimaryExposure().Parameter55;
                         break;
                     case ConcreteETAG.C4555:
-                        concreteFactor = anchor.GetPrimaryExposure().GetNonCrackedFactorC4555();
+                        concreteFactor = anchor.GetPrimaryExposure().Parameter56;
                         break;
                     case ConcreteETAG.C5060:
-                        concreteFactor = anchor.GetPrimaryExposure().GetNonCrackedFactorC5060();
+                        concreteFactor = anchor.GetPrimaryExposure().Parameter57;
                         break;
                 }
             }

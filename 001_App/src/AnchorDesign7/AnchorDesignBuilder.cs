@@ -672,18 +672,18 @@ namespace AnchorDesign7
             // further down.
             item.GetPrimaryExposure().IsConstant = UnitConversions.IsOne(tbottom.IntValue10);
             // A null weight is stored as -1, not 0.
-            item.GetPrimaryExposure().SetWeight(tbottom.IsWeightNull() ? -1d : tbottom.Weight);
+            item.GetPrimaryExposure().Parameter28 = tbottom.IsWeightNull() ? -1d : tbottom.Weight;
             item.GetSectionData().SetScale(tbottom.Amount);
-            item.GetPrimaryExposure().SetTax(tbottom.IsTaxNull() ? 0d : tbottom.Tax);
-            item.GetPrimaryExposure().SetTotal(tbottom.IsTotalNull() ? 0d : tbottom.Total);
+            item.GetPrimaryExposure().Parameter29 = tbottom.IsTaxNull() ? 0d : tbottom.Tax;
+            item.GetPrimaryExposure().Parameter30 = tbottom.IsTotalNull() ? 0d : tbottom.Total;
             item.GetSectionData().SetWidth(tbottom.IsElevationNull() ? 0d : tbottom.Elevation);
-            item.GetPrimaryExposure().SetPrice(tbottom.IsPriceNull() ? 0d : tbottom.Price);
+            item.GetPrimaryExposure().Parameter34 = tbottom.IsPriceNull() ? 0d : tbottom.Price;
             // A null speed defaults to the scale. That is why SetScale must come first.
-            item.GetPrimaryExposure().SetSpeed(tbottom.IsSpeedNull() ? item.GetSectionData().GetScale() : tbottom.Speed);
-            item.GetPrimaryExposure().SetRate(tbottom.IsRateNull() ? 0d : tbottom.Rate);
-            item.GetPrimaryExposure().SetScore(tbottom.IsScoreNull() ? 0d : tbottom.Score);
-            item.GetPrimaryExposure().SetHeight(tbottom.IsHeightNull() ? 0d : tbottom.Height);
-            item.GetPrimaryExposure().SetWidth(tbottom.IsWidthNull() ? 0d : tbottom.Width);
+            item.GetPrimaryExposure().Parameter35 = tbottom.IsSpeedNull() ? item.GetSectionData().GetScale() : tbottom.Speed;
+            item.GetPrimaryExposure().Parameter36 = tbottom.IsRateNull() ? 0d : tbottom.Rate;
+            item.GetPrimaryExposure().Parameter37 = tbottom.IsScoreNull() ? 0d : tbottom.Score;
+            item.GetPrimaryExposure().Parameter38 = tbottom.IsHeightNull() ? 0d : tbottom.Height;
+            item.GetPrimaryExposure().Parameter39 = tbottom.IsWidthNull() ? 0d : tbottom.Width;
             item.GetSectionData().SetShared(tbottom.Flag02);
             item.GetSectionData().SetPublic(tbottom.Flag01);
 
@@ -700,53 +700,53 @@ namespace AnchorDesign7
             if (!tbottom.IsStampNull())
                 item.GetSectionData().SetEndDate(tbottom.Stamp);
 
-            item.GetPrimaryExposure().SetBalance(tbottom.IsBalanceNull() ? 0d : tbottom.Balance);
-            item.GetPrimaryExposure().SetQuantity(tbottom.IsQuantityNull() ? 0d : tbottom.Quantity);
-            item.GetPrimaryExposure().SetLatitude(tbottom.IsLatitudeNull() ? 0d : tbottom.Latitude);
-            item.GetPrimaryExposure().SetLongitude(tbottom.IsLongitudeNull() ? 0d : tbottom.Longitude);
-            item.GetPrimaryExposure().SetTemperature(tbottom.IsTemperatureNull() ? 0d : tbottom.Temperature);
-            item.GetPrimaryExposure().SetPressure(tbottom.IsPressureNull() ? 0d : tbottom.Pressure);
-            item.GetPrimaryExposure().SetMeasure23(tbottom.IsMeasure23Null() ? 0d : tbottom.Measure23);
-            item.GetPrimaryExposure().SetHumidity(tbottom.IsHumidityNull() ? 0d : tbottom.Humidity);
-            item.GetPrimaryExposure().SetDoubleValue19(tbottom.DoubleValue19);
-            item.GetPrimaryExposure().SetMeasure17(tbottom.IsMeasure17Null() ? 0d : tbottom.Measure17);
-            item.GetPrimaryExposure().SetMeasure18(tbottom.IsMeasure18Null() ? 0d : tbottom.Measure18);
-            item.GetPrimaryExposure().SetMeasure19(tbottom.IsMeasure19Null() ? 0d : tbottom.Measure19);
-            item.GetPrimaryExposure().SetMeasure20(tbottom.IsMeasure20Null() ? 0d : tbottom.Measure20);
-            item.GetPrimaryExposure().SetMeasure21(tbottom.IsMeasure21Null() ? 0d : tbottom.Measure21);
-            item.GetPrimaryExposure().SetMeasure22(tbottom.IsMeasure22Null() ? 0d : tbottom.Measure22);
-            item.GetPrimaryExposure().SetMeasure11(tbottom.IsMeasure11Null() ? 0d : tbottom.Measure11);
-            item.GetPrimaryExposure().SetMeasure12(tbottom.IsMeasure12Null() ? 0d : tbottom.Measure12);
-            item.GetPrimaryExposure().SetMeasure13(tbottom.IsMeasure13Null() ? 0d : tbottom.Measure13);
-            item.GetPrimaryExposure().SetMeasure14(tbottom.IsMeasure14Null() ? 0d : tbottom.Measure14);
-            item.GetPrimaryExposure().SetMeasure15(tbottom.IsMeasure15Null() ? 0d : tbottom.Measure15);
-            item.GetPrimaryExposure().SetMeasure16(tbottom.IsMeasure16Null() ? 0d : tbottom.Measure16);
-            item.GetPrimaryExposure().SetDistance(tbottom.IsDistanceNull() ? 0d : tbottom.Distance);
-            item.GetPrimaryExposure().SetVolume(tbottom.IsVolumeNull() ? 0d : tbottom.Volume);
-            item.GetPrimaryExposure().SetDensity(tbottom.IsDensityNull() ? 0d : tbottom.Density);
-            item.GetPrimaryExposure().SetMetric01(tbottom.IsMetric01Null() ? 0d : tbottom.Metric01);
-            item.GetPrimaryExposure().SetMetric06(tbottom.IsMetric06Null() ? 0d : tbottom.Metric06);
-            item.GetPrimaryExposure().SetMetric07(tbottom.IsMetric07Null() ? 0d : tbottom.Metric07);
-            item.GetPrimaryExposure().SetMetric08(tbottom.IsMetric08Null() ? 0d : tbottom.Metric08);
-            item.GetPrimaryExposure().SetMetric09(tbottom.IsMetric09Null() ? 0d : tbottom.Metric09);
-            item.GetPrimaryExposure().SetMetric15(tbottom.IsMetric15Null() ? 0d : tbottom.Metric15);
-            item.GetPrimaryExposure().SetMetric16(tbottom.IsMetric16Null() ? 0d : tbottom.Metric16);
-            item.GetPrimaryExposure().SetMetric17(tbottom.IsMetric17Null() ? 0d : tbottom.Metric17);
-            item.GetPrimaryExposure().SetMetric18(tbottom.IsMetric18Null() ? 0d : tbottom.Metric18);
-            item.GetPrimaryExposure().SetMetric23(tbottom.IsMetric23Null() ? 0d : tbottom.Metric23);
-            item.GetPrimaryExposure().SetMetric24(tbottom.IsMetric24Null() ? 0d : tbottom.Metric24);
-            item.GetPrimaryExposure().SetMetric25(tbottom.IsMetric25Null() ? 0d : tbottom.Metric25);
-            item.GetPrimaryExposure().SetMetric26(tbottom.IsMetric26Null() ? 0d : tbottom.Metric26);
-            item.GetPrimaryExposure().SetDoubleValue17(tbottom.IsDoubleValue17Null() ? 0d : tbottom.DoubleValue17);
-            item.GetPrimaryExposure().SetDoubleValue18(tbottom.DoubleValue18);
+            item.GetPrimaryExposure().Parameter40 = tbottom.IsBalanceNull() ? 0d : tbottom.Balance;
+            item.GetPrimaryExposure().Parameter41 = tbottom.IsQuantityNull() ? 0d : tbottom.Quantity;
+            item.GetPrimaryExposure().Parameter42 = tbottom.IsLatitudeNull() ? 0d : tbottom.Latitude;
+            item.GetPrimaryExposure().Parameter43 = tbottom.IsLongitudeNull() ? 0d : tbottom.Longitude;
+            item.GetPrimaryExposure().Parameter44 = tbottom.IsTemperatureNull() ? 0d : tbottom.Temperature;
+            item.GetPrimaryExposure().Parameter45 = tbottom.IsPressureNull() ? 0d : tbottom.Pressure;
+            item.GetPrimaryExposure().Parameter46 = tbottom.IsMeasure23Null() ? 0d : tbottom.Measure23;
+            item.GetPrimaryExposure().Parameter47 = tbottom.IsHumidityNull() ? 0d : tbottom.Humidity;
+            item.GetPrimaryExposure().Parameter48 = tbottom.DoubleValue19;
+            item.GetPrimaryExposure().Parameter49 = tbottom.IsMeasure17Null() ? 0d : tbottom.Measure17;
+            item.GetPrimaryExposure().Parameter50 = tbottom.IsMeasure18Null() ? 0d : tbottom.Measure18;
+            item.GetPrimaryExposure().Parameter51 = tbottom.IsMeasure19Null() ? 0d : tbottom.Measure19;
+            item.GetPrimaryExposure().Parameter52 = tbottom.IsMeasure20Null() ? 0d : tbottom.Measure20;
+            item.GetPrimaryExposure().Parameter53 = tbottom.IsMeasure21Null() ? 0d : tbottom.Measure21;
+            item.GetPrimaryExposure().Parameter54 = tbottom.IsMeasure22Null() ? 0d : tbottom.Measure22;
+            item.GetPrimaryExposure().Parameter55 = tbottom.IsMeasure11Null() ? 0d : tbottom.Measure11;
+            item.GetPrimaryExposure().Parameter56 = tbottom.IsMeasure12Null() ? 0d : tbottom.Measure12;
+            item.GetPrimaryExposure().Parameter57 = tbottom.IsMeasure13Null() ? 0d : tbottom.Measure13;
+            item.GetPrimaryExposure().Parameter58 = tbottom.IsMeasure14Null() ? 0d : tbottom.Measure14;
+            item.GetPrimaryExposure().Parameter59 = tbottom.IsMeasure15Null() ? 0d : tbottom.Measure15;
+            item.GetPrimaryExposure().Parameter60 = tbottom.IsMeasure16Null() ? 0d : tbottom.Measure16;
+            item.GetPrimaryExposure().Parameter61 = tbottom.IsDistanceNull() ? 0d : tbottom.Distance;
+            item.GetPrimaryExposure().Parameter62 = tbottom.IsVolumeNull() ? 0d : tbottom.Volume;
+            item.GetPrimaryExposure().Parameter63 = tbottom.IsDensityNull() ? 0d : tbottom.Density;
+            item.GetPrimaryExposure().Parameter64 = tbottom.IsMetric01Null() ? 0d : tbottom.Metric01;
+            item.GetPrimaryExposure().ValueIStart = tbottom.IsMetric06Null() ? 0d : tbottom.Metric06;
+            item.GetPrimaryExposure().ValueKStart = tbottom.IsMetric07Null() ? 0d : tbottom.Metric07;
+            item.GetPrimaryExposure().ValueJStart = tbottom.IsMetric08Null() ? 0d : tbottom.Metric08;
+            item.GetPrimaryExposure().ValueLStart = tbottom.IsMetric09Null() ? 0d : tbottom.Metric09;
+            item.GetPrimaryExposure().Parameter65 = tbottom.IsMetric15Null() ? 0d : tbottom.Metric15;
+            item.GetPrimaryExposure().Parameter66 = tbottom.IsMetric16Null() ? 0d : tbottom.Metric16;
+            item.GetPrimaryExposure().Parameter67 = tbottom.IsMetric17Null() ? 0d : tbottom.Metric17;
+            item.GetPrimaryExposure().Parameter68 = tbottom.IsMetric18Null() ? 0d : tbottom.Metric18;
+            item.GetPrimaryExposure().ValueIEnd = tbottom.IsMetric23Null() ? 0d : tbottom.Metric23;
+            item.GetPrimaryExposure().ValueKEnd = tbottom.IsMetric24Null() ? 0d : tbottom.Metric24;
+            item.GetPrimaryExposure().ValueJEnd = tbottom.IsMetric25Null() ? 0d : tbottom.Metric25;
+            item.GetPrimaryExposure().ValueLEnd = tbottom.IsMetric26Null() ? 0d : tbottom.Metric26;
+            item.GetPrimaryExposure().Parameter69 = tbottom.IsDoubleValue17Null() ? 0d : tbottom.DoubleValue17;
+            item.GetPrimaryExposure().Parameter70 = tbottom.DoubleValue18;
             item.GetPrimaryExposure().Anchor = (JxA5dfqenmhwOQaaN1O.AnchorKind)tbottom.IntValue10;
             // Only one of the two column blocks is read. Values in the other block are left at the
             // new exposure's defaults.
             if (UnitConversions.IsOne(tbottom.IntValue10))
             {
-                item.GetPrimaryExposure().SetCount01(tbottom.Count01);
-                item.GetPrimaryExposure().SetCount02(tbottom.IsCount02Null() ? 0 : tbottom.Count02);
-                item.GetPrimaryExposure().SetCount03(tbottom.Count03);
+                item.GetPrimaryExposure().IntParameter01 = tbottom.Count01;
+                item.GetPrimaryExposure().IntParameter02 = tbottom.IsCount02Null() ? 0 : tbottom.Count02;
+                item.GetPrimaryExposure().IntParameter03 = tbottom.Count03;
                 item.GetPrimaryExposure().AltRangeStart = tbottom.IsDoubleValue13Null() ? 0d : tbottom.DoubleValue13;
                 item.GetPrimaryExposure().AltRangeEnd = tbottom.IsDoubleValue14Null() ? 0d : tbottom.DoubleValue14;
                 // When Measure24 or Measure25 is present, it must agree closely with DoubleValue15
@@ -755,79 +755,79 @@ namespace AnchorDesign7
                     throw new ArgumentException(StringTable.DecodeString(1020236));
                 if (!tbottom.IsMeasure25Null() && !UnitConversions.AlmostEquals(tbottom.Measure25, tbottom.DoubleValue16))
                     throw new ArgumentException(StringTable.DecodeString(1020344));
-                item.GetPrimaryExposure().SetIntValue06(tbottom.IntValue06);
-                item.GetPrimaryExposure().SetIntValue07(tbottom.IntValue07);
-                item.GetPrimaryExposure().SetIntValue04(tbottom.IntValue04);
-                item.GetPrimaryExposure().SetIntValue05(tbottom.IntValue05);
+                item.GetPrimaryExposure().IntParameter06 = tbottom.IntValue06;
+                item.GetPrimaryExposure().IntParameter07 = tbottom.IntValue07;
+                item.GetPrimaryExposure().IntParameter04 = tbottom.IntValue04;
+                item.GetPrimaryExposure().IntParameter05 = tbottom.IntValue05;
             }
             else
             {
-                item.GetPrimaryExposure().SetDuration(tbottom.IsDurationNull() ? 0d : tbottom.Duration);
-                item.GetPrimaryExposure().SetMetric02(tbottom.IsMetric02Null() ? 0d : tbottom.Metric02);
-                item.GetPrimaryExposure().SetMetric03(tbottom.IsMetric03Null() ? 0d : tbottom.Metric03);
-                item.GetPrimaryExposure().SetMetric04(tbottom.IsMetric04Null() ? 0d : tbottom.Metric04);
-                item.GetPrimaryExposure().SetMetric05(tbottom.IsMetric05Null() ? 0d : tbottom.Metric05);
-                item.GetPrimaryExposure().SetMetric10(tbottom.IsMetric10Null() ? 0d : tbottom.Metric10);
-                item.GetPrimaryExposure().SetMetric11(tbottom.IsMetric11Null() ? 0d : tbottom.Metric11);
-                item.GetPrimaryExposure().SetMetric12(tbottom.IsMetric12Null() ? 0d : tbottom.Metric12);
-                item.GetPrimaryExposure().SetMetric13(tbottom.IsMetric13Null() ? 0d : tbottom.Metric13);
+                item.GetPrimaryExposure().Parameter33 = tbottom.IsDurationNull() ? 0d : tbottom.Duration;
+                item.GetPrimaryExposure().ValueMStart = tbottom.IsMetric02Null() ? 0d : tbottom.Metric02;
+                item.GetPrimaryExposure().ValueQStart = tbottom.IsMetric03Null() ? 0d : tbottom.Metric03;
+                item.GetPrimaryExposure().ValueSStart = tbottom.IsMetric04Null() ? 0d : tbottom.Metric04;
+                item.GetPrimaryExposure().ValueOStart = tbottom.IsMetric05Null() ? 0d : tbottom.Metric05;
+                item.GetPrimaryExposure().ValueNStart = tbottom.IsMetric10Null() ? 0d : tbottom.Metric10;
+                item.GetPrimaryExposure().ValueRStart = tbottom.IsMetric11Null() ? 0d : tbottom.Metric11;
+                item.GetPrimaryExposure().ValueTStart = tbottom.IsMetric12Null() ? 0d : tbottom.Metric12;
+                item.GetPrimaryExposure().ValuePStart = tbottom.IsMetric13Null() ? 0d : tbottom.Metric13;
                 // Null counts here become -1, unlike the 0 used for most other columns.
-                item.GetPrimaryExposure().SetCount04(tbottom.IsCount04Null() ? -1 : tbottom.Count04);
-                item.GetPrimaryExposure().SetValue16(tbottom.IsValue16Null() ? 0d : tbottom.Value16);
-                item.GetPrimaryExposure().SetValue08(tbottom.IsValue08Null() ? 0d : tbottom.Value08);
-                item.GetPrimaryExposure().SetValue02(tbottom.IsValue02Null() ? 0d : tbottom.Value02);
-                item.GetPrimaryExposure().SetValue01(tbottom.IsValue01Null() ? 0d : tbottom.Value01);
-                item.GetPrimaryExposure().SetValue03(tbottom.Value03);
-                item.GetPrimaryExposure().SetValue17(tbottom.IsValue17Null() ? 0d : tbottom.Value17);
-                item.GetPrimaryExposure().SetValue07(tbottom.IsValue07Null() ? 0d : tbottom.Value07);
-                item.GetPrimaryExposure().SetValue06(tbottom.IsValue06Null() ? 0d : tbottom.Value06);
-                item.GetPrimaryExposure().SetValue05(tbottom.IsValue05Null() ? 0d : tbottom.Value05);
-                item.GetPrimaryExposure().SetValue04(tbottom.IsValue04Null() ? -1 : tbottom.Value04);
-                item.GetPrimaryExposure().SetValue18(tbottom.IsValue18Null() ? 0d : tbottom.Value18);
-                item.GetPrimaryExposure().SetValue11(tbottom.IsValue11Null() ? 0d : tbottom.Value11);
-                item.GetPrimaryExposure().SetValue10(tbottom.IsValue10Null() ? 0d : tbottom.Value10);
-                item.GetPrimaryExposure().SetValue09(tbottom.IsValue09Null() ? 0d : tbottom.Value09);
-                item.GetPrimaryExposure().SetValue12(tbottom.Value12);
-                item.GetPrimaryExposure().SetValue19(tbottom.IsValue19Null() ? 0d : tbottom.Value19);
-                item.GetPrimaryExposure().SetValue15(tbottom.IsValue15Null() ? 0d : tbottom.Value15);
-                item.GetPrimaryExposure().SetValue14(tbottom.IsValue14Null() ? 0d : tbottom.Value14);
-                item.GetPrimaryExposure().SetValue13(tbottom.IsValue13Null() ? 0d : tbottom.Value13);
-                item.GetPrimaryExposure().SetMetric14(tbottom.IsMetric14Null() ? 0d : tbottom.Metric14);
-                item.GetPrimaryExposure().SetMetric19(tbottom.IsMetric19Null() ? 0d : tbottom.Metric19);
-                item.GetPrimaryExposure().SetMetric20(tbottom.IsMetric20Null() ? 0d : tbottom.Metric20);
-                item.GetPrimaryExposure().SetMetric21(tbottom.IsMetric21Null() ? 0d : tbottom.Metric21);
-                item.GetPrimaryExposure().SetMetric22(tbottom.IsMetric22Null() ? 0d : tbottom.Metric22);
-                item.GetPrimaryExposure().SetMetric27(tbottom.IsMetric27Null() ? 0d : tbottom.Metric27);
-                item.GetPrimaryExposure().SetMetric28(tbottom.IsMetric28Null() ? 0d : tbottom.Metric28);
-                item.GetPrimaryExposure().SetMetric29(tbottom.IsMetric29Null() ? 0d : tbottom.Metric29);
-                item.GetPrimaryExposure().SetMetric30(tbottom.IsMetric30Null() ? 0d : tbottom.Metric30);
-                item.GetPrimaryExposure().SetIntValue13(tbottom.IntValue13);
-                item.GetPrimaryExposure().SetIntValue12(tbottom.IntValue12);
-                item.GetPrimaryExposure().SetIntValue15(tbottom.IsIntValue15Null() ? 0 : tbottom.IntValue15);
-                item.GetPrimaryExposure().SetIntValue14(tbottom.IntValue14);
+                item.GetPrimaryExposure().IntParameter08 = tbottom.IsCount04Null() ? -1 : tbottom.Count04;
+                item.GetPrimaryExposure().ValueGEnd = tbottom.IsValue16Null() ? 0d : tbottom.Value16;
+                item.GetPrimaryExposure().ValueBStart = tbottom.IsValue08Null() ? 0d : tbottom.Value08;
+                item.GetPrimaryExposure().Parameter32 = tbottom.IsValue02Null() ? 0d : tbottom.Value02;
+                item.GetPrimaryExposure().Parameter31 = tbottom.IsValue01Null() ? 0d : tbottom.Value01;
+                item.GetPrimaryExposure().RangeStart = tbottom.Value03;
+                item.GetPrimaryExposure().ValueBEnd = tbottom.IsValue17Null() ? 0d : tbottom.Value17;
+                item.GetPrimaryExposure().ValueGStart = tbottom.IsValue07Null() ? 0d : tbottom.Value07;
+                item.GetPrimaryExposure().ValueEStart = tbottom.IsValue06Null() ? 0d : tbottom.Value06;
+                item.GetPrimaryExposure().ValueCStart = tbottom.IsValue05Null() ? 0d : tbottom.Value05;
+                item.GetPrimaryExposure().ValueAStart = tbottom.IsValue04Null() ? -1 : tbottom.Value04;
+                item.GetPrimaryExposure().ValueDEnd = tbottom.IsValue18Null() ? 0d : tbottom.Value18;
+                item.GetPrimaryExposure().ValueHStart = tbottom.IsValue11Null() ? 0d : tbottom.Value11;
+                item.GetPrimaryExposure().ValueFStart = tbottom.IsValue10Null() ? 0d : tbottom.Value10;
+                item.GetPrimaryExposure().ValueDStart = tbottom.IsValue09Null() ? 0d : tbottom.Value09;
+                item.GetPrimaryExposure().RangeEnd = tbottom.Value12;
+                item.GetPrimaryExposure().ValueFEnd = tbottom.IsValue19Null() ? 0d : tbottom.Value19;
+                item.GetPrimaryExposure().ValueEEnd = tbottom.IsValue15Null() ? 0d : tbottom.Value15;
+                item.GetPrimaryExposure().ValueCEnd = tbottom.IsValue14Null() ? 0d : tbottom.Value14;
+                item.GetPrimaryExposure().ValueAEnd = tbottom.IsValue13Null() ? 0d : tbottom.Value13;
+                item.GetPrimaryExposure().ValueHEnd = tbottom.IsMetric14Null() ? 0d : tbottom.Metric14;
+                item.GetPrimaryExposure().ValueMEnd = tbottom.IsMetric19Null() ? 0d : tbottom.Metric19;
+                item.GetPrimaryExposure().ValueQEnd = tbottom.IsMetric20Null() ? 0d : tbottom.Metric20;
+                item.GetPrimaryExposure().ValueSEnd = tbottom.IsMetric21Null() ? 0d : tbottom.Metric21;
+                item.GetPrimaryExposure().ValueOEnd = tbottom.IsMetric22Null() ? 0d : tbottom.Metric22;
+                item.GetPrimaryExposure().ValueNEnd = tbottom.IsMetric27Null() ? 0d : tbottom.Metric27;
+                item.GetPrimaryExposure().ValueREnd = tbottom.IsMetric28Null() ? 0d : tbottom.Metric28;
+                item.GetPrimaryExposure().ValueTEnd = tbottom.IsMetric29Null() ? 0d : tbottom.Metric29;
+                item.GetPrimaryExposure().ValuePEnd = tbottom.IsMetric30Null() ? 0d : tbottom.Metric30;
+                item.GetPrimaryExposure().IndexBStart = tbottom.IntValue13;
+                item.GetPrimaryExposure().IndexAStart = tbottom.IntValue12;
+                item.GetPrimaryExposure().IndexBEnd = tbottom.IsIntValue15Null() ? 0 : tbottom.IntValue15;
+                item.GetPrimaryExposure().IndexAEnd = tbottom.IntValue14;
             }
 
             item.GetSectionData().SetDepth(tbottom.IsMetric31Null() ? 0d : tbottom.Metric31);
-            item.GetPrimaryExposure().SetMetric32(tbottom.IsMetric32Null() ? 0d : tbottom.Metric32);
-            item.GetPrimaryExposure().SetMetric33(tbottom.IsMetric33Null() ? 0d : tbottom.Metric33);
-            item.GetPrimaryExposure().SetMetric34(tbottom.IsMetric34Null() ? 0d : tbottom.Metric34);
-            item.GetPrimaryExposure().SetMeasure01(tbottom.IsMeasure01Null() ? 0d : tbottom.Measure01);
-            item.GetPrimaryExposure().SetMeasure02(tbottom.IsMeasure02Null() ? 0d : tbottom.Measure02);
-            item.GetPrimaryExposure().SetMeasure03(tbottom.IsMeasure03Null() ? 0d : tbottom.Measure03);
-            item.GetPrimaryExposure().SetMeasure04(tbottom.IsMeasure04Null() ? 0d : tbottom.Measure04);
+            item.GetPrimaryExposure().Parameter71 = tbottom.IsMetric32Null() ? 0d : tbottom.Metric32;
+            item.GetPrimaryExposure().Parameter72 = tbottom.IsMetric33Null() ? 0d : tbottom.Metric33;
+            item.GetPrimaryExposure().Parameter73 = tbottom.IsMetric34Null() ? 0d : tbottom.Metric34;
+            item.GetPrimaryExposure().Parameter74 = tbottom.IsMeasure01Null() ? 0d : tbottom.Measure01;
+            item.GetPrimaryExposure().Parameter75 = tbottom.IsMeasure02Null() ? 0d : tbottom.Measure02;
+            item.GetPrimaryExposure().Parameter76 = tbottom.IsMeasure03Null() ? 0d : tbottom.Measure03;
+            item.GetPrimaryExposure().Parameter77 = tbottom.IsMeasure04Null() ? 0d : tbottom.Measure04;
             // A null Measure05 defaults to 1.
-            item.GetPrimaryExposure().SetMeasure05(tbottom.IsMeasure05Null() ? 1d : tbottom.Measure05);
+            item.GetPrimaryExposure().Parameter78 = tbottom.IsMeasure05Null() ? 1d : tbottom.Measure05;
             item.GetSectionData().SetHeight(tbottom.IsMeasure06Null() ? 0d : tbottom.Measure06);
-            item.GetPrimaryExposure().SetMeasure07(tbottom.IsMeasure07Null() ? 0d : tbottom.Measure07);
-            item.GetPrimaryExposure().Measure08 = tbottom.IsMeasure08Null() ? 0d : tbottom.Measure08;
-            item.GetPrimaryExposure().SetMeasure09(tbottom.IsMeasure09Null() ? 0d : tbottom.Measure09);
-            item.GetPrimaryExposure().SetMeasure10(tbottom.IsMeasure10Null() ? 0d : tbottom.Measure10);
+            item.GetPrimaryExposure().MinimumLength = tbottom.IsMeasure07Null() ? 0d : tbottom.Measure07;
+            item.GetPrimaryExposure().PoissonRatio = tbottom.IsMeasure08Null() ? 0d : tbottom.Measure08;
+            item.GetPrimaryExposure().ReferenceValue = tbottom.IsMeasure09Null() ? 0d : tbottom.Measure09;
+            item.GetPrimaryExposure().Measure10 = tbottom.IsMeasure10Null() ? 0d : tbottom.Measure10;
             item.GetPrimaryExposure().Curve = (RateCurve)tbottom.IntValue11;
-            item.GetPrimaryExposure().SetDoubleValue12(tbottom.IsDoubleValue12Null() ? 0d : tbottom.DoubleValue12);
+            item.GetPrimaryExposure().Parameter01 = tbottom.IsDoubleValue12Null() ? 0d : tbottom.DoubleValue12;
             item.GetPrimaryExposure().Phases = (PhaseSchedule)tbottom.IntValue03;
             item.GetPrimaryExposure().Style = (ExerciseStyle)tbottom.IntValue09;
             // A non-zero load factor is rejected for printed items and for bit-30 steel quality.
-            if (!UnitConversions.IsNearZero(item.GetPrimaryExposure().GetLoadFactor()))
+            if (!UnitConversions.IsNearZero(item.GetPrimaryExposure().Parameter01))
             {
                 if (item.GetSectionData().GetPrinted())
                 {
@@ -847,32 +847,32 @@ namespace AnchorDesign7
             // Value20 to Value25 default to 1 and the rest default to 0.
             if (item.GetPrimaryExposure().Flag01 || item.GetPrimaryExposure().Flag02)
             {
-                item.GetPrimaryExposure().SetValue20(tbottom.IsValue20Null() ? 1d : tbottom.Value20);
-                item.GetPrimaryExposure().SetValue21(tbottom.IsValue21Null() ? 1d : tbottom.Value21);
-                item.GetPrimaryExposure().SetValue22(tbottom.IsValue22Null() ? 1d : tbottom.Value22);
-                item.GetPrimaryExposure().SetValue23(tbottom.IsValue23Null() ? 1d : tbottom.Value23);
-                item.GetPrimaryExposure().SetValue24(tbottom.IsValue24Null() ? 1d : tbottom.Value24);
-                item.GetPrimaryExposure().SetValue25(tbottom.IsValue25Null() ? 1d : tbottom.Value25);
-                item.GetPrimaryExposure().SetValue26(tbottom.IsValue26Null() ? 0d : tbottom.Value26);
-                item.GetPrimaryExposure().SetValue27(tbottom.IsValue27Null() ? 0d : tbottom.Value27);
-                item.GetPrimaryExposure().SetValue28(tbottom.IsValue28Null() ? 0d : tbottom.Value28);
-                item.GetPrimaryExposure().SetValue29(tbottom.IsValue29Null() ? 0d : tbottom.Value29);
-                item.GetPrimaryExposure().SetValue30(tbottom.IsValue30Null() ? 0d : tbottom.Value30);
-                item.GetPrimaryExposure().SetValue31(tbottom.IsValue31Null() ? 0d : tbottom.Value31);
-                item.GetPrimaryExposure().SetValue32(tbottom.IsValue32Null() ? 0d : tbottom.Value32);
-                item.GetPrimaryExposure().SetValue33(tbottom.IsValue33Null() ? 0d : tbottom.Value33);
-                item.GetPrimaryExposure().SetValue34(tbottom.IsValue34Null() ? 0d : tbottom.Value34);
-                item.GetPrimaryExposure().SetDoubleValue01(tbottom.IsDoubleValue01Null() ? 0d : tbottom.DoubleValue01);
-                item.GetPrimaryExposure().SetDoubleValue02(tbottom.IsDoubleValue02Null() ? 0d : tbottom.DoubleValue02);
-                item.GetPrimaryExposure().SetDoubleValue03(tbottom.IsDoubleValue03Null() ? 0d : tbottom.DoubleValue03);
-                item.GetPrimaryExposure().SetDoubleValue04(tbottom.IsDoubleValue04Null() ? 0d : tbottom.DoubleValue04);
-                item.GetPrimaryExposure().SetDoubleValue05(tbottom.IsDoubleValue05Null() ? 0d : tbottom.DoubleValue05);
-                item.GetPrimaryExposure().SetDoubleValue06(tbottom.IsDoubleValue06Null() ? 0d : tbottom.DoubleValue06);
-                item.GetPrimaryExposure().SetDoubleValue07(tbottom.IsDoubleValue07Null() ? 0d : tbottom.DoubleValue07);
-                item.GetPrimaryExposure().SetDoubleValue08(tbottom.IsDoubleValue08Null() ? 0d : tbottom.DoubleValue08);
-                item.GetPrimaryExposure().SetDoubleValue09(tbottom.IsDoubleValue09Null() ? 0d : tbottom.DoubleValue09);
-                item.GetPrimaryExposure().SetDoubleValue10(tbottom.IsDoubleValue10Null() ? 0d : tbottom.DoubleValue10);
-                item.GetPrimaryExposure().SetDoubleValue11(tbottom.IsDoubleValue11Null() ? 0d : tbottom.DoubleValue11);
+                item.GetPrimaryExposure().Parameter02 = tbottom.IsValue20Null() ? 1d : tbottom.Value20;
+                item.GetPrimaryExposure().Parameter03 = tbottom.IsValue21Null() ? 1d : tbottom.Value21;
+                item.GetPrimaryExposure().Parameter04 = tbottom.IsValue22Null() ? 1d : tbottom.Value22;
+                item.GetPrimaryExposure().Parameter05 = tbottom.IsValue23Null() ? 1d : tbottom.Value23;
+                item.GetPrimaryExposure().Parameter06 = tbottom.IsValue24Null() ? 1d : tbottom.Value24;
+                item.GetPrimaryExposure().Parameter07 = tbottom.IsValue25Null() ? 1d : tbottom.Value25;
+                item.GetPrimaryExposure().Parameter08 = tbottom.IsValue26Null() ? 0d : tbottom.Value26;
+                item.GetPrimaryExposure().Parameter09 = tbottom.IsValue27Null() ? 0d : tbottom.Value27;
+                item.GetPrimaryExposure().Parameter10 = tbottom.IsValue28Null() ? 0d : tbottom.Value28;
+                item.GetPrimaryExposure().Parameter11 = tbottom.IsValue29Null() ? 0d : tbottom.Value29;
+                item.GetPrimaryExposure().Parameter12 = tbottom.IsValue30Null() ? 0d : tbottom.Value30;
+                item.GetPrimaryExposure().Parameter13 = tbottom.IsValue31Null() ? 0d : tbottom.Value31;
+                item.GetPrimaryExposure().Parameter14 = tbottom.IsValue32Null() ? 0d : tbottom.Value32;
+                item.GetPrimaryExposure().Parameter15 = tbottom.IsValue33Null() ? 0d : tbottom.Value33;
+                item.GetPrimaryExposure().Parameter16 = tbottom.IsValue34Null() ? 0d : tbottom.Value34;
+                item.GetPrimaryExposure().Parameter17 = tbottom.IsDoubleValue01Null() ? 0d : tbottom.DoubleValue01;
+                item.GetPrimaryExposure().Parameter18 = tbottom.IsDoubleValue02Null() ? 0d : tbottom.DoubleValue02;
+                item.GetPrimaryExposure().Parameter19 = tbottom.IsDoubleValue03Null() ? 0d : tbottom.DoubleValue03;
+                item.GetPrimaryExposure().Parameter20 = tbottom.IsDoubleValue04Null() ? 0d : tbottom.DoubleValue04;
+                item.GetPrimaryExposure().Parameter21 = tbottom.IsDoubleValue05Null() ? 0d : tbottom.DoubleValue05;
+                item.GetPrimaryExposure().Parameter22 = tbottom.IsDoubleValue06Null() ? 0d : tbottom.DoubleValue06;
+                item.GetPrimaryExposure().Parameter23 = tbottom.IsDoubleValue07Null() ? 0d : tbottom.DoubleValue07;
+                item.GetPrimaryExposure().Parameter24 = tbottom.IsDoubleValue08Null() ? 0d : tbottom.DoubleValue08;
+                item.GetPrimaryExposure().Parameter25 = tbottom.IsDoubleValue09Null() ? 0d : tbottom.DoubleValue09;
+                item.GetPrimaryExposure().Parameter26 = tbottom.IsDoubleValue10Null() ? 0d : tbottom.DoubleValue10;
+                item.GetPrimaryExposure().Parameter27 = tbottom.IsDoubleValue11Null() ? 0d : tbottom.DoubleValue11;
             }
             item.GetSectionData().SetKind((ApplicationRange)(tbottom.Flag04 ? 1 : 0));
 

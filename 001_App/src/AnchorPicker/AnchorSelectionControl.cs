@@ -490,27 +490,27 @@ namespace AnchorPicker {
 					case DesignMethod2.DesignMethodC:
 						// A negative thread diameter marks a missing value and shows "n/a" instead
 						// of a number.
-						if (selectedAnchor.GetPrimaryExposure().GetThreadDiameter() < 0) {
+						if (selectedAnchor.GetPrimaryExposure().Parameter62 < 0) {
 							this.ButtonEditGewindedurchmesser.EditValue = "d = n/a";
 						} 
 						else {
-							this.ButtonEditGewindedurchmesser.EditValue = "d = " + UnitConversions.NormalizeToMetric(selectedAnchor.GetPrimaryExposure().GetThreadDiameter(), this.GetProjectData().Unit).ToString(this.GetProjectData().Unit.PrecisionLength) + " " + this.GetProjectData().Unit.Length;
+							this.ButtonEditGewindedurchmesser.EditValue = "d = " + UnitConversions.NormalizeToMetric(selectedAnchor.GetPrimaryExposure().Parameter62, this.GetProjectData().Unit).ToString(this.GetProjectData().Unit.PrecisionLength) + " " + this.GetProjectData().Unit.Length;
 						}
-						this.ButtonEditAnzugsdrehmoment.EditValue = "Tsch = " + UnitConversions.ToKilopoundForce(selectedAnchor.GetPrimaryExposure().GetSettingTorque(), this.GetProjectData().Unit).ToString(this.GetProjectData().Unit.PrecisionSettingTorque) + " " + this.GetProjectData().Unit.SettingTorque;
-						this.ButtonEditSchluesselweite.EditValue = "sw = " + UnitConversions.NormalizeToMetric(selectedAnchor.GetPrimaryExposure().GetWrenchSize(), this.GetProjectData().Unit).ToString(this.GetProjectData().Unit.PrecisionLength) + " " + this.GetProjectData().Unit.Length;
+						this.ButtonEditAnzugsdrehmoment.EditValue = "Tsch = " + UnitConversions.ToKilopoundForce(selectedAnchor.GetPrimaryExposure().Parameter63, this.GetProjectData().Unit).ToString(this.GetProjectData().Unit.PrecisionSettingTorque) + " " + this.GetProjectData().Unit.SettingTorque;
+						this.ButtonEditSchluesselweite.EditValue = "sw = " + UnitConversions.NormalizeToMetric(selectedAnchor.GetPrimaryExposure().Parameter64, this.GetProjectData().Unit).ToString(this.GetProjectData().Unit.PrecisionLength) + " " + this.GetProjectData().Unit.Length;
 						{
 							double designDiameterOut = 0;
 							double designDiameterOutTFix = 0;
-							if (!(UnitConversions.IsNearZero(selectedAnchor.GetPrimaryExposure().GetClearanceHole())
-								&& UnitConversions.IsNearZero(selectedAnchor.GetPrimaryExposure().GetClearanceHoleThroughFix()))
-								&& UnitConversions.IsNearZero(selectedAnchor.GetPrimaryExposure().GetStandardClearanceHole())
-								&& UnitConversions.IsNearZero(selectedAnchor.GetPrimaryExposure().GetStandardClearanceHoleThroughFix())) {
-								designDiameterOut = selectedAnchor.GetPrimaryExposure().GetClearanceHole();
-								designDiameterOutTFix = selectedAnchor.GetPrimaryExposure().GetClearanceHoleThroughFix();
+							if (!(UnitConversions.IsNearZero(selectedAnchor.GetPrimaryExposure().Parameter65)
+								&& UnitConversions.IsNearZero(selectedAnchor.GetPrimaryExposure().Parameter66))
+								&& UnitConversions.IsNearZero(selectedAnchor.GetPrimaryExposure().Parameter67)
+								&& UnitConversions.IsNearZero(selectedAnchor.GetPrimaryExposure().Parameter68)) {
+								designDiameterOut = selectedAnchor.GetPrimaryExposure().Parameter65;
+								designDiameterOutTFix = selectedAnchor.GetPrimaryExposure().Parameter66;
 							}
 							else {
-								designDiameterOut = selectedAnchor.GetPrimaryExposure().GetStandardClearanceHole();
-								designDiameterOutTFix = selectedAnchor.GetPrimaryExposure().GetStandardClearanceHoleThroughFix();
+								designDiameterOut = selectedAnchor.GetPrimaryExposure().Parameter67;
+								designDiameterOutTFix = selectedAnchor.GetPrimaryExposure().Parameter68;
 							}
 
 							// A clearance hole near zero means no value is defined, and the field
@@ -523,13 +523,13 @@ namespace AnchorPicker {
 						// extra depth. For example, hef 80 plus 5 gives hbit 85. Without a curve,
 						// the default embedment is used in place of the selected one.
 						if (selectedAnchor.HasExposureCurve()) {
-							this.ButtonEditBohrlochdurchmesser.EditValue = "dbit = " + UnitConversions.NormalizeToMetric(selectedAnchor.GetPrimaryExposure().GetDrillDiameter(), this.GetProjectData().Unit).ToString(this.GetProjectData().Unit.PrecisionLength) + " " + this.GetProjectData().Unit.Length;
-							var drillDepth = selectedAnchor.HefSelected + selectedAnchor.GetPrimaryExposure().GetDrillDepthExtra();
+							this.ButtonEditBohrlochdurchmesser.EditValue = "dbit = " + UnitConversions.NormalizeToMetric(selectedAnchor.GetPrimaryExposure().Parameter69, this.GetProjectData().Unit).ToString(this.GetProjectData().Unit.PrecisionLength) + " " + this.GetProjectData().Unit.Length;
+							var drillDepth = selectedAnchor.HefSelected + selectedAnchor.GetPrimaryExposure().Parameter70;
 							this.ButtonEditBohrlochtiefe.EditValue = "hbit = " + UnitConversions.NormalizeToMetric(drillDepth, this.GetProjectData().Unit).ToString(this.GetProjectData().Unit.PrecisionLength) + " " + this.GetProjectData().Unit.Length + "";
 						} 
 						else {
-							this.ButtonEditBohrlochdurchmesser.EditValue = "dbit = " + UnitConversions.NormalizeToMetric(selectedAnchor.GetPrimaryExposure().GetDefaultDrillDiameter(), this.GetProjectData().Unit).ToString(this.GetProjectData().Unit.PrecisionLength) + " " + this.GetProjectData().Unit.Length;
-							var drillDepth = selectedAnchor.GetPrimaryExposure().GetEmbedmentDepth() + selectedAnchor.GetPrimaryExposure().GetDrillDepthExtra();
+							this.ButtonEditBohrlochdurchmesser.EditValue = "dbit = " + UnitConversions.NormalizeToMetric(selectedAnchor.GetPrimaryExposure().Parameter71, this.GetProjectData().Unit).ToString(this.GetProjectData().Unit.PrecisionLength) + " " + this.GetProjectData().Unit.Length;
+							var drillDepth = selectedAnchor.GetPrimaryExposure().Parameter72 + selectedAnchor.GetPrimaryExposure().Parameter70;
 							this.ButtonEditBohrlochtiefe.EditValue = "hbit = " + UnitConversions.NormalizeToMetric(drillDepth, this.GetProjectData().Unit).ToString(this.GetProjectData().Unit.PrecisionLength) + " " + this.GetProjectData().Unit.Length + "";
 						}
 						break;

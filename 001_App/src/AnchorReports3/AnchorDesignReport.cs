@@ -539,7 +539,7 @@ namespace AnchorReports3 {
                 // because both are plain values.
                 if (annexARange.HasNoArticle & medQualityAndDerateOn && concrete.IsPushoutAvailable() && ReportModel().AnchorplateAvailable) {
                     // calc position of DA
-                    var maxAxisDistance = Math.Max(annexA.GetMaximumWidth().GetValueOrDefault(0) + annexA.GetMaximumHeight().GetValueOrDefault(0) + 5, (annexA.GetPrimaryExposure().GetDiameter() < 0 ? annexA.Dnom.Value : annexA.GetPrimaryExposure().GetDiameter()) * .5);
+                    var maxAxisDistance = Math.Max(annexA.GetMaximumWidth().GetValueOrDefault(0) + annexA.GetMaximumHeight().GetValueOrDefault(0) + 5, (annexA.GetPrimaryExposure().Parameter73 < 0 ? annexA.Dnom.Value : annexA.GetPrimaryExposure().Parameter73) * .5);
                     // The total of embedment depth, fixture thickness and axis distance is rounded
                     // up to a whole length unit, and the axis distance absorbs the difference. For
                     // example, hef 80, tfix 10 and an axis distance of 12.3 give a total of 102.3,
@@ -567,7 +567,7 @@ namespace AnchorReports3 {
             rebarValueCell.Text = sRebars;
             // A note id of -1 means there is no note. Otherwise the note is added on a new line
             // below the rebar list.
-            if (annexA.GetPrimaryExposure().GetRebarNoteId() != -1) rebarValueCell.Text += Environment.NewLine + DataSource().GetText(annexA.GetPrimaryExposure().GetRebarNoteId());
+            if (annexA.GetPrimaryExposure().LongParameter01 != -1) rebarValueCell.Text += Environment.NewLine + DataSource().GetText(annexA.GetPrimaryExposure().LongParameter01);
 
             var strProvals = "";
             if (annexA.GetSectionData().GetStartDate().HasValue) {
@@ -589,7 +589,7 @@ namespace AnchorReports3 {
                         // Without an approval, the "no approval" text is shown, followed by the
                         // approval note when its id is not -1. This is allowed only for ETAG, TCR
                         // and TCREOTA.
-                        approvalValueCell.Text = DataSource().GetText(22524L) + (annexA.GetPrimaryExposure().GetApprovalNoteId() == -1 ? "" : Environment.NewLine + DataSource().GetText(annexA.GetPrimaryExposure().GetApprovalNoteId()));
+                        approvalValueCell.Text = DataSource().GetText(22524L) + (annexA.GetPrimaryExposure().LongParameter02 == -1 ? "" : Environment.NewLine + DataSource().GetText(annexA.GetPrimaryExposure().LongParameter02));
                         break;
 
                     default:
@@ -602,7 +602,7 @@ namespace AnchorReports3 {
                     approvalValueCell.Text = StringTable.DecodeString(1071556);
                 } else {
                     approvalValueCell.Text = annexA.GetSectionData().GetTitle() + StringTable.DecodeString(1071562) + strProvals + prolongation;
-                    if (annexA.GetPrimaryExposure().GetApprovalNoteId() != -1) approvalValueCell.Text += Environment.NewLine + DataSource().GetText(annexA.GetPrimaryExposure().GetApprovalNoteId());
+                    if (annexA.GetPrimaryExposure().LongParameter02 != -1) approvalValueCell.Text += Environment.NewLine + DataSource().GetText(annexA.GetPrimaryExposure().LongParameter02);
                 }
             }
 
@@ -1029,11 +1029,11 @@ namespace AnchorReports3 {
                         // With an exposure curve the distance is measured from the selected
                         // embedment depth. Without one, the primary exposure's own embedment depth
                         // is used. Both add the same offset.
-                        var distToED = annexA.HefSelected + annexA.GetPrimaryExposure().GetEmbedmentOffset();
+                        var distToED = annexA.HefSelected + annexA.GetPrimaryExposure().Parameter74;
 
                         richTextConcreteInfo.AddRun(UnitConversions.NormalizeToMetric(distToED, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionLength) + StringTable.DecodeString(1072196) + ReportModel().Unit.Length);
                     } else {
-                        var distToED = annexA.GetPrimaryExposure().GetEmbedmentDepth() + annexA.GetPrimaryExposure().GetEmbedmentOffset();
+                        var distToED = annexA.GetPrimaryExposure().Parameter72 + annexA.GetPrimaryExposure().Parameter74;
 
                         richTextConcreteInfo.AddRun(UnitConversions.NormalizeToMetric(distToED, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionLength) + StringTable.DecodeString(1072202) + ReportModel().Unit.Length);
                     }

@@ -641,5 +641,19 @@ namespace Pricing
         {
             return Calculation3.Interpolator.InterpolateBounded(this.RangeStart, this.RangeEnd, this.ValueTStart, this.ValueTEnd, position, clamp);
         }
+
+        public double PoissonRatio { get; set; }
+
+        public double MinimumLength { get; set; }
+
+        public double Measure10 { get; set; }
+
+        /// <summary>
+        /// The anchor kind as the reports switch on it; both enums number the same three kinds.
+        /// </summary>
+        public Design2.DesignKinds.AnchorKind GetKind()
+        {
+            return (Design2.DesignKinds.AnchorKind)this.Anchor;
+        }
     }
 }

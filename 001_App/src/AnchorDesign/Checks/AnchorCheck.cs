@@ -1132,10 +1132,10 @@ namespace AnchorDesign.Checks
                 return true;
             // Passes when the plate is at least the product's maximum fixture thickness, less
             // 0.00005. It dereferences the primary exposure without a null test.
-            if (this.Design().GetPrimaryExposure().GetMaxFixtureThickness() < this.Data().AnchorplateThickness + 0.00005)
+            if (this.Design().GetPrimaryExposure().Parameter61 < this.Data().AnchorplateThickness + 0.00005)
                 return true;
             TaggedRecord failure = new TaggedRecord();
-            failure.SetLabel(string.Format(this.Messages().Invoke(22526L), UnitConversions.NormalizeToMetric(this.Design().GetPrimaryExposure().GetMaxFixtureThickness(), this.Data().Unit).ToString(this.Data().Unit.PrecisionThickness) + StringTable.DecodeString(1027904) + this.Data().Unit.Length));
+            failure.SetLabel(string.Format(this.Messages().Invoke(22526L), UnitConversions.NormalizeToMetric(this.Design().GetPrimaryExposure().Parameter61, this.Data().Unit).ToString(this.Data().Unit.PrecisionThickness) + StringTable.DecodeString(1027904) + this.Data().Unit.Length));
             failure.SetKind(ErrorSeverity.Error);
             failure.SetTag(ErrorFlags.AnchorplateThicknessMinimum);
             this.Failures().Add(failure);

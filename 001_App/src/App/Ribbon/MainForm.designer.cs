@@ -326,15 +326,15 @@ namespace App.Ribbon
         private void ApplyAnchorSettings(Analysis.FireProtectedElement element)
         {
             layoutHost.ImageSource.ReferenceSize = 6.0;
-            if (!Units.UnitConversions.IsNearZero(element.GetPrimaryExposure().GetSize())) layoutHost.ImageSource.ReferenceSize = element.GetPrimaryExposure().GetSize();
-            if (!Units.UnitConversions.IsNearZero(element.GetPrimaryExposure().GetMinimumDepth())) layoutHost.ImageSource.ReferenceSize = element.GetPrimaryExposure().GetMinimumDepth();
-            if (!Units.UnitConversions.IsNearZero(element.GetPrimaryExposure().GetMaximumDepth())) layoutHost.ImageSource.ReferenceSize = element.GetPrimaryExposure().GetMaximumDepth();
-            if (!Units.UnitConversions.IsNearZero(element.GetPrimaryExposure().GetMaximumHeight())) layoutHost.ImageSource.ReferenceSize = element.GetPrimaryExposure().GetMaximumHeight();
+            if (!Units.UnitConversions.IsNearZero(element.GetPrimaryExposure().Parameter75)) layoutHost.ImageSource.ReferenceSize = element.GetPrimaryExposure().Parameter75;
+            if (!Units.UnitConversions.IsNearZero(element.GetPrimaryExposure().Parameter76)) layoutHost.ImageSource.ReferenceSize = element.GetPrimaryExposure().Parameter76;
+            if (!Units.UnitConversions.IsNearZero(element.GetPrimaryExposure().Parameter77)) layoutHost.ImageSource.ReferenceSize = element.GetPrimaryExposure().Parameter77;
+            if (!Units.UnitConversions.IsNearZero(element.GetPrimaryExposure().Parameter78)) layoutHost.ImageSource.ReferenceSize = element.GetPrimaryExposure().Parameter78;
 
             layoutHost.ImageSource.Shape.SetHeadType(element.HeadType.Value);
             layoutHost.ImageSource.Shape.SetLength(element.GetMinimumLength().Value);
             layoutHost.ImageSource.Shape.SetTextHeight(12.0);
-            layoutHost.ImageSource.Shape.SetExposureLength(element.GetPrimaryExposure().GetMinimumLength());
+            layoutHost.ImageSource.Shape.SetExposureLength(element.GetPrimaryExposure().MinimumLength);
             layoutHost.ImageSource.Shape.SetMinimumWidth(element.GetMinimumWidth().Value);
             layoutHost.ImageSource.Shape.SetMaximumWidth(element.GetMaximumWidth().Value);
             layoutHost.ImageSource.Shape.SetMaximumDepth(element.GetMaximumDepth().Value);
