@@ -58,3 +58,8 @@ CREATE TABLE Guide (
   SecondMeasure REAL,
   ThirdMeasure REAL
 );
+CREATE TABLE Items (
+  Number INTEGER PRIMARY KEY,
+  Label TEXT,
+  Position INTEGER
+);

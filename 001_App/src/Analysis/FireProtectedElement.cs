@@ -82,7 +82,7 @@ namespace Analysis
                 if (!HasFireExposure())
                     return GetSecondaryExposure().LowerReference();
                 else
-                    return threshold.GetThreshold() + Math.Max(UnitConversions.ToMetric(1.25, Units2.UnitSystem.CreateAlternateUnits()), 2 * GetSecondaryExposure().b8A1qcS8N());
+                    return threshold.GetThreshold() + Math.Max(UnitConversions.ToMetric(1.25, Units2.UnitSystem.CreateAlternateUnits()), 2 * GetSecondaryExposure().HoleDiameter());
             }
             // Reached only when neither the primary nor the secondary exposure is set. A fallback
             // model alone is not handled here.
@@ -578,6 +578,21 @@ namespace Analysis
         public void SetFallbackModel(Telemetry.SensorFrame value) { fallbackModel = value; }
 
         /// <summary>
+        /// Bar data of an anchor set as a post-installed rebar. Null for every other anchor, and
+        /// AnchorCheck then takes its plain concrete limits.
+        /// </summary>
+        public class RebarData
+        {
+            double barDiameter;
+            public double GetBarDiameter() { return barDiameter; }
+            public void SetBarDiameter(double value) { barDiameter = value; }
+        }
+
+        RebarData rebarDesign;
+        public RebarData GetRebarDesign() { return rebarDesign; }
+        public void SetRebarDesign(RebarData value) { rebarDesign = value; }
+
+        /// <summary>
         /// OnlyAvailableTfixes
         /// </summary>
         /// <param name="tfixMin"></param>
@@ -1048,6 +1063,7 @@ namespace Analysis
             clone.SetPrimaryExposure(GetPrimaryExposure());
             clone.SetSecondaryExposure(GetSecondaryExposure());
             clone.SetFallbackModel(GetFallbackModel());
+            clone.SetRebarDesign(GetRebarDesign());
             clone.SetMinimumLength(GetMinimumLength());
             clone.SetMaximumLength(GetMaximumLength());
             clone.SetMinimumWidth(GetMinimumWidth());

@@ -70,13 +70,13 @@ namespace AnchorDesign {
                         }
                     }
                 }
-                // The steel shear resistance comes from a per-anchor value when ggi is true, and
-                // from shared input factors otherwise.
-                if ((state.LoadInput.ggi == expectedFlag)) {
-                    state.AusnutzungQuerStahl[(anchor - 1)] = (state.Duebelquerkraft[(anchor - 1)] / (state.VrksBiegungDuebel[(anchor - 1)] / state.GeneralInput.dUDUoBQU7));
+                // The steel shear resistance comes from a per-anchor value when SectionIsCracked is
+                // true, and from shared input factors otherwise.
+                if ((state.LoadInput.SectionIsCracked == expectedFlag)) {
+                    state.AusnutzungQuerStahl[(anchor - 1)] = (state.Duebelquerkraft[(anchor - 1)] / (state.VrksBiegungDuebel[(anchor - 1)] / state.GeneralInput.ShearArea));
                 }
                 else {
-                    state.AusnutzungQuerStahl[(anchor - 1)] = (state.Duebelquerkraft[(anchor - 1)] / ((((state.ExtendedInput.ModalCurvature * state.ExtendedInput.ModalSkew) * state.ExtendedInput.ModalTwist) * state.LoadInput.sPPiWtVE9) / state.GeneralInput.nFwCnkihu));
+                    state.AusnutzungQuerStahl[(anchor - 1)] = (state.Duebelquerkraft[(anchor - 1)] / ((((state.ExtendedInput.ModalTwist * state.ExtendedInput.ModalLimitLow) * state.ExtendedInput.ModalSkew) * state.LoadInput.SectionDemand) / state.GeneralInput.ConcreteArea));
                 }
                 for (group = 1; (group <= 4); group = (group + 1)) {
                     // A cover distance of about 999999 or more marks that side as having no edge,
@@ -89,7 +89,7 @@ namespace AnchorDesign {
                                 // they never lower or touch the maxima.
                                 if ((state.ExtendedInput.WorkHistory[(group - 1)][(member - 1)] > 4.9999999999999998E-08)) {
                                     if ((anchor == anchorIndex)) {
-                                        ratio = (state.ExtendedInput.WorkHistory[(group - 1)][(member - 1)] / ((((state.ExtendedInput.StiffnessHistory[(group - 1)][(member - 1)] * state.ExtendedInput.ModalSkew) * state.ExtendedInput.ModalTwist) * state.ExtendedInput.MassHistory[(group - 1)][(member - 1)]) / state.GeneralInput.gfu));
+                                        ratio = (state.ExtendedInput.WorkHistory[(group - 1)][(member - 1)] / ((((state.ExtendedInput.StiffnessHistory[(group - 1)][(member - 1)] * state.ExtendedInput.ModalLimitLow) * state.ExtendedInput.ModalSkew) * state.ExtendedInput.MassHistory[(group - 1)][(member - 1)]) / state.GeneralInput.Factor));
                                     }
                                     else {
                                         // An entry for another anchor contributes 0. Since the
@@ -116,45 +116,45 @@ namespace AnchorDesign {
                 // Both branches compute the same non-TR29 pry-out values. The TR29 pry-out is
                 // computed only when ghi is set.
                 if (state.ExtendedInput.IsModalValid) {
-                    for (group = 1; (group <= state.ExtendedInput.ModalWarping); group = (group + 1)) {
+                    for (group = 1; (group <= state.PryoutGroupCount); group = (group + 1)) {
                         for (member = 1; (member <= state.ExtendedInput.ModalScratchI[(group - 1)]); member = (member + 1)) {
                             anchorIndex = state.ExtendedInput.ElementDampingBlocks[(group - 1)][(member - 1)];
                             if ((anchor == anchorIndex)) {
-                                if (state.ExtendedInput.ActiveFlagsList[(group - 1)]) {
+                                if (state.ExtendedInput.ModalFlags[(group - 1)]) {
                                     // Here the values are read by anchor, while the other branch
                                     // reads them by group.
-                                    state.AusnutzungQuerPryout[(anchor - 1)] = (state.ExtendedInput.ModalScratchR[(anchor - 1)] / ((((state.ExtendedInput.ModalScratchU[(anchor - 1)] * state.ExtendedInput.ModalSkew) * state.ExtendedInput.ModalTwist) * state.ExtendedInput.ModalScratchX[(anchor - 1)]) / state.LoadInput.TrTo30XNF));
+                                    state.AusnutzungQuerPryout[(anchor - 1)] = (state.ExtendedInput.ModalScratchR[(anchor - 1)] / ((((state.ExtendedInput.ModalScratchU[(anchor - 1)] * state.ExtendedInput.ModalLimitLow) * state.ExtendedInput.ModalSkew) * state.ExtendedInput.ModalScratchX[(anchor - 1)]) / state.LoadInput.SectionInertia));
                                 }
                                 else {
-                                    state.AusnutzungQuerPryout[(anchor - 1)] = (state.ExtendedInput.IncrementScratch[(group - 1)] / ((((state.ExtendedInput.ArcLengthFactor[(group - 1)] * state.ExtendedInput.ModalSkew) * state.ExtendedInput.ModalTwist) * state.ExtendedInput.ArcLengthScratch[(group - 1)]) / state.LoadInput.TrTo30XNF));
+                                    state.AusnutzungQuerPryout[(anchor - 1)] = (state.ExtendedInput.IncrementScratch[(group - 1)] / ((((state.ExtendedInput.ArcLengthFactor[(group - 1)] * state.ExtendedInput.ModalLimitLow) * state.ExtendedInput.ModalSkew) * state.ExtendedInput.ArcLengthScratch[(group - 1)]) / state.LoadInput.SectionInertia));
                                 }
                             }
                         }
                     }
-                    for (group = 1; (group <= state.ExtendedInput.ModalBending); group = (group + 1)) {
+                    for (group = 1; (group <= state.PryoutTR29GroupCount); group = (group + 1)) {
                         for (member = 1; (member <= state.ExtendedInput.ConstraintScratch[(group - 1)]); member = (member + 1)) {
                             anchorIndex = state.ExtendedInput.ElementLoadBlocks[(group - 1)][(member - 1)];
                             if ((anchor == anchorIndex)) {
-                                if (state.ExtendedInput.ConvergedFlagsList[(group - 1)]) {
-                                    state.AusnutzungQuerPryoutTR29[(anchor - 1)] = (state.ExtendedInput.StiffnessRatio[(anchor - 1)] / ((((state.ExtendedInput.ForceRatio[(anchor - 1)] * state.ExtendedInput.ModalSkew) * state.ExtendedInput.ModalTwist) * state.ExtendedInput.DisplacementRatio[(anchor - 1)]) / state.LoadInput.TrTo30XNF));
+                                if (state.ExtendedInput.FailedSteps[(group - 1)]) {
+                                    state.AusnutzungQuerPryoutTR29[(anchor - 1)] = (state.ExtendedInput.StiffnessRatio[(anchor - 1)] / ((((state.ExtendedInput.ForceRatio[(anchor - 1)] * state.ExtendedInput.ModalLimitLow) * state.ExtendedInput.ModalSkew) * state.ExtendedInput.DisplacementRatio[(anchor - 1)]) / state.LoadInput.SectionInertia));
                                 }
                                 else {
-                                    state.AusnutzungQuerPryoutTR29[(anchor - 1)] = (state.ExtendedInput.WorkRatio[(group - 1)] / ((((state.ExtendedInput.PlasticRatio[(group - 1)] * state.ExtendedInput.ModalSkew) * state.ExtendedInput.ModalTwist) * state.ExtendedInput.ElasticRatio[(group - 1)]) / state.LoadInput.TrTo30XNF));
+                                    state.AusnutzungQuerPryoutTR29[(anchor - 1)] = (state.ExtendedInput.WorkRatio[(group - 1)] / ((((state.ExtendedInput.PlasticRatio[(group - 1)] * state.ExtendedInput.ModalLimitLow) * state.ExtendedInput.ModalSkew) * state.ExtendedInput.ElasticRatio[(group - 1)]) / state.LoadInput.SectionInertia));
                                 }
                             }
                         }
                     }
                 }
                 else {
-                    for (group = 1; (group <= state.ExtendedInput.ModalWarping); group = (group + 1)) {
+                    for (group = 1; (group <= state.PryoutGroupCount); group = (group + 1)) {
                         for (member = 1; (member <= state.ExtendedInput.ModalScratchI[(group - 1)]); member = (member + 1)) {
                             anchorIndex = state.ExtendedInput.ElementDampingBlocks[(group - 1)][(member - 1)];
                             if ((anchor == anchorIndex)) {
-                                if (state.ExtendedInput.ActiveFlagsList[(group - 1)]) {
-                                    state.AusnutzungQuerPryout[(anchor - 1)] = (state.ExtendedInput.ModalScratchR[(anchor - 1)] / ((((state.ExtendedInput.ModalScratchU[(anchor - 1)] * state.ExtendedInput.ModalSkew) * state.ExtendedInput.ModalTwist) * state.ExtendedInput.ModalScratchX[(anchor - 1)]) / state.LoadInput.TrTo30XNF));
+                                if (state.ExtendedInput.ModalFlags[(group - 1)]) {
+                                    state.AusnutzungQuerPryout[(anchor - 1)] = (state.ExtendedInput.ModalScratchR[(anchor - 1)] / ((((state.ExtendedInput.ModalScratchU[(anchor - 1)] * state.ExtendedInput.ModalLimitLow) * state.ExtendedInput.ModalSkew) * state.ExtendedInput.ModalScratchX[(anchor - 1)]) / state.LoadInput.SectionInertia));
                                 }
                                 else {
-                                    state.AusnutzungQuerPryout[(anchor - 1)] = (state.ExtendedInput.IncrementScratch[(group - 1)] / ((((state.ExtendedInput.ArcLengthFactor[(group - 1)] * state.ExtendedInput.ModalSkew) * state.ExtendedInput.ModalTwist) * state.ExtendedInput.ArcLengthScratch[(group - 1)]) / state.LoadInput.TrTo30XNF));
+                                    state.AusnutzungQuerPryout[(anchor - 1)] = (state.ExtendedInput.IncrementScratch[(group - 1)] / ((((state.ExtendedInput.ArcLengthFactor[(group - 1)] * state.ExtendedInput.ModalLimitLow) * state.ExtendedInput.ModalSkew) * state.ExtendedInput.ArcLengthScratch[(group - 1)]) / state.LoadInput.SectionInertia));
                                 }
                             }
                         }
@@ -204,9 +204,9 @@ namespace AnchorDesign {
                     edgeMax = state.AusnutzungQuerKantenbruchMax[(anchor - 1)];
                 }
             }
-            // Steel interaction runs only when ggi is false. It uses the single anchor with the
-            // largest t² + s², keeping tension and shear from that same anchor.
-            if (!state.LoadInput.ggi) {
+            // Steel interaction runs only when SectionIsCracked is false. It uses the single anchor
+            // with the largest t² + s², keeping tension and shear from that same anchor.
+            if (!state.LoadInput.SectionIsCracked) {
                 steelInteractionMax = 0;
                 for (anchor = 1; (anchor <= state.GeneralInput.NodeCount); anchor = (anchor + 1)) {
                     // A strict comparison means that among tied anchors the first one wins.

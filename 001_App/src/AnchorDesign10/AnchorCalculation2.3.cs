@@ -1603,19 +1603,19 @@ namespace AnchorDesign10
                     if (state.ExtendedInput.FlagF)
                     {
                         state.BaseInput.gjh = 1e-05;
-                        if (state.ExtendedInput.bkXYB5gb3d == ungXVIoPb.tPsRpW2MZ)
+                        if (state.ExtendedInput.ResultRecordRef == JxA5dfqenmhwOQaaN1O.AnchorKind.Standard)
                         {
                             state.BaseInput.gjh = state.BaseInput.RealValue41;
                         }
-                        if (state.ExtendedInput.bkXYB5gb3d == ungXVIoPb.akxlsnFsQ)
+                        if (state.ExtendedInput.ResultRecordRef == JxA5dfqenmhwOQaaN1O.AnchorKind.Reinforced)
                         {
                             state.BaseInput.gjh = Math.Min(state.BaseInput.RealValue41, 8 * state.BaseInput.RealValue42);
                         }
-                        if (state.ExtendedInput.bkXYB5gb3d == ungXVIoPb.keXlyCx0w)
+                        if (state.ExtendedInput.ResultRecordRef == JxA5dfqenmhwOQaaN1O.AnchorKind.Structural)
                         {
                             state.BaseInput.gjh = Math.Min(state.BaseInput.RealValue41, 12 * state.BaseInput.RealValue42);
                         }
-                        if (state.ExtendedInput.bkXYB5gb3d == ungXVIoPb.xIvlsIOGq)
+                        if (state.ExtendedInput.ResultRecordRef == JxA5dfqenmhwOQaaN1O.AnchorKind.Capped)
                         {
                             state.BaseInput.gjh = Math.Min(state.BaseInput.RealValue41, 300);
                         }

@@ -8,6 +8,7 @@ namespace AnchorDesign3
         internal DevExpress.XtraLayout.LayoutControlItem nDEYD6flbc;
         internal DevExpress.XtraLayout.LayoutControlItem ISLYCT2ulX;
         private DevExpress.XtraEditors.TextEdit FactorEdit;
+        internal DevExpress.XtraEditors.ButtonEdit PathEdit;
 
         #region Component Designer generated code
 
@@ -22,6 +23,7 @@ namespace AnchorDesign3
             this.SeismicLabel = new DevExpress.XtraEditors.LabelControl();
             this.FactorEdit = new DevExpress.XtraEditors.TextEdit();
             this.SourceEdit = new DevExpress.XtraEditors.ButtonEdit();
+            this.PathEdit = new DevExpress.XtraEditors.ButtonEdit();
             this.TargetEdit = new DevExpress.XtraEditors.ButtonEdit();
             this.DestinationEdit = new DevExpress.XtraEditors.ButtonEdit();
             this.AliasEdit = new DevExpress.XtraEditors.ButtonEdit();
@@ -131,6 +133,7 @@ namespace AnchorDesign3
             this.layoutControl.Controls.Add(this.SeismicLabel);
             this.layoutControl.Controls.Add(this.FactorEdit);
             this.layoutControl.Controls.Add(this.SourceEdit);
+            this.layoutControl.Controls.Add(this.PathEdit);
             this.layoutControl.Controls.Add(this.TargetEdit);
             this.layoutControl.Controls.Add(this.DestinationEdit);
             this.layoutControl.Controls.Add(this.AliasEdit);

@@ -605,7 +605,7 @@ namespace AnchorDesign5
             LoadCase.Material = DesignInput.ReinforcmentEdge;
             LoadCase.Support = DesignInput.ReinforcmentSpacingETAG;
             Output.HasModalDamping = DesignInput.ReinforcementSupplemental;
-            LoadCase.ShrinkageStrain = anchor.GetSectionData().GetShrinkage();
+            LoadCase.ShrinkageStrain = anchor.GetSectionData().GetDepth();
             LoadCase.ShearCapacity = anchor.GetSectionData().GetScale();
             LoadCase.MomentCapacity = anchor.HefSelected;
             Output.ModalResultSet = anchor.GetPrimaryExposure().Anchor;
@@ -642,9 +642,9 @@ namespace AnchorDesign5
                 Output.ModalWarping = DesignInput.ConcreteState == ConcreteStateKind.Cracked ? anchor.GetPrimaryExposure().GetValueQ(DesignInput.ConcreteThickness, sameIndex) : anchor.GetPrimaryExposure().GetValueR(DesignInput.ConcreteThickness, sameIndex);
                 Output.ModalTorsion = DesignInput.ConcreteState == ConcreteStateKind.Cracked ? anchor.GetPrimaryExposure().GetValueS(DesignInput.ConcreteThickness, sameIndex) : anchor.GetPrimaryExposure().GetValueT(DesignInput.ConcreteThickness, sameIndex);
             }
-            LoadCase.ShearStrainLimit = anchor.GetSectionData().GetShearStrainLimit();
+            LoadCase.ShearStrainLimit = anchor.GetSectionData().GetWidth();
             LoadCase.AxialCapacity = anchor.GetPrimaryExposure().Parameter28;
-            Results.SectionPerimeter = anchor.GetSectionData().GetPerimeter();
+            Results.SectionPerimeter = anchor.GetSectionData().GetHeight();
             LoadCase.StrainLimit = DesignInput.ConcreteThickness;
             // Default factor of 1, replaced below by the bending alpha when bending is considered.
             Results.SectionCover = 1d;
@@ -1227,7 +1227,7 @@ namespace AnchorDesign5
             InputGroup.EngineStateRef = DesignInput.ReinforcmentEdge;
             InputGroup.BoundaryProviderRef = DesignInput.ReinforcmentSpacingETAG;
             Flags.FlagH = DesignInput.ReinforcementSupplemental;
-            InputGroup.RealValue34 = anchor.GetSectionData().GetShrinkage();
+            InputGroup.RealValue34 = anchor.GetSectionData().GetDepth();
             InputGroup.RealValue42 = anchor.GetSectionData().GetScale();
             InputGroup.RealValue41 = anchor.HefSelected;
             Flags.ResultRecordRef = anchor.GetPrimaryExposure().Anchor;
@@ -1248,9 +1248,9 @@ namespace AnchorDesign5
                 Flags.RealValue53 = DesignInput.ConcreteState == ConcreteStateKind.Cracked ? anchor.GetPrimaryExposure().GetValueQ(DesignInput.ConcreteThickness, sameIndex) : anchor.GetPrimaryExposure().GetValueR(DesignInput.ConcreteThickness, sameIndex);
                 Flags.RealValue52 = DesignInput.ConcreteState == ConcreteStateKind.Cracked ? anchor.GetPrimaryExposure().GetValueS(DesignInput.ConcreteThickness, sameIndex) : anchor.GetPrimaryExposure().GetValueT(DesignInput.ConcreteThickness, sameIndex);
             }
-            InputGroup.RealValue54 = anchor.GetSectionData().GetShearStrainLimit();
+            InputGroup.RealValue54 = anchor.GetSectionData().GetWidth();
             InputGroup.RealValue43 = anchor.GetPrimaryExposure().Parameter28;
-            ResultState.RealValue12 = anchor.GetSectionData().GetPerimeter();
+            ResultState.RealValue12 = anchor.GetSectionData().GetHeight();
             InputGroup.RealValue50 = DesignInput.ConcreteThickness;
             ResultState.RealValue29 = 1d;
             Flags.RealValue34 = anchor.GetPrimaryExposure().Parameter29;

@@ -55,7 +55,7 @@ namespace AnchorDesign6
                         FillPlainValue(check.UtilizationTensionMax() > 1d ?
                         Resources2.StringTable.DecodeString(1038002) :
                         Resources2.StringTable.DecodeString(1037976)),
-                        (check.GetGeometry().ApplyReductionFactor ?
+                        (check.GetGeometry().IsModalScaled ?
                         FillOptionalValues(Resources2.StringTable.DecodeString(1038014), "",
                         Resources2.StringTable.DecodeString(1038030)) +
                         FillOptionalValues(Resources2.StringTable.DecodeString(1038054), "",
@@ -74,7 +74,7 @@ namespace AnchorDesign6
                         FillPlainValue(check.UtilizationTensionMax() > 1d ?
                         Resources2.StringTable.DecodeString(1038188) :
                         Resources2.StringTable.DecodeString(1038162)),
-                        (check.GetGeometry().ApplyReductionFactor ?
+                        (check.GetGeometry().IsModalScaled ?
                         FillPlainValue(check.GetGeometry().ModalSeparation.ToString(
                         Resources2.StringTable.DecodeString(1038200)) +
                         Resources2.StringTable.DecodeString(1038208)) : "") +
@@ -173,7 +173,7 @@ namespace AnchorDesign6
                         FillPlainValue(calculation.UtilizationAdhesiveTension() > 1d ?
                         Resources2.StringTable.DecodeString(1038592) :
                         Resources2.StringTable.DecodeString(1038566)),
-                        (calculation.GetFactors().ApplyReductionFactor ?
+                        (calculation.GetFactors().FlagE ?
                         FillOptionalValues(Resources2.StringTable.DecodeString(1038604), "",
                         Resources2.StringTable.DecodeString(1038620)) +
                         FillOptionalValues(Resources2.StringTable.DecodeString(1038644), "",
@@ -191,7 +191,7 @@ namespace AnchorDesign6
                         FillPlainValue(calculation.UtilizationAdhesiveTension() > 1d ?
                         Resources2.StringTable.DecodeString(1038778) :
                         Resources2.StringTable.DecodeString(1038752)),
-                        (calculation.GetFactors().ApplyReductionFactor ?
+                        (calculation.GetFactors().FlagE ?
                         FillPlainValue(calculation.GetFactors().RealValue39.ToString(
                         Resources2.StringTable.DecodeString(1038790)) +
                         Resources2.StringTable.DecodeString(1038798)) : "") +

@@ -63,7 +63,7 @@ namespace AnchorDesign6
                                              FillPlainValue(((AnchorDesignBase)check).UtilizationTensionSingle() > 1d
                                                                 ? StringTable.DecodeString(1040916)
                                                                 : StringTable.DecodeString(1040890)),
-                                             (check.GetGeometry().UseCrackingFactor
+                                             (check.GetGeometry().IsModalScaled
                                                   ? FillOptionalValues(StringTable.DecodeString(1040928), "", StringTable.DecodeString(1040944))
                                                     + FillOptionalValues(StringTable.DecodeString(1040968), "", StringTable.DecodeString(1040986))
                                                     + FillPlainValue(StringTable.DecodeString(1041012))
@@ -80,7 +80,7 @@ namespace AnchorDesign6
                                        FillPlainValue(((AnchorDesignBase)check).UtilizationTensionSingle() > 1d
                                                           ? StringTable.DecodeString(1041102)
                                                           : StringTable.DecodeString(1041076)),
-                                       (check.GetGeometry().UseCrackingFactor
+                                       (check.GetGeometry().IsModalScaled
                                             ? FillPlainValue(check.GetGeometry().ModalSeparation.ToString(StringTable.DecodeString(1041114)) + StringTable.DecodeString(1041122))
                                             : "")
                                        + check.GetGeometry().ModalOffsetHigh.ToString(StringTable.DecodeString(1041128))
@@ -176,7 +176,7 @@ namespace AnchorDesign6
                                              FillPlainValue(calculation.UtilizationTensionSingle() > 1d
                                                                 ? StringTable.DecodeString(1041512)
                                                                 : StringTable.DecodeString(1041486)),
-                                             (calculation.GetFactors().UseCrackingFactor
+                                             (calculation.GetFactors().FlagE
                                                   ? FillOptionalValues(StringTable.DecodeString(1041524), "", StringTable.DecodeString(1041540))
                                                     + FillOptionalValues(StringTable.DecodeString(1041564), "", StringTable.DecodeString(1041582))
                                                     + FillPlainValue(StringTable.DecodeString(1041608))
@@ -191,7 +191,7 @@ namespace AnchorDesign6
                                        FillPlainValue(calculation.UtilizationTensionSingle() > 1d
                                                           ? StringTable.DecodeString(1041700)
                                                           : StringTable.DecodeString(1041674)),
-                                       (calculation.GetFactors().UseCrackingFactor
+                                       (calculation.GetFactors().FlagE
                                             ? FillPlainValue(calculation.GetFactors().RealValue39.ToString(StringTable.DecodeString(1041712)) + StringTable.DecodeString(1041720))
                                             : "")
                                        + calculation.GetFactors().RealValue43.ToString(StringTable.DecodeString(1041726))

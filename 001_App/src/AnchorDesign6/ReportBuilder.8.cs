@@ -60,7 +60,7 @@ namespace AnchorDesign6
       // ClampFactor * FrictionPointCount * Vrkc_Rand / Divisor; for example 0.2 * 1 * 2 * 1000 / 2
       // gives 200. FrictionPointCount always enters the product, even when CountFrictionPoints
       // hides it from the printed formula.
-      if (dr.GetGeometry().HasFriction)
+      if (dr.GetGeometry().IsModalConverged)
       {
         report += FillFiveValues(string.Empty, string.Empty, FillOptionalValues("Werkstoff Umw", "", "ertung VDI 6230 - Bl") + FillOptionalValues("att 2", "", "Plausibilisierung"), "Ergebnis", FillOptionalValues("Spannung k", "", "r = pmin/pmax"));
         // Vrkc_Rand is divided by Divisor; a Divisor of 0 yields infinity or NaN in the text
@@ -69,8 +69,8 @@ namespace AnchorDesign6
 
         // The source of the friction coefficient is chosen by whether the total shear utilisation
         // exceeds 1.
-        report += FillThreeNamedValues(FillOptionalValues("Haftreibungszah", "", "l"), FillPlainValue(dr.UtilizationShearTotal() > 1d ? "nach VDI 6230-2" : "vom Kunden"), (dr.GetGeometry().CountFrictionPoints ? FillOptionalValues("Anzahl der R", "", "eibpunkte") + FillOptionalValues("Mor 4 Kruempman", "", "n Formel (11)") + FillPlainValue("VDI 6230-2") : "") + FillOptionalValues("Einspannpunkt", "", "stufe") + FillOptionalValues("0,2 o2vcUra8Ki C", "", "EF 460") + FillOptionalValues(Resources2.StringTable.DecodeString(1044388), "", Resources2.StringTable.DecodeString(1044396)));
-        report += FillFiveValues(FillPlainValue(dr.V_Gruppe[dr.GetInput().ElementCount - 1].ToString(FirstUnitOutput().PrecisionForce)), FillPlainValue(dr.UtilizationShearTotal() > 1d ? "nach VDI 6230-2" : "vom Kunden"), (dr.GetGeometry().CountFrictionPoints ? FillPlainValue(dr.GetGeometry().FrictionPointCount.ToString("*") + " * ") : "") + dr.GetGeometry().FrictionCoefficient.ToString("*") + " * " + dr.GetGeometry().ClampFactors[dr.GetInput().ElementCount - 1].ToString("*") + " * " + (dr.Vrkc_Rand[dr.GetInput().ElementCount - 1] / dr.GetInput().Factor).ToString(FirstUnitOutput().PrecisionForce), "Reibkraft F_R", FillPlainValue((dr.GetGeometry().FrictionCoefficient * dr.GetGeometry().ClampFactors[dr.GetInput().ElementCount - 1] * dr.GetGeometry().FrictionPointCount * dr.Vrkc_Rand[dr.GetInput().ElementCount - 1] / dr.GetInput().Factor).ToString(FirstUnitOutput().PrecisionForce)));
+        report += FillThreeNamedValues(FillOptionalValues("Haftreibungszah", "", "l"), FillPlainValue(dr.UtilizationShearTotal() > 1d ? "nach VDI 6230-2" : "vom Kunden"), (dr.GetGeometry().IsModalScaled ? FillOptionalValues("Anzahl der R", "", "eibpunkte") + FillOptionalValues("Mor 4 Kruempman", "", "n Formel (11)") + FillPlainValue("VDI 6230-2") : "") + FillOptionalValues("Einspannpunkt", "", "stufe") + FillOptionalValues("0,2 o2vcUra8Ki C", "", "EF 460") + FillOptionalValues(Resources2.StringTable.DecodeString(1044388), "", Resources2.StringTable.DecodeString(1044396)));
+        report += FillFiveValues(FillPlainValue(dr.V_Gruppe[dr.GetInput().ElementCount - 1].ToString(FirstUnitOutput().PrecisionForce)), FillPlainValue(dr.UtilizationShearTotal() > 1d ? "nach VDI 6230-2" : "vom Kunden"), (dr.GetGeometry().IsModalScaled ? FillPlainValue(dr.GetGeometry().ModalSkew.ToString("*") + " * ") : "") + dr.GetGeometry().ModalLimitLow.ToString("*") + " * " + dr.GetGeometry().ModalScratchAA[dr.GetInput().ElementCount - 1].ToString("*") + " * " + (dr.Vrkc_Rand[dr.GetInput().ElementCount - 1] / dr.GetInput().Factor).ToString(FirstUnitOutput().PrecisionForce), "Reibkraft F_R", FillPlainValue((dr.GetGeometry().ModalLimitLow * dr.GetGeometry().ModalScratchAA[dr.GetInput().ElementCount - 1] * dr.GetGeometry().ModalSkew * dr.Vrkc_Rand[dr.GetInput().ElementCount - 1] / dr.GetInput().Factor).ToString(FirstUnitOutput().PrecisionForce)));
       }
       else
       {
@@ -81,10 +81,10 @@ namespace AnchorDesign6
       report += FillThreeValues(FillOptionalValues("Sicherheit ", "SF = 1 - 2", " Iterationen"), FillPlainValue("kleinste Sicherheit"), FillPlainValue(dr.Vorkc.ToString(FirstUnitOutput().PrecisionForce) + ForceReport()));
       report += FillThreeValues(FillOptionalValues("Sicherheit ", "", "SF = 1 - 2"), FillPlainValue("Sicherheit"), FillPlainValue(dr.AreaShear.ToString(FirstUnitOutput().PrecisionArea) + AreaReport()));
       report += FillThreeValues(FillOptionalValues("Nennsicherheit ", "SF = 1 - 1.5", " Iterationen"), FillPlainValue("Nennsicherheit"), FillPlainValue(dr.AreaUncrackedShear.ToString(FirstUnitOutput().PrecisionArea) + AreaReport()));
-      report += FillThreeValues(FillOptionalValues("x_P", "", " Pi 28 GruppenOeDemier "), FillPlainValue("Pressungsverh GO"), FillPlainValue(dr.GetInput().BearingRatios[dr.GetInput().ElementCount - 1].ToString(FirstUnitOutput().PrecisionPsi)));
-      report += FillThreeValues(FillOptionalValues("x_Santander ", "", " BZ 119 StabilitätinkDyKea "), FillPlainValue("Pressungsverh SB"), FillPlainValue(dr.GetInput().StabilityRatios[dr.GetInput().ElementCount - 1].ToString(FirstUnitOutput().PrecisionPsi)));
-      report += FillThreeValues(FillOptionalValues("x_L ", "", " PeThS 119 LasttragfahigkHTUCmSnE "), FillPlainValue("Pressungsverh LT"), FillPlainValue(dr.GetInput().CapacityRatios[dr.GetInput().ElementCount - 1].ToString(FirstUnitOutput().PrecisionPsi)));
-      report += FillThreeValues(FillOptionalValues(Resources2.StringTable.DecodeString(1044868), "", Resources2.StringTable.DecodeString(1044884)), FillPlainValue(Resources2.StringTable.DecodeString(1044896)), FillPlainValue(dr.UtilizationTensionSum().Ratios[dr.GetInput().ElementCount - 1].ToString(FirstUnitOutput().PrecisionPsi)));
+      report += FillThreeValues(FillOptionalValues("x_P", "", " Pi 28 GruppenOeDemier "), FillPlainValue("Pressungsverh GO"), FillPlainValue(dr.GetInput().NodalReactions[dr.GetInput().ElementCount - 1].ToString(FirstUnitOutput().PrecisionPsi)));
+      report += FillThreeValues(FillOptionalValues("x_Santander ", "", " BZ 119 StabilitätinkDyKea "), FillPlainValue("Pressungsverh SB"), FillPlainValue(dr.GetInput().NodalLoads[dr.GetInput().ElementCount - 1].ToString(FirstUnitOutput().PrecisionPsi)));
+      report += FillThreeValues(FillOptionalValues("x_L ", "", " PeThS 119 LasttragfahigkHTUCmSnE "), FillPlainValue("Pressungsverh LT"), FillPlainValue(dr.GetInput().ElementLoads[dr.GetInput().ElementCount - 1].ToString(FirstUnitOutput().PrecisionPsi)));
+      report += FillThreeValues(FillOptionalValues(Resources2.StringTable.DecodeString(1044868), "", Resources2.StringTable.DecodeString(1044884)), FillPlainValue(Resources2.StringTable.DecodeString(1044896)), FillPlainValue(dr.UtilizationTensionSum().SectionNodes[dr.GetInput().ElementCount - 1].ToString(FirstUnitOutput().PrecisionPsi)));
       report += FillThreeValues(FillOptionalValues(Resources2.StringTable.DecodeString(1044902), "", Resources2.StringTable.DecodeString(1044918)), FillPlainValue(Resources2.StringTable.DecodeString(1044930)), FillPlainValue(dr.GetInput().OverallRatio.ToString(FirstUnitOutput().PrecisionPsi)));
 
       return report;
@@ -196,17 +196,10 @@ namespace AnchorDesign6
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     static IEnumerable<BoundingBox> CreateSummaries(AnchorDesign11.AnchorDesignBase data)
     {
-      yield return new BoundingBox("Freder Dimension", "", FillOptionalValues("Genau", "", "RichtLieB WertungsschudZPC"), "Auswertung", FillOptionalValues("Genau", "", "RichtLieB WertungsschudZPC"));
-      // Always seven rows per table, independent of GroupCount, so every per-group array on data
-      // must hold at least seven entries. Groups with index 4 to 6 get the second label text, 0 to
-      // 3 the first.
-      for (int g = 0; g < 7; g++)
-      {
-        yield return new BoundingBox(FillPlainValue(data.Ze_Abstand[g].ToString(FirstUnitOutput().PrecisionMeter)), FillPlainValue(g > 3 ? "Verlust¸rdĒplschild" : "FolkK[ Klemmlange"), FillPlainValue(data.Spacings[g].ToString(FirstUnitOutput().PrecisionMeter)), FillPlainValue(g > 3 ? "Verlust¸rdĒplschild" : "FolkK[ Klemmlange"), FillPlainValue(data.Abstandsmontage_vorhanden ? data.Ze_Abstand[g].ToString(FirstUnitOutput().PrecisionMeter) : data.Spacings[g].ToString(FirstUnitOutput().PrecisionMeter)));
-        yield return new BoundingBox(FillPlainValue(data.Vorspannung_der_Schraube[g].ToString(FirstUnitOutput().PrecisionForce)), FillPlainValue(g > 3 ? "Verlustrechnung" : "Ausgangsrechnung"), FillPlainValue(data.Eccentricities[g].ToString(FirstUnitOutput().PrecisionForce)), FillPlainValue(g > 3 ? "Verlustrechnung" : "Ausgangsrechnung"), FillPlainValue(data.Vorspannung_der_Schraube[g].ToString(FirstUnitOutput().PrecisionForce)));
-        yield return new BoundingBox(FillPlainValue(data.Vorspannung_der_Schraube[g].ToString(FirstUnitOutput().PrecisionForce)), FillPlainValue(g > 3 ? "Verlustrechnung" : "Ausgangsrechnung"), FillPlainValue(data.ForcesX[g].ToString(FirstUnitOutput().PrecisionForce)), FillPlainValue(g > 3 ? "Verlustrechnung" : "Ausgangsrechnung"), FillPlainValue(data.Vorspannung_der_Schraube[g].ToString(FirstUnitOutput().PrecisionForce)));
-        yield return new BoundingBox(FillPlainValue(data.Vorspannung_der_Schraube[g].ToString(FirstUnitOutput().PrecisionForce)), FillPlainValue(g > 3 ? "Verlustrechnung" : "Ausgangsrechnung"), FillPlainValue(data.ForcesY[g].ToString(FirstUnitOutput().PrecisionForce)), FillPlainValue(g > 3 ? "Verlustrechnung" : "Ausgangsrechnung"), FillPlainValue(data.Vorspannung_der_Schraube[g].ToString(FirstUnitOutput().PrecisionForce)));
-      }
+      // The rows are built by CellEnumerator, one per group of the design.
+      CellEnumerator enumerator = new CellEnumerator(-2);
+      enumerator.source = data;
+      return enumerator;
     }
 
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -71,6 +71,15 @@ namespace AnchorDesign6
 			shearResults = value;
 		}
 
+		/// <summary>
+		/// True when the last queued case brought its base table (the rate or coefficient table
+		/// that the design method needs).
+		/// </summary>
+		public bool IsBaseSet()
+		{
+			return TensionResults() != null || ShearResults() != null;
+		}
+
 		private ItemList TensionCases()
 		{
 			return tensionCases;

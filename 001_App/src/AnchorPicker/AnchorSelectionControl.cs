@@ -480,9 +480,9 @@ namespace AnchorPicker {
 				this.ButtonEditBohrlochtiefe.EditValue = null;
 			} 
 			else {
-				this.ButtonEditApprovalNr.EditValue = "M-" + selectedAnchor.GetSectionData().GetApprovalNumber();
-				this.ButtonEditApprovalIssued.EditValue = string.Format("ATE (DIBt, {0:yyyy-MM-dd})", selectedAnchor.GetSectionData().GetIssueDate());
-				this.ButtonEditKlemmdicke.EditValue = "tfix = " + UnitConversions.NormalizeToMetric(selectedAnchor.GetRangeState().GetFixtureThickness(), this.GetProjectData().Unit).ToString(this.GetProjectData().Unit.PrecisionLength) + " " + this.GetProjectData().Unit.Length;
+				this.ButtonEditApprovalNr.EditValue = "M-" + selectedAnchor.GetSectionData().GetTitle();
+				this.ButtonEditApprovalIssued.EditValue = string.Format("ATE (DIBt, {0:yyyy-MM-dd})", selectedAnchor.GetSectionData().GetStartDate());
+				this.ButtonEditKlemmdicke.EditValue = "tfix = " + UnitConversions.NormalizeToMetric(selectedAnchor.GetRangeState().MaxTfixMin(), this.GetProjectData().Unit).ToString(this.GetProjectData().Unit.PrecisionLength) + " " + this.GetProjectData().Unit.Length;
 				// Only the three known design methods are displayed. Any other method throws.
 				switch (selectedAnchor.DesignMethod) {
 					case DesignMethod2.DesignMethodA:

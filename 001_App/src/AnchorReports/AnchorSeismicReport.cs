@@ -267,7 +267,7 @@ namespace AnchorReports
                     // A factor of zero or below is shown as 1, so the printed base resistance
                     // equals the stored base value rather than zero or a negative number. It
                     // affects only the displayed base resistance, not the ratio.
-                    double tauKr = viewModel.GetInput().ResistanceFactor;
+                    double tauKr = viewModel.GetInput().RealValue31;
                     if (tauKr <= 0)
                     {
                         tauKr = 1;
@@ -781,7 +781,7 @@ namespace AnchorReports
                             htmlBuilder.AddItem(viewModel.GetGeometry().EdgeFactorSide2[i].ToString(ReportModel().Unit.PrecisionPsi));
                             htmlBuilder.AddItem(viewModel.GetInput().He4hX962gl.ToString(ReportModel().Unit.PrecisionPsi));
                             htmlBuilder.AddItem(viewModel.GetGeometry().EccentricityFactorSide2[i].ToString(ReportModel().Unit.PrecisionPsi));
-                            htmlBuilder.AddItem(viewModel.GetGeometry().CompressionFactorSide2[i].ToString(ReportModel().Unit.PrecisionPsi));
+                            htmlBuilder.AddItem(viewModel.GetGeometry().ThermalRatio[i].ToString(ReportModel().Unit.PrecisionPsi));
                             htmlBuilder.AddItem(viewModel.GetGeometry().SustainedFactorSide2[i].ToString(ReportModel().Unit.PrecisionPsi));
                             htmlBuilder.AddItem(Units.UnitConversions.NormalizeToPoundForce(viewModel.GetGeometry().ElasticRatio[i], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce) + " " + ReportModel().Unit.Force);
                             htmlBuilder.NewParagraph();
@@ -834,13 +834,13 @@ namespace AnchorReports
                         }
                         else
                         {
-                            htmlBuilder.AddItem(Units.UnitConversions.NormalizeToPoundForce(tauKr * viewModel.GetGeometry().BaseResistanceSide1[i], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
-                            htmlBuilder.AddItem(Units.UnitConversions.NormalizeToMetric(Units.UnitConversions.NormalizeToMetric(viewModel.GetGeometry().ProjectedAreaSide1[i], ReportModel().Unit), ReportModel().Unit).ToString(ReportModel().Unit.PrecisionArea));
-                            htmlBuilder.AddItem(Units.UnitConversions.NormalizeToMetric(Units.UnitConversions.NormalizeToMetric(viewModel.GetGeometry().ReferenceAreaSide1[i], ReportModel().Unit), ReportModel().Unit).ToString(ReportModel().Unit.PrecisionArea));
-                            htmlBuilder.AddItem(viewModel.GetGeometry().EdgeFactorSide1[i].ToString(ReportModel().Unit.PrecisionPsi));
+                            htmlBuilder.AddItem(Units.UnitConversions.NormalizeToPoundForce(tauKr * viewModel.GetGeometry().ModalScratchC[i], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
+                            htmlBuilder.AddItem(Units.UnitConversions.NormalizeToMetric(Units.UnitConversions.NormalizeToMetric(viewModel.GetGeometry().ModalScratchD[i], ReportModel().Unit), ReportModel().Unit).ToString(ReportModel().Unit.PrecisionArea));
+                            htmlBuilder.AddItem(Units.UnitConversions.NormalizeToMetric(Units.UnitConversions.NormalizeToMetric(viewModel.GetGeometry().ModalScratchE[i], ReportModel().Unit), ReportModel().Unit).ToString(ReportModel().Unit.PrecisionArea));
+                            htmlBuilder.AddItem(viewModel.GetGeometry().ModalScratchF[i].ToString(ReportModel().Unit.PrecisionPsi));
                             htmlBuilder.AddItem(viewModel.GetInput().He4hX962gl.ToString(ReportModel().Unit.PrecisionPsi));
-                            htmlBuilder.AddItem(viewModel.GetGeometry().EccentricityFactorSide1[i].ToString(ReportModel().Unit.PrecisionPsi));
-                            htmlBuilder.AddItem(viewModel.GetGeometry().CompressionFactorSide1[i].ToString(ReportModel().Unit.PrecisionPsi));
+                            htmlBuilder.AddItem(viewModel.GetGeometry().ModalScratchG[i].ToString(ReportModel().Unit.PrecisionPsi));
+                            htmlBuilder.AddItem(viewModel.GetGeometry().ModalScratchH[i].ToString(ReportModel().Unit.PrecisionPsi));
                             htmlBuilder.AddItem(Units.UnitConversions.NormalizeToPoundForce(viewModel.GetGeometry().ArcLengthScratch[i], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce) + " " + ReportModel().Unit.Force);
                             htmlBuilder.NewParagraph();
                             htmlBuilder.AddItem(Units.UnitConversions.NormalizeToPoundForce(viewModel.GetGeometry().IncrementScratch[i], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce) + " " + " = " + "NRk,s");
@@ -908,14 +908,14 @@ namespace AnchorReports
                             double anchorRatio;
                             if (tensionsideIs1)
                             {
-                                htmlBuilder.AddItem(Units.UnitConversions.NormalizeToPoundForce(tauKr * viewModel.GetGeometry().AnchorBaseResistanceSide2[anchorIndex], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
-                                htmlBuilder.AddItem(Units.UnitConversions.NormalizeToMetric(Units.UnitConversions.NormalizeToMetric(viewModel.GetGeometry().AnchorProjectedAreaSide2[anchorIndex], ReportModel().Unit), ReportModel().Unit).ToString(ReportModel().Unit.PrecisionArea));
+                                htmlBuilder.AddItem(Units.UnitConversions.NormalizeToPoundForce(tauKr * viewModel.GetGeometry().ConfinementRatio[anchorIndex], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
+                                htmlBuilder.AddItem(Units.UnitConversions.NormalizeToMetric(Units.UnitConversions.NormalizeToMetric(viewModel.GetGeometry().ShrinkageRatio[anchorIndex], ReportModel().Unit), ReportModel().Unit).ToString(ReportModel().Unit.PrecisionArea));
                                 htmlBuilder.AddItem(Units.UnitConversions.NormalizeToMetric(Units.UnitConversions.NormalizeToMetric(viewModel.GetGeometry().AnchorReferenceAreaSide2[anchorIndex], ReportModel().Unit), ReportModel().Unit).ToString(ReportModel().Unit.PrecisionArea));
-                                htmlBuilder.AddItem(viewModel.GetGeometry().AnchorEdgeFactorSide2[anchorIndex].ToString(ReportModel().Unit.PrecisionPsi));
+                                htmlBuilder.AddItem(viewModel.GetGeometry().ModalScratchZ[anchorIndex].ToString(ReportModel().Unit.PrecisionPsi));
                                 htmlBuilder.AddItem(viewModel.GetInput().He4hX962gl.ToString(ReportModel().Unit.PrecisionPsi));
-                                htmlBuilder.AddItem(viewModel.GetGeometry().AnchorEccentricityFactorSide2[anchorIndex].ToString(ReportModel().Unit.PrecisionPsi));
+                                htmlBuilder.AddItem(viewModel.GetGeometry().ModeShapeIndex[anchorIndex].ToString(ReportModel().Unit.PrecisionPsi));
                                 htmlBuilder.AddItem(viewModel.GetGeometry().AnchorCompressionFactorSide2[anchorIndex].ToString(ReportModel().Unit.PrecisionPsi));
-                                htmlBuilder.AddItem(viewModel.GetGeometry().AnchorSustainedFactorSide2[anchorIndex].ToString(ReportModel().Unit.PrecisionPsi));
+                                htmlBuilder.AddItem(viewModel.GetGeometry().ElementFlags[anchorIndex].ToString(ReportModel().Unit.PrecisionPsi));
                                 htmlBuilder.AddItem(Units.UnitConversions.NormalizeToPoundForce(viewModel.GetGeometry().DisplacementRatio[anchorIndex], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce) + ReportModel().Unit.Force);
                                 htmlBuilder.NewParagraph();
                                 htmlBuilder.AddItem(Units.UnitConversions.NormalizeToPoundForce(viewModel.GetGeometry().StiffnessRatio[anchorIndex], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
@@ -963,10 +963,10 @@ namespace AnchorReports
                             }
                             else
                             {
-                                htmlBuilder.AddItem(Units.UnitConversions.NormalizeToPoundForce(tauKr * viewModel.GetGeometry().AnchorBaseResistanceSide1[anchorIndex], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
-                                htmlBuilder.AddItem(Units.UnitConversions.NormalizeToMetric(Units.UnitConversions.NormalizeToMetric(viewModel.GetGeometry().AnchorProjectedAreaSide1[anchorIndex], ReportModel().Unit), ReportModel().Unit).ToString(ReportModel().Unit.PrecisionArea));
-                                htmlBuilder.AddItem(Units.UnitConversions.NormalizeToMetric(Units.UnitConversions.NormalizeToMetric(viewModel.GetGeometry().AnchorReferenceAreaSide1[anchorIndex], ReportModel().Unit), ReportModel().Unit).ToString(ReportModel().Unit.PrecisionArea));
-                                htmlBuilder.AddItem(viewModel.GetGeometry().AnchorEdgeFactorSide1[anchorIndex].ToString(ReportModel().Unit.PrecisionPsi));
+                                htmlBuilder.AddItem(Units.UnitConversions.NormalizeToPoundForce(tauKr * viewModel.GetGeometry().ModalScratchK[anchorIndex], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
+                                htmlBuilder.AddItem(Units.UnitConversions.NormalizeToMetric(Units.UnitConversions.NormalizeToMetric(viewModel.GetGeometry().ModalScratchL[anchorIndex], ReportModel().Unit), ReportModel().Unit).ToString(ReportModel().Unit.PrecisionArea));
+                                htmlBuilder.AddItem(Units.UnitConversions.NormalizeToMetric(Units.UnitConversions.NormalizeToMetric(viewModel.GetGeometry().ModalScratchM[anchorIndex], ReportModel().Unit), ReportModel().Unit).ToString(ReportModel().Unit.PrecisionArea));
+                                htmlBuilder.AddItem(viewModel.GetGeometry().ModalScratchN[anchorIndex].ToString(ReportModel().Unit.PrecisionPsi));
                                 htmlBuilder.AddItem(viewModel.GetInput().He4hX962gl.ToString(ReportModel().Unit.PrecisionPsi));
                                 htmlBuilder.AddItem(viewModel.GetGeometry().AnchorEccentricityFactorSide1[anchorIndex].ToString(ReportModel().Unit.PrecisionPsi));
                                 htmlBuilder.AddItem(viewModel.GetGeometry().AnchorCompressionFactorSide1[anchorIndex].ToString(ReportModel().Unit.PrecisionPsi));

@@ -167,9 +167,9 @@ namespace AnchorReports2 {
                     einzelDuebelG.AddRow("", StringTable.DecodeString(1087228));
                     einzelDuebelG.AddItem(StringTable.DecodeString(1087240) + Z.UtilizationTensionSum().RealValue29.ToString(StringTable.DecodeString(1087250)));
                     einzelDuebelG.AddItem(StringTable.DecodeString(1087258) + UnitConversions.ToPoundForce(Z.UtilizationTensionSum().RealValue12, Z.UnitOutput).ToString(Z.UnitOutput.PrecisionMoment));
-                    einzelDuebelG.AddItem(StringTable.DecodeString(1087282) + UnitConversions.NormalizeToPoundForce(Z.GetFactors().MaxHorizontalForce, Z.UnitOutput).ToString(Z.UnitOutput.PrecisionForce));
-                    einzelDuebelG.AddItem(StringTable.DecodeString(1087316) + UnitConversions.NormalizeToPoundForce(Z.GetInput().LimitForce, Z.UnitOutput).ToString(Z.UnitOutput.PrecisionForce));
-                    einzelDuebelG.AddItem(StringTable.DecodeString(1087326) + Z.GetInput().StiffnessFactor.ToString(StringTable.DecodeString(1087334)));
+                    einzelDuebelG.AddItem(StringTable.DecodeString(1087282) + UnitConversions.NormalizeToPoundForce(Z.GetFactors().h7EY47bf2B, Z.UnitOutput).ToString(Z.UnitOutput.PrecisionForce));
+                    einzelDuebelG.AddItem(StringTable.DecodeString(1087316) + UnitConversions.NormalizeToPoundForce(Z.GetInput().RealValue54, Z.UnitOutput).ToString(Z.UnitOutput.PrecisionForce));
+                    einzelDuebelG.AddItem(StringTable.DecodeString(1087326) + Z.GetInput().RealValue24.ToString(StringTable.DecodeString(1087334)));
                     einzelDuebelG.AddItem(StringTable.DecodeString(1087342));
 
                     einzelDuebelG.AddItem(UnitConversions.NormalizeToMetric(Z.UtilizationTensionSum().RealValue10, Z.UnitOutput).ToString(Z.UnitOutput.PrecisionLength));
@@ -356,8 +356,8 @@ namespace AnchorReports2 {
                     einzelDuebelG.AddItem(StringTable.DecodeString(1088284) + Z.UtilizationTensionSum().SectionCover.ToString(StringTable.DecodeString(1088294)));
                     einzelDuebelG.AddItem(StringTable.DecodeString(1088302) + UnitConversions.ToPoundForce(Z.UtilizationTensionSum().SectionPerimeter, Z.UnitOutput).ToString(Z.UnitOutput.PrecisionMoment));
                     einzelDuebelG.AddItem(StringTable.DecodeString(1088326) + UnitConversions.NormalizeToPoundForce(Z.GetGeometry().MaxHorizontalForce, Z.UnitOutput).ToString(Z.UnitOutput.PrecisionForce));
-                    einzelDuebelG.AddItem(StringTable.DecodeString(1088360) + UnitConversions.NormalizeToPoundForce(Z.GetInput().LimitForce, Z.UnitOutput).ToString(Z.UnitOutput.PrecisionForce));
-                    einzelDuebelG.AddItem(StringTable.DecodeString(1088370) + Z.GetInput().StiffnessFactor.ToString(StringTable.DecodeString(1088378)));
+                    einzelDuebelG.AddItem(StringTable.DecodeString(1088360) + UnitConversions.NormalizeToPoundForce(Z.GetInput().ShearStrainLimit, Z.UnitOutput).ToString(Z.UnitOutput.PrecisionForce));
+                    einzelDuebelG.AddItem(StringTable.DecodeString(1088370) + Z.GetInput().SteelArea.ToString(StringTable.DecodeString(1088378)));
                     einzelDuebelG.AddItem(StringTable.DecodeString(1088386));
 
                     einzelDuebelG.AddItem(UnitConversions.NormalizeToMetric(Z.UtilizationTensionSum().SectionIsSymmetric, Z.UnitOutput).ToString(Z.UnitOutput.PrecisionLength));

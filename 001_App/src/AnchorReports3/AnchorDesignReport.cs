@@ -191,7 +191,7 @@ namespace AnchorReports3 {
             // The logo depends on the module. The anchor module uses GetManufacturer and the rebar
             // module uses Manufacturer_ModulRebar. An undefined module, an unknown manufacturer or
             // an unknown module throws, so a new gallery code needs a case in both lists.
-            switch (ReportModel().GetModule()) {
+            switch (ReportModel().Details) {
                 case Catalog3.AnchorKind.Undefined:
                     throw new ArgumentOutOfRangeException(StringTable.DecodeString(1069378));
                 case Catalog3.AnchorKind.Anchor:

@@ -298,7 +298,7 @@ namespace AnchorTreeUi {
             try {
                 AnchorNodeLocator locator = new AnchorNodeLocator();
                 FilterCollection selection = (FilterCollection)sender;
-                selection.fxm(calculationModel);
+                selection.SetProvider(calculationModel);
                 // Unbound loading is always closed in finally, so a failure in PopulateTree cannot
                 // leave the tree stuck in load mode.
                 anchorTree.BeginUnboundLoad();
@@ -1169,7 +1169,7 @@ namespace AnchorTreeUi {
                 anchorSelection.LocateItem(((FireProtectedElement)node[StringTable.DecodeString(264446)]).GetId(), out groupOut, out familyOut, out anchorOut);
                 TreeListScrollAnnotationInfo treeListScrollAnnotationInfo = new TreeListScrollAnnotationInfo();
                 // This check runs first, so a family kind set later overrides its green.
-                if (familyOut.iLj2d4IO9()) {
+                if (familyOut.GetIsAvailable()) {
                     treeListScrollAnnotationInfo.Node = node;
                     treeListScrollAnnotationInfo.Color = Color.Green;
                 }
@@ -1219,28 +1219,28 @@ namespace AnchorTreeUi {
             if (type == typeof(FilterGroup)) {
                 family = (FixingGroup)focusedNode.Nodes[0][8];
                 if (family != null) {
-                    lst = family.upGmMTO0w();
+                    lst = family.GetTechDocs();
                     context.copyFamilyId = family.Id;
                 }
             }
             if (type == typeof(FixingGroup)) {
                 family = (FixingGroup)docObj;
                 if (family != null) {
-                    lst = family.upGmMTO0w();
+                    lst = family.GetTechDocs();
                     context.copyFamilyId = family.Id;
                 }
             }
             if (type == typeof(FlagSet)) {
                 family = (FixingGroup)focusedNode.ParentNode[8];
                 if (family != null) {
-                    lst = family.upGmMTO0w();
+                    lst = family.GetTechDocs();
                     context.copyFamilyId = family.Id;
                 }
             }
             if (type == typeof(FireProtectedElement)) {
                 family = (FixingGroup)focusedNode.ParentNode.ParentNode[8];
                 if (family != null) {
-                    lst = family.upGmMTO0w();
+                    lst = family.GetTechDocs();
                     context.copyFamilyId = family.Id;
                     FireProtectedElement anchor = (FireProtectedElement)focusedNode[8];
                     context.copyAnchorId = anchor.GetId();

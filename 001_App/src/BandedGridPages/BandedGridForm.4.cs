@@ -255,7 +255,7 @@ public partial class BandedGridForm : DevExpress.XtraEditors.XtraForm, IToolTipH
                 report.SetScale(FooterRows);
                 report.SetIndex(GroupingLevel);
                 report.SetLimit(ColumnWidthMode);
-                report.leshEU7teh(FontScale);
+                report.SetStep(FontScale);
                 report.SetMode(ImageQuality);
                 report.SetLevel(OutlineLevel);
 
@@ -364,7 +364,7 @@ public partial class BandedGridForm : DevExpress.XtraEditors.XtraForm, IToolTipH
 
                 // Single throws when no item row or more than one matches, so each detail must map
                 // to exactly one item row; that failure reaches the caller's catch.
-                MasterdataDataSet.ItemRow itemRow = Enumerable.Single(masterdata.qgrKpYPPA, new Func<MasterdataDataSet.ItemRow, bool>(anchorFilter.Matches));
+                MasterdataDataSet.ItemRow itemRow = Enumerable.Single(masterdata.Items, new Func<MasterdataDataSet.ItemRow, bool>(anchorFilter.Matches));
                 DataRow dataRow = result.NewRow();
                 dataRow[StringTable.DecodeString(1203638)] = familyFilter.family.GQ91oeYtj;
                 // Missing rank, offset and priority are stored as -1 so the column always holds a

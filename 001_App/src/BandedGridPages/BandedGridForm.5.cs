@@ -328,7 +328,7 @@ namespace BandedGridPages
                 this.noteAdapter.Fill(this.masterdata.ThirdTable);
                 this.entryAdapter.Fill(this.masterdata.FifthTable);
                 this.contactAdapter.Fill(this.masterdata.FourthTable);
-                this.eventAdapter.Fill(this.masterdata.qgrKpYPPA);
+                this.eventAdapter.Fill(this.masterdata.Items);
                 this.reminderAdapter.Fill(this.masterdata.EighthTable);
                 this.photoAdapter.Fill(this.masterdata.NinthTable);
             }

@@ -403,7 +403,7 @@ namespace BandedGridPages
                         {
                             if (PageGridView3.GroupSummary.Count < 2)
                             {
-                                leshEU7teh();
+                                AddMappingColumns();
                             }
 
                             PageGridView3.OptionsView.GroupFooterShowMode =

@@ -450,7 +450,7 @@ namespace BandedGridPages
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void HandleRibbonItemClick11(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
     {
-      ExecuteGridCommand();
+      ToggleExtraBandsVisibility();
     }
 
 

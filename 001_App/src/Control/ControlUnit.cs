@@ -512,6 +512,12 @@ namespace Control
                 QueueChange(changeName, ActionFlags.ChangeKind.Modified);
         }
 
+        /// <summary>The larger of the two face distances that bound the arrangement.</summary>
+        public double MaxFaceDistance() => Math.Max(offset, span);
+
+        /// <summary>Every variant but straight bars is laid staggered.</summary>
+        public bool IsStaggered() => variant != StockStates.BendType.Straight;
+
         public double GetHalfScaledValue()
         {
             // Half of the scaled value, for example 140 / 2 = 70 for an effective value of 20.

@@ -42,7 +42,7 @@ namespace InteractionReports
             P_Interaktion.Image = MelvaRa.Report.Properties.Resources.P_Interaktion;
             this.label_p.Text = DataSource().GetText(21307) + "delimiter";
 
-            var Data = Layout().GetModel().GetConstants();
+            var Data = Layout().TextSource.MostUtilizedCase();
 
             var rtf = new TextReport(FontProvider().GetKey());
 

@@ -5,5 +5,6 @@ namespace JxA5dfqenmhwOQaaN1O
         Standard = 0,
         Reinforced = 1,
         Structural = 2,
+        Capped = 3,
     }
 }

@@ -146,7 +146,7 @@ namespace ProductReports {
             switch (auftragsQuerschnittZentralerAnker)
             {
                 case Catalog3.AnchorKind.CentralAnchor:
-                    drawWatermark = this.Theme().FindGroup(this.ReportModel().AnchorId).iLj2d4IO9();
+                    drawWatermark = this.Theme().FindGroup(this.ReportModel().AnchorId).GetIsAvailable();
                     break;
                 case Catalog3.AnchorKind.RebarConnector:
                     drawWatermark = this.RebarDocument().FindFamily(this.ReportModel().RebarFamId).IsAvailable;

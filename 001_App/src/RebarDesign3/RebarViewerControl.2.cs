@@ -42,7 +42,7 @@ namespace RebarDesign3
             // trailing punctuation or spacing.
             this.PageNumberEditItem.Caption = this.localizer.GetState().GetText(26482) + Resources2.StringTable.DecodeString(946710);
 
-            this.MhADOAI898.Caption = this.localizer.GetState().GetText(26100);
+            this.ModelItem.Caption = this.localizer.GetState().GetText(26100);
 
             // DeleteItem and DeleteItem2 use different ids, 21237 and 21373, so the ribbon and the
             // context menu can word the delete action differently.

@@ -49,8 +49,8 @@ namespace RebarDesign3
 		private void HandleComponentChanged(object sender, EventArgs e)
 		{
 			((BatchNotifier)this.GetSelectedElement()).BeginUpdate();
-			this.GetSelectedElement().BauteilNeu.GetPrimaryUnit().SetProgress(this.Component.GetProgress());
-			this.GetSelectedElement().BauteilNeu.GetSecondaryUnit().SetProgress(this.Component.GetProgress());
+			this.GetSelectedElement().BauteilNeu.GetPrimaryUnit().SetBaseValue(this.Component.GetProgress());
+			this.GetSelectedElement().BauteilNeu.GetSecondaryUnit().SetBaseValue(this.Component.GetProgress());
 			((BatchNotifier)this.GetSelectedElement()).EndUpdate();
 			this.tabControl.SelectedTabPage = this.ModelPage;
 		}
@@ -67,8 +67,8 @@ namespace RebarDesign3
 			this.GetSelectedElement().BauteilNeu.GetPrimaryUnit().SetVariant(BendType.Angled);
 			this.GetSelectedElement().BauteilNeu.GetSecondaryUnit().SetKind(AnchorType.Hook);
 			this.GetSelectedElement().BauteilNeu.GetSecondaryUnit().SetVariant(BendType.Angled);
-			this.GetSelectedElement().BauteilNeu.GetPrimaryUnit().SetPosition(this.Model.GetSelectedPosition());
-			this.GetSelectedElement().BauteilNeu.GetSecondaryUnit().SetPosition(this.Model.GetSelectedPosition());
+			this.GetSelectedElement().BauteilNeu.GetPrimaryUnit().SetGain(this.Model.GetSelectedPosition());
+			this.GetSelectedElement().BauteilNeu.GetSecondaryUnit().SetGain(this.Model.GetSelectedPosition());
 			((BatchNotifier)this.GetSelectedElement()).EndUpdate();
 			this.tabControl.SelectedTabPage = this.ModelPage;
 		}

@@ -21,44 +21,44 @@ namespace RebarDesign3
                 // The edit value is converted from the element's unit system to metric before it
                 // is stored. The status text echoes the unconverted number, formatted with the
                 // matching ribbon editor's display format, so it shows what the user typed.
-                GetSelectedElement().BauteilNeu.addForceOrMoment(Units.UnitConversions.ToMetric(EditorHelpers.EditorUtilities.GetEditValueAsDouble(ValueItem), GetSelectedElement().Unit));
+                GetSelectedElement().BauteilNeu.SetLength(Units.UnitConversions.ToMetric(EditorHelpers.EditorUtilities.GetEditValueAsDouble(ValueItem), GetSelectedElement().Unit));
                 SendStatusMessage(MainRibbon.InsetGroup.Text + Resources2.StringTable.DecodeString(954614) + MainRibbon.FadeStatusLabel.Text + Resources2.StringTable.DecodeString(954622) + MainRibbon.FadeStartItem.Text, string.Format(MainRibbon.NumericInput18.Properties.DisplayFormat.FormatString, EditorHelpers.EditorUtilities.GetEditValueAsDouble(ValueItem)), false);
             }
             if ((int)ApplyButton.Tag == EntityIndexes.NewRemoveTag())
             {
-                GetSelectedElement().BauteilNeu.removeForceOrMoment(Units.UnitConversions.ToMetric(EditorHelpers.EditorUtilities.GetEditValueAsDouble(ValueItem), GetSelectedElement().Unit));
+                GetSelectedElement().BauteilNeu.SetDepth(Units.UnitConversions.ToMetric(EditorHelpers.EditorUtilities.GetEditValueAsDouble(ValueItem), GetSelectedElement().Unit));
                 SendStatusMessage(MainRibbon.InsetGroup.Text + Resources2.StringTable.DecodeString(954628) + MainRibbon.FadeStatusLabel.Text + Resources2.StringTable.DecodeString(954636) + MainRibbon.FadeCancelItem.Text, string.Format(MainRibbon.NumericInput19.Properties.DisplayFormat.FormatString, EditorHelpers.EditorUtilities.GetEditValueAsDouble(ValueItem)), false);
             }
             if ((int)ApplyButton.Tag == EntityIndexes.NewSmearTag())
             {
-                GetSelectedElement().BauteilNeu.addForceOrMomentSmear(Units.UnitConversions.ToMetric(EditorHelpers.EditorUtilities.GetEditValueAsDouble(ValueItem), GetSelectedElement().Unit));
+                GetSelectedElement().BauteilNeu.SetHeight(Units.UnitConversions.ToMetric(EditorHelpers.EditorUtilities.GetEditValueAsDouble(ValueItem), GetSelectedElement().Unit));
                 SendStatusMessage(MainRibbon.InsetGroup.Text + Resources2.StringTable.DecodeString(954642) + MainRibbon.FadeStatusLabel.Text + Resources2.StringTable.DecodeString(954650) + MainRibbon.FadeEndItem.Text, string.Format(MainRibbon.NumericInput20.Properties.DisplayFormat.FormatString, EditorHelpers.EditorUtilities.GetEditValueAsDouble(ValueItem)), false);
             }
             if ((int)ApplyButton.Tag == EntityIndexes.ExistingAddTag())
             {
-                GetSelectedElement().BauteilBestand.addForceOrMoment(Units.UnitConversions.ToMetric(EditorHelpers.EditorUtilities.GetEditValueAsDouble(ValueItem), GetSelectedElement().Unit));
+                GetSelectedElement().BauteilBestand.SetLength(Units.UnitConversions.ToMetric(EditorHelpers.EditorUtilities.GetEditValueAsDouble(ValueItem), GetSelectedElement().Unit));
                 SendStatusMessage(MainRibbon.GroupSupportSettings.Text + Resources2.StringTable.DecodeString(954656) + MainRibbon.FadeHintLabel.Text + Resources2.StringTable.DecodeString(954664) + MainRibbon.FadeHintItem.Text, string.Format(MainRibbon.ColorRedSpin.Properties.DisplayFormat.FormatString, EditorHelpers.EditorUtilities.GetEditValueAsDouble(ValueItem)), false);
             }
             if ((int)ApplyButton.Tag == EntityIndexes.ExistingRemoveTag())
             {
-                GetSelectedElement().BauteilBestand.removeForceOrMoment(Units.UnitConversions.ToMetric(EditorHelpers.EditorUtilities.GetEditValueAsDouble(ValueItem), GetSelectedElement().Unit));
+                GetSelectedElement().BauteilBestand.SetDepth(Units.UnitConversions.ToMetric(EditorHelpers.EditorUtilities.GetEditValueAsDouble(ValueItem), GetSelectedElement().Unit));
                 SendStatusMessage(MainRibbon.GroupSupportSettings.Text + Resources2.StringTable.DecodeString(954670) + MainRibbon.FadeHintLabel.Text + Resources2.StringTable.DecodeString(954678) + MainRibbon.FadeToggleItem.Text, string.Format(MainRibbon.ColorGreenSpin.Properties.DisplayFormat.FormatString, EditorHelpers.EditorUtilities.GetEditValueAsDouble(ValueItem)), false);
             }
             if ((int)ApplyButton.Tag == EntityIndexes.ExistingSmearTag())
             {
-                GetSelectedElement().BauteilBestand.addForceOrMomentSmear(Units.UnitConversions.ToMetric(EditorHelpers.EditorUtilities.GetEditValueAsDouble(ValueItem), GetSelectedElement().Unit));
+                GetSelectedElement().BauteilBestand.SetHeight(Units.UnitConversions.ToMetric(EditorHelpers.EditorUtilities.GetEditValueAsDouble(ValueItem), GetSelectedElement().Unit));
                 SendStatusMessage(MainRibbon.GroupSupportSettings.Text + Resources2.StringTable.DecodeString(954684) + MainRibbon.FadeHintLabel.Text + Resources2.StringTable.DecodeString(954692) + MainRibbon.FadeResetItem.Text, string.Format(MainRibbon.ColorBlueSpin.Properties.DisplayFormat.FormatString, EditorHelpers.EditorUtilities.GetEditValueAsDouble(ValueItem)), false);
             }
             if ((int)ApplyButton.Tag == EntityIndexes.SupportAddTag())
             {
-                GetSelectedElement().BauteilAuflager.addForceOrMoment(Units.UnitConversions.ToMetric(EditorHelpers.EditorUtilities.GetEditValueAsDouble(ValueItem), GetSelectedElement().Unit));
+                GetSelectedElement().BauteilAuflager.SetLength(Units.UnitConversions.ToMetric(EditorHelpers.EditorUtilities.GetEditValueAsDouble(ValueItem), GetSelectedElement().Unit));
                 // Support loads report under the existing-component group caption, with the
                 // support label as the middle part of the path.
                 SendStatusMessage(MainRibbon.GroupSupportSettings.Text + Resources2.StringTable.DecodeString(954698) + MainRibbon.FadeResetLabel.Text + Resources2.StringTable.DecodeString(954706) + MainRibbon.FadeResetButtonItem.Text, string.Format(MainRibbon.ColorAlphaSpin.Properties.DisplayFormat.FormatString, EditorHelpers.EditorUtilities.GetEditValueAsDouble(ValueItem)), false);
             }
             if ((int)ApplyButton.Tag == EntityIndexes.SupportRemoveTag())
             {
-                GetSelectedElement().BauteilAuflager.removeForceOrMoment(Units.UnitConversions.ToMetric(EditorHelpers.EditorUtilities.GetEditValueAsDouble(ValueItem), GetSelectedElement().Unit));
+                GetSelectedElement().BauteilAuflager.SetDepth(Units.UnitConversions.ToMetric(EditorHelpers.EditorUtilities.GetEditValueAsDouble(ValueItem), GetSelectedElement().Unit));
                 SendStatusMessage(MainRibbon.GroupSupportSettings.Text + Resources2.StringTable.DecodeString(954712) + MainRibbon.FadeResetLabel.Text + Resources2.StringTable.DecodeString(954720) + MainRibbon.FadeApplyItem.Text, string.Format(MainRibbon.HueSpin.Properties.DisplayFormat.FormatString, EditorHelpers.EditorUtilities.GetEditValueAsDouble(ValueItem)), false);
             }
             if ((int)ApplyButton.Tag == EntityIndexes.RebarPointTag())
@@ -66,17 +66,17 @@ namespace RebarDesign3
                 // Point and smeared rebar loads go through the pound-force conversion, line loads
                 // through the line-force conversion. Each status message uses its own text id and
                 // editor format.
-                GetSelectedElement().LoadsRebar.addPointForce(Units.UnitConversions.PoundForceToNewtons(EditorHelpers.EditorUtilities.GetEditValueAsDouble(ForceItem), GetSelectedElement().Unit));
+                GetSelectedElement().LoadsRebar.SetLength(Units.UnitConversions.PoundForceToNewtons(EditorHelpers.EditorUtilities.GetEditValueAsDouble(ForceItem), GetSelectedElement().Unit));
                 SendStatusMessage(localizer.GetState().GetText(26045L), string.Format(colorButtonEditor.DisplayFormat.FormatString, EditorHelpers.EditorUtilities.GetEditValueAsDouble(ForceItem)), false);
             }
             if ((int)ApplyButton.Tag == EntityIndexes.RebarSmearTag())
             {
-                GetSelectedElement().LoadsRebar.addSmearedForce(Units.UnitConversions.PoundForceToNewtons(EditorHelpers.EditorUtilities.GetEditValueAsDouble(ForceItem), GetSelectedElement().Unit));
+                GetSelectedElement().LoadsRebar.SetDepth(Units.UnitConversions.PoundForceToNewtons(EditorHelpers.EditorUtilities.GetEditValueAsDouble(ForceItem), GetSelectedElement().Unit));
                 SendStatusMessage(localizer.GetState().GetText(26044L), string.Format(lengthEditC.DisplayFormat.FormatString, EditorHelpers.EditorUtilities.GetEditValueAsDouble(ForceItem)), false);
             }
             if ((int)ApplyButton.Tag == EntityIndexes.RebarLineTag())
             {
-                GetSelectedElement().LoadsRebar.addLineForce(Units.UnitConversions.ToMetricLineForce(EditorHelpers.EditorUtilities.GetEditValueAsDouble(ForceItem), GetSelectedElement().Unit));
+                GetSelectedElement().LoadsRebar.SetOffsetX(Units.UnitConversions.FeetToPoundForce(EditorHelpers.EditorUtilities.GetEditValueAsDouble(ForceItem), GetSelectedElement().Unit));
                 SendStatusMessage(localizer.GetState().GetText(26388L), string.Format(fontButtonEditor.DisplayFormat.FormatString, EditorHelpers.EditorUtilities.GetEditValueAsDouble(ForceItem)), false);
             }
 

@@ -137,7 +137,7 @@ namespace ResultReports
                 // by 1.2. For example, a BetaNV of 1.08 prints as 0.90. Any other value prints
                 // BetaNV unchanged. The same rule is repeated in CreateCheck and both places must
                 // stay in step.
-                if (UnitConversions.ToInt32(Layout().Results.GetConstants().Einzelergebnis[12]) == 1)
+                if (UnitConversions.ToInt32(Layout().TextSource.MostUtilizedCase().Einzelergebnis[12]) == 1)
                 {
                     AddTableRow(resultRow, new[] { DataSource().GetText(21228), "", UnitConversions.ToDisplayString(im.BetaNV / 1.2) });
                 }
@@ -191,7 +191,7 @@ namespace ResultReports
             if (Layout().TextSource.HasCombinedFailure())
             {
                 DowelShearCheck im = Layout().TextSource.FindMaxShearEntry(ResultKind.ResultIndex.Nv);
-                if (UnitConversions.ToInt32(Layout().Results.GetConstants().Einzelergebnis[12]) == 1)
+                if (UnitConversions.ToInt32(Layout().TextSource.MostUtilizedCase().Einzelergebnis[12]) == 1)
                 {
                     AddTableRow(resultRow, new[] { DataSource().GetText(21228), "", UnitConversions.ToDisplayString(im.BetaNV / 1.2) });
                 }

@@ -219,7 +219,7 @@ namespace SeismicReports2
                 builder.AddItem(string.Join(DecodeString(1097016), calc.GetFactors().IntMatrix03[i].Take(calc.GetFactors().IntVector04[i]))).LineBreak();
                 builder.EndParagraph();
 
-                var loadFactor = calc.GetInput().LoadFactor;
+                var loadFactor = calc.GetInput().RealValue31;
                 // A load factor of zero or below is treated as 1, so the listed load is never
                 // zeroed or sign-flipped. It only affects the displayed load force, not the
                 // utilization, which uses DesignForce directly.
@@ -439,7 +439,7 @@ namespace SeismicReports2
                 builder.AddItem(string.Join(DecodeString(1098104), check.GetGeometry().ElementMassBlocks[i].Take(check.GetGeometry().ElementNodeMap[i]))).LineBreak();
                 builder.EndParagraph();
 
-                var loadFactor = check.GetInput().LoadFactor;
+                var loadFactor = check.GetInput().ResistanceFactor;
                 // A load factor of zero or below falls back to 1 for the displayed load only.
                 if (loadFactor <= 0d)
                 {

@@ -10,7 +10,7 @@ namespace TypedDataSets
         /// <summary>
         /// Represents strongly named DataRow class.
         /// </summary>
-        public partial class AnchorRow6 : global::System.Data.DataRow
+        public partial class AnchorRow7 : global::System.Data.DataRow
         {
             [global::System.Diagnostics.DebuggerNonUserCode()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]

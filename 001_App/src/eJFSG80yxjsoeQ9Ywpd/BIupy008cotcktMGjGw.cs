@@ -6,8 +6,32 @@ namespace eJFSG80yxjsoeQ9Ywpd
     /// </summary>
     public class BIupy008cotcktMGjGw : FilterCascade
     {
+        private readonly string title;
+
         public BIupy008cotcktMGjGw(string index) : base(index)
         {
+            this.title = index;
+        }
+
+        /// <summary>The catalogue's profile, named by the title it was built from.</summary>
+        public CatalogueProfile GetProfile()
+        {
+            return new CatalogueProfile(this.title);
+        }
+
+        public class CatalogueProfile
+        {
+            private readonly string displayName;
+
+            public CatalogueProfile(string displayName)
+            {
+                this.displayName = displayName;
+            }
+
+            public string GetDisplayName()
+            {
+                return this.displayName;
+            }
         }
 
         public ProcessPlatform GetSystemInfo()

@@ -59,7 +59,9 @@ namespace DevExpress.XtraEditors.Controls
     public class EditorButtonCollection : System.Collections.ObjectModel.Collection<EditorButton>
     {
         public event EventHandler CollectionChanged;
-        protected override void InsertItem(int index, EditorButton item) { item.Collection = this; base.InsertItem(index, item); CollectionChanged?.Invoke(this, EventArgs.Empty); }
+        /// <summary>Set while the collection holds only an editor's default button, which the first added button replaces.</summary>
+        internal bool HoldsDefaults;
+        protected override void InsertItem(int index, EditorButton item) { if (HoldsDefaults) { HoldsDefaults = false; Items.Clear(); index = 0; } item.Collection = this; base.InsertItem(index, item); CollectionChanged?.Invoke(this, EventArgs.Empty); }
         protected override void RemoveItem(int index) { base.RemoveItem(index); CollectionChanged?.Invoke(this, EventArgs.Empty); }
         protected override void ClearItems() { base.ClearItems(); CollectionChanged?.Invoke(this, EventArgs.Empty); }
         public void AddRange(EditorButton[] buttons) { foreach (var b in buttons) Add(b); }

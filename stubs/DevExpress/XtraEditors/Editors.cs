@@ -230,7 +230,8 @@ namespace DevExpress.XtraEditors
         {
             Controls.Add(buttonPanel);
             Properties.Buttons.CollectionChanged += (s, e) => BuildButtons();
-            BuildButtons();
+            Properties.Buttons.AddRange(CreateDefaultButtons());
+            Properties.Buttons.HoldsDefaults = true;
         }
 
         protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemButtonEdit(); }

@@ -481,7 +481,7 @@ namespace AnchorDesign.Checks
             {
                 if (this.Design().GetRebarDesign().GetBarDiameter() > 0.0)
                     return FireProtectedElement.ThicknessSet.FromScalar(this.Data().ConcreteCoverEdge + this.Design().GetRebarDesign().GetBarDiameter() * 0.5);
-                return FireProtectedElement.ThicknessSet.FromScalar(this.Data().ConcreteCoverEdge + this.Design().GetSectionData().GetDiameter() * 0.5);
+                return FireProtectedElement.ThicknessSet.FromScalar(this.Data().ConcreteCoverEdge + this.Design().GetSectionData().GetScale() * 0.5);
             }
             if (this.Data().BaseMaterial == BaseMaterial.SolidMasonry || this.Data().BaseMaterial == BaseMaterial.HollowMasonry)
             {
@@ -527,7 +527,7 @@ namespace AnchorDesign.Checks
         public double CriticalEdgeDistance()
         {
             if (this.Design().GetPrimaryExposure() != null)
-                return Math.Max(10.0 * this.Design().HefSelected, 60.0 * this.Design().GetSectionData().GetDiameter());
+                return Math.Max(10.0 * this.Design().HefSelected, 60.0 * this.Design().GetSectionData().GetScale());
             throw new InvalidOperationException();
         }
 
@@ -623,7 +623,7 @@ namespace AnchorDesign.Checks
             // Non-torqued anchors with a rebar design use four times the section diameter as the
             // spacing limit.
             if (!this.Data().Torqued && this.Design().GetRebarDesign() != null)
-                return FireProtectedElement.MinMaxPair.FromSingle(this.Design().GetSectionData().GetDiameter() * 4.0);
+                return FireProtectedElement.MinMaxPair.FromSingle(this.Design().GetSectionData().GetScale() * 4.0);
             if (this.Data().BaseMaterial == BaseMaterial.SolidMasonry || this.Data().BaseMaterial == BaseMaterial.HollowMasonry)
             {
                 if (this.Design().GetSecondaryExposure() != null)
@@ -992,7 +992,7 @@ namespace AnchorDesign.Checks
                 return true;
             if (this.Data().BendingCondition != BendingCondition.BendingCondition.Clamped)
                 return true;
-            if (this.Design().GetSectionData().IsClampingAllowed())
+            if (this.Design().GetSectionData().GetArchived())
                 return true;
             TaggedRecord failure = new TaggedRecord();
             failure.SetLabel(this.Messages().Invoke(21407L));
@@ -1008,7 +1008,7 @@ namespace AnchorDesign.Checks
                 return true;
             if (this.Data().BendingCondition == BendingCondition.BendingCondition.None || this.Data().BendingCondition == BendingCondition.BendingCondition.NoLeverArm)
                 return true;
-            if (this.Design().GetSectionData().IsBendingAllowed())
+            if (this.Design().GetSectionData().GetPrinted())
                 return true;
             TaggedRecord failure = new TaggedRecord();
             failure.SetLabel(this.Messages().Invoke(21408L));

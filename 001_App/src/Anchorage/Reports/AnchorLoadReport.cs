@@ -213,19 +213,19 @@ namespace Anchorage.Reports {
       switch (section) {
         case 0:
           NormMaxText = DataSource().GetText(21283);
-          NormMax = Layout().GDFw4bkPj().gIUhoAbNXG;
+          NormMax = Layout().InputGroup.RealValue44;
           break;
         case 1:
           NormMaxText = DataSource().GetText(21280);
-          NormMax = Layout().GDFw4bkPj().Dwvh6bSgMM;
+          NormMax = Layout().InputGroup.RealValue45;
           break;
         case 2:
           NormMaxText = DataSource().GetText(21281);
-          NormMax = Layout().GDFw4bkPj().oGdh4IsGna;
+          NormMax = Layout().InputGroup.RealValue46;
           break;
         case 3:
           NormMaxText = DataSource().GetText(21282);
-          NormMax = Layout().GDFw4bkPj().eTNhSG1ehQ;
+          NormMax = Layout().InputGroup.RealValue47;
           break;
         default:
           throw new ArgumentOutOfRangeException();
@@ -376,19 +376,19 @@ namespace Anchorage.Reports {
       switch (section) {
         case 0:
           NormMaxText = DataSource().GetText(21283);
-          NormMax = Layout().nFwCnkihu().gfx;
+          NormMax = Layout().LoadCase.StepSize;
           break;
         case 1:
           NormMaxText = DataSource().GetText(21280);
-          NormMax = Layout().nFwCnkihu().GNTh8gjf86;
+          NormMax = Layout().LoadCase.MinimumLoad;
           break;
         case 2:
           NormMaxText = DataSource().GetText(21281);
-          NormMax = Layout().nFwCnkihu().cdUh2fNNqO;
+          NormMax = Layout().LoadCase.MaximumLoad;
           break;
         case 3:
           NormMaxText = DataSource().GetText(21282);
-          NormMax = Layout().nFwCnkihu().C16hSNVGBC;
+          NormMax = Layout().LoadCase.LoadIncrement;
           break;
         default:
           throw new ArgumentOutOfRangeException();
@@ -438,7 +438,7 @@ namespace Anchorage.Reports {
 
           HSI.AddItem(DataSource().GetText(21277) + Resources2.StringTable.DecodeString(1079150)).CG0a5it7m();
           // Only the leading C887nAoqG[section][i] entries are listed.
-          HSI.AddItem(string.Join(Resources2.StringTable.DecodeString(1079156), calc.GetGeometry().GlobalStiffnessCube[section][i].Take(calc.GetGeometry().C887nAoqG[section][i]))).CG0a5it7m();
+          HSI.AddItem(string.Join(Resources2.StringTable.DecodeString(1079156), calc.GetGeometry().GlobalStiffnessCube[section][i].Take(calc.GetGeometry().GlobalStiffnessRows[section][i]))).CG0a5it7m();
 
           HSI.ORKD49yHF();
 
@@ -450,12 +450,12 @@ namespace Anchorage.Reports {
           HSI.AddRow("", Resources2.StringTable.DecodeString(1079170) + seismicSuffix);
 
           HSI.AddItem(Resources2.StringTable.DecodeString(1079182) + Units.UnitConversions.NormalizeToPoundForce(calc.GetGeometry().nethifUQNI[section][i], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
-          HSI.AddItem(Resources2.StringTable.DecodeString(1079192) + Units.UnitConversions.NormalizeToMetric(Units.UnitConversions.NormalizeToMetric(calc.GetGeometry().ggu[section][i], ReportModel().Unit), ReportModel().Unit).ToString(ReportModel().Unit.PrecisionArea));
-          HSI.AddItem(Resources2.StringTable.DecodeString(1079218) + Units.UnitConversions.NormalizeToMetric(Units.UnitConversions.NormalizeToMetric(calc.GetGeometry().ggv[section][i], ReportModel().Unit), ReportModel().Unit).ToString(ReportModel().Unit.PrecisionArea));
-          HSI.AddItem(Resources2.StringTable.DecodeString(1079228) + calc.GetGeometry().FtNhMZErlt[section][i].ToString(ReportModel().Unit.PrecisionPsi));
-          HSI.AddItem(Resources2.StringTable.DecodeString(1079254) + calc.GetGeometry().oWjhG15LWn[section][i].ToString(ReportModel().Unit.PrecisionPsi));
-          HSI.AddItem(Resources2.StringTable.DecodeString(1079278) + calc.GetGeometry().NhZh5GpBZm[section][i].ToString(ReportModel().Unit.PrecisionPsi));
-          HSI.AddItem(Resources2.StringTable.DecodeString(1079302) + calc.GetGeometry().bXghZQQpHD[section][i].ToString(ReportModel().Unit.PrecisionPsi));
+          HSI.AddItem(Resources2.StringTable.DecodeString(1079192) + Units.UnitConversions.NormalizeToMetric(Units.UnitConversions.NormalizeToMetric(calc.GetGeometry().DampingHistory[section][i], ReportModel().Unit), ReportModel().Unit).ToString(ReportModel().Unit.PrecisionArea));
+          HSI.AddItem(Resources2.StringTable.DecodeString(1079218) + Units.UnitConversions.NormalizeToMetric(Units.UnitConversions.NormalizeToMetric(calc.GetGeometry().ForceHistory[section][i], ReportModel().Unit), ReportModel().Unit).ToString(ReportModel().Unit.PrecisionArea));
+          HSI.AddItem(Resources2.StringTable.DecodeString(1079228) + calc.GetGeometry().DisplacementHistory[section][i].ToString(ReportModel().Unit.PrecisionPsi));
+          HSI.AddItem(Resources2.StringTable.DecodeString(1079254) + calc.GetGeometry().VelocityHistory[section][i].ToString(ReportModel().Unit.PrecisionPsi));
+          HSI.AddItem(Resources2.StringTable.DecodeString(1079278) + calc.GetGeometry().AccelerationHistory[section][i].ToString(ReportModel().Unit.PrecisionPsi));
+          HSI.AddItem(Resources2.StringTable.DecodeString(1079302) + calc.GetGeometry().ResidualHistory[section][i].ToString(ReportModel().Unit.PrecisionPsi));
 
           HSI.AddItem(Resources2.StringTable.DecodeString(1079326) + calc.GetInput().nethifUQNI.ToString(ReportModel().Unit.PrecisionPsi));
 

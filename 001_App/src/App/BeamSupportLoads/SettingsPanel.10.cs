@@ -53,8 +53,8 @@ namespace App.BeamSupportLoads
 
             BaseLayoutItem[] startItems =
             {
-                heightItem, contrastItem, exposureItem, invertItem, maskItem, detailItem, PaddingRightItem,
-                traceItem, PaddingTopItem, leftSpacer, frontItem, leftItem, rightItem
+                heightItem, contrastItem, exposureItem, invertItem, maskItem, autoSaveItem, PaddingRightItem,
+                autoLoadItem, PaddingTopItem, leftSpacer, frontItem, leftItem, rightItem
             };
             BaseLayoutItem[] limitItems =
             {
@@ -64,7 +64,7 @@ namespace App.BeamSupportLoads
             BaseLayoutItem[] eitherItems =
             {
                 reflectionItem, brightnessItem, filterItem, blendItem, presetDescriptionItem, presetStatusItem, noteItem,
-                keyItem, linkItem, backItem, effectsSeparator, insetSeparator, paddingSeparator
+                keyItem, linkItem, backItem, effectsSeparator, insetSeparator, historyRootSeparator
             };
 
             foreach (BaseLayoutItem item in startItems)

@@ -233,7 +233,7 @@ namespace App.BeamSupportLoads
             tintLabel.Text = model.GetState().GetText(26244);
             insetLabel.Text = model.GetState().GetText(26202);
             fadeLabel.Text = model.GetState().GetText(26371);
-            OYofYseeA4.Text = model.GetState().GetText(26252);
+            ScaleXItem.Text = model.GetState().GetText(26252);
             rootTitleLabel.Text = model.GetState().GetText(26251);
             ScaleYItem.Text = model.GetState().GetText(26250);
             ScaleFactorItem.Text = model.GetState().GetText(26249);

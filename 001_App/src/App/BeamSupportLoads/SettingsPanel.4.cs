@@ -388,7 +388,7 @@ namespace App.BeamSupportLoads
                 GetViewModel().Unit, DefaultWidth);
             // Exactly one of the ByNumber, BySpacing and ByArea item sets is enabled at a time;
             // the four ByArea items always change together.
-            DRiJ2rDjce.Enabled =
+            skewItem.Enabled =
                 GetViewModel().BauteilBestand.GetPrimaryUnit().GetMode() == LayoutKind.ByNumber;
             anchorItem.Enabled =
                 GetViewModel().BauteilBestand.GetPrimaryUnit().GetMode() == LayoutKind.BySpacing;

@@ -32,8 +32,8 @@ namespace App.BeamSupportLoads
             FadeSeparator.Visibility = visibility;
             FadeMiddleSeparator.Visibility = visibility;
             FadeEndSeparator.Visibility = visibility;
-            aruoEjD3dy.Visibility = visibility;
-            aDeo6hugrQ.Visibility = visibility;
+            OriginSeparator.Visibility = visibility;
+            ClipSeparator.Visibility = visibility;
             FadeSpacer.Visibility = visibility;
         }
 

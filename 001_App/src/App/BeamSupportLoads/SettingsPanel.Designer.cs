@@ -97,6 +97,7 @@ namespace App.BeamSupportLoads
             this.flipVerticalCheck = new CheckEdit();
             this.snapCheck = new CheckEdit();
             this.anchorItem = new LayoutControlItem();
+            this.skewItem = new LayoutControlItem();
             this.offsetItem = new LayoutControlItem();
             this.interpolationCombo = new ImageComboBoxEdit();
             this.speedItem = new LayoutControlItem();
@@ -135,6 +136,8 @@ namespace App.BeamSupportLoads
             this.verboseCheck = new CheckEdit();
             this.debugItem = new LayoutControlItem();
             this.verboseItem = new LayoutControlItem();
+            this.autoSaveItem = new LayoutControlItem();
+            this.autoLoadItem = new LayoutControlItem();
             this.loggingGroup = new LayoutControlGroup();
             this.cacheLayout = new LayoutControl();
             this.CheckFixedLoad = new CheckEdit();
@@ -194,9 +197,11 @@ namespace App.BeamSupportLoads
             this.InsetLeftItem = new LayoutControlItem();
             this.InsetRightItem = new LayoutControlItem();
             this.insetSeparator = new SimpleSeparator();
+            this.historyRootSeparator = new SimpleSeparator();
             this.RootGroup = new LayoutControlGroup();
             this.rootTitleLabel = new LabelControl();
             this.ScaleYItem = new LayoutControlItem();
+            this.ScaleXItem = new LayoutControlItem();
             this.ScaleLabel = new LabelControl();
             this.ScaleFactorItem = new LayoutControlItem();
             this.RotationItem = new LayoutControlItem();
@@ -257,6 +262,8 @@ namespace App.BeamSupportLoads
             this.FadeSpacer = new EmptySpaceItem();
             this.NumericInput37 = new SpinEdit();
             this.FadeSeparator = new SimpleSeparator();
+            this.OriginSeparator = new SimpleSeparator();
+            this.ClipSeparator = new SimpleSeparator();
             this.FadeEndSeparator = new SimpleSeparator();
             this.FadeStartItem = new LayoutControlItem();
             this.FadeStatusLabel = new LabelControl();
@@ -353,6 +360,7 @@ namespace App.BeamSupportLoads
             this.flipVerticalCheck.Name = "flipVerticalCheck";
             this.snapCheck.Name = "snapCheck";
             this.anchorItem.Name = "anchorItem";
+            this.skewItem.Name = "skewItem";
             this.offsetItem.Name = "offsetItem";
             this.interpolationCombo.Name = "interpolationCombo";
             this.speedItem.Name = "speedItem";
@@ -391,6 +399,8 @@ namespace App.BeamSupportLoads
             this.verboseCheck.Name = "verboseCheck";
             this.debugItem.Name = "debugItem";
             this.verboseItem.Name = "verboseItem";
+            this.autoSaveItem.Name = "autoSaveItem";
+            this.autoLoadItem.Name = "autoLoadItem";
             this.loggingGroup.Name = "loggingGroup";
             this.cacheLayout.Name = "cacheLayout";
             this.CheckFixedLoad.Name = "CheckFixedLoad";
@@ -452,6 +462,7 @@ namespace App.BeamSupportLoads
             this.RootGroup.Name = "RootGroup";
             this.rootTitleLabel.Name = "rootTitleLabel";
             this.ScaleYItem.Name = "ScaleYItem";
+            this.ScaleXItem.Name = "ScaleXItem";
             this.ScaleLabel.Name = "ScaleLabel";
             this.ScaleFactorItem.Name = "ScaleFactorItem";
             this.RotationItem.Name = "RotationItem";

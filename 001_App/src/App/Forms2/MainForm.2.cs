@@ -71,7 +71,7 @@ namespace App.Forms2
         {
             statusMessage = AppPaths.GetBasePath() + StringTable.DecodeString(437098) + FileBrowser.StatusSuffix;
             documentPath = AppPaths.GetBasePath() + StringTable.DecodeString(437104) + FileBrowser.DocumentSuffix;
-            resourcePath = AppPaths.GetBasePath() + StringTable.DecodeString(437110);
+            documentName = AppPaths.GetBasePath() + StringTable.DecodeString(437110);
             RecentFiles = new string[] { StringTable.DecodeString(437142), StringTable.DecodeString(437160) };
             BookmarkTitles = new string[] { StringTable.DecodeString(437178), StringTable.DecodeString(437196), StringTable.DecodeString(437214) };
 
@@ -164,10 +164,10 @@ namespace App.Forms2
             zoomSettings.Fill(searchOptions.Products);
             // A blank or whitespace default folder falls back to the user's Documents folder.
             // Change listeners are notified by key so they can pick up the new value.
-            if (string.IsNullOrWhiteSpace(GetFolderSettings().GetDefaultFolder()))
+            if (string.IsNullOrWhiteSpace(GetDocumentHandler().GetLastFolder()))
             {
-                GetFolderSettings().SetDefaultFolder(Environment.GetFolderPath(Environment.SpecialFolder.Personal));
-                GetFolderSettings().RaiseChanged(StringTable.DecodeString(437246), EventArgs.Empty);
+                GetDocumentHandler().SetLastFolder(Environment.GetFolderPath(Environment.SpecialFolder.Personal));
+                GetDocumentHandler().Save(StringTable.DecodeString(437246), EventArgs.Empty);
             }
             ResetRecentLocations();
             GetPrimarySource().ItemDropped += OnFileDropped;
@@ -179,7 +179,7 @@ namespace App.Forms2
             pdfViewer.NavigationPaneVisibility = PdfNavigationPaneVisibility.Visible;
             // This reads the folder after the fallback above, so the viewer never gets an empty
             // directory here.
-            pdfViewer.DefaultDocumentDirectory = GetFolderSettings().GetDefaultFolder();
+            pdfViewer.DefaultDocumentDirectory = GetDocumentHandler().GetLastFolder();
             SetPageIndex(1);
             currentFilePath = string.Empty;
             document = new ReportDocument();
@@ -267,7 +267,7 @@ namespace App.Forms2
         private void HandleFirstCommand(object sender, EventArgs e) => AddOrEditItem();
 
 
-        private void HandleSecondCommand(object sender, EventArgs e) => EditMaterial();
+        private void HandleSecondCommand(object sender, EventArgs e) => EditSelectedFamily();
 
 
         private void HandleThirdCommand(object sender, EventArgs e) => AddMaterialVersion();

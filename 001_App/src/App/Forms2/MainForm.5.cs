@@ -356,11 +356,11 @@ namespace App.Forms2 {
                                                detailText,
                                                aSxQjO6RjkluKKYWwev.DateFormatter.FormatDateAlt(GetLastModified()));
 
-            List<Order> lpos = document.GetSections().Where(x => x.Reason == ReasonLP.Lpo).ToList();
+            List<Order> lpos = document.GetSections().Where(x => (ReasonLP)x.Sequence == ReasonLP.Lpo).ToList();
             int lposPieces = 0;
             foreach (Order lpoPiece in lpos) { lposPieces += lpoPiece.CountItems(); }
 
-            List<Order> pnbs = document.GetSections().Where(x => x.Reason == ReasonLP.Pnb).ToList();
+            List<Order> pnbs = document.GetSections().Where(x => (ReasonLP)x.Sequence == ReasonLP.Pnb).ToList();
             int pnbPieces = 0;
             foreach (Order pnbPiece in pnbs) { pnbPieces += pnbPiece.CountItems(); }
 
@@ -387,7 +387,7 @@ namespace App.Forms2 {
                     msg.AppendLine(string.Format(Resources2.StringTable.DecodeString(442764),
                                                     number,
                                                     lpo.Reference,
-                                                    ItemCatalog.LookupTables.ExtraEntries[lpo.Floor].GetText(),
+                                                    ItemCatalog.LookupTables.ExtraEntries[lpo.Floor].GetName(),
                                                     lpo.CountItems()));
                     number++;
                 }
@@ -400,7 +400,7 @@ namespace App.Forms2 {
                     msg.AppendLine(string.Format(Resources2.StringTable.DecodeString(442942),
                                                     number,
                                                     pnb.Reference,
-                                                    ItemCatalog.LookupTables.ExtraEntries[pnb.Floor].GetText(),
+                                                    ItemCatalog.LookupTables.ExtraEntries[pnb.Floor].GetName(),
                                                     pnb.CountItems()));
                     number++;
                 }

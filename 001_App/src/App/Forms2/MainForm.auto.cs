@@ -299,7 +299,7 @@ namespace App.Forms2 {
 				{
 					// NextCounter writes the increased number back at once, so every export uses
 					// up a report number even if the later steps fail.
-					report.InvoiceNumber = NextCounter(counterFilePath);
+					report.InvoiceNumber = NextCounter(documentName);
 					report.SetProjectSource(GetDocumentHandler());
 					report.SetProjectName(GetLastSavedPath());
 					report.SetFamilyName(aSxQjO6RjkluKKYWwev.DateFormatter.FormatDateAlt(GetLastModified()));

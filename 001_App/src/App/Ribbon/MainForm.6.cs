@@ -420,7 +420,7 @@ namespace App.Ribbon
                             // A delta is passed only if its failure mode was calculated. Otherwise
                             // null is passed, so that display is blank rather than showing a stale
                             // or zero value.
-                            layoutHost.filterSource.UpdateDeltaDisplays(card1.Berechne_Versagensart_Zug ? (double?)card1.GetFactors().TensionDelta : null, card1.Berechne_Versagensart_Querlast ? (double?)card1.GetFactors().ShearDelta : null);
+                            layoutHost.filterSource.UpdateDeltaDisplays(card1.Berechne_Versagensart_Zug ? (double?)card1.GetFactors().RealValue37 : null, card1.Berechne_Versagensart_Querlast ? (double?)card1.GetFactors().RealValue45 : null);
                             break;
                         }
 
@@ -430,7 +430,7 @@ namespace App.Ribbon
                             var card1 = calculator.TextSource.FindMaxShearEntry(ResultKind.ResultIndex.Default);
                             // The TR29 and TR32 methods read their deltas from the shear check
                             // geometry. The ETAG method reads them from the dowel design factors.
-                            layoutHost.filterSource.UpdateDeltaDisplays(card1.Berechne_Versagensart_Zug ? (double?)card1.GetGeometry().TensionDelta : null, card1.Berechne_Versagensart_Querlast ? (double?)card1.GetGeometry().ShearDelta : null);
+                            layoutHost.filterSource.UpdateDeltaDisplays(card1.Berechne_Versagensart_Zug ? (double?)card1.GetGeometry().ModalLimitHigh : null, card1.Berechne_Versagensart_Querlast ? (double?)card1.GetGeometry().ModalSlope : null);
                             break;
                         }
 

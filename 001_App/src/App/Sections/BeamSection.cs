@@ -669,5 +669,24 @@ namespace App.Sections
 			{
 			}
 		}
+
+		/// <summary>
+		/// The refresh methods report the current value again, so that views redraw the force or
+		/// moment from what the section holds.
+		/// </summary>
+		public void RefreshFirstForce()
+		{
+			QueueChange(Resources2.StringTable.DecodeString(515876), Placement());
+		}
+
+		public void RefreshSecondForce()
+		{
+			QueueChange(Resources2.StringTable.DecodeString(515894), Placement());
+		}
+
+		public void RefreshMoment()
+		{
+			QueueChange(Resources2.StringTable.DecodeString(515904), Placement());
+		}
 	}
 }

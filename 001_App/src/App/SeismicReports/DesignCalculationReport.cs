@@ -195,7 +195,7 @@ namespace App.SeismicReports
                 // A load factor of zero or less is treated as 1, so the shown design load is the
                 // unscaled value. For example, a factor of 0 with a design load of 12 prints 12,
                 // not 0.
-                double loadFactor = design.GetInput().LoadFactor;
+                double loadFactor = design.GetInput().RealValue31;
                 if (loadFactor <= 0d)
                 {
                     loadFactor = 1d;
@@ -401,7 +401,7 @@ namespace App.SeismicReports
 
                 // A load factor of zero or less falls back to 1, so the displayed design load is
                 // never zeroed or sign-flipped.
-                double loadFactor = design.GetInput().LoadFactor;
+                double loadFactor = design.GetInput().ResistanceFactor;
                 if (loadFactor <= 0d)
                 {
                     loadFactor = 1d;

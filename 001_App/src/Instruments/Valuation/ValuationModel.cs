@@ -2189,6 +2189,22 @@ namespace Instruments.Valuation
 			flag11 = value;
 		}
 
+		private double holeDiameter;
+
+		/// <summary>
+		/// Drill hole diameter; twice its value is the clearance FireProtectedElement adds below
+		/// the embedment for the minimum member thickness.
+		/// </summary>
+		public double HoleDiameter()
+		{
+			return holeDiameter;
+		}
+
+		public void SetHoleDiameter(double value)
+		{
+			holeDiameter = value;
+		}
+
 		public DrillSampleCollection ScheduleKind()
 		{
 			return scheduleKind;

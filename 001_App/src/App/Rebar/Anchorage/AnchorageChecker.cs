@@ -843,7 +843,7 @@ namespace App.Rebar.Anchorage
 				// diameter plus the layer spacing is deducted from the available length.
 				if (Connection().TypeBewehrungsanschluss == ConnectionType.BalkenAnschlussBandstahl && Connection().BauteilBestand.GetPrimaryUnit().GetMode() == BarLayouts.LayoutKind.Paired)
 				{
-					availableLength -= Connection().BauteilBestand.GetPrimaryUnit().GetEffectiveValue() + Connection().BauteilBestand.GetPrimaryUnit().LayerSpacing();
+					availableLength -= Connection().BauteilBestand.GetPrimaryUnit().GetEffectiveValue() + Connection().BauteilBestand.GetPrimaryUnit().GetScale();
 				}
 				Catalog().TryFindByDiameter(Connection().BauteilNeu.GetPrimaryUnit().GetBaseValue(), out RebarItem concreteLimts);
 				double num = designer.GetPrimaryAnchorageLength(concreteLimts);
@@ -877,7 +877,7 @@ namespace App.Rebar.Anchorage
 				}
 				if (Connection().TypeBewehrungsanschluss == ConnectionType.BalkenAnschlussBandstahl && Connection().BauteilBestand.GetSecondaryUnit().GetMode() == BarLayouts.LayoutKind.Paired)
 				{
-					availableLength -= Connection().BauteilBestand.GetSecondaryUnit().GetEffectiveValue() + Connection().BauteilBestand.GetSecondaryUnit().LayerSpacing();
+					availableLength -= Connection().BauteilBestand.GetSecondaryUnit().GetEffectiveValue() + Connection().BauteilBestand.GetSecondaryUnit().GetScale();
 				}
 				Catalog().TryFindByDiameter(Connection().BauteilNeu.GetSecondaryUnit().GetBaseValue(), out RebarItem concreteLimts2);
 				double num2 = designer.GetSecondaryAnchorageLength(concreteLimts2);
