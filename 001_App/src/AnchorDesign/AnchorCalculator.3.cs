@@ -83,7 +83,7 @@ namespace AnchorDesign {
                     // and it is skipped. Sides are fixed at four.
                     if ((state.CoverDistances[(group - 1)] < 999998.9)) {
                         for (member = 1; (member <= state.ExtendedInput.EnergyRatio[(group - 1)]); member = (member + 1)) {
-                            for (entry = 1; (entry <= state.ExtendedInput.EnergyHistory[(group - 1)][(member - 1)]); entry = (entry + 1)) {
+                            for (entry = 1; (entry <= state.ExtendedInput.GlobalStiffnessRows[(group - 1)][(member - 1)]); entry = (entry + 1)) {
                                 anchorIndex = state.ExtendedInput.GlobalStiffnessCube[(group - 1)][(member - 1)][(entry - 1)];
                                 // Members whose load is at or below 5e-8 are skipped entirely, so
                                 // they never lower or touch the maxima.

@@ -26,17 +26,13 @@ namespace AnchorDesign
         {
             // Values that only this step reads and writes.
             double lB_CG0a5it7m = 0;
-            double lB_KP8hF5RFev = 0;
             double lB_QCtUh74ki = 0;
             double lB_TCnGqwNGo = 0;
-            double lB_UX2EDqXBC = 0;
-            double lB_ZlbYnsVXF = 0;
             double lB_bkZn9IVxc = 0;
             double lB_gjh = 0;
             double lB_hLttBjXdh = 0;
             double lB_uJshJqGbFI = 0;
             bool lE_FlagG = false;
-            int[][] lE_IntMatrix05 = Array.ConvertAll(state.ExtendedInput.EnergyHistory, row => Array.ConvertAll(row, value => (int)value));
             int lE_IntValue11 = (int)state.ExtendedInput.ModalBending;
             int lE_IntValue13 = (int)state.ExtendedInput.ModalWarping;
             int lE_IntValue14 = 0;
@@ -58,15 +54,12 @@ namespace AnchorDesign
             double[] lE_RealVector69 = new double[9];
             double[] lE_RealVector70 = new double[9];
             Shared.Biegtel lE_XKOYQbyJIc = default(Shared.Biegtel);
-            double lE_ZpQtBHFnuc = 0;
             double lE_gku = 0;
             double lE_gkx = 0;
             double lE_h7EY47bf2B = 0;
             double lE_iBLhUSYpOW = 0;
             double lE_r9YY8sCKR9 = 0;
-            double lS_CG0a5it7m = 0;
             double lS_ORKD49yHF = 0;
-            double lS_nI0fksYjp = 0;
             double lS_snv4qe0Fu = 0;
             double lS_wRmZpfKEH = 0;
             double concreteStrength;
@@ -539,24 +532,24 @@ namespace AnchorDesign
                         }
                         // The edge factor is 0.7 + 0.3 × c / c_cr, capped at 1. For example, c =
                         // 50 and c_cr = 100 give 0.85.
-                        lB_ZlbYnsVXF = 0.7 + 0.3 * minEdgeDistance / state.Ccrn_Strich;
-                        if (lB_ZlbYnsVXF > 1)
+                        state.GeneralInput.ZlbYnsVXF = 0.7 + 0.3 * minEdgeDistance / state.Ccrn_Strich;
+                        if (state.GeneralInput.ZlbYnsVXF > 1)
                         {
-                            lB_ZlbYnsVXF = 1;
+                            state.GeneralInput.ZlbYnsVXF = 1;
                         }
                         double eccentricityX = Math.Abs(eccentricity * Math.Sin(loadAngle * (Math.PI / 180)));
                         double eccentricityY = Math.Abs(eccentricity * Math.Cos(loadAngle * (Math.PI / 180)));
                         // The eccentricity factors are 1 / (1 + 2e / s_cr). For example, e = 25
                         // and s_cr = 200 give 0.8. An eccentricity of zero gives 1.
-                        lS_CG0a5it7m = 1 / (1 + 2 * eccentricityX / state.Scrn_Strich);
-                        if (lS_CG0a5it7m > 1)
+                        state.LoadInput.CG0a5it7m = 1 / (1 + 2 * eccentricityX / state.Scrn_Strich);
+                        if (state.LoadInput.CG0a5it7m > 1)
                         {
-                            lS_CG0a5it7m = 1;
+                            state.LoadInput.CG0a5it7m = 1;
                         }
-                        lS_nI0fksYjp = 1 / (1 + 2 * eccentricityY / state.Scrn_Strich);
-                        if (lS_nI0fksYjp > 1)
+                        state.LoadInput.nI0fksYjp = 1 / (1 + 2 * eccentricityY / state.Scrn_Strich);
+                        if (state.LoadInput.nI0fksYjp > 1)
                         {
-                            lS_nI0fksYjp = 1;
+                            state.LoadInput.nI0fksYjp = 1;
                         }
                         // The prefactor depends on the concrete condition flag (kyaitS or
                         // otherwise) and feeds the group factor for pry-out.
@@ -579,23 +572,23 @@ namespace AnchorDesign
                         }
                         DowelDesign.DowelCalculator.ComputeGapFromSelectedMask(state.GeneralInput.IsFailed, group, lE_IntVector05[group - 1], state.LoadInput.SectionStrains, state.LoadInput.SectionStresses, state.ExtendedInput.ElementLoadBlocks, state.Scrn_Strich, ref state.MittlererAchsabstand);
                         // Reduces the group factor toward 1 as the mean spacing nears s_cr.
-                        lE_ZpQtBHFnuc = state.GruppenfaktorNullPryoutTR29 - Math.Sqrt(state.MittlererAchsabstand / state.Scrn_Strich) * (state.GruppenfaktorNullPryoutTR29 - 1);
-                        if (lE_ZpQtBHFnuc < 1)
+                        state.ExtendedInput.ZpQtBHFnuc = state.GruppenfaktorNullPryoutTR29 - Math.Sqrt(state.MittlererAchsabstand / state.Scrn_Strich) * (state.GruppenfaktorNullPryoutTR29 - 1);
+                        if (state.ExtendedInput.ZpQtBHFnuc < 1)
                         {
-                            lE_ZpQtBHFnuc = 1;
+                            state.ExtendedInput.ZpQtBHFnuc = 1;
                         }
                         // The group resistance is the product of the base value, area ratio, edge
                         // factor, group factor, both eccentricity factors, gjk and UX2EDqXBC.
-                        lB_CG0a5it7m = state.LoadInput.SectionMaterial * lB_hLttBjXdh * lB_ZlbYnsVXF * lE_ZpQtBHFnuc * lS_CG0a5it7m * lS_nI0fksYjp * state.GeneralInput.He4hX962gl * lB_UX2EDqXBC;
+                        lB_CG0a5it7m = state.LoadInput.SectionMaterial * lB_hLttBjXdh * state.GeneralInput.ZlbYnsVXF * state.ExtendedInput.ZpQtBHFnuc * state.LoadInput.CG0a5it7m * state.LoadInput.nI0fksYjp * state.GeneralInput.He4hX962gl * state.GeneralInput.UX2EDqXBC;
                         // The components are stored per cluster so the governing cluster can be
                         // reported afterwards.
                         lE_RealVector35[group - 1] = state.LoadInput.SectionMaterial;
                         lE_RealVector36[group - 1] = state.LoadInput.SectionLoadX;
                         lE_RealVector37[group - 1] = state.LoadInput.SectionLoadY;
-                        lE_RealVector38[group - 1] = lB_ZlbYnsVXF;
-                        lE_RealVector39[group - 1] = lE_ZpQtBHFnuc;
-                        lE_RealVector40[group - 1] = lS_CG0a5it7m;
-                        state.ExtendedInput.ThermalRatio[group - 1] = lS_nI0fksYjp;
+                        lE_RealVector38[group - 1] = state.GeneralInput.ZlbYnsVXF;
+                        lE_RealVector39[group - 1] = state.ExtendedInput.ZpQtBHFnuc;
+                        lE_RealVector40[group - 1] = state.LoadInput.CG0a5it7m;
+                        state.ExtendedInput.ThermalRatio[group - 1] = state.LoadInput.nI0fksYjp;
                         state.ExtendedInput.ElasticRatio[group - 1] = lB_CG0a5it7m;
                         lB_TCnGqwNGo = Math.Sqrt(state.ParentCalculator.Square(sumLoadX) + state.ParentCalculator.Square(sumLoadY));
                         state.ExtendedInput.WorkRatio[group - 1] = lB_TCnGqwNGo;
@@ -730,8 +723,8 @@ namespace AnchorDesign
                             }
                             // There is no group effect in the per-anchor check, so the group and
                             // eccentricity factors are fixed at 1.
-                            lE_ZpQtBHFnuc = 1;
-                            double resistance = state.LoadInput.SectionMaterial * areaRatio * edgeFactor * state.GeneralInput.He4hX962gl * lB_UX2EDqXBC;
+                            state.ExtendedInput.ZpQtBHFnuc = 1;
+                            double resistance = state.LoadInput.SectionMaterial * areaRatio * edgeFactor * state.GeneralInput.He4hX962gl * state.GeneralInput.UX2EDqXBC;
                             state.ExtendedInput.ConfinementRatio[anchor - 1] = state.LoadInput.SectionMaterial;
                             state.ExtendedInput.ShrinkageRatio[anchor - 1] = projectedArea;
                             lE_RealVector46[anchor - 1] = referenceArea;
@@ -933,25 +926,25 @@ namespace AnchorDesign
                     {
                         minEdgeDistance = Math.Abs(state.YKoordinateC4 - minY);
                     }
-                    lB_ZlbYnsVXF = 0.7 + 0.3 * minEdgeDistance / state.Ccrn_Strich;
-                    if (lB_ZlbYnsVXF > 1)
+                    state.GeneralInput.ZlbYnsVXF = 0.7 + 0.3 * minEdgeDistance / state.Ccrn_Strich;
+                    if (state.GeneralInput.ZlbYnsVXF > 1)
                     {
-                        lB_ZlbYnsVXF = 1;
+                        state.GeneralInput.ZlbYnsVXF = 1;
                     }
                     double eccentricityX = Math.Abs(eccentricity * Math.Sin(loadAngle * (Math.PI / 180)));
                     double eccentricityY = Math.Abs(eccentricity * Math.Cos(loadAngle * (Math.PI / 180)));
-                    lS_CG0a5it7m = 1 / (1 + 2 * eccentricityX / state.Scrn_Strich);
-                    if (lS_CG0a5it7m > 1)
+                    state.LoadInput.CG0a5it7m = 1 / (1 + 2 * eccentricityX / state.Scrn_Strich);
+                    if (state.LoadInput.CG0a5it7m > 1)
                     {
-                        lS_CG0a5it7m = 1;
+                        state.LoadInput.CG0a5it7m = 1;
                     }
-                    lS_nI0fksYjp = 1 / (1 + 2 * eccentricityY / state.Scrn_Strich);
-                    if (lS_nI0fksYjp > 1)
+                    state.LoadInput.nI0fksYjp = 1 / (1 + 2 * eccentricityY / state.Scrn_Strich);
+                    if (state.LoadInput.nI0fksYjp > 1)
                     {
-                        lS_nI0fksYjp = 1;
+                        state.LoadInput.nI0fksYjp = 1;
                     }
                     // The pry-out group resistance has no group factor, unlike pull-out.
-                    lB_CG0a5it7m = state.LoadInput.SectionMaterial * lB_hLttBjXdh * lB_ZlbYnsVXF * lS_CG0a5it7m * lS_nI0fksYjp * state.GeneralInput.He4hX962gl * lB_UX2EDqXBC;
+                    lB_CG0a5it7m = state.LoadInput.SectionMaterial * lB_hLttBjXdh * state.GeneralInput.ZlbYnsVXF * state.LoadInput.CG0a5it7m * state.LoadInput.nI0fksYjp * state.GeneralInput.He4hX962gl * state.GeneralInput.UX2EDqXBC;
                     // For the f2wYldGIfF and dimension pairs listed here, a fixed base value
                     // scaled by √(strength ratio) replaces the computed one. That ratio is
                     // relative to class 25. An unlisted class leaves strengthFactor at 0 and the
@@ -992,20 +985,20 @@ namespace AnchorDesign
                             }
                             if (state.GeneralInput.ShearCapacity == 10 && state.GeneralInput.MomentCapacity == 39)
                             {
-                                lB_CG0a5it7m = strengthFactor * 12 * lB_hLttBjXdh * lB_ZlbYnsVXF * lS_CG0a5it7m * lS_nI0fksYjp * state.GeneralInput.He4hX962gl * lB_UX2EDqXBC;
+                                lB_CG0a5it7m = strengthFactor * 12 * lB_hLttBjXdh * state.GeneralInput.ZlbYnsVXF * state.LoadInput.CG0a5it7m * state.LoadInput.nI0fksYjp * state.GeneralInput.He4hX962gl * state.GeneralInput.UX2EDqXBC;
                             }
                             if (state.GeneralInput.ShearCapacity == 20 && state.GeneralInput.MomentCapacity == 80)
                             {
-                                lB_CG0a5it7m = strengthFactor * 68.7 * lB_hLttBjXdh * lB_ZlbYnsVXF * lS_CG0a5it7m * lS_nI0fksYjp * state.GeneralInput.He4hX962gl * lB_UX2EDqXBC;
+                                lB_CG0a5it7m = strengthFactor * 68.7 * lB_hLttBjXdh * state.GeneralInput.ZlbYnsVXF * state.LoadInput.CG0a5it7m * state.LoadInput.nI0fksYjp * state.GeneralInput.He4hX962gl * state.GeneralInput.UX2EDqXBC;
                             }
                         }
                     }
                     state.ExtendedInput.ModalScratchC[group - 1] = state.LoadInput.SectionMaterial;
                     state.ExtendedInput.ModalScratchD[group - 1] = state.LoadInput.SectionLoadX;
                     state.ExtendedInput.ModalScratchE[group - 1] = state.LoadInput.SectionLoadY;
-                    state.ExtendedInput.ModalScratchF[group - 1] = lB_ZlbYnsVXF;
-                    state.ExtendedInput.ModalScratchG[group - 1] = lS_CG0a5it7m;
-                    state.ExtendedInput.ModalScratchH[group - 1] = lS_nI0fksYjp;
+                    state.ExtendedInput.ModalScratchF[group - 1] = state.GeneralInput.ZlbYnsVXF;
+                    state.ExtendedInput.ModalScratchG[group - 1] = state.LoadInput.CG0a5it7m;
+                    state.ExtendedInput.ModalScratchH[group - 1] = state.LoadInput.nI0fksYjp;
                     state.ExtendedInput.ArcLengthScratch[group - 1] = lB_CG0a5it7m;
                     lB_TCnGqwNGo = Math.Sqrt(state.ParentCalculator.Square(sumLoadX) + state.ParentCalculator.Square(sumLoadY));
                     state.ExtendedInput.IncrementScratch[group - 1] = lB_TCnGqwNGo;
@@ -1132,7 +1125,7 @@ namespace AnchorDesign
                         {
                             edgeFactor = 1;
                         }
-                        double resistance = state.LoadInput.SectionMaterial * areaRatio * edgeFactor * state.GeneralInput.He4hX962gl * lB_UX2EDqXBC;
+                        double resistance = state.LoadInput.SectionMaterial * areaRatio * edgeFactor * state.GeneralInput.He4hX962gl * state.GeneralInput.UX2EDqXBC;
                         if (lE_IntValue14 == 3298)
                         {
                             if ((state.GeneralInput.ShearCapacity == 10 && state.GeneralInput.MomentCapacity == 39) || (state.GeneralInput.ShearCapacity == 20 && state.GeneralInput.MomentCapacity == 80))
@@ -1169,11 +1162,11 @@ namespace AnchorDesign
                                 }
                                 if (state.GeneralInput.ShearCapacity == 10 && state.GeneralInput.MomentCapacity == 39)
                                 {
-                                    resistance = strengthFactor * 12 * areaRatio * edgeFactor * state.GeneralInput.He4hX962gl * lB_UX2EDqXBC;
+                                    resistance = strengthFactor * 12 * areaRatio * edgeFactor * state.GeneralInput.He4hX962gl * state.GeneralInput.UX2EDqXBC;
                                 }
                                 if (state.GeneralInput.ShearCapacity == 20 && state.GeneralInput.MomentCapacity == 80)
                                 {
-                                    resistance = strengthFactor * 68.7 * areaRatio * edgeFactor * state.GeneralInput.He4hX962gl * lB_UX2EDqXBC;
+                                    resistance = strengthFactor * 68.7 * areaRatio * edgeFactor * state.GeneralInput.He4hX962gl * state.GeneralInput.UX2EDqXBC;
                                 }
                             }
                         }
@@ -1230,9 +1223,9 @@ namespace AnchorDesign
             state.LoadInput.SectionLoadX = governingArea;
             state.LoadInput.SectionLoadY = governingReferenceArea;
             lB_hLttBjXdh = governingAreaRatio;
-            lB_ZlbYnsVXF = governingEdgeFactor;
-            lS_CG0a5it7m = governingFactorX;
-            lS_nI0fksYjp = governingFactorY;
+            state.GeneralInput.ZlbYnsVXF = governingEdgeFactor;
+            state.LoadInput.CG0a5it7m = governingFactorX;
+            state.LoadInput.nI0fksYjp = governingFactorY;
             lB_TCnGqwNGo = governingLoad;
             lE_gku = governingSeismicFactor;
             // Edge distances for edges 1–4. A value above 999998.9 means there is no edge, and
@@ -1241,7 +1234,7 @@ namespace AnchorDesign
             state.CoverDistances[1] = state.GeneralInput.MinimumLoad;
             state.CoverDistances[2] = state.GeneralInput.MaximumLoad;
             state.CoverDistances[3] = state.GeneralInput.LoadIncrement;
-            DowelDesign.DowelCalculator.BuildDowelRows(state.LoadInput.SectionStrains, state.LoadInput.SectionStresses, state.ExtendedInput.ActiveFlagsList, state.ExtendedInput.ConvergedFlagsList, state.XKoordinateC1, state.YKoordinateC2, state.XKoordinateC3, state.YKoordinateC4, state.GeneralInput.StepSize, state.GeneralInput.MinimumLoad, state.GeneralInput.MaximumLoad, state.GeneralInput.LoadIncrement, state.GeneralInput.NodeCount, ref lE_IntVector02, ref lE_IntMatrix05, ref state.ExtendedInput.GlobalStiffnessCube);
+            DowelDesign.DowelCalculator.BuildDowelRows(state.LoadInput.SectionStrains, state.LoadInput.SectionStresses, state.ExtendedInput.ActiveFlagsList, state.ExtendedInput.ConvergedFlagsList, state.XKoordinateC1, state.YKoordinateC2, state.XKoordinateC3, state.YKoordinateC4, state.GeneralInput.StepSize, state.GeneralInput.MinimumLoad, state.GeneralInput.MaximumLoad, state.GeneralInput.LoadIncrement, state.GeneralInput.NodeCount, ref lE_IntVector02, ref state.ExtendedInput.GlobalStiffnessRows, ref state.ExtendedInput.GlobalStiffnessCube);
 
             int maxXInt = -999999;
             int minXInt = 999999;
@@ -1416,16 +1409,16 @@ namespace AnchorDesign
                         state.NrGruppe = group;
                         if (edge == 1 || edge == 3)
                         {
-                            DowelDesign.DowelCalculator.DistributeLoadToDowels(edge, state.GeneralInput.NodeCount, isRectangularLayout, state.LoadInput.SectionStresses, state.VLastXTemp, state.VMtXTemp, lE_IntVector02, lE_IntMatrix05, state.ExtendedInput.GlobalStiffnessCube, ref state.VRandX);
+                            DowelDesign.DowelCalculator.DistributeLoadToDowels(edge, state.GeneralInput.NodeCount, isRectangularLayout, state.LoadInput.SectionStresses, state.VLastXTemp, state.VMtXTemp, lE_IntVector02, state.ExtendedInput.GlobalStiffnessRows, state.ExtendedInput.GlobalStiffnessCube, ref state.VRandX);
                         }
                         else
                         {
-                            DowelDesign.DowelCalculator.DistributeLoadToDowels(edge, state.GeneralInput.NodeCount, isRectangularLayout, state.LoadInput.SectionStrains, state.VLastYTemp, state.VMtYTemp, lE_IntVector02, lE_IntMatrix05, state.ExtendedInput.GlobalStiffnessCube, ref state.VRandY);
+                            DowelDesign.DowelCalculator.DistributeLoadToDowels(edge, state.GeneralInput.NodeCount, isRectangularLayout, state.LoadInput.SectionStrains, state.VLastYTemp, state.VMtYTemp, lE_IntVector02, state.ExtendedInput.GlobalStiffnessRows, state.ExtendedInput.GlobalStiffnessCube, ref state.VRandY);
                         }
                         for (int anchor = 1; anchor <= state.GeneralInput.NodeCount; anchor++)
                         {
                             bool inGroup = false;
-                            int memberCount = lE_IntMatrix05[edge - 1][group - 1];
+                            int memberCount = state.ExtendedInput.GlobalStiffnessRows[edge - 1][group - 1];
                             for (int member = 1; member <= memberCount; member++)
                             {
                                 if (anchor == state.ExtendedInput.GlobalStiffnessCube[edge - 1][group - 1][member - 1])
@@ -1460,7 +1453,7 @@ namespace AnchorDesign
                                 // parallel component counts members only.
                                 state.VXKantenbruch[edge - 1][group - 1] = state.VXKantenbruch[edge - 1][group - 1] + state.VRandX[anchor - 1];
                                 bool inGroup = false;
-                                int memberCount = lE_IntMatrix05[edge - 1][group - 1];
+                                int memberCount = state.ExtendedInput.GlobalStiffnessRows[edge - 1][group - 1];
                                 for (int member = 1; member <= memberCount; member++)
                                 {
                                     if (anchor == state.ExtendedInput.GlobalStiffnessCube[edge - 1][group - 1][member - 1])
@@ -1480,7 +1473,7 @@ namespace AnchorDesign
                             {
                                 state.VYKantenbruch[edge - 1][group - 1] = state.VYKantenbruch[edge - 1][group - 1] + state.VRandY[anchor - 1];
                                 bool inGroup = false;
-                                int memberCount = lE_IntMatrix05[edge - 1][group - 1];
+                                int memberCount = state.ExtendedInput.GlobalStiffnessRows[edge - 1][group - 1];
                                 for (int member = 1; member <= memberCount; member++)
                                 {
                                     if (anchor == state.ExtendedInput.GlobalStiffnessCube[edge - 1][group - 1][member - 1])
@@ -1497,7 +1490,7 @@ namespace AnchorDesign
                         double positionSum = 0;
                         double loadSum = 0;
                         double momentSum = 0;
-                        int groupMemberCount = lE_IntMatrix05[edge - 1][group - 1];
+                        int groupMemberCount = state.ExtendedInput.GlobalStiffnessRows[edge - 1][group - 1];
                         for (int member = 1; member <= groupMemberCount; member++)
                         {
                             int anchor = state.ExtendedInput.GlobalStiffnessCube[edge - 1][group - 1][member - 1];
@@ -1522,7 +1515,7 @@ namespace AnchorDesign
                         {
                             // The group eccentricity is the mean position minus the load-weighted
                             // position. It is zero when the load is near zero.
-                            state.ExzentrizitaetQuerlastGruppe[edge - 1][group - 1] = Math.Abs(positionSum / lE_IntMatrix05[edge - 1][group - 1] - momentSum / loadSum);
+                            state.ExzentrizitaetQuerlastGruppe[edge - 1][group - 1] = Math.Abs(positionSum / state.ExtendedInput.GlobalStiffnessRows[edge - 1][group - 1] - momentSum / loadSum);
                         }
                         if (Math.Abs(state.ExzentrizitaetQuerlastGruppe[edge - 1][group - 1]) < 5e-05)
                         {
@@ -1545,13 +1538,13 @@ namespace AnchorDesign
                 }
                 if (edge == 1 || edge == 3)
                 {
-                    DowelDesign.DowelCalculator.ComputeDowelDistances(edge, state.GeneralInput.NodeCount, state.CoverDistances, state.LoadInput.SectionStresses, lE_IntVector02, lE_IntMatrix05, state.ExtendedInput.GlobalStiffnessCube, ref state.CLinksMassgebend, ref state.CRechtsMassgebend);
-                    DowelDesign.DowelCalculator.ComputeGapStatistics(edge, state.LoadInput.SectionStresses, lE_IntVector02, lE_IntMatrix05, state.ExtendedInput.GlobalStiffnessCube, ref groupSpacings, ref state.SMassgebend);
+                    DowelDesign.DowelCalculator.ComputeDowelDistances(edge, state.GeneralInput.NodeCount, state.CoverDistances, state.LoadInput.SectionStresses, lE_IntVector02, state.ExtendedInput.GlobalStiffnessRows, state.ExtendedInput.GlobalStiffnessCube, ref state.CLinksMassgebend, ref state.CRechtsMassgebend);
+                    DowelDesign.DowelCalculator.ComputeGapStatistics(edge, state.LoadInput.SectionStresses, lE_IntVector02, state.ExtendedInput.GlobalStiffnessRows, state.ExtendedInput.GlobalStiffnessCube, ref groupSpacings, ref state.SMassgebend);
                 }
                 else
                 {
-                    DowelDesign.DowelCalculator.ComputeDowelDistances(edge, state.GeneralInput.NodeCount, state.CoverDistances, state.LoadInput.SectionStrains, lE_IntVector02, lE_IntMatrix05, state.ExtendedInput.GlobalStiffnessCube, ref state.CLinksMassgebend, ref state.CRechtsMassgebend);
-                    DowelDesign.DowelCalculator.ComputeGapStatistics(edge, state.LoadInput.SectionStrains, lE_IntVector02, lE_IntMatrix05, state.ExtendedInput.GlobalStiffnessCube, ref groupSpacings, ref state.SMassgebend);
+                    DowelDesign.DowelCalculator.ComputeDowelDistances(edge, state.GeneralInput.NodeCount, state.CoverDistances, state.LoadInput.SectionStrains, lE_IntVector02, state.ExtendedInput.GlobalStiffnessRows, state.ExtendedInput.GlobalStiffnessCube, ref state.CLinksMassgebend, ref state.CRechtsMassgebend);
+                    DowelDesign.DowelCalculator.ComputeGapStatistics(edge, state.LoadInput.SectionStrains, lE_IntVector02, state.ExtendedInput.GlobalStiffnessRows, state.ExtendedInput.GlobalStiffnessCube, ref groupSpacings, ref state.SMassgebend);
                 }
                 int groupCount = lE_IntVector02[edge - 1];
                 for (int group = 1; group <= groupCount; group++)
@@ -1808,24 +1801,24 @@ namespace AnchorDesign
                     // condition.
                     if (state.GeneralInput.LoadCase == LoadModel.ConcreteStateKind.Uncracked)
                     {
-                        lB_KP8hF5RFev = 1;
+                        state.GeneralInput.KP8hF5RFev = 1;
                     }
                     else
                     {
                         switch (state.GeneralInput.Material)
                         {
                             case ReinforcementEdge.VpnFXyFP2:
-                                lB_KP8hF5RFev = 1;
+                                state.GeneralInput.KP8hF5RFev = 1;
                                 break;
                             case ReinforcementEdge.GLjFX2pkO:
-                                lB_KP8hF5RFev = 1.2;
+                                state.GeneralInput.KP8hF5RFev = 1.2;
                                 break;
                             case ReinforcementEdge.rQJFA8EPa:
-                                lB_KP8hF5RFev = 1.4;
+                                state.GeneralInput.KP8hF5RFev = 1.4;
                                 break;
                         }
                     }
-                    double edgeResistance = basicResistance * areaRatio * edgeShapeFactor * thicknessFactor * angleFactor * eccentricityFactor * lB_KP8hF5RFev;
+                    double edgeResistance = basicResistance * areaRatio * edgeShapeFactor * thicknessFactor * angleFactor * eccentricityFactor * state.GeneralInput.KP8hF5RFev;
                     // For a single row of anchors parallel to the edge, with all anchors on one
                     // line, this flags spacing that is closer than the edge distance when the edge
                     // distance is under 150.
@@ -1955,7 +1948,6 @@ namespace AnchorDesign
             state.ExtendedInput.ConstraintScratch = Array.ConvertAll(lE_IntVector05, value => (double)value);
             state.ExtendedInput.ModalScratchI = Array.ConvertAll(lE_IntVector06, value => (double)value);
             state.ExtendedInput.EnergyRatio = Array.ConvertAll(lE_IntVector02, value => (double)value);
-            state.ExtendedInput.EnergyHistory = Array.ConvertAll(lE_IntMatrix05, row => Array.ConvertAll(row, value => (double)value));
         }
     }
 }

@@ -43,39 +43,39 @@ namespace AnchorDesign6
             }
             else
             {
-                // The optional index text is added only when the geometry HasIndex.
-                head += FillFiveValues(FillOptionalValues(StringTable.DecodeString(1034910), check.GetGeometry().HasIndex ? StringTable.DecodeString(1034916) : "", StringTable.DecodeString(1034922)), FillPlainValue(check.UtilizationPryout() > 1 ? StringTable.DecodeString(1034956) : StringTable.DecodeString(1034930)), FillOptionalValues(StringTable.DecodeString(1034968), "", StringTable.DecodeString(1034974)) + FillOptionalValues(StringTable.DecodeString(1034988), "", StringTable.DecodeString(1035006)), StringTable.DecodeString(1035016), FillOptionalValues(StringTable.DecodeString(1035022), "", StringTable.DecodeString(1035028)));
+                // The optional index text is added only for a secondary-style exposure.
+                head += FillFiveValues(FillOptionalValues(StringTable.DecodeString(1034910), check.GetGeometry().IsModalSecondary ? StringTable.DecodeString(1034916) : "", StringTable.DecodeString(1034922)), FillPlainValue(check.UtilizationPryout() > 1 ? StringTable.DecodeString(1034956) : StringTable.DecodeString(1034930)), FillOptionalValues(StringTable.DecodeString(1034968), "", StringTable.DecodeString(1034974)) + FillOptionalValues(StringTable.DecodeString(1034988), "", StringTable.DecodeString(1035006)), StringTable.DecodeString(1035016), FillOptionalValues(StringTable.DecodeString(1035022), "", StringTable.DecodeString(1035028)));
                 head += FillFiveValues(FillPlainValue(check.V_Pryout.ToString(FirstUnitOutput().PrecisionForce)), FillPlainValue(check.UtilizationPryout() > 1 ? StringTable.DecodeString(1035068) : StringTable.DecodeString(1035042)), FillPlainValue(check.Vrkc_Pryout.ToString(FirstUnitOutput().PrecisionForce) + StringTable.DecodeString(1035080) + check.UtilizationTensionSum().SectionInertia.ToString(StringTable.DecodeString(1035086))), StringTable.DecodeString(1035094), FillPlainValue((check.Vrkc_Pryout / check.UtilizationTensionSum().SectionInertia).ToString(FirstUnitOutput().PrecisionForce)));
             }
-            // Anchor count taken from the input, formatted with its own pattern instead of a unit
+            // Anchor count (NodeCount) taken from the input, formatted with its own pattern instead of a unit
             // precision.
-            head += FillThreeValues(FillPlainValue(StringTable.DecodeString(1035100)), FillPlainValue(StringTable.DecodeString(1035106)), FillPlainValue(check.GetInput().Count.ToString(StringTable.DecodeString(1035112))));
-            // Each geometry row picks between two label texts: the first when the default value is
-            // in use or no custom value exists, the second only when a custom value is set and not
-            // overridden by the default.
-            head += FillThreeValues(FillOptionalValues(StringTable.DecodeString(1035120), StringTable.DecodeString(1035126), check.GetGeometry().UseDefaultValue || !check.GetGeometry().HasCustomValue ? StringTable.DecodeString(1035144) : StringTable.DecodeString(1035132)), FillPlainValue(StringTable.DecodeString(1035156)), FillPlainValue(check.Norkc_Pryout.ToString(FirstUnitOutput().PrecisionForce) + ForceReport()));
+            head += FillThreeValues(FillPlainValue(StringTable.DecodeString(1035100)), FillPlainValue(StringTable.DecodeString(1035106)), FillPlainValue(check.GetInput().NodeCount.ToString(StringTable.DecodeString(1035112))));
+            // Each geometry row picks between two label texts: the first when pry-out governs
+            // (HasModalDamping) or the anchor is not bonded (IsModalValid), the second only for a
+            // bonded anchor whose pull-out values govern.
+            head += FillThreeValues(FillOptionalValues(StringTable.DecodeString(1035120), StringTable.DecodeString(1035126), check.GetGeometry().HasModalDamping || !check.GetGeometry().IsModalValid ? StringTable.DecodeString(1035144) : StringTable.DecodeString(1035132)), FillPlainValue(StringTable.DecodeString(1035156)), FillPlainValue(check.Norkc_Pryout.ToString(FirstUnitOutput().PrecisionForce) + ForceReport()));
             // Areas use the area precision and unit suffix; forces above use the force precision
             // and suffix.
-            head += FillThreeValues(FillOptionalValues(StringTable.DecodeString(1035162), "", check.GetGeometry().UseDefaultValue || !check.GetGeometry().HasCustomValue ? StringTable.DecodeString(1035178) : StringTable.DecodeString(1035168)), FillPlainValue(StringTable.DecodeString(1035188)), FillPlainValue(check.Acn_Pryout.ToString(FirstUnitOutput().PrecisionArea) + AreaReport()));
-            head += FillThreeValues(FillOptionalValues(StringTable.DecodeString(1035194), StringTable.DecodeString(1035200), check.GetGeometry().UseDefaultValue || !check.GetGeometry().HasCustomValue ? StringTable.DecodeString(1035216) : StringTable.DecodeString(1035206)), FillPlainValue(StringTable.DecodeString(1035226)), FillPlainValue(check.Aocn_Pryout.ToString(FirstUnitOutput().PrecisionArea) + AreaReport()));
+            head += FillThreeValues(FillOptionalValues(StringTable.DecodeString(1035162), "", check.GetGeometry().HasModalDamping || !check.GetGeometry().IsModalValid ? StringTable.DecodeString(1035178) : StringTable.DecodeString(1035168)), FillPlainValue(StringTable.DecodeString(1035188)), FillPlainValue(check.Acn_Pryout.ToString(FirstUnitOutput().PrecisionArea) + AreaReport()));
+            head += FillThreeValues(FillOptionalValues(StringTable.DecodeString(1035194), StringTable.DecodeString(1035200), check.GetGeometry().HasModalDamping || !check.GetGeometry().IsModalValid ? StringTable.DecodeString(1035216) : StringTable.DecodeString(1035206)), FillPlainValue(StringTable.DecodeString(1035226)), FillPlainValue(check.Aocn_Pryout.ToString(FirstUnitOutput().PrecisionArea) + AreaReport()));
             // Distances are printed with PrecisionPsi and no unit suffix appended.
-            head += FillThreeValues(FillOptionalValues(StringTable.DecodeString(1035232), "", check.GetGeometry().UseDefaultValue || !check.GetGeometry().HasCustomValue ? StringTable.DecodeString(1035260) : StringTable.DecodeString(1035248)), FillPlainValue(StringTable.DecodeString(1035270)), FillPlainValue(check.GetInput().FirstDistance.ToString(FirstUnitOutput().PrecisionPsi)));
-            head += FillThreeValues(FillOptionalValues(StringTable.DecodeString(1035276), "", check.GetGeometry().UseDefaultValue || !check.GetGeometry().HasCustomValue ? StringTable.DecodeString(1035306) : StringTable.DecodeString(1035292)), FillPlainValue(StringTable.DecodeString(1035318)), FillPlainValue(check.GetInput().He4hX962gl.ToString(FirstUnitOutput().PrecisionPsi)));
+            head += FillThreeValues(FillOptionalValues(StringTable.DecodeString(1035232), "", check.GetGeometry().HasModalDamping || !check.GetGeometry().IsModalValid ? StringTable.DecodeString(1035260) : StringTable.DecodeString(1035248)), FillPlainValue(StringTable.DecodeString(1035270)), FillPlainValue(check.GetInput().ZlbYnsVXF.ToString(FirstUnitOutput().PrecisionPsi)));
+            head += FillThreeValues(FillOptionalValues(StringTable.DecodeString(1035276), "", check.GetGeometry().HasModalDamping || !check.GetGeometry().IsModalValid ? StringTable.DecodeString(1035306) : StringTable.DecodeString(1035292)), FillPlainValue(StringTable.DecodeString(1035318)), FillPlainValue(check.GetInput().He4hX962gl.ToString(FirstUnitOutput().PrecisionPsi)));
             // The third and fourth distances come from the utilization result rather than the
             // input, unlike the first two.
-            head += FillThreeValues(FillOptionalValues(StringTable.DecodeString(1035324), "", check.GetGeometry().UseDefaultValue || !check.GetGeometry().HasCustomValue ? StringTable.DecodeString(1035358) : StringTable.DecodeString(1035340)), FillPlainValue(StringTable.DecodeString(1035374)), FillPlainValue(check.UtilizationTensionSum().ThirdDistance.ToString(FirstUnitOutput().PrecisionPsi)));
-            head += FillThreeValues(FillOptionalValues(StringTable.DecodeString(1035380), "", check.GetGeometry().UseDefaultValue || !check.GetGeometry().HasCustomValue ? StringTable.DecodeString(1035414) : StringTable.DecodeString(1035396)), FillPlainValue(StringTable.DecodeString(1035430)), FillPlainValue(check.UtilizationTensionSum().FourthDistance.ToString(FirstUnitOutput().PrecisionPsi)));
-            // A custom value takes priority: when it exists, the extra distance row is never
-            // printed, even if positive.
-            if (check.GetGeometry().HasCustomValue)
+            head += FillThreeValues(FillOptionalValues(StringTable.DecodeString(1035324), "", check.GetGeometry().HasModalDamping || !check.GetGeometry().IsModalValid ? StringTable.DecodeString(1035358) : StringTable.DecodeString(1035340)), FillPlainValue(StringTable.DecodeString(1035374)), FillPlainValue(check.UtilizationTensionSum().CG0a5it7m.ToString(FirstUnitOutput().PrecisionPsi)));
+            head += FillThreeValues(FillOptionalValues(StringTable.DecodeString(1035380), "", check.GetGeometry().HasModalDamping || !check.GetGeometry().IsModalValid ? StringTable.DecodeString(1035414) : StringTable.DecodeString(1035396)), FillPlainValue(StringTable.DecodeString(1035430)), FillPlainValue(check.UtilizationTensionSum().nI0fksYjp.ToString(FirstUnitOutput().PrecisionPsi)));
+            // For a bonded anchor the group factor row takes the place of the supplementary factor
+            // row, even if that factor is positive.
+            if (check.GetGeometry().IsModalValid)
             {
-                // If the default value is in use, a fixed text is shown instead of the custom
-                // number.
-                head += FillThreeValues(FillOptionalValues(StringTable.DecodeString(1035436), "", StringTable.DecodeString(1035452)), FillPlainValue(StringTable.DecodeString(1035462)), FillPlainValue(check.GetGeometry().UseDefaultValue ? StringTable.DecodeString(1035468) : check.GetGeometry().CustomValue.ToString(FirstUnitOutput().PrecisionPsi)));
+                // If pry-out governs, a fixed text is shown instead of the group
+                // factor.
+                head += FillThreeValues(FillOptionalValues(StringTable.DecodeString(1035436), "", StringTable.DecodeString(1035452)), FillPlainValue(StringTable.DecodeString(1035462)), FillPlainValue(check.GetGeometry().HasModalDamping ? StringTable.DecodeString(1035468) : check.GetGeometry().ZpQtBHFnuc.ToString(FirstUnitOutput().PrecisionPsi)));
             }
-            else if (check.GetInput().ExtraDistance > 0)
+            else if (check.GetInput().UX2EDqXBC > 0)
             {
-                head += FillThreeValues(FillOptionalValues(StringTable.DecodeString(1035474), "", StringTable.DecodeString(1035490)), FillPlainValue(StringTable.DecodeString(1035504)), FillPlainValue(check.GetInput().ExtraDistance.ToString(FirstUnitOutput().PrecisionPsi)));
+                head += FillThreeValues(FillOptionalValues(StringTable.DecodeString(1035474), "", StringTable.DecodeString(1035490)), FillPlainValue(StringTable.DecodeString(1035504)), FillPlainValue(check.GetInput().UX2EDqXBC.ToString(FirstUnitOutput().PrecisionPsi)));
             }
             return head;
         }

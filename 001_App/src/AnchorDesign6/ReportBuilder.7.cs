@@ -257,10 +257,10 @@ namespace AnchorDesign6
                                      FillPlainValue(StringTable.DecodeString(1042188)),
                                      FillPlainValue(calculation.GetInput().f2YSu4UnY.ToString(FirstUnitOutput().PrecisionPsi)));
             }
-            // The group factor row is always printed last, after the optional thickness row.
+            // The area ratio row (nI0fksYjp) is always printed last, after the optional thickness row.
             text += FillThreeValues(FillOptionalValues(StringTable.DecodeString(1042194), "", StringTable.DecodeString(1042210)),
                                  FillPlainValue(StringTable.DecodeString(1042222)),
-                                 FillPlainValue(calculation.GetInput().GroupFactor.ToString(FirstUnitOutput().PrecisionPsi)));
+                                 FillPlainValue(calculation.GetInput().nI0fksYjp.ToString(FirstUnitOutput().PrecisionPsi)));
 
             // Like the pryout section, the text ends after the last input row without a closing
             // separator.

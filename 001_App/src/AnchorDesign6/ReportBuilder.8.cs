@@ -85,7 +85,7 @@ namespace AnchorDesign6
       report += FillThreeValues(FillOptionalValues("x_Santander ", "", " BZ 119 StabilitätinkDyKea "), FillPlainValue("Pressungsverh SB"), FillPlainValue(dr.GetInput().NodalLoads[dr.GetInput().ElementCount - 1].ToString(FirstUnitOutput().PrecisionPsi)));
       report += FillThreeValues(FillOptionalValues("x_L ", "", " PeThS 119 LasttragfahigkHTUCmSnE "), FillPlainValue("Pressungsverh LT"), FillPlainValue(dr.GetInput().ElementLoads[dr.GetInput().ElementCount - 1].ToString(FirstUnitOutput().PrecisionPsi)));
       report += FillThreeValues(FillOptionalValues(Resources2.StringTable.DecodeString(1044868), "", Resources2.StringTable.DecodeString(1044884)), FillPlainValue(Resources2.StringTable.DecodeString(1044896)), FillPlainValue(dr.UtilizationTensionSum().SectionNodes[dr.GetInput().ElementCount - 1].ToString(FirstUnitOutput().PrecisionPsi)));
-      report += FillThreeValues(FillOptionalValues(Resources2.StringTable.DecodeString(1044902), "", Resources2.StringTable.DecodeString(1044918)), FillPlainValue(Resources2.StringTable.DecodeString(1044930)), FillPlainValue(dr.GetInput().OverallRatio.ToString(FirstUnitOutput().PrecisionPsi)));
+      report += FillThreeValues(FillOptionalValues(Resources2.StringTable.DecodeString(1044902), "", Resources2.StringTable.DecodeString(1044918)), FillPlainValue(Resources2.StringTable.DecodeString(1044930)), FillPlainValue(dr.GetInput().KP8hF5RFev.ToString(FirstUnitOutput().PrecisionPsi)));
 
       return report;
 

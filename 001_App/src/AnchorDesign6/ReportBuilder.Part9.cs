@@ -89,7 +89,7 @@ namespace AnchorDesign6
                 report += FillThreeValues(FillOptionalValues(Resources2.StringTable.DecodeString(1043054), string.Empty, Resources2.StringTable.DecodeString(1043070)), FillPlainValue(Resources2.StringTable.DecodeString(1043084)), FillPlainValue(check.GetInput().VHLSAmKGm.ToString(FirstUnitOutput().PrecisionPsi)));
             }
 
-            report += FillThreeValues(FillOptionalValues(Resources2.StringTable.DecodeString(1043090), string.Empty, Resources2.StringTable.DecodeString(1043106)), FillPlainValue(Resources2.StringTable.DecodeString(1043118)), FillPlainValue(check.GetInput().PsiSplitting.ToString(FirstUnitOutput().PrecisionPsi)));
+            report += FillThreeValues(FillOptionalValues(Resources2.StringTable.DecodeString(1043090), string.Empty, Resources2.StringTable.DecodeString(1043106)), FillPlainValue(Resources2.StringTable.DecodeString(1043118)), FillPlainValue(check.GetInput().SNSfZ84r8.ToString(FirstUnitOutput().PrecisionPsi)));
 
             return (report);
         }

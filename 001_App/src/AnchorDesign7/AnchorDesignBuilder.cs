@@ -162,9 +162,9 @@ namespace AnchorDesign7
                 {
                     // The group lookup is repeated only when GroupId changes, so rows grouped by
                     // GroupId need one lookup per run.
-                    if (currentGroupId != familyRow.GroupId)
+                    if (currentGroupId != familyRow.ParentId)
                     {
-                        currentGroupId = familyRow.GroupId;
+                        currentGroupId = familyRow.ParentId;
                         currentGroup = GetById(currentGroupId);
                     }
 
@@ -177,7 +177,7 @@ namespace AnchorDesign7
 
                     // Quantity 0 and 2 are loaded and 1 is skipped. Any other value aborts the
                     // whole catalog load.
-                    switch (familyRow.Quantity)
+                    switch (familyRow.Quantity2)
                     {
                         case 0:
                         case 2:
@@ -192,7 +192,7 @@ namespace AnchorDesign7
 
                     if (string.IsNullOrEmpty(familyRow.Code) || string.IsNullOrEmpty(codeFilter) || codeFilter.Contains(familyRow.Code))
                     {
-                        var family = new FixingGroup(familyRow.FamilyId, familyRow.FamilyName, index);
+                        var family = new FixingGroup(familyRow.Id, familyRow.Title, index);
                         // Only methods 0, 3 and 5 are accepted here. Any other value aborts the
                         // load.
                         switch (familyRow.Method)
@@ -270,14 +270,14 @@ namespace AnchorDesign7
 
                         // Quantity 2 marks the family as custom. Rows with 1 never reach this
                         // point.
-                        family.SetIsCustom(familyRow.Quantity == 2);
-                        family.SetPosition(familyRow.Position);
-                        family.SetSeries(familyRow.Series);
-                        family.SetSize(familyRow.Size);
+                        family.SetIsAvailable(familyRow.Quantity2 == 2);
+                        family.SetProductCode(familyRow.Position);
+                        family.SetProductId(familyRow.Series);
+                        family.SetGroupId(familyRow.Size2);
                         family.FindById(familyRow.ItemId);
                         family.MoveDown(familyRow.IsMovedDown);
-                        family.SetMaterial(familyRow.Material);
-                        family.SetFile(familyRow.IsPriorityNull() ? "" : familyRow.Priority);
+                        family.SetAxialLoads(familyRow.Material);
+                        family.SetFile(familyRow.IsNotes2Null() ? "" : familyRow.Notes2);
                         family.SetFileName(familyRow.IsLabelNull() ? "" : familyRow.Label);
                         family.SetAmendmentDate(familyRow.IsModifiedDateNull() ? null : new DateTime?(familyRow.ModifiedDate));
                         family.SetFileDate(familyRow.IsCreatedDateNull() ? null : new DateTime?(familyRow.CreatedDate));
@@ -302,7 +302,7 @@ namespace AnchorDesign7
                                 throw new ArgumentOutOfRangeException();
                         }
 
-                        family.SetIsActive(familyRow.IsActive);
+                        family.SetAttachmentRotation(familyRow.IsActive2);
 
                         foreach (var document in documentTable.Where(t => t.Version == family.Id))
                         {
@@ -389,8 +389,8 @@ namespace AnchorDesign7
                             // The printed flag, archived flag, title and dates start as copies of
                             // the family's values. ApplyEtaValues may later replace the title and
                             // dates.
-                            anchor.GetSectionData().SetPrinted(activeFamily.GetPrinted());
-                            anchor.GetSectionData().SetArchived(activeFamily.GetArchived());
+                            anchor.GetSectionData().SetPrinted(activeFamily.GetAxialLoads());
+                            anchor.GetSectionData().SetArchived(activeFamily.GetAttachmentRotation());
                             anchor.GetSectionData().SetVisible(anchorRow.IsArchived);
                             anchor.GetSectionData().SetLocked(anchorRow.IsApproved);
                             anchor.GetSectionData().SetTitle(activeFamily.GetFileName());

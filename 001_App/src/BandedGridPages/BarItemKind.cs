@@ -1,7 +1,24 @@
 namespace BandedGridPages
 {
+    /// <summary>
+    /// The ribbon actions whose page button the handlers look up; a button carries its kind as
+    /// its id.
+    /// </summary>
     public enum BarItemKind
     {
-        BandToggle = 0,
+        BandToggle = 1,
+        Group,
+        Expand,
+        Collapse,
+        Ungroup,
+        HeaderBands,
+    }
+
+    internal static class BarItemKinds
+    {
+        public static bool HasKind(this App.Ui.Bars.BarItemSpec item, BarItemKind kind)
+        {
+            return item.Id() == (int)kind;
+        }
     }
 }

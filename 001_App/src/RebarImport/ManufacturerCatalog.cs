@@ -56,13 +56,13 @@ namespace RebarImport
                     if (enabledManufacturerIds.Contains(p.Id) && manIds.Contains(p.Id))
                     {
                         var @add = new RecordList(p.Id, p.Title, index);
-                        @add.SetRemarks(p.Remarks);
-                        @add.SetSecondDescription(p.Description2);
+                        @add.SetOwner(p.Remarks);
+                        @add.SetCategory(p.Description2);
                         @add.SetDescription(p.IsTagNull() ? "" : p.Description);
-                        @add.SetAuthor(p.IsFaxNull() ? "" : p.Author);
-                        @add.SetUrl(p.IsMobileNull() ? "" : p.Url);
-                        @add.SetEmail(p.IsRegionNull() ? "" : p.Email);
-                        @add.SetProvince(p.IsProvinceNull() ? "" : p.Province);
+                        @add.SetSource(p.IsFaxNull() ? "" : p.Author);
+                        @add.SetTag(p.IsMobileNull() ? "" : p.Url);
+                        @add.SetComment(p.IsRegionNull() ? "" : p.Email);
+                        @add.SetPath(p.IsProvinceNull() ? "" : p.Province);
                         Add(@add);
                         ++index;
                     }
@@ -87,15 +87,15 @@ namespace RebarImport
             {
                 foreach (var familyRow in familyAdapter.GetData().Where(f =>
                 {
-                    return f.State == 4;
+                    return f.Method == 4;
                 }))
                 {
                     // The manufacturer lookup is redone only when the manufacturer id changes, so
                     // consecutive rows for one manufacturer reuse it. Rows for a manufacturer that
                     // are not grouped together just cause repeated lookups.
-                    if (activeManufacturerId != familyRow.ManufacturerId)
+                    if (activeManufacturerId != familyRow.ParentId)
                     {
-                        activeManufacturerId = familyRow.ManufacturerId;
+                        activeManufacturerId = familyRow.ParentId;
                         manufacturer = this.SingleOrDefault(m => m.Id() == activeManufacturerId);
                     }
                     // Families whose manufacturer was filtered out above are skipped.
@@ -103,7 +103,7 @@ namespace RebarImport
                     {
                         // Quantity 1 skips the family, 2 marks it generic and 0 keeps it as
                         // non-generic. Any other value aborts building the whole catalogue.
-                        switch (familyRow.Quantity)
+                        switch (familyRow.Quantity2)
                         {
                             case 0:
                                 break;
@@ -121,35 +121,35 @@ namespace RebarImport
                             // Single throws if the image table has no row, or more than one row,
                             // for this id. A dangling picture reference therefore fails the
                             // constructor.
-                            if (!images.ContainsKey(familyRow.PhotoId))
+                            if (!images.ContainsKey(familyRow.ImageId))
                             {
                                 using (var memoryStream =
                                     new MemoryStream(imageTable.Single(p =>
                                     {
-                                        return p.NoteId == familyRow.PhotoId;
+                                        return p.NoteId == familyRow.ImageId;
                                     }).Content))
-                                    images.Add(familyRow.PhotoId, Image.FromStream(memoryStream));
+                                    images.Add(familyRow.ImageId, Image.FromStream(memoryStream));
                             }
-                            family.Photo = images[familyRow.PhotoId];
+                            family.Photo = images[familyRow.ImageId];
                         }
                         if (!familyRow.IsStatusNull())
                         {
-                            if (!images.ContainsKey(familyRow.ThumbnailId))
+                            if (!images.ContainsKey(familyRow.SecondImageId))
                             {
                                 using (var memoryStream =
                                     new MemoryStream(imageTable.Single(p =>
                                     {
-                                        return p.NoteId == familyRow.ThumbnailId;
+                                        return p.NoteId == familyRow.SecondImageId;
                                     }).Content))
-                                    images.Add(familyRow.ThumbnailId, Image.FromStream(memoryStream));
+                                    images.Add(familyRow.SecondImageId, Image.FromStream(memoryStream));
                             }
-                            family.Thumbnail = images[familyRow.ThumbnailId];
+                            family.Thumbnail = images[familyRow.SecondImageId];
                         }
-                        family.IsAvailable = familyRow.Quantity == 2;
-                        family.SetFirstValue(familyRow.FirstValue);
-                        family.SetSecondValue(familyRow.SecondValue);
-                        family.SetThirdValue(familyRow.ThirdValue);
-                        family.SetPriority(familyRow.IsPriorityNull() ? "" : familyRow.Priority);
+                        family.IsAvailable = familyRow.Quantity2 == 2;
+                        family.Title = familyRow.Position;
+                        family.Quantity = familyRow.Series;
+                        family.UnitCost = familyRow.Size2;
+                        family.Summary = familyRow.IsNotes2Null() ? "" : familyRow.Notes2;
                         family.SetLabel(familyRow.IsLabelNull() ? "" : familyRow.Label);
                         DateTime? modifiedDate;
                         if (!familyRow.IsModifiedDateNull())

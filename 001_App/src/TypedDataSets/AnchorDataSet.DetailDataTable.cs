@@ -63,6 +63,18 @@ namespace TypedDataSets {
             
             private global::System.Data.DataColumn columnBoxDataReference;
             
+            private global::System.Data.DataColumn columnMethod;
+            private global::System.Data.DataColumn columnCode;
+            private global::System.Data.DataColumn columnAnchorTypeCode;
+            private global::System.Data.DataColumn columnImageId;
+            private global::System.Data.DataColumn columnSecondImageId;
+            private global::System.Data.DataColumn columnPosition;
+            private global::System.Data.DataColumn columnSeries;
+            private global::System.Data.DataColumn columnItemId;
+            private global::System.Data.DataColumn columnIsMovedDown;
+            private global::System.Data.DataColumn columnMaterial;
+            private global::System.Data.DataColumn columnCuringTime;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
             public DetailDataTable() {
@@ -180,14 +192,14 @@ namespace TypedDataSets {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Total {
                 get {
-                    return this.columnTablePercent;
+                    return this.columnGraphSQLText;
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Level {
                 get {
-                    return this.columnGraphSQLText;
+                    return this.columnTablePercent;
                 }
             }
             
@@ -197,6 +209,48 @@ namespace TypedDataSets {
                     return this.columnGraphCaptionField;
                 }
             }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MethodColumn { get { return this.columnMethod; } }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FamilyCodeColumn { get { return this.columnCode; } }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AnchorTypeCodeColumn { get { return this.columnAnchorTypeCode; } }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ImageIdColumn { get { return this.columnImageId; } }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SecondImageIdColumn { get { return this.columnSecondImageId; } }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PositionColumn { get { return this.columnPosition; } }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SeriesColumn { get { return this.columnSeries; } }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ItemIdColumn { get { return this.columnItemId; } }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IsMovedDownColumn { get { return this.columnIsMovedDown; } }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MaterialColumn { get { return this.columnMaterial; } }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CuringTimeColumn { get { return this.columnCuringTime; } }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LabelColumn { get { return this.columnGraphValueField; } }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ModifiedDateColumn { get { return this.columnGraphCaption; } }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CreatedDateColumn { get { return this.columnGraphSize; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
@@ -242,6 +296,17 @@ namespace TypedDataSets {
                 this.columnBoxDataOutKind = base.Columns["BoxDataOutKind"];
                 this.columnBoxDataTagId = base.Columns["BoxDataTagId"];
                 this.columnBoxDataReference = base.Columns["BoxDataReference"];
+                this.columnMethod = base.Columns["Method"];
+                this.columnCode = base.Columns["Code"];
+                this.columnAnchorTypeCode = base.Columns["AnchorTypeCode"];
+                this.columnImageId = base.Columns["ImageId"];
+                this.columnSecondImageId = base.Columns["SecondImageId"];
+                this.columnPosition = base.Columns["Position"];
+                this.columnSeries = base.Columns["Series"];
+                this.columnItemId = base.Columns["ItemId"];
+                this.columnIsMovedDown = base.Columns["IsMovedDown"];
+                this.columnMaterial = base.Columns["Material"];
+                this.columnCuringTime = base.Columns["CuringTime"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -300,9 +365,79 @@ namespace TypedDataSets {
                 base.Columns.Add(this.columnBoxDataTagId);
                 this.columnBoxDataReference = new global::System.Data.DataColumn("BoxDataReference", typeof(long), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnBoxDataReference);
+                this.columnMethod = new global::System.Data.DataColumn("Method", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMethod);
+                this.columnCode = new global::System.Data.DataColumn("Code", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCode);
+                this.columnAnchorTypeCode = new global::System.Data.DataColumn("AnchorTypeCode", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAnchorTypeCode);
+                this.columnImageId = new global::System.Data.DataColumn("ImageId", typeof(long), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnImageId);
+                this.columnSecondImageId = new global::System.Data.DataColumn("SecondImageId", typeof(long), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSecondImageId);
+                this.columnPosition = new global::System.Data.DataColumn("Position", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPosition);
+                this.columnSeries = new global::System.Data.DataColumn("Series", typeof(long), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSeries);
+                this.columnItemId = new global::System.Data.DataColumn("ItemId", typeof(long), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnItemId);
+                this.columnIsMovedDown = new global::System.Data.DataColumn("IsMovedDown", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIsMovedDown);
+                this.columnMaterial = new global::System.Data.DataColumn("Material", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMaterial);
+                this.columnCuringTime = new global::System.Data.DataColumn("CuringTime", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCuringTime);
                 this.PrimaryKey = new global::System.Data.DataColumn[] { this.columnDashID };
                 this.columnDashID.AllowDBNull = false;
             }
+        }
+        
+        /// <summary>
+        ///The family columns that the anchor and rebar catalogue loaders read from CategoryRow.
+        ///</summary>
+        public partial class CategoryRow {
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Method { get { return ((int)(this[this.table.MethodColumn])); } set { this[this.table.MethodColumn] = value; } }
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Code { get { return ((string)(this[this.table.FamilyCodeColumn])); } set { this[this.table.FamilyCodeColumn] = value; } }
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int AnchorTypeCode { get { return ((int)(this[this.table.AnchorTypeCodeColumn])); } set { this[this.table.AnchorTypeCodeColumn] = value; } }
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsRemarkNull() { return this.IsNull(this.table.AnchorTypeCodeColumn); }
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public long ImageId { get { return ((long)(this[this.table.ImageIdColumn])); } set { this[this.table.ImageIdColumn] = value; } }
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsVersionNull() { return this.IsNull(this.table.ImageIdColumn); }
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public long SecondImageId { get { return ((long)(this[this.table.SecondImageIdColumn])); } set { this[this.table.SecondImageIdColumn] = value; } }
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsStatusNull() { return this.IsNull(this.table.SecondImageIdColumn); }
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Position { get { return ((string)(this[this.table.PositionColumn])); } set { this[this.table.PositionColumn] = value; } }
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public long Series { get { return ((long)(this[this.table.SeriesColumn])); } set { this[this.table.SeriesColumn] = value; } }
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public long ItemId { get { return ((long)(this[this.table.ItemIdColumn])); } set { this[this.table.ItemIdColumn] = value; } }
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsMovedDown { get { return ((bool)(this[this.table.IsMovedDownColumn])); } set { this[this.table.IsMovedDownColumn] = value; } }
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Material { get { return ((bool)(this[this.table.MaterialColumn])); } set { this[this.table.MaterialColumn] = value; } }
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Label { get { return ((string)(this[this.table.LabelColumn])); } set { this[this.table.LabelColumn] = value; } }
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsLabelNull() { return this.IsNull(this.table.LabelColumn); }
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime ModifiedDate { get { return ((global::System.DateTime)(this[this.table.ModifiedDateColumn])); } set { this[this.table.ModifiedDateColumn] = value; } }
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsModifiedDateNull() { return this.IsNull(this.table.ModifiedDateColumn); }
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime CreatedDate { get { return ((global::System.DateTime)(this[this.table.CreatedDateColumn])); } set { this[this.table.CreatedDateColumn] = value; } }
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCreatedDateNull() { return this.IsNull(this.table.CreatedDateColumn); }
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int CuringTime { get { return ((int)(this[this.table.CuringTimeColumn])); } set { this[this.table.CuringTimeColumn] = value; } }
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNotes2Null() { return this.IsNull(this.table.Notes); }
         }
     }
 }

@@ -30,6 +30,7 @@ namespace Analysis.Section
         // Values the calculation reads and writes only under these names.
         public bool ggi;
         public double H2SZN5pvd, PTJ0XI9C8, sPPiWtVE9, TrTo30XNF;
+        public double CG0a5it7m, nI0fksYjp;
 
         /// <summary>
         /// Arrays are sized here and never grown: four section nodes and rebar layers, nine
@@ -129,6 +130,8 @@ namespace Analysis.Workspace
         public long ModalSeed;
         public JxA5dfqenmhwOQaaN1O.AnchorKind ModalResultSet;
         public int ModalFinalIndex;
+        // Pull-out group factor of the governing group, kept for the report.
+        public double ZpQtBHFnuc;
         /// <summary>
         /// Each call returns a fresh nine-element array of false; the loop only repeats the
         /// default.

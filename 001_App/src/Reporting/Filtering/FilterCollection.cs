@@ -553,14 +553,14 @@ namespace Reporting.Filtering
                             {
                                 // The icon is added just before the node, so Images.Count - 1 is
                                 // this icon's index.
-                                imageCollection.AddImage(vertSupport.GetIcon()); //add this item's image
+                                imageCollection.AddImage(vertSupport.GetFileIcon()); //add this item's image
                                 if (vertSupport.BeginFilterUpdate() <= 0)
                                 {
-                                    vertSupportNode = treeList.AppendNode(new object[] { vertSupport.Caption + (vertSupport.IsVertical() ? " (V)" : ""), 3, imageCollection.Images.Count - 1, "", item.Id, 0, 0, 0, vertSupport }, fabCodeParentNode);
+                                    vertSupportNode = treeList.AppendNode(new object[] { vertSupport.Caption + (vertSupport.GetUseSchema() ? " (V)" : ""), 3, imageCollection.Images.Count - 1, "", item.Id, 0, 0, 0, vertSupport }, fabCodeParentNode);
                                 }
                                 else
                                 {
-                                    vertSupportNode = treeList.AppendNode(new object[] { Provider().GetText(vertSupport.BeginFilterUpdate()) + (vertSupport.IsVertical() ? " (V)" : ""), 3, imageCollection.Images.Count - 1, "", item.Id, 0, 0, 0, vertSupport }, fabCodeParentNode);
+                                    vertSupportNode = treeList.AppendNode(new object[] { Provider().GetText(vertSupport.BeginFilterUpdate()) + (vertSupport.GetUseSchema() ? " (V)" : ""), 3, imageCollection.Images.Count - 1, "", item.Id, 0, 0, 0, vertSupport }, fabCodeParentNode);
                                 }
                             }
 
