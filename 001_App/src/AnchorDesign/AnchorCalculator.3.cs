@@ -116,8 +116,8 @@ namespace AnchorDesign {
                 // Both branches compute the same non-TR29 pry-out values. The TR29 pry-out is
                 // computed only when ghi is set.
                 if (state.ExtendedInput.IsModalValid) {
-                    for (group = 1; (group <= state.PryoutGroupCount); group = (group + 1)) {
-                        for (member = 1; (member <= state.ExtendedInput.ModalScratchI[(group - 1)]); member = (member + 1)) {
+                    for (group = 1; (group <= state.ExtendedInput.NodeCounter); group = (group + 1)) {
+                        for (member = 1; (member <= state.ExtendedInput.AnchorCountSide1[(group - 1)]); member = (member + 1)) {
                             anchorIndex = state.ExtendedInput.ElementDampingBlocks[(group - 1)][(member - 1)];
                             if ((anchor == anchorIndex)) {
                                 if (state.ExtendedInput.ModalFlags[(group - 1)]) {
@@ -131,8 +131,8 @@ namespace AnchorDesign {
                             }
                         }
                     }
-                    for (group = 1; (group <= state.PryoutTR29GroupCount); group = (group + 1)) {
-                        for (member = 1; (member <= state.ExtendedInput.ConstraintScratch[(group - 1)]); member = (member + 1)) {
+                    for (group = 1; (group <= state.ExtendedInput.SkylineSize); group = (group + 1)) {
+                        for (member = 1; (member <= state.ExtendedInput.AnchorCountSide2[(group - 1)]); member = (member + 1)) {
                             anchorIndex = state.ExtendedInput.ElementLoadBlocks[(group - 1)][(member - 1)];
                             if ((anchor == anchorIndex)) {
                                 if (state.ExtendedInput.FailedSteps[(group - 1)]) {
@@ -146,8 +146,8 @@ namespace AnchorDesign {
                     }
                 }
                 else {
-                    for (group = 1; (group <= state.PryoutGroupCount); group = (group + 1)) {
-                        for (member = 1; (member <= state.ExtendedInput.ModalScratchI[(group - 1)]); member = (member + 1)) {
+                    for (group = 1; (group <= state.ExtendedInput.NodeCounter); group = (group + 1)) {
+                        for (member = 1; (member <= state.ExtendedInput.AnchorCountSide1[(group - 1)]); member = (member + 1)) {
                             anchorIndex = state.ExtendedInput.ElementDampingBlocks[(group - 1)][(member - 1)];
                             if ((anchor == anchorIndex)) {
                                 if (state.ExtendedInput.ModalFlags[(group - 1)]) {

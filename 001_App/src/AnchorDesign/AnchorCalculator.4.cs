@@ -445,9 +445,6 @@ namespace AnchorDesign
             public double[] VMtYTemp;
 
             public int NrGruppe;
-            // Pry-out group counts that DesignAnchorPlate hands to ComputeAnchorUtilization.
-            public int PryoutGroupCount;
-            public int PryoutTR29GroupCount;
             public double[] CLinksMassgebend;
             public double[] CRechtsMassgebend;
             public double[] SMassgebend;

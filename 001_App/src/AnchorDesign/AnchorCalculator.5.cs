@@ -25,38 +25,21 @@ namespace AnchorDesign
         private static void DesignAnchorPlate(ref AnchorCalculator.AnchorState state)
         {
             // Values that only this step reads and writes.
-            double lB_CG0a5it7m = 0;
             double lB_QCtUh74ki = 0;
-            double lB_TCnGqwNGo = 0;
             double lB_bkZn9IVxc = 0;
             double lB_gjh = 0;
             double lB_hLttBjXdh = 0;
             double lB_uJshJqGbFI = 0;
             bool lE_FlagG = false;
-            int lE_IntValue11 = (int)state.ExtendedInput.ModalBending;
-            int lE_IntValue13 = (int)state.ExtendedInput.ModalWarping;
             int lE_IntValue14 = 0;
             int[] lE_IntVector02 = Array.ConvertAll(state.ExtendedInput.EnergyRatio, value => (int)value);
-            int[] lE_IntVector05 = Array.ConvertAll(state.ExtendedInput.ConstraintScratch, value => (int)value);
-            int[] lE_IntVector06 = Array.ConvertAll(state.ExtendedInput.ModalScratchI, value => (int)value);
             double[][] lE_RealMatrix01 = { new double[9], new double[9], new double[9], new double[9] };
             double[][] lE_RealMatrix02 = { new double[9], new double[9], new double[9], new double[9] };
             double lE_RealValue55 = 0;
-            double[] lE_RealVector35 = new double[9];
-            double[] lE_RealVector36 = new double[9];
-            double[] lE_RealVector37 = new double[9];
-            double[] lE_RealVector38 = new double[9];
-            double[] lE_RealVector39 = new double[9];
-            double[] lE_RealVector40 = new double[9];
-            double[] lE_RealVector46 = new double[9];
             double[] lE_RealVector65 = new double[9];
-            double[] lE_RealVector66 = new double[9];
-            double[] lE_RealVector69 = new double[9];
-            double[] lE_RealVector70 = new double[9];
             Shared.Biegtel lE_XKOYQbyJIc = default(Shared.Biegtel);
             double lE_gku = 0;
             double lE_gkx = 0;
-            double lE_h7EY47bf2B = 0;
             double lE_iBLhUSYpOW = 0;
             double lE_r9YY8sCKR9 = 0;
             double lS_ORKD49yHF = 0;
@@ -250,7 +233,7 @@ namespace AnchorDesign
                         state.LoadInput.SectionWeight = state.LoadInput.SectionDemand;
                     }
                     state.ExtendedInput.ModalBending = lS_ORKD49yHF;
-                    lE_h7EY47bf2B = 0;
+                    state.ExtendedInput.h7EY47bf2B = 0;
                     state.LoadInput.SectionNodeList[7] = lS_ORKD49yHF / (state.LoadInput.SectionWeight / state.GeneralInput.ShearArea);
                 }
                 else
@@ -281,7 +264,7 @@ namespace AnchorDesign
                             {
                                 state.LoadInput.SectionNodeList[7] = state.GeneralInput.StepMoments[i - 1] / (bendingResistance / state.GeneralInput.ShearArea);
                                 state.LoadInput.SectionWeight = bendingResistance;
-                                lE_h7EY47bf2B = Math.Abs(state.LoadInput.SectionBarSpacing[i - 1]);
+                                state.ExtendedInput.h7EY47bf2B = Math.Abs(state.LoadInput.SectionBarSpacing[i - 1]);
                                 state.ExtendedInput.ModalBending = state.GeneralInput.StepMoments[i - 1];
                             }
                         }
@@ -306,7 +289,7 @@ namespace AnchorDesign
                             {
                                 state.LoadInput.SectionNodeList[7] = state.GeneralInput.StepMoments[i - 1] / (bendingResistance / state.GeneralInput.ShearArea);
                                 state.LoadInput.SectionWeight = bendingResistance;
-                                lE_h7EY47bf2B = Math.Abs(state.GeneralInput.StepStrains[i - 1]);
+                                state.ExtendedInput.h7EY47bf2B = Math.Abs(state.GeneralInput.StepStrains[i - 1]);
                                 state.ExtendedInput.ModalBending = state.GeneralInput.StepMoments[i - 1];
                             }
                         }
@@ -370,35 +353,35 @@ namespace AnchorDesign
                 // A single anchor forms one cluster of one member, so grouping is skipped.
                 if (state.GeneralInput.NodeCount == 1)
                 {
-                    lE_IntValue11 = 1;
-                    lE_IntVector05[0] = 1;
+                    state.ExtendedInput.SkylineSize = 1;
+                    state.ExtendedInput.AnchorCountSide2[0] = 1;
                     state.ExtendedInput.ElementLoadBlocks[0][0] = 1;
                 }
                 else
                 {
                     state.KSteuer = 1;
-                    DowelDesign.DowelCalculator.BuildDowelGroups(state.LoadInput.SectionStrains, state.LoadInput.SectionStresses, state.GeneralInput.StepStrains, state.GeneralInput.StepMoments, lE_RealValue55, state.GeneralInput.NodeCount, state.KSteuer, ref lE_IntValue11, ref lE_IntVector05, ref state.ExtendedInput.ElementLoadBlocks);
+                    DowelDesign.DowelCalculator.BuildDowelGroups(state.LoadInput.SectionStrains, state.LoadInput.SectionStresses, state.GeneralInput.StepStrains, state.GeneralInput.StepMoments, lE_RealValue55, state.GeneralInput.NodeCount, state.KSteuer, ref state.ExtendedInput.SkylineSize, ref state.ExtendedInput.AnchorCountSide2, ref state.ExtendedInput.ElementLoadBlocks);
                 }
                 for (int i = 1; i <= 9; i++)
                 {
                     state.ExtendedInput.FailedSteps[i - 1] = false;
                 }
-                int pulloutGroupCount = lE_IntValue11;
+                int pulloutGroupCount = state.ExtendedInput.SkylineSize;
                 for (int group = 1; group <= pulloutGroupCount; group++)
                 {
                     // The base value is reset for each cluster because ComputeRowInterference and
                     // the three-edge case reduce it in place.
                     state.LoadInput.SectionMaterial = state.NorkpHerausziehenTR29Original;
-                    DowelDesign.DowelCalculator.FlagCrossingPairs(group, lE_IntVector05, state.ExtendedInput.ElementLoadBlocks, state.VLastX, state.VLastY, state.MomentX, state.MomentY, state.VLastXD1, state.VLastYD1, state.MomentXGroup1, state.MomentYGroup1, state.VLastXD2, state.VLastYD2, state.MomentXGroup2, state.MomentYGroup2, crossingLoadsX, crossingLoadsY, ref state.ExtendedInput.FailedSteps);
+                    DowelDesign.DowelCalculator.FlagCrossingPairs(group, state.ExtendedInput.AnchorCountSide2, state.ExtendedInput.ElementLoadBlocks, state.VLastX, state.VLastY, state.MomentX, state.MomentY, state.VLastXD1, state.VLastYD1, state.MomentXGroup1, state.MomentYGroup1, state.VLastXD2, state.VLastYD2, state.MomentXGroup2, state.MomentYGroup2, crossingLoadsX, crossingLoadsY, ref state.ExtendedInput.FailedSteps);
                     if (!state.ExtendedInput.FailedSteps[group - 1])
                     {
                         // gke = true marks group governance. It is reset if a per-anchor check
                         // later governs.
                         state.ExtendedInput.IsModalPrimary = true;
                         state.SteuerungSonderfallDreiRaender = 1;
-                        DowelDesign.DowelCalculator.EvaluateRowPattern(group, state.SteuerungSonderfallDreiRaender, state.XKoordinateC1, state.XKoordinateC3, state.YKoordinateC2, state.YKoordinateC4, lE_RealValue55, state.ExtendedInput.ModalStress, state.GeneralInput.MomentCapacity, state.GeneralInput.StepSize, state.GeneralInput.MinimumLoad, state.GeneralInput.MaximumLoad, state.GeneralInput.LoadIncrement, lE_IntVector05, state.ExtendedInput.ElementLoadBlocks, state.LoadInput.SectionStrains, state.LoadInput.SectionStresses, ref state.Hef_Strich, ref state.Scrn_Strich, ref state.Ccrn_Strich, ref state.LoadInput.SectionMaterial);
+                        DowelDesign.DowelCalculator.EvaluateRowPattern(group, state.SteuerungSonderfallDreiRaender, state.XKoordinateC1, state.XKoordinateC3, state.YKoordinateC2, state.YKoordinateC4, lE_RealValue55, state.ExtendedInput.ModalStress, state.GeneralInput.MomentCapacity, state.GeneralInput.StepSize, state.GeneralInput.MinimumLoad, state.GeneralInput.MaximumLoad, state.GeneralInput.LoadIncrement, state.ExtendedInput.AnchorCountSide2, state.ExtendedInput.ElementLoadBlocks, state.LoadInput.SectionStrains, state.LoadInput.SectionStresses, ref state.Hef_Strich, ref state.Scrn_Strich, ref state.Ccrn_Strich, ref state.LoadInput.SectionMaterial);
                         state.KSteuer = 1;
-                        DowelDesign.DowelCalculator.ComputeOverlapRatio(state.GeneralInput.StepStrains, state.LoadInput.SectionStrains, state.LoadInput.SectionStresses, state.GeneralInput.NodeCount, group, state.KSteuer, state.Scrn_Strich, state.Ccrn_Strich, state.XKoordinateC1, state.XKoordinateC3, state.YKoordinateC2, state.YKoordinateC4, lE_IntVector05, state.ExtendedInput.ElementLoadBlocks, ref state.LoadInput.SectionLoadX, ref state.LoadInput.SectionLoadY, ref lB_hLttBjXdh);
+                        DowelDesign.DowelCalculator.ComputeOverlapRatio(state.GeneralInput.StepStrains, state.LoadInput.SectionStrains, state.LoadInput.SectionStresses, state.GeneralInput.NodeCount, group, state.KSteuer, state.Scrn_Strich, state.Ccrn_Strich, state.XKoordinateC1, state.XKoordinateC3, state.YKoordinateC2, state.YKoordinateC4, state.ExtendedInput.AnchorCountSide2, state.ExtendedInput.ElementLoadBlocks, ref state.LoadInput.SectionLoadX, ref state.LoadInput.SectionLoadY, ref lB_hLttBjXdh);
                         double minX = 999999;
                         double minY = 999999;
                         double maxX = -999999;
@@ -411,7 +394,7 @@ namespace AnchorDesign
                         double loadCenterY = 0;
                         // anchorCount comes from grouping and is at least 1 for each listed
                         // cluster, which the division at line 347 needs.
-                        int anchorCount = lE_IntVector05[group - 1];
+                        int anchorCount = state.ExtendedInput.AnchorCountSide2[group - 1];
                         for (int k = 1; k <= anchorCount; k++)
                         {
                             int anchor = state.ExtendedInput.ElementLoadBlocks[group - 1][k - 1];
@@ -561,7 +544,7 @@ namespace AnchorDesign
                         {
                             state.Vorfaktor = 2.3;
                         }
-                        state.AnzahlDuebel = lE_IntVector05[group - 1];
+                        state.AnzahlDuebel = state.ExtendedInput.AnchorCountSide2[group - 1];
                         state.LeverArm = state.ExtendedInput.TimeFactor * state.ExtendedInput.DisplacementTolerance / (state.Vorfaktor * Math.Sqrt(state.Hef_Strich * state.ExtendedInput.ResidualTolerance));
                         // The basic group factor is √n − (√n − 1) × Zw^1.5, with a minimum of 1.
                         // For example, n = 4 and Zw = 1 give 1.
@@ -570,7 +553,7 @@ namespace AnchorDesign
                         {
                             state.GruppenfaktorNullPryoutTR29 = 1;
                         }
-                        DowelDesign.DowelCalculator.ComputeGapFromSelectedMask(state.GeneralInput.IsFailed, group, lE_IntVector05[group - 1], state.LoadInput.SectionStrains, state.LoadInput.SectionStresses, state.ExtendedInput.ElementLoadBlocks, state.Scrn_Strich, ref state.MittlererAchsabstand);
+                        DowelDesign.DowelCalculator.ComputeGapFromSelectedMask(state.GeneralInput.IsFailed, group, state.ExtendedInput.AnchorCountSide2[group - 1], state.LoadInput.SectionStrains, state.LoadInput.SectionStresses, state.ExtendedInput.ElementLoadBlocks, state.Scrn_Strich, ref state.MittlererAchsabstand);
                         // Reduces the group factor toward 1 as the mean spacing nears s_cr.
                         state.ExtendedInput.ZpQtBHFnuc = state.GruppenfaktorNullPryoutTR29 - Math.Sqrt(state.MittlererAchsabstand / state.Scrn_Strich) * (state.GruppenfaktorNullPryoutTR29 - 1);
                         if (state.ExtendedInput.ZpQtBHFnuc < 1)
@@ -579,19 +562,19 @@ namespace AnchorDesign
                         }
                         // The group resistance is the product of the base value, area ratio, edge
                         // factor, group factor, both eccentricity factors, gjk and UX2EDqXBC.
-                        lB_CG0a5it7m = state.LoadInput.SectionMaterial * lB_hLttBjXdh * state.GeneralInput.ZlbYnsVXF * state.ExtendedInput.ZpQtBHFnuc * state.LoadInput.CG0a5it7m * state.LoadInput.nI0fksYjp * state.GeneralInput.He4hX962gl * state.GeneralInput.UX2EDqXBC;
+                        state.GeneralInput.Damping = state.LoadInput.SectionMaterial * lB_hLttBjXdh * state.GeneralInput.ZlbYnsVXF * state.ExtendedInput.ZpQtBHFnuc * state.LoadInput.CG0a5it7m * state.LoadInput.nI0fksYjp * state.GeneralInput.He4hX962gl * state.GeneralInput.PoissonRatio;
                         // The components are stored per cluster so the governing cluster can be
                         // reported afterwards.
-                        lE_RealVector35[group - 1] = state.LoadInput.SectionMaterial;
-                        lE_RealVector36[group - 1] = state.LoadInput.SectionLoadX;
-                        lE_RealVector37[group - 1] = state.LoadInput.SectionLoadY;
-                        lE_RealVector38[group - 1] = state.GeneralInput.ZlbYnsVXF;
-                        lE_RealVector39[group - 1] = state.ExtendedInput.ZpQtBHFnuc;
-                        lE_RealVector40[group - 1] = state.LoadInput.CG0a5it7m;
+                        state.ExtendedInput.BaseResistanceSide2[group - 1] = state.LoadInput.SectionMaterial;
+                        state.ExtendedInput.ProjectedAreaSide2[group - 1] = state.LoadInput.SectionLoadX;
+                        state.ExtendedInput.ReferenceAreaSide2[group - 1] = state.LoadInput.SectionLoadY;
+                        state.ExtendedInput.EdgeFactorSide2[group - 1] = state.GeneralInput.ZlbYnsVXF;
+                        state.ExtendedInput.SustainedFactorSide2[group - 1] = state.ExtendedInput.ZpQtBHFnuc;
+                        state.ExtendedInput.EccentricityFactorSide2[group - 1] = state.LoadInput.CG0a5it7m;
                         state.ExtendedInput.ThermalRatio[group - 1] = state.LoadInput.nI0fksYjp;
-                        state.ExtendedInput.ElasticRatio[group - 1] = lB_CG0a5it7m;
-                        lB_TCnGqwNGo = Math.Sqrt(state.ParentCalculator.Square(sumLoadX) + state.ParentCalculator.Square(sumLoadY));
-                        state.ExtendedInput.WorkRatio[group - 1] = lB_TCnGqwNGo;
+                        state.ExtendedInput.ElasticRatio[group - 1] = state.GeneralInput.Damping;
+                        state.GeneralInput.BarSpacing = Math.Sqrt(state.ParentCalculator.Square(sumLoadX) + state.ParentCalculator.Square(sumLoadY));
+                        state.ExtendedInput.WorkRatio[group - 1] = state.GeneralInput.BarSpacing;
                         if (state.ExtendedInput.IsModalConverged)
                         {
                             // The seismic reduction is 0.85 for one anchor and 0.75 for groups. It
@@ -612,12 +595,12 @@ namespace AnchorDesign
                             state.ExtendedInput.IsModalPrimary = true;
                             state.ExtendedInput.ModalSectionWidth = state.Hef_Strich;
                             governingResistance = state.ExtendedInput.ElasticRatio[group - 1];
-                            governingBaseValue = lE_RealVector35[group - 1];
-                            governingArea = lE_RealVector36[group - 1];
-                            governingReferenceArea = lE_RealVector37[group - 1];
-                            governingAreaRatio = lE_RealVector36[group - 1] / lE_RealVector37[group - 1];
-                            governingEdgeFactor = lE_RealVector38[group - 1];
-                            governingFactorX = lE_RealVector40[group - 1];
+                            governingBaseValue = state.ExtendedInput.BaseResistanceSide2[group - 1];
+                            governingArea = state.ExtendedInput.ProjectedAreaSide2[group - 1];
+                            governingReferenceArea = state.ExtendedInput.ReferenceAreaSide2[group - 1];
+                            governingAreaRatio = state.ExtendedInput.ProjectedAreaSide2[group - 1] / state.ExtendedInput.ReferenceAreaSide2[group - 1];
+                            governingEdgeFactor = state.ExtendedInput.EdgeFactorSide2[group - 1];
+                            governingFactorX = state.ExtendedInput.EccentricityFactorSide2[group - 1];
                             governingFactorY = state.ExtendedInput.ThermalRatio[group - 1];
                             governingLoad = state.ExtendedInput.WorkRatio[group - 1];
                             governingSeismicFactor = state.ExtendedInput.PlasticRatio[group - 1];
@@ -629,7 +612,7 @@ namespace AnchorDesign
                         // member edges, is added to an integrator. GetWeightSumForId then returns
                         // that anchor's share of the projected area.
                         ElementIntegrator integrator = new ElementIntegrator();
-                        int anchorCount = lE_IntVector05[group - 1];
+                        int anchorCount = state.ExtendedInput.AnchorCountSide2[group - 1];
                         for (int k = 1; k <= anchorCount; k++)
                         {
                             int anchor = state.ExtendedInput.ElementLoadBlocks[group - 1][k - 1];
@@ -724,14 +707,14 @@ namespace AnchorDesign
                             // There is no group effect in the per-anchor check, so the group and
                             // eccentricity factors are fixed at 1.
                             state.ExtendedInput.ZpQtBHFnuc = 1;
-                            double resistance = state.LoadInput.SectionMaterial * areaRatio * edgeFactor * state.GeneralInput.He4hX962gl * state.GeneralInput.UX2EDqXBC;
+                            double resistance = state.LoadInput.SectionMaterial * areaRatio * edgeFactor * state.GeneralInput.He4hX962gl * state.GeneralInput.PoissonRatio;
                             state.ExtendedInput.ConfinementRatio[anchor - 1] = state.LoadInput.SectionMaterial;
                             state.ExtendedInput.ShrinkageRatio[anchor - 1] = projectedArea;
-                            lE_RealVector46[anchor - 1] = referenceArea;
+                            state.ExtendedInput.AnchorReferenceAreaSide2[anchor - 1] = referenceArea;
                             state.ExtendedInput.ModalScratchZ[anchor - 1] = edgeFactor;
                             state.ExtendedInput.ElementFlags[anchor - 1] = 1;
                             state.ExtendedInput.ModeShapeIndex[anchor - 1] = 1;
-                            lE_RealVector66[anchor - 1] = 1;
+                            state.ExtendedInput.AnchorCompressionFactorSide2[anchor - 1] = 1;
                             state.ExtendedInput.DisplacementRatio[anchor - 1] = resistance;
                             state.ExtendedInput.StiffnessRatio[anchor - 1] = resultantLoads[anchor - 1];
                             if (state.ExtendedInput.IsModalConverged)
@@ -759,11 +742,11 @@ namespace AnchorDesign
                                 governingResistance = state.ExtendedInput.DisplacementRatio[anchor - 1];
                                 governingBaseValue = state.ExtendedInput.ConfinementRatio[anchor - 1];
                                 governingArea = state.ExtendedInput.ShrinkageRatio[anchor - 1];
-                                governingReferenceArea = lE_RealVector46[anchor - 1];
-                                governingAreaRatio = state.ExtendedInput.ShrinkageRatio[anchor - 1] / lE_RealVector46[anchor - 1];
+                                governingReferenceArea = state.ExtendedInput.AnchorReferenceAreaSide2[anchor - 1];
+                                governingAreaRatio = state.ExtendedInput.ShrinkageRatio[anchor - 1] / state.ExtendedInput.AnchorReferenceAreaSide2[anchor - 1];
                                 governingEdgeFactor = state.ExtendedInput.ModalScratchZ[anchor - 1];
                                 governingFactorX = state.ExtendedInput.ModeShapeIndex[anchor - 1];
-                                governingFactorY = lE_RealVector66[anchor - 1];
+                                governingFactorY = state.ExtendedInput.AnchorCompressionFactorSide2[anchor - 1];
                                 governingLoad = state.ExtendedInput.StiffnessRatio[anchor - 1];
                                 governingSeismicFactor = state.ExtendedInput.ForceRatio[anchor - 1];
                             }
@@ -781,34 +764,34 @@ namespace AnchorDesign
             }
             if (state.GeneralInput.NodeCount == 1)
             {
-                lE_IntValue13 = 1;
-                lE_IntVector06[0] = 1;
+                state.ExtendedInput.NodeCounter = 1;
+                state.ExtendedInput.AnchorCountSide1[0] = 1;
                 state.ExtendedInput.ElementDampingBlocks[0][0] = 1;
             }
             else
             {
                 state.KSteuer = 1;
-                DowelDesign.DowelCalculator.BuildDowelGroups(state.LoadInput.SectionStrains, state.LoadInput.SectionStresses, state.GeneralInput.StepStrains, state.GeneralInput.StepMoments, state.GeneralInput.Oqfhq83bTP, state.GeneralInput.NodeCount, state.KSteuer, ref lE_IntValue13, ref lE_IntVector06, ref state.ExtendedInput.ElementDampingBlocks);
+                DowelDesign.DowelCalculator.BuildDowelGroups(state.LoadInput.SectionStrains, state.LoadInput.SectionStresses, state.GeneralInput.StepStrains, state.GeneralInput.StepMoments, state.GeneralInput.Oqfhq83bTP, state.GeneralInput.NodeCount, state.KSteuer, ref state.ExtendedInput.NodeCounter, ref state.ExtendedInput.AnchorCountSide1, ref state.ExtendedInput.ElementDampingBlocks);
             }
             for (int i = 1; i <= 9; i++)
             {
                 state.ExtendedInput.ModalFlags[i - 1] = false;
             }
-            int pryoutGroupCount = lE_IntValue13;
+            int pryoutGroupCount = state.ExtendedInput.NodeCounter;
             for (int group = 1; group <= pryoutGroupCount; group++)
             {
                 // The pry-out base value is reset for each cluster because the steps below change
                 // it in place.
                 state.LoadInput.SectionMaterial = state.NorkcPryoutOriginal;
-                DowelDesign.DowelCalculator.FlagCrossingPairs(group, lE_IntVector06, state.ExtendedInput.ElementDampingBlocks, state.VLastX, state.VLastY, state.MomentX, state.MomentY, state.VLastXD1, state.VLastYD1, state.MomentXGroup1, state.MomentYGroup1, state.VLastXD2, state.VLastYD2, state.MomentXGroup2, state.MomentYGroup2, crossingLoadsX, crossingLoadsY, ref state.ExtendedInput.ModalFlags);
+                DowelDesign.DowelCalculator.FlagCrossingPairs(group, state.ExtendedInput.AnchorCountSide1, state.ExtendedInput.ElementDampingBlocks, state.VLastX, state.VLastY, state.MomentX, state.MomentY, state.VLastXD1, state.VLastYD1, state.MomentXGroup1, state.MomentYGroup1, state.VLastXD2, state.VLastYD2, state.MomentXGroup2, state.MomentYGroup2, crossingLoadsX, crossingLoadsY, ref state.ExtendedInput.ModalFlags);
                 if (!state.ExtendedInput.ModalFlags[group - 1])
                 {
                     state.ExtendedInput.IsModalPrimary = true;
                     // Unlike pull-out (flag 1), the three-edge special case is off here.
                     state.SteuerungSonderfallDreiRaender = 0;
-                    DowelDesign.DowelCalculator.EvaluateRowPattern(group, state.SteuerungSonderfallDreiRaender, state.XKoordinateC1, state.XKoordinateC3, state.YKoordinateC2, state.YKoordinateC4, state.GeneralInput.Oqfhq83bTP, state.GeneralInput.i9MhWTZFMv, state.GeneralInput.MomentCapacity, state.GeneralInput.StepSize, state.GeneralInput.MinimumLoad, state.GeneralInput.MaximumLoad, state.GeneralInput.LoadIncrement, lE_IntVector06, state.ExtendedInput.ElementDampingBlocks, state.LoadInput.SectionStrains, state.LoadInput.SectionStresses, ref state.Hef_Strich, ref state.Scrn_Strich, ref state.Ccrn_Strich, ref state.LoadInput.SectionMaterial);
+                    DowelDesign.DowelCalculator.EvaluateRowPattern(group, state.SteuerungSonderfallDreiRaender, state.XKoordinateC1, state.XKoordinateC3, state.YKoordinateC2, state.YKoordinateC4, state.GeneralInput.Oqfhq83bTP, state.GeneralInput.i9MhWTZFMv, state.GeneralInput.MomentCapacity, state.GeneralInput.StepSize, state.GeneralInput.MinimumLoad, state.GeneralInput.MaximumLoad, state.GeneralInput.LoadIncrement, state.ExtendedInput.AnchorCountSide1, state.ExtendedInput.ElementDampingBlocks, state.LoadInput.SectionStrains, state.LoadInput.SectionStresses, ref state.Hef_Strich, ref state.Scrn_Strich, ref state.Ccrn_Strich, ref state.LoadInput.SectionMaterial);
                     state.KSteuer = 1;
-                    DowelDesign.DowelCalculator.ComputeOverlapRatio(state.GeneralInput.StepStrains, state.LoadInput.SectionStrains, state.LoadInput.SectionStresses, state.GeneralInput.NodeCount, group, state.KSteuer, state.Scrn_Strich, state.Ccrn_Strich, state.XKoordinateC1, state.XKoordinateC3, state.YKoordinateC2, state.YKoordinateC4, lE_IntVector06, state.ExtendedInput.ElementDampingBlocks, ref state.LoadInput.SectionLoadX, ref state.LoadInput.SectionLoadY, ref lB_hLttBjXdh);
+                    DowelDesign.DowelCalculator.ComputeOverlapRatio(state.GeneralInput.StepStrains, state.LoadInput.SectionStrains, state.LoadInput.SectionStresses, state.GeneralInput.NodeCount, group, state.KSteuer, state.Scrn_Strich, state.Ccrn_Strich, state.XKoordinateC1, state.XKoordinateC3, state.YKoordinateC2, state.YKoordinateC4, state.ExtendedInput.AnchorCountSide1, state.ExtendedInput.ElementDampingBlocks, ref state.LoadInput.SectionLoadX, ref state.LoadInput.SectionLoadY, ref lB_hLttBjXdh);
                     double minX = 999999;
                     double minY = 999999;
                     double maxX = -999999;
@@ -819,7 +802,7 @@ namespace AnchorDesign
                     state.ShearUtilizationY = 0;
                     double loadCenterX = 0;
                     double loadCenterY = 0;
-                    int anchorCount = lE_IntVector06[group - 1];
+                    int anchorCount = state.ExtendedInput.AnchorCountSide1[group - 1];
                     for (int k = 1; k <= anchorCount; k++)
                     {
                         int anchor = state.ExtendedInput.ElementDampingBlocks[group - 1][k - 1];
@@ -944,7 +927,7 @@ namespace AnchorDesign
                         state.LoadInput.nI0fksYjp = 1;
                     }
                     // The pry-out group resistance has no group factor, unlike pull-out.
-                    lB_CG0a5it7m = state.LoadInput.SectionMaterial * lB_hLttBjXdh * state.GeneralInput.ZlbYnsVXF * state.LoadInput.CG0a5it7m * state.LoadInput.nI0fksYjp * state.GeneralInput.He4hX962gl * state.GeneralInput.UX2EDqXBC;
+                    state.GeneralInput.Damping = state.LoadInput.SectionMaterial * lB_hLttBjXdh * state.GeneralInput.ZlbYnsVXF * state.LoadInput.CG0a5it7m * state.LoadInput.nI0fksYjp * state.GeneralInput.He4hX962gl * state.GeneralInput.PoissonRatio;
                     // For the f2wYldGIfF and dimension pairs listed here, a fixed base value
                     // scaled by √(strength ratio) replaces the computed one. That ratio is
                     // relative to class 25. An unlisted class leaves strengthFactor at 0 and the
@@ -985,11 +968,11 @@ namespace AnchorDesign
                             }
                             if (state.GeneralInput.ShearCapacity == 10 && state.GeneralInput.MomentCapacity == 39)
                             {
-                                lB_CG0a5it7m = strengthFactor * 12 * lB_hLttBjXdh * state.GeneralInput.ZlbYnsVXF * state.LoadInput.CG0a5it7m * state.LoadInput.nI0fksYjp * state.GeneralInput.He4hX962gl * state.GeneralInput.UX2EDqXBC;
+                                state.GeneralInput.Damping = strengthFactor * 12 * lB_hLttBjXdh * state.GeneralInput.ZlbYnsVXF * state.LoadInput.CG0a5it7m * state.LoadInput.nI0fksYjp * state.GeneralInput.He4hX962gl * state.GeneralInput.PoissonRatio;
                             }
                             if (state.GeneralInput.ShearCapacity == 20 && state.GeneralInput.MomentCapacity == 80)
                             {
-                                lB_CG0a5it7m = strengthFactor * 68.7 * lB_hLttBjXdh * state.GeneralInput.ZlbYnsVXF * state.LoadInput.CG0a5it7m * state.LoadInput.nI0fksYjp * state.GeneralInput.He4hX962gl * state.GeneralInput.UX2EDqXBC;
+                                state.GeneralInput.Damping = strengthFactor * 68.7 * lB_hLttBjXdh * state.GeneralInput.ZlbYnsVXF * state.LoadInput.CG0a5it7m * state.LoadInput.nI0fksYjp * state.GeneralInput.He4hX962gl * state.GeneralInput.PoissonRatio;
                             }
                         }
                     }
@@ -999,9 +982,9 @@ namespace AnchorDesign
                     state.ExtendedInput.ModalScratchF[group - 1] = state.GeneralInput.ZlbYnsVXF;
                     state.ExtendedInput.ModalScratchG[group - 1] = state.LoadInput.CG0a5it7m;
                     state.ExtendedInput.ModalScratchH[group - 1] = state.LoadInput.nI0fksYjp;
-                    state.ExtendedInput.ArcLengthScratch[group - 1] = lB_CG0a5it7m;
-                    lB_TCnGqwNGo = Math.Sqrt(state.ParentCalculator.Square(sumLoadX) + state.ParentCalculator.Square(sumLoadY));
-                    state.ExtendedInput.IncrementScratch[group - 1] = lB_TCnGqwNGo;
+                    state.ExtendedInput.ArcLengthScratch[group - 1] = state.GeneralInput.Damping;
+                    state.GeneralInput.BarSpacing = Math.Sqrt(state.ParentCalculator.Square(sumLoadX) + state.ParentCalculator.Square(sumLoadY));
+                    state.ExtendedInput.IncrementScratch[group - 1] = state.GeneralInput.BarSpacing;
                     if (state.ExtendedInput.IsModalConverged)
                     {
                         state.ExtendedInput.ArcLengthFactor[group - 1] = state.GeneralInput.NodeCount <= 1 ? 0.85 : 0.75;
@@ -1035,7 +1018,7 @@ namespace AnchorDesign
                 else
                 {
                     ElementIntegrator integrator = new ElementIntegrator();
-                    int anchorCount = lE_IntVector06[group - 1];
+                    int anchorCount = state.ExtendedInput.AnchorCountSide1[group - 1];
                     for (int k = 1; k <= anchorCount; k++)
                     {
                         int anchor = state.ExtendedInput.ElementDampingBlocks[group - 1][k - 1];
@@ -1125,7 +1108,7 @@ namespace AnchorDesign
                         {
                             edgeFactor = 1;
                         }
-                        double resistance = state.LoadInput.SectionMaterial * areaRatio * edgeFactor * state.GeneralInput.He4hX962gl * state.GeneralInput.UX2EDqXBC;
+                        double resistance = state.LoadInput.SectionMaterial * areaRatio * edgeFactor * state.GeneralInput.He4hX962gl * state.GeneralInput.PoissonRatio;
                         if (lE_IntValue14 == 3298)
                         {
                             if ((state.GeneralInput.ShearCapacity == 10 && state.GeneralInput.MomentCapacity == 39) || (state.GeneralInput.ShearCapacity == 20 && state.GeneralInput.MomentCapacity == 80))
@@ -1162,11 +1145,11 @@ namespace AnchorDesign
                                 }
                                 if (state.GeneralInput.ShearCapacity == 10 && state.GeneralInput.MomentCapacity == 39)
                                 {
-                                    resistance = strengthFactor * 12 * areaRatio * edgeFactor * state.GeneralInput.He4hX962gl * state.GeneralInput.UX2EDqXBC;
+                                    resistance = strengthFactor * 12 * areaRatio * edgeFactor * state.GeneralInput.He4hX962gl * state.GeneralInput.PoissonRatio;
                                 }
                                 if (state.GeneralInput.ShearCapacity == 20 && state.GeneralInput.MomentCapacity == 80)
                                 {
-                                    resistance = strengthFactor * 68.7 * areaRatio * edgeFactor * state.GeneralInput.He4hX962gl * state.GeneralInput.UX2EDqXBC;
+                                    resistance = strengthFactor * 68.7 * areaRatio * edgeFactor * state.GeneralInput.He4hX962gl * state.GeneralInput.PoissonRatio;
                                 }
                             }
                         }
@@ -1174,8 +1157,8 @@ namespace AnchorDesign
                         state.ExtendedInput.ModalScratchL[anchor - 1] = projectedArea;
                         state.ExtendedInput.ModalScratchM[anchor - 1] = referenceArea;
                         state.ExtendedInput.ModalScratchN[anchor - 1] = edgeFactor;
-                        lE_RealVector69[anchor - 1] = 1;
-                        lE_RealVector70[anchor - 1] = 1;
+                        state.ExtendedInput.AnchorEccentricityFactorSide1[anchor - 1] = 1;
+                        state.ExtendedInput.AnchorCompressionFactorSide1[anchor - 1] = 1;
                         state.ExtendedInput.ModalScratchX[anchor - 1] = resistance;
                         state.ExtendedInput.ModalScratchR[anchor - 1] = resultantLoads[anchor - 1];
                         if (state.ExtendedInput.IsModalConverged)
@@ -1206,8 +1189,8 @@ namespace AnchorDesign
                             governingReferenceArea = state.ExtendedInput.ModalScratchM[anchor - 1];
                             governingAreaRatio = governingArea / governingReferenceArea;
                             governingEdgeFactor = state.ExtendedInput.ModalScratchN[anchor - 1];
-                            governingFactorX = lE_RealVector69[anchor - 1];
-                            governingFactorY = lE_RealVector70[anchor - 1];
+                            governingFactorX = state.ExtendedInput.AnchorEccentricityFactorSide1[anchor - 1];
+                            governingFactorY = state.ExtendedInput.AnchorCompressionFactorSide1[anchor - 1];
                             governingLoad = state.ExtendedInput.ModalScratchR[anchor - 1];
                             governingSeismicFactor = state.ExtendedInput.ModalScratchU[anchor - 1];
                             state.ExtendedInput.HasModalDamping = true;
@@ -1218,7 +1201,7 @@ namespace AnchorDesign
 
             // Writes back the governing pull-out or pry-out values. These overwrite scratch fields
             // used during the loops.
-            lB_CG0a5it7m = governingResistance;
+            state.GeneralInput.Damping = governingResistance;
             state.LoadInput.SectionMaterial = governingBaseValue;
             state.LoadInput.SectionLoadX = governingArea;
             state.LoadInput.SectionLoadY = governingReferenceArea;
@@ -1226,7 +1209,7 @@ namespace AnchorDesign
             state.GeneralInput.ZlbYnsVXF = governingEdgeFactor;
             state.LoadInput.CG0a5it7m = governingFactorX;
             state.LoadInput.nI0fksYjp = governingFactorY;
-            lB_TCnGqwNGo = governingLoad;
+            state.GeneralInput.BarSpacing = governingLoad;
             lE_gku = governingSeismicFactor;
             // Edge distances for edges 1–4. A value above 999998.9 means there is no edge, and
             // that edge is skipped.
@@ -1941,12 +1924,8 @@ namespace AnchorDesign
                 }
             }
 
-            // The utilisation step reads the group tables from the workspace, which holds them
-            // as doubles.
-            state.ExtendedInput.ModalBending = lE_IntValue11;
-            state.ExtendedInput.ModalWarping = lE_IntValue13;
-            state.ExtendedInput.ConstraintScratch = Array.ConvertAll(lE_IntVector05, value => (double)value);
-            state.ExtendedInput.ModalScratchI = Array.ConvertAll(lE_IntVector06, value => (double)value);
+            // The utilisation step and the load report read the per-edge group counts from the
+            // workspace, which holds them as doubles.
             state.ExtendedInput.EnergyRatio = Array.ConvertAll(lE_IntVector02, value => (double)value);
         }
     }

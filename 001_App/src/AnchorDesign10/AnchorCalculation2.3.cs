@@ -545,7 +545,7 @@ namespace AnchorDesign10
                         }
                         // The group resistance is the product of the base value, area ratio, edge
                         // factor, group factor, both eccentricity factors, gjk and UX2EDqXBC.
-                        state.BaseInput.CG0a5it7m = state.SecondaryInput.RealValue26 * state.BaseInput.hLttBjXdh * state.BaseInput.ZlbYnsVXF * state.ExtendedInput.ZpQtBHFnuc * state.SecondaryInput.CG0a5it7m * state.SecondaryInput.nI0fksYjp * state.BaseInput.gjk * state.BaseInput.UX2EDqXBC;
+                        state.BaseInput.CG0a5it7m = state.SecondaryInput.RealValue26 * state.BaseInput.hLttBjXdh * state.BaseInput.ZlbYnsVXF * state.ExtendedInput.ZpQtBHFnuc * state.SecondaryInput.CG0a5it7m * state.SecondaryInput.nI0fksYjp * state.BaseInput.gjk * state.BaseInput.RealValue03;
                         // The components are stored per cluster so the governing cluster can be
                         // reported afterwards.
                         state.ExtendedInput.RealVector35[group - 1] = state.SecondaryInput.RealValue26;
@@ -690,7 +690,7 @@ namespace AnchorDesign10
                             // There is no group effect in the per-anchor check, so the group and
                             // eccentricity factors are fixed at 1.
                             state.ExtendedInput.ZpQtBHFnuc = 1;
-                            double resistance = state.SecondaryInput.RealValue26 * areaRatio * edgeFactor * state.BaseInput.gjk * state.BaseInput.UX2EDqXBC;
+                            double resistance = state.SecondaryInput.RealValue26 * areaRatio * edgeFactor * state.BaseInput.gjk * state.BaseInput.RealValue03;
                             state.ExtendedInput.RealVector44[anchor - 1] = state.SecondaryInput.RealValue26;
                             state.ExtendedInput.RealVector45[anchor - 1] = projectedArea;
                             state.ExtendedInput.RealVector46[anchor - 1] = referenceArea;
@@ -910,7 +910,7 @@ namespace AnchorDesign10
                         state.SecondaryInput.nI0fksYjp = 1;
                     }
                     // The pry-out group resistance has no group factor, unlike pull-out.
-                    state.BaseInput.CG0a5it7m = state.SecondaryInput.RealValue26 * state.BaseInput.hLttBjXdh * state.BaseInput.ZlbYnsVXF * state.SecondaryInput.CG0a5it7m * state.SecondaryInput.nI0fksYjp * state.BaseInput.gjk * state.BaseInput.UX2EDqXBC;
+                    state.BaseInput.CG0a5it7m = state.SecondaryInput.RealValue26 * state.BaseInput.hLttBjXdh * state.BaseInput.ZlbYnsVXF * state.SecondaryInput.CG0a5it7m * state.SecondaryInput.nI0fksYjp * state.BaseInput.gjk * state.BaseInput.RealValue03;
                     // For the f2wYldGIfF and dimension pairs listed here, a fixed base value
                     // scaled by √(strength ratio) replaces the computed one. That ratio is
                     // relative to class 25. An unlisted class leaves strengthFactor at 0 and the
@@ -951,11 +951,11 @@ namespace AnchorDesign10
                             }
                             if (state.BaseInput.RealValue42 == 10 && state.BaseInput.RealValue41 == 39)
                             {
-                                state.BaseInput.CG0a5it7m = strengthFactor * 12 * state.BaseInput.hLttBjXdh * state.BaseInput.ZlbYnsVXF * state.SecondaryInput.CG0a5it7m * state.SecondaryInput.nI0fksYjp * state.BaseInput.gjk * state.BaseInput.UX2EDqXBC;
+                                state.BaseInput.CG0a5it7m = strengthFactor * 12 * state.BaseInput.hLttBjXdh * state.BaseInput.ZlbYnsVXF * state.SecondaryInput.CG0a5it7m * state.SecondaryInput.nI0fksYjp * state.BaseInput.gjk * state.BaseInput.RealValue03;
                             }
                             if (state.BaseInput.RealValue42 == 20 && state.BaseInput.RealValue41 == 80)
                             {
-                                state.BaseInput.CG0a5it7m = strengthFactor * 68.7 * state.BaseInput.hLttBjXdh * state.BaseInput.ZlbYnsVXF * state.SecondaryInput.CG0a5it7m * state.SecondaryInput.nI0fksYjp * state.BaseInput.gjk * state.BaseInput.UX2EDqXBC;
+                                state.BaseInput.CG0a5it7m = strengthFactor * 68.7 * state.BaseInput.hLttBjXdh * state.BaseInput.ZlbYnsVXF * state.SecondaryInput.CG0a5it7m * state.SecondaryInput.nI0fksYjp * state.BaseInput.gjk * state.BaseInput.RealValue03;
                             }
                         }
                     }
@@ -1091,7 +1091,7 @@ namespace AnchorDesign10
                         {
                             edgeFactor = 1;
                         }
-                        double resistance = state.SecondaryInput.RealValue26 * areaRatio * edgeFactor * state.BaseInput.gjk * state.BaseInput.UX2EDqXBC;
+                        double resistance = state.SecondaryInput.RealValue26 * areaRatio * edgeFactor * state.BaseInput.gjk * state.BaseInput.RealValue03;
                         if (state.ExtendedInput.IntValue14 == 3298)
                         {
                             if ((state.BaseInput.RealValue42 == 10 && state.BaseInput.RealValue41 == 39) || (state.BaseInput.RealValue42 == 20 && state.BaseInput.RealValue41 == 80))
@@ -1128,11 +1128,11 @@ namespace AnchorDesign10
                                 }
                                 if (state.BaseInput.RealValue42 == 10 && state.BaseInput.RealValue41 == 39)
                                 {
-                                    resistance = strengthFactor * 12 * areaRatio * edgeFactor * state.BaseInput.gjk * state.BaseInput.UX2EDqXBC;
+                                    resistance = strengthFactor * 12 * areaRatio * edgeFactor * state.BaseInput.gjk * state.BaseInput.RealValue03;
                                 }
                                 if (state.BaseInput.RealValue42 == 20 && state.BaseInput.RealValue41 == 80)
                                 {
-                                    resistance = strengthFactor * 68.7 * areaRatio * edgeFactor * state.BaseInput.gjk * state.BaseInput.UX2EDqXBC;
+                                    resistance = strengthFactor * 68.7 * areaRatio * edgeFactor * state.BaseInput.gjk * state.BaseInput.RealValue03;
                                 }
                             }
                         }

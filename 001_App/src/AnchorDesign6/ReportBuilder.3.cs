@@ -123,8 +123,8 @@ namespace AnchorDesign6
 				outputString += FillFiveValues(FillPlainValue(pryoutCheck.V_Pryout.ToString(FirstUnitOutput().PrecisionForce)), FillPlainValue(pryoutCheck.UtilizationPryout() > 1 ? Resources2.StringTable.DecodeString(1034012) : Resources2.StringTable.DecodeString(1033986)), FillPlainValue(pryoutCheck.Vrkc_Pryout.ToString(FirstUnitOutput().PrecisionForce) + Resources2.StringTable.DecodeString(1034024) + pryoutCheck.UtilizationTensionSum().RealValue04.ToString(Resources2.StringTable.DecodeString(1034030))), Resources2.StringTable.DecodeString(1034038), FillPlainValue((pryoutCheck.Vrkc_Pryout / pryoutCheck.UtilizationTensionSum().RealValue04).ToString(FirstUnitOutput().PrecisionForce)));
             }
 
-			// The anchor count comes from the input, not from the computed factors object.
-			outputString += FillThreeValues(FillPlainValue(Resources2.StringTable.DecodeString(1034044)), FillPlainValue(Resources2.StringTable.DecodeString(1034050)), FillPlainValue(pryoutCheck.GetInput().CountA.ToString(Resources2.StringTable.DecodeString(1034056))));
+			// The pry-out factor k comes from the input, not from the computed factors object.
+			outputString += FillThreeValues(FillPlainValue(Resources2.StringTable.DecodeString(1034044)), FillPlainValue(Resources2.StringTable.DecodeString(1034050)), FillPlainValue(pryoutCheck.GetInput().RealValue03.ToString(Resources2.StringTable.DecodeString(1034056))));
 			// Every factor label takes its alternate text when pry-out governs (FlagH) or the
 			// anchor is not bonded (FlagF). This condition is repeated in each of the following rows and must stay the
 			// same in all of them.
@@ -142,9 +142,9 @@ namespace AnchorDesign6
 			{
 				outputString += FillThreeValues(FillOptionalValues(Resources2.StringTable.DecodeString(1034380), "", Resources2.StringTable.DecodeString(1034396)), FillPlainValue(Resources2.StringTable.DecodeString(1034406)), FillPlainValue(pryoutCheck.GetFactors().FlagH ? Resources2.StringTable.DecodeString(1034412) : pryoutCheck.GetFactors().ZpQtBHFnuc.ToString(FirstUnitOutput().PrecisionPsi)));
             }
-            else if (pryoutCheck.GetInput().UX2EDqXBC > 0)
+            else if (pryoutCheck.GetInput().RealValue03 > 0)
             {
-                outputString += FillThreeValues(FillOptionalValues(Resources2.StringTable.DecodeString(1034418), "", Resources2.StringTable.DecodeString(1034434)), FillPlainValue(Resources2.StringTable.DecodeString(1034448)), FillPlainValue(pryoutCheck.GetInput().UX2EDqXBC.ToString(FirstUnitOutput().PrecisionPsi)));
+                outputString += FillThreeValues(FillOptionalValues(Resources2.StringTable.DecodeString(1034418), "", Resources2.StringTable.DecodeString(1034434)), FillPlainValue(Resources2.StringTable.DecodeString(1034448)), FillPlainValue(pryoutCheck.GetInput().RealValue03.ToString(FirstUnitOutput().PrecisionPsi)));
             }
 
             return outputString;

@@ -47,9 +47,9 @@ namespace AnchorDesign6
                 head += FillFiveValues(FillOptionalValues(StringTable.DecodeString(1034910), check.GetGeometry().IsModalSecondary ? StringTable.DecodeString(1034916) : "", StringTable.DecodeString(1034922)), FillPlainValue(check.UtilizationPryout() > 1 ? StringTable.DecodeString(1034956) : StringTable.DecodeString(1034930)), FillOptionalValues(StringTable.DecodeString(1034968), "", StringTable.DecodeString(1034974)) + FillOptionalValues(StringTable.DecodeString(1034988), "", StringTable.DecodeString(1035006)), StringTable.DecodeString(1035016), FillOptionalValues(StringTable.DecodeString(1035022), "", StringTable.DecodeString(1035028)));
                 head += FillFiveValues(FillPlainValue(check.V_Pryout.ToString(FirstUnitOutput().PrecisionForce)), FillPlainValue(check.UtilizationPryout() > 1 ? StringTable.DecodeString(1035068) : StringTable.DecodeString(1035042)), FillPlainValue(check.Vrkc_Pryout.ToString(FirstUnitOutput().PrecisionForce) + StringTable.DecodeString(1035080) + check.UtilizationTensionSum().SectionInertia.ToString(StringTable.DecodeString(1035086))), StringTable.DecodeString(1035094), FillPlainValue((check.Vrkc_Pryout / check.UtilizationTensionSum().SectionInertia).ToString(FirstUnitOutput().PrecisionForce)));
             }
-            // Anchor count (NodeCount) taken from the input, formatted with its own pattern instead of a unit
+            // Pry-out factor k taken from the input, formatted with its own pattern instead of a unit
             // precision.
-            head += FillThreeValues(FillPlainValue(StringTable.DecodeString(1035100)), FillPlainValue(StringTable.DecodeString(1035106)), FillPlainValue(check.GetInput().NodeCount.ToString(StringTable.DecodeString(1035112))));
+            head += FillThreeValues(FillPlainValue(StringTable.DecodeString(1035100)), FillPlainValue(StringTable.DecodeString(1035106)), FillPlainValue(check.GetInput().PoissonRatio.ToString(StringTable.DecodeString(1035112))));
             // Each geometry row picks between two label texts: the first when pry-out governs
             // (HasModalDamping) or the anchor is not bonded (IsModalValid), the second only for a
             // bonded anchor whose pull-out values govern.
@@ -73,9 +73,9 @@ namespace AnchorDesign6
                 // factor.
                 head += FillThreeValues(FillOptionalValues(StringTable.DecodeString(1035436), "", StringTable.DecodeString(1035452)), FillPlainValue(StringTable.DecodeString(1035462)), FillPlainValue(check.GetGeometry().HasModalDamping ? StringTable.DecodeString(1035468) : check.GetGeometry().ZpQtBHFnuc.ToString(FirstUnitOutput().PrecisionPsi)));
             }
-            else if (check.GetInput().UX2EDqXBC > 0)
+            else if (check.GetInput().PoissonRatio > 0)
             {
-                head += FillThreeValues(FillOptionalValues(StringTable.DecodeString(1035474), "", StringTable.DecodeString(1035490)), FillPlainValue(StringTable.DecodeString(1035504)), FillPlainValue(check.GetInput().UX2EDqXBC.ToString(FirstUnitOutput().PrecisionPsi)));
+                head += FillThreeValues(FillOptionalValues(StringTable.DecodeString(1035474), "", StringTable.DecodeString(1035490)), FillPlainValue(StringTable.DecodeString(1035504)), FillPlainValue(check.GetInput().PoissonRatio.ToString(FirstUnitOutput().PrecisionPsi)));
             }
             return head;
         }
@@ -128,9 +128,9 @@ namespace AnchorDesign6
             head += FillThreeValues(FillOptionalValues(StringTable.DecodeString(1036246), "", StringTable.DecodeString(1036262)), FillPlainValue(StringTable.DecodeString(1036278)), FillPlainValue(calculation.GetInput().JhKh5rokoq.ToString(FirstUnitOutput().PrecisionPsi)));
             head += FillThreeValues(FillOptionalValues(StringTable.DecodeString(1036284), "", StringTable.DecodeString(1036300)), FillPlainValue(StringTable.DecodeString(1036316)), FillPlainValue(calculation.GetInput().gjk.ToString(FirstUnitOutput().PrecisionPsi)));
             // Only a positive extra distance adds a row; this section has no custom-value branch.
-            if (calculation.GetInput().UX2EDqXBC > 0)
+            if (calculation.GetInput().RealValue03 > 0)
             {
-                head += FillThreeValues(FillOptionalValues(StringTable.DecodeString(1036322), "", StringTable.DecodeString(1036338)), FillPlainValue(StringTable.DecodeString(1036352)), FillPlainValue(calculation.GetInput().UX2EDqXBC.ToString(FirstUnitOutput().PrecisionPsi)));
+                head += FillThreeValues(FillOptionalValues(StringTable.DecodeString(1036322), "", StringTable.DecodeString(1036338)), FillPlainValue(StringTable.DecodeString(1036352)), FillPlainValue(calculation.GetInput().RealValue03.ToString(FirstUnitOutput().PrecisionPsi)));
             }
             return head;
         }

@@ -61,9 +61,9 @@ namespace AnchorDesign6
             report += FillThreeValues(FillOptionalValues(Resources2.StringTable.DecodeString(1037170), "", Resources2.StringTable.DecodeString(1037186)), FillPlainValue(Resources2.StringTable.DecodeString(1037196)), FillPlainValue(shearEntry.GetInput().kDZh4PaIUr.ToString(FirstUnitOutput().PrecisionPsi)));
             // The supplementary factor row appears only when the value is strictly positive. A
             // zero or negative value leaves the row out.
-            if (shearEntry.GetInput().UX2EDqXBC > 0.0)
+            if (shearEntry.GetInput().PoissonRatio > 0.0)
             {
-                report += FillThreeValues(FillOptionalValues(Resources2.StringTable.DecodeString(1037202), "", Resources2.StringTable.DecodeString(1037218)), FillPlainValue(Resources2.StringTable.DecodeString(1037232)), FillPlainValue(shearEntry.GetInput().UX2EDqXBC.ToString(FirstUnitOutput().PrecisionPsi)));
+                report += FillThreeValues(FillOptionalValues(Resources2.StringTable.DecodeString(1037202), "", Resources2.StringTable.DecodeString(1037218)), FillPlainValue(Resources2.StringTable.DecodeString(1037232)), FillPlainValue(shearEntry.GetInput().PoissonRatio.ToString(FirstUnitOutput().PrecisionPsi)));
             }
             return report;
         }

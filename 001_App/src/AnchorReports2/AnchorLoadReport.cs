@@ -355,7 +355,7 @@ namespace AnchorReports2 {
                     einzelDuebelG.AddRow("", StringTable.DecodeString(1088272));
                     einzelDuebelG.AddItem(StringTable.DecodeString(1088284) + Z.UtilizationTensionSum().SectionCover.ToString(StringTable.DecodeString(1088294)));
                     einzelDuebelG.AddItem(StringTable.DecodeString(1088302) + UnitConversions.ToPoundForce(Z.UtilizationTensionSum().SectionPerimeter, Z.UnitOutput).ToString(Z.UnitOutput.PrecisionMoment));
-                    einzelDuebelG.AddItem(StringTable.DecodeString(1088326) + UnitConversions.NormalizeToPoundForce(Z.GetGeometry().MaxHorizontalForce, Z.UnitOutput).ToString(Z.UnitOutput.PrecisionForce));
+                    einzelDuebelG.AddItem(StringTable.DecodeString(1088326) + UnitConversions.NormalizeToPoundForce(Z.GetGeometry().h7EY47bf2B, Z.UnitOutput).ToString(Z.UnitOutput.PrecisionForce));
                     einzelDuebelG.AddItem(StringTable.DecodeString(1088360) + UnitConversions.NormalizeToPoundForce(Z.GetInput().ShearStrainLimit, Z.UnitOutput).ToString(Z.UnitOutput.PrecisionForce));
                     einzelDuebelG.AddItem(StringTable.DecodeString(1088370) + Z.GetInput().SteelArea.ToString(StringTable.DecodeString(1088378)));
                     einzelDuebelG.AddItem(StringTable.DecodeString(1088386));

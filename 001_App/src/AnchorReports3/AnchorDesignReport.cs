@@ -188,14 +188,14 @@ namespace AnchorReports3 {
             // Steel
             productValueCell.Text = steel.Caption;
 
-            // The logo depends on the module. The anchor module uses GetManufacturer and the rebar
+            // The logo depends on the module. The anchor module uses GetGeometry and the rebar
             // module uses Manufacturer_ModulRebar. An undefined module, an unknown manufacturer or
             // an unknown module throws, so a new gallery code needs a case in both lists.
             switch (ReportModel().Details) {
                 case Catalog3.AnchorKind.Undefined:
                     throw new ArgumentOutOfRangeException(StringTable.DecodeString(1069378));
                 case Catalog3.AnchorKind.Anchor:
-                    switch (ReportModel().GetManufacturer()) {
+                    switch (ReportModel().GetGeometry()) {
                         case GalleryItemCode.hilti_HAS:
                             logoPictureBox.Image = AppPaths.LoadImage(StringTable.DecodeString(1069414));
                             break;
@@ -651,14 +651,14 @@ namespace AnchorReports3 {
                     double thickB, thickN;
                     switch (ReportModel().DesignMethod) {
                         case DesignMethod2.ETAG:
-                            thickN = Layout().Results.EtagResult(ResultKind.ResultIndex.B3, false).Member().TensionThickness;
-                            thickB = Layout().Results.EtagResult(ResultKind.ResultIndex.B6, false).Member().ShearThickness;
+                            thickN = Layout().TextSource.FindMaxTensionEntry(ResultKind.ResultIndex.B3, false).Member().TensionThickness;
+                            thickB = Layout().TextSource.FindMaxTensionEntry(ResultKind.ResultIndex.B6, false).Member().ShearThickness;
                             break;
 
                         case DesignMethod2.TCR:
                         case DesignMethod2.TCREOTA:
-                            thickN = Layout().Results.TcrResult(ResultKind.ResultIndex.B3, false).Member().TcrTensionThickness;
-                            thickB = Layout().Results.TcrResult(ResultKind.ResultIndex.B6, false).Member().TcrShearThickness;
+                            thickN = Layout().TextSource.FindMaxShearEntry(ResultKind.ResultIndex.B3, false).Member().TcrTensionThickness;
+                            thickB = Layout().TextSource.FindMaxShearEntry(ResultKind.ResultIndex.B6, false).Member().TcrShearThickness;
                             break;
 
                         default:
@@ -789,31 +789,31 @@ namespace AnchorReports3 {
                 CleaningPreference cleaning;
                 if (ReportModel().DesignMethod == DesignMethod2.ETAG) {
                     if (ReportModel().LoadIsSeismic) {
-                        cleaning = Layout().Results.EtagCleaning().Seismic();
+                        cleaning = Layout().TextSource.TensionResults().GetBandC();
                     } else {
                         switch (ReportModel().ConcreteState) {
                             case ConcreteStateKind.noncracked_concrete:
-                                cleaning = Layout().Results.EtagCleaning().Uncracked();
+                                cleaning = Layout().TextSource.TensionResults().GetBandA();
                                 break;
 
                             default:
                                 // Every concrete state other than noncracked uses the cracked
                                 // cleaning result.
-                                cleaning = Layout().Results.EtagCleaning().Cracked();
+                                cleaning = Layout().TextSource.TensionResults().GetBandB();
                                 break;
                         }
                     }
                 } else if (ReportModel().DesignMethod == DesignMethod2.TCR || ReportModel().DesignMethod == DesignMethod2.TCREOTA) {
                     if (ReportModel().LoadIsSeismic) {
-                        cleaning = Layout().Results.TcrCleaning().Seismic();
+                        cleaning = Layout().TextSource.ShearResults().GetUpperCurve();
                     } else {
                         switch (ReportModel().ConcreteState) {
                             case ConcreteStateKind.noncracked_concrete:
-                                cleaning = Layout().Results.TcrCleaning().Uncracked();
+                                cleaning = Layout().TextSource.ShearResults().GetLowerCurve();
                                 break;
 
                             default:
-                                cleaning = Layout().Results.TcrCleaning().Cracked();
+                                cleaning = Layout().TextSource.ShearResults().GetBaseCurve();
                                 break;
                         }
                     }
@@ -964,7 +964,7 @@ namespace AnchorReports3 {
             switch (ReportModel().DesignMethod) {
                 case DesignMethod2.ETAG:
                     // The temperature row is hidden when the primary exposure lists no temperature
-                    // ranges. TCR and TCREOTA read their ranges from GetTcrTemperatureRange
+                    // ranges. TCR and TCREOTA read their ranges from GetTemperatureRangeAux
                     // instead of TemperatureRange.
                     if (annexA.GetPrimaryExposure().Schedule.Count > 0) {
                         temperatureValueCell.Text = DataSource().GetText(21476L) + StringTable.DecodeString(1072038) + DataSource().GetText(21475L) + StringTable.DecodeString(1072046) + ReportModel().TemperatureRange.ShortTime + StringTable.DecodeString(1072056) + DataSource().GetText(21474L) + StringTable.DecodeString(1072070) + ReportModel().TemperatureRange.LongTime;
@@ -977,7 +977,7 @@ namespace AnchorReports3 {
                 case DesignMethod2.TCR:
                 case DesignMethod2.TCREOTA:
                     if (annexA.GetPrimaryExposure().Schedule.Count > 0) {
-                        temperatureValueCell.Text = DataSource().GetText(21476L) + StringTable.DecodeString(1072080) + DataSource().GetText(21475L) + StringTable.DecodeString(1072088) + ReportModel().GetTcrTemperatureRange().ShortTime + StringTable.DecodeString(1072098) + DataSource().GetText(21474L) + StringTable.DecodeString(1072112) + ReportModel().GetTcrTemperatureRange().LongTime;
+                        temperatureValueCell.Text = DataSource().GetText(21476L) + StringTable.DecodeString(1072080) + DataSource().GetText(21475L) + StringTable.DecodeString(1072088) + ReportModel().GetTemperatureRangeAux().ShortTime + StringTable.DecodeString(1072098) + DataSource().GetText(21474L) + StringTable.DecodeString(1072112) + ReportModel().GetTemperatureRangeAux().LongTime;
                     } else {
                         temperatureRow.Visible = false;
                     }
@@ -1082,12 +1082,12 @@ namespace AnchorReports3 {
                         double depthWithConcretSurface;
                         switch (ReportModel().DesignMethod) {
                             case DesignMethod2.ETAG:
-                                depthWithConcretSurface = Layout().Results.EtagResult(ResultKind.ResultIndex.A, false).Geometry().Depth;
+                                depthWithConcretSurface = Layout().TextSource.FindMaxTensionEntry(ResultKind.ResultIndex.A, false).Geometry().Depth;
                                 break;
 
                             case DesignMethod2.TCR:
                             case DesignMethod2.TCREOTA:
-                                depthWithConcretSurface = Layout().Results.TcrResult(ResultKind.ResultIndex.A, false).Geometry().TcrDepth;
+                                depthWithConcretSurface = Layout().TextSource.FindMaxShearEntry(ResultKind.ResultIndex.A, false).Geometry().TcrDepth;
                                 break;
 
                             default:

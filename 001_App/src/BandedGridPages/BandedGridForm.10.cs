@@ -276,11 +276,11 @@ namespace BandedGridPages
         private string GetDocumentName(long id)
         {
             var record = masterdata.FirstTable.SingleOrDefault(
-                (row) => { return row.id == id; });
+                (row) => { return row.Id == id; });
 
             return
                 record != null ? 
-                    record.name : string.Empty;
+                    record.Name : string.Empty;
         }
 
         /// <summary>

@@ -13,9 +13,9 @@ namespace BandedGridPages {
 			internal static readonly PredicateCache Instance = new PredicateCache ();
 
 			[MethodImpl( MethodImplOptions.NoInlining )]
-			internal bool MatchesStateValue (Masterdata.MasterdataDataSet.MasterdataRow3 r) {
-				// True only for rows whose EighthCount equals 3.
-				return r.EighthCount.Equals (3);
+			internal bool MatchesStateValue (Masterdata.MasterdataDataSet.MasterdataRow4 r) {
+				// True only for rows whose SeventhCount equals 3.
+				return r.SeventhCount.Equals (3);
 			}
 		}
 
@@ -28,10 +28,10 @@ namespace BandedGridPages {
 			}
 
 			[MethodImpl( MethodImplOptions.NoInlining )]
-			internal bool MatchesFamily (Masterdata.MasterdataDataSet.DetailRow al) {
+			internal bool MatchesFamily (Masterdata.MasterdataDataSet.MasterdataRow2 al) {
 				// The family field must be set first, or this throws. Equals on a boxed value is
 				// false when the two values differ in type, even if they are numerically equal.
-				return al.Total.Equals (family.Key);
+				return al.Total.Equals (family.MasterId);
 			}
 		}
 
@@ -44,9 +44,9 @@ namespace BandedGridPages {
 			}
 
 			[MethodImpl( MethodImplOptions.NoInlining )]
-			internal bool MatchesFamilyKey (Masterdata.MasterdataDataSet.DetailRow al) {
+			internal bool MatchesFamilyKey (Masterdata.MasterdataDataSet.MasterdataRow2 al) {
 				// Same rule as MatchesFamily: the family field must be set first, or this throws.
-				return al.Total.Equals (family.Key);
+				return al.Total.Equals (family.MasterId);
 			}
 		}
 
@@ -397,7 +397,7 @@ namespace BandedGridPages {
 			}
 
 			[MethodImpl( MethodImplOptions.NoInlining )]
-			internal bool MatchesRecordId (Masterdata.MasterdataDataSet.RecordRow m) {
+			internal bool MatchesRecordId (Masterdata.MasterdataDataSet.ExtraRow m) {
 				return m.Id == Id;
 			}
 		}
@@ -521,7 +521,7 @@ namespace BandedGridPages {
 			}
 
 			[MethodImpl( MethodImplOptions.NoInlining )]
-			internal bool MatchesRecordIdValue (Masterdata.MasterdataDataSet.RecordRow m) {
+			internal bool MatchesRecordIdValue (Masterdata.MasterdataDataSet.ExtraRow m) {
 				// The Id field defaults to 0 until assigned, so an unset lookup matches only rows
 				// whose Id is 0.
 				return m.Id.Equals (Id);

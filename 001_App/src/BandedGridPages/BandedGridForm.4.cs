@@ -325,7 +325,7 @@ public partial class BandedGridForm : DevExpress.XtraEditors.XtraForm, IToolTipH
             // The separator is read once per family and used for every item description below.
             string separator = StringTable.DecodeString(1203536);
 
-            foreach (MasterdataDataSet.DetailRow item in TypedTableBaseExtensions.Where(masterdata.TenthTable, new Func<MasterdataDataSet.DetailRow, bool>(familyFilter.Matches)))
+            foreach (MasterdataDataSet.MasterdataRow2 item in TypedTableBaseExtensions.Where(masterdata.TenthTable, new Func<MasterdataDataSet.MasterdataRow2, bool>(familyFilter.Matches)))
             {
                 AnchorFilter anchorFilter = new()
                 {
@@ -334,30 +334,30 @@ public partial class BandedGridForm : DevExpress.XtraEditors.XtraForm, IToolTipH
 
                 AnchorInfo anchorInfo = new()
                 {
-                    anchorType = anchorFilter.anchor.IQthK6Zk1v
+                    anchorType = anchorFilter.anchor.Kind
                 };
 
                 string description;
 
-                description = anchorFilter.anchor.lKxhrvmhTM;
+                description = anchorFilter.anchor.Description;
                 // The code and notes are appended only when present, each behind the separator, so
                 // an empty part leaves no dangling separator.
                 description += anchorFilter.anchor.Code.Equals(StringTable.DecodeString(1203588)) ? StringTable.DecodeString(1203598) : separator + anchorFilter.anchor.Code;
-                description += anchorFilter.anchor.ShsiwxCaK() ? string.Empty : separator + anchorFilter.anchor.Notes;
+                description += anchorFilter.anchor.IsNotesNull() ? string.Empty : separator + anchorFilter.anchor.Notes;
 
-                _ = anchorFilter.anchor.XZbhTovy1Q;
+                _ = anchorFilter.anchor.Quantity;
 
                 string values = string.Empty;
 
                 // Kind 0 shows a single value, kind 1 two values joined; other kinds, or missing
                 // inputs, leave the text empty. Invariant culture keeps the decimal point
                 // independent of the user's locale.
-                if (anchorInfo.anchorType == 0 && !anchorFilter.anchor.e3Wvj8HGV())
+                if (anchorInfo.anchorType == 0 && !anchorFilter.anchor.IsMarginNull())
                 {
                     values = anchorFilter.anchor.Margin.ToString(CultureInfo.InvariantCulture);
                 }
 
-                if (anchorInfo.anchorType == 1 && !anchorFilter.anchor.gFY6utJfZ() && !anchorFilter.anchor.jXpG4SbXj())
+                if (anchorInfo.anchorType == 1 && !anchorFilter.anchor.IsRatioNull() && !anchorFilter.anchor.IsScoreNull())
                 {
                     values = anchorFilter.anchor.Ratio.ToString(CultureInfo.InvariantCulture) + StringTable.DecodeString(1203632) + anchorFilter.anchor.Score.ToString(CultureInfo.InvariantCulture);
                 }
@@ -366,7 +366,7 @@ public partial class BandedGridForm : DevExpress.XtraEditors.XtraForm, IToolTipH
                 // to exactly one item row; that failure reaches the caller's catch.
                 MasterdataDataSet.ItemRow itemRow = Enumerable.Single(masterdata.Items, new Func<MasterdataDataSet.ItemRow, bool>(anchorFilter.Matches));
                 DataRow dataRow = result.NewRow();
-                dataRow[StringTable.DecodeString(1203638)] = familyFilter.family.GQ91oeYtj;
+                dataRow[StringTable.DecodeString(1203638)] = familyFilter.family.Title2;
                 // Missing rank, offset and priority are stored as -1 so the column always holds a
                 // number.
                 dataRow[StringTable.DecodeString(1203666)] = familyFilter.family.IsRankNull() ? -1 : familyFilter.family.Rank;
@@ -376,9 +376,9 @@ public partial class BandedGridForm : DevExpress.XtraEditors.XtraForm, IToolTipH
                 dataRow[StringTable.DecodeString(1203726)] = familyFilter.family.IsStartDateNull() ? string.Empty : DateTimeFormats.ToCompactDateText(familyFilter.family.StartDate);
                 dataRow[StringTable.DecodeString(1203754)] = itemRow.Label;
                 dataRow[StringTable.DecodeString(1203774)] = itemRow.Position;
-                dataRow[StringTable.DecodeString(1203814)] = familyFilter.family.GQ91oeYtj + StringTable.DecodeString(1203840) + itemRow.Label;
-                dataRow[StringTable.DecodeString(1203846)] = anchorFilter.anchor.t09fHSrE6() ? -1 : anchorFilter.anchor.Offset;
-                dataRow[StringTable.DecodeString(1203882)] = anchorFilter.anchor.w0PyjtOZi() ? -1 : anchorFilter.anchor.Priority;
+                dataRow[StringTable.DecodeString(1203814)] = familyFilter.family.Title2 + StringTable.DecodeString(1203840) + itemRow.Label;
+                dataRow[StringTable.DecodeString(1203846)] = anchorFilter.anchor.IsOffsetNull() ? -1 : anchorFilter.anchor.Offset;
+                dataRow[StringTable.DecodeString(1203882)] = anchorFilter.anchor.IsPriorityNull() ? -1 : anchorFilter.anchor.Priority;
                 dataRow[StringTable.DecodeString(1203906)] = description;
                 dataRow[StringTable.DecodeString(1203918)] = values;
                 dataRow[StringTable.DecodeString(1203928)] = familyFilter.family.Level;

@@ -38,21 +38,21 @@ namespace BandedGridPages
 
             // Flagged families are skipped. The sort runs before the filter, so their order among
             // the kept families does not change.
-            foreach (var family in masterdata.SixteenthTable.OrderBy(x => x.TLWBnqIK1()).Where(x => !x.zbw4qk27C()))
+            foreach (var family in masterdata.SixteenthTable.OrderBy(x => x.Sort).Where(x => !x.IsHidden))
             {
                 // Only entries whose group key equals the family's key are listed, so a family
                 // with no entries produces no rows. Rows come out in family order, then entry
                 // order within each family.
-                foreach (var entry in masterdata.uuoBool9p.OrderBy(x => x.CL9z5muvZ()).Where(x => x.TD0hLZFOA() == false && x.zbw4qk27C() == false && x.DUyQaUOYV == family.ikq))
+                foreach (var entry in masterdata.uuoBool9p.OrderBy(x => x.Sort).Where(x => x.IsIdNull() == false && x.IsHidden == false && x.TypeId == family.Id))
                 {
                     var row = table.NewRow();
                     row[StringTable.DecodeString(1204360)] = family.Title;
                     // A null quantity is stored as -1 so the cell always holds a number. Readers
                     // of this column must treat -1 as "no quantity".
-                    row[StringTable.DecodeString(1204386)] = family.IsQuantityNull() ? -1 : family.UvexPnDOU;
-                    row[StringTable.DecodeString(1204422)] = family.jXpG4SbXj() ? string.Empty : App.Formatting.DateTimeFormats.ToCompactDateText(family.ExpiresOn);
-                    row[StringTable.DecodeString(1204450)] = entry.TD0hLZFOA() ? -1 : entry.ikq;
-                    row[StringTable.DecodeString(1204474)] = entry.nsOhhhuq0w;
+                    row[StringTable.DecodeString(1204386)] = family.IsQuantityNull() ? -1 : family.Quantity;
+                    row[StringTable.DecodeString(1204422)] = family.IsExpiresOnNull() ? string.Empty : App.Formatting.DateTimeFormats.ToCompactDateText(family.ExpiresOn);
+                    row[StringTable.DecodeString(1204450)] = entry.IsIdNull() ? -1 : entry.Id;
+                    row[StringTable.DecodeString(1204474)] = entry.Name;
                     row[StringTable.DecodeString(1204486)] = family.Sort;
                     table.Rows.Add(row);
                 }
@@ -174,16 +174,16 @@ namespace BandedGridPages
 
                 // These queries are deferred. Each one runs twice, once for Any and once for the
                 // loop, so it reflects the table at each of those moments.
-                var primaryFamilies = this.masterdata.SecondTable.OrderBy(x => x.Ty1WmMPas)
-                    .Where(x => x.zbw4qk27C() == false);
+                var primaryFamilies = this.masterdata.SecondTable.OrderBy(x => x.SortIndex)
+                    .Where(x => x.IsEnabled == false);
 
                 // The secondary list filters on a different flag than the primary list, even
                 // though both come from the same table.
-                var secondaryFamilies = this.masterdata.SecondTable.OrderBy(x => x.Ty1WmMPas)
-                    .Where(x => x.OLJNDolLt == false);
+                var secondaryFamilies = this.masterdata.SecondTable.OrderBy(x => x.SortIndex)
+                    .Where(x => x.IsLocked == false);
 
-                var families = this.masterdata.SixteenthTable.OrderBy(x => x.TLWBnqIK1())
-                    .Where(x => x.zbw4qk27C() == false);
+                var families = this.masterdata.SixteenthTable.OrderBy(x => x.Sort)
+                    .Where(x => x.IsHidden == false);
 
                 summary.AppendLine(StringTable.DecodeString(1205164));
                 summary.AppendLine();
@@ -203,9 +203,9 @@ namespace BandedGridPages
                     {
                         // The count covers every matching record in the table, with no flag filter
                         // applied.
-                        var count = this.masterdata.TenthTable.Count(x => x.Xy7UVNwoK == family.ikq);
+                        var count = this.masterdata.TenthTable.Count(x => x.SourceId == family.MasterId);
 
-                        summary.AppendLine(string.Format(StringTable.DecodeString(1205698), index, family.GQ91oeYtj, count));
+                        summary.AppendLine(string.Format(StringTable.DecodeString(1205698), index, family.Title2, count));
                         index++;
                     }
 
@@ -221,9 +221,9 @@ namespace BandedGridPages
 
                     foreach (var family in secondaryFamilies)
                     {
-                        var count = this.masterdata.TenthTable.Count(x => x.e6PHa96YHNHHTK == family.ikq);
+                        var count = this.masterdata.TenthTable.Count(x => x.Serial == family.MasterId);
 
-                        summary.AppendLine(string.Format(StringTable.DecodeString(1205864), index, family.GQ91oeYtj, count));
+                        summary.AppendLine(string.Format(StringTable.DecodeString(1205864), index, family.Title2, count));
                         index++;
                     }
 
@@ -239,7 +239,7 @@ namespace BandedGridPages
                     {
                         // This counts all entries of the family, including flagged ones that the
                         // family table above leaves out.
-                        var count = this.masterdata.uuoBool9p.Count(x => x.DUyQaUOYV == family.ikq);
+                        var count = this.masterdata.uuoBool9p.Count(x => x.TypeId == family.Id);
 
                         summary.AppendLine(string.Format(StringTable.DecodeString(1206004), index, family.Title, count));
                         index++;

@@ -271,7 +271,6 @@ namespace SimulationModels
 		public double tQY6dcucE;
 		public double ubYlkdmD2;
 		public double uJshJqGbFI;
-		public double UX2EDqXBC;
 		public double VWJ3sPsbo;
 		public double WNPgXJRZ4;
 		public double xMVhBka7mP;

@@ -791,6 +791,7 @@ namespace Masterdata {
             public MasterdataDataTable() {
                 this.BeginInit();
                 this.InitializeColumns();
+                this.InitDetailColumns();
                 this.EndInit();
             }
 

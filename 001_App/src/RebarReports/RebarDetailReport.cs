@@ -420,7 +420,7 @@ namespace RebarReports
                 // Without a remark the remark block is hidden and both note blocks are moved up to
                 // take its place; 350 matches the remark's own top, and the 70 gap between the two
                 // note blocks is the same as in the designer layout (420 to 490).
-                if (string.IsNullOrWhiteSpace(ReportModel().GetRemark()))
+                if (string.IsNullOrWhiteSpace(ReportModel().Tag))
                 {
                     remarkText.Visible = false;
                     designNotesText.Top = 350;
@@ -445,7 +445,7 @@ namespace RebarReports
 
                     // The remark was already found not blank above, so Split returns at least one
                     // element and the loop always runs.
-                    string[] Texte = ReportModel().GetRemark()?.Split(stringSeparators, StringSplitOptions.None);
+                    string[] Texte = ReportModel().Tag?.Split(stringSeparators, StringSplitOptions.None);
                     foreach (var Text in Texte)
                     {
                         bemTexthtmlbuilder.AddItem(Text).RenderWithFooter();

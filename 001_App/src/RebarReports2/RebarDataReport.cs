@@ -155,21 +155,21 @@ namespace RebarReports2
 
             // The trailing spaces pad the label so the value does not sit right against it.
             cellProductLabel.Text = DataSource().GetText(21455L /* Product:*/) + "             ";
-            cellProduct.Text = _RebarData.Finish.ProductName();
+            cellProduct.Text = _RebarData.Finish.Category();
             // All five address lines are always joined with ", ", so empty lines leave consecutive
             // separators in the output.
-            cellAddress.Text = string.Format("    {0}, {1}, {2}, {3}, {4}", _RebarData.Finish.AddressLine1(), _RebarData.Finish.AddressLine2(), _RebarData.Finish.AddressLine3(), _RebarData.Finish.AddressLine4(), _RebarData.Finish.AddressLine5());
+            cellAddress.Text = string.Format("    {0}, {1}, {2}, {3}, {4}", _RebarData.Finish.Description(), _RebarData.Finish.Source(), _RebarData.Finish.Tag(), _RebarData.Finish.Comment(), _RebarData.Finish.Path());
 
             cellManufacturerLabel.Text = DataSource().GetText(21371L /* Manufacturer:*/) + "    ";
-            cellManufacturer.Text = _RebarData.Finish.ManufacturerName();
+            cellManufacturer.Text = _RebarData.Finish.Owner();
             // Quantity and UnitCost are passed to GetText as text ids here; the values are not
             // printed directly.
             cellReference.Text = DataSource().GetText(_RebarData.Quantity);
             cellDescription.Text = DataSource().GetText(_RebarData.UnitCost);
 
-            // Each diameter code has its own bar image. A new code needs a case here, otherwise
+            // Each maker code (the Finish's Id) has its own bar image. A new code needs a case here, otherwise
             // the report throws.
-            switch (_RebarData.Finish.DiameterCode())
+            switch ((GalleryItemCode)_RebarData.Finish.Id())
             {
                 case GalleryItemCode.d8:
                     pictureRebar.Image = AppPaths.LoadImage(StringTable.DecodeString(1063524));

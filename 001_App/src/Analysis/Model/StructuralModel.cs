@@ -44,7 +44,7 @@ namespace Analysis.Model
         public double kDZh4PaIUr, n07qWLo5g, nFwCnkihu, nMhkrs6cF, nOshhpTaey, o4thxk8s35, Oqfhq83bTP, P8OWBgdvG;
         public double paJhNTI64U, QbBypFm4J, qFMhKcfXUG, rlehlQ2jXP, sHO8u0EIs, SNSfZ84r8;
         public double TrTo30XNF, twaheDY6eB, VHLSAmKGm, xr7raZ8Hk;
-        public double KP8hF5RFev, UX2EDqXBC, ZlbYnsVXF;
+        public double KP8hF5RFev, ZlbYnsVXF;
         public bool gfp, gga, KZcdXb3Mf;
 
         /// <summary>

@@ -130,8 +130,12 @@ namespace Analysis.Workspace
         public long ModalSeed;
         public JxA5dfqenmhwOQaaN1O.AnchorKind ModalResultSet;
         public int ModalFinalIndex;
-        // Pull-out group factor of the governing group, kept for the report.
-        public double ZpQtBHFnuc;
+        // Pull-out group factor of the governing group and the dowel shear of the load report.
+        public double ZpQtBHFnuc, h7EY47bf2B;
+        // Pull-out (side 2) and pry-out (side 1) values per group or anchor, kept for the report.
+        public double[] BaseResistanceSide2, ProjectedAreaSide2, ReferenceAreaSide2, EdgeFactorSide2, SustainedFactorSide2, EccentricityFactorSide2;
+        public double[] AnchorReferenceAreaSide2, AnchorCompressionFactorSide2, AnchorEccentricityFactorSide1, AnchorCompressionFactorSide1;
+        public int[] AnchorCountSide2, AnchorCountSide1;
         /// <summary>
         /// Each call returns a fresh nine-element array of false; the loop only repeats the
         /// default.
@@ -288,6 +292,18 @@ namespace Analysis.Workspace
             ModalWeights = new double[5];
             ModalFactors = new double[5];
             ModalFlags = new bool[9];
+            BaseResistanceSide2 = new double[9];
+            ProjectedAreaSide2 = new double[9];
+            ReferenceAreaSide2 = new double[9];
+            EdgeFactorSide2 = new double[9];
+            SustainedFactorSide2 = new double[9];
+            EccentricityFactorSide2 = new double[9];
+            AnchorReferenceAreaSide2 = new double[9];
+            AnchorCompressionFactorSide2 = new double[9];
+            AnchorEccentricityFactorSide1 = new double[9];
+            AnchorCompressionFactorSide1 = new double[9];
+            AnchorCountSide2 = new int[9];
+            AnchorCountSide1 = new int[9];
 
 			// History rows and ModalScratchAB share the outer length of four, so one loop bound
 			// covers them all; changing any outer size means splitting this loop.

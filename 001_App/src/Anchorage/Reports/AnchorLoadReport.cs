@@ -449,7 +449,7 @@ namespace Anchorage.Reports {
           HSI.AddItem(Resources2.StringTable.DecodeString(1079164));
           HSI.AddRow("", Resources2.StringTable.DecodeString(1079170) + seismicSuffix);
 
-          HSI.AddItem(Resources2.StringTable.DecodeString(1079182) + Units.UnitConversions.NormalizeToPoundForce(calc.GetGeometry().nethifUQNI[section][i], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
+          HSI.AddItem(Resources2.StringTable.DecodeString(1079182) + Units.UnitConversions.NormalizeToPoundForce(calc.GetGeometry().EnergyHistory[section][i], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
           HSI.AddItem(Resources2.StringTable.DecodeString(1079192) + Units.UnitConversions.NormalizeToMetric(Units.UnitConversions.NormalizeToMetric(calc.GetGeometry().DampingHistory[section][i], ReportModel().Unit), ReportModel().Unit).ToString(ReportModel().Unit.PrecisionArea));
           HSI.AddItem(Resources2.StringTable.DecodeString(1079218) + Units.UnitConversions.NormalizeToMetric(Units.UnitConversions.NormalizeToMetric(calc.GetGeometry().ForceHistory[section][i], ReportModel().Unit), ReportModel().Unit).ToString(ReportModel().Unit.PrecisionArea));
           HSI.AddItem(Resources2.StringTable.DecodeString(1079228) + calc.GetGeometry().DisplacementHistory[section][i].ToString(ReportModel().Unit.PrecisionPsi));
@@ -457,7 +457,7 @@ namespace Anchorage.Reports {
           HSI.AddItem(Resources2.StringTable.DecodeString(1079278) + calc.GetGeometry().AccelerationHistory[section][i].ToString(ReportModel().Unit.PrecisionPsi));
           HSI.AddItem(Resources2.StringTable.DecodeString(1079302) + calc.GetGeometry().ResidualHistory[section][i].ToString(ReportModel().Unit.PrecisionPsi));
 
-          HSI.AddItem(Resources2.StringTable.DecodeString(1079326) + calc.GetInput().nethifUQNI.ToString(ReportModel().Unit.PrecisionPsi));
+          HSI.AddItem(Resources2.StringTable.DecodeString(1079326) + calc.GetInput().KP8hF5RFev.ToString(ReportModel().Unit.PrecisionPsi));
 
           HSI.AddItem(Resources2.StringTable.DecodeString(1079350) + Units.UnitConversions.NormalizeToPoundForce(calc.GetGeometry().MassHistory[section][i], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce) + Resources2.StringTable.DecodeString(1079360) + ReportModel().Unit.Force);
 

@@ -58,7 +58,7 @@ namespace Reports.DesignNotes
 
             // With no redundant location the location panel is hidden and the notes panel moved up
             // to the top offset 10, so no blank gap is left.
-            if (string.IsNullOrWhiteSpace(ReportModel().RedundantLocation()))
+            if (string.IsNullOrWhiteSpace(ReportModel().Location))
             {
                 Panel_01.Visible = false;
                 Panel_03.Top = 10;
@@ -66,7 +66,7 @@ namespace Reports.DesignNotes
             else
             {
                 Panel_01_Location.Text = DataSource().GetText(21364) + ":";
-                Panel_01_Location_Value.Text = ReportModel().RedundantLocation();
+                Panel_01_Location_Value.Text = ReportModel().Location;
             }
 
             Panel_03_Title.Text = DataSource().GetText(21459) + ":";
@@ -141,11 +141,11 @@ namespace Reports.DesignNotes
                 case DesignMethod2.Standard:
                     switch (element.GetPrimaryExposure().GetKind())
                     {
-                        case AnchorKind.Mechanical:
-                        case AnchorKind.Chemical:
+                        case DesignKinds.AnchorKind.ASD4:
+                        case DesignKinds.AnchorKind.LRFD:
                             report.AddItem(DataSource().GetText(21464)).ToLocalLabel();
                             break;
-                        case AnchorKind.Special:
+                        case DesignKinds.AnchorKind.BOTH:
                             report.AddItem(DataSource().GetText(27100)).ToLocalLabel();
                             break;
                         default:
@@ -156,8 +156,8 @@ namespace Reports.DesignNotes
                 case DesignMethod2.Advanced:
                     switch (element.GetPrimaryExposure().GetKind())
                     {
-                        case AnchorKind.Mechanical:
-                        case AnchorKind.Chemical:
+                        case DesignKinds.AnchorKind.ASD4:
+                        case DesignKinds.AnchorKind.LRFD:
                             report.AddItem(DataSource().GetText(28203)).ToLocalLabel();
                             break;
                         default:
@@ -278,16 +278,16 @@ namespace Reports.DesignNotes
                     }
 
                     bool anyPara;
-                    // Standard design reads the plain slenderness status; simplified and advanced
-                    // read the extended result and its extended flag.
+                    // True when the governing edge-failure group has anchors closely spaced parallel to
+                    // the edge: standard design reads the tension entry, the others the shear entry.
                     switch (ReportModel().DesignMethod)
                     {
                         case DesignMethod2.Standard:
-                            anyPara = Layout().TextSource.FindMaxTensionEntry(ResultKind.ResultIndex.Slenderness).GetStatus().IsActive;
+                            anyPara = Layout().TextSource.FindMaxTensionEntry(ResultKind.ResultIndex.Slenderness).GetFactors().FlagA;
                             break;
                         case DesignMethod2.Simplified:
                         case DesignMethod2.Advanced:
-                            anyPara = Layout().TextSource.FindMaxShearEntry(ResultKind.ResultIndex.Slenderness).GetStatus().IsExtendedActive;
+                            anyPara = Layout().TextSource.FindMaxShearEntry(ResultKind.ResultIndex.Slenderness).GetGeometry().IsNonlinear;
                             break;
                         default:
                             throw new ArgumentOutOfRangeException();
