@@ -33,8 +33,6 @@ namespace AnchorDesign
             bool lE_FlagG = false;
             int lE_IntValue14 = 0;
             int[] lE_IntVector02 = Array.ConvertAll(state.ExtendedInput.EnergyRatio, value => (int)value);
-            double[][] lE_RealMatrix01 = { new double[9], new double[9], new double[9], new double[9] };
-            double[][] lE_RealMatrix02 = { new double[9], new double[9], new double[9], new double[9] };
             double lE_RealValue55 = 0;
             double[] lE_RealVector65 = new double[9];
             Shared.Biegtel lE_XKOYQbyJIc = default(Shared.Biegtel);
@@ -1854,8 +1852,8 @@ namespace AnchorDesign
                             }
                         }
                     }
-                    lE_RealMatrix01[edge - 1][group - 1] = basicResistance;
-                    lE_RealMatrix02[edge - 1][group - 1] = effectiveEdgeDistance;
+                    state.ExtendedInput.EnergyHistory[edge - 1][group - 1] = basicResistance;
+                    state.ExtendedInput.ModalScratchAB[edge - 1][group - 1] = effectiveEdgeDistance;
                     state.ExtendedInput.DampingHistory[edge - 1][group - 1] = projectedArea;
                     state.ExtendedInput.ForceHistory[edge - 1][group - 1] = referenceArea;
                     state.ExtendedInput.DisplacementHistory[edge - 1][group - 1] = edgeShapeFactor;
@@ -1897,8 +1895,8 @@ namespace AnchorDesign
                         if (Math.Abs(state.ExtendedInput.WorkHistory[edge - 1][group - 1]) > 5e-08 && state.ExtendedInput.WorkHistory[edge - 1][group - 1] / (state.FaktorSeis * state.ExtendedInput.MassHistory[edge - 1][group - 1] / state.GeneralInput.Factor) > state.LoadInput.SectionNodeList[9])
                         {
                             state.LoadInput.SectionNodeList[9] = state.ExtendedInput.WorkHistory[edge - 1][group - 1] / (state.FaktorSeis * state.ExtendedInput.MassHistory[edge - 1][group - 1] / state.GeneralInput.Factor);
-                            lS_wRmZpfKEH = lE_RealMatrix01[edge - 1][group - 1];
-                            state.GeneralInput.NodalDisplacements[edge - 1] = lE_RealMatrix02[edge - 1][group - 1];
+                            lS_wRmZpfKEH = state.ExtendedInput.EnergyHistory[edge - 1][group - 1];
+                            state.GeneralInput.NodalDisplacements[edge - 1] = state.ExtendedInput.ModalScratchAB[edge - 1][group - 1];
                             state.LoadInput.SectionMomentY = state.ExtendedInput.DampingHistory[edge - 1][group - 1];
                             state.LoadInput.SectionForceX = state.ExtendedInput.ForceHistory[edge - 1][group - 1];
                             state.GeneralInput.NodalRotations[edge - 1] = state.LoadInput.SectionMomentY / state.LoadInput.SectionForceX;

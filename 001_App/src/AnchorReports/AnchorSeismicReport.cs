@@ -701,7 +701,7 @@ namespace AnchorReports
                 htmlBuilder.RenderWithFooter(true);
 
                 // A group count of zero writes no groups for this side.
-                int anchorCount = tensionsideIs1 ? viewModel.GetGeometry().GroupCountSide2 : viewModel.GetGeometry().GroupCountSide1;
+                int anchorCount = tensionsideIs1 ? viewModel.GetGeometry().SkylineSize : viewModel.GetGeometry().NodeCounter;
                 if (anchorCount == 1)
                 {
                     htmlBuilder.AddItem(DataSource().GetText(21279)).Bold();

@@ -645,20 +645,20 @@ namespace AnchorReports3 {
                     seismicText.AddItem(StringTable.DecodeString(1071616));
                     seismicText.AddRow(string.Empty, StringTable.DecodeString(1071634));
 
-                    // For C2 the thicknesses come from the B3 result for tension and the B6 result
+                    // For C2 the displacements come from the B3 result for tension and the B6 result
                     // for shear, read from the ETAG or the TCR results according to the design
                     // method.
                     double thickB, thickN;
                     switch (ReportModel().DesignMethod) {
                         case DesignMethod2.ETAG:
-                            thickN = Layout().TextSource.FindMaxTensionEntry(ResultKind.ResultIndex.B3, false).Member().TensionThickness;
-                            thickB = Layout().TextSource.FindMaxTensionEntry(ResultKind.ResultIndex.B6, false).Member().ShearThickness;
+                            thickN = Layout().TextSource.FindMaxTensionEntry(ResultKind.ResultIndex.B3, false).GetFactors().RealValue37;
+                            thickB = Layout().TextSource.FindMaxTensionEntry(ResultKind.ResultIndex.B6, false).GetFactors().RealValue45;
                             break;
 
                         case DesignMethod2.TCR:
                         case DesignMethod2.TCREOTA:
-                            thickN = Layout().TextSource.FindMaxShearEntry(ResultKind.ResultIndex.B3, false).Member().TcrTensionThickness;
-                            thickB = Layout().TextSource.FindMaxShearEntry(ResultKind.ResultIndex.B6, false).Member().TcrShearThickness;
+                            thickN = Layout().TextSource.FindMaxShearEntry(ResultKind.ResultIndex.B3, false).GetGeometry().ModalLimitHigh;
+                            thickB = Layout().TextSource.FindMaxShearEntry(ResultKind.ResultIndex.B6, false).GetGeometry().ModalSlope;
                             break;
 
                         default:
@@ -1082,12 +1082,12 @@ namespace AnchorReports3 {
                         double depthWithConcretSurface;
                         switch (ReportModel().DesignMethod) {
                             case DesignMethod2.ETAG:
-                                depthWithConcretSurface = Layout().TextSource.FindMaxTensionEntry(ResultKind.ResultIndex.A, false).Geometry().Depth;
+                                depthWithConcretSurface = Layout().TextSource.FindMaxTensionEntry(ResultKind.ResultIndex.A, false).UtilizationTensionSum().RealValue10;
                                 break;
 
                             case DesignMethod2.TCR:
                             case DesignMethod2.TCREOTA:
-                                depthWithConcretSurface = Layout().TextSource.FindMaxShearEntry(ResultKind.ResultIndex.A, false).Geometry().TcrDepth;
+                                depthWithConcretSurface = Layout().TextSource.FindMaxShearEntry(ResultKind.ResultIndex.A, false).UtilizationTensionSum().SectionIsSymmetric;
                                 break;
 
                             default:
@@ -1143,11 +1143,11 @@ namespace AnchorReports3 {
                     if (ReportModel().DesignMethod == DesignMethod2.TCR) {
                         richTextRemark.AddItem(StringTable.DecodeString(1072348));
                         richTextRemark.AddItem(StringTable.DecodeString(1072372)).AddTab();
-                        richTextRemark.AddItem(StringTable.DecodeString(1072382) + ReportModel().GetSafetyFactor().ToString(StringTable.DecodeString(1072392)))
+                        richTextRemark.AddItem(StringTable.DecodeString(1072382) + ReportModel().ElementCost.ToString(StringTable.DecodeString(1072392)))
                             .AddLineBreak();
                         richTextRemark.AddItem(StringTable.DecodeString(1072400));
                         richTextRemark.AddItem(StringTable.DecodeString(1072420)).AddTab();
-                        richTextRemark.AddItem(StringTable.DecodeString(1072430) + Layout().SafetyFactors().Gamma.ToString(StringTable.DecodeString(1072440)))
+                        richTextRemark.AddItem(StringTable.DecodeString(1072430) + Layout().Flags.RealValue18.ToString(StringTable.DecodeString(1072440)))
                             .AddLineBreak();
                     }
 

@@ -37,7 +37,7 @@ namespace BandedGridPages
         private void RefreshBarCaptions()
         {
             barCaptionItem.Caption = DocumentPath ?? string.Empty;
-            barCountStatus.Caption = masterdata.SixteenthTable.Count.ToString();
+            RibbonControl.Refresh();
         }
 
         private void ClearAccordionSelection()

@@ -146,6 +146,10 @@ namespace Fixings {
             return null;
         }
 
+        public bool IsPushoutAvailable() {
+            return false;
+        }
+
         public bool? SeismicC1{get{return null;} }
 
         public bool? SeismicC2{get{return null;} }

@@ -25,6 +25,7 @@ namespace Groups
 		private bool isEnabled;
 
 		private string note;
+		private double? amount;
 
 		public string GetId()
 		{
@@ -116,6 +117,10 @@ namespace Groups
 			isEnabled = a;
 		}
 
+		public double? GetAmount()
+		{
+			return amount;
+		}
 		public string GetNote()
 		{
 			return note;

@@ -2,7 +2,8 @@ namespace Masterdata {
 
     // The tables the banded grid pages fill and read, under the names the form gives them, and
     // the row accessors it reads that no other part declares, in the generated form of the
-    // neighbours. Each accessor reads its table's column by position.
+    // neighbours. Each accessor reads its table's column by position. A table joins the set when
+    // it is first used, so the readers of the item table alone never build the others.
     public partial class MasterdataDataSet {
 
         private ExtraTable tableFirst;
@@ -25,47 +26,29 @@ namespace Masterdata {
 
         private ColumnIndexes tableEntries;
 
-        public ExtraTable FirstTable { get { return this.tableFirst; } }
+        public ExtraTable FirstTable { get { return this.tableFirst ?? (this.tableFirst = this.AddGridTable(new ExtraTable())); } }
 
-        public MasterDataTable2 SecondTable { get { return this.tableSecond; } }
+        public MasterDataTable2 SecondTable { get { return this.tableSecond ?? (this.tableSecond = this.AddGridTable(new MasterDataTable2())); } }
 
-        public LookupTable ThirdTable { get { return this.tableThird; } }
+        public LookupTable ThirdTable { get { return this.tableThird ?? (this.tableThird = this.AddGridTable(new LookupTable())); } }
 
-        public MasterdataTable FourthTable { get { return this.tableFourth; } }
+        public MasterdataTable FourthTable { get { return this.tableFourth ?? (this.tableFourth = this.AddGridTable(new MasterdataTable())); } }
 
-        public MasterdataTable12 FifthTable { get { return this.tableFifth; } }
+        public MasterdataTable12 FifthTable { get { return this.tableFifth ?? (this.tableFifth = this.AddGridTable(new MasterdataTable12())); } }
 
-        public ColumnNames EighthTable { get { return this.tableEighth; } }
+        public ColumnNames EighthTable { get { return this.tableEighth ?? (this.tableEighth = this.AddGridTable(new ColumnNames())); } }
 
-        public FirstTable2 NinthTable { get { return this.tableNinth; } }
+        public FirstTable2 NinthTable { get { return this.tableNinth ?? (this.tableNinth = this.AddGridTable(new FirstTable2())); } }
 
-        public MasterdataDataTable TenthTable { get { return this.tableTenth; } }
+        public MasterdataDataTable TenthTable { get { return this.tableTenth ?? (this.tableTenth = this.AddGridTable(new MasterdataDataTable())); } }
 
-        public MasterDataTable SixteenthTable { get { return this.tableSixteenth; } }
+        public MasterDataTable SixteenthTable { get { return this.tableSixteenth ?? (this.tableSixteenth = this.AddGridTable(new MasterDataTable())); } }
 
-        public ColumnIndexes uuoBool9p { get { return this.tableEntries; } }
+        public ColumnIndexes uuoBool9p { get { return this.tableEntries ?? (this.tableEntries = this.AddGridTable(new ColumnIndexes())); } }
 
-        private void InitGridTables() {
-            this.tableFirst = new ExtraTable();
-            base.Tables.Add(this.tableFirst);
-            this.tableSecond = new MasterDataTable2();
-            base.Tables.Add(this.tableSecond);
-            this.tableThird = new LookupTable();
-            base.Tables.Add(this.tableThird);
-            this.tableFourth = new MasterdataTable();
-            base.Tables.Add(this.tableFourth);
-            this.tableFifth = new MasterdataTable12();
-            base.Tables.Add(this.tableFifth);
-            this.tableEighth = new ColumnNames();
-            base.Tables.Add(this.tableEighth);
-            this.tableNinth = new FirstTable2();
-            base.Tables.Add(this.tableNinth);
-            this.tableTenth = new MasterdataDataTable();
-            base.Tables.Add(this.tableTenth);
-            this.tableSixteenth = new MasterDataTable();
-            base.Tables.Add(this.tableSixteenth);
-            this.tableEntries = new ColumnIndexes();
-            base.Tables.Add(this.tableEntries);
+        private T AddGridTable<T>(T table) where T : global::System.Data.DataTable {
+            base.Tables.Add(table);
+            return table;
         }
 
         public partial class MasterDataRow {

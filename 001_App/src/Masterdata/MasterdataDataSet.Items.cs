@@ -28,7 +28,6 @@ namespace Masterdata {
             this.DataSetName = "DataSetMasterdata";
             this.tableItems = new ItemsTable();
             base.Tables.Add(this.tableItems);
-            this.InitGridTables();
         }
 
         public partial class ItemsTable : global::System.Data.TypedTableBase<ItemRow> {

@@ -470,7 +470,7 @@ namespace Anchorage.Reports {
           // This follows the same formula as the limit-stress section, but the values come from
           // the shear-check geometry. Any change to the utilization rule must be made in both
           // places.
-          var value = calc.GetGeometry().WorkHistory[section][i] / (calc.GetGeometry().MassHistory[section][i] / calc.GetInput().gfu);
+          var value = calc.GetGeometry().WorkHistory[section][i] / (calc.GetGeometry().MassHistory[section][i] / calc.GetInput().Factor);
 
           // The three factors divided out here must be the same three that are multiplied into the
           // printed capacity below.
@@ -492,14 +492,14 @@ namespace Anchorage.Reports {
           }
 
           HSI.AddItem(Resources2.StringTable.DecodeString(1079502) + Units.UnitConversions.NormalizeToPoundForce(calc.GetGeometry().MassHistory[section][i], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
-          HSI.AddItem(Resources2.StringTable.DecodeString(1079508) + calc.GetInput().gfu.ToString(Resources2.StringTable.DecodeString(1079518)));
+          HSI.AddItem(Resources2.StringTable.DecodeString(1079508) + calc.GetInput().Factor.ToString(Resources2.StringTable.DecodeString(1079518)));
 
           // This must stay in step with the utilization denominator computed above, in the same
           // way as the limit-stress section.
           if (ReportModel().SeismicCategorie == Seismic.SeismicCategory.Custom)
-            HSI.AddItem(Resources2.StringTable.DecodeString(1079526) + Units.UnitConversions.NormalizeToPoundForce(calc.GetGeometry().MassHistory[section][i] / calc.GetInput().gfu, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
+            HSI.AddItem(Resources2.StringTable.DecodeString(1079526) + Units.UnitConversions.NormalizeToPoundForce(calc.GetGeometry().MassHistory[section][i] / calc.GetInput().Factor, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
           else
-            HSI.AddItem(Resources2.StringTable.DecodeString(1079536) + Units.UnitConversions.NormalizeToPoundForce(calc.GetGeometry().ModalSkew * calc.GetGeometry().StiffnessHistory[section][i] * calc.GetGeometry().ModalTwist * calc.GetGeometry().MassHistory[section][i] / calc.GetInput().gfu, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
+            HSI.AddItem(Resources2.StringTable.DecodeString(1079536) + Units.UnitConversions.NormalizeToPoundForce(calc.GetGeometry().ModalSkew * calc.GetGeometry().StiffnessHistory[section][i] * calc.GetGeometry().ModalTwist * calc.GetGeometry().MassHistory[section][i] / calc.GetInput().Factor, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
 
           HSI.ORKD49yHF();
 

@@ -671,6 +671,20 @@ namespace App.Sections
 		}
 
 		/// <summary>
+		/// The loads of the fire situation carry no partial factors: each pair is added with weight 1,
+		/// as in ComputeNormalizedSnapshot.
+		/// </summary>
+		public IEnumerable<double> FireLoads()
+		{
+			yield return Length() + LoadX();
+			yield return Height() + LoadY();
+			yield return Depth() + Moment();
+			yield return OffsetX() + Shear();
+			yield return OffsetY() + Twist();
+			yield return Rotation() + Warp();
+		}
+
+		/// <summary>
 		/// The refresh methods report the current value again, so that views redraw the force or
 		/// moment from what the section holds.
 		/// </summary>

@@ -429,7 +429,7 @@ namespace App.SeismicReports
                 // The same utilization rule as in the ACI path: load / (resistance / safety
                 // factor), further divided by seismic × reduction for seismic categories. Example:
                 // 8 / (24 / 1.5) = 0.5.
-                var usg = design.GetGeometry().VelocityScratch[i] / (design.GetGeometry().ResidualScratch[i] / design.GetInput().SafetyFactor);
+                var usg = design.GetGeometry().VelocityScratch[i] / (design.GetGeometry().ResidualScratch[i] / design.GetInput().TorsionConstant);
                 if (ReportModel().SeismicCategorie != SeismicCategory.NichtSeismisch)
                 {
                     usg /= design.GetGeometry().ModalSeparation * design.GetGeometry().TrialScratch[i];
@@ -457,17 +457,17 @@ namespace App.SeismicReports
                 }
 
                 report.AddItem(StringTable.DecodeString(1091918) + UnitConversions.NormalizeToPoundForce(design.GetGeometry().ResidualScratch[i], ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce));
-                report.AddItem(StringTable.DecodeString(1091924) + design.GetInput().SafetyFactor.ToString(StringTable.DecodeString(1091934)));
+                report.AddItem(StringTable.DecodeString(1091924) + design.GetInput().TorsionConstant.ToString(StringTable.DecodeString(1091934)));
 
                 // Keep this design resistance in step with the usg formula above, or the printed
                 // resistance and the verdict will disagree.
                 if (ReportModel().SeismicCategorie == SeismicCategory.NichtSeismisch)
                 {
-                    report.AddItem(StringTable.DecodeString(1091942) + UnitConversions.NormalizeToPoundForce(design.GetGeometry().ResidualScratch[i] / design.GetInput().SafetyFactor, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce) + StringTable.DecodeString(1091952) + ReportModel().Unit.Force);
+                    report.AddItem(StringTable.DecodeString(1091942) + UnitConversions.NormalizeToPoundForce(design.GetGeometry().ResidualScratch[i] / design.GetInput().TorsionConstant, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce) + StringTable.DecodeString(1091952) + ReportModel().Unit.Force);
                 }
                 else
                 {
-                    report.AddItem(StringTable.DecodeString(1091958) + UnitConversions.NormalizeToPoundForce(design.GetGeometry().TrialScratch[i] * design.GetGeometry().ModalSeparation * design.GetGeometry().ResidualScratch[i] / design.GetInput().SafetyFactor, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce) + StringTable.DecodeString(1091968) + ReportModel().Unit.Force);
+                    report.AddItem(StringTable.DecodeString(1091958) + UnitConversions.NormalizeToPoundForce(design.GetGeometry().TrialScratch[i] * design.GetGeometry().ModalSeparation * design.GetGeometry().ResidualScratch[i] / design.GetInput().TorsionConstant, ReportModel().Unit).ToString(ReportModel().Unit.PrecisionForce) + StringTable.DecodeString(1091968) + ReportModel().Unit.Force);
                 }
 
                 report.CloseTable();

@@ -80,7 +80,7 @@ namespace Reports.DesignNotes
             }
 
             var report = new TextReport(FontProvider().GetKey());
-            report.AddItem(DataSource().GetText(21473) + ":" + DataSource().GetText(21472) + ":" + DataSource().GetText(21471) + ":" + DataSource().GetText(21470) + ":" + string.Format(DataSource().GetText(21469), ":") + ":" + vt + string.Format(DataSource().GetText(21468), Theme().FindItem(ReportModel().AnchorId).GetSectionData().GetDescription())).ToLocalLabel();
+            report.AddItem(DataSource().GetText(21473) + ":" + DataSource().GetText(21472) + ":" + DataSource().GetText(21471) + ":" + DataSource().GetText(21470) + ":" + string.Format(DataSource().GetText(21469), ":") + ":" + vt + string.Format(DataSource().GetText(21468), Theme().FindItem(ReportModel().AnchorId).GetSectionData().GetTitle())).ToLocalLabel();
             report.BoldLabel();
             report.AddItem("");
             report.BoldLabel();
@@ -241,7 +241,7 @@ namespace Reports.DesignNotes
                 case RateCurve.Passed:
                     // Section note naming the filter group is added only when the section data is
                     // not satisfied.
-                    if (!element.GetSectionData().IsSatisfied())
+                    if (!element.GetSectionData().GetLocked())
                     {
                         report.AddItem(string.Format(DataSource().GetText(22212), filterGroup.Caption)).ToLocalLabel();
                     }
@@ -259,7 +259,7 @@ namespace Reports.DesignNotes
                         case DesignMethod2.Standard:
                             // Limit value of the edge distance result, normalized to the report
                             // unit before printing.
-                            var alpha_om = Layout().TextSource.FindMaxTensionEntry(ResultKind.ResultIndex.EdgeDistance).GetLimits().Value;
+                            var alpha_om = Layout().TextSource.FindMaxTensionEntry(ResultKind.ResultIndex.EdgeDistance).Ze_max;
                             // Text 21463 must contain a '|' separator: index 1 is read
                             // unconditionally below, so a translation without it throws
                             // IndexOutOfRangeException.
