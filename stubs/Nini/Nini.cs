@@ -130,10 +130,11 @@ namespace Nini.Config
 
         public AliasText Alias { get; } = new AliasText();
 
+        /// <summary>Keys without a name (hidden names read as empty) are not written to the file.</summary>
         public void Save(string path)
         {
             new XDocument(new XElement("Nini", Configs.Items.Select(c => new XElement("Section", new XAttribute("Name", c.Name),
-                c.Keys.Select(k => new XElement("Key", new XAttribute("Name", k.Key), new XAttribute("Value", k.Value ?? string.Empty))))))).Save(path);
+                c.Keys.Where(k => !string.IsNullOrEmpty(k.Key)).Select(k => new XElement("Key", new XAttribute("Name", k.Key), new XAttribute("Value", k.Value ?? string.Empty))))))).Save(path);
         }
     }
 }

@@ -40,7 +40,11 @@ namespace Localization3
         }
         public static string SSZkp8yu3() { return UserFolder(); }
         public static string aRPQJQGSn() { return UserFolder(); }
-        public static string GetSettingsFolder() { return UserFolder(); }
+        /// <summary>
+        /// The settings file's path up to its (hidden) name: a stem in the user folder, so that the
+        /// path stays a file even when the name reads as empty.
+        /// </summary>
+        public static string GetSettingsFolder() { return UserFolder() + "Settings"; }
         public static string GetDataFolder() { return UserFolder(); }
         public static string GetBasePath() { return UserFolder(); }
         public static string GetWorkingFolder() { return UserFolder(); }

@@ -128,7 +128,7 @@ namespace SingleInstance
             bool flag;
             // The Global prefix places the mutex in the machine-wide namespace, so copies started
             // in different sessions also see each other.
-            string name = string.Format("Global\\{9056775B-852B-4CB3-8593-C819B9ED297E}-{0}", "457182a1-589a-4e65-aeb9-b25bbc65fc38");
+            string name = string.Format("Global\\{{9056775B-852B-4CB3-8593-C819B9ED297E}}-{0}", "457182a1-589a-4e65-aeb9-b25bbc65fc38");
             // Passing true requests initial ownership; flag is true only when this call created
             // the mutex, which marks the first running copy.
             instanceMutex = new System.Threading.Mutex(true, name, out flag);

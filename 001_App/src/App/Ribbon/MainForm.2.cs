@@ -151,8 +151,8 @@ namespace App.Ribbon
 			startTime = DateTime.Now;
 			title = (string)StringTable.DecodeString(28886);
 			fileStore = new FileStore(DataFolder);
-			registryValue = (string)Registry.GetValue((string)StringTable.DecodeString(28892), (string)StringTable.DecodeString(29020), (string)StringTable.DecodeString(29034));
-			registryCode = (string)Registry.GetValue((string)StringTable.DecodeString(29060), (string)StringTable.DecodeString(29188), (string)StringTable.DecodeString(29206));
+			registryValue = (string)Registry.GetValue(RegistryKeyPath, (string)StringTable.DecodeString(29020), (string)StringTable.DecodeString(29034));
+			registryCode = (string)Registry.GetValue(RegistryKeyPath, (string)StringTable.DecodeString(29188), (string)StringTable.DecodeString(29206));
 			pageSize = 30;
 			retryLimit = 10;
 			this.autoSave = true;
