@@ -154,9 +154,11 @@ namespace VistaDB.Provider
             return cmd;
         }
 
-        public override int ExecuteNonQuery() { using (SqliteCommand cmd = ToSqlite()) return cmd.ExecuteNonQuery(); }
-        public override object ExecuteScalar() { using (SqliteCommand cmd = ToSqlite()) return cmd.ExecuteScalar(); }
-        protected override DbDataReader ExecuteDbDataReader(CommandBehavior behavior) => ToSqlite().ExecuteReader(behavior);
+        // A command whose text is hidden (reads as empty) runs nothing: it changes no row and reads none.
+        bool Empty => string.IsNullOrWhiteSpace(CommandText);
+        public override int ExecuteNonQuery() { if (Empty) return 0; using (SqliteCommand cmd = ToSqlite()) return cmd.ExecuteNonQuery(); }
+        public override object ExecuteScalar() { if (Empty) return null; using (SqliteCommand cmd = ToSqlite()) return cmd.ExecuteScalar(); }
+        protected override DbDataReader ExecuteDbDataReader(CommandBehavior behavior) => Empty ? new DataTable().CreateDataReader() : (DbDataReader)ToSqlite().ExecuteReader(behavior);
     }
 
     public class VistaDBDataAdapter : DbDataAdapter

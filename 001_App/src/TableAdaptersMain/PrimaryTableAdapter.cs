@@ -9,9 +9,12 @@ namespace TableAdaptersMain
     /// </summary>
     public class TypedTableAdapter<T> : Component where T : DataTable, new()
     {
+        /// <summary>A table whose name is hidden (reads as empty) names no table of the database, so it stays empty.</summary>
         public virtual int Fill(T dataTable)
         {
             dataTable.Clear();
+            if (string.IsNullOrEmpty(dataTable.TableName))
+                return 0;
             using (VistaDBConnection connection = new VistaDBConnection(MelvaRa.Data.Properties.Settings.Default.ConnectionStringMelvaRa))
             using (VistaDBDataAdapter adapter = new VistaDBDataAdapter())
             {

@@ -18,7 +18,9 @@ namespace DevExpress.Utils
     public class ImageCollectionImages : List<Image>
     {
         readonly Dictionary<int, string> keys = new Dictionary<int, string>();
-        public void SetKeyName(int index, string name) { keys[index] = name; }
+        internal Size BlankSize = new Size(16, 16);
+        /// <summary>The images come from a designer stream that is absent here: each named index holds a blank image until one is added.</summary>
+        public void SetKeyName(int index, string name) { while (Count <= index) Add(new Bitmap(BlankSize.Width, BlankSize.Height)); keys[index] = name; }
         public string GetKeyName(int index) { string n; return keys.TryGetValue(index, out n) ? n : string.Empty; }
         public Image this[string key]
         {
@@ -35,7 +37,7 @@ namespace DevExpress.Utils
         public ImageCollection() { }
         public ImageCollection(IContainer container) : this() { container?.Add(this); }
         public ImageCollectionImages Images { get; } = new ImageCollectionImages();
-        public Size ImageSize { get; set; } = new Size(16, 16);
+        public Size ImageSize { get { return Images.BlankSize; } set { Images.BlankSize = value; } }
         public ImageCollectionStreamer ImageStream { get; set; }
         public void AddImage(Image image) { Images.Add(image); }
         public void AddImage(Image image, string key) { Images.Add(image, key); }

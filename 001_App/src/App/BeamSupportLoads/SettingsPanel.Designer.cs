@@ -12,9 +12,11 @@ namespace App.BeamSupportLoads
             this.components = new System.ComponentModel.Container();
             this.layoutControl = new LayoutControl();
             this.LabelSupportStart = new LabelControl();
+            this.displayLabel = new LabelControl();
             this.nameItem = new LayoutControlItem();
             this.valueItem = new LayoutControlItem();
             this.displayItem = new LayoutControlItem();
+            this.fadeItem = new LayoutControlItem();
             this.thirdSeparator = new SimpleSeparator();
             this.fourthSeparator = new SimpleSeparator();
             this.fifthSeparator = new SimpleSeparator();
@@ -185,6 +187,7 @@ namespace App.BeamSupportLoads
             this.summaryGroup = new LayoutControlGroup();
             this.MarginTopItem = new LayoutControlItem();
             this.MarginLeftItem = new LayoutControlItem();
+            this.MarginRightItem = new LayoutControlItem();
             this.MarginBottomItem = new LayoutControlItem();
             this.PaddingTopItem = new LayoutControlItem();
             this.PaddingLeftItem = new LayoutControlItem();
@@ -265,6 +268,7 @@ namespace App.BeamSupportLoads
             this.OriginSeparator = new SimpleSeparator();
             this.ClipSeparator = new SimpleSeparator();
             this.FadeEndSeparator = new SimpleSeparator();
+            this.FadeMiddleSeparator = new SimpleSeparator();
             this.FadeStartItem = new LayoutControlItem();
             this.FadeStatusLabel = new LabelControl();
             this.FadeEndItem = new LayoutControlItem();
@@ -279,6 +283,8 @@ namespace App.BeamSupportLoads
             this.SuspendLayout();
             this.layoutControl.Name = "layoutControl";
             this.LabelSupportStart.Name = "LabelSupportStart";
+            this.displayLabel.Name = "displayLabel";
+            this.fadeItem.Name = "fadeItem";
             this.nameItem.Name = "nameItem";
             this.valueItem.Name = "valueItem";
             this.displayItem.Name = "displayItem";
@@ -448,6 +454,7 @@ namespace App.BeamSupportLoads
             this.summaryGroup.Name = "summaryGroup";
             this.MarginTopItem.Name = "MarginTopItem";
             this.MarginLeftItem.Name = "MarginLeftItem";
+            this.MarginRightItem.Name = "MarginRightItem";
             this.MarginBottomItem.Name = "MarginBottomItem";
             this.PaddingTopItem.Name = "PaddingTopItem";
             this.PaddingLeftItem.Name = "PaddingLeftItem";
@@ -545,6 +552,8 @@ namespace App.BeamSupportLoads
             this.cacheOptionsLayout.Height = 120;
             this.layoutControl.Controls.Add(this.LabelSupportStart);
             this.GroupSupportSettings.AddItem(string.Empty, this.LabelSupportStart);
+            this.layoutControl.Controls.Add(this.displayLabel);
+            this.GroupSupportSettings.AddItem(string.Empty, this.displayLabel);
             this.layoutControl.Controls.Add(this.fontLabel);
             this.GroupSupportSettings.AddItem(string.Empty, this.fontLabel);
             this.layoutControl.Controls.Add(this.sizeLabel);

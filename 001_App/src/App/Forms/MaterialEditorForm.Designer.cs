@@ -53,6 +53,7 @@ namespace App.Forms
             this.aliasItem = new DevExpress.XtraLayout.LayoutControlItem();
             this.browseButton = new DevExpress.XtraEditors.SimpleButton();
             this.browseItem = new DevExpress.XtraLayout.LayoutControlItem();
+            this.leftSpaceItem = new DevExpress.XtraLayout.EmptySpaceItem();
             this.newButton = new DevExpress.XtraEditors.SimpleButton();
             this.newItem = new DevExpress.XtraLayout.LayoutControlItem();
             this.deleteButton = new DevExpress.XtraEditors.SimpleButton();
@@ -149,7 +150,7 @@ namespace App.Forms
             this.headerLabelItem, this.nameItem2, this.enftKBc1th, this.checkItem, this.addItem,
             this.categoryItem, this.okItem, this.nameItem, this.valueItem, this.descriptionItem, this.dateItem,
             this.filterItem, this.keyItem, this.priorityItem, this.commentItem, this.totalItem, this.aliasItem,
-            this.browseItem, this.newItem, this.deleteItem, this.helpItem});
+            this.browseItem, this.leftSpaceItem, this.newItem, this.deleteItem, this.helpItem});
             this.nameItem2.Control = this.orderSpinEdit;
             this.checkItem.Control = this.activeCheckBox;
             this.enftKBc1th.Control = this.materialComboBox;

@@ -45,6 +45,9 @@ namespace App.Forms2
             this.openButton = new BarButtonItem();
             this.saveButton = new BarButtonItem();
             this.largeImages = new ImageCollection(this.components);
+            // The image lists' content is absent: blank images stand at the indexes the form reads.
+            for (int i = 0; i < 45; i++) this.smallImages.AddImage(new System.Drawing.Bitmap(16, 16));
+            for (int i = 0; i < 20; i++) this.largeImages.AddImage(new System.Drawing.Bitmap(32, 32));
             this.nodeGroup = new AccordionControlElement();
             this.bookmarksItem = new AccordionControlElement();
             this.footerLabel = new LabelControl();

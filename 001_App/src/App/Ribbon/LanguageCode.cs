@@ -5,7 +5,8 @@ namespace Editions
         English = 0,
         German = 1,
         Spanish = 2,
-        NewTranslation = 3,
+        /// <summary>The language of the default texts, which the translation tables fall back to: English.</summary>
+        NewTranslation = English,
         Polish = 4,
         French = 5,
         Russian = 6,

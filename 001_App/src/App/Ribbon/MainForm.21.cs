@@ -538,7 +538,7 @@ namespace App.Ribbon
 		{
 			// A missing value yields the default 0, so a first start counts as zero; a stored
 			// value that is not numeric makes Convert throw.
-			return Convert.ToInt32(Registry.GetValue(AppSettings.UserRegistryKey, StringTable.DecodeString(67360), 0));
+			return Convert.ToInt32(Registry.GetValue(AppSettings.UserRegistryKey, "TimesStart", 0));
 		}
 	}
 }

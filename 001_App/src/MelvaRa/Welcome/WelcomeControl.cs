@@ -210,9 +210,9 @@ namespace MelvaRa.Welcome {
         /// </summary>
         private string AktuelleRegistry() {
             return StringTable.DecodeString(320148) + Application.ProductVersion + StringTable.DecodeString(320164)
-                   + (string)Registry.GetValue(StringTable.DecodeString(320196), StringTable.DecodeString(320324), StringTable.DecodeString(320342))
+                   + (string)Registry.GetValue(RegeditPfad, StringTable.DecodeString(320324), StringTable.DecodeString(320342))
                    + StringTable.DecodeString(320360)
-                   + Registry.GetValue(StringTable.DecodeString(320370), StringTable.DecodeString(320498), StringTable.DecodeString(320516))?.ToString();
+                   + Registry.GetValue(RegeditPfad, StringTable.DecodeString(320498), StringTable.DecodeString(320516))?.ToString();
         }
 
 
