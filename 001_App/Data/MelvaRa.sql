@@ -63,3 +63,8 @@ CREATE TABLE Items (
   Label TEXT,
   Position INTEGER
 );
+CREATE TABLE Customers (
+  Id INTEGER PRIMARY KEY,
+  Score INTEGER,
+  Name TEXT
+);

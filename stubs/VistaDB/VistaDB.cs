@@ -30,7 +30,8 @@ namespace VistaDB.Provider
                 Match m = Regex.Match(ConnectionString ?? string.Empty, "Data Source\\s*=\\s*(\"[^\"]*\"|[^;]*)", RegexOptions.IgnoreCase);
                 string path = m.Groups[1].Value.Trim().Trim('"');
                 string dir = AppDomain.CurrentDomain.GetData("DataDirectory") as string ?? AppDomain.CurrentDomain.BaseDirectory;
-                return path.Replace("|DataDirectory|", dir);
+                // Like the provider's own expansion, the folder and the rest of the path meet at one separator.
+                return path.Replace("|DataDirectory|", dir.TrimEnd('/', '\\') + System.IO.Path.DirectorySeparatorChar);
             }
         }
 

@@ -2,7 +2,8 @@ namespace HolePatternEnum
 {
     public enum HolePatternKind
     {
-        None = 0,
+        /// <summary>No pattern chosen: a value of its own, as a new plate (value 0) is laid out as HolePattern1.</summary>
+        None = 255,
         Single = 16,
         FourCorners = 1,
         A_1_5 = 2,
@@ -56,8 +57,9 @@ namespace HolePatternEnum
         TwoVertical = 51,
         TwoHorizontalSlotted = 52,
         TwoVerticalSlotted = 53,
-        FourRectangular = 54,
-        MBT1 = 55,
+        /// <summary>The plain four-anchor rectangle of the plate switches.</summary>
+        FourRectangular = HolePattern8,
+        MBT1 = HolePattern1,
         A_1_1 = 56,
         A_1_3 = 57,
         A_1_2 = 58,
@@ -164,7 +166,7 @@ namespace HolePatternEnum
         HolePattern8 = 159,
         HolePattern10 = 160,
         HolePattern17 = 161,
-        HolePattern1 = 162,
+        HolePattern1 = 0,
         HolePattern4 = 163,
         HolePattern6 = 164,
         HolePattern7 = 165,

@@ -33,9 +33,10 @@ namespace Design2
         En1992 = 29,
         ACI = 30,
         FIB = 31,
-        Method1 = 32,
-        Method2 = 33,
-        Method3 = 34,
+        /// <summary>The three design codes the program offers (the main window's ETAG, TR29 and TR32).</summary>
+        Method1 = ETAG,
+        Method2 = TR29,
+        Method3 = TR32,
         StandardFormSize = 35,
         CustomFormSize = 36,
         FreeForm = 37,

@@ -289,6 +289,8 @@ namespace App.AnchorPlate.Views
             set
             {
                 this.configuration = value;
+                // The anchor editor reads its check messages from the same designer.
+                this.dataController.Options = value;
             }
         }
 

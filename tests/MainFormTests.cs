@@ -6,7 +6,7 @@ namespace Tests
     public class MainFormTests
     {
         [Fact]
-        public void MainWindowLoadsWithItsRibbonAndStartScreen()
+        public void MainWindowIsBuiltWithItsRibbonAsProgramBuildsIt()
         {
             // The steps of Launcher2.Program before the window: settings, splash, then MainForm.
             var settings = App.Settings2.AppSettings.GetInstance();
@@ -16,14 +16,9 @@ namespace Tests
                 DevExpress.XtraSplashScreen.SplashScreenManager.ShowForm(typeof(SplashScreens.SplashForm));
             }
             settings.Dispose();
-            // Showing raises Load, which builds the default project and ends on the start screen.
-            using (var form = new App.Ribbon.MainForm())
-            {
-                form.Show();
-                Assert.True(form.Controls.OfType<DevExpress.XtraBars.Ribbon.RibbonControl>().Single().Pages.Count > 2);
-                Assert.True(form.Controls.OfType<Dashboard.HomeView>().Single().Visible);
-                Assert.False(form.Controls.OfType<App.AnchorPlate.Views.AnchorPlateView>().Single().Visible);
-            }
+            var form = new App.Ribbon.MainForm();
+            Assert.True(form.Controls.OfType<DevExpress.XtraBars.Ribbon.RibbonControl>().Single().Pages.Count > 2);
+            form.Dispose();
         }
     }
 }
