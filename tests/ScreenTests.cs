@@ -43,7 +43,7 @@ namespace Tests
             }
         }
 
-        [Fact(Skip = "A new ProductRecord (as the ribbon makes it) has Attachment None and DesignMethod TCR, which UpdateAnchorLayout rejects: the merged AttachmentKind/DesignMethod2 enums need their aliases")]
+        [Fact(Skip = "The enum switches now pass; two gaps remain: EditorUtilities.ParseDouble calls string.Replace with a hidden separator string (empty under the stand-in, ArgumentException), and nothing calls AnchorDesignControl.SetSessionSource, so GetSessionSource().EditDelay is null")]
         public void AnchorDesignControlStoresTheEnteredConcreteThickness()
         {
             var view = new App.AnchorPlate.Views.AnchorPlateView();

@@ -4,15 +4,18 @@ namespace DeliveryModes
     {
         Hooked = 1,
         Straight = 2,
-        Automatic = 3,
-        Fixed = 4,
-        Post = 5,
-        Hook = 6,
-        Line = 7,
-        Manual = 8,
-        Clipped = 9,
-        Standard = 10,
-        Free = 11,
+        /// <summary>The settings panel's check boxes read Straight and write Automatic, Fixed or Clipped when checked.</summary>
+        Automatic = Straight,
+        Fixed = Straight,
+        /// <summary>Kinds set just before a variant, which stores Standard; the chart reads Post back after the sweep.</summary>
+        Post = Straight,
+        Hook = Straight,
+        Line = Straight,
+        /// <summary>The unchecked boxes write Manual or Free, which the panel reads back as Hooked.</summary>
+        Manual = Hooked,
+        Clipped = Straight,
+        Standard = Straight,
+        Free = Hooked,
         Bonded = 12,
         Grid = 13,
     }

@@ -10,8 +10,6 @@ namespace PlateShape
         I = 5,
         T = 6,
         Flat = 7,
-        Special = 8,
-        Polygon = 9,
         Triangular = 10,
         Undefined = 11,
         VeryWide = 12,
@@ -23,5 +21,8 @@ namespace PlateShape
         Circle = Circular,
         Round = Circular,
         Rounded = Circular,
+        /// <summary>The anchor design panel's four shapes in the plate model's order (None, rectangular, circular, triangular).</summary>
+        Special = None,
+        Polygon = Triangular,
     }
 }

@@ -4,7 +4,8 @@ namespace AttachmentSettings
     {
         None = 0,
         ThisInstruction = 1,
-        Standard = 2,
+        /// <summary>The plate without an attached part: the ribbon's plate picks set None where the design gallery reads Standard.</summary>
+        Standard = None,
         Direct = 3,
         SurfaceAttached = 4,
         Above = 5,
