@@ -43,7 +43,7 @@ namespace Tests
             }
         }
 
-        [Fact(Skip = "The enum switches now pass; two gaps remain: EditorUtilities.ParseDouble calls string.Replace with a hidden separator string (empty under the stand-in, ArgumentException), and nothing calls AnchorDesignControl.SetSessionSource, so GetSessionSource().EditDelay is null")]
+        [Fact(Skip = "Filling the editors reads them back through EditorUtilities.ParseDouble, which calls string.Replace with a hidden separator string (empty under the stand-in: ArgumentException)")]
         public void AnchorDesignControlStoresTheEnteredConcreteThickness()
         {
             var view = new App.AnchorPlate.Views.AnchorPlateView();
@@ -137,7 +137,7 @@ namespace Tests
         }
 
         // The second main window opens the material editor for a new item of an order.
-        [Fact(Skip = "Its opener, the second main window, fails first (hidden-string keys); its lookup lists stay unset")]
+        [Fact(Skip = "Its opener, the second main window, fails first (hidden-string keys); ShowHeader takes a single entry of LookupTables.LoadedEntries, read from a table whose name is hidden (no rows)")]
         public void MaterialEditorLocksItsButtonsOnTheRootNode()
         {
             using (var editor = new App.Forms.MaterialEditorForm())

@@ -25,13 +25,13 @@ namespace Reports2 {
             seismicLoadSubreport2.Visible = Layout().TextSource.HasTensionFailure();
             anchorLoadSubreport2.Visible = Layout().TextSource.HasShearFailure();
             // anchorLoadSubreport3 shows only for anchor design when the chosen method has an
-            // anchor-load result: Standard reads GetResult, Simplified and Extended read
+            // anchor-load result: Standard reads GetResult, Advanced and Extended read
             // GetMethodResult. A DesignMethod value with no case here throws, so a new method
             // needs its own branch.
             anchorLoadSubreport3.Visible = Layout().TextSource.HasShearFailure() & (ReportModel().DesignMethod switch
                                                              {
                                                                  Design2.DesignMethod2.Standard => Layout().TextSource.FindMaxTensionEntry(ModelTypes.ResultKind.ResultIndex.AnchorLoads, true) != null,
-                                                                 Design2.DesignMethod2.Simplified => Layout().TextSource.FindMaxShearEntry(ModelTypes.ResultKind.ResultIndex.AnchorLoads, true) != null,
+                                                                 Design2.DesignMethod2.Advanced => Layout().TextSource.FindMaxShearEntry(ModelTypes.ResultKind.ResultIndex.AnchorLoads, true) != null,
                                                                  Design2.DesignMethod2.Extended => Layout().TextSource.FindMaxShearEntry(ModelTypes.ResultKind.ResultIndex.AnchorLoads, true) != null,
                                                                  _ => throw new ArgumentOutOfRangeException()
                                                              });

@@ -199,13 +199,14 @@ namespace App.AnchorPlate.Views
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                // An unchanged provider returns early; a different value is simply stored, with no
-                // further updates here.
+                // An unchanged provider returns early; a different value is stored and handed on to
+                // the design control, which reads its edit delay.
                 if (this.defaultProvider == value)
                 {
                     return;
                 }
                 this.defaultProvider = value;
+                this.dataController.SetSessionSource(value);
             }
         }
 
