@@ -16,16 +16,16 @@ namespace AnchorDesign6
         /// <returns></returns>
         private string BuildFirstSectionReport()
         {
-            // Only the governing pryout entry, the one with the largest shear utilization, is
-            // reported; the second argument is passed through to the lookup unchanged.
-            DowelShearCheck check = FindMaxShearEntry(ModelTypes.ResultKind.ResultIndex.Pryout, true);
-            // With no pryout entry the section is left out completely, so the caller can
+            // Only the governing pull-out entry of the shear checks, the one with the largest
+            // pull-out utilization, is reported; the second argument is passed through unchanged.
+            DowelShearCheck check = FindMaxShearEntry(ModelTypes.ResultKind.ResultIndex.Pull_Out_Failure_Group, true);
+            // With no pull-out entry the section is left out completely, so the caller can
             // concatenate the result without checking for null.
             if (check == null)
                 return string.Empty;
 
             // The heading shows the single tension utilization of the governing entry, taken
-            // through the base class, while the entry itself was chosen by shear.
+            // through the base class, the pull-out result the entry was chosen by.
             string text = FillTwoValues(Settings().Invoke(22184L),
                                        UnitConversions.ToDisplayString(((AnchorDesignBase)check).UtilizationTensionSingle()));
 

@@ -2,6 +2,12 @@ namespace FigureKinds
 {
     public enum AnchorplateFigureKind
     {
+        /// <summary>The plate views name nine figures (the control's switch lists every one): None, five angular, two
+        /// round and one drawn as a diamond; the edge check and the designer list the same 5 | 2 | 1 groups in their own
+        /// words (the designer's HShape is the control's Square, Cross/Round2/Diamond its Octagon).
+        /// The anchor layouts and slot spacings name the figures the plate setup sets: joined where every figure and
+        /// anchor count the setup produces is one the layout switch accepts and the spacing slots agree (the ring
+        /// layout, circle, is the setup's Square; the three-anchor triangle, square, its Circle).</summary>
         None = 0,
         Rectangle = 6,
         LShape = 1,
@@ -11,34 +17,35 @@ namespace FigureKinds
         Ring = 5,
         Square = 7,
         Octagon = 8,
-        HShape = 9,
-        Cross = 10,
+        HShape = Square,
+        Cross = Octagon,
         RectangularPlate = 11,
-        RectangularGrid = 12,
-        circle = 4,
-        rectangle = 0,
-        square = 7,
-        tSlot = 13,
+        RectangularGrid = LShape,
+        circle = Square,
+        rectangle = RectangularPlate,
+        square = Circle,
+        tSlot = Rectangle,
         SquareFourAnchorsPerSide = 14,
         Tri = 15,
-        CShape = 16,
-        CFasteningAxis = 17,
-        largeRectangle = 18,
+        CShape = Tri,
+        CFasteningAxis = SquareFourAnchorsPerSide,
+        largeRectangle = SquareTwoAnchorsPerSide,
         SquareTwoAnchorsPerSide = 19,
-        Diamond = 20,
-        Square_4 = 21,
-        BigSquare_2 = 22,
-        Square_1 = 23,
-        BigSquare_1 = 24,
-        Square_3 = 25,
-        Square_5 = 26,
-        Square_2 = 27,
-        Squaredircut = 28,
-        X = 29,
-        FX = 30,
-        TheQuest = 31,
-        Round = 32,
-        F8 = 33,
-        Round2 = 34,
+        Diamond = Octagon,
+        Square_4 = Square,
+        BigSquare_2 = LShape,
+        Square_1 = Rectangle,
+        BigSquare_1 = SquareFourAnchorsPerSide,
+        Square_3 = Circle,
+        Square_5 = Tri,
+        Square_2 = SquareTwoAnchorsPerSide,
+        // The edge-distance check's angular group, in the control's order (one body for all five).
+        Squaredircut = Rectangle,
+        X = LShape,
+        FX = TShape,
+        TheQuest = UShape,
+        Round = Circle,
+        F8 = Ring,
+        Round2 = Octagon,
     }
 }

@@ -1,8 +1,9 @@
 namespace jm8ophq5HgSfOvf4ygD
 {
+    /// <summary>Concrete is 0: the value a new plate and a file without the entry start with is the one the ribbon offers.</summary>
     public enum BaseMaterial
     {
-        SolidMasonry = 0,
+        Concrete = 0,
         HollowMasonry = 1,
         HighStrengthSteel = 2,
         HighStrengthConcrete = 3,
@@ -11,6 +12,6 @@ namespace jm8ophq5HgSfOvf4ygD
         SandLightweight1 = 6,
         SandLightweight2 = 7,
         SandLightweight3 = 8,
-        Concrete = 9,
+        SolidMasonry = 9,
     }
 }

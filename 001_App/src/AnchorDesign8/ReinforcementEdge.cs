@@ -1,19 +1,22 @@
 namespace Shared
 {
+    /// <summary>No edge reinforcement, straight edge reinforcement and reinforcement with stirrups (the ribbon's three, factors
+    /// 1, 1.2 and 1.4 in the calculators). The report's switch and the loader's codes 0-2 list the same three in that order;
+    /// the new plate's Without is the first.</summary>
     public enum ReinforcementEdge
     {
         None = 0,
-        DoNotUse = 11,
-        CEqualsHef = 1,
-        CEquals100mm = 2,
-        VpnFXyFP2 = 3,
-        GLjFX2pkO = 4,
-        rQJFA8EPa = 5,
+        DoNotUse = None,
+        CEqualsHef = Straight,
+        CEquals100mm = WithStirrups,
+        VpnFXyFP2 = None,
+        GLjFX2pkO = Straight,
+        rQJFA8EPa = WithStirrups,
         WithStirrups = 6,
-        KnownWithoutWarning = 7,
-        KnownWithWarning = 8,
-        NotKnown = 9,
-        Without = 10,
+        KnownWithoutWarning = None,
+        KnownWithWarning = Straight,
+        NotKnown = WithStirrups,
+        Without = None,
         Straight = 12,
     }
 

@@ -1,5 +1,6 @@
 namespace ActionFlags
 {
+    /// <summary>The rebar viewer forces its family refresh with Replace, which the handler runs only for Content: joined here.</summary>
     [System.Flags]
     public enum ChangeKind
     {
@@ -29,6 +30,6 @@ namespace ActionFlags
         DesignValuesChanged = 1 << 20,
         Loaded = 1 << 21,
         ViewCreated = 1 << 22,
-        Replace = 1 << 23,
+        Replace = Content,
     }
 }

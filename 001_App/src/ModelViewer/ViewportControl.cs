@@ -12,18 +12,20 @@ namespace ModelViewer
     /// <summary>The control that shows the 3D model of an anchor plate.</summary>
     public partial class ViewportControl : UserControl
     {
+        /// <summary>How loads and dimensions are shown. TwoPoints is Graphic: the loads drawing shows the
+        /// arrow entities for either name and the labels otherwise.</summary>
         public enum ComparisonMode
         {
-            Graphic,
-            Text,
-            TwoPoints,
-            Enabled,
-            Disabled,
-            Overview,
-            Detailed,
-            Imperial,
-            Metric,
-            SingleEdge
+            Graphic = 0,
+            Text = 1,
+            TwoPoints = Graphic,
+            Enabled = 3,
+            Disabled = 4,
+            Overview = 5,
+            Detailed = 6,
+            Imperial = 7,
+            Metric = 8,
+            SingleEdge = 9
         }
 
         public enum AnchorAlignment

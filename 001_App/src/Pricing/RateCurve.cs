@@ -1,12 +1,15 @@
 namespace KqQAjiq2E3815FM15sG
 {
+    /// <summary>The product's rating, read from its catalogue row. Both reports switch over the same three ratings
+    /// and throw for any other: the design report's AllSafetyFactorsMet and the design note's Failed add the extra
+    /// text for the two non-ETAG codes, and the two others follow in listing order; those names are joined here.</summary>
     public enum RateCurve
     {
         AllSafetyFactorsMetExceptAgreementOnReducedVRd = 0,
-        Passed = 1,
+        Passed = AllSafetyFactorsMetExceptAgreementOnReducedVRdb,
         AllSafetyFactorsMet = 2,
         AllSafetyFactorsMetExceptAgreementOnReducedVRdb = 3,
-        Failed = 4,
-        NotApplicable = 5,
+        Failed = AllSafetyFactorsMet,
+        NotApplicable = AllSafetyFactorsMetExceptAgreementOnReducedVRd,
     }
 }

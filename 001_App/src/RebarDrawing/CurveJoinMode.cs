@@ -1,16 +1,19 @@
 namespace RebarDrawing
 {
+    /// <summary>The direction in which CreateSpacedPoints subdivides an edge (its switch lists the four). The drawing
+    /// builders pass it for the same edges under other names: the front and top edges run along +X (Arrow, Default,
+    /// Forward, FrontSide and the default value), the back top edge along -X (Backward, BackSide); those are joined here.</summary>
     public enum CurveJoinMode
     {
-        Arrow = 0,
-        Default = 1,
-        Forward = 2,
-        Backward = 3,
-        PositiveX = 4,
-        NegativeX = 5,
-        PositiveY = 6,
-        NegativeY = 7,
-        FrontSide = 8,
-        BackSide = 9,
+        PositiveX = 0,
+        NegativeX = 1,
+        PositiveY = 2,
+        NegativeY = 3,
+        Arrow = PositiveX,
+        Default = PositiveX,
+        Forward = PositiveX,
+        Backward = NegativeX,
+        FrontSide = PositiveX,
+        BackSide = NegativeX,
     }
 }

@@ -99,7 +99,7 @@ namespace Anchorage.Calculation
                     case KFXuwPqTDFPE3nVpWBB.ConnectionType.SlabToWall:
                     case KFXuwPqTDFPE3nVpWBB.ConnectionType.WallToWall:
                     case KFXuwPqTDFPE3nVpWBB.ConnectionType.SlabToSlab:
-                    case KFXuwPqTDFPE3nVpWBB.ConnectionType.WallToFoundation:
+                    case KFXuwPqTDFPE3nVpWBB.ConnectionType.WallToSlab:
                         {
                             if (this.GetMember().BauteilNeu.GetPrimaryUnit() == this.GetRebar() 
                                 || this.GetMember().BauteilBestand.GetPrimaryUnit() == this.GetRebar())

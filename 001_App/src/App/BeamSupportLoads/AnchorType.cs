@@ -4,9 +4,10 @@ namespace DeliveryModes
     {
         Hooked = 1,
         Straight = 2,
-        /// <summary>The settings panel's check boxes read Straight and write Automatic, Fixed or Clipped when checked.</summary>
+        /// <summary>The settings panel's check boxes read Straight and write Automatic or Clipped when checked.</summary>
         Automatic = Straight,
-        Fixed = Straight,
+        /// <summary>The optimiser keeps a Fixed layer's count and varies the Automatic ones: its Fixed is the other value.</summary>
+        Fixed = Hooked,
         /// <summary>Kinds set just before a variant, which stores Standard; the chart reads Post back after the sweep.</summary>
         Post = Straight,
         Hook = Straight,

@@ -1,5 +1,7 @@
 namespace PackageModels
 {
+    /// <summary>The eleven load presets the panel's combo offers (1 to 11). The designs' default Static is the value the
+    /// loader reads for a missing entry (1).</summary>
     public enum LoadCaseKind
     {
         ONE = 1,
@@ -13,6 +15,6 @@ namespace PackageModels
         NINE = 9,
         TEN = 10,
         ELEVEN = 11,
-        Static = 12,
+        Static = ONE,
     }
 }

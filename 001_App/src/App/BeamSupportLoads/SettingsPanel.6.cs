@@ -13,7 +13,7 @@ namespace App.BeamSupportLoads
         /// <summary>
         /// Runs the three category boxes in fixed order. The layout kind ends up from the last
         /// checked box (vertical wins over snapped, snapped over horizontal), and snapped or
-        /// vertical also forces the anchor to Fixed.
+        /// vertical also forces the anchor to Straight.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)] private void ApplyComponentCategories(object sender, EventArgs e)
         {
@@ -26,12 +26,12 @@ namespace App.BeamSupportLoads
             if (snapCheck.Checked)
             {
                 GetViewModel().BauteilBestand.GetPrimaryUnit().SetMode(BarLayouts.LayoutKind.Snapped);
-                GetViewModel().BauteilBestand.GetPrimaryUnit().SetKind(DeliveryModes.AnchorType.Fixed);
+                GetViewModel().BauteilBestand.GetPrimaryUnit().SetKind(DeliveryModes.AnchorType.Straight);
             }
             if (flipVerticalCheck.Checked)
             {
                 GetViewModel().BauteilBestand.GetPrimaryUnit().SetMode(BarLayouts.LayoutKind.Vertical);
-                GetViewModel().BauteilBestand.GetPrimaryUnit().SetKind(DeliveryModes.AnchorType.Fixed);
+                GetViewModel().BauteilBestand.GetPrimaryUnit().SetKind(DeliveryModes.AnchorType.Straight);
             }
 
             ((BatchNotifier)GetViewModel()).EndUpdate();
@@ -72,14 +72,14 @@ namespace App.BeamSupportLoads
         }
 
         /// <summary>
-        /// The corner box alone decides the anchor: checked gives Fixed, cleared gives Free.
+        /// The corner box alone decides the anchor: checked gives Straight, cleared gives Free.
         /// Visibility is refreshed afterwards so dependent items match the new anchor.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)] private void SetSwitchState(object sender, EventArgs e)
         {
             if (CornerVisibleCheck.Checked)
             {
-                GetViewModel().BauteilBestand.GetPrimaryUnit().SetKind(DeliveryModes.AnchorType.Fixed);
+                GetViewModel().BauteilBestand.GetPrimaryUnit().SetKind(DeliveryModes.AnchorType.Straight);
             }
             else
             {

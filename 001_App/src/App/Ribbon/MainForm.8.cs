@@ -108,11 +108,11 @@ namespace App.Ribbon
                 // suppression counter.
                 switch (GetCurrentModel().AnchorplateShape)
                 {
-                    case PlateShape.AnchorplateShape.Rectangular:
+                    case PlateShape.AnchorplateShape.None:
                         captionItem.LargeImageIndex = 82;
                         plateSizeLabel.Text = Localizer2.Instance().Translate(22390L) + Resources2.StringTable.DecodeString(41990) + Localizer2.Instance().Translate(20591L);
                         ResetGallery();
-                        // Group 2 holds the rectangular entry. The other shapes choose group 0 or
+                        // Group 2 holds the no-plate entry. The other shapes choose group 0 or
                         // 1 depending on the attachment kind, and then item 0, 1 or 2 depending on
                         // the shape. The gallery's group and item layout must stay in this order.
                         previewGallery.Gallery.Groups[2].Items[0].Checked = true;
@@ -156,22 +156,22 @@ namespace App.Ribbon
                     default:
                         throw new System.ArgumentOutOfRangeException(ThemeColors.StoredText + Resources2.StringTable.DecodeString(42142));
                 }
-                // Rectangular plates turn off the ruler toggle and hide the plate image panel. The
-                // surface image panel and the preferences group are shown only when the plate is
-                // not rectangular and is also surface-attached.
-                rulerToggleButton.Enabled = GetCurrentModel().AnchorplateShape != PlateShape.AnchorplateShape.Rectangular;
+                // Without a plate the ruler toggle is off and the plate image panel hidden. The
+                // surface image panel and the preferences group are shown only when there is a
+                // plate and it is also surface-attached.
+                rulerToggleButton.Enabled = GetCurrentModel().AnchorplateShape != PlateShape.AnchorplateShape.None;
                 if (GetCurrentModel().Attachment == AttachmentSettings.AttachmentKind.SurfaceAttached)
                 {
                     // The thickness text is refreshed only for surface-attached plates. For
                     // pile-attached plates this item keeps its previous text and is hidden further
                     // down.
                     thicknessEditItem.EditValue = Resources2.StringTable.DecodeString(42152) + Units.UnitConversions.NormalizeToMetric(GetCurrentModel().AnchorplateThickness, GetCurrentModel().Unit).ToString(GetCurrentModel().Unit.PrecisionLength) + Resources2.StringTable.DecodeString(42162) + GetCurrentModel().Unit.Length + Resources2.StringTable.DecodeString(42210);
-                    strokeWidthEdit.Enabled = GetCurrentModel().AnchorplateShape != PlateShape.AnchorplateShape.Rectangular;
-                    thicknessEditItem.Enabled = GetCurrentModel().AnchorplateShape != PlateShape.AnchorplateShape.Rectangular;
+                    strokeWidthEdit.Enabled = GetCurrentModel().AnchorplateShape != PlateShape.AnchorplateShape.None;
+                    thicknessEditItem.Enabled = GetCurrentModel().AnchorplateShape != PlateShape.AnchorplateShape.None;
                 }
-                plateImagePanel.Visible = GetCurrentModel().AnchorplateShape != PlateShape.AnchorplateShape.Rectangular;
-                surfaceImagePanel.Visible = GetCurrentModel().AnchorplateShape != PlateShape.AnchorplateShape.Rectangular && GetCurrentModel().Attachment == AttachmentSettings.AttachmentKind.SurfaceAttached;
-                preferencesGroup.Visible = GetCurrentModel().AnchorplateShape != PlateShape.AnchorplateShape.Rectangular && GetCurrentModel().Attachment == AttachmentSettings.AttachmentKind.SurfaceAttached;
+                plateImagePanel.Visible = GetCurrentModel().AnchorplateShape != PlateShape.AnchorplateShape.None;
+                surfaceImagePanel.Visible = GetCurrentModel().AnchorplateShape != PlateShape.AnchorplateShape.None && GetCurrentModel().Attachment == AttachmentSettings.AttachmentKind.SurfaceAttached;
+                preferencesGroup.Visible = GetCurrentModel().AnchorplateShape != PlateShape.AnchorplateShape.None && GetCurrentModel().Attachment == AttachmentSettings.AttachmentKind.SurfaceAttached;
 
                 // Each hole pattern maps to one image index and one gallery cell (group, item).
                 // The item indices inside a group do not follow the order of the enum; for
@@ -416,7 +416,7 @@ namespace App.Ribbon
                         case SeismicOption.SeismicDesignOption.TearOut:
                             updateTimeLabel.Caption = Localizer2.Instance().Translate(20740L);
                             break;
-                        case SeismicOption.SeismicDesignOption.Standard:
+                        case SeismicOption.SeismicDesignOption.Alternative:
                             updateTimeLabel.Caption = Localizer2.Instance().Translate(20739L);
                             break;
                     }
