@@ -8,8 +8,9 @@ namespace HolePatternEnum
     /// apart: nothing shows their pattern.</summary>
     public enum HolePatternKind
     {
-        /// <summary>No pattern chosen: a value of its own, as a new plate (value 0) is laid out as HolePattern1.</summary>
-        None = 255,
+        /// <summary>No pattern chosen: the first name of both 33-name switches, and what an unset plate holds, so the
+        /// constructor's HolePattern1 differs from it and lays the new plate out.</summary>
+        None = 0,
         Single = 16,
         FourCorners = 1,
         A_1_5 = HolePattern5,
@@ -172,7 +173,7 @@ namespace HolePatternEnum
         HolePattern8 = 159,
         HolePattern10 = 160,
         HolePattern17 = 161,
-        HolePattern1 = 0,
+        HolePattern1 = 162,
         HolePattern4 = 163,
         HolePattern6 = 164,
         HolePattern7 = 165,
