@@ -9,7 +9,7 @@ namespace Tests
         [Fact]
         public void DesignerTakesEveryDesignCodeTheMainWindowSets()
         {
-            var localizer = new Sources.ResourceSource(new RecordCatalog.RecordIndex().FindByKind(App.Settings2.AppSettings.GetInstance().GetOrientation()));
+            var localizer = ScreenTests.Localizer();
             foreach (var code in new[] { Design2.DesignMethod2.ACI, Design2.DesignMethod2.Stahl_IS, Design2.DesignMethod2.CSA })
             {
                 var designer = new AnchorDesign5.AnchorDesigner(new Records3.ProductRecord { DesignMethod = code }, localizer);

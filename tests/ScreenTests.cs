@@ -25,7 +25,7 @@ namespace Tests
         }
 
         // The ribbon main window builds its language source this way.
-        static Sources.ResourceSource Localizer()
+        internal static Sources.ResourceSource Localizer()
         {
             return new Sources.ResourceSource(new RecordCatalog.RecordIndex().FindByKind(App.Settings2.AppSettings.GetInstance().GetOrientation()));
         }
