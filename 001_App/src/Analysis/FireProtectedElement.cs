@@ -148,7 +148,7 @@ namespace Analysis
         /// <summary>
         /// Is active
         /// </summary>
-        public bool Active { get { return active; } set { if (active == value) return; RaiseSelectionChanged(); active = value; } }
+        public bool Active { get { return active; } set { if (active == value) return; active = value; RaiseSelectionChanged(); } }
 
         /// <summary>
         /// Image for option set
