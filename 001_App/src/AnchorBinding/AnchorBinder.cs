@@ -62,6 +62,10 @@ namespace AnchorBinding
             // this handler.
             var x = (FilterCollection)sender;
 
+            // With no anchor record bound there is nothing to keep in step.
+            if (Anchor == null)
+                return;
+
             NamedItem partGeometry = null;
 
             foreach (FilterGroup componentGeometry in x)
@@ -74,8 +78,8 @@ namespace AnchorBinding
                         if (partGeometry == null)
                             partGeometry = part;
 
-                        // Anchor must be set before the gallery raises events, or this dereference
-                        // throws.
+                        // Anchor is known to be set here, since the handler returns early
+                        // without one.
                         if (Anchor.AnchorId == part.GetId())
                             return;
                     }
