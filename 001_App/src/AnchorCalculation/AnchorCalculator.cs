@@ -98,8 +98,9 @@ namespace AnchorCalculation
         }
         /// <summary>
         /// This runs synchronously on the calling thread with no cancellation, and it does not
-        /// raise the start or complete events. Single throws unless exactly one row matches the
-        /// active anchor id.
+        /// raise the start or complete events. While a calculation task is still running, the
+        /// full calculation is restarted instead. Nothing is done when no row matches the active
+        /// anchor id, and SingleOrDefault throws if more than one row matches.
         /// </summary>
         private void RecalculateActiveAnchor()
         {
@@ -108,8 +109,19 @@ namespace AnchorCalculation
                 return;
             }
 
+            if (calculationTask != null && !calculationTask.IsCompleted)
+            {
+                StartCalculation();
+                return;
+            }
+
             AnchorRow row =
-                AnchorRows.Single(IsActiveAnchor);
+                AnchorRows.SingleOrDefault(IsActiveAnchor);
+
+            if (row == null)
+            {
+                return;
+            }
 
             // The active row is forced to level 2 so that CalculateLevel selects it and applies
             // optimisation when HefAuto is set.
@@ -177,6 +189,7 @@ namespace AnchorCalculation
                 finally
                 {
                     cancellation.Dispose();
+                    cancellation = null;
                 }
             }
 
