@@ -411,6 +411,10 @@ public partial class AnchorDetailsForm : AnchorSelectionControl
 	protected override void ProjektDatenPropertyChanged(object sender, ChangeEventArgs e)
 	{
 		base.ProjektDatenPropertyChanged(sender, e);
+		if (GetProjectData() == null || GetAnchorCatalog() == null)
+		{
+			return;
+		}
 		GetAnchorCatalog().LocateItem(GetProjectData().AnchorId, out var _, out var designation2, out var _);
 		if (designation2 == null)
 		{
@@ -507,7 +511,7 @@ public partial class AnchorDetailsForm : AnchorSelectionControl
 		Cursor = Cursors.WaitCursor;
 		try
 		{
-			string text = System.Text.RegularExpressions.Regex.Match(link, "href=\\\"(\\w+)\\\"", System.Text.RegularExpressions.RegexOptions.IgnoreCase).Groups[1].Value;
+			string text = System.Text.RegularExpressions.Regex.Match(link, "href=\\\"([^\"]*)\\\"", System.Text.RegularExpressions.RegexOptions.IgnoreCase).Groups[1].Value;
 			ViewModel().OpenUrl(text);
 		}
 		finally
