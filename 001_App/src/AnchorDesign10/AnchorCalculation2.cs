@@ -171,13 +171,13 @@ namespace AnchorDesign10
 							r++;
 						} while (r != t);
 					}
-					// Taking the absolute values makes the result independent of whether the
-					// vertices run clockwise or anticlockwise.
-					g = Math.Abs(g / 2);
+					// Dividing the signed moments by the signed area makes the result independent
+					// of whether the vertices run clockwise or anticlockwise.
+					g = g / 2;
 					d.Suy = d.Suy / 6;
 					d.Sux = d.Sux / 6;
-					d.XSchwerpunktAnkerplatte = Math.Abs(d.Suy / g);
-					d.YSchwerpunktAnkerplatte = Math.Abs(d.Sux / g);
+					d.XSchwerpunktAnkerplatte = d.Suy / g;
+					d.YSchwerpunktAnkerplatte = d.Sux / g;
 				}
 			}
 			// FlagEight overrides any centroid computed above and uses RealValue33 / 2 on both
