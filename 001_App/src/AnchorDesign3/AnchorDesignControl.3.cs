@@ -423,6 +423,11 @@ namespace AnchorDesign3
                 LayoutItem09.Visibility = LayoutVisibility.Never;
                 LayoutItem10.Visibility = LayoutVisibility.Never;
             }
+            else
+            {
+                // UpdateAnchorLabels above shows the other rows again, but not this one.
+                LayoutItem10.Visibility = LayoutVisibility.Always;
+            }
 
             if (!unitLoader.LoadMtIsAvailable)
             {
