@@ -184,6 +184,7 @@ namespace AnchorDesign8
     /// <summary>
     /// This event occurs when the geometry changes.
     /// </summary>
+    [field: NonSerialized]
     public event EventHandler GeometryChanged;
 
     /// <summary>
