@@ -104,9 +104,9 @@ namespace AnchorDiagrams
                 PointF[] array = new PointF[a.AnzahlPunkte];
                 for (int j = 0; j < a.AnzahlPunkte; j++)
                 {
-                    // Points are scaled from the coordinate origin, not from the minimum X and Y,
-                    // so the outline fits the bitmap only when its lower left corner lies at zero.
-                    array[j] = new PointF((float)(num4 * a.XPunkt[j]), (float)(num4 * (num3 - a.YPunkt[j])));
+                    // X is scaled from the minimum X and Y is flipped against the maximum Y,
+                    // so the outline fits the bitmap wherever its corners lie.
+                    array[j] = new PointF((float)(num4 * (a.XPunkt[j] - d)), (float)(num4 * (num3 - a.YPunkt[j])));
                 }
                 if (Math.Abs(a.Diameter) > 0.00005)
                 {
@@ -119,7 +119,7 @@ namespace AnchorDiagrams
                         PointF[] array2 = new PointF[a.AnzahlPunkteDruckzone];
                         for (int k = 0; k < a.AnzahlPunkteDruckzone; k++)
                         {
-                            array2[k] = new PointF((float)(num4 * a.XPunktDruckzone[k]), (float)(num4 * (num3 - a.YPunktDruckzone[k])));
+                            array2[k] = new PointF((float)(num4 * (a.XPunktDruckzone[k] - d)), (float)(num4 * (num3 - a.YPunktDruckzone[k])));
                         }
                         g.FillPolygon(Brushes.LightGray, array2);
                     }
@@ -130,10 +130,10 @@ namespace AnchorDiagrams
                 {
                     // Anchors are drawn as circles of diameter Dnom centred on their original
                     // position, numbered from 1 just right of the circle.
-                    g.DrawEllipse(Pens.Blue, (float)(num4 * (a.XDuebelOriginal[l] - a.Dnom / 2.0)), (float)(num4 * (num3 - a.YDuebelOriginal[l] - a.Dnom / 2.0)), (float)(a.Dnom * num4), (float)(a.Dnom * num4));
-                    g.DrawString((l + 1).ToString(), font, Brushes.Black, (float)(num4 * (a.XDuebelOriginal[l] + a.Dnom / 2.0)), (float)(num4 * (num3 - a.YDuebelOriginal[l])) - height / 2f);
+                    g.DrawEllipse(Pens.Blue, (float)(num4 * (a.XDuebelOriginal[l] - d - a.Dnom / 2.0)), (float)(num4 * (num3 - a.YDuebelOriginal[l] - a.Dnom / 2.0)), (float)(a.Dnom * num4), (float)(a.Dnom * num4));
+                    g.DrawString((l + 1).ToString(), font, Brushes.Black, (float)(num4 * (a.XDuebelOriginal[l] - d + a.Dnom / 2.0)), (float)(num4 * (num3 - a.YDuebelOriginal[l])) - height / 2f);
                 }
-                var addFE = new Vector2(num4 * a.XLastangriff, num4 * (num3 - a.YLastangriff));
+                var addFE = new Vector2(num4 * (a.XLastangriff - d), num4 * (num3 - a.YLastangriff));
                 double num6 = Math.Min(num2, num3) / 20.0;
                 if (b.Length != 0)
                 {
@@ -143,7 +143,7 @@ namespace AnchorDiagrams
                         // Load path points are relative to the load point. They are converted from
                         // the output unit to metric, shifted by the load point, then scaled and
                         // flipped like the plate outline.
-                        array4[l] = new PointF((float)(num4 * UnitConversions.ToSingle(UnitConversions.NormalizeToMetric(b[l].GetX(), a.UnitOutput) + a.XLastangriff)), (float)(num4 * (num3 - UnitConversions.ToSingle(UnitConversions.NormalizeToMetric(b[l].GetY(), a.UnitOutput) + a.YLastangriff))));
+                        array4[l] = new PointF((float)(num4 * UnitConversions.ToSingle(UnitConversions.NormalizeToMetric(b[l].GetX(), a.UnitOutput) + a.XLastangriff - d)), (float)(num4 * (num3 - UnitConversions.ToSingle(UnitConversions.NormalizeToMetric(b[l].GetY(), a.UnitOutput) + a.YLastangriff))));
                     }
                     g.DrawPolygon(Pens.Blue, array4);
                 }
