@@ -118,6 +118,9 @@ namespace AnchorMaterialSelection
 				case Curves.CleaningPreference.Hdb:
 					cleaningFilter = new FilteredSelection(DelegateCache.MatchesCleaningHdbPredicate ?? (DelegateCache.MatchesCleaningHdbPredicate = DelegateCache.Instance.MatchesCleaningHdb), false);
 					break;
+				case Curves.CleaningPreference.Water:
+					cleaningFilter = new FilteredSelection(DelegateCache.MatchesCleaningWaterPredicate ?? (DelegateCache.MatchesCleaningWaterPredicate = DelegateCache.Instance.MatchesCleaningWater), false);
+					break;
 				default:
 					throw new ArgumentOutOfRangeException(ThemeColors.StoredText + Resources2.StringTable.DecodeString(256260));
 				}
