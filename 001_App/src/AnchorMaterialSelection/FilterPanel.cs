@@ -143,12 +143,16 @@ namespace AnchorMaterialSelection
                 return this.localizer;
             }
             // Assigning the same source again returns early, which keeps the Changed handler from
-            // being attached twice. The previous source's handler is never detached here.
+            // being attached twice. The previous source's handler is detached before replacing it.
             set
             {
                 if (this.localizer == value)
                 {
                     return;
+                }
+                if (this.localizer != null)
+                {
+                    this.localizer.Changed -= new ResourceSource.ChangedHandler(this.OnModelChanged);
                 }
                 this.localizer = value;
                 if (this.localizer == null)
