@@ -59,12 +59,14 @@ namespace AnchorPicker {
 		}
 
 		/// <summary>
-		/// The Changed handler is attached to each new translator but never detached from the old
-		/// one.
+		/// The Changed handler is moved from the old translator to the new one.
 		/// </summary>
 		public void SetTranslator(ResourceSource value) {
 			if ((object)this.languageData == value) {
 				return;
+			}
+			if (this.languageData != null) {
+				this.languageData.Changed -= this.LanguageDataLanguageChanged;
 			}
 			this.languageData = value;
 			if (this.languageData == null) {
@@ -101,19 +103,21 @@ namespace AnchorPicker {
 				this.projektDaten.PropertyChanged += this.ProjektDatenPropertyChanged;
 			}
 			// Calling the handler with null arguments passes the null-event check and forces a
-			// full refill, so the controls show the new record at once, even when that record is
-			// null.
+			// full refill, so the controls show the new record at once when a catalog is also
+			// set.
 			this.ProjektDatenPropertyChanged(null, null);
 		}
 
 		protected virtual void ProjektDatenPropertyChanged(object sender, ChangeEventArgs e) {
 			// Any change whose property name does not start with "SelectedAnchor" and is not
 			// "AnchorFilter" or "OptimizeSeismic" is ignored. A null event or an empty name always
-			// refills the controls.
+			// refills the controls once a record and a catalog are set.
 			if (e != null && !string.IsNullOrEmpty(e.GetPropertyName()) && !e.GetPropertyName().StartsWith("SelectedAnchor") && !e.GetPropertyName().Equals("AnchorFilter") && !e.GetPropertyName().Equals("OptimizeSeismic")) {
 				return;
 			}
-			this.FillGalleryControls();
+			if (this.projektDaten != null && this.anchorList != null) {
+				this.FillGalleryControls();
+			}
 		}
 
 		/// <summary>
@@ -574,7 +578,7 @@ namespace AnchorPicker {
 		private void PopupGalleryEditManufacturer_EditValueChanged(object sender, EventArgs e) {
 			// An empty edit value is skipped. Setting EditValue during filling raises this event
 			// too, and the id check below stops that from writing back the same anchor.
-			if (string.IsNullOrWhiteSpace((this.PopupGalleryEditManufacturer.EditValue.ToString()))) {
+			if (this.PopupGalleryEditManufacturer.EditValue == null || string.IsNullOrWhiteSpace((this.PopupGalleryEditManufacturer.EditValue.ToString()))) {
 				return;
 			}
 			var proposeManufacturerId = Convert.ToInt64(this.PopupGalleryEditManufacturer.EditValue);
@@ -582,7 +586,7 @@ namespace AnchorPicker {
 			FixingGroup activeFamily;
 			FireProtectedElement activeAnchor;
 			this.anchorList.LocateItem(this.GetProjectData().AnchorId, out activeManufacturer, out activeFamily, out activeAnchor);
-			if (activeManufacturer.Id == proposeManufacturerId) {
+			if (activeManufacturer != null && activeManufacturer.Id == proposeManufacturerId) {
 				return;
 			}
 			// Choosing another manufacturer selects its first family's first anchor. The change
@@ -591,7 +595,7 @@ namespace AnchorPicker {
 		}
 
 		private void PopupGalleryEditAnchorFamily_EditValueChanged(object sender, EventArgs e) {
-			if (string.IsNullOrWhiteSpace((this.PopupGalleryEditAnchorFamily.EditValue.ToString()))) {
+			if (this.PopupGalleryEditAnchorFamily.EditValue == null || string.IsNullOrWhiteSpace((this.PopupGalleryEditAnchorFamily.EditValue.ToString()))) {
 				return;
 			}
 			var proposeFamilyId = Convert.ToInt64(this.PopupGalleryEditAnchorFamily.EditValue);
@@ -599,12 +603,12 @@ namespace AnchorPicker {
 			FixingGroup activeFamily;
 			FireProtectedElement activeAnchor;
 			this.anchorList.LocateItem(this.GetProjectData().AnchorId, out activeManufacturer, out activeFamily, out activeAnchor);
-			if (activeFamily.Id == proposeFamilyId) {
+			if (activeFamily != null && activeFamily.Id == proposeFamilyId) {
 				return;
 			}
-			// This looks up the family only inside the current manufacturer and takes its first
-			// anchor.
-			this.GetProjectData().Anchor = activeManufacturer.GetById(proposeFamilyId).First();
+			// This looks up the family only inside the current manufacturer, or the first one
+			// when the project's anchor is not in the catalog, and takes its first anchor.
+			this.GetProjectData().Anchor = (activeAnchor == null ? this.anchorList.FirstOrDefault() : activeManufacturer).GetById(proposeFamilyId).First();
 		}
 
 		private void ImageComboBoxEditMaterial_EditValueChanged(object sender, EventArgs e) {
@@ -615,7 +619,11 @@ namespace AnchorPicker {
 			var newMaterial = (FlagSet.FlagValue)this.ImageComboBoxEditMaterial.EditValue;
 			// Returning when the grade is unchanged prevents a loop when filling sets
 			// SelectedItem.
-			if (activeAnchor.SteelQuality == newMaterial) {
+			if (activeAnchor == null) {
+				activeFamily = this.anchorList.FirstOrDefault().First();
+				activeAnchor = activeFamily.First();
+			}
+			else if (activeAnchor.SteelQuality == newMaterial) {
 				return;
 			}
 			// This tries to keep the current nominal diameter in the new steel grade, and
