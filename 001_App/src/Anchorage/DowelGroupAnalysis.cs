@@ -2091,9 +2091,9 @@ namespace Anchorage
 				}
 				else
 				{
-					// This uses +CompressionForce*SummeDbEy, while SolveNeutralAxisAngle uses
-					// minus. Its sign result is what picks the bracket.
-					state.SumMy = 1000000 * state.MySchwerpunktDuebel + state.CompressionForce * state.SummeDbEy + state.DowelMomentYSum - 1000 * state.NormalForce * state.YSchwerpunktDuebel;
+					// This uses the same residual as SolveNeutralAxisAngle. Its sign result is
+					// what picks the bracket.
+					state.SumMy = 1000000 * state.MySchwerpunktDuebel - state.CompressionForce * state.SummeDbEy - state.DowelMomentYSum + 1000 * state.NormalForce * state.YSchwerpunktDuebel;
 				}
 				state.SumMyAl[angleIndex - 1] = state.SumMy;
 				// A sign change between the first two sample angles brackets the root in the first
