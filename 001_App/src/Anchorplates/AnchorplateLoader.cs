@@ -682,7 +682,7 @@ namespace Anchorplates
         /// The loop keeps the index of the last character not in the allowed set, and that
         /// character is treated as the decimal separator. It is replaced with the current culture's
         /// separator, so the file can use a fixed separator on any locale. Input with no such
-        /// character is parsed as an Int16 and returned as an absolute value.
+        /// character is parsed as an Int32 and returned as an absolute value; empty text gives 0.
         /// </summary>
         private float ParseNumber(string a)
         {
@@ -696,7 +696,7 @@ namespace Anchorplates
             }
             if (index == -1)
             {
-                return Math.Abs(SafeParseInt(a));
+                return string.IsNullOrWhiteSpace(a) ? 0 : Math.Abs(Convert.ToInt32(a));
             }
             // Convert.ToSingle parses with the current culture, which is why the separator was
             // swapped in above. Text that still does not parse throws here.
