@@ -75,11 +75,11 @@ namespace App.AnchorPlate.Views
    // and a "details-content" div is opened after them. A script at index 0 does not count, because
    // the test is > 0, so that input takes the plain branch and gets the suffix at the end.
    if (html.IndexOf("<script") > 0) {
-    html = prefix + header + html.Insert(html.IndexOf("<script"), suffix + "<div class=\"details-content\">");
+    html = prefix + header + scriptTag + html.Insert(html.IndexOf("<script"), suffix + "<div class=\"details-content\">");
    } else {
-    html = prefix + header + html + suffix;
+    html = prefix + header + scriptTag + html + suffix;
    }
-   browser.Navigate(scriptTag + html);
+   browser.Navigate(html);
    // The print tab is made visible only on request. ReloadCurrentPage passes false, so a reload
    // never brings the tab forward or changes the selection.
    if (showPage) {
