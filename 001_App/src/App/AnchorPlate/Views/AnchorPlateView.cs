@@ -101,10 +101,9 @@ namespace App.AnchorPlate.Views
 			this.colorModeCombo.Properties.Items.Add(new DevExpress.XtraEditors.Controls.ImageComboBoxItem(localizer.GetState().GetText(20366L), (Editions.LanguageCode) 5, 21));
 			this.colorModeCombo.Properties.Items.Add(new DevExpress.XtraEditors.Controls.ImageComboBoxItem(localizer.GetState().GetText(20365L), (Editions.LanguageCode) 8, 24));
 			this.colorModeCombo.Properties.Items.Add(new DevExpress.XtraEditors.Controls.ImageComboBoxItem(localizer.GetState().GetText(20372L), (Editions.LanguageCode) 9, 25));
-			// This item reuses LanguageCode 8, already used three lines up with a different
-			// caption and image, so both entries carry the same value and only one of them can
-			// match the current language.
-			this.colorModeCombo.Properties.Items.Add(new DevExpress.XtraEditors.Controls.ImageComboBoxItem(localizer.GetState().GetText(20373L), (Editions.LanguageCode) 8, 23));
+			// This item carries LanguageCode 2, so every entry has its own value and can match
+			// the current language.
+			this.colorModeCombo.Properties.Items.Add(new DevExpress.XtraEditors.Controls.ImageComboBoxItem(localizer.GetState().GetText(20373L), (Editions.LanguageCode) 2, 23));
 			// EditValue is set after the items exist so it can match one of the LanguageCode
 			// values just added; a language with no matching item leaves nothing selected.
 			this.colorModeCombo.EditValue=localizer.GetSettings().GetLanguage();
