@@ -33,14 +33,14 @@ namespace App.Catalogs
         private static List<RecordItem> records;
 
         /// <summary>
-        /// Loads once and caches; a failed fill leaves an empty cached list that is never reloaded.
+        /// Loads once and caches; a failed fill caches nothing, so the next call loads again.
         /// </summary>
         public static List<RecordItem> GetRecords()
         {
             // Not synchronised, so two threads could both load.
             if (records == null)
             {
-                records = new List<RecordItem>();
+                var loaded = new List<RecordItem>();
 
                 using (var dataSet = new MasterdataDataSet())
                 using (var adapter = new PrimaryTableAdapter())
@@ -48,8 +48,10 @@ namespace App.Catalogs
                     adapter.Fill(dataSet.Items);
 
                     // Every loaded record is marked active regardless of the row.
-                    foreach (MasterdataDataSet.ItemRow row in dataSet.Items) records.Add(new RecordItem(row.Number, row.Position, row.Label, true));
+                    foreach (MasterdataDataSet.ItemRow row in dataSet.Items) loaded.Add(new RecordItem(row.Number, row.Position, row.Label, true));
                 }
+
+                records = loaded;
             }
 
             return records;
