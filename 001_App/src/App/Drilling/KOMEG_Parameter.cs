@@ -74,6 +74,7 @@ namespace App.Drilling.Queries {
 
       // Stays 0 when the list is empty or when every entry is filtered out.
       minDepth = 0;
+      bool found = false;
 
       foreach (DrillSample param in this) {
 
@@ -116,10 +117,11 @@ namespace App.Drilling.Queries {
         if (param.GetTemperatureRange().HasValue && temp > param.GetTemperatureRange().Value)
           continue;
 
-        // The stored depth is replaced whenever the entry's depth is not below it. Because the
-        // search starts at 0, the depths 30, 20, 50 give 30, then 30, then 50.
-        if (!(param.GetDepth() < minDepth)) {
+        // The stored depth is replaced by the first matching entry and then whenever the entry's
+        // depth is below it. The depths 30, 20, 50 give 30, then 20, then 20.
+        if (!found || param.GetDepth() < minDepth) {
           minDepth = param.GetDepth();
+          found = true;
         }
       }
     }
