@@ -231,8 +231,8 @@ public static class EditorBinder {
             control_value.MaxValue = maxValueConvert;   //必要修改
             findNewMaxValue = true;
         }
-        // The pressure editor always uses integer stepping, whatever unit system is chosen.
-        control_value.IsFloatValue = false;
+        // The pressure editor always allows decimal values, whatever unit system is chosen.
+        control_value.IsFloatValue = true;
         control_value.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
         control_value.Mask.UseMaskAsDisplayFormat = false;
         control_value.Mask.EditMask = editMask;
