@@ -31,6 +31,7 @@ namespace App.Forms2 {
             if (document == null || document.GetSections().Count == 0) return;
 
             ItemRecord mechItemToCopy = GetSelectedFamilyMember();
+            if (mechItemToCopy == null) return;
 
             ItemRecord newMechItem = new ItemRecord();
             // The copy is made with false, unlike the helper above, which uses true. It gets a
@@ -90,6 +91,7 @@ namespace App.Forms2 {
 
             if (!pageFrame.SelectedPage.Equals(detailsPage)) { ShowSection(FramePage.Import); }
             ItemRecord itemToRemove = GetSelectedFamilyMember();
+            if (itemToRemove == null) return;
 
             // The neighbor key has to be read before the item is removed. After the removal and
             // tree rebuild, the focused node and its siblings no longer describe the old position.
