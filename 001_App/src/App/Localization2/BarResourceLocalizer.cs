@@ -290,8 +290,7 @@ namespace App.Localization2
         /// <summary>
         /// Second localizer for the preview, derived from PreviewResLocalizer. It has a larger case
         /// list than PreviewLocalizer2. For shared ids it sometimes picks a different row, for
-        /// example 93 maps to 21532 here but to 20502 there, and 309 maps to 21172 here but to
-        /// 21535 there.
+        /// example 93 maps to 21532 here but to 20502 there.
         /// </summary>
         public class PreviewResourceLocalizer : DevExpress.XtraPrinting.Localization.PreviewResLocalizer
            {
@@ -344,8 +343,8 @@ namespace App.Localization2
              case (DevExpress.XtraPrinting.Localization.PreviewStringId)311: return textProvider.GetText(+21537);
              case (DevExpress.XtraPrinting.Localization.PreviewStringId)307: return textProvider.GetText(+21533);
              case (DevExpress.XtraPrinting.Localization.PreviewStringId)308: return textProvider.GetText(+21534);
-             // This id uses row 21172, which is also used for id 620 in PreviewLocalizer2.
-             case (DevExpress.XtraPrinting.Localization.PreviewStringId)309: return textProvider.GetText(+21172);
+             // This id uses row 21535, as in PreviewLocalizer2.
+             case (DevExpress.XtraPrinting.Localization.PreviewStringId)309: return textProvider.GetText(+21535);
              case (DevExpress.XtraPrinting.Localization.PreviewStringId)310: return textProvider.GetText(+21536);
              case (DevExpress.XtraPrinting.Localization.PreviewStringId)634: return Resources2.StringTable.DecodeString(+1017562) + textProvider.GetText(+20502) + Resources2.StringTable.DecodeString(+1017568);
              case (DevExpress.XtraPrinting.Localization.PreviewStringId)651: return Resources2.StringTable.DecodeString(+1017574) + textProvider.GetText(+20502) + Resources2.StringTable.DecodeString(+1017580);
