@@ -119,13 +119,16 @@ namespace App.Measurement.Views
         /// Swaps the resource source used for group titles and item texts. Setting the same
         /// instance again returns at once, so the Changed handler is never added twice for one
         /// source. Setting null clears the source and leaves the current titles as they are. The
-        /// handler on a replaced source is not removed, so that source can still call
-        /// RefreshGroupTitles after a new one is set.
+        /// handler on a replaced source is removed, so only the current source calls
+        /// RefreshGroupTitles.
         /// </summary>
         public void SetPressureModel(Sources.ResourceSource value)
         {
             if (localizer == value)
                 return;
+
+            if (localizer != null)
+                localizer.Changed -= HandleModelChanged;
 
             localizer = value;
 
