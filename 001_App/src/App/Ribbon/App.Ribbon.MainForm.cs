@@ -69,8 +69,9 @@ namespace App.Ribbon
             guideForm.SetSelectedIndex(0);
             guideForm.actionButton.Text = localizer.GetState().GetText(20494L);
             guideManager.ShowGuides = DefaultBoolean.True;
-            // The handler removes itself in OnGuideClosed. Unsubscribing there keeps a later tour
+            // The handler removes itself in OnGuideClosed. Unsubscribing here first keeps a later tour
             // from adding a second subscription and ending twice.
+            guideManager.EscapePressed -= this.OnGuideClosed;
             guideManager.EscapePressed += this.OnGuideClosed;
             ShowGuideStep(guideForm.GetSelectedIndex());
         }
