@@ -374,10 +374,11 @@ namespace App.Ribbon {
 				pqbSS9yUse.hintTypeComboBox.EditValue = layerIndex;
 			}
 			// Restores the stored method index: 0 maps to ACI, 1 to Stahl_IS, 2 to CSA. A stored
-			// method whose flag is false leaves the default from above in place. Any other value,
-			// including -1, throws, so the -1 branch just above is always followed by an
-			// exception.
+			// method whose flag is false leaves the default from above in place. -1 (no stored
+			// method) keeps the default as well. Any other value throws.
 			switch (settings.GetMaxIterations()) {
+				case -1:
+					break;
 				case 0:
 					if (hasDesignMethodZero) {
 						GetCurrentModel().DesignMethod = Design2.DesignMethod2.ACI;
