@@ -40,7 +40,7 @@ public partial class MainForm
 	private void OnTouchModeItemClick(object sender, EventArgs e)
 	{
 		bool flag = ribbonHost.OptionsTouch.TouchUI == DefaultBoolean.True;
-		SetBusy(flag);
+		SetBusy(!flag);
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -271,7 +271,6 @@ public partial class MainForm
 			htmlViewer.SetSelectedElement(GetCurrentModel());
 			imageToolsCategory.Pages.AddRange(new RibbonPage[1] { htmlViewer.ReportPage });
 			imageToolsCategory.Pages.AddRange(new RibbonPage[1] { htmlViewer.PreviewPage });
-			drawingToolsCategory.Pages.AddRange(new RibbonPage[2] { htmlViewer.MainPage, htmlViewer.PrintPage });
 			drawingToolsCategory.Pages.AddRange(new RibbonPage[2] { htmlViewer.MainPage, htmlViewer.PrintPage });
 			personDetails = new PersonDetailsControl();
 			personDetails.AutoScroll = true;
