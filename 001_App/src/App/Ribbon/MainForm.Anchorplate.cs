@@ -297,11 +297,11 @@ namespace App.Ribbon
                 }
                 // Both values are checked against the same range. If either one is out of range,
                 // the input is rejected and the model is not changed.
-                if (this.currentValue < this.minValue || this.secondValue < this.minValue)
+                if (EditorUtilities.GetEditValueAsDouble(this.rulerUnitEdit) < this.minValue || EditorUtilities.GetEditValueAsDouble(this.rulerOriginEdit) < this.minValue)
                 {
                     throw new Exception(string.Format(this.belowMinimumMessage, this.minValue));
                 }
-                if (this.currentValue > this.maxValue || this.secondValue > this.maxValue)
+                if (EditorUtilities.GetEditValueAsDouble(this.rulerUnitEdit) > this.maxValue || EditorUtilities.GetEditValueAsDouble(this.rulerOriginEdit) > this.maxValue)
                 {
                     throw new Exception(string.Format(this.aboveMaximumMessage, this.maxValue));
                 }
