@@ -138,8 +138,8 @@ namespace App.Ribbon
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ApplyAnchorplateThickness(object sender, ItemClickEventArgs e)
         {
-            // In alternate units the entered number is converted to metric before the range check
-            // and before it is stored, so currentValue always holds the stored form.
+            // In alternate units the entered number is converted to metric before it is stored,
+            // so currentValue always holds the stored form.
             if (GetCurrentModel().Unit == UnitSystem.CreateAlternateUnits())
                 currentValue = UnitConversions.ToMetric(EditorUtilities.GetEditValueAsDouble(anchorplateThicknessItem), UnitSystem.CreateAlternateUnits());
             else
@@ -153,10 +153,10 @@ namespace App.Ribbon
                 if (string.IsNullOrEmpty(anchorplateThicknessItem.EditValue.ToString()))
                     throw new Exception(emptyValueMessage);
 
-                if (currentValue < minValue)
+                if (EditorUtilities.GetEditValueAsDouble(anchorplateThicknessItem) < minValue)
                     throw new Exception(string.Format(belowMinimumMessage, minValue));
 
-                if (currentValue > maxValue)
+                if (EditorUtilities.GetEditValueAsDouble(anchorplateThicknessItem) > maxValue)
                     throw new Exception(string.Format(aboveMaximumMessage, maxValue));
 
                 inputValid = true;
@@ -398,8 +398,8 @@ namespace App.Ribbon
                 return;
             }
         
-            // Here the value is converted to metric before the range check. The single-edge
-            // handler checks the raw entry.
+            // Here the value is converted to metric before it is stored. The range check reads the
+            // raw entry, as in the single-edge handler.
             if (GetCurrentModel().Unit == UnitSystem.CreateAlternateUnits())
                 currentValue = UnitConversions.ToMetric(EditorUtilities.GetEditValueAsDouble(edgeValueItem), UnitSystem.CreateAlternateUnits());
             else
@@ -410,10 +410,10 @@ namespace App.Ribbon
                 if (string.IsNullOrEmpty(edgeValueItem.EditValue.ToString()))
                     throw new Exception(emptyValueMessage);
 
-                if (currentValue < minValue)
+                if (EditorUtilities.GetEditValueAsDouble(edgeValueItem) < minValue)
                     throw new Exception(string.Format(belowMinimumMessage, minValue));
 
-                if (currentValue > maxValue)
+                if (EditorUtilities.GetEditValueAsDouble(edgeValueItem) > maxValue)
                     throw new Exception(string.Format(aboveMaximumMessage, maxValue));
 
                 inputValid = true;
@@ -509,10 +509,10 @@ namespace App.Ribbon
                 if (string.IsNullOrEmpty(concreteThicknessItem.EditValue.ToString()))
                     throw new Exception(emptyValueMessage);
 
-                if (currentValue < minValue)
+                if (EditorUtilities.GetEditValueAsDouble(concreteThicknessItem) < minValue)
                     throw new Exception(string.Format(belowMinimumMessage, minValue));
 
-                if (currentValue > maxValue)
+                if (EditorUtilities.GetEditValueAsDouble(concreteThicknessItem) > maxValue)
                     throw new Exception(string.Format(aboveMaximumMessage, maxValue));
 
                 inputValid = true;
