@@ -566,7 +566,7 @@ namespace App.UndoRedoUi
         /// <summary>
         /// This unbinds the lists and removes every handler AttachHandlers added, then clears the
         /// control references and deletes the history folder. The two CommandDone handlers on
-        /// UndoRedoManager are not removed here.
+        /// UndoRedoManager are removed as well.
         /// </summary>
         public void DetachHandlers()
         {
@@ -584,6 +584,8 @@ namespace App.UndoRedoUi
             m_RedoListBox.MouseMove -= RedoList_MouseMove;
             m_RedoListBox.MouseLeave -= RedoList_MouseLeave;
             m_RedoLabel.Click -= RedoLabel_Click;
+            DejaVu.UndoRedoManager.CommandDone -= UndoRedoManager_CommandDone_UpdateLists;
+            DejaVu.UndoRedoManager.CommandDone -= UndoRedoManager_CommandDone_Snapshot;
             UndoButton = null;
             UndoPopup = null;
             UndoList = null;
