@@ -467,6 +467,12 @@ namespace AppConfiguration
 			appDataFolder = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData);
 			commonAppDataFolder = Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData);
 			SetSourcePath(a);
+			SetProgramDataPath(string.Empty);
+			SetProgramDataLogPath(string.Empty);
+			SetProgramDataCachePath(string.Empty);
+			SetInstallPath(string.Empty);
+			SetTypedItems(new List<ComponentInfo>());
+			SetItems(new List<TextPair>());
 			SetPayload(LoadSettings(ReportHolder.ConfigState.Default, 1));
 		}
 
@@ -476,6 +482,11 @@ namespace AppConfiguration
 			commonAppDataFolder = Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData);
 			SetSourcePath(a);
 			SetProgramDataPath(b);
+			SetProgramDataLogPath(string.Empty);
+			SetProgramDataCachePath(string.Empty);
+			SetInstallPath(string.Empty);
+			SetTypedItems(new List<ComponentInfo>());
+			SetItems(new List<TextPair>());
 			SetPayload(LoadSettings(c, 1));
 		}
 
@@ -514,7 +525,7 @@ namespace AppConfiguration
 				UpdateHelper.WriteLog(UpdateHelper.GetLogFilePath(), text);
 				num++;
 				System.Threading.Thread.Sleep(50);
-				LoadSettings(a, num);
+				return LoadSettings(a, num);
 			}
 			UpdateHelper.WriteLog(UpdateHelper.GetLogFilePath(), StringTable.DecodeString(1127618));
 			return string.Empty;
@@ -783,7 +794,7 @@ namespace AppConfiguration
 				UpdateHelper.WriteLog(UpdateHelper.GetLogFilePath(), text);
 				num++;
 				System.Threading.Thread.Sleep(100);
-				WriteSettingsFile(a, b, num);
+				return WriteSettingsFile(a, b, num);
 			}
 			UpdateHelper.WriteLog(UpdateHelper.GetLogFilePath(), StringTable.DecodeString(1130990));
 			return string.Empty;
