@@ -116,7 +116,7 @@ namespace BandedGridPages
       // earlier "busy" one does nothing.
       if (DevExpress.XtraSplashScreen.SplashScreenManager.Default != null)
       {
-        DevExpress.XtraSplashScreen.SplashScreenManager.HideImage();
+        DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm();
       }
     }
 
@@ -173,13 +173,15 @@ namespace BandedGridPages
         {
           return;
         }
+        if (translator != null)
+        {
+          translator.Changed -= new Sources.ResourceSource.ChangedHandler(OnTranslatorChanged);
+        }
         translator = value;
         if (translator == null)
         {
           return;
         }
-        // The handler is attached each time a different non-null source is assigned and is never
-        // detached from the old one, so a source set earlier keeps calling OnTranslatorChanged.
         translator.Changed += new Sources.ResourceSource.ChangedHandler(OnTranslatorChanged);
         // Captions are refreshed at once, so a translator assigned after load is shown without
         // waiting for a Changed event.
