@@ -45,8 +45,7 @@ namespace BatchProcessing
                     test.GetEntries().Add(new LogEntry("", "F"));
                     result = CheckState2.Failed;
                 }
-                // The Z block assigns result last, so it decides the final state whatever the Base
-                // block set.
+                // The Z block runs last and can only keep or fail the state the Base block set.
                 if (m2.Count > 0)
                 {
                     test.GetEntries().Add(new LogEntry("", ""));
@@ -54,7 +53,7 @@ namespace BatchProcessing
                     {
                         test.GetEntries().Add(new LogEntry(file.GetName().Replace("Z/", String.Empty), file.GetValue()));
                     }
-                    result = CheckState2.Passed;
+                    if (result != CheckState2.Failed) result = CheckState2.Passed;
                 }
                 else
                 {
