@@ -166,6 +166,9 @@ namespace BatchProcessing2
             cancelButton2.Visible = false;
             cancelButton.Visible = false;
 
+            try
+            {
+
             progressBar.Position = 0;
             startTimeLabel.Text = startTime.ToString();
             // retryCount is already 11 here because BuildSteps ran first. This label needs that
@@ -216,16 +219,19 @@ namespace BatchProcessing2
             ZipDirectory(workFolder, reportFooter);
 
             BuildReport();
+            }
+            finally
+            {
+                // The buttons are re-enabled when the run ends, whether it completes normally or
+                // a step throws.
+                runButton.Enabled = true;
+                cancelButton2.Visible = true;
+                cancelButton.Visible = true;
 
-            // The buttons are re-enabled only at the end of a normal run. An exception in any
-            // check leaves them disabled and the wait cursor showing.
-            runButton.Enabled = true;
-            cancelButton2.Visible = true;
-            cancelButton.Visible = true;
+                ToggleRunMode(false);
 
-            ToggleRunMode(false);
-
-            this.Cursor = Cursors.Default;
+                this.Cursor = Cursors.Default;
+            }
         }
 
         private void SetProgressVisible(bool a)
