@@ -205,8 +205,9 @@ namespace BatchProcessing2
                 // Any answer other than OK stops here, before any browser process is started.
                 if (!res.Equals(DialogResult.OK)) return;
 
-                string folderUrl = "https://support.example/loguploadcloudserver/YOUR_UPLOAD_KEY/api/analizkod/YOUR_ENDPOINT_ID.aspx?dosyakonumu=" + filePath;
-                Process.Start("https://www.service-portal.example", folderUrl);
+                string folderUrl = "https://support.example/loguploadcloudserver/YOUR_UPLOAD_KEY/api/analizkod/YOUR_ENDPOINT_ID.aspx?dosyakonumu=" + Uri.EscapeDataString(filePath);
+                Process.Start("https://www.service-portal.example");
+                Process.Start(folderUrl);
 
                 StringBuilder statsBuilder = new StringBuilder();
                 statsBuilder.AppendLine("Ekrandaki Analiz Log :");
@@ -234,7 +235,7 @@ namespace BatchProcessing2
                 try
                 {
                     // Only a failure to start the browser is reported; the earlier Process.Start
-                    // call has no handler.
+                    // calls have no handler.
                     manualStats.Start();
                 }
                 catch (Exception ex)
