@@ -164,10 +164,9 @@ namespace ChartDashboard
                                 double Kg = KgmNS + KgmSS;
                                 AddElement(xLewis, Resources2.StringTable.DecodeString(871162), Kg.ToString(Resources2.StringTable.DecodeString(871188), CultureInfo.InvariantCulture));
 
-                                // KgmNS and KgmSS already include their bar counts from lines
-                                // 93–104. This total multiplies them by the counts again, so it is
-                                // not the same figure as Kg above.
-                                double KgmNSnSS = Math.Ceiling(KgmNS * iStgN + KgmSS * iStgS);
+                                // KgmNS and KgmSS already include their bar counts (NSKgm and SSKgm
+                                // above). This total adds them without applying the counts again.
+                                double KgmNSnSS = Math.Ceiling(KgmNS + KgmSS);
                                 AddElement(xLewis, Resources2.StringTable.DecodeString(871196), KgmNSnSS.ToString(Resources2.StringTable.DecodeString(871220), CultureInfo.InvariantCulture));
                             }
                             else
