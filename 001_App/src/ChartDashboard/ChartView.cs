@@ -316,6 +316,9 @@ namespace ChartDashboard {
             if (this.model == value) {
                 return;
             }
+            if (this.model != null) {
+                this.model.Changed -= new Sources.ResourceSource.ChangedHandler(this.OnModelChanged);
+            }
             this.model = value;
             // A null model is stored but nothing is refreshed, because RefreshLabels reads from
             // the model and needs it to be non-null.
