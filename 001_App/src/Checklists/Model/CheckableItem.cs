@@ -61,7 +61,7 @@ namespace Checklists.Model
             try
             {
                 weight = value;
-                isChecked = false;
+                SetChecked(false);
                 QueueChange(StringTable.DecodeString(515532), ChangeKind.Modified);
             }
             finally
