@@ -99,21 +99,27 @@ namespace Config2
         public void SetSectionText(String parentName, String name, string value)
         {
             XmlNode parent = GetSection(parentName);
-            // Children are appended, never replaced; setting a key twice leaves duplicates and
-            // reads return the first.
+            // An existing child with the same name is updated in place; otherwise a new one is
+            // appended.
+            for (int i = 0; i < parent.ChildNodes.Count; ++i)
+            {
+                if (parent.ChildNodes[i].Name == name)
+                {
+                    parent.ChildNodes[i].InnerText = value;
+                    return;
+                }
+            }
             parent.AppendChild(CreateTextElement(name, value));
         }
 
         public void SetSectionInt(String parentName, String name, int value)
         {
-            XmlNode parent = GetSection(parentName);
-            parent.AppendChild(CreateIntElement(name, value));
+            SetSectionText(parentName, name, Convert.ToString(value));
         }
 
         public void SetSectionShort(String parentName, String name, short value)
         {
-            XmlNode parent = GetSection(parentName);
-            parent.AppendChild(CreateIntElement(name, value));
+            SetSectionText(parentName, name, Convert.ToString(value));
         }
 
         public int GetSectionInt(String parentName, String name, int defaultValue)
