@@ -121,6 +121,7 @@ namespace Dashboard
         public void SetLocalizer(ResourceSource value)
         {
             if (localizer == value) { return; }
+            if (localizer != null) { localizer.Changed -= new ResourceSource.ChangedHandler(CallbackAtProjectLanguageChanged); }
             localizer = value;
             if (localizer == null) { return; }
             // Keeps the captions in step with later project-language changes. The handler just
