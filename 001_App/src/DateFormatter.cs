@@ -6,8 +6,8 @@ public static class DateFormatter
     [Exposed]
     public static string FormatDate(System.DateTime a)
     {
-        // "hh" is the 12-hour clock with no AM/PM marker, so 14:05 and 02:05 both print as 02:05.
-        return a.ToString("yyyy-MM-dd hh:mm");
+        // "HH" is the 24-hour clock, so 14:05 and 02:05 print differently.
+        return a.ToString("yyyy-MM-dd HH:mm");
     }
 
     [Exposed]
@@ -19,7 +19,7 @@ public static class DateFormatter
     [Exposed]
     public static string FormatTime(System.DateTime a)
     {
-        // Same 12-hour "hh" as FormatDate; morning and afternoon times give identical text.
-        return a.ToString("hh:mm");
+        // Same 24-hour "HH" as FormatDate; morning and afternoon times give distinct text.
+        return a.ToString("HH:mm");
     }
 }
