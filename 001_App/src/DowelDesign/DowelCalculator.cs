@@ -122,7 +122,7 @@ namespace DowelDesign
             {
                 return;
             }
-            if (Math.Abs(totalLoad) / loadSum < 0.8)
+            if (Math.Abs(loadSum) / Math.Abs(totalLoad) < 0.8)
             {
                 return;
             }
@@ -880,7 +880,7 @@ namespace DowelDesign
                     }
                     if (blockedY[i - 1])
                     {
-                        blockedMoment += torsionForceY[i - 1] * (x[i - 1] - centerX);
+                        blockedMoment -= torsionForceY[i - 1] * (x[i - 1] - centerX);
                         torsionForceY[i - 1] = 0.0;
                     }
                 }
@@ -1214,13 +1214,15 @@ namespace DowelDesign
             }
             else
             {
-                // These nearest distances are set once before the loop and are not reset for each
-                // dowel, so a later dowel may reuse an earlier dowel's neighbours.
+                // These nearest distances are reset for each dowel before its neighbours are
+                // searched.
                 lowerDistance = 999999.0;
                 upperDistance = 999999.0;
                 for (i = 1; i <= count; i++)
                 {
                     assigned = false;
+                    lowerDistance = 999999.0;
+                    upperDistance = 999999.0;
                     if (onRow[i - 1])
                     {
                         distributed[i - 1] = distributed[i - 1] + primaryLoads[i - 1] + secondaryLoads[i - 1];
