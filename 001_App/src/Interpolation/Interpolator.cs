@@ -117,7 +117,7 @@ namespace Interpolation
             int secondNeighbor = -1;
             if (nearest == Points.Count - 1)
             {
-                neighbor = 0;
+                neighbor = Points.Count - 2;
             }
             else if (nearest == 0)
             {
@@ -149,9 +149,9 @@ namespace Interpolation
                 double neighborDistance = Math.Abs(Points[neighbor].GetY() - GetTargetValue());
                 double secondNeighborDistance = Math.Abs(Points[secondNeighbor].GetY() - GetTargetValue());
                 // Each slope is weighted by the other point's distance from the target, so the
-                // nearer neighbour's slope counts more. Distances 1 and 3 give 0.25*slope +
-                // 0.75*secondSlope.
-                slope = neighborDistance / (neighborDistance + secondNeighborDistance) * slope + secondNeighborDistance / (neighborDistance + secondNeighborDistance) * secondSlope;
+                // nearer neighbour's slope counts more. Distances 1 and 3 give 0.75*slope +
+                // 0.25*secondSlope.
+                slope = secondNeighborDistance / (neighborDistance + secondNeighborDistance) * slope + neighborDistance / (neighborDistance + secondNeighborDistance) * secondSlope;
             }
             // One Newton-style step from the nearest point: x - (y - target)/slope.
             double result = Points[nearest].GetX() - (Points[nearest].GetY() - GetTargetValue()) / slope;
