@@ -223,7 +223,7 @@ namespace ItemCatalog
             {
                 if (cachedRecords == null)
                 {
-                    cachedRecords = new System.Collections.Generic.List<ItemOptions>();
+                    System.Collections.Generic.List<ItemOptions> records = new System.Collections.Generic.List<ItemOptions>();
                     using (Models.OrdersDataSet dataSet = new Models.OrdersDataSet())
                     {
                         using (TryDataAdapters.SecondaryTableAdapter adapter = new TryDataAdapters.SecondaryTableAdapter())
@@ -233,12 +233,13 @@ namespace ItemCatalog
                             foreach (Models.OrdersDataSet.CustomersRow dr in dataSet.Customers)
                             {
 
-                                // Reading CachedRecords here returns the field just assigned,
-                                // since it is no longer null, so there is no recursion.
-                                CachedRecords.Add(new ItemOptions(dr.Id, dr.Score, dr.Name, true));
+                                // Rows collect in a local list that is stored in the field only
+                                // once the fill has finished.
+                                records.Add(new ItemOptions(dr.Id, dr.Score, dr.Name, true));
                             }
                         }
                     }
+                    cachedRecords = records;
                 }
 
                 return cachedRecords;
@@ -246,8 +247,8 @@ namespace ItemCatalog
         }
 
         /// <summary>
-        /// Loaded once from the Items table and cached in the same way as CachedRecords; the
-        /// property getter is re-entered for each add but returns the field set above.
+        /// Loaded once from the Items table and cached in the same way as CachedRecords; rows
+        /// are gathered in a local list and stored in the field once the fill succeeds.
         /// </summary>
         public static System.Collections.Generic.List<Product> LoadedEntries
         {
@@ -255,7 +256,7 @@ namespace ItemCatalog
             {
                 if (loadedEntries == null)
                 {
-                    loadedEntries = new System.Collections.Generic.List<Product>();
+                    System.Collections.Generic.List<Product> entries = new System.Collections.Generic.List<Product>();
                     using (Models.OrdersDataSet dataSet = new Models.OrdersDataSet())
                     {
                         using (DataAdapters2.PrimaryTableAdapter adapter = new DataAdapters2.PrimaryTableAdapter())
@@ -265,10 +266,11 @@ namespace ItemCatalog
                             foreach (Models.OrdersDataSet.ItemsRow dr in dataSet.Items)
                             {
 
-                                LoadedEntries.Add(new Product(dr.Id, dr.Name));
+                                entries.Add(new Product(dr.Id, dr.Name));
                             }
                         }
                     }
+                    loadedEntries = entries;
                 }
 
                 return loadedEntries;
