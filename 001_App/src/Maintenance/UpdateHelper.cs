@@ -615,7 +615,7 @@ namespace Maintenance
 
                         using (FileStream fileStream = new FileStream(b, FileMode.Create, FileAccess.Write))
                         {
-                            while (num2 < contentLength)
+                            while (contentLength < 0 || num2 < contentLength)
                             {
                                 int num3 = responseStream.Read(array, 0, num);
                                 if (num3 <= 0)
@@ -679,6 +679,7 @@ namespace Maintenance
             try
             {
                 process.Start();
+                process.BeginErrorReadLine();
                 if (c)
                 {
                     process.WaitForExit();
