@@ -112,11 +112,16 @@ namespace MelvaRa.MasterData
 		public void SetLocalization(Sources.ResourceSource value)
 		{
 			// Setting the same source again returns early, so the Changed handler is not
-			// subscribed twice. A replaced source keeps its subscription, so its later changes
-			// still refresh this panel.
+			// subscribed twice. A replaced source is unsubscribed, so its later changes
+			// no longer refresh this panel.
 			if (localization == value)
 			{
 				return;
+			}
+
+			if (localization != null)
+			{
+				localization.Changed -= OnLocalizationChanged;
 			}
 
 			localization = value;
@@ -223,9 +228,9 @@ namespace MelvaRa.MasterData
 		private long[] ParseIds(string text)
 		{
 			// Both ';' and ',' separate ids and empty entries are dropped, so "7;;8," yields {7,
-			// 8}. A null list throws here, and any non-numeric or out-of-range entry makes
+			// 8}. A null list yields no ids, and any non-numeric or out-of-range entry makes
 			// long.Parse throw, which aborts opening the dialog.
-			return (from id in text.Split(new char[] { ';', ',' }, StringSplitOptions.RemoveEmptyEntries)
+			return (from id in (text ?? string.Empty).Split(new char[] { ';', ',' }, StringSplitOptions.RemoveEmptyEntries)
 				select long.Parse(id)).ToArray();
 		}
 
@@ -436,6 +441,11 @@ namespace MelvaRa.MasterData
 			if (disposing && components != null)
 			{
 				components.Dispose();
+			}
+
+			if (disposing && localization != null)
+			{
+				localization.Changed -= OnLocalizationChanged;
 			}
 
 			base.Dispose(disposing);
