@@ -138,6 +138,8 @@ namespace MelvaRa.Ribbons
         /// </summary>
         private void OnLanguageChanged(object sender, EventArgs e)
         {
+            if (this.languageProvider == null)
+                return;
             RefreshLocalizedText();
         }
 
