@@ -101,6 +101,10 @@ namespace MelvaRa.Welcome {
                     return;
                 }
 
+                if (_Model != null) {
+                    _Model.Changed -= Aktualisierung;
+                }
+
                 _Model = value;
                 if (_Model == null) {
                     return;
@@ -405,6 +409,7 @@ namespace MelvaRa.Welcome {
 
             try {
                 p.Start();
+                p.BeginErrorReadLine();
                 if (wartenBisProgrammEnde) {
                     p.WaitForExit();
                     exitCode = p.ExitCode;
@@ -423,6 +428,9 @@ namespace MelvaRa.Welcome {
         protected override void Dispose(bool disposing) {
             if (disposing && components != null) {
                 components.Dispose();
+            }
+            if (disposing && _Model != null) {
+                _Model.Changed -= Aktualisierung;
             }
             base.Dispose(disposing);
         }
