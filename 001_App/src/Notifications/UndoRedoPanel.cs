@@ -795,6 +795,8 @@ namespace Notifications
     [MethodImpl(MethodImplOptions.NoInlining)]
     public void DetachHandlers()
     {
+      DejaVu.UndoRedoManager.CommandDone -= OnCommandDone;
+      DejaVu.UndoRedoManager.CommandDone -= OnCommandDoneSnapshot;
       // List data sources are cleared before the controls are let go.
       GetUndoList().DataSource = null;
       GetRedoList().DataSource = null;
