@@ -48,10 +48,14 @@ public class OrderPrintControl : XtraUserControl
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
-			// The handler is attached to the new source only. A source that is replaced keeps its
+			// The handler is attached to the new source only. A source that is replaced loses its
 			// Changed subscription to this control.
 			if (localization != value)
 			{
+				if (localization != null)
+				{
+					localization.Changed -= new ResourceSource.ChangedHandler(OnLocalizationChanged);
+				}
 				localization = value;
 				if (localization != null)
 				{
