@@ -198,7 +198,11 @@ namespace PartsStockReports {
 								ReportModel().BauteilNeu.GetPrimaryUnit().GetSpan(),
 								ReportModel().Unit).ToString(
 									ReportModel().Unit.PrecisionLength);
-						dimension4New1Cell.Text = "Schrittweite [mm]";
+						dimension4New1Cell.Text =
+							Units.UnitConversions.NormalizeToMetric(
+								ReportModel().BauteilNeu.GetPrimaryUnit().GetThreshold(),
+								ReportModel().Unit).ToString(
+									ReportModel().Unit.PrecisionLength);
 						checkNew1Cell.Text = anchorageDesigner.GetPrimaryCheckValue().ToString("n6");
 						switch (ReportModel().BauteilNeu.GetPrimaryUnit().GetChannel()) {
 							case BondCondition
@@ -252,7 +256,11 @@ namespace PartsStockReports {
 								ReportModel().BauteilNeu.GetSecondaryUnit().GetSpan(),
 								ReportModel().Unit).ToString(
 									ReportModel().Unit.PrecisionLength);
-						dimension4New2Cell.Text = "Schrittweite [mm]";
+						dimension4New2Cell.Text =
+							Units.UnitConversions.NormalizeToMetric(
+								ReportModel().BauteilNeu.GetSecondaryUnit().GetThreshold(),
+								ReportModel().Unit).ToString(
+									ReportModel().Unit.PrecisionLength);
 						checkNew2Cell.Text = anchorageDesigner.GetSecondaryCheckValue().ToString("n6");
 						switch (ReportModel().BauteilNeu.GetSecondaryUnit().GetChannel()) {
 							case BondCondition
