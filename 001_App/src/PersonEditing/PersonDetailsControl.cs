@@ -174,6 +174,8 @@ namespace PersonEditing
             // never adds a second Changed subscription for it.
             if ((object) this.localizationContext == (object) source)
                 return;
+            if (this.localizationContext != null)
+                this.localizationContext.Changed -= new Sources.ResourceSource.ChangedHandler(this.OnLocalizationChanged);
             this.localizationContext = source;
             // A null source is stored but nothing is subscribed or translated; the texts keep
             // whatever they last showed.
@@ -209,7 +211,8 @@ namespace PersonEditing
                 this.profileModel.PropertyChanged += new EventHandler<Events2.ChangeEventArgs>(this.OnModelPropertyChanged);
             // Forces one full refresh for the new record. OnModelPropertyChanged reads neither
             // sender nor e, so passing nulls here is fine.
-            this.OnModelPropertyChanged((object) null, (Events2.ChangeEventArgs) null);
+            if (this.profileModel != null)
+                this.OnModelPropertyChanged((object) null, (Events2.ChangeEventArgs) null);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
