@@ -198,14 +198,19 @@ namespace ProcessSelection {
             }
 
         private void simpleButton3_Click(object sender, EventArgs e) {
-            // Reads the selected list item without a null check, so it relies on an item being
-            // selected.
-            var hw = Catalog.GetById(Convert.ToInt64(((CheckedListBoxItem)checkedListBoxControl1.SelectedItem).Value));
+            // Reads the selected list item and does nothing when no item is selected.
+            var item = (CheckedListBoxItem)checkedListBoxControl1.SelectedItem;
+            if(item == null)
+                return;
+            var hw = Catalog.GetById(Convert.ToInt64(item.Value));
             Catalog.MoveUp(hw);
             }
 
         private void simpleButton4_Click(object sender, EventArgs e) {
-            var hw = Catalog.GetById(Convert.ToInt64(((CheckedListBoxItem)checkedListBoxControl1.SelectedItem).Value));
+            var item = (CheckedListBoxItem)checkedListBoxControl1.SelectedItem;
+            if(item == null)
+                return;
+            var hw = Catalog.GetById(Convert.ToInt64(item.Value));
             Catalog.MoveDown(hw);
             }
 
