@@ -58,15 +58,15 @@ namespace Profiles.LipChannel
 			contour[0] = new Vector2(-this.Length() / 2, -this.Thickness() / 2);
 			contour[1] = new Vector2(this.Length() / 2, -this.Thickness() / 2);
 			contour[2] = new Vector2(this.Length() / 2, -this.Thickness() / 2 + this.Density() - outerSlope);
-			contour[3] = new Vector2(this.Density() / 2, -this.Thickness() / 2 + this.Density() - innerSlope);
+			contour[3] = new Vector2(this.Density() / 2, -this.Thickness() / 2 + this.Density() + innerSlope);
 			
-			contour[4] = new Vector2(this.Density() / 2, this.Thickness() / 2 - this.Density() + innerSlope);
+			contour[4] = new Vector2(this.Density() / 2, this.Thickness() / 2 - this.Density() - innerSlope);
 			contour[5] = new Vector2(this.Length() / 2, this.Thickness() / 2 - this.Density() + outerSlope);
 			contour[6] = new Vector2(this.Length() / 2, this.Thickness() / 2);
 			contour[7] = new Vector2(-this.Length() / 2, this.Thickness() / 2);
 			contour[8] = new Vector2(-this.Length() / 2, this.Thickness() / 2 - this.Density() + outerSlope);
-			contour[9] = new Vector2(-this.Density() / 2, this.Thickness() / 2 - this.Density() + innerSlope);
-			contour[10] = new Vector2(-this.Density() / 2, -this.Thickness() / 2 + this.Density() - innerSlope);
+			contour[9] = new Vector2(-this.Density() / 2, this.Thickness() / 2 - this.Density() - innerSlope);
+			contour[10] = new Vector2(-this.Density() / 2, -this.Thickness() / 2 + this.Density() + innerSlope);
 			contour[11] = new Vector2(-this.Length() / 2, -this.Thickness() / 2 + this.Density() - outerSlope);
 
 			// The toe radius is capped by the remaining tip thickness so the fillet cannot exceed
