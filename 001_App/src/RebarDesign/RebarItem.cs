@@ -91,6 +91,10 @@ namespace RebarDesign
             clone.SetAllowsLinked(this.GetAllowsLinked());
             clone.SetIsSymmetric(this.GetIsSymmetric());
             clone.SetIsBundled(this.GetIsBundled());
+            clone.SetCoverTop(this.GetCoverTop());
+            clone.SetCoverBottom(this.GetCoverBottom());
+            clone.SetCoverLeft(this.GetCoverLeft());
+            clone.SetCoverRight(this.GetCoverRight());
             // Arrays are reference types, so a later SetConcreteValues or SetGuideValues on either
             // object replaces only that object's array. Changing elements in place would affect
             // both.
