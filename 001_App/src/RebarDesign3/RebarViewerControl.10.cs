@@ -133,7 +133,7 @@ namespace RebarDesign3
       this.GetSelectedElement().EndUpdate();
       // The undo panel is reset after the defaults are applied, so the bulk rewrite is not offered
       // as individual undoable edits.
-      this.MessageHost.Reset();
+      this.MessageHost?.Reset();
     }
 
     /// <summary>
