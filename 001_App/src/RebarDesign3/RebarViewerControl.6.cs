@@ -312,7 +312,7 @@ private void RefreshRebarFamilies( object sender, ChangeEventArgs e ) {
                 }
             }
 
-            if( !galleryGroup_IfImperial ) {
+            if( !galleryGroup_IfImperial && galleryGroup != null ) {
                 ApplyRebarFamily( galleryGroup );
             }
 
@@ -434,7 +434,7 @@ private void ApplyRebarFamily( StockList galleryItemGroup ) {
 private void SetUtilizationCaption( BarButtonItem barButtonItem, double? beta, string text ) {
             // A null beta means no result is available yet. The caption then shows "-/-" instead
             // of a percentage.
-            barButtonItem.Caption = beta == null ? "-/- " + text + " ()" : string.Format( "{0:### %} " + text + " ()", beta * 100 );
+            barButtonItem.Caption = beta == null ? "-/- " + text + " ()" : string.Format( "{0:### %} " + text + " ()", beta );
             // A null beta compares as false here, so a missing result gets the not-OK icon. The
             // small tolerance above 1.0 keeps a value that rounds to 100 % from showing as failed;
             // for example, 1.0004 still counts as OK.
@@ -443,7 +443,7 @@ private void SetUtilizationCaption( BarButtonItem barButtonItem, double? beta, s
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 private void SetUltimateUtilizationCaption( BarButtonItem barButtonItem, double? beta, string text ) {
-            barButtonItem.Caption = beta == null ? "-/- " + text + " ()" : string.Format( "{0:### %} " + text + " ()", beta * 100 );
+            barButtonItem.Caption = beta == null ? "-/- " + text + " ()" : string.Format( "{0:### %} " + text + " ()", beta );
             // This uses the same threshold and null handling as SetUtilizationCaption, but with
             // the ultimate-limit icon pair.
             barButtonItem.ImageOptions.Image = beta < 1.0005 ? MelvaRa.Rebar.Properties.Resources.ULOK16px : MelvaRa.Rebar.Properties.Resources.ULNotOK16px;
