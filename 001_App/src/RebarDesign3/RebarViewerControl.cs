@@ -261,6 +261,10 @@ namespace RebarDesign3
 			{
 				return;
 			}
+			if (localizer != null)
+			{
+				localizer.Changed -= new Sources.ResourceSource.ChangedHandler(HandleSelectionChanged);
+			}
 			localizer = a;
 			// ActiveView is handed to the ribbon, measurement panel, chart view and chart control
 			// in this method, so it should be set before a new source is selected. If it is set
