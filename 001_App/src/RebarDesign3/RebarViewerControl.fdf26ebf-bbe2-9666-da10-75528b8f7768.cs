@@ -297,7 +297,10 @@ namespace RebarDesign3
                     break;
 
                 default:
-                    ((TextEdit)(sender as TextEdit)).Tag.ToString();
+                    if (sender is TextEdit)
+                    {
+                        ((TextEdit)(sender as TextEdit)).Tag.ToString();
+                    }
                     break;
             }
         }
