@@ -79,7 +79,7 @@ namespace RebarDrawing
             endCap.Color = Color.FromArgb(188, 132, 84);
             endCap.Rotate(Utility.DegToRad(-90.0), Vector3D.AxisY);
             // The extra 0.1 centres the 0.2-long cap on the end of the straight leg.
-            endCap.Translate(-horizontal - offset - 0.1, 0, -vertical - offset);
+            endCap.Translate(-horizontal - offset + 0.1, 0, -vertical - offset);
             endCap.Translate(position.X, position.Y, position.Z);
             endCap.Rotate(Utility.DegToRad(angle), Vector3D.AxisZ, position);
             listMeshRebarBetonBestandLage.Add(endCap);
