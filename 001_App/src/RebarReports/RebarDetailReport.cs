@@ -403,7 +403,7 @@ namespace RebarReports
                     // space on the page; the check reads Visible flags set above, so it must stay
                     // after both layer blocks.
                     detailTable.Dispose();
-                    detailReport.Height = 1;
+                    detailSection.HeightF = 1F;
                 }
 
                 // Titles and layer names in the detail table are set even if the table was
