@@ -487,7 +487,7 @@ namespace RebarReports2
             // newMat from the upper key, so the lower key decides whenever both lookups succeed.
             // An inactive item is accepted only under the CEB_TR045 design method, which prints a
             // fixed label instead of dates; every other design method throws here.
-            if (!(oldMat ?? newMat).GetIsActive())
+            if ((oldMat ?? newMat) != null && !(oldMat ?? newMat).GetIsActive())
             {
                 // Wenn es keine ETA gibt... aber auch kein Zulassungszeitraum
                 if (ReportModel().DesignMethod == DesignMethod2.CEB_TR045)
