@@ -271,10 +271,10 @@ namespace RecordEditor
             //SequenceOrder
             icbtTicketDefinitionPriority.Text = string.Format(CaptionFormat(1), GetText("SequenceOrder"));
             //Priority
-            icbgTicketDefinitionTicketType.Text = string.Format(CaptionFormat(2), GetText("Priority"));
+            icbgTicketDefinitionTicketType.Text = string.Format(CaptionFormat(1), GetText("Priority"));
             icbePriority.Properties.NullValuePrompt = GetText("PriorityPrompt");
             //BreakTime
-            icbtTicketDefinitionBreakTime.Text = string.Format(CaptionFormat(2), GetText("BreakTime"));
+            icbtTicketDefinitionBreakTime.Text = string.Format(CaptionFormat(1), GetText("BreakTime"));
             icbeBreakTime.Properties.NullValuePrompt = GetText("BreakTimePrompt");
             //AdditionalSubject
             icbgTicketDefinitionAdditionalSubject.Text = string.Format(CaptionFormat(1), GetText("AdditionalSubject"));
