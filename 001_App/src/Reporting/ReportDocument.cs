@@ -528,10 +528,10 @@ namespace Reporting
 
             if (element != null)
             {
-                // The Convert calls use the current culture. A value written under one culture's
-                // decimal or date format can fail to parse, or parse differently, under another
-                // culture.
-                result = Convert.ToDecimal(element.Value.ToString());
+                // This value is parsed with the invariant culture, matching how it is written. The
+                // other Convert calls use the current culture. A value written under one culture's
+                // date format can fail to parse, or parse differently, under another culture.
+                result = Convert.ToDecimal(element.Value.ToString(), System.Globalization.CultureInfo.InvariantCulture);
             }
 
             return result;
