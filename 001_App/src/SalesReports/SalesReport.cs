@@ -668,7 +668,7 @@ namespace SalesReports
 			this.groupFooterSumCell.StylePriority.UseFont = false;
 			this.groupFooterSumCell.StylePriority.UsePadding = false;
 			this.groupFooterSumCell.StylePriority.UseTextAlignment = false;
-			groupFooterSummary.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
+			groupFooterSummary.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
 			this.groupFooterSumCell.Summary = groupFooterSummary;
 			this.groupFooterSumCell.Text = Resources2.StringTable.DecodeString(1196674);
 			this.groupFooterSumCell.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
