@@ -29,10 +29,10 @@ namespace SectionGeometry
 			ausenKontur[3] = new Vector2(-Length() / 2, Thickness() / 2);
 			
 			innenKontur = new Vector2[4];
-			innenKontur[0] = new Vector2(-(this.Length() - Density()) / 2, -(Thickness() - Density()) / 2);
-			innenKontur[1] = new Vector2((Length() - Density()) / 2, -(Thickness() - Density()) / 2);
-			innenKontur[2] = new Vector2((Length() - Density()) / 2, (Thickness() - Density()) / 2);
-			innenKontur[3] = new Vector2(-(Length() - Density()) / 2, (Thickness() - Density()) / 2);
+			innenKontur[0] = new Vector2(-(this.Length() - 2 * Density()) / 2, -(Thickness() - 2 * Density()) / 2);
+			innenKontur[1] = new Vector2((Length() - 2 * Density()) / 2, -(Thickness() - 2 * Density()) / 2);
+			innenKontur[2] = new Vector2((Length() - 2 * Density()) / 2, (Thickness() - 2 * Density()) / 2);
+			innenKontur[3] = new Vector2(-(Length() - 2 * Density()) / 2, (Thickness() - 2 * Density()) / 2);
 			if (Size() > 0)
             {
                 ausenKontur = GeometryHelper.RoundCorners(ausenKontur, new int[] { 0, 1, 2, 3 }, new double[] { Size(), Size(), Size(), Size() });
