@@ -45,7 +45,7 @@ namespace Sections.Hollow
 		public override void CalcContour(out Vector2[] firstLineBreakList, out Vector2[] secondLineBreakList)
 		{
 			// A zero Height() falls back to 0.2 so the two mirrored halves do not touch.
-			// CalcProfilachsen uses Height() without this fallback.
+			// CalcProfilachsen applies the same fallback.
 			double height = Units.UnitConversions.IsNearZero(Height()) ? 0.200 : Height();
 
 			double profileBreadth = Density() / 2; //Querschnittsabmessung Längsprofil
@@ -90,15 +90,16 @@ namespace Sections.Hollow
 		{
 			// Points 0 to 3 are the right axis and points 4 to 7 are its mirror on the left. Each
 			// set lies Density()/2 inside the walls.
+			double height = Units.UnitConversions.IsNearZero(Height()) ? 0.200 : Height();
 			profilachsenCoordinates = new Vector2[8];
-			profilachsenCoordinates[0] = new Vector2(Height() / 2 + Length(), -Thickness() / 2 + Density() / 2);
-			profilachsenCoordinates[1] = new Vector2(Height() / 2 + Density() / 2, -Thickness() / 2 + Density() / 2);
-			profilachsenCoordinates[2] = new Vector2(Height() / 2 + Density() / 2, Thickness() / 2 - Density() / 2);
-			profilachsenCoordinates[3] = new Vector2(Height() / 2 + Length(), Thickness() / 2 - Density() / 2);
-			profilachsenCoordinates[4] = new Vector2(-Height() / 2 - Length(), -Thickness() / 2 + Density() / 2);
-			profilachsenCoordinates[5] = new Vector2(-Height() / 2 - Density() / 2, -Thickness() / 2 + Density() / 2);
-			profilachsenCoordinates[6] = new Vector2(-Height() / 2 - Density() / 2, Thickness() / 2 - Density() / 2);
-			profilachsenCoordinates[7] = new Vector2(-Height() / 2 - Length(), Thickness() / 2 - Density() / 2);
+			profilachsenCoordinates[0] = new Vector2(height / 2 + Length(), -Thickness() / 2 + Density() / 2);
+			profilachsenCoordinates[1] = new Vector2(height / 2 + Density() / 2, -Thickness() / 2 + Density() / 2);
+			profilachsenCoordinates[2] = new Vector2(height / 2 + Density() / 2, Thickness() / 2 - Density() / 2);
+			profilachsenCoordinates[3] = new Vector2(height / 2 + Length(), Thickness() / 2 - Density() / 2);
+			profilachsenCoordinates[4] = new Vector2(-height / 2 - Length(), -Thickness() / 2 + Density() / 2);
+			profilachsenCoordinates[5] = new Vector2(-height / 2 - Density() / 2, -Thickness() / 2 + Density() / 2);
+			profilachsenCoordinates[6] = new Vector2(-height / 2 - Density() / 2, Thickness() / 2 - Density() / 2);
+			profilachsenCoordinates[7] = new Vector2(-height / 2 - Length(), Thickness() / 2 - Density() / 2);
 
 			// There are three segments per side. No pair links point 3 to point 4, so the two
 			// sides stay separate.
