@@ -116,13 +116,14 @@ namespace Sections.Tapered
 			out Vector2[] profilachsenCoordinates,
 			out int[] line, out int[] direction, out double wallHalfWidth)
 		{
+			double width = Units.UnitConversions.IsNearZero(Width()) ? 0.2 : Width();
 			profilachsenCoordinates = new Vector2[6];
-			profilachsenCoordinates[0] = new Vector2(-(Width()) / 2 + Density() / 2, -Thickness() + Height() + Density() / 2);
-			profilachsenCoordinates[1] = new Vector2(-(Width()) / 2 + Density() / 2, Height() - Density() / 2);
-			profilachsenCoordinates[2] = new Vector2(-(Width()) / 2 - Length() + Density() / 2, Height() - Density() / 2);
-			profilachsenCoordinates[3] = new Vector2((Width()) / 2 - Density() / 2, -Thickness() + Height() + Density() / 2);
-			profilachsenCoordinates[4] = new Vector2((Width()) / 2 - Density() / 2, Height() - Density() / 2);
-			profilachsenCoordinates[5] = new Vector2((Width()) / 2 + Length() - Density() / 2, Height() - Density() / 2);
+			profilachsenCoordinates[0] = new Vector2(-width / 2 - Density() / 2, -Thickness() + Height() + Density() / 2);
+			profilachsenCoordinates[1] = new Vector2(-width / 2 - Density() / 2, Height() - Density() / 2);
+			profilachsenCoordinates[2] = new Vector2(-width / 2 - Length() + Density() / 2, Height() - Density() / 2);
+			profilachsenCoordinates[3] = new Vector2(width / 2 + Density() / 2, -Thickness() + Height() + Density() / 2);
+			profilachsenCoordinates[4] = new Vector2(width / 2 + Density() / 2, Height() - Density() / 2);
+			profilachsenCoordinates[5] = new Vector2(width / 2 + Length() - Density() / 2, Height() - Density() / 2);
 
 			// Each line/direction pair joins two axis points. No pair links 2 to 3, so the two
 			// legs stay separate polylines.
