@@ -83,6 +83,7 @@ namespace SeismicDesignForms {
 			get { return localization; }
 			set {
 				if (localization == value) return;
+				if (localization != null) localization.Changed -= OnLocalizationChanged;
 				localization = value;
 				if (localization == null) return;
 				localization.Changed += OnLocalizationChanged;
@@ -104,6 +105,7 @@ namespace SeismicDesignForms {
 
 				if (parameters != null) {
 					parameters.PropertyChanged += OnParametersChanged;
+					if (SeismicData != null) DetectSeismicCapabilities();
 				}
 
 				// Called with nulls so assigning a record refreshes immediately. A null record
@@ -120,6 +122,8 @@ namespace SeismicDesignForms {
 		private void DetectSeismicCapabilities() {
 			// Scans every element in every fixing group. Finding C2 ends the scan early, because
 			// C2 already enables all category choices.
+			hasSeismicC1 = false;
+			hasSeismicC2 = false;
 			foreach (Filtering.FilterGroup qf in ((Filtering3.FilterableList<Filtering.FilterGroup>)SeismicData).GetItems()) {
 				foreach (Fixings.FixingGroup h in qf.GetItems()) {
 					foreach (Analysis.FireProtectedElement e in ((Filtering3.FilterableList<Analysis.FireProtectedElement>)h).GetItems()) {
@@ -140,6 +144,7 @@ namespace SeismicDesignForms {
 			// Batches the visibility changes into one layout pass and must be paired with
 			// EndUpdate.
 			seismicGroup.BeginUpdate();
+			try {
 
 			categoryEdit.Properties.Items.Clear();
 			var categoryItems = new List<DevExpress.XtraEditors.Controls.ImageComboBoxItem>() {
@@ -202,13 +207,13 @@ namespace SeismicDesignForms {
 				dlsTensionEdit.Properties.Items.AddRange(dlsItems);
 				// Returns null when no entry matches the stored value, which leaves the editor
 				// empty.
-				dlsTensionEdit.EditValue = dlsItems.LastOrDefault(a => Units.UnitConversions.AlmostEquals((double)a.Value, Parameters.SeismicDlsTension));
+				dlsTensionEdit.EditValue = dlsItems.Where(a => Units.UnitConversions.AlmostEquals((double)a.Value, Parameters.SeismicDlsTension)).Select(a => a.Value).LastOrDefault();
 
 				dlsShearEdit.Properties.Items.Clear();
 				// The same item list is loaded into both editors, so tension and shear always
 				// offer identical choices.
 				dlsShearEdit.Properties.Items.AddRange(dlsItems);
-				dlsShearEdit.EditValue = dlsItems.LastOrDefault(a => Units.UnitConversions.AlmostEquals((double)a.Value, Parameters.SeismicDlsShear));
+				dlsShearEdit.EditValue = dlsItems.Where(a => Units.UnitConversions.AlmostEquals((double)a.Value, Parameters.SeismicDlsShear)).Select(a => a.Value).LastOrDefault();
 
 				dlsTensionItem.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
 				dlsShearItem.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
@@ -219,8 +224,11 @@ namespace SeismicDesignForms {
 				dlsShearItem.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
 			}
 			
-			seismicGroup.EndUpdate();
-			updateDepth--;
+			}
+			finally {
+				seismicGroup.EndUpdate();
+				updateDepth--;
+			}
 		}
 
 		private void OnLocalizationChanged(object sender, EventArgs e) {
