@@ -493,6 +493,7 @@ namespace SurfaceMapping
                         pathGradientBrush.SurroundColors = buffer;
                         PathGradientBrush brush = pathGradientBrush;
                         graphics.FillPolygon(brush, array, FillMode.Winding);
+                        brush.Dispose();
                     }
                 }
                 Brush textBrush = (useHot ? Brushes.White : Brushes.Black);
@@ -726,14 +727,17 @@ namespace SurfaceMapping
             }
             refinedY.Sort();
             Vertex[,] table = new Vertex[refinedX.Count, refinedY.Count];
-            // Copies the original vertices into the larger table. The copy shares the coefficient
-            // array, so this relies on SetCoefficients keeping the reference it is given.
+            // Copies the original vertices into the larger table. Each copy holds its own
+            // coefficient values, so writing the averages into Cells below leaves the table as is.
             for (int i = 0; i < XCoordinates().Count; i++)
             {
                 for (int j = 0; j < YCoordinates().Count; j++)
                 {
                     Vertex copy = new Vertex(new Vector2(XCoordinates()[i], YCoordinates()[j]));
-                    copy.SetCoefficients(Cells()[i, j].GetCoefficients());
+                    for (int k = 0; k < 3; k++)
+                    {
+                        copy.GetCoefficients()[k] = Cells()[i, j].GetCoefficients()[k];
+                    }
                     PlaceVertex(table, refinedX, refinedY, copy);
                 }
             }
