@@ -35,7 +35,7 @@ namespace TreeListViews
                     i = 1;
                     break;
             }
-            if (i == -1) return;
+            if (i == -1 || i >= res.Cells.Count) return;
             CellInfo first = res.Cells[i], last = res.Cells[res.Cells.Count - 1];
             // Walk backwards so RemoveAt does not shift lines still to be checked. Vertical
             // separators at or right of the merged cell's value area would cut through the merged
