@@ -19,7 +19,7 @@ namespace TypedDataSets {
             [global::System.Diagnostics.DebuggerNonUserCode()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
             public bool IsFirstNull() {
-                return this.IsNull(this.nullableTable.PriceColumn);
+                return this.IsNull(this.nullableTable.CodeColumn);
             }
             
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
