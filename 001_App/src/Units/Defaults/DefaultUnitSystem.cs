@@ -110,7 +110,7 @@ namespace Units.Defaults {
         }
         public override string PrecisionPsi {
             get {
-                return "{0:0.&}";
+                return "{0:0.#}";
             }
         }
         /// <summary>
