@@ -811,8 +811,11 @@ public static class UnitConversions
         Bitmap image = null;
         MemoryStream memoryStream = new MemoryStream(Convert.FromBase64String(a));
         memoryStream.Position = 0L;
-        // The cast assumes the decoded image is a Bitmap.
-        image = (Bitmap)Image.FromStream(memoryStream);
+        // The decoded image is copied into a new Bitmap that does not depend on the stream.
+        using (Image decoded = Image.FromStream(memoryStream))
+        {
+            image = new Bitmap(decoded);
+        }
         memoryStream.Close();
         return image;
     }
