@@ -41,6 +41,11 @@ namespace Views
                     return;
                 }
 
+                if (dataSource != null)
+                {
+                    dataSource.Changed -= new ResourceSource.ChangedHandler(OnModelRefresh);
+                }
+
                 dataSource = value;
                 // Setting null only clears the field. The three views keep the previous source.
                 if (dataSource == null)
@@ -52,7 +57,7 @@ namespace Views
                 Binder.SetTranslator(value);
                 Adapter.TextModel = value;
                 // Each assignment of a new non-null source adds one handler to it. A source that
-                // was replaced still holds this handler and can still raise refreshes here.
+                // was replaced has had this handler removed above.
                 dataSource.Changed += new ResourceSource.ChangedHandler(OnModelRefresh);
 
                 // Refreshes once at bind time instead of waiting for the first Changed event.
