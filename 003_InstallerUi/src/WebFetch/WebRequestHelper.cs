@@ -274,7 +274,7 @@ namespace WebFetch
             else
             {
                 // check if local update file contains the required version
-                string xml2 = xml.Substring(num + 6, (xml.Length - (num + 6)));
+                string xml2 = xml.Substring(num + findStr.Length, (xml.Length - (num + findStr.Length)));
                 num = xml2.IndexOf(version, 0);
                 if (num == -1)
                 {
