@@ -39,6 +39,10 @@ namespace WebViewer
             {
                 return;
             }
+            if (contentSource != null)
+            {
+                contentSource.Changed -= new ResourceSource.ChangedHandler(OnSourceChanged);
+            }
             contentSource = a;
             // A null source skips the title update. NavigateTo needs a non-null source.
             if (contentSource == null)
@@ -114,6 +118,10 @@ namespace WebViewer
         {
             // Cancelling the close keeps the form and its last content, so it can be shown again
             // instead of rebuilt.
+            if (b.CloseReason != CloseReason.UserClosing)
+            {
+                return;
+            }
             b.Cancel = true;
             Hide();
         }
