@@ -1088,19 +1088,20 @@ namespace seltaNor
         [HandleProcessCorruptedStateExceptions]
         protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
         {
-            // The native structure is released only when disposing is false, the finalizer path; a
-            // call from Dispose() with true runs neither ReleaseNative nor ReleaseManaged.
-            if (!disposing)
+            // The native structure is released on both paths; managed state is released only when
+            // disposing is true.
+            if (disposing)
             {
-                ReleaseNative();
+                ReleaseManaged();
             }
+            ReleaseNative();
         }
 
         public void Dispose()
         {
             Dispose(true);
-            // Finalization is suppressed after Dispose(true), so once Dispose() has been called
-            // the path that reaches ReleaseNative no longer runs for this instance.
+            // Finalization is suppressed after Dispose(true), since ReleaseNative has already run
+            // for this instance.
             GC.SuppressFinalize(this);
         }
     }
