@@ -83,7 +83,7 @@ namespace DiagnosticReports
 			{
 				infoParams.SecondHandler = CheckState.Running;
 				ProxyCheckReport test = tests.SingleOrDefault(t => t.Status == ProxyStatus.TimedCheck);
-				if (test == null) { return; }
+				if (test == null) { infoParams.SecondHandler = CheckState.Finished; return; }
 				test.ProxyMode = ProgressStep.Running;
 				DateTime now = DateTime.Now;
 				ProgressStep result = ProgressStep.Passed;
@@ -128,7 +128,7 @@ namespace DiagnosticReports
 			{
 				infoParams.ThirdHandler = CheckState.Running;
 				ProxyCheckReport test = tests.SingleOrDefault(t => t.Status == ProxyStatus.Registration);
-				if (test == null) { return; }
+				if (test == null) { infoParams.ThirdHandler = CheckState.Finished; return; }
 				test.ProxyMode = ProgressStep.Running;
 				string pageText;
 				string errorText;
@@ -202,7 +202,7 @@ namespace DiagnosticReports
 			{
 				infoParams.FourthHandler = CheckState.Running;
 				ProxyCheckReport test = tests.SingleOrDefault(t => t.Status == ProxyStatus.FileVersion);
-				if (test == null) { return; }
+				if (test == null) { infoParams.FourthHandler = CheckState.Finished; return; }
 				test.ProxyMode = ProgressStep.Running;
 				DateTime now = DateTime.Now;
 				ProgressStep result = ProgressStep.Passed;
@@ -276,7 +276,7 @@ namespace DiagnosticReports
 			{
 				infoParams.FifthHandler = CheckState.Running;
 				ProxyCheckReport test = tests.SingleOrDefault(t => t.Status == ProxyStatus.UserData);
-				if (test == null) { return; }
+				if (test == null) { infoParams.FifthHandler = CheckState.Finished; return; }
 				test.ProxyMode = ProgressStep.Running;
 				DateTime now = DateTime.Now;
 				ProgressStep result = ProgressStep.Passed;
@@ -325,7 +325,7 @@ namespace DiagnosticReports
 			{
 				infoParams.SixthHandler = CheckState.Running;
 				ProxyCheckReport test = tests.SingleOrDefault(t => t.Status == ProxyStatus.Installation);
-				if (test == null) { return; }
+				if (test == null) { infoParams.SixthHandler = CheckState.Finished; return; }
 				test.ProxyMode = ProgressStep.Running;
 				DateTime now = DateTime.Now;
 				ProgressStep result = ProgressStep.Passed;
@@ -422,7 +422,7 @@ namespace DiagnosticReports
 			{
 				infoParams.SeventhHandler = CheckState.Running;
 				ProxyCheckReport test = tests.SingleOrDefault(t => t.Status == ProxyStatus.FolderScan);
-				if (test == null) { return; }
+				if (test == null) { infoParams.SeventhHandler = CheckState.Finished; return; }
 				test.ProxyMode = ProgressStep.Running;
 				DateTime now = DateTime.Now;
 				ProgressStep result = ProgressStep.Passed;
@@ -584,7 +584,7 @@ namespace DiagnosticReports
 				// after success and after an exception.
 				if (Directory.Exists(tempFolder))
 				{
-					Directory.Delete(tempFolder, true);
+					try { Directory.Delete(tempFolder, true); } catch (IOException) { } catch (UnauthorizedAccessException) { }
 				}
 				TimeSpan timeSpan = DateTime.Now.Subtract(now);
 				test.Timeout = (timeSpan.TotalMilliseconds < 1.0) ? TimeSpan.FromMilliseconds(1.0) : timeSpan;
@@ -605,7 +605,7 @@ namespace DiagnosticReports
 			{
 				infoParams.NinthHandler = CheckState.Running;
 				ProxyCheckReport test = tests.SingleOrDefault(t => t.Status == ProxyStatus.ProcessList);
-				if (test == null) { return; }
+				if (test == null) { infoParams.NinthHandler = CheckState.Finished; return; }
 				test.ProxyMode = ProgressStep.Running;
 				DateTime now = DateTime.Now;
 				ProgressStep result = ProgressStep.Passed;
@@ -674,7 +674,7 @@ namespace DiagnosticReports
 			{
 				infoParams.EighthHandler = CheckState.Running;
 				ProxyCheckReport test = tests.SingleOrDefault(t => t.Status == ProxyStatus.ReportTests);
-				if (test == null) { return; }
+				if (test == null) { infoParams.EighthHandler = CheckState.Finished; return; }
 				test.ProxyMode = ProgressStep.Running;
 				DateTime now = DateTime.Now;
 				ProgressStep result = ProgressStep.Passed;
@@ -712,7 +712,7 @@ namespace DiagnosticReports
 			{
 				infoParams.TenthHandler = CheckState.Running;
 				ProxyCheckReport test = tests.SingleOrDefault(t => t.Status == ProxyStatus.Display);
-				if (test == null) { return; }
+				if (test == null) { infoParams.TenthHandler = CheckState.Finished; return; }
 				test.ProxyMode = ProgressStep.Running;
 				DateTime now = DateTime.Now;
 				ProgressStep result = ProgressStep.Passed;
