@@ -377,10 +377,11 @@ namespace Helpers
             if (AppHelper.resourceFolder == "")
             {
                 // If the subfolder does not exist, this call returns the skins directory instead.
-                // The candidate path is still stored in the field.
+                // The candidate path is then not kept in the field.
                 AppHelper.resourceFolder = AppHelper.SkinsDirectory() + ResourceStrings.ElQbpMdImef8iuncmlA.pf(51540);
                 if (!Directory.Exists(AppHelper.resourceFolder))
                 {
+                    AppHelper.resourceFolder = "";
                     return AppHelper.SkinsDirectory();
                 }
             }
@@ -396,6 +397,7 @@ namespace Helpers
                 AppHelper.configFolder = AppHelper.SkinsDirectory() + ResourceStrings.ElQbpMdImef8iuncmlA.pf(51580);
                 if (!Directory.Exists(AppHelper.configFolder))
                 {
+                    AppHelper.configFolder = "";
                     return AppHelper.SkinsDirectory();
                 }
             }
@@ -411,6 +413,7 @@ namespace Helpers
                 AppHelper.backupFolder = AppHelper.SkinsDirectory() + ResourceStrings.ElQbpMdImef8iuncmlA.pf(51628);
                 if (!Directory.Exists(AppHelper.backupFolder))
                 {
+                    AppHelper.backupFolder = "";
                     return AppHelper.SkinsDirectory();
                 }
             }
@@ -1264,7 +1267,7 @@ namespace Helpers
 
             // If no right edge was found, the full width is used. If no left edge moved, it falls
             // back to 0, so an all-white or all-dark image keeps its width.
-            cropRight = cropRight == 0 ? imgWidth : cropRight;
+            cropRight = cropRight == 0 ? imgWidth - 1 : cropRight;
             cropLeft = cropLeft == imgWidth ? 0 : cropLeft;
 
             // The width is inclusive of both edges, hence the +1. The height is exclusive, so a
