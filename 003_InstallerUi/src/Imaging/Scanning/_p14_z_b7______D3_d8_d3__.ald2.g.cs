@@ -168,7 +168,7 @@ namespace Imaging.Scanning
 				left += cellSize;
 			}
 			float width = freeArea.Width - cellSize;
-			while (width > freeArea.Left)
+			while (width > 0f)
 			{
 				RectangleF candidate2 = new RectangleF(freeArea.Left, freeArea.Top, width, freeArea.Height);
 				if (!IsRightEdgeFree(candidate2))
