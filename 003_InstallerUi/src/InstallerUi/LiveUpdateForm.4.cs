@@ -63,11 +63,11 @@ namespace InstallerUi
         sbNote.Append(memoOutput.Text);
         sbNote.AppendLine("");
 
-        // Backslashes are doubled first and line breaks then become the literal text %0D; the note
-        // is not otherwise URL-escaped before it goes into the query string, unlike the subject.
+        // Backslashes are doubled first and line breaks then become a single carriage return; the
+        // note is URL-escaped like the subject when it goes into the query string.
         var note = sbNote.ToString()
                     .Replace("\\", @"\\")
-                    .Replace(Environment.NewLine, @"%0D");
+                    .Replace(Environment.NewLine, "\r");
 
         var maxChars = 300000;
         // The subject is the settings label followed by ")", escaped with Uri.EscapeDataString so
@@ -82,12 +82,12 @@ namespace InstallerUi
         // 300000.
         note = note.Substring(0, maxChars);
 
-        var process = new Process
-        {
-          StartInfo = new ProcessStartInfo($"https://helpdesk.example/create-new-ticket/?support_subject={url}&support_message={note}")
-        };
         try
         {
+          var process = new Process
+          {
+            StartInfo = new ProcessStartInfo($"https://helpdesk.example/create-new-ticket/?support_subject={url}&support_message={Uri.EscapeDataString(note)}")
+          };
           // Starting a URL as a process opens it in the default browser; any failure is shown in a
           // message box instead of being thrown.
           process.Start();
