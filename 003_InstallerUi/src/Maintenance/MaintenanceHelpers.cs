@@ -1080,7 +1080,7 @@ namespace Maintenance
                                                 b1 = false;
                                             }
 
-                                            localSuccess = b1 & b2 & b3 & b4;
+                                            localSuccess = localSuccess & b1 & b2 & b3 & b4;
 
                                             string ms = String.Format("Downloading,{0},Checking,{1},Comparing,{2},Cleaning,{3}",
                                                 b1 ? "SUCCESS" : "FAILED",
@@ -1559,7 +1559,7 @@ namespace Maintenance
             using (FileStream fileStream = new FileStream(c, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
             {
                 fileStream.Seek(0L, SeekOrigin.End);
-                while (num < l)
+                while (num < l && fileStream.Position > 0)
                 {
                     fileStream.Seek(-1L, SeekOrigin.Current);
                     fileStream.Read(array, 0, 1);
@@ -1569,7 +1569,7 @@ namespace Maintenance
                     }
                     fileStream.Seek(-1L, SeekOrigin.Current);
                 }
-                fileStream.Seek(1L, SeekOrigin.Current);
+                if (num == l) fileStream.Seek(1L, SeekOrigin.Current);
                 using (StreamReader streamReader = new StreamReader(fileStream))
                 {
                     result = streamReader.ReadToEnd();
@@ -1623,13 +1623,13 @@ namespace Maintenance
                             using (FileStream fileStream = new FileStream(l, FileMode.Create,
                               FileAccess.Write))
                             {
-                                while (num3 < num2)
+                                while (num2 < 0 || num3 < num2)
                                 {
                                     int num5;
                                     num5 =
                                     responseStream.Read(array, 0, num);
                                     if (num5 == 0)
-                                        return DataContainer.ComparisonResult.Failed;
+                                        return num2 < 0 ? DataContainer.ComparisonResult.Success : DataContainer.ComparisonResult.Failed;
                                     num3 += num5;
                                     fileStream.Write(array, 0, num5);
                                 }
@@ -1716,6 +1716,7 @@ namespace Maintenance
             try
             {
                 process.Start();
+                process.BeginErrorReadLine();
                 if (o)
                 {
                     process.WaitForExit();
