@@ -106,7 +106,7 @@ namespace NumericInput
 			// A leading minus sign is only allowed when maxVal is above 1000 and minVal is
 			// negative. Whatever the mask lets through is still checked against the bounds on OK.
 			if(maxVal>1000)
-				c.Properties.Mask.EditMask=(minVal<0) ? "-*[0-9]{1,3}(\\.[0-9]{0,3})?\\%?" : "[0-9]{1,3}(\\.[0-9]{0,3})?\\%?";
+				c.Properties.Mask.EditMask=(minVal<0) ? "-*[0-9]+(\\.[0-9]{0,3})?\\%?" : "[0-9]+(\\.[0-9]{0,3})?\\%?";
 			else
 				c.Properties.Mask.EditMask="[0-9]{1,3}(\\.[0-9]{0,3})?\\%?";
 			c.Properties.Mask.BeepOnError=true;
@@ -165,7 +165,6 @@ namespace NumericInput
 
 			this.ActiveControl=edit;
 			edit.SelectAll();
-			// This is where the window snaps back to on mouse up.
 			mLocation=this.Location;
 		}
 
@@ -213,9 +212,7 @@ namespace NumericInput
 		private void frmDoubleValueEditor_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
 		{
 			mMousePressed=false;
-			// The window goes back to where it was; mDragLocation is only recorded and never
-			// applied.
-			Location=mLocation;
+			mLocation=this.Location;
 		}
 
 		private void frmDoubleValueEditor_MouseMove(object sender, System.Windows.Forms.MouseEventArgs e)
@@ -224,6 +221,7 @@ namespace NumericInput
 			{
 				mDragLocation.X=System.Windows.Forms.Control.MousePosition.X-mMouseLocation.X;
 				mDragLocation.Y=System.Windows.Forms.Control.MousePosition.Y-mMouseLocation.Y;
+				Location=new System.Drawing.Point(mLocation.X+mDragLocation.X,mLocation.Y+mDragLocation.Y);
 			}
 		}
 
