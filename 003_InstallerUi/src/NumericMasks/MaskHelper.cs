@@ -151,7 +151,7 @@ namespace NumericMasks
             }
 
             if(myRepItem is DevExpress.XtraEditors.Repository.RepositoryItemSpinEdit repItemSpinEdit)
-                repItemSpinEdit.IsFloatValue = !isDecimalFormat;
+                repItemSpinEdit.IsFloatValue = true;
             myRepItem.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
             myRepItem.Mask.UseMaskAsDisplayFormat = false;
             myRepItem.Mask.EditMask = editMask;
@@ -181,7 +181,7 @@ namespace NumericMasks
             }
 
             if (myRepItem != null)
-                myRepItem.IsFloatValue = !isDecimalFormat;
+                myRepItem.IsFloatValue = true;
             myRepItem.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
             myRepItem.Mask.UseMaskAsDisplayFormat = false;
             myRepItem.Mask.EditMask = editMask;
