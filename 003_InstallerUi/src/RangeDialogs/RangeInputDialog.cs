@@ -229,7 +229,7 @@ internal DevExpress.XtraEditors.LabelControl promptLabel;
         private void OnMouseUpDrag(object c, MouseEventArgs l)
         {
             this.isDragging = false;
-            base.Location = this.formLocation;
+            this.formLocation = base.Location;
         }
 
         private void OnMouseMoveDrag(object c, MouseEventArgs l)
@@ -238,6 +238,7 @@ internal DevExpress.XtraEditors.LabelControl promptLabel;
             {
                 this.dragOffset.X = Control.MousePosition.X - this.mouseDownPosition.X;
                 this.dragOffset.Y = Control.MousePosition.Y - this.mouseDownPosition.Y;
+                base.Location = new Point(this.formLocation.X + this.dragOffset.X, this.formLocation.Y + this.dragOffset.Y);
             }
         }
 
