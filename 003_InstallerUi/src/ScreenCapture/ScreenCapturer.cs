@@ -30,9 +30,9 @@ namespace ScreenCapture
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public Bitmap CaptureRegion(Point st, Point en)
         {
-            // Both points are passed straight through, so en supplies the third and fourth
-            // arguments, which CaptureWindow takes as width and height.
-            return CaptureWindow(st.X, st.Y, en.X, en.Y);
+            // st is the top-left corner and en the bottom-right corner; their difference gives
+            // the width and height that CaptureWindow takes.
+            return CaptureWindow(st.X, st.Y, en.X - st.X, en.Y - st.Y);
         }
 
         /// <summary>
