@@ -34,8 +34,8 @@ namespace App.Ribbon
             if (GetCurrentModel().Unit == UnitSystem.CreateAlternateUnits())
             {
                 // Values typed in the alternate unit system are converted to metric here, so the
-                // limit checks and the stored spacing both work in one unit. Otherwise the typed
-                // value is used as it is.
+                // stored spacing works in one unit; the limit checks read the typed value. Otherwise
+                // the typed value is used as it is.
                 currentValue = UnitConversions.ToMetric(EditorUtilities.GetEditValueAsDouble(lineSpacingEdit),
                   UnitSystem.CreateAlternateUnits());
             }
@@ -57,13 +57,13 @@ namespace App.Ribbon
                 }
 
                 // Se il valore inserito è minore del minimo consentito
-                if (currentValue < minValue)
+                if (EditorUtilities.GetEditValueAsDouble(lineSpacingEdit) < minValue)
                 {
                     throw new Exception(string.Format(belowMinimumMessage, minValue));
                 }
 
                 // Se il valore inserito è maggiore del massimo consentito
-                if (currentValue > maxValue)
+                if (EditorUtilities.GetEditValueAsDouble(lineSpacingEdit) > maxValue)
                 {
                     throw new Exception(string.Format(aboveMaximumMessage, maxValue));
                 }
@@ -266,13 +266,13 @@ namespace App.Ribbon
                 }
 
                 // Se il valore inserito è minore del minimo consentito
-                if (currentValue < minValue)
+                if (EditorUtilities.GetEditValueAsDouble(lineSpacingEdit) < minValue)
                 {
                     throw new Exception(string.Format(belowMinimumMessage, minValue));
                 }
 
                 // Se il valore inserito è maggiore del massimo consentito
-                if (currentValue > maxValue)
+                if (EditorUtilities.GetEditValueAsDouble(lineSpacingEdit) > maxValue)
                 {
                     throw new Exception(string.Format(aboveMaximumMessage, maxValue));
                 }
