@@ -244,6 +244,7 @@ namespace App.Forms2 {
         /// </summary>
         void MovePerson(int offset) {
             var selected = GetSelectedFamilyMember();
+            if (selected == null) { return; }
             var index = document.IndexOfBookmark(selected.GetId());
             if (index < 0) { return; }
             var targetIndex = index + offset;
