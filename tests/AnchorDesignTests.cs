@@ -16,5 +16,17 @@ namespace Tests
                 Assert.False(designer.IsSatisfied);
             }
         }
+
+        // Samples of 30, 20 and 50 mm that all fit the conditions: the smallest depth is the answer.
+        [Fact]
+        public void MinimumDepthIsTheSmallestMatchingSample()
+        {
+            var samples = new App.Drilling.Queries.DrillSampleCollection();
+            foreach (var depth in new[] { 30.0, 20.0, 50.0 })
+                samples.Add(new App.Drilling.DrillSample(depth, null, null, null, null, null, null, null, null));
+            samples.FindMinimumDepth(out double minDepth, LoadModel.ConcreteStateKind.Cracked,
+                VXv8vCqlsfRJti9ZMQP.DrillingMethod.Hammer, WbyuoTqa0tKM4YM3Kd4.ApplicationRange.Dry, 20);
+            Assert.Equal(20.0, minDepth);
+        }
     }
 }
