@@ -221,6 +221,10 @@ namespace AnchorDesign3
                 return;
             }
 
+            if (presenter != null)
+            {
+                presenter.Changed -= new Sources.ResourceSource.ChangedHandler(OnPresenterStateChanged);
+            }
             presenter = value;
             if (presenter == null)
             {
