@@ -111,6 +111,9 @@ namespace AnchorTreeUi {
                 if (calculationModel == value) {
                     return;
                 }
+                if (calculationModel != null) {
+                    calculationModel.Changed -= new ResourceSource.ChangedHandler(OnTextsChanged);
+                }
                 calculationModel = value;
                 if (calculationModel == null) {
                     return;
