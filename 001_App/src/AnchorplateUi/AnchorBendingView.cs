@@ -63,11 +63,11 @@ namespace AnchorplateUi {
     public void SetModel(ResourceSource x) {
       if (model == x)
         return;
+      if (model != null)
+        model.Changed -= new ResourceSource.ChangedHandler(LanguageActivated);
       model = x;
       if (model == null)
         return;
-      // The handler is never removed when the model is replaced, so an earlier model still updates
-      // these captions.
       model.Changed += new ResourceSource.ChangedHandler(LanguageActivated);
       assignTranslation();
     }
