@@ -225,6 +225,10 @@ namespace App.AnchorPlate.Views
                     return;
                 }
 
+                if (this.localizer != null)
+                {
+                    this.localizer.Changed -= new ResourceSource.ChangedHandler(this.OnReportChanged);
+                }
                 this.localizer = value;
                 // The new source, null included, goes to every child control before the null
                 // check, so children are updated even when localization is removed.
