@@ -68,6 +68,7 @@ namespace App.BeamSupportLoads
         public void SetLocalizer(ResourceSource a)
         {
             if (model == a) return;
+            if (model != null) model.Changed -= new ResourceSource.ChangedHandler(OnLocalizerChanged);
             model = a;
             // A null source is stored but nothing is refreshed, because RefreshLocalizedText reads
             // from the source on every line.
