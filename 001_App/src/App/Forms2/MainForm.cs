@@ -333,11 +333,12 @@ tooltipController = value; } }
 
 protected internal Sources.ResourceSource GetViewerBridge() { return viewerBridge; }
  /// <summary>
- /// Replacing the bridge does not unsubscribe HandleViewerEvent from the previous source; only the
+ /// Replacing the bridge unsubscribes HandleViewerEvent from the previous source; only the
  /// new, non-null source gets the handler attached. Assigning the same instance again returns
  /// early, so the handler is never attached twice to one source and localization is not rebuilt.
  /// </summary>
  protected internal void SetViewerBridge(Sources.ResourceSource a) { if (viewerBridge == a) return;
+if (viewerBridge != null) { viewerBridge.Changed -= new Sources.ResourceSource.ChangedHandler(this.HandleViewerEvent); }
 viewerBridge = a;
 // Subscribe first, then initialize: every later Changed raised by this source re-runs
 // InitializeLocalization through HandleViewerEvent, so the form's texts follow the resource source
