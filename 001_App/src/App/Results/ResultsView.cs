@@ -36,6 +36,8 @@ namespace App.Results
                 // attached twice.
                 if (!ReferenceEquals(_textModel, value))
                 {
+                    if (_textModel != null)
+                        _textModel.Changed -= _textModel_Changed;
                     _textModel = value;
                     if (_textModel != null)
                     {
