@@ -169,11 +169,14 @@ namespace ITJuGsukR6FyReuNNA5 {
     [MethodImpl(MethodImplOptions.NoInlining)]
     [SpecialName]
     public void SetSource(Sources.ResourceSource a) {
-      // Only the new source gets a handler; a replaced source keeps its Changed subscription.
+      // Only the new source gets a handler; a replaced source loses its Changed subscription.
       if (source == a) {
         return;
       }
 
+      if (source != null) {
+        source.Changed -= OnSourceChanged;
+      }
       source = a;
 
       // With no source the captions keep their last values.
