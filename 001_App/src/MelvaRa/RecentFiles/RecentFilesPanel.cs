@@ -66,9 +66,11 @@ namespace MelvaRa.RecentFiles
         protected internal void SetLocalizer(Sources.ResourceSource value)
         {
             // Assigning the same localizer again returns early, so Changed is never subscribed
-            // twice for it; a replaced localizer keeps this panel subscribed.
+            // twice for it; a replaced localizer is unsubscribed.
             if (localizer == value)
                 return;
+            if (localizer != null)
+                localizer.Changed -= OnLocalizerChanged;
             localizer = value;
 
 
