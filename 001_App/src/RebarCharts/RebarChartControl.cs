@@ -311,6 +311,7 @@ namespace RebarCharts
             {
                 // Texts are applied now and again each time the model raises Changed.
                 if (model == value) return;
+                if (model != null) model.Changed -= new ResourceSource.ChangedHandler(OnModelChanged);
                 model = value;
                 if (model == null) return;
                 model.Changed += new ResourceSource.ChangedHandler(OnModelChanged);
