@@ -25,13 +25,13 @@ namespace TileDashboard
             // and the texts are not rebuilt needlessly.
             if ( source == value )
                 return;
+            if ( source != null )
+                source.Changed -= OnSourceChanged;
             source = value;
             if ( source == null )
                 return;
             
             // Subscribes only after the null check, so a null provider never gets a handler.
-            // Swapping providers does not unsubscribe the old one, so an earlier source can still
-            // raise Changed and rewrite the texts.
             source.Changed += OnSourceChanged;
             UpdateTexts();
         }
