@@ -1720,7 +1720,7 @@ namespace AnchorDesign12
                     state.SumMy=1000 * 1000*momentX+state.ZoneForce*state.SummeDbEx+state.SumMomentY-1000*state.AxialLoad*centroidX;
                 } else
                 {
-                    state.SumMy=1000 * 1000*momentY+state.ZoneForce*state.SummeDbEy+state.SumMomentY-1000*state.AxialLoad*centroidY;
+                    state.SumMy=1000 * 1000*momentY-state.ZoneForce*state.SummeDbEy-state.SumMomentY+1000*state.AxialLoad*centroidY;
                 }
                 state.SumMyAl[k - 1]=state.SumMy;
                 if(state.SumMyAl[0]>=0 && state.SumMyAl[1]<=0 || state.SumMyAl[0]<0 && state.SumMyAl[1]>0)
