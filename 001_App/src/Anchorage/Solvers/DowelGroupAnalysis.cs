@@ -1552,7 +1552,7 @@ namespace Anchorage.Solvers
                 }
                 else
                 {
-                    state.SumMy = 1000000.0 * state.MySchwerpunktDuebel + state.PlateMoment * state.SummeDbEy + state.DowelMomentSumY - 1000.0 * state.NormalForce * state.YSchwerpunktDuebel;
+                    state.SumMy = 1000000.0 * state.MySchwerpunktDuebel - state.PlateMoment * state.SummeDbEy - state.DowelMomentSumY + 1000.0 * state.NormalForce * state.YSchwerpunktDuebel;
                 }
                 state.SumMyAl[sample - 1] = state.SumMy;
                 if ((state.SumMyAl[0] >= 0.0 && state.SumMyAl[1] <= 0.0) || (state.SumMyAl[0] < 0.0 && state.SumMyAl[1] > 0.0))
