@@ -187,15 +187,15 @@ namespace AnchorDesign
 						}
 						while (!(r == t));
 					}
-					l = Math.Abs(l / 2);
+					l = l / 2;
 					// Dividing the first-moment sums by 6 and then by the area gives the centroid.
 					// The sum weighted by NodalForces becomes the X centroid and the one weighted
 					// by NodalResiduals becomes the Y centroid. If the area l is zero, the double
 					// divisions give NaN or infinity.
 					d.ShearUtilizationY = d.ShearUtilizationY / 6;
 					d.ShearUtilizationX = d.ShearUtilizationX / 6;
-					d.XSchwerpunktAnkerplatte = Math.Abs(d.ShearUtilizationY / l);
-					d.YSchwerpunktAnkerplatte = Math.Abs(d.ShearUtilizationX / l);
+					d.XSchwerpunktAnkerplatte = d.ShearUtilizationY / l;
+					d.YSchwerpunktAnkerplatte = d.ShearUtilizationX / l;
 				}
 			}
 			if (d.GeneralInput.IsLocked)
