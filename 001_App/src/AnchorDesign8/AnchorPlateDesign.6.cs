@@ -11,6 +11,7 @@ using WbyuoTqa0tKM4YM3Kd4;
 namespace AnchorDesign8 {
    public partial class AnchorPlateDesign : App.Base.BatchNotifier, AnchorDesign2.IAnchorDesign, mqY4vIBoNSbHpA0YtNA.IConfigurable,
                                               ConcreteGeometry.IConcreteGeometry, RebarDesign2.IRebarDesign {
+      [field: NonSerialized]
       public event EventHandler<ErrorEvents.ErrorEventArgs> AnchorfilterChanged;
       private void RaiseAnchorfilterChanged(bool active) {
          if (AnchorfilterChanged != null) {
