@@ -43,6 +43,21 @@ namespace Tests
             }
         }
 
+        // The ribbon main window hands the anchor plate view its language source and then each project;
+        // no anchor catalog is set on the view's anchor picker before that.
+        [Fact]
+        public void AnchorPickerTakesAProjectBeforeAnyCatalog()
+        {
+            var view = new App.AnchorPlate.Views.AnchorPlateView();
+            using (Host(view))
+            {
+                view.Report = Localizer();
+                var model = new Records3.ProductRecord();
+                view.filterSource.SetProjectData(model);
+                Assert.Same(model, view.filterSource.GetProjectData());
+            }
+        }
+
         [Fact(Skip = "Filling the editors reads them back through EditorUtilities.ParseDouble, which calls string.Replace with a hidden separator string (empty under the stand-in: ArgumentException)")]
         public void AnchorDesignControlStoresTheEnteredConcreteThickness()
         {
