@@ -209,7 +209,7 @@ namespace App.Ribbon
 			base.OnLoad(e);
 			if (!LabelTextFactory.cbi((string)StringTable.DecodeString(29320)))
 			{
-				SplashScreenManager.HideImage();
+				SplashScreenManager.CloseForm(false);
 			}
 		}
 
