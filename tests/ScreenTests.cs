@@ -169,6 +169,20 @@ namespace Tests
             }
         }
 
+        // The main window hands the start page its language source; a source taken back must no longer reach it.
+        [Fact]
+        public void HomeViewIgnoresTheLanguageSourceItWasGivenBefore()
+        {
+            var view = new Dashboard.HomeView();
+            using (Host(view))
+            {
+                var localizer = Localizer();
+                view.SetLocalizer(localizer);
+                view.SetLocalizer(null);
+                Assert.Null(Record.Exception(() => localizer.RaiseChanged()));
+            }
+        }
+
         // The master-data panel opens the banded grid form with the language source and logo ids.
         [Fact(Skip = "InitializeLocalizedText adds hidden strings as dictionary keys: duplicate key")]
         public void BandedGridFormTogglesTheFilterRow()
