@@ -319,6 +319,7 @@ public partial class MainForm : DevExpress.XtraBars.Ribbon.RibbonForm, Contracts
 			try
 			{
 				process.Start();
+				process.BeginErrorReadLine();
 				if (waitExit)
 				{
 					process.WaitForExit();
