@@ -87,5 +87,17 @@ namespace Tests
             Assert.Equal(600, thinMax, 6);
             Assert.Equal(thinMax / 4, thickMax, 6);
         }
+
+        // The thickness form smooths the stresses over the fillet width; a peak in the middle of the plate must
+        // spread alike to both sides.
+        [Fact]
+        public void InterpolateSpreadsACentralPeakAlikeToBothSides()
+        {
+            ProfileMap map = ProfileMap.CreateRectangle(new Vector2D(200, 200), 50);
+            map.Refine(1);
+            map.Cells()[2, 2].GetCoefficients()[0] = 100;
+            map.Interpolate(100);
+            Assert.Equal(map.Cells()[1, 2].GetCoefficients()[0], map.Cells()[3, 2].GetCoefficients()[0], 9);
+        }
     }
 }
