@@ -99,5 +99,16 @@ namespace Tests
             map.Interpolate(100);
             Assert.Equal(map.Cells()[1, 2].GetCoefficients()[0], map.Cells()[3, 2].GetCoefficients()[0], 9);
         }
+
+        // Stresses of 6 M / t^2 at 10, 20 and 30 mm; the allowable 100 lies nearest the 30 mm point, so the
+        // next thickness comes from the secant to its neighbour at 20 mm: 30 - 33.33 / 8.33 = 26.
+        [Fact]
+        public void ThicknessSearchStepsAlongTheNeighbouringPoint()
+        {
+            var interpolator = new Interpolation.Interpolator(100);
+            foreach (var t in new[] { 10.0, 20.0, 30.0 })
+                interpolator.AddPoint(t, 60000 / (t * t));
+            Assert.Equal(26, interpolator.SolveForX(), 6);
+        }
     }
 }
