@@ -154,6 +154,18 @@ namespace Tests
         }
 
         [Fact]
+        public void VersionCheckReadsTheVersionBetweenItsTags()
+        {
+            using (StartServer())
+            {
+                string xml, err, ex;
+                int state;
+                Assert.True(WebFetch.WebRequestHelper.FetchPage("http://127.0.0.1:8042/", "LiveUpdate.xml", "1.5.0.0", "<Version>", "</Version>", out xml, out err, out ex, out state));
+                Assert.Equal("1.5.0.0", xml);
+            }
+        }
+
+        [Fact]
         public void ExportMarksTheZipAndCopiesItsPath()
         {
             string bin = Path.Combine(Path.GetTempPath(), "i003-explorer");
