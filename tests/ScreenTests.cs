@@ -161,7 +161,7 @@ namespace Tests
                 editor.SetResources(new System.Collections.Generic.Dictionary<string, string>());
                 editor.SetLabels(new System.Collections.Generic.Dictionary<string, string>());
                 editor.SetLocalizer(order);
-                editor.SetSettingsStore(cx.EditMode.NewItem);
+                editor.SetSettingsStore(EditModes.EditMode.NewItem);
                 editor.Show();
                 var tree = Field<DevExpress.XtraTreeList.TreeList>(editor, "materialTree");
                 tree.FocusedNode = tree.Nodes[0];

@@ -1,6 +1,6 @@
 using System.Runtime.CompilerServices;
 
-namespace sksoSpBnHsFL5YaCd0C;
+namespace ErrorRecords;
 
 /// <summary>
 /// Plain holder for one error report: tag, label, value, count and severity. Setters do no checking

@@ -3,7 +3,7 @@ using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
 using DevExpress.XtraTreeList.Nodes.Operations;
 
-namespace ap;
+namespace TreeListStates;
 
 /// <summary>
 /// Remembers expanded, selected, focused and top-visible nodes by key field value, not by node

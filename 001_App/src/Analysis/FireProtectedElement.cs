@@ -201,7 +201,7 @@ namespace Analysis
         /// <summary>
         /// Anchor
         /// </summary>
-        public cm.AnchorKind? AnchorType { get; set; }
+        public AnchorFamilyKinds.AnchorKind? AnchorType { get; set; }
 
         /// <summary>
         /// Design method
@@ -509,8 +509,8 @@ namespace Analysis
         /// <summary>
         /// Head type
         /// </summary>
-        public xnaVnVqgZY0yyI8bQY0.HeadKind? HeadType { get { return headType; } set { headType = value; } }
-        xnaVnVqgZY0yyI8bQY0.HeadKind? headType;
+        public HeadKinds.HeadKind? HeadType { get { return headType; } set { headType = value; } }
+        HeadKinds.HeadKind? headType;
 
         Reporting.Models.ReportRecord sectionData;
         /// <summary>

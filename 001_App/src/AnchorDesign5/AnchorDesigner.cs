@@ -29,10 +29,10 @@ using Tariffs;
 using Thresholds;
 using TraceData;
 using Units;
-using sksoSpBnHsFL5YaCd0C;
+using ErrorRecords;
 using tdYdmeBxepcyUIFk84n;
 using xCCkDnBjMbcApaqyEEX;
-using SwYnteqobfB2cmgqYlr;
+using ExerciseStyles;
 
 namespace AnchorDesign5
 {

@@ -11,7 +11,7 @@ namespace AnchorDesign8
 {
     public partial class AnchorPlateDesign : BatchNotifier,
         AnchorDesign2.IAnchorDesign,
-        mqY4vIBoNSbHpA0YtNA.IConfigurable,
+        DesignConfiguration.IConfigurable,
         ConcreteGeometry.IConcreteGeometry,
         RebarDesign2.IRebarDesign
     {

@@ -16,7 +16,7 @@ using static Units.UnitConversions;
 
 namespace AnchorDesign8
 {
-	public partial class AnchorPlateDesign : App.Base.BatchNotifier, IAnchorDesign, mqY4vIBoNSbHpA0YtNA.IConfigurable, IConcreteGeometry, IRebarDesign
+	public partial class AnchorPlateDesign : App.Base.BatchNotifier, IAnchorDesign, DesignConfiguration.IConfigurable, IConcreteGeometry, IRebarDesign
 	{
 		public PlateShape.AnchorplateShape AnchorplateShape
 		{

@@ -22,7 +22,7 @@ using F9hJt7fLfU4d0iUDBMe;
 
 namespace AnchorDesign8
 {
-    public partial class AnchorPlateDesign : BatchNotifier, IAnchorDesign, mqY4vIBoNSbHpA0YtNA.IConfigurable, IConcreteGeometry, IRebarDesign
+    public partial class AnchorPlateDesign : BatchNotifier, IAnchorDesign, DesignConfiguration.IConfigurable, IConcreteGeometry, IRebarDesign
     {
         #region *** Design Settings *************************************
 

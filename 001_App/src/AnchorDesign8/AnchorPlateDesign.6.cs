@@ -9,7 +9,7 @@ using DneiLcqZw0Nj6PDRr1j;
 using XcADjcqXHWmUJDIZmga;
 using WbyuoTqa0tKM4YM3Kd4;
 namespace AnchorDesign8 {
-   public partial class AnchorPlateDesign : App.Base.BatchNotifier, AnchorDesign2.IAnchorDesign, mqY4vIBoNSbHpA0YtNA.IConfigurable,
+   public partial class AnchorPlateDesign : App.Base.BatchNotifier, AnchorDesign2.IAnchorDesign, DesignConfiguration.IConfigurable,
                                               ConcreteGeometry.IConcreteGeometry, RebarDesign2.IRebarDesign {
       [field: NonSerialized]
       public event EventHandler<ErrorEvents.ErrorEventArgs> AnchorfilterChanged;

@@ -6,7 +6,7 @@ using RebarDesign2;
 
 namespace AnchorDesign8
 {
-  public partial class AnchorPlateDesign : BatchNotifier, IAnchorDesign, mqY4vIBoNSbHpA0YtNA.IConfigurable, IConcreteGeometry, IRebarDesign
+  public partial class AnchorPlateDesign : BatchNotifier, IAnchorDesign, DesignConfiguration.IConfigurable, IConcreteGeometry, IRebarDesign
   {
     private sealed partial class DelegateCache
     {

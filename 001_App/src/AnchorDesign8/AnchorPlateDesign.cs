@@ -3,7 +3,7 @@ using System;
 namespace AnchorDesign8
 {
   [Serializable]
-  public partial class AnchorPlateDesign : App.Base.BatchNotifier, AnchorDesign2.IAnchorDesign, mqY4vIBoNSbHpA0YtNA.IConfigurable, ConcreteGeometry.IConcreteGeometry, RebarDesign2.IRebarDesign
+  public partial class AnchorPlateDesign : App.Base.BatchNotifier, AnchorDesign2.IAnchorDesign, DesignConfiguration.IConfigurable, ConcreteGeometry.IConcreteGeometry, RebarDesign2.IRebarDesign
   {
     #region private variables
 

@@ -1,7 +1,7 @@
 namespace AnchorMaterialSelection
 {
     using HPVtXxq6ZXWWO0gSW1n;
-    using xnaVnVqgZY0yyI8bQY0;
+    using HeadKinds;
     using AnchorSelection;
     using DevExpress.XtraEditors;
     using DevExpress.XtraEditors.Controls;

@@ -13,7 +13,7 @@ using Selection2;
 using ThemePalette;
 using F9hJt7fLfU4d0iUDBMe;
 using HPVtXxq6ZXWWO0gSW1n;
-using xnaVnVqgZY0yyI8bQY0;
+using HeadKinds;
 
 namespace AnchorMaterialSelection {
     public partial class FilterPanel : DevExpress.XtraEditors.XtraUserControl, IAnchorSelectionInfo {

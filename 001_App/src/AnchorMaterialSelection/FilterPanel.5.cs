@@ -10,7 +10,7 @@ using DevExpress.XtraTreeList.Nodes.Operations;
 using F9hJt7fLfU4d0iUDBMe;
 using FlagSets;
 using HPVtXxq6ZXWWO0gSW1n;
-using xnaVnVqgZY0yyI8bQY0;
+using HeadKinds;
 
 namespace AnchorMaterialSelection {
     public partial class FilterPanel : XtraUserControl, IAnchorSelectionInfo {
@@ -75,7 +75,7 @@ namespace AnchorMaterialSelection {
             }
         }
         private sealed class AnchorTypeFilter {
-            public List<cm.AnchorKind> res;
+            public List<AnchorFamilyKinds.AnchorKind> res;
             public AnchorTypeFilter() {
             }
             internal bool MatchesAnchorType(IAnchorCatalogItem item) {
@@ -102,7 +102,7 @@ namespace AnchorMaterialSelection {
             /// </summary>
             public static readonly FilterPanel.DelegateCache Instance;
             public static Func<CheckedListBoxItem, bool> IsCheckedItemPredicate;
-            public static Func<CheckedListBoxItem, cm.AnchorKind> SelectAnchorTypeSelector;
+            public static Func<CheckedListBoxItem, AnchorFamilyKinds.AnchorKind> SelectAnchorTypeSelector;
             public static Func<CheckedListBoxItem, bool> IsCheckedOptionPredicate;
             public static Func<CheckedListBoxItem, FixingType> SelectFixingTypeSelector;
             public static Func<TreeListNode, bool> IsNodeIdZeroPredicate;
@@ -166,12 +166,12 @@ namespace AnchorMaterialSelection {
             internal bool IsCheckedItem(CheckedListBoxItem item) {
                 return item.CheckState == CheckState.Checked;
             }
-            internal cm.AnchorKind SelectAnchorType(CheckedListBoxItem item) {
+            internal AnchorFamilyKinds.AnchorKind SelectAnchorType(CheckedListBoxItem item) {
                 // The checked-list value is zero-based while the enum is offset by one, so value 0
                 // maps to enum value 1 and value 2 maps to 3. Changing the list item values or the
                 // enum numbering without keeping this offset shifts every selected anchor type by
                 // one.
-                return (cm.AnchorKind)(Convert.ToInt32(item.Value) + 1);
+                return (AnchorFamilyKinds.AnchorKind)(Convert.ToInt32(item.Value) + 1);
             }
             internal bool IsCheckedOption(CheckedListBoxItem item) {
                 return item.CheckState == CheckState.Checked;

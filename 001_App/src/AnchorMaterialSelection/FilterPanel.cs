@@ -6,7 +6,7 @@ using AnchorDesign8;
 using AnchorSelection;
 using AnchorSelection2;
 using ActionFlags;
-using cm;
+using AnchorFamilyKinds;
 using Design2;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;

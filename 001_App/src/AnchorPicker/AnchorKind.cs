@@ -1,4 +1,4 @@
-namespace cm
+namespace AnchorFamilyKinds
 {
     /// <summary>An anchor family's type, 1 to 4 (the filter's four check items are the value less one). The tree, the
     /// report filter and the picker each switch over the same four in their own words, in the same order; the catalogue

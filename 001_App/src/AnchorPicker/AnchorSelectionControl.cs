@@ -11,7 +11,7 @@ namespace AnchorPicker {
 	using Reporting.Filtering;
 	using Sources;
 	using Units;
-	using cm;
+	using AnchorFamilyKinds;
 	using DevExpress.Utils;
 	using DevExpress.XtraBars.Ribbon;
 	using DevExpress.XtraBars.Ribbon.Gallery;

@@ -20,7 +20,7 @@ using Localization3;
 using ModelTypes;
 using PlateShape;
 using ProfileModels;
-using KqQAjiq2E3815FM15sG;
+using RateCurves;
 using RebarScheduleReports;
 using Resources2;
 using RichTextExport;

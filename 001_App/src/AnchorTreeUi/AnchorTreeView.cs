@@ -901,7 +901,7 @@ namespace AnchorTreeUi {
                 // Messages are listed only when kind one or two errors exist. A failed evaluation
                 // lists all messages instead of the check results.
                 if (designer.Messages.HasKindOneOrTwoErrors()) {
-                    a += StringTable.DecodeString(263748) + string.Join<sksoSpBnHsFL5YaCd0C.TaggedRecord>(StringTable.DecodeString(263768), (IEnumerable<sksoSpBnHsFL5YaCd0C.TaggedRecord>)designer.Messages) + StringTable.DecodeString(263780);
+                    a += StringTable.DecodeString(263748) + string.Join<ErrorRecords.TaggedRecord>(StringTable.DecodeString(263768), (IEnumerable<ErrorRecords.TaggedRecord>)designer.Messages) + StringTable.DecodeString(263780);
                 }
                 if (designer.TextSource.HasTensionFailure()) {
                     // The wording is chosen against the user's limit: tension times 100 above the
@@ -927,7 +927,7 @@ namespace AnchorTreeUi {
                 }
             }
             else {
-                a += StringTable.DecodeString(264182) + string.Join<sksoSpBnHsFL5YaCd0C.TaggedRecord>(StringTable.DecodeString(264194), (IEnumerable<sksoSpBnHsFL5YaCd0C.TaggedRecord>)designer.Messages);
+                a += StringTable.DecodeString(264182) + string.Join<ErrorRecords.TaggedRecord>(StringTable.DecodeString(264194), (IEnumerable<ErrorRecords.TaggedRecord>)designer.Messages);
             }
             AnchorCheck check = new AnchorCheck(Calculation, new ErrorCollection(), anchorOut, new LengthFormatter(calculationModel.GetText), AppSettings.GetInstance().GetReportAuthor());
             string pattern = StringTable.DecodeString(264206);
@@ -1070,12 +1070,12 @@ namespace AnchorTreeUi {
             // Only the four chemical and mechanical kinds have icons. Any other family kind throws
             // while the tooltip is being shown.
             switch (familyOut.AnchorType) {
-                case cm.AnchorKind.Chemical:
-                case cm.AnchorKind.ChemicalSystem:
+                case AnchorFamilyKinds.AnchorKind.Chemical:
+                case AnchorFamilyKinds.AnchorKind.ChemicalSystem:
                     imageRound = anchorOut.HasApproval == true ? MelvaRa.Properties.Resources.chemical16 : MelvaRa.Properties.Resources.chemicalNoApproval16;
                     break;
-                case cm.AnchorKind.Mechanical:
-                case cm.AnchorKind.MechanicalSystem:
+                case AnchorFamilyKinds.AnchorKind.Mechanical:
+                case AnchorFamilyKinds.AnchorKind.MechanicalSystem:
                     imageRound = anchorOut.HasApproval == true ? MelvaRa.Properties.Resources.treeProduct16 : MelvaRa.Properties.Resources.treeProductNoapproval16;
                     break;
                 default:
@@ -1176,19 +1176,19 @@ namespace AnchorTreeUi {
                     treeListScrollAnnotationInfo.Node = node;
                     treeListScrollAnnotationInfo.Color = Color.Green;
                 }
-                if (familyOut.AnchorType == cm.AnchorKind.Mechanical) {
+                if (familyOut.AnchorType == AnchorFamilyKinds.AnchorKind.Mechanical) {
                     treeListScrollAnnotationInfo.Node = node;
                     treeListScrollAnnotationInfo.Color = Color.FromArgb(255, 34, 119, 193);
                 }
-                if (familyOut.AnchorType == cm.AnchorKind.Chemical) {
+                if (familyOut.AnchorType == AnchorFamilyKinds.AnchorKind.Chemical) {
                     treeListScrollAnnotationInfo.Node = node;
                     treeListScrollAnnotationInfo.Color = Color.FromArgb(255, 255, 102, 53);
                 }
-                if (familyOut.AnchorType == cm.AnchorKind.ChemicalSystem) {
+                if (familyOut.AnchorType == AnchorFamilyKinds.AnchorKind.ChemicalSystem) {
                     treeListScrollAnnotationInfo.Node = node;
                     treeListScrollAnnotationInfo.Color = Color.FromArgb(255, 160, 55, 35);
                 }
-                if (familyOut.AnchorType == cm.AnchorKind.MechanicalSystem) {
+                if (familyOut.AnchorType == AnchorFamilyKinds.AnchorKind.MechanicalSystem) {
                     treeListScrollAnnotationInfo.Node = node;
                     treeListScrollAnnotationInfo.Color = Color.FromArgb(255, 0, 24, 113);
                 }

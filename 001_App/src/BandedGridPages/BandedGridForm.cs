@@ -8,7 +8,7 @@ namespace BandedGridPages
   public partial class BandedGridForm : DevExpress.XtraEditors.XtraForm, Contracts.IToolTipHost, App.Localization.ITranslationLogger
   {
     private Dictionary<long, System.Drawing.Bitmap> thumbnailCache;
-    private q.HintKind hintType;
+    private HintKinds.HintKind hintType;
     private DevExpress.Utils.ToolTipController toolTipController;
     private Sources.ResourceSource translator;
     private static readonly string settingsPath;
@@ -122,7 +122,7 @@ namespace BandedGridPages
 
 
 
-    public q.HintKind HintType
+    public HintKinds.HintKind HintType
     {
       [MethodImpl(MethodImplOptions.NoInlining)]
       get
@@ -242,7 +242,7 @@ namespace BandedGridPages
         {
           // Tooltips are active for any hint type except None; the same controller is shared by
           // the ribbon, status bar and accordion.
-          ToolTipController.Active = HintType != q.HintKind.None;
+          ToolTipController.Active = HintType != HintKinds.HintKind.None;
           RibbonControl.ToolTipController = ToolTipController;
           statusBar.ToolTipController = ToolTipController;
           accordion.ToolTipController = ToolTipController;

@@ -10,7 +10,7 @@ using System.ServiceProcess;
 using MessageBoxButtons = System.Windows.Forms.MessageBoxButtons;
 using MessageBoxIcon = System.Windows.Forms.MessageBoxIcon;
 using BatchProcessing2;
-using cpTZ1pDKTmaPQiXhmxM;
+using TextCiphers;
 
 namespace BatchProcessing
 {

@@ -10,7 +10,7 @@ using Catalog;
 using RebarDesign;
 using Units;
 using Validation;
-using XDhV8gBXLleMnj5oDbs;
+using ErrorKinds;
 
 namespace ChartDashboard
 {

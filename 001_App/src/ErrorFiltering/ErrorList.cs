@@ -1,8 +1,8 @@
 using System.Collections.Generic;
 using System.Linq;
 using ErrorModel;
-using sksoSpBnHsFL5YaCd0C;
-using XDhV8gBXLleMnj5oDbs;
+using ErrorRecords;
+using ErrorKinds;
 
 namespace ErrorFiltering
 {

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using sksoSpBnHsFL5YaCd0C;
+using ErrorRecords;
 using tdYdmeBxepcyUIFk84n;
 using xCCkDnBjMbcApaqyEEX;
 

@@ -1,6 +1,6 @@
 using System.Runtime.CompilerServices;
-using sksoSpBnHsFL5YaCd0C;
-using XDhV8gBXLleMnj5oDbs;
+using ErrorRecords;
+using ErrorKinds;
 
 namespace ErrorModel
 {

@@ -3,7 +3,7 @@ namespace Filtering
     using System;
     using AnchorCatalog;
     using Fixings;
-    using cm;
+    using AnchorFamilyKinds;
     using HPVtXxq6ZXWWO0gSW1n;
     using LoadModel;
     using Filtering2;
@@ -13,7 +13,7 @@ namespace Filtering
     using FlagSets;
     using F9hJt7fLfU4d0iUDBMe;
     using WbyuoTqa0tKM4YM3Kd4;
-    using xnaVnVqgZY0yyI8bQY0;
+    using HeadKinds;
     using System.Runtime.CompilerServices;
 
     /// <summary>

@@ -1,4 +1,4 @@
-namespace xnaVnVqgZY0yyI8bQY0
+namespace HeadKinds
 {
     public enum HeadKind
     {

@@ -54,7 +54,7 @@ namespace Fixings {
         public WbyuoTqa0tKM4YM3Kd4.ApplicationRange? RangeOfApplication{get{return null;} }
         public bool? HasApproval{get{return null;} }
         public bool? HasFireApproval{get{return null;} }
-        public cm.AnchorKind? AnchorType { get; set; }
+        public AnchorFamilyKinds.AnchorKind? AnchorType { get; set; }
 
         public double? Dnom { get { return null; } }
 
@@ -158,7 +158,7 @@ namespace Fixings {
             get; set;
         }
 
-        public xnaVnVqgZY0yyI8bQY0.HeadKind? HeadType { get {
+        public HeadKinds.HeadKind? HeadType { get {
                 return null;
             } }
 

@@ -1,4 +1,4 @@
-using aBdKnc5JKOqMsIyAKKc;
+using DesignCandidates;
 using Units;
 using Resources2;
 

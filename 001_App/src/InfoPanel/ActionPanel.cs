@@ -6,7 +6,7 @@ namespace InfoPanel
     /// </summary>
     public class ActionPanel : DevExpress.XtraEditors.XtraUserControl
     {
-        readonly pQRnRgDPaNDDT0ZI5P.FileBrowser entries;
+        readonly FileBrowsers.FileBrowser entries;
         Sources.ResourceSource localizer;
         DevExpress.Utils.ToolTipController hintController;
         private DevExpress.XtraEditors.LabelControl titleLabel;
@@ -28,10 +28,10 @@ namespace InfoPanel
             this.titleLabel.Dock = System.Windows.Forms.DockStyle.Top;
             this.Host.Dock = System.Windows.Forms.DockStyle.Top;
             this.Controls.AddRange(new System.Windows.Forms.Control[] { this.listPanel, this.saveAsButton, this.thirdButton, this.titleLabel, this.Host });
-            entries = new pQRnRgDPaNDDT0ZI5P.FileBrowser(this.listPanel, null, null, null, false, true);
+            entries = new FileBrowsers.FileBrowser(this.listPanel, null, null, null, false, true);
         }
 
-        protected internal pQRnRgDPaNDDT0ZI5P.FileBrowser GetEntries()
+        protected internal FileBrowsers.FileBrowser GetEntries()
         {
             return entries;
         }

@@ -13,7 +13,7 @@ namespace MaterialSelection
 {
     internal class MaterialSelectionForm : XtraForm, Contracts.IToolTipHost
     {
-        public q.HintKind HintType
+        public HintKinds.HintKind HintType
         {
             get { return this.hintType; }
             set
@@ -133,7 +133,7 @@ namespace MaterialSelection
             if (!this.ValidateSelection()) return;
             // The outcome is set before the result is built; if building throws, the outcome
             // already reads as accepted while the result may be partial.
-            this.SetDialogResult((ay.DialogOutcome)1);
+            this.SetDialogResult((DialogOutcomes.DialogOutcome)1);
             // The result must be built before Close, because it reads the combo box and the
             // checked list, which are disposed with the form.
             this.BuildResult();
@@ -143,7 +143,7 @@ namespace MaterialSelection
         {
             // Cancel leaves the result group unset, so callers should read it only after outcome
             // 1.
-            this.SetDialogResult((ay.DialogOutcome)0);
+            this.SetDialogResult((DialogOutcomes.DialogOutcome)0);
             this.Close();
         }
         private void BuildResult()
@@ -321,7 +321,7 @@ namespace MaterialSelection
         private Materials.Group currentSelection;
         private Materials.Group resultSelection;
         private System.Collections.Generic.List<int> excludedMaterialIds;
-        private ay.DialogOutcome dialogOutcome;
+        private DialogOutcomes.DialogOutcome dialogOutcome;
         private DisplayMode2.PageData selectionMode;
         private int currentQuantity;
         private System.Collections.Generic.Dictionary<string, string> messageTexts;
@@ -329,7 +329,7 @@ namespace MaterialSelection
         private Hosting.ActiveContext controlBinder;
         private bool bindingsEnabled;
         private string itemFormat;
-        private q.HintKind hintType;
+        private HintKinds.HintKind hintType;
 
         private System.ComponentModel.IContainer components;
         private DevExpress.XtraEditors.LabelControl headerLabel;
@@ -366,11 +366,11 @@ namespace MaterialSelection
         {
             this.excludedMaterialIds = value;
         }
-         internal ay.DialogOutcome GetDialogResult() 
+         internal DialogOutcomes.DialogOutcome GetDialogResult() 
         {
             return this.dialogOutcome;
         }
-         internal void SetDialogResult(ay.DialogOutcome a) 
+         internal void SetDialogResult(DialogOutcomes.DialogOutcome a) 
         {
             this.dialogOutcome = a;
         }

@@ -62,10 +62,10 @@ namespace ModelViewer
         /// <summary>The drawn shape of the selected anchor, as the ribbon hands it over.</summary>
         public class AnchorShape
         {
-            public xnaVnVqgZY0yyI8bQY0.HeadKind HeadType;
+            public HeadKinds.HeadKind HeadType;
             public double Length, TextHeight, MinimumWidth, MaximumWidth, MinimumDepth, MaximumDepth, MinimumHeight, MaximumHeight, ReferenceTemperature;
             public double? ExposureLength;
-            public void SetHeadType(xnaVnVqgZY0yyI8bQY0.HeadKind value) { HeadType = value; }
+            public void SetHeadType(HeadKinds.HeadKind value) { HeadType = value; }
             public void SetLength(double value) { Length = value; }
             public void SetTextHeight(double value) { TextHeight = value; }
             public void SetExposureLength(double? value) { ExposureLength = value; }

@@ -1,4 +1,4 @@
-namespace SwYnteqobfB2cmgqYlr
+namespace ExerciseStyles
 {
     public enum ExerciseStyle
     {

@@ -225,7 +225,7 @@ namespace Pricing
 
         public double Parameter51 { get; set; }
 
-        public KqQAjiq2E3815FM15sG.RateCurve Curve { get; set; }
+        public RateCurves.RateCurve Curve { get; set; }
 
         public double Parameter52 { get; set; }
 
@@ -307,7 +307,7 @@ namespace Pricing
 
         public int IntParameter11 { get; set; }
 
-        public SwYnteqobfB2cmgqYlr.ExerciseStyle Style { get; set; }
+        public ExerciseStyles.ExerciseStyle Style { get; set; }
 
         public Selection.CandidateList Candidates { get; set; }
 

@@ -1,4 +1,4 @@
-namespace KqQAjiq2E3815FM15sG
+namespace RateCurves
 {
     /// <summary>The product's rating, read from its catalogue row. Both reports switch over the same three ratings
     /// and throw for any other: the design report's AllSafetyFactorsMet and the design note's Failed add the extra

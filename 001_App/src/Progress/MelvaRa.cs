@@ -141,7 +141,7 @@ namespace HintSupport
 {
     public interface IHintable
     {
-        q.HintKind ShowHint { get; set; }
+        HintKinds.HintKind ShowHint { get; set; }
     }
 }
 
@@ -165,10 +165,10 @@ namespace AnchorCatalog
         double? Dnom { get; }
         int? TemperatureRangeLong { get; }
         int? TemperatureRangeShort { get; }
-        cm.AnchorKind? AnchorType { get; }
+        AnchorFamilyKinds.AnchorKind? AnchorType { get; }
         HPVtXxq6ZXWWO0gSW1n.FixingType[] FixingTypes { get; }
         FlagSets.FlagSet.FlagValue SteelQuality { get; }
-        xnaVnVqgZY0yyI8bQY0.HeadKind? HeadType { get; }
+        HeadKinds.HeadKind? HeadType { get; }
         Design2.DesignMethod2? DesignMethod { get; }
         LoadModel.ConcreteStateKind? ConcreteState { get; }
         bool? SeismicC1 { get; }
@@ -251,7 +251,7 @@ namespace HintHosting
 {
     public interface IHintContainer
     {
-        q.HintKind ShowHint { get; set; }
+        HintKinds.HintKind ShowHint { get; set; }
     }
 }
 
@@ -571,7 +571,7 @@ namespace Contracts
 {
     public interface IToolTipHost
     {
-        q.HintKind HintType { get; set; }
+        HintKinds.HintKind HintType { get; set; }
         DevExpress.Utils.ToolTipController ToolTipController { get; }
     }
 }

@@ -1,4 +1,4 @@
-namespace XDhV8gBXLleMnj5oDbs
+namespace ErrorKinds
 {
     /// <summary>The finding codes of the anchorage check. The result chart's and the diagram's switches print the same
     /// 38 findings by the same texts and sides (counted on the first bar, the second or both), and the viewer panel looks

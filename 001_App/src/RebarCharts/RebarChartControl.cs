@@ -34,7 +34,7 @@ using Sources;
 using StockStates;
 using Units;
 using Units2;
-using XDhV8gBXLleMnj5oDbs;
+using ErrorKinds;
 
 namespace RebarCharts
 {

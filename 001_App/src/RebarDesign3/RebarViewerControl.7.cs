@@ -117,86 +117,86 @@ namespace RebarDesign3
             // and nothing from an earlier element remains.
             PropertyLayoutControl.HideAllItems();
 
-            ErrorModel.MeasuredRecord error = designer.GetSolutions().FindError(XDhV8gBXLleMnj5oDbs.ErrorKind.FormulaNote);
+            ErrorModel.MeasuredRecord error = designer.GetSolutions().FindError(ErrorKinds.ErrorKind.FormulaNote);
             if (error != null) { PropertyLayoutControl.ShowFormulaNote(); }
-            error = designer.GetSolutions().FindError(XDhV8gBXLleMnj5oDbs.ErrorKind.LengthA);
+            error = designer.GetSolutions().FindError(ErrorKinds.ErrorKind.LengthA);
             if (error != null) { PropertyLayoutControl.ShowLengthA(error.GetScore()); }
-            error = designer.GetSolutions().FindError(XDhV8gBXLleMnj5oDbs.ErrorKind.LengthB);
+            error = designer.GetSolutions().FindError(ErrorKinds.ErrorKind.LengthB);
             if (error != null) { PropertyLayoutControl.ShowLengthB(error.GetScore()); }
-            error = designer.GetSolutions().FindError(XDhV8gBXLleMnj5oDbs.ErrorKind.LengthC);
+            error = designer.GetSolutions().FindError(ErrorKinds.ErrorKind.LengthC);
             if (error != null) { PropertyLayoutControl.ShowLengthC(error.GetScore()); }
-            error = designer.GetSolutions().FindError(XDhV8gBXLleMnj5oDbs.ErrorKind.LengthD);
+            error = designer.GetSolutions().FindError(ErrorKinds.ErrorKind.LengthD);
             if (error != null) { PropertyLayoutControl.ShowLengthD(error.GetScore()); }
-            error = designer.GetSolutions().FindError(XDhV8gBXLleMnj5oDbs.ErrorKind.LengthF);
+            error = designer.GetSolutions().FindError(ErrorKinds.ErrorKind.LengthF);
             if (error != null) { PropertyLayoutControl.ShowLengthF(error.GetScore()); }
-            error = designer.GetSolutions().FindError(XDhV8gBXLleMnj5oDbs.ErrorKind.LengthG);
+            error = designer.GetSolutions().FindError(ErrorKinds.ErrorKind.LengthG);
             if (error != null) { PropertyLayoutControl.ShowLengthG(error.GetScore()); }
-            error = designer.GetSolutions().FindError(XDhV8gBXLleMnj5oDbs.ErrorKind.LengthH);
+            error = designer.GetSolutions().FindError(ErrorKinds.ErrorKind.LengthH);
             if (error != null) { PropertyLayoutControl.ShowLengthH(error.GetScore()); }
-            error = designer.GetSolutions().FindError(XDhV8gBXLleMnj5oDbs.ErrorKind.LengthI);
+            error = designer.GetSolutions().FindError(ErrorKinds.ErrorKind.LengthI);
             if (error != null) { PropertyLayoutControl.ShowLengthI(error.GetScore()); }
-            error = designer.GetSolutions().FindError(XDhV8gBXLleMnj5oDbs.ErrorKind.PressureValue);
+            error = designer.GetSolutions().FindError(ErrorKinds.ErrorKind.PressureValue);
             if (error != null) { PropertyLayoutControl.ShowPressureValue(error.GetScore()); }
-            error = designer.GetSolutions().FindError(XDhV8gBXLleMnj5oDbs.ErrorKind.SendValue);
+            error = designer.GetSolutions().FindError(ErrorKinds.ErrorKind.SendValue);
             if (error != null) { PropertyLayoutControl.ShowSendValue(error.GetScore()); }
-            error = designer.GetSolutions().FindError(XDhV8gBXLleMnj5oDbs.ErrorKind.LengthE);
+            error = designer.GetSolutions().FindError(ErrorKinds.ErrorKind.LengthE);
             if (error != null) { PropertyLayoutControl.ShowLengthE(error.GetScore()); }
-            error = designer.GetSolutions().FindError(XDhV8gBXLleMnj5oDbs.ErrorKind.LengthJ);
+            error = designer.GetSolutions().FindError(ErrorKinds.ErrorKind.LengthJ);
             if (error != null) { PropertyLayoutControl.ShowLengthJ(error.GetScore()); }
-            error = designer.GetSolutions().FindError(XDhV8gBXLleMnj5oDbs.ErrorKind.LengthRange);
+            error = designer.GetSolutions().FindError(ErrorKinds.ErrorKind.LengthRange);
             if (error != null) { PropertyLayoutControl.ShowLengthRange(error.GetScore(), error.GetValue()); }
-            error = designer.GetSolutions().FindError(XDhV8gBXLleMnj5oDbs.ErrorKind.LengthRangeAlt);
+            error = designer.GetSolutions().FindError(ErrorKinds.ErrorKind.LengthRangeAlt);
             if (error != null) { PropertyLayoutControl.ShowLengthRangeAlt(error.GetScore(), error.GetValue()); }
-            error = designer.GetSolutions().FindError(XDhV8gBXLleMnj5oDbs.ErrorKind.MessageC);
+            error = designer.GetSolutions().FindError(ErrorKinds.ErrorKind.MessageC);
             if (error != null) { PropertyLayoutControl.ShowMessageC(); }
-            error = designer.GetSolutions().FindError(XDhV8gBXLleMnj5oDbs.ErrorKind.ValueMessage);
+            error = designer.GetSolutions().FindError(ErrorKinds.ErrorKind.ValueMessage);
             if (error != null) { PropertyLayoutControl.ShowValueMessage(error.GetScore()); }
-            error = designer.GetSolutions().FindError(XDhV8gBXLleMnj5oDbs.ErrorKind.Length);
+            error = designer.GetSolutions().FindError(ErrorKinds.ErrorKind.Length);
             if (error != null) { PropertyLayoutControl.ShowLength(error.GetScore()); }
-            error = designer.GetSolutions().FindError(XDhV8gBXLleMnj5oDbs.ErrorKind.MessageD);
+            error = designer.GetSolutions().FindError(ErrorKinds.ErrorKind.MessageD);
             if (error != null) { PropertyLayoutControl.ShowMessageD(); }
-            error = designer.GetSolutions().FindError(XDhV8gBXLleMnj5oDbs.ErrorKind.MessageE);
+            error = designer.GetSolutions().FindError(ErrorKinds.ErrorKind.MessageE);
             if (error != null) { PropertyLayoutControl.ShowMessageE(); }
-            error = designer.GetSolutions().FindError(XDhV8gBXLleMnj5oDbs.ErrorKind.MessageA);
+            error = designer.GetSolutions().FindError(ErrorKinds.ErrorKind.MessageA);
             if (error != null) { PropertyLayoutControl.ShowMessageA(); }
-            error = designer.GetSolutions().FindError(XDhV8gBXLleMnj5oDbs.ErrorKind.MessageB);
+            error = designer.GetSolutions().FindError(ErrorKinds.ErrorKind.MessageB);
             if (error != null) { PropertyLayoutControl.ShowMessageB(); }
-            error = designer.GetSolutions().FindError(XDhV8gBXLleMnj5oDbs.ErrorKind.StatusB);
+            error = designer.GetSolutions().FindError(ErrorKinds.ErrorKind.StatusB);
             if (error != null) { PropertyLayoutControl.ShowStatusB(); }
-            error = designer.GetSolutions().FindError(XDhV8gBXLleMnj5oDbs.ErrorKind.VersionInfo);
+            error = designer.GetSolutions().FindError(ErrorKinds.ErrorKind.VersionInfo);
             if (error != null) { PropertyLayoutControl.ShowVersionInfo(); }
-            error = designer.GetSolutions().FindError(XDhV8gBXLleMnj5oDbs.ErrorKind.Title);
+            error = designer.GetSolutions().FindError(ErrorKinds.ErrorKind.Title);
             if (error != null) { PropertyLayoutControl.ShowTitle(); }
-            error = designer.GetSolutions().FindError(XDhV8gBXLleMnj5oDbs.ErrorKind.StatusA);
+            error = designer.GetSolutions().FindError(ErrorKinds.ErrorKind.StatusA);
             if (error != null) { PropertyLayoutControl.ShowStatusA(); }
-            error = designer.GetSolutions().FindError(XDhV8gBXLleMnj5oDbs.ErrorKind.StatusD);
+            error = designer.GetSolutions().FindError(ErrorKinds.ErrorKind.StatusD);
             if (error != null) { PropertyLayoutControl.ShowStatusD(); }
-            error = designer.GetSolutions().FindError(XDhV8gBXLleMnj5oDbs.ErrorKind.StatusE);
+            error = designer.GetSolutions().FindError(ErrorKinds.ErrorKind.StatusE);
             if (error != null) { PropertyLayoutControl.ShowStatusE(); }
-            error = designer.GetSolutions().FindError(XDhV8gBXLleMnj5oDbs.ErrorKind.Title2);
+            error = designer.GetSolutions().FindError(ErrorKinds.ErrorKind.Title2);
             if (error != null) { PropertyLayoutControl.ShowTitle2(); }
-            error = designer.GetSolutions().FindError(XDhV8gBXLleMnj5oDbs.ErrorKind.SingleValue);
+            error = designer.GetSolutions().FindError(ErrorKinds.ErrorKind.SingleValue);
             if (error != null) { PropertyLayoutControl.ShowSingleValue(error.GetScore()); }
-            error = designer.GetSolutions().FindError(XDhV8gBXLleMnj5oDbs.ErrorKind.DetailValue);
+            error = designer.GetSolutions().FindError(ErrorKinds.ErrorKind.DetailValue);
             if (error != null) { PropertyLayoutControl.ShowDetailValue(error.GetScore()); }
-            error = designer.GetSolutions().FindError(XDhV8gBXLleMnj5oDbs.ErrorKind.Count);
+            error = designer.GetSolutions().FindError(ErrorKinds.ErrorKind.Count);
             // The count scores are converted to whole numbers with Units.UnitConversions.ToInt32
             // before they are shown.
             if (error != null) { PropertyLayoutControl.ShowCount(Units.UnitConversions.ToInt32(error.GetScore())); }
-            error = designer.GetSolutions().FindError(XDhV8gBXLleMnj5oDbs.ErrorKind.Count2);
+            error = designer.GetSolutions().FindError(ErrorKinds.ErrorKind.Count2);
             if (error != null) { PropertyLayoutControl.ShowCount2(Units.UnitConversions.ToInt32(error.GetScore())); }
-            error = designer.GetSolutions().FindError(XDhV8gBXLleMnj5oDbs.ErrorKind.Notes);
+            error = designer.GetSolutions().FindError(ErrorKinds.ErrorKind.Notes);
             // One Notes record can show two panels: the notes for a bonded first component and the
             // details for a bonded second component. Each check is made on its own.
             if (error != null && GetSelectedElement().BauteilNeu.GetPrimaryUnit().GetArmed() && GetSelectedElement().BauteilNeu.GetPrimaryUnit().GetKind() == DeliveryModes.AnchorType.Bonded) { PropertyLayoutControl.ShowNotes(); }
             if (error != null && GetSelectedElement().BauteilNeu.GetSecondaryUnit().GetArmed() && GetSelectedElement().BauteilNeu.GetSecondaryUnit().GetKind() == DeliveryModes.AnchorType.Bonded) { PropertyLayoutControl.ShowDetails(); }
-            error = designer.GetSolutions().FindError(XDhV8gBXLleMnj5oDbs.ErrorKind.RangeResult);
+            error = designer.GetSolutions().FindError(ErrorKinds.ErrorKind.RangeResult);
             if (error != null) { PropertyLayoutControl.ShowRangeResult(error.GetScore(), error.GetValue()); }
-            error = designer.GetSolutions().FindError(XDhV8gBXLleMnj5oDbs.ErrorKind.PressureRange);
+            error = designer.GetSolutions().FindError(ErrorKinds.ErrorKind.PressureRange);
             if (error != null) { PropertyLayoutControl.ShowPressureRange(error.GetScore(), error.GetValue()); }
-            error = designer.GetSolutions().FindError(XDhV8gBXLleMnj5oDbs.ErrorKind.PressurePair);
+            error = designer.GetSolutions().FindError(ErrorKinds.ErrorKind.PressurePair);
             if (error != null) { PropertyLayoutControl.ShowPressurePair(error.GetScore(), error.GetValue()); }
-            error = designer.GetSolutions().FindError(XDhV8gBXLleMnj5oDbs.ErrorKind.Difference);
+            error = designer.GetSolutions().FindError(ErrorKinds.ErrorKind.Difference);
             if (error != null) { PropertyLayoutControl.ShowDifference(error.GetScore(), error.GetValue()); }
 
             PropertyLayoutControl.ContentLayout.EndUpdate();

@@ -80,7 +80,7 @@ namespace RebarDesign3
             this.printPageGroup = new DevExpress.XtraBars.Ribbon.RibbonPageGroup();
             this.exportPageGroup = new DevExpress.XtraBars.Ribbon.RibbonPageGroup();
             this.nextPageButton = new DevExpress.XtraBars.BarButtonItem();
-            this.detailView = new ITJuGsukR6FyReuNNA5.RebarDetailView();
+            this.detailView = new RebarDetailViews.RebarDetailView();
             this.htmlViewer = new System.Windows.Forms.WebBrowser();
             this.PreviewStaticItem = new DevExpress.XtraPrinting.Preview.PrintPreviewStaticItem();
             this.ZoomTrackItem = new DevExpress.XtraPrinting.Preview.ZoomTrackBarEditItem();

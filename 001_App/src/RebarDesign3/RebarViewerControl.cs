@@ -22,7 +22,7 @@ using App.Measurement.Views;
 using RebarCharts;
 using Sources;
 using Units2;
-using ITJuGsukR6FyReuNNA5;
+using RebarDetailViews;
 
 namespace RebarDesign3
 {
@@ -407,7 +407,7 @@ namespace RebarDesign3
 		public DevExpress.XtraBars.Ribbon.RibbonPageGroup printPageGroup;
 		public DevExpress.XtraBars.Ribbon.RibbonPageGroup exportPageGroup;
 		private DevExpress.XtraBars.BarButtonItem nextPageButton;
-		private ITJuGsukR6FyReuNNA5.RebarDetailView detailView;
+		private RebarDetailViews.RebarDetailView detailView;
 		private System.Windows.Forms.WebBrowser htmlViewer;
 		private DevExpress.XtraPrinting.Preview.PrintPreviewBarItem printItem;
 		private DevExpress.XtraPrinting.Preview.DocumentViewerRibbonController documentRibbonController;

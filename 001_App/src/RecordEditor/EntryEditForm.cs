@@ -12,9 +12,9 @@ using Contracts;
 using Families;
 using Hosting;
 using ItemCatalog;
-using ay;
-using cx;
-using q;
+using DialogOutcomes;
+using EditModes;
+using HintKinds;
 
 namespace RecordEditor
 {

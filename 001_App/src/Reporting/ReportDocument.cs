@@ -302,7 +302,7 @@ namespace Reporting
                 {
                     using (var file = new System.IO.StreamWriter(filePath))
                     {
-                        file.Write(cpTZ1pDKTmaPQiXhmxM.TextCipher.Encrypt(str, encryptionKey));
+                        file.Write(TextCiphers.TextCipher.Encrypt(str, encryptionKey));
                     }
                 }
 
@@ -347,7 +347,7 @@ namespace Reporting
             {
                 // Decrypt runs outside the try block, so a failure here is not turned into
                 // StatusCode 2 and reaches the caller as an exception.
-                result = cpTZ1pDKTmaPQiXhmxM.TextCipher.Decrypt(content, encryptionKey);
+                result = TextCiphers.TextCipher.Decrypt(content, encryptionKey);
             }
 
             // From here on, any failure sets StatusCode 2. Fields assigned before the failing step

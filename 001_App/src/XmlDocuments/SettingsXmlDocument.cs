@@ -2,7 +2,7 @@ using System;
 using System.Globalization;
 using System.IO;
 using System.Xml;
-using cpTZ1pDKTmaPQiXhmxM;
+using TextCiphers;
 using Resources2;
 using TextLookup;
 

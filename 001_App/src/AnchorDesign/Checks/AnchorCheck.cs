@@ -15,9 +15,9 @@ using Resources2;
 using Thresholds;
 using Units;
 using Units2;
-using sksoSpBnHsFL5YaCd0C;
+using ErrorRecords;
 using jm8ophq5HgSfOvf4ygD;
-using SwYnteqobfB2cmgqYlr;
+using ExerciseStyles;
 using HPVtXxq6ZXWWO0gSW1n;
 
 namespace AnchorDesign.Checks

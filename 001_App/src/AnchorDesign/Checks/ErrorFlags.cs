@@ -1,4 +1,4 @@
-namespace sksoSpBnHsFL5YaCd0C
+namespace ErrorRecords
 {
     [System.Flags]
     public enum ErrorFlags : long

@@ -1,4 +1,4 @@
-namespace ay
+namespace DialogOutcomes
 {
     public enum DialogOutcome
     {

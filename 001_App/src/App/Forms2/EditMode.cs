@@ -1,4 +1,4 @@
-namespace cx
+namespace EditModes
 {
     public enum EditMode
     {

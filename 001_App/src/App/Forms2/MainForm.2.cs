@@ -57,10 +57,10 @@ using Localization3;
 using Resources2;
 using FileBrowsing;
 using Editing;
-using q;
-using ap;
-using pQRnRgDPaNDDT0ZI5P;
-using cx;
+using HintKinds;
+using TreeListStates;
+using FileBrowsers;
+using EditModes;
 
 namespace App.Forms2
 {

@@ -28,14 +28,14 @@ namespace App.Forms2
                 // and 12 in the order give 28.
                 editor.SetSelectedIndex(document.CountCells() - order.CountItems());
                 editor.SetPageSource((DisplayMode2.PageData)statusEditItem.EditValue);
-                editor.SetSettingsStore(cx.EditMode.NewItem);
-                editor.SetTreeModel(ay.DialogOutcome.InitNeu);
+                editor.SetSettingsStore(EditModes.EditMode.NewItem);
+                editor.SetTreeModel(DialogOutcomes.DialogOutcome.InitNeu);
                 editor.SetLocalizer(order);
                 editor.SetMinimumAmount(Convert.ToDecimal(fontCountItem.EditValue));
                 editor.ShowDialog();
                 // Any outcome other than Changed returns null, so callers must check the result
                 // before using it.
-                if (editor.GetTreeModel() == ay.DialogOutcome.Changed)
+                if (editor.GetTreeModel() == DialogOutcomes.DialogOutcome.Changed)
                 {
                     // Groups and items of the passed order are sorted before the dialog result is
                     // copied into the returned order.
@@ -69,14 +69,14 @@ namespace App.Forms2
                 editor.SetShowHints(isPrinting);
                 editor.SetFormats(formats);
                 editor.SetLabels(BuildPrimaryStrings());
-                editor.SetEditMode(cx.EditMode.EditFamily);
-                editor.SetDialogOutcome(ay.DialogOutcome.InitNeu);
+                editor.SetEditMode(EditModes.EditMode.EditFamily);
+                editor.SetDialogOutcome(DialogOutcomes.DialogOutcome.InitNeu);
                 editor.SetEntryData(family);
                 editor.SetExistingEntries(CreateEntryList());
                 editor.SetMaxLength(document.MaxTextLength);
                 editor.ShowDialog();
                 family = editor.GetEntryData();
-                if (editor.GetDialogOutcome() == ay.DialogOutcome.Changed)
+                if (editor.GetDialogOutcome() == DialogOutcomes.DialogOutcome.Changed)
                 {
                     // The edited family is written back through AddSection. Its returned key is
                     // used to refocus the tree before the view refresh.
@@ -108,14 +108,14 @@ namespace App.Forms2
                 editor.SetShowHints(isPrinting);
                 editor.SetFormats(formats);
                 editor.SetLabels(BuildPrimaryStrings());
-                editor.SetEditMode(cx.EditMode.CopyFamily);
-                editor.SetDialogOutcome(ay.DialogOutcome.InitNeu);
+                editor.SetEditMode(EditModes.EditMode.CopyFamily);
+                editor.SetDialogOutcome(DialogOutcomes.DialogOutcome.InitNeu);
                 editor.SetEntryData(copy);
                 editor.SetExistingEntries(CreateEntryList());
                 editor.SetMaxLength(document.MaxTextLength);
                 editor.ShowDialog();
                 copy = editor.GetEntryData();
-                if (editor.GetDialogOutcome() == ay.DialogOutcome.Changed)
+                if (editor.GetDialogOutcome() == DialogOutcomes.DialogOutcome.Changed)
                 {
                     // The copy is appended and then sorted, so its position comes from the sort,
                     // not from insertion order. The tree is rebuilt by name after the refresh so
@@ -196,7 +196,7 @@ namespace App.Forms2
             return limitReached;
         }
 
-        private void EditSelectedItem(cx.EditMode mode)
+        private void EditSelectedItem(EditModes.EditMode mode)
         {
             if (familyTree.FocusedNode == null) return;
 
@@ -219,10 +219,10 @@ namespace App.Forms2
                 editor.SetSelectedIndex(document.CountCells() - family.CountItems());
                 editor.SetPageSource((DisplayMode2.PageData)document.GetLimit());
                 editor.SetSettingsStore(mode);
-                editor.SetTreeModel(ay.DialogOutcome.InitNeu);
+                editor.SetTreeModel(DialogOutcomes.DialogOutcome.InitNeu);
                 // A new item starts with no path. An edit takes the focused item's key, which is
                 // empty unless an item node is focused.
-                editor.SetCurrentPath(mode == cx.EditMode.NewItem ? String.Empty : GetItemKey());
+                editor.SetCurrentPath(mode == EditModes.EditMode.NewItem ? String.Empty : GetItemKey());
                 // The group key is passed only when there is no item path, so the dialog gets
                 // either an item or a group to work on, never both.
                 editor.SetDisplayName(String.IsNullOrWhiteSpace(editor.GetCurrentPath()) ? GetFamilyKey() : String.Empty);
@@ -231,7 +231,7 @@ namespace App.Forms2
                 editor.SetMinimumAmount(document.GetRate());
                 editor.ShowDialog();
 
-                if (editor.GetTreeModel() == ay.DialogOutcome.Changed)
+                if (editor.GetTreeModel() == DialogOutcomes.DialogOutcome.Changed)
                 {
                     // Nothing is written back unless the dialog reports Changed. The returned
                     // family key is used to refocus the tree after the refresh.
@@ -421,15 +421,15 @@ namespace App.Forms2
                 ShowSection(FramePage.TabMaterialVolumen);
 
             ItemRecord entry = new ItemRecord();
-            ay.DialogOutcome outcome;
+            DialogOutcomes.DialogOutcome outcome;
             using (RecordEditor.EntryEditForm editor = new RecordEditor.EntryEditForm())
             {
                 editor.ToolTipController = ToolTipController;
                 editor.SetShowHints(isPrinting);
                 editor.SetFormats(formats);
                 editor.SetLabels(BuildSecondaryStrings());
-                editor.SetEditMode(cx.EditMode.NewEntry);
-                editor.SetDialogOutcome(ay.DialogOutcome.InitNeu);
+                editor.SetEditMode(EditModes.EditMode.NewEntry);
+                editor.SetDialogOutcome(DialogOutcomes.DialogOutcome.InitNeu);
                 editor.SetEntry(entry);
                 editor.SetExistingEntries(CreateBookmarkList());
                 editor.SetMaxLength(document.MaxTextLength);
@@ -439,7 +439,7 @@ namespace App.Forms2
                 outcome = editor.GetDialogOutcome();
                 entry = editor.GetEntry();
             }
-            if (outcome == ay.DialogOutcome.Changed)
+            if (outcome == DialogOutcomes.DialogOutcome.Changed)
             {
                 // The entry is appended, then sorted, and the tree is rebuilt by the entry id so
                 // the new entry gets focus.
@@ -468,14 +468,14 @@ namespace App.Forms2
                 editor.SetShowHints(isPrinting);
                 editor.SetFormats(formats);
                 editor.SetLabels(BuildSecondaryStrings());
-                editor.SetEditMode(cx.EditMode.EditEntry);
-                editor.SetDialogOutcome(ay.DialogOutcome.InitNeu);
+                editor.SetEditMode(EditModes.EditMode.EditEntry);
+                editor.SetDialogOutcome(DialogOutcomes.DialogOutcome.InitNeu);
                 editor.SetEntry(entry);
                 editor.SetExistingEntries(CreateBookmarkList());
                 editor.SetMaxLength(document.MaxTextLength);
                 editor.ShowDialog();
                 entry = editor.GetEntry();
-                if (editor.GetDialogOutcome() == ay.DialogOutcome.Changed)
+                if (editor.GetDialogOutcome() == DialogOutcomes.DialogOutcome.Changed)
                 {
                     // The key returned by AddBookmark is used to refocus the edited entry after
                     // the rebuild.

@@ -48,8 +48,8 @@ namespace App.Forms2 {
 
                 addItem.SetFormats(formats);
                 addItem.SetLabels(BuildSecondaryStrings());
-                addItem.SetEditMode(cx.EditMode.Copy);
-                addItem.SetDialogOutcome(ay.DialogOutcome.None);
+                addItem.SetEditMode(EditModes.EditMode.Copy);
+                addItem.SetDialogOutcome(DialogOutcomes.DialogOutcome.None);
                 addItem.SetEntry(newMechItem);
                 addItem.SetExistingEntries(CreateBookmarkList());
                 addItem.SetMaxLength(document.MaxTextLength);
@@ -60,7 +60,7 @@ namespace App.Forms2 {
                 // instance. It is added only when the result is Accepted.
                 newMechItem = addItem.GetEntry();
 
-                if (addItem.GetDialogOutcome() == ay.DialogOutcome.Accepted) {
+                if (addItem.GetDialogOutcome() == DialogOutcomes.DialogOutcome.Accepted) {
                     document.GetBookmarks().Add(newMechItem);
 
                     // The item list is refreshed before the view, so the totals and captions

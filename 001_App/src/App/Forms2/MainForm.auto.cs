@@ -156,7 +156,7 @@ namespace App.Forms2 {
 		}
 		
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		private void SaveListToFile(pQRnRgDPaNDDT0ZI5P.FileBrowser paths, string filename)
+		private void SaveListToFile(FileBrowsers.FileBrowser paths, string filename)
 		{
 			try
 			{
@@ -453,7 +453,7 @@ namespace App.Forms2 {
 			if (!pageFrame.SelectedPage.Equals(contentPage)) ShowSection(FramePage.General);
 		
 			Families.Order CutLifeCrapService = new Families.Order();
-			ay.DialogOutcome res;
+			DialogOutcomes.DialogOutcome res;
 		
 			using (RecordEditor.EntryEditForm dlg = new RecordEditor.EntryEditForm())
 			{
@@ -462,8 +462,8 @@ namespace App.Forms2 {
 		
 				dlg.SetFormats(formats);
 				dlg.SetLabels(BuildPrimaryStrings());
-				dlg.SetEditMode(cx.EditMode.Add);
-				dlg.SetDialogOutcome(ay.DialogOutcome.None);
+				dlg.SetEditMode(EditModes.EditMode.Add);
+				dlg.SetDialogOutcome(DialogOutcomes.DialogOutcome.None);
 				dlg.SetEntryData(CutLifeCrapService);
 				dlg.SetExistingEntries(CreateEntryList());
 				dlg.SetMaxLength(document.MaxTextLength);
@@ -477,8 +477,8 @@ namespace App.Forms2 {
 			string lastInsertedMN = string.Empty;
 			switch (res)
 			{
-				case ay.DialogOutcome.None: return;
-				case ay.DialogOutcome.Element_Edited:
+				case DialogOutcomes.DialogOutcome.None: return;
+				case DialogOutcomes.DialogOutcome.Element_Edited:
 					// The follow-up dialog may return null, meaning nothing is added and nothing
 					// gets selected in the tree.
 					CutLifeCrapService = ShowNewItemDialog(CutLifeCrapService);
@@ -491,7 +491,7 @@ namespace App.Forms2 {
 						lastInsertedMN = CutLifeCrapService.Name;
 					}
 					break;
-				case ay.DialogOutcome.Element_Added:
+				case DialogOutcomes.DialogOutcome.Element_Added:
 					document.GetSections().Add(CutLifeCrapService);
 					document.SortSections();
 					lastInsertedMN = CutLifeCrapService.Name;

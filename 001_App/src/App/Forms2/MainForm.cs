@@ -33,14 +33,14 @@ namespace App.Forms2 {
  /// <summary>
  /// Both savers use the same helper type, one for the family tree and one for the person tree.
  /// </summary>
- private ap.TreeListStateSaver familyBusyIndicator;
- private ap.TreeListStateSaver personBusyIndicator;
+ private TreeListStates.TreeListStateSaver familyBusyIndicator;
+ private TreeListStates.TreeListStateSaver personBusyIndicator;
  /// <summary>
  /// Readonly: both file sources are fixed when the form is created and are only exposed through the
  /// private getters below.
  /// </summary>
- private readonly pQRnRgDPaNDDT0ZI5P.FileBrowser primarySource;
- private readonly pQRnRgDPaNDDT0ZI5P.FileBrowser secondarySource;
+ private readonly FileBrowsers.FileBrowser primarySource;
+ private readonly FileBrowsers.FileBrowser secondarySource;
  private int pageIndex;
  private Reporting.ReportDocument document;
  /// <summary>
@@ -71,7 +71,7 @@ namespace App.Forms2 {
  private Hosting.ActiveContext progressInfo;
  public string[] RecentFiles;
  public string[] BookmarkTitles;
- private q.HintKind hintKind;
+ private HintKinds.HintKind hintKind;
  private Sources.ResourceSource viewerBridge;
  /// <summary>
  /// Event storage for color-change notifications from the viewer.
@@ -283,8 +283,8 @@ namespace App.Forms2 {
  private AccordionControlElement deleteNodeItem;
  private AccordionControlElement exportAccordionGroup;
 
- private pQRnRgDPaNDDT0ZI5P.FileBrowser GetPrimarySource() { return primarySource; }
- private pQRnRgDPaNDDT0ZI5P.FileBrowser GetSecondarySource() { return secondarySource; }
+ private FileBrowsers.FileBrowser GetPrimarySource() { return primarySource; }
+ private FileBrowsers.FileBrowser GetSecondarySource() { return secondarySource; }
  private int GetPageIndex() { return pageIndex; }
  /// <summary>
  /// No range check: any int is accepted, including negative values or values past the last page.
@@ -318,7 +318,7 @@ namespace App.Forms2 {
  /// The setter only stores the new hint kind; nothing else on the form reacts to a change here.
  /// Assigning the current value returns without touching the field.
  /// </summary>
- public q.HintKind HintType {
+ public HintKinds.HintKind HintType {
  get { return hintKind; }
  set { if (hintKind == value) return;
 hintKind = value; } }

@@ -1,7 +1,7 @@
 using System;
 using System.Linq;
 using DevExpress.XtraEditors;
-using sksoSpBnHsFL5YaCd0C;
+using ErrorRecords;
 using Units;
 using AnchorDesign5;
 using Sources;

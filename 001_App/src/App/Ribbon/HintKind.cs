@@ -1,4 +1,4 @@
-namespace q
+namespace HintKinds
 {
     public enum HintKind
     {

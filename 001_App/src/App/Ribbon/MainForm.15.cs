@@ -11,7 +11,7 @@ using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
-using cm;
+using AnchorFamilyKinds;
 using Timer = System.Windows.Forms.Timer;
 
 namespace App.Ribbon

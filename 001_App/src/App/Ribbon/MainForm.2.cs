@@ -121,7 +121,7 @@ namespace App.Ribbon
 			}
 		}
 
-		public q.HintKind HintType
+		public HintKinds.HintKind HintType
 		{
 			get
 			{

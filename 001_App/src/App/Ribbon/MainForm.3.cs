@@ -8,7 +8,7 @@ using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;
 
 using Filtering;
-using q;
+using HintKinds;
 
 namespace App.Ribbon {
 	/// <summary>

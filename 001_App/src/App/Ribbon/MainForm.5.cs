@@ -24,19 +24,19 @@ namespace App.Ribbon
             // unchecked and hintController unchanged.
             switch (this.settings.HintType)
             {
-                case q.HintKind.FaceHint:
+                case HintKinds.HintKind.FaceHint:
                     // FaceHint and NoHint both keep hintController active, and only the checked
                     // item differs. Keep the item and the Active flag together when changing a
                     // case.
                     hintOffItem.Checked = true;
                     hintController.Active = true;
                     break;
-                case q.HintKind.NoHint:
+                case HintKinds.HintKind.NoHint:
                     hintShortItem.Checked = true;
                     hintController.Active = true;
                     break;
                 // MinHint is the only case here that turns hintController off.
-                case q.HintKind.MinHint:
+                case HintKinds.HintKind.MinHint:
                     hintFullItem.Checked = true;
                     hintController.Active = false;
                     break;

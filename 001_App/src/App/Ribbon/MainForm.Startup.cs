@@ -47,11 +47,11 @@ DevExpress.XtraEditors.XtraMessageBox.Show(messageArgs);
 // Checks are independent; if several items were checked, the last checked one in Off, Short, Full
 // order wins.
 if (hintOffItem.Checked) {
-settings.HintType = q.HintKind.Off;}
+settings.HintType = HintKinds.HintKind.Off;}
 if (hintShortItem.Checked) {
-settings.HintType = q.HintKind.Short;}
+settings.HintType = HintKinds.HintKind.Short;}
 if (hintFullItem.Checked) {
-settings.HintType = q.HintKind.Full;}
+settings.HintType = HintKinds.HintKind.Full;}
 // Ribbon items are reconfigured before the model and watcher are told of the new hint type.
 ConfigureRibbonItems();
 GetCurrentModel().RaiseChanged(Resources2.StringTable.DecodeString(31756), ActionFlags.ChangeKind.ViewSettings);

@@ -265,7 +265,7 @@ namespace App.Settings2
 
 		private bool shadowVisible;
 
-		private q.HintKind hintType;
+		private HintKinds.HintKind hintType;
 
 		private MeasurementSettings.CadMeasurementKind.ShearKeyType cadMeasurement;
 
@@ -1531,16 +1531,16 @@ namespace App.Settings2
 			{
 				if (num3 != 2)
 				{
-					this.HintType = q.HintKind.Default;
+					this.HintType = HintKinds.HintKind.Default;
 				}
 				else
 				{
-					this.HintType = q.HintKind.SuperTip;
+					this.HintType = HintKinds.HintKind.SuperTip;
 				}
 			}
 			else
 			{
-				this.HintType = q.HintKind.Standard;
+				this.HintType = HintKinds.HintKind.Standard;
 			}
 			config = (configSource.Configs[Resources2.StringTable.DecodeString(2180)] ?? configSource.Configs.Add(Resources2.StringTable.DecodeString(2200)));
 			// The sequence and revision counters are read straight into the fields. Dispose writes
@@ -1711,12 +1711,12 @@ namespace App.Settings2
 			config.Set(Resources2.StringTable.DecodeString(5598), this.GetShowSupports());
 			config.Set(Resources2.StringTable.DecodeString(5650), this.GetMaxIterations());
 			// Mirrors the load mapping: Default is 0, SuperTip is 2, Standard is 1.
-			q.HintKind hintKind = this.HintType;
-			if (hintKind != q.HintKind.Default)
+			HintKinds.HintKind hintKind = this.HintType;
+			if (hintKind != HintKinds.HintKind.Default)
 			{
-				if (hintKind != q.HintKind.SuperTip)
+				if (hintKind != HintKinds.HintKind.SuperTip)
 				{
-					if (hintKind == q.HintKind.Standard)
+					if (hintKind == HintKinds.HintKind.Standard)
 					{
 						config.Set(Resources2.StringTable.DecodeString(5716), 1);
 					}
@@ -1832,7 +1832,7 @@ namespace App.Settings2
 			}
 		}
 
-		public q.HintKind HintType
+		public HintKinds.HintKind HintType
 		{
 			get
 			{

@@ -29,7 +29,7 @@ namespace MelvaRa.MasterData
 
 		private Bitmap logoImage;
 
-		private q.HintKind hintType;
+		private HintKinds.HintKind hintType;
 
 		internal Dictionary<long, Bitmap> LogoImages;
 
@@ -89,12 +89,12 @@ namespace MelvaRa.MasterData
 		    logoImage = value;
 		}
 
-		public q.HintKind GetHintType()
+		public HintKinds.HintKind GetHintType()
 		{
 			return hintType;
 		}
 
-		internal void SetHintType(q.HintKind value)
+		internal void SetHintType(HintKinds.HintKind value)
         {
 		    hintType = value;
         }

@@ -1,4 +1,4 @@
-using pQRnRgDPaNDDT0ZI5P;
+using FileBrowsers;
 
 namespace MelvaRa.RecentFiles
 {

@@ -4,7 +4,7 @@ using System.Linq;
 using System.Xml;
 using DevExpress.XtraTreeList.Nodes;
 using Analysis;
-using cm;
+using AnchorFamilyKinds;
 using Design2;
 using Filtering;
 using Filtering2;

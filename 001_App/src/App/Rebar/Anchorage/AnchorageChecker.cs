@@ -9,8 +9,8 @@ using ErrorModel;
 using RebarDesign;
 using RebarDesign2;
 using Units;
-using sksoSpBnHsFL5YaCd0C;
-using XDhV8gBXLleMnj5oDbs;
+using ErrorRecords;
+using ErrorKinds;
 using KFXuwPqTDFPE3nVpWBB;
 using qXsfM7BLDoXK35rEDeR;
 

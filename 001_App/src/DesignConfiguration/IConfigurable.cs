@@ -1,4 +1,4 @@
-namespace mqY4vIBoNSbHpA0YtNA
+namespace DesignConfiguration
 {
     /// <summary>The configurable side of a design. The design classes implement it; no caller reads through it.</summary>
     public interface IConfigurable

@@ -4,7 +4,7 @@ using System.IO;
 using System.Reflection;
 using System.Runtime.CompilerServices;
 
-namespace ITJuGsukR6FyReuNNA5 {
+namespace RebarDetailViews {
   /// <summary>
   /// Read-only rich-text view that fills an embedded RTF template from the current rebar, catalog
   /// and localized captions.

@@ -3,7 +3,7 @@ using System.IO;
 using System.Security.Cryptography;
 using System.Text;
 
-namespace cpTZ1pDKTmaPQiXhmxM
+namespace TextCiphers
 {
     /// <summary>
     /// Encrypts a text with a password into Base64 and back, with the key derivation and the

@@ -1,4 +1,4 @@
-namespace Ff1KgRgDw0iGMpHCUqZ {
+namespace ItemTableAdapters {
     using System;
     
     

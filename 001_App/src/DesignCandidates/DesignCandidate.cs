@@ -1,4 +1,4 @@
-namespace aBdKnc5JKOqMsIyAKKc
+namespace DesignCandidates
 {
     /// <summary>
     /// Mutable record of one grid option: geometry values, cost and a feasibility flag read by the

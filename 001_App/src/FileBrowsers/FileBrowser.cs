@@ -6,7 +6,7 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Utils;
 
-namespace pQRnRgDPaNDDT0ZI5P
+namespace FileBrowsers
 {
     /// <summary>
     /// A list of recently used files or folders, shown as links on a host panel, the most recent
