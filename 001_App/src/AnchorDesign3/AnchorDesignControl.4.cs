@@ -14,7 +14,7 @@ namespace AnchorDesign3 {
 			// Switches the panel between its two field layouts based on the LoadsAnchor check. One
 			// branch shows the Bind, Anchor, Secondary, LoadLayoutItem, Unit and LayoutItem17 rows
 			// with separators 18 to 20. The other branch shows the odd-numbered LayoutItems, the
-			// Guotrt1Ppo, S3StlEkayT and CM5tVkEafr rows, and the even items 06 to 14 with
+			// Guotrt1Ppo, TagLayoutItem and AmountLayoutItem rows, and the even items 06 to 14 with
 			// separators 10 to 15. Each branch sets every item the other branch touches, so the
 			// result does not depend on the previous state.
 			if (this.GetModel()
@@ -40,10 +40,10 @@ namespace AnchorDesign3 {
 				this.LayoutItem11.Visibility = LayoutVisibility.Never;
 				this.LayoutItem13.Visibility = LayoutVisibility.Never;
 				this.Guotrt1Ppo.Visibility = LayoutVisibility.Never;
-				this.S3StlEkayT.Visibility = LayoutVisibility.Never;
+				this.TagLayoutItem.Visibility = LayoutVisibility.Never;
 				this.LayoutItem06.Visibility = LayoutVisibility.Never;
 				this.LayoutItem08.Visibility = LayoutVisibility.Never;
-				this.CM5tVkEafr.Visibility = LayoutVisibility.Never;
+				this.AmountLayoutItem.Visibility = LayoutVisibility.Never;
 				this.LayoutItem12.Visibility = LayoutVisibility.Never;
 				this.LayoutItem14.Visibility = LayoutVisibility.Never;
 				this.BindLayoutItem.Visibility = LayoutVisibility.Always;
@@ -80,10 +80,10 @@ namespace AnchorDesign3 {
 				this.LayoutItem11.Visibility = LayoutVisibility.Always;
 				this.LayoutItem13.Visibility = LayoutVisibility.Always;
 				this.Guotrt1Ppo.Visibility = LayoutVisibility.Always;
-				this.S3StlEkayT.Visibility = LayoutVisibility.Always;
+				this.TagLayoutItem.Visibility = LayoutVisibility.Always;
 				this.LayoutItem06.Visibility = LayoutVisibility.Always;
 				this.LayoutItem08.Visibility = LayoutVisibility.Always;
-				this.CM5tVkEafr.Visibility = LayoutVisibility.Always;
+				this.AmountLayoutItem.Visibility = LayoutVisibility.Always;
 				this.LayoutItem12.Visibility = LayoutVisibility.Always;
 				this.LayoutItem14.Visibility = LayoutVisibility.Always;
 				this.BindLayoutItem.Visibility = LayoutVisibility.Never;

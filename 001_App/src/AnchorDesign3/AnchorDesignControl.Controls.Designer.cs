@@ -3,10 +3,10 @@ namespace AnchorDesign3
     partial class AnchorDesignControl
     {
         internal DevExpress.XtraLayout.LayoutControlItem Guotrt1Ppo;
-        internal DevExpress.XtraLayout.LayoutControlItem S3StlEkayT;
-        internal DevExpress.XtraLayout.LayoutControlItem CM5tVkEafr;
+        internal DevExpress.XtraLayout.LayoutControlItem TagLayoutItem;
+        internal DevExpress.XtraLayout.LayoutControlItem AmountLayoutItem;
         internal DevExpress.XtraLayout.LayoutControlItem nDEYD6flbc;
-        internal DevExpress.XtraLayout.LayoutControlItem ISLYCT2ulX;
+        internal DevExpress.XtraLayout.LayoutControlItem AliasLayoutItem;
         private DevExpress.XtraEditors.TextEdit FactorEdit;
         internal DevExpress.XtraEditors.ButtonEdit PathEdit;
 
@@ -109,10 +109,10 @@ namespace AnchorDesign3
             this.LayoutItem36 = new DevExpress.XtraLayout.LayoutControlItem();
             this.LayoutItem37 = new DevExpress.XtraLayout.LayoutControlItem();
             this.Guotrt1Ppo = new DevExpress.XtraLayout.LayoutControlItem();
-            this.S3StlEkayT = new DevExpress.XtraLayout.LayoutControlItem();
-            this.CM5tVkEafr = new DevExpress.XtraLayout.LayoutControlItem();
+            this.TagLayoutItem = new DevExpress.XtraLayout.LayoutControlItem();
+            this.AmountLayoutItem = new DevExpress.XtraLayout.LayoutControlItem();
             this.nDEYD6flbc = new DevExpress.XtraLayout.LayoutControlItem();
-            this.ISLYCT2ulX = new DevExpress.XtraLayout.LayoutControlItem();
+            this.AliasLayoutItem = new DevExpress.XtraLayout.LayoutControlItem();
             this.Separator08 = new DevExpress.XtraLayout.SimpleSeparator();
             this.Separator09 = new DevExpress.XtraLayout.SimpleSeparator();
             this.Separator10 = new DevExpress.XtraLayout.SimpleSeparator();
@@ -233,10 +233,10 @@ namespace AnchorDesign3
             this.LayoutItem36,
             this.LayoutItem37,
             this.Guotrt1Ppo,
-            this.S3StlEkayT,
-            this.CM5tVkEafr,
+            this.TagLayoutItem,
+            this.AmountLayoutItem,
             this.nDEYD6flbc,
-            this.ISLYCT2ulX});
+            this.AliasLayoutItem});
             this.AnchorplateGroup.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
             this.AnchorplateWidthItem,
             this.AnchorplateHeightItem,
@@ -484,14 +484,14 @@ namespace AnchorDesign3
             this.LayoutItem37.Name = "LayoutItem37";
             this.Guotrt1Ppo.Control = this.ScopeEdit;
             this.Guotrt1Ppo.Name = "Guotrt1Ppo";
-            this.S3StlEkayT.Control = this.TagEdit;
-            this.S3StlEkayT.Name = "S3StlEkayT";
-            this.CM5tVkEafr.Control = this.AmountEdit;
-            this.CM5tVkEafr.Name = "CM5tVkEafr";
+            this.TagLayoutItem.Control = this.TagEdit;
+            this.TagLayoutItem.Name = "S3StlEkayT";
+            this.AmountLayoutItem.Control = this.AmountEdit;
+            this.AmountLayoutItem.Name = "CM5tVkEafr";
             this.nDEYD6flbc.Control = this.HeaderEdit;
             this.nDEYD6flbc.Name = "nDEYD6flbc";
-            this.ISLYCT2ulX.Control = this.AliasEdit;
-            this.ISLYCT2ulX.Name = "ISLYCT2ulX";
+            this.AliasLayoutItem.Control = this.AliasEdit;
+            this.AliasLayoutItem.Name = "ISLYCT2ulX";
             //
             // AnchorDesignControl
             //

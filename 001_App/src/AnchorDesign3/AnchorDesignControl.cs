@@ -83,7 +83,7 @@ namespace AnchorDesign3
 		private void OnFootingSpanChanged(object a, System.EventArgs b)
 		{
 			unitLoader.LoadsAnchor.SetLoadY(Units.UnitConversions.PoundForceToNewtons(EditorHelpers.EditorUtilities.GetEditValueAsDouble(a), GetModel().Unit));
-			NotifyIfAllowed(presenter.GetState().GetText(21724L) + Resources2.StringTable.DecodeString(224958) + ((DevExpress.XtraLayout.BaseLayoutItem)S3StlEkayT).Text, string.Format(((DevExpress.XtraEditors.Repository.RepositoryItem)TagEdit.Properties).DisplayFormat.FormatString, EditorHelpers.EditorUtilities.GetEditValueAsDouble(a)), false);
+			NotifyIfAllowed(presenter.GetState().GetText(21724L) + Resources2.StringTable.DecodeString(224958) + ((DevExpress.XtraLayout.BaseLayoutItem)TagLayoutItem).Text, string.Format(((DevExpress.XtraEditors.Repository.RepositoryItem)TagEdit.Properties).DisplayFormat.FormatString, EditorHelpers.EditorUtilities.GetEditValueAsDouble(a)), false);
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -106,7 +106,7 @@ namespace AnchorDesign3
 		private void OnBracketCoverChanged(object a, System.EventArgs b)
 		{
 			unitLoader.LoadsAnchor.SetTwist(Units.UnitConversions.FeetToPoundForce(EditorHelpers.EditorUtilities.GetEditValueAsDouble(a), GetModel().Unit));
-			NotifyIfAllowed(presenter.GetState().GetText(21344L) + Resources2.StringTable.DecodeString(224976) + ((DevExpress.XtraLayout.BaseLayoutItem)CM5tVkEafr).Text, string.Format(((DevExpress.XtraEditors.Repository.RepositoryItem)AmountEdit.Properties).DisplayFormat.FormatString, EditorHelpers.EditorUtilities.GetEditValueAsDouble(a)), false);
+			NotifyIfAllowed(presenter.GetState().GetText(21344L) + Resources2.StringTable.DecodeString(224976) + ((DevExpress.XtraLayout.BaseLayoutItem)AmountLayoutItem).Text, string.Format(((DevExpress.XtraEditors.Repository.RepositoryItem)AmountEdit.Properties).DisplayFormat.FormatString, EditorHelpers.EditorUtilities.GetEditValueAsDouble(a)), false);
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -315,7 +315,7 @@ namespace AnchorDesign3
 				unitLoader.EdgeDistances[0].SetWeight(Units.UnitConversions.ToMetric(value, GetModel().Unit));
 				text = string.Format(((DevExpress.XtraEditors.Repository.RepositoryItem)AliasEdit.Properties).DisplayFormat.FormatString, value);
 			}
-			NotifyIfAllowed(presenter.GetState().GetText(21305L) + Resources2.StringTable.DecodeString(225330) + ((DevExpress.XtraLayout.BaseLayoutItem)ISLYCT2ulX).Text, text, false);
+			NotifyIfAllowed(presenter.GetState().GetText(21305L) + Resources2.StringTable.DecodeString(225330) + ((DevExpress.XtraLayout.BaseLayoutItem)AliasLayoutItem).Text, text, false);
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -2,7 +2,7 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using App.Utilities;
-using cx;
+using EditModes;
 using DevExpress.XtraEditors;
 using DisplayMode2;
 using Resources2;
@@ -90,7 +90,7 @@ namespace App.Forms
 			this.materialComboBox.Properties.NullValuePrompt = AppHelper.LookupOrPrefix(this.GetLabels(), StringTable.DecodeString(424768));
 			this.enftKBc1th.Text = string.Format(AppHelper.BuildLookupKey(this.GetResources(), StringTable.DecodeString(424802), 1), AppHelper.LookupOrPrefix(this.GetLabels(), StringTable.DecodeString(424830)));
 			this.checkItem.Text = string.Format(AppHelper.BuildLookupKey(this.GetResources(), StringTable.DecodeString(424860), 1), AppHelper.LookupOrPrefix(this.GetLabels(), StringTable.DecodeString(424888)));
-			this.S6UtrrV5sh.Properties.NullValuePrompt = AppHelper.LookupOrPrefix(this.GetLabels(), StringTable.DecodeString(424906));
+			this.tensileStrengthTextEdit.Properties.NullValuePrompt = AppHelper.LookupOrPrefix(this.GetLabels(), StringTable.DecodeString(424906));
 			this.addItem.Text = string.Format(AppHelper.BuildLookupKey(this.GetResources(), StringTable.DecodeString(424932), 1), AppHelper.LookupOrPrefix(this.GetLabels(), StringTable.DecodeString(424960)));
 			this.categoryCombo.Properties.NullValuePrompt = AppHelper.LookupOrPrefix(this.GetLabels(), StringTable.DecodeString(424996));
 			this.categoryItem.Text = string.Format(AppHelper.BuildLookupKey(this.GetResources(), StringTable.DecodeString(425020), 1), AppHelper.LookupOrPrefix(this.GetLabels(), StringTable.DecodeString(425034)));
@@ -117,7 +117,7 @@ namespace App.Forms
 			string context = string.IsNullOrWhiteSpace(this.GetDisplayName()) ? this.GetCurrentPath() : this.GetDisplayName();
 			// The state saver is attached to materialTree before the tree is filled with this
 			// context.
-			this.dataSet = new ap.TreeListStateSaver(this.materialTree);
+			this.dataSet = new TreeListStates.TreeListStateSaver(this.materialTree);
 			this.LoadTree(context);
 			// Expanding last means every node ends up expanded, whatever state the fill left.
 			this.materialTree.ExpandAll();

@@ -1,6 +1,6 @@
 using App.Inventory;
 using App.Utilities;
-using ay;
+using DialogOutcomes;
 using Contracts;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
@@ -47,7 +47,7 @@ namespace App.Forms
             var aux = LookupTables.CachedRecords.Single(o => o.GetPriority() == materialFamilyId);
             string name = exporter.Id;
             var diameter = Convert.ToInt32(orderSpinEdit.Value);
-            var tensileStrength = S6UtrrV5sh.Text;
+            var tensileStrength = tensileStrengthTextEdit.Text;
             var chemicalCompos = categoryCombo.Text;
 
             // The diameter check runs first, so an entry that fails both checks reports only the
@@ -201,7 +201,7 @@ namespace App.Forms
             var materialFamilyId = Convert.ToInt32(((ImageComboBoxItem)(this.materialComboBox.SelectedItem)).Value);
             var materialFamily = LookupTables.CachedRecords.Single(o => o.GetPriority() == materialFamilyId);
             var diameter = Convert.ToInt32(orderSpinEdit.Value);
-            var tensileStrength = S6UtrrV5sh.Text;
+            var tensileStrength = tensileStrengthTextEdit.Text;
             var chemicalCompos = categoryCombo.Text;
             var warnWire = activeCheckBox.Checked;
             var newId = formatter.AddItem(materialFamilyId, materialFamily.GetSize(), diameter, tensileStrength, chemicalCompos, warnWire);
@@ -270,7 +270,7 @@ namespace App.Forms
 
             var name = exporter.Id;
             var diameter = Convert.ToInt32(orderSpinEdit.Value);
-            var tensileStrength = S6UtrrV5sh.Text;
+            var tensileStrength = tensileStrengthTextEdit.Text;
             var chemicalCompos = categoryCombo.Text;
             var warnWire = activeCheckBox.Checked;
             formatter.AddItemForMaterial(name, materialFamilyId, diameter, tensileStrength, chemicalCompos, warnWire);

@@ -37,7 +37,7 @@ namespace App.Forms
             this.valueItem = new DevExpress.XtraLayout.LayoutControlItem();
             this.descriptionTextEdit = new DevExpress.XtraEditors.TextEdit();
             this.descriptionItem = new DevExpress.XtraLayout.LayoutControlItem();
-            this.S6UtrrV5sh = new DevExpress.XtraEditors.TextEdit();
+            this.tensileStrengthTextEdit = new DevExpress.XtraEditors.TextEdit();
             this.dateItem = new DevExpress.XtraLayout.LayoutControlItem();
             this.filterTextEdit = new DevExpress.XtraEditors.TextEdit();
             this.filterItem = new DevExpress.XtraLayout.LayoutControlItem();
@@ -116,7 +116,7 @@ namespace App.Forms
             this.nameTextEdit.Name = "nameTextEdit";
             this.valueTextEdit.Name = "valueTextEdit";
             this.descriptionTextEdit.Name = "descriptionTextEdit";
-            this.S6UtrrV5sh.Name = "S6UtrrV5sh";
+            this.tensileStrengthTextEdit.Name = "S6UtrrV5sh";
             this.numberTextEdit.Name = "numberTextEdit";
             this.numberTextEdit.Properties.ReadOnly = true;
             this.filterTextEdit.Name = "filterTextEdit";
@@ -138,7 +138,7 @@ namespace App.Forms
             //
             this.layoutControl.Controls.AddRange(new System.Windows.Forms.Control[] {
             this.materialTree, this.orderSpinEdit, this.activeCheckBox, this.materialComboBox, this.categoryCombo,
-            this.labelComboBox, this.nameTextEdit, this.valueTextEdit, this.descriptionTextEdit, this.S6UtrrV5sh,
+            this.labelComboBox, this.nameTextEdit, this.valueTextEdit, this.descriptionTextEdit, this.tensileStrengthTextEdit,
             this.filterTextEdit, this.keyTextEdit, this.searchTextEdit, this.commentTextEdit, this.urlTextEdit,
             this.aliasTextEdit, this.numberTextEdit, this.browseButton, this.newButton, this.deleteButton, this.helpLink});
             this.layoutControl.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -154,7 +154,7 @@ namespace App.Forms
             this.nameItem2.Control = this.orderSpinEdit;
             this.checkItem.Control = this.activeCheckBox;
             this.enftKBc1th.Control = this.materialComboBox;
-            this.addItem.Control = this.S6UtrrV5sh;
+            this.addItem.Control = this.tensileStrengthTextEdit;
             this.categoryItem.Control = this.categoryCombo;
             this.okItem.Control = this.labelComboBox;
             this.nameItem.Control = this.nameTextEdit;

@@ -11,10 +11,10 @@ using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Columns;
 using Families;
 
-using ap;
-using ay;
-using cx;
-using q;
+using TreeListStates;
+using DialogOutcomes;
+using EditModes;
+using HintKinds;
 using Contracts;
 using BBUVLcDz42mGKHrcLtT;
 using App.Utilities;
@@ -115,7 +115,7 @@ namespace App.Forms
         private LayoutControlItem nameItem;
         private TextEdit valueTextEdit;
         private TextEdit descriptionTextEdit;
-        private TextEdit S6UtrrV5sh;
+        private TextEdit tensileStrengthTextEdit;
         private TextEdit filterTextEdit;
         private TextEdit keyTextEdit;
         private TextEdit searchTextEdit;

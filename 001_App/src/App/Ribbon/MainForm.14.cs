@@ -289,7 +289,7 @@ namespace App.Ribbon
                     case AnchorplateStyle.ForceY:
                         GetCurrentModel().LoadsAnchor.SetHeight(UnitConversions.PoundForceToNewtons(EditorUtilities.GetEditValueAsDouble(fileNameEdit), GetCurrentModel().Unit));
                         GetCurrentModel().LoadsAnchor.SetLoadY(UnitConversions.PoundForceToNewtons(EditorUtilities.GetEditValueAsDouble(pageCountEdit), GetCurrentModel().Unit));
-                        caption = localizer.GetState().GetText(21724L) + Resources2.StringTable.DecodeString(54754) + layoutHost.dataController.LayoutItem03.Text + Resources2.StringTable.DecodeString(54760) + layoutHost.dataController.S3StlEkayT.Text;
+                        caption = localizer.GetState().GetText(21724L) + Resources2.StringTable.DecodeString(54754) + layoutHost.dataController.LayoutItem03.Text + Resources2.StringTable.DecodeString(54760) + layoutHost.dataController.TagLayoutItem.Text;
                         format = layoutHost.dataController.LabelEdit.Properties.DisplayFormat.FormatString;
                         break;
                     case AnchorplateStyle.ForceZ:
@@ -307,7 +307,7 @@ namespace App.Ribbon
                     case AnchorplateStyle.MomentY:
                         GetCurrentModel().LoadsAnchor.SetOffsetY(UnitConversions.FeetToPoundForce(EditorUtilities.GetEditValueAsDouble(fileNameEdit), GetCurrentModel().Unit));
                         GetCurrentModel().LoadsAnchor.SetTwist(UnitConversions.FeetToPoundForce(EditorUtilities.GetEditValueAsDouble(pageCountEdit), GetCurrentModel().Unit));
-                        caption = localizer.GetState().GetText(21344L) + Resources2.StringTable.DecodeString(54802) + layoutHost.dataController.LayoutItem09.Text + Resources2.StringTable.DecodeString(54808) + layoutHost.dataController.CM5tVkEafr.Text;
+                        caption = localizer.GetState().GetText(21344L) + Resources2.StringTable.DecodeString(54802) + layoutHost.dataController.LayoutItem09.Text + Resources2.StringTable.DecodeString(54808) + layoutHost.dataController.AmountLayoutItem.Text;
                         format = layoutHost.dataController.StartEdit.Properties.DisplayFormat.FormatString;
                         break;
                     case AnchorplateStyle.MomentZ:

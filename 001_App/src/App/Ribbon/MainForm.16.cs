@@ -42,13 +42,13 @@ namespace App.Ribbon
         {
             get
             {
-                if (Z4FqTSIA0K == null)
+                if (updateWorker == null)
                 {
-                    Z4FqTSIA0K = new BackgroundWorker();
-                    Z4FqTSIA0K.DoWork += RunUpdateWork;
-                    Z4FqTSIA0K.RunWorkerCompleted += OnUpdateCompleted;
+                    updateWorker = new BackgroundWorker();
+                    updateWorker.DoWork += RunUpdateWork;
+                    updateWorker.RunWorkerCompleted += OnUpdateCompleted;
                 }
-                return Z4FqTSIA0K;
+                return updateWorker;
             }
         }
 

@@ -268,7 +268,7 @@ namespace App.Ribbon
                     case AnchorplateStyle.Left:
                         GetCurrentModel().EdgeDistances[0].SetChecked(true);
 
-                        message = localizer.GetState().GetText(21305) + " " + layoutHost.dataController.ISLYCT2ulX.Text;
+                        message = localizer.GetState().GetText(21305) + " " + layoutHost.dataController.AliasLayoutItem.Text;
 
                         break;
                     case AnchorplateStyle.Right: 
@@ -333,7 +333,7 @@ namespace App.Ribbon
                     case AnchorplateStyle.Left: GetCurrentModel().EdgeDistances[0].SetWeight(
                             UnitConversions.ToMetric(EditorUtilities.GetEditValueAsDouble(edgeValueItem), GetCurrentModel().Unit));
                     
-                        message = localizer.GetState().GetText(21305) + " " + layoutHost.dataController.ISLYCT2ulX.Text;
+                        message = localizer.GetState().GetText(21305) + " " + layoutHost.dataController.AliasLayoutItem.Text;
 
                         break;
                     case AnchorplateStyle.Right: GetCurrentModel().EdgeDistances[2].SetWeight(

@@ -173,7 +173,7 @@ namespace App.Ribbon
             string valueText = GetCurrentModel().EdgeDistances[0].GetChecked() ? localizer.GetState().GetText(28470L) : Units.UnitConversions.NormalizeToMetric(GetCurrentModel().EdgeDistances[0].GetWeight(), GetCurrentModel().Unit).ToString(GetCurrentModel().Unit.PrecisionLength) + Resources2.StringTable.DecodeString(47444) + GetCurrentModel().Unit.Length;
             // The title is the localized text 21305 joined to the caption of the matching
             // data-controller item. That item must be the one for index 0.
-            TrySaveState(localizer.GetState().GetText(21305L) + Resources2.StringTable.DecodeString(47450) + layoutHost.dataController.ISLYCT2ulX.Text, valueText, true);
+            TrySaveState(localizer.GetState().GetText(21305L) + Resources2.StringTable.DecodeString(47450) + layoutHost.dataController.AliasLayoutItem.Text, valueText, true);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

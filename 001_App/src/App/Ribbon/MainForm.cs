@@ -216,7 +216,7 @@ namespace App.Ribbon
 		/// declared here must be touched only from its RunWorkerCompleted or ProgressChanged
 		/// handlers, or through Invoke, never from DoWork.
 		/// </summary>
-		private System.ComponentModel.BackgroundWorker Z4FqTSIA0K;
+		private System.ComponentModel.BackgroundWorker updateWorker;
 
 		private bool isBusy;
 
