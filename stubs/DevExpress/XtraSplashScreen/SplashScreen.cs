@@ -41,8 +41,6 @@ namespace DevExpress.XtraSplashScreen
             Default = null;
             if (current != null && !current.form.IsDisposed) current.form.Close();
         }
-        /// <summary>The splash shown through ShowForm is this stand-in's start image; hiding it closes it.</summary>
-        public static void HideImage() { CloseForm(); }
         public void SendCommand(Enum cmd, object arg)
         {
             (form as SplashScreen)?.ProcessCommand(cmd, arg);
