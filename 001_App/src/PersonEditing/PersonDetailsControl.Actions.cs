@@ -291,7 +291,7 @@ namespace PersonEditing
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void OnToolbarButtonClick(object sender, DevExpress.XtraBars.Docking2010.BaseButtonEventArgs e)
         {
-            string tag = ((object)e.Button.Properties.Tag).ToString();
+            string tag = e.Button.Properties.Tag.ToString();
             if (tag == Resources2.StringTable.DecodeString(292780))
             {
                 this.ClearFirstGroup();

@@ -362,7 +362,7 @@ namespace PersonEditing
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void OnSelectionChanged(object sender, EventArgs e)
         {
-            this.profileModel.Code = EditorHelpers.EditorUtilities.GetEditValue((object) sender).ToString();
+            this.profileModel.Code = EditorHelpers.EditorUtilities.GetEditValue(sender).ToString();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
