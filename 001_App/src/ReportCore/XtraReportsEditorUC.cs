@@ -315,9 +315,9 @@ namespace ReportCore
             // sub-reports are skipped and keep whatever values they had.
             for (System.Int32 i = 0; i < this.AllControls<XRSubreport>().Count(); ++i)
             {
-                if (((XRSubreport) this.AllControls<XRSubreport>().ElementAtOrDefault(i)).Visible == true) 
+                if (this.AllControls<XRSubreport>().ElementAtOrDefault(i).Visible == true) 
                 {
-                    var xrSubreport = ((XRSubreport) this.AllControls<XRSubreport>().ElementAtOrDefault(i));
+                    var xrSubreport = this.AllControls<XRSubreport>().ElementAtOrDefault(i);
                     var report = (MainReport) xrSubreport.ReportSource;
                     // The layout numbers below have internal setters. That is why this copy works
                     // from inside the assembly while outside callers can only read them.
