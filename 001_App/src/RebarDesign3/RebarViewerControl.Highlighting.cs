@@ -299,7 +299,7 @@ namespace RebarDesign3
                 default:
                     if (sender is TextEdit)
                     {
-                        ((TextEdit)(sender as TextEdit)).Tag.ToString();
+                        (sender as TextEdit).Tag.ToString();
                     }
                     break;
             }
