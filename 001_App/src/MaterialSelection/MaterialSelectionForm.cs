@@ -165,7 +165,7 @@ namespace MaterialSelection
             this.SetResultSelection(resultGroup);
             foreach (var fixMat in this.itemsCheckedList.CheckedItems.Cast<DevExpress.XtraEditors.Controls.CheckedListBoxItem>())
             {
-                var i = ((object)(fixMat.Value)).ToString();
+                var i = fixMat.Value.ToString();
                 // Single throws if no item or several items share this id, so the null check below
                 // never skips anything; ids of the current group must be unique.
                 var m = this.GetCurrentSelection().Items.Single(ii => ii.Id.Equals(i));
