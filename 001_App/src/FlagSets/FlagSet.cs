@@ -45,7 +45,7 @@ namespace FlagSets
 		[SpecialName]
 		public bool IsBit30Set()
 		{
-			return (this.Value() & (FlagValue)1073741824L) != (FlagValue)0L;
+			return (this.Value() & FlagValue.Bit30) != (FlagValue)0L;
 		}
 
 		/// <summary>
@@ -105,7 +105,7 @@ namespace FlagSets
 				case 80L:
 					return new FlagSet((FlagValue)1152921504606846976L);
 				case 13L:
-					return new FlagSet((FlagValue)1073741824L);
+					return new FlagSet(FlagValue.Bit30);
 				case 15L:
 					return new FlagSet((FlagValue)2L);
 				case 16L:
@@ -399,7 +399,7 @@ namespace FlagSets
 								{
 									return string.Format(formatter(22232L), StringTable.DecodeString(517736));
 								}
-								if (current == (FlagValue)1073741824L)
+								if (current == FlagValue.Bit30)
 								{
 									return string.Format(formatter(22234L), StringTable.DecodeString(517804));
 								}
