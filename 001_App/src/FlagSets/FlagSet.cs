@@ -206,8 +206,7 @@ namespace FlagSets
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public int CompareTo(object other)
 		{
-			bool flag = !(other is FlagSet);
-			if (flag)
+			if (!(other is FlagSet))
 			{
 				throw new ArgumentException(StringTable.DecodeString(517238));
 			}
@@ -234,17 +233,13 @@ namespace FlagSets
 			// The nested comparisons are a binary search on the value's magnitude. Each leaf tests
 			// exact equality, so the thresholds must stay equal to the largest flag in their
 			// branch when flags are added or moved.
-			bool flag = (long)current <= 1073741824L;
-			if (flag)
+			if ((long)current <= 1073741824L)
 			{
-				bool flag2 = (long)current <= 16384L;
-				if (flag2)
+				if ((long)current <= 16384L)
 				{
-					bool flag3 = (long)current <= 256L;
-					if (flag3)
+					if ((long)current <= 256L)
 					{
-						bool flag4 = (long)current <= 32L;
-						if (flag4)
+						if ((long)current <= 32L)
 						{
 							// Zero is the only non-power-of-two value that gets a description. The
 							// range guard keeps the long switch to 0..8.
@@ -291,8 +286,7 @@ namespace FlagSets
 					}
 					else
 					{
-						bool flag5 = (long)current <= 2048L;
-						if (flag5)
+						if ((long)current <= 2048L)
 						{
 							if (current == (FlagValue)512L)
 							{
@@ -326,11 +320,9 @@ namespace FlagSets
 				}
 				else
 				{
-					bool flag6 = (long)current <= 1048576L;
-					if (flag6)
+					if ((long)current <= 1048576L)
 					{
-						bool flag7 = (long)current <= 131072L;
-						if (flag7)
+						if ((long)current <= 131072L)
 						{
 							if (current == (FlagValue)32768L)
 							{
@@ -363,8 +355,7 @@ namespace FlagSets
 					}
 					else
 					{
-						bool flag8 = (long)current <= 8388608L;
-						if (flag8)
+						if ((long)current <= 8388608L)
 						{
 							if (current == (FlagValue)2097152L)
 							{
@@ -381,8 +372,7 @@ namespace FlagSets
 						}
 						else
 						{
-							bool flag9 = (long)current <= 33554432L;
-							if (flag9)
+							if ((long)current <= 33554432L)
 							{
 								if (current == (FlagValue)16777216L)
 								{
@@ -411,14 +401,11 @@ namespace FlagSets
 			else
 			{
 				// Bits 31 and above: values from 2147483648 upward.
-				bool flag10 = (long)current <= 562949953421312L;
-				if (flag10)
+				if ((long)current <= 562949953421312L)
 				{
-					bool flag11 = (long)current <= 68719476736L;
-					if (flag11)
+					if ((long)current <= 68719476736L)
 					{
-						bool flag12 = (long)current <= 8589934592L;
-						if (flag12)
+						if ((long)current <= 8589934592L)
 						{
 							// These branches build their text from the string table alone and
 							// never call the formatter.
@@ -453,8 +440,7 @@ namespace FlagSets
 					}
 					else
 					{
-						bool flag13 = (long)current <= 549755813888L;
-						if (flag13)
+						if ((long)current <= 549755813888L)
 						{
 							if (current == (FlagValue)137438953472L)
 							{
@@ -471,8 +457,7 @@ namespace FlagSets
 						}
 						else
 						{
-							bool flag14 = (long)current <= 140737488355328L;
-							if (flag14)
+							if ((long)current <= 140737488355328L)
 							{
 								if (current == (FlagValue)1099511627776L)
 								{
@@ -499,11 +484,9 @@ namespace FlagSets
 				}
 				else
 				{
-					bool flag15 = (long)current <= 36028797018963968L;
-					if (flag15)
+					if ((long)current <= 36028797018963968L)
 					{
-						bool flag16 = (long)current <= 4503599627370496L;
-						if (flag16)
+						if ((long)current <= 4503599627370496L)
 						{
 							if (current == (FlagValue)1125899906842624L)
 							{
@@ -536,8 +519,7 @@ namespace FlagSets
 					}
 					else
 					{
-						bool flag17 = (long)current <= 288230376151711744L;
-						if (flag17)
+						if ((long)current <= 288230376151711744L)
 						{
 							if (current == (FlagValue)72057594037927936L)
 							{
@@ -554,8 +536,7 @@ namespace FlagSets
 						}
 						else
 						{
-							bool flag18 = (long)current <= 1152921504606846976L;
-							if (flag18)
+							if ((long)current <= 1152921504606846976L)
 							{
 								if (current == (FlagValue)576460752303423488L)
 								{
