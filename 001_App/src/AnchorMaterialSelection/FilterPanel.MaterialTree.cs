@@ -156,7 +156,7 @@ namespace AnchorMaterialSelection
                 this.AddMaterialNode((FlagSet.FlagValue)137438953472L, 8);
                 this.AddMaterialNode((FlagSet.FlagValue)274877906944L, 8);
                 this.AddMaterialNode((FlagSet.FlagValue)549755813888L, 8);
-                this.AddMaterialNode((FlagSet.FlagValue)1073741824L, 9);
+                this.AddMaterialNode(FlagSet.FlagValue.Bit30, 9);
             }
             this.anchorTree.EndUnboundLoad();
             // The summary is recalculated after EndUnboundLoad so that it counts the completed
