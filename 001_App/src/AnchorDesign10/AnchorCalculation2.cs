@@ -9,8 +9,7 @@ namespace AnchorDesign10
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal double Square(double a)
 		{
-			double result = Math.Pow(a, 2);
-			return result;
+			return Math.Pow(a, 2);
 		}
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]
