@@ -28,8 +28,7 @@ namespace Anchorage
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private double Square(double value)
 		{
-			double result = value * value;
-			return result;
+			return value * value;
 		}
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void IntersectLines(double x1, double y1, double x2, double y2, double angle1, double angle2, int mode, ref double intersectX, ref double intersectY)

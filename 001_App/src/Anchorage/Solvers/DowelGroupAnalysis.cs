@@ -89,8 +89,7 @@ namespace Anchorage.Solvers
         [MethodImpl(MethodImplOptions.NoInlining)]
         private double Square(double value)
         {
-            double result = value * value;
-            return result;
+            return value * value;
         }
 
         /// <summary>
