@@ -14,8 +14,7 @@ namespace DowelDesign
         [MethodImpl(MethodImplOptions.NoInlining)]
         private static double Square(double value)
         {
-            double result = value * value;
-            return result;
+            return value * value;
         }
 
         /// <summary>
