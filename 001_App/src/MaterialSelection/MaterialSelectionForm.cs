@@ -112,7 +112,7 @@ namespace MaterialSelection
             // may be at most 50; with 42 held, 9 checked items fail and the message reports 8
             // still allowed. This check runs before the empty check, so in mode 2 an over-limit
             // choice reports the limit first.
-            if ((DisplayMode2.PageData)2 == this.GetSelectionMode() && this.GetCurrentQuantity() + i > 50)
+            if (DisplayMode2.PageData.Imported == this.GetSelectionMode() && this.GetCurrentQuantity() + i > 50)
             {
                 DevExpress.XtraEditors.XtraMessageBox.Show(string.Format(string.Format(Resources2.StringTable.DecodeString(413858), App.Utilities.AppHelper.LookupOrPrefix(GetMessageTexts(), "FqRvZPGVP"), App.Utilities.AppHelper.LookupOrPrefix(GetMessageTexts(), "lUmFZ2NhW"), App.Utilities.AppHelper.LookupOrPrefix(GetMessageTexts(), "J0LpHDsyj")), (object)(50 - this.GetCurrentQuantity())), this.Text, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
                 return false;
@@ -133,7 +133,7 @@ namespace MaterialSelection
             if (!this.ValidateSelection()) return;
             // The outcome is set before the result is built; if building throws, the outcome
             // already reads as accepted while the result may be partial.
-            this.SetDialogResult((DialogOutcomes.DialogOutcome)1);
+            this.SetDialogResult(DialogOutcomes.DialogOutcome.OK);
             // The result must be built before Close, because it reads the combo box and the
             // checked list, which are disposed with the form.
             this.BuildResult();
@@ -143,7 +143,7 @@ namespace MaterialSelection
         {
             // Cancel leaves the result group unset, so callers should read it only after outcome
             // 1.
-            this.SetDialogResult((DialogOutcomes.DialogOutcome)0);
+            this.SetDialogResult(DialogOutcomes.DialogOutcome.Cancel);
             this.Close();
         }
         private void BuildResult()
