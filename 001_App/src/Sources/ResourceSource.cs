@@ -79,7 +79,7 @@ namespace Sources
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public ResourceSource(TextRecord textRecord)
 		{
-			kind = (ItemKind)0;
+			kind = ItemKind.Default;
 			useRemoteData = false;
 			// SetSettings already rebuilds the table when the record differs from the current
 			// field, so the next line replaces that table with one built without the fallback flag
@@ -109,7 +109,7 @@ namespace Sources
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public string GetLocalizedText(Editions.LanguageCode languageCode)
 		{
-			if (settings.GetLanguage() == (Editions.LanguageCode)1)
+			if (settings.GetLanguage() == Editions.LanguageCode.German)
 			{
 				return GetText(new RecordCatalog.RecordIndex().FindByKind(languageCode).GetContextId());
 			}
