@@ -92,18 +92,18 @@ namespace App.AnchorPlate.Views
 			this.colorModeCombo.Properties.Items.Clear();
 			// The combo is named for color mode but each item pairs a translated caption with an
 			// Editions.LanguageCode value and an image index into the combo's image list.
-			this.colorModeCombo.Properties.Items.Add(new DevExpress.XtraEditors.Controls.ImageComboBoxItem(localizer.GetState().GetText(20358L), (Editions.LanguageCode) 0, 17));
-			this.colorModeCombo.Properties.Items.Add(new DevExpress.XtraEditors.Controls.ImageComboBoxItem(localizer.GetState().GetText(20359L), (Editions.LanguageCode) 1, 19));
-			this.colorModeCombo.Properties.Items.Add(new DevExpress.XtraEditors.Controls.ImageComboBoxItem(localizer.GetState().GetText(20360L), (Editions.LanguageCode) 6, 16));
-			this.colorModeCombo.Properties.Items.Add(new DevExpress.XtraEditors.Controls.ImageComboBoxItem(localizer.GetState().GetText(20362L), (Editions.LanguageCode) 7, 18));
-			this.colorModeCombo.Properties.Items.Add(new DevExpress.XtraEditors.Controls.ImageComboBoxItem(localizer.GetState().GetText(20364L), (Editions.LanguageCode) 4, 20));
+			this.colorModeCombo.Properties.Items.Add(new DevExpress.XtraEditors.Controls.ImageComboBoxItem(localizer.GetState().GetText(20358L), Editions.LanguageCode.English, 17));
+			this.colorModeCombo.Properties.Items.Add(new DevExpress.XtraEditors.Controls.ImageComboBoxItem(localizer.GetState().GetText(20359L), Editions.LanguageCode.German, 19));
+			this.colorModeCombo.Properties.Items.Add(new DevExpress.XtraEditors.Controls.ImageComboBoxItem(localizer.GetState().GetText(20360L), Editions.LanguageCode.Russian, 16));
+			this.colorModeCombo.Properties.Items.Add(new DevExpress.XtraEditors.Controls.ImageComboBoxItem(localizer.GetState().GetText(20362L), Editions.LanguageCode.Czech, 18));
+			this.colorModeCombo.Properties.Items.Add(new DevExpress.XtraEditors.Controls.ImageComboBoxItem(localizer.GetState().GetText(20364L), Editions.LanguageCode.Polish, 20));
 			this.colorModeCombo.Properties.Items.Add(new DevExpress.XtraEditors.Controls.ImageComboBoxItem(localizer.GetState().GetText(20363L), (Editions.LanguageCode) 3, 22));
-			this.colorModeCombo.Properties.Items.Add(new DevExpress.XtraEditors.Controls.ImageComboBoxItem(localizer.GetState().GetText(20366L), (Editions.LanguageCode) 5, 21));
-			this.colorModeCombo.Properties.Items.Add(new DevExpress.XtraEditors.Controls.ImageComboBoxItem(localizer.GetState().GetText(20365L), (Editions.LanguageCode) 8, 24));
+			this.colorModeCombo.Properties.Items.Add(new DevExpress.XtraEditors.Controls.ImageComboBoxItem(localizer.GetState().GetText(20366L), Editions.LanguageCode.French, 21));
+			this.colorModeCombo.Properties.Items.Add(new DevExpress.XtraEditors.Controls.ImageComboBoxItem(localizer.GetState().GetText(20365L), Editions.LanguageCode.Italian, 24));
 			this.colorModeCombo.Properties.Items.Add(new DevExpress.XtraEditors.Controls.ImageComboBoxItem(localizer.GetState().GetText(20372L), (Editions.LanguageCode) 9, 25));
 			// This item carries LanguageCode 2, so every entry has its own value and can match
 			// the current language.
-			this.colorModeCombo.Properties.Items.Add(new DevExpress.XtraEditors.Controls.ImageComboBoxItem(localizer.GetState().GetText(20373L), (Editions.LanguageCode) 2, 23));
+			this.colorModeCombo.Properties.Items.Add(new DevExpress.XtraEditors.Controls.ImageComboBoxItem(localizer.GetState().GetText(20373L), Editions.LanguageCode.Spanish, 23));
 			// EditValue is set after the items exist so it can match one of the LanguageCode
 			// values just added; a language with no matching item leaves nothing selected.
 			this.colorModeCombo.EditValue=localizer.GetSettings().GetLanguage();
