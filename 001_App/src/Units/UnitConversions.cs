@@ -90,15 +90,13 @@ public static class UnitConversions
     [MethodImpl(MethodImplOptions.NoInlining)]
     public static bool IsNearZero(this double a)
     {
-        // The threshold equals Epsilon. Change the two together.
-        return Math.Abs(a) < 1E-12;
+        return Math.Abs(a) < Epsilon;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     public static bool IsNearZeroDecimal(this decimal a)
     {
-        // The threshold equals DecimalEpsilon. Change the two together.
-        return Math.Abs(a) < 0.000000000001m;
+        return Math.Abs(a) < DecimalEpsilon;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -113,7 +111,7 @@ public static class UnitConversions
         // Relative tolerance: the allowed gap is 1e-12 times the smaller magnitude. For 1000 and
         // 1000.0000000001 the gap of 1e-10 is under 1e-9, so they compare equal. When only one
         // side is near zero, the tolerance is about zero, so the values must match almost exactly.
-        return Math.Abs(a - b) < Math.Min(Math.Abs(a), Math.Abs(b)) * 1E-12;
+        return Math.Abs(a - b) < Math.Min(Math.Abs(a), Math.Abs(b)) * Epsilon;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -124,7 +122,7 @@ public static class UnitConversions
             return true;
         }
         // Decimal form of the same relative test, so the values are never converted to double.
-        return Math.Abs(a - b) < Math.Min(Math.Abs(a), Math.Abs(b)) * 0.000000000001m;
+        return Math.Abs(a - b) < Math.Min(Math.Abs(a), Math.Abs(b)) * DecimalEpsilon;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
