@@ -61,7 +61,7 @@ namespace ContourGeometry
 
             // Uses 36 segments per full turn, so a 90° corner gets 9 segments and 10 points. A
             // sweep under 5° gives 0 segments and a single point.
-            int t = Convert.ToInt32(36 * Math.Abs(r - s) / Math.PI / 2.0);
+            int t = Convert.ToInt32(ArcSegmentCount * Math.Abs(r - s) / Math.PI / 2.0);
             Vector2[] u = new Vector2[t + 1];
 
             for (int i2 = 0; i2 <= t; i2++)
