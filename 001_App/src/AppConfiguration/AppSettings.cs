@@ -494,7 +494,7 @@ namespace AppConfiguration
 		public string LoadSettings(ReportHolder.ConfigState a, int b)
 		{
 			int num = b;
-			if (num > 3)
+			if (num > MaxAttempts)
 			{
 				string text = StringTable.DecodeString(1127084);
 				UpdateHelper.WriteLog(UpdateHelper.GetLogFilePath(), text);
@@ -769,7 +769,7 @@ namespace AppConfiguration
 		private string WriteSettingsFile(XElement a, string b, int c)
 		{
 			int num = c;
-			if (num > 3)
+			if (num > MaxAttempts)
 			{
 				string text = StringTable.DecodeString(1130536);
 				UpdateHelper.WriteLog(UpdateHelper.GetLogFilePath(), text);
