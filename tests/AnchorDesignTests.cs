@@ -12,7 +12,7 @@ namespace Tests
             var localizer = ScreenTests.Localizer();
             foreach (var code in new[] { Design2.DesignMethod2.ACI, Design2.DesignMethod2.Stahl_IS, Design2.DesignMethod2.CSA })
             {
-                var designer = new AnchorDesign5.AnchorDesigner(new Records3.ProductRecord { DesignMethod = code }, localizer);
+                var designer = new AnchorDesigners.AnchorDesigner(new Records3.ProductRecord { DesignMethod = code }, localizer);
                 Assert.False(designer.IsSatisfied);
             }
         }

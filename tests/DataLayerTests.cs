@@ -18,7 +18,7 @@ namespace Tests
             AppDomain.CurrentDomain.SetData("DataDirectory", dir);
             try
             {
-                global::Models.OrdersDataSet.ProductsTable table = new TableAdapters6.DataTableAdapter().GetData();
+                global::Models.OrdersDataSet.ProductsTable table = new OrderProductTableAdapters.DataTableAdapter().GetData();
                 Assert.Equal(7L, Assert.Single(table).Id);
                 Assert.Equal("Silo", table.Rows[0]["VesselName"]);
             }

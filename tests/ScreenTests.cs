@@ -67,7 +67,7 @@ namespace Tests
                 view.DefaultProvider = App.Settings2.AppSettings.GetInstance();
                 view.Report = Localizer();
                 var model = new Records3.ProductRecord();
-                view.Configuration = new AnchorDesign5.AnchorDesigner(model, view.Report);
+                view.Configuration = new AnchorDesigners.AnchorDesigner(model, view.Report);
                 view.dataController.SetModel(model);
                 view.dataController.SourceEdit.EditValue = 250d;
                 Assert.Equal(Units.UnitConversions.ToMetric(250d, model.Unit), model.ConcreteThickness);
@@ -125,7 +125,7 @@ namespace Tests
         [Fact(Skip = "RebarChartControl parses a hidden string as a TimeSpan (StringTable 901072)")]
         public void RebarViewerShowsTheLoadsPage()
         {
-            var viewer = new RebarDesign3.RebarViewerControl();
+            var viewer = new RebarViewerControls.RebarViewerControl();
             using (Host(viewer))
             {
                 viewer.SetSelectedNode(Localizer());

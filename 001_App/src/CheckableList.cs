@@ -6,7 +6,7 @@ using System.Runtime.CompilerServices;
 using System.Runtime.Serialization;
 using App.Base;
 using Checklists.Model;
-using Events2;
+using ChangeEvents;
 using ActionFlags;
 
 namespace k15yu1B98Xp1DojfxLA;

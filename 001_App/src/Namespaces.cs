@@ -2,7 +2,7 @@
 // using directives resolve; they hold nothing.
 
 namespace an { }
-namespace AnchorDesign9 { }
+namespace AnchorAnalyses { }
 namespace BBUVLcDz42mGKHrcLtT { }
 namespace cRhl1h5v3GafesWtrbU { }
 namespace cv { }

@@ -805,13 +805,13 @@ namespace Analysis
                         return MinMaxPair.FromSingle(0.5 * hef);
                     // A value near zero disables interpolation over hef, and the constant value is
                     // used instead.
-                    return MinMaxPair.FromSingle(UnitConversions.IsNearZero(GetPrimaryExposure().AltRangeEnd) ? GetPrimaryExposure().ValueIStart : Calculation3.Interpolator.InterpolateBounded(GetPrimaryExposure().AltRangeStart, GetPrimaryExposure().AltRangeEnd, GetPrimaryExposure().ValueIStart, GetPrimaryExposure().ValueIEnd, hef, true));
+                    return MinMaxPair.FromSingle(UnitConversions.IsNearZero(GetPrimaryExposure().AltRangeEnd) ? GetPrimaryExposure().ValueIStart : Interpolators.Interpolator.InterpolateBounded(GetPrimaryExposure().AltRangeStart, GetPrimaryExposure().AltRangeEnd, GetPrimaryExposure().ValueIStart, GetPrimaryExposure().ValueIEnd, hef, true));
                 }
                 else
                 {
                     // The result is interpolated over value, not hef, and bounded by the last
                     // argument. The pair starts with minimum and maximum equal.
-                    MinMaxPair result = MinMaxPair.FromSingle(Calculation3.Interpolator.InterpolateBounded(GetPrimaryExposure().RangeStart, GetPrimaryExposure().RangeEnd, GetPrimaryExposure().ValueIStart, GetPrimaryExposure().ValueIEnd, value, true));
+                    MinMaxPair result = MinMaxPair.FromSingle(Interpolators.Interpolator.InterpolateBounded(GetPrimaryExposure().RangeStart, GetPrimaryExposure().RangeEnd, GetPrimaryExposure().ValueIStart, GetPrimaryExposure().ValueIEnd, value, true));
                     // Mode 2 uses the spacing-limited formula. Sy pairs with edges C1 and C3,
                     // which update the maximum. Sx pairs with edges C2 and C4, which update the
                     // minimum.
@@ -845,7 +845,7 @@ namespace Analysis
                 if (HasFireExposure())
                     return MinMaxPair.FromSingle(GetSecondaryExposure().FirstBoundAtLower());
                 else
-                    return MinMaxPair.FromSingle(Calculation3.Interpolator.InterpolateBounded(GetSecondaryExposure().LowerReference(), GetSecondaryExposure().UpperReference(), GetSecondaryExposure().FirstBoundAtLower(), GetSecondaryExposure().FirstBoundAtUpper(), value, true));
+                    return MinMaxPair.FromSingle(Interpolators.Interpolator.InterpolateBounded(GetSecondaryExposure().LowerReference(), GetSecondaryExposure().UpperReference(), GetSecondaryExposure().FirstBoundAtLower(), GetSecondaryExposure().FirstBoundAtUpper(), value, true));
             }
             // Reached with no exposure set. A null fallback model throws NullReferenceException
             // here.
@@ -868,11 +868,11 @@ namespace Analysis
                     // separate data values.
                     if (GetPrimaryExposure().IntParameter05 == 1)
                         return MinMaxPair.FromSingle(0.5 * hef);
-                    return MinMaxPair.FromSingle(UnitConversions.IsNearZero(GetPrimaryExposure().AltRangeEnd) ? GetPrimaryExposure().ValueJStart : Calculation3.Interpolator.InterpolateBounded(GetPrimaryExposure().AltRangeStart, GetPrimaryExposure().AltRangeEnd, GetPrimaryExposure().ValueJStart, GetPrimaryExposure().ValueJEnd, hef, true));
+                    return MinMaxPair.FromSingle(UnitConversions.IsNearZero(GetPrimaryExposure().AltRangeEnd) ? GetPrimaryExposure().ValueJStart : Interpolators.Interpolator.InterpolateBounded(GetPrimaryExposure().AltRangeStart, GetPrimaryExposure().AltRangeEnd, GetPrimaryExposure().ValueJStart, GetPrimaryExposure().ValueJEnd, hef, true));
                 }
                 else
                 {
-                    MinMaxPair result = MinMaxPair.FromSingle(Calculation3.Interpolator.InterpolateBounded(GetPrimaryExposure().RangeStart, GetPrimaryExposure().RangeEnd, GetPrimaryExposure().ValueJStart, GetPrimaryExposure().ValueJEnd, value, true));
+                    MinMaxPair result = MinMaxPair.FromSingle(Interpolators.Interpolator.InterpolateBounded(GetPrimaryExposure().RangeStart, GetPrimaryExposure().RangeEnd, GetPrimaryExposure().ValueJStart, GetPrimaryExposure().ValueJEnd, value, true));
                     // The mode is read from fuk rather than JBjdFMPQiN, and the area from ful.
                     if (GetPrimaryExposure().IntParameter09 == 2)
                     {
@@ -898,7 +898,7 @@ namespace Analysis
                 if (HasFireExposure())
                     return MinMaxPair.FromSingle(GetSecondaryExposure().SecondBoundAtLower());
                 else
-                    return MinMaxPair.FromSingle(Calculation3.Interpolator.InterpolateBounded(GetSecondaryExposure().LowerReference(), GetSecondaryExposure().UpperReference(), GetSecondaryExposure().SecondBoundAtLower(), GetSecondaryExposure().SecondBoundAtUpper(), value, true));
+                    return MinMaxPair.FromSingle(Interpolators.Interpolator.InterpolateBounded(GetSecondaryExposure().LowerReference(), GetSecondaryExposure().UpperReference(), GetSecondaryExposure().SecondBoundAtLower(), GetSecondaryExposure().SecondBoundAtUpper(), value, true));
             }
             // Reached with no exposure set. A null fallback model throws NullReferenceException
             // here.
@@ -922,12 +922,12 @@ namespace Analysis
                     // The test is reversed compared with GetPrimaryLimits, but the effect is the
                     // same: a non-zero value interpolates over hef, and zero gives the constant.
                     if (!UnitConversions.IsNearZero(GetPrimaryExposure().AltRangeEnd))
-                        return ThicknessSet.FromScalar(Calculation3.Interpolator.InterpolateBounded(GetPrimaryExposure().AltRangeStart, GetPrimaryExposure().AltRangeEnd, GetPrimaryExposure().ValueKStart, GetPrimaryExposure().ValueKEnd, hef, true));
+                        return ThicknessSet.FromScalar(Interpolators.Interpolator.InterpolateBounded(GetPrimaryExposure().AltRangeStart, GetPrimaryExposure().AltRangeEnd, GetPrimaryExposure().ValueKStart, GetPrimaryExposure().ValueKEnd, hef, true));
                     return ThicknessSet.FromScalar(GetPrimaryExposure().ValueKStart);
                 }
                 else
                 {
-                    ThicknessSet result = ThicknessSet.FromScalar(Calculation3.Interpolator.InterpolateBounded(GetPrimaryExposure().RangeStart, GetPrimaryExposure().RangeEnd, GetPrimaryExposure().ValueKStart, GetPrimaryExposure().ValueKEnd, value, true));
+                    ThicknessSet result = ThicknessSet.FromScalar(Interpolators.Interpolator.InterpolateBounded(GetPrimaryExposure().RangeStart, GetPrimaryExposure().RangeEnd, GetPrimaryExposure().ValueKStart, GetPrimaryExposure().ValueKEnd, value, true));
                     // In mode 2 each side is updated on its own: A with C1, C to C3, B to C2 and D
                     // to C4. Sy is used for A and C, and Sx for B and D.
                     if (GetPrimaryExposure().IntParameter08 == 2)
@@ -956,7 +956,7 @@ namespace Analysis
                 if (HasFireExposure())
                     return ThicknessSet.FromScalar(GetSecondaryExposure().ThirdBoundAtLower());
                 else
-                    return ThicknessSet.FromScalar(Calculation3.Interpolator.InterpolateBounded(GetSecondaryExposure().LowerReference(), GetSecondaryExposure().UpperReference(), GetSecondaryExposure().ThirdBoundAtLower(), GetSecondaryExposure().ThirdBoundAtUpper(), value, true));
+                    return ThicknessSet.FromScalar(Interpolators.Interpolator.InterpolateBounded(GetSecondaryExposure().LowerReference(), GetSecondaryExposure().UpperReference(), GetSecondaryExposure().ThirdBoundAtLower(), GetSecondaryExposure().ThirdBoundAtUpper(), value, true));
             }
             // The four-side limits fall back to Frequency, while the two-value limits use Power.
             return ThicknessSet.FromScalar(GetFallbackModel().Frequency);
@@ -978,12 +978,12 @@ namespace Analysis
                     if (GetPrimaryExposure().IntParameter07 == 1)
                         return ThicknessSet.FromScalar(0.5 * hef);
                     if (!UnitConversions.IsNearZero(GetPrimaryExposure().AltRangeEnd))
-                        return ThicknessSet.FromScalar(Calculation3.Interpolator.InterpolateBounded(GetPrimaryExposure().AltRangeStart, GetPrimaryExposure().AltRangeEnd, GetPrimaryExposure().ValueLStart, GetPrimaryExposure().ValueLEnd, hef, true));
+                        return ThicknessSet.FromScalar(Interpolators.Interpolator.InterpolateBounded(GetPrimaryExposure().AltRangeStart, GetPrimaryExposure().AltRangeEnd, GetPrimaryExposure().ValueLStart, GetPrimaryExposure().ValueLEnd, hef, true));
                     return ThicknessSet.FromScalar(GetPrimaryExposure().ValueLStart);
                 }
                 else
                 {
-                    ThicknessSet result = ThicknessSet.FromScalar(Calculation3.Interpolator.InterpolateBounded(GetPrimaryExposure().RangeStart, GetPrimaryExposure().RangeEnd, GetPrimaryExposure().ValueLStart, GetPrimaryExposure().ValueLEnd, value, true));
+                    ThicknessSet result = ThicknessSet.FromScalar(Interpolators.Interpolator.InterpolateBounded(GetPrimaryExposure().RangeStart, GetPrimaryExposure().RangeEnd, GetPrimaryExposure().ValueLStart, GetPrimaryExposure().ValueLEnd, value, true));
                     // Mode and area come from fuk and ful, as in GetSecondaryLimits.
                     if (GetPrimaryExposure().IntParameter09 == 2)
                     {
@@ -1009,7 +1009,7 @@ namespace Analysis
                 if (HasFireExposure())
                     return ThicknessSet.FromScalar(GetSecondaryExposure().FourthBoundAtLower());
                 else
-                    return ThicknessSet.FromScalar(Calculation3.Interpolator.InterpolateBounded(GetSecondaryExposure().LowerReference(), GetSecondaryExposure().UpperReference(), GetSecondaryExposure().FourthBoundAtLower(), GetSecondaryExposure().FourthBoundAtUpper(), value, true));
+                    return ThicknessSet.FromScalar(Interpolators.Interpolator.InterpolateBounded(GetSecondaryExposure().LowerReference(), GetSecondaryExposure().UpperReference(), GetSecondaryExposure().FourthBoundAtLower(), GetSecondaryExposure().FourthBoundAtUpper(), value, true));
             }
             // Reached with no exposure set. A null fallback model throws NullReferenceException
             // here.

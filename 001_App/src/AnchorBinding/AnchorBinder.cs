@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.CompilerServices;
 using Analysis;
-using Events2;
+using ChangeEvents;
 using Filtering;
 using Fixings;
 using NamedModels;

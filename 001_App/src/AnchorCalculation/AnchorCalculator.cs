@@ -5,7 +5,7 @@ namespace AnchorCalculation
 {
     public class AnchorCalculator
     {
-        private readonly AnchorDesign5.AnchorDesigner designer;
+        private readonly AnchorDesigners.AnchorDesigner designer;
         private System.Threading.SynchronizationContext syncContext;
         private System.Threading.CancellationTokenSource cancellation;
         private System.Threading.Tasks.Task calculationTask;
@@ -25,7 +25,7 @@ namespace AnchorCalculation
 
 
         public AnchorCalculator(DevExpress.XtraTreeList.TreeList treeList,
-            AnchorDesign5.AnchorDesigner anchorDesigner)
+            AnchorDesigners.AnchorDesigner anchorDesigner)
         {
             designer = anchorDesigner;
 
@@ -75,7 +75,7 @@ namespace AnchorCalculation
         /// others recalculate just the active anchor, and every other property restarts the full
         /// calculation.
         /// </summary>
-        private void OnModelPropertyChanged(object sender, Events2.ChangeEventArgs e)
+        private void OnModelPropertyChanged(object sender, ChangeEvents.ChangeEventArgs e)
         {
             if ((e.GetChangeKinds() & ActionFlags.ChangeKind.Value) != ActionFlags.ChangeKind.Value)
             {

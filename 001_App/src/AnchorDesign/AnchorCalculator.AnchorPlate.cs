@@ -5,12 +5,12 @@ using Shared;
 using Shared.D6XqdVyPa;
 using Shared.GmW6ApZIq;
 using PybsDDuq7WuKeYIXEvJ;
-using Analysis2;
+using ElementIntegrators;
 using zlBSMNl0jEj4DmVOCJQ;
 using MelvaRa.DesignData;
 using MelvaRa.Design;
 using MelvaRa.Enum.Design;
-using AnchorDesign9;
+using AnchorAnalyses;
 
 namespace AnchorDesign
 {

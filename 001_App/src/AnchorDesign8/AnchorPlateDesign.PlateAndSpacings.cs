@@ -251,7 +251,7 @@ namespace AnchorDesign8 {
             }
         }
 
-        private void OnDesignMethodChanged(object sender, Events2.ChangeEventArgs e) {
+        private void OnDesignMethodChanged(object sender, ChangeEvents.ChangeEventArgs e) {
             // Only Modified changes reset the wizard load combination. Other change kinds are
             // ignored.
             if ((e.GetChangeKinds() & ActionFlags.ChangeKind.Modified) != ActionFlags.ChangeKind.Modified) {
@@ -276,7 +276,7 @@ namespace AnchorDesign8 {
         /// Only Modified changes from the edge distance list are forwarded, tagged with the changed
         /// property's name.
         /// </summary>
-        private void OnEdgeDistancesChanged(object sender, Events2.ChangeEventArgs e) {
+        private void OnEdgeDistancesChanged(object sender, ChangeEvents.ChangeEventArgs e) {
             if ((e.GetChangeKinds() & ActionFlags.ChangeKind.Modified) != ActionFlags.ChangeKind.Modified) {
                 return;
             }

@@ -409,7 +409,7 @@ namespace AnchorDesign8
 
         #region _Changed Events_
 
-        private void OnExistingComponentChanged(object sender, Events2.ChangeEventArgs e)
+        private void OnExistingComponentChanged(object sender, ChangeEvents.ChangeEventArgs e)
         {
             if (e == null)
             {
@@ -429,7 +429,7 @@ namespace AnchorDesign8
             QueueChange(Resources2.StringTable.DecodeString(514280) + e.GetPropertyName(), ActionFlags.ChangeKind.Property);
         }
 
-        private void OnExistingLoadChanged(object sender, Events2.ChangeEventArgs e)
+        private void OnExistingLoadChanged(object sender, ChangeEvents.ChangeEventArgs e)
         {
             if (e == null)
             {
@@ -445,7 +445,7 @@ namespace AnchorDesign8
             QueueChange(Resources2.StringTable.DecodeString(514296) + e.GetPropertyName(), ActionFlags.ChangeKind.Property);
         }
 
-        private void OnExistingSpacingChanged(object sender, Events2.ChangeEventArgs e)
+        private void OnExistingSpacingChanged(object sender, ChangeEvents.ChangeEventArgs e)
         {
             if (e == null)
             {
@@ -464,7 +464,7 @@ namespace AnchorDesign8
             QueueChange(Resources2.StringTable.DecodeString(514340) + e.GetPropertyName(), ActionFlags.ChangeKind.Property);
         }
 
-        private void OnSupportLoadChanged(object sender, Events2.ChangeEventArgs e)
+        private void OnSupportLoadChanged(object sender, ChangeEvents.ChangeEventArgs e)
         {
             if (e == null)
             {
@@ -480,7 +480,7 @@ namespace AnchorDesign8
             QueueChange(Resources2.StringTable.DecodeString(514392) + e.GetPropertyName(), ActionFlags.ChangeKind.Property);
         }
 
-        private void OnSupportSpacingChanged(object sender, Events2.ChangeEventArgs e)
+        private void OnSupportSpacingChanged(object sender, ChangeEvents.ChangeEventArgs e)
         {
             if (e == null)
             {
@@ -500,7 +500,7 @@ namespace AnchorDesign8
 
         }
 
-        private void OnNewComponentChanged(object sender, Events2.ChangeEventArgs e)
+        private void OnNewComponentChanged(object sender, ChangeEvents.ChangeEventArgs e)
         {
             if (e == null)
             {
@@ -519,7 +519,7 @@ namespace AnchorDesign8
             QueueChange(Resources2.StringTable.DecodeString(514492) + e.GetPropertyName(), ActionFlags.ChangeKind.Property);
         }
 
-        private void OnExistingCoverChanged(object sender, Events2.ChangeEventArgs e)
+        private void OnExistingCoverChanged(object sender, ChangeEvents.ChangeEventArgs e)
         {
             if (e == null)
             {
@@ -555,7 +555,7 @@ namespace AnchorDesign8
             }
         }
 
-        private void OnRebarFamilyChanged(object sender, Events2.ChangeEventArgs e)
+        private void OnRebarFamilyChanged(object sender, ChangeEvents.ChangeEventArgs e)
         {
             if (e == null)
             {

@@ -1,6 +1,6 @@
 using System;
 using System.Drawing;
-using AnchorDesign11;
+using AnchorDesignMethods;
 using Profiles.Geometry;
 using Units;
 namespace AnchorDiagrams
@@ -8,7 +8,7 @@ namespace AnchorDiagrams
     public static class AnchorPlateDrawing2
     {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public static string FormatPressureZone(global::AnchorDesign11.AnchorDesignBase a)
+        public static string FormatPressureZone(global::AnchorDesignMethods.AnchorDesignBase a)
         {
             if (a.Abstandsmontage_vorhanden)
             {
@@ -70,7 +70,7 @@ namespace AnchorDiagrams
             return text;
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public static System.Drawing.Image RenderLoadDiagram(global::AnchorDesign11.AnchorDesignBase a, Vector2[] b, Vector2[] c)
+        public static System.Drawing.Image RenderLoadDiagram(global::AnchorDesignMethods.AnchorDesignBase a, Vector2[] b, Vector2[] c)
         {
             if (a.AnzahlPunkte == 0)
             {

@@ -1,6 +1,6 @@
 using System.ComponentModel;
 using System.Drawing;
-using AnchorDesign11;
+using AnchorDesignMethods;
 using DevExpress.Utils;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraPrinting.Drawing;

@@ -8,7 +8,7 @@ namespace AnchorMaterialSelection
     using DevExpress.XtraTreeList.Nodes;
     using FlagSets;
     using Formatting;
-    using Selection2;
+    using FilteredSelections;
     using System;
     using System.Collections.Generic;
     using System.Linq;

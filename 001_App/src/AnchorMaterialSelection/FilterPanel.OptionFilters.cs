@@ -6,7 +6,7 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraTreeList;
 using Filtering;
 using Fixings;
-using Selection2;
+using FilteredSelections;
 using ThemePalette;
 using Units;
 using Units2;

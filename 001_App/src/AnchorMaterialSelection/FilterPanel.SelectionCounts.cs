@@ -9,7 +9,7 @@ using AnchorSelection;
 using Filtering;
 using Fixings;
 using Resources2;
-using Selection2;
+using FilteredSelections;
 using ThemePalette;
 using F9hJt7fLfU4d0iUDBMe;
 using HPVtXxq6ZXWWO0gSW1n;

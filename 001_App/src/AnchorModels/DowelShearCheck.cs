@@ -1,7 +1,7 @@
 using System;
 using ModelTypes;
 using Units;
-using AnchorDesign11;
+using AnchorDesignMethods;
 using Analysis.Model;
 using Units2;
 using Analysis.Section;

@@ -2,7 +2,7 @@ namespace AnchorPicker {
 	using Analysis;
 	using CodeKinds;
 	using Design2;
-	using Events2;
+	using ChangeEvents;
 	using Filtering;
 	using FlagSets;
 	using Fixings;

@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using Annotations2;
+using CameraAlignedTexts;
 using LoadViewing;
 using devDept.Eyeshot.Entities;
 using Storage.Slots;

@@ -11,13 +11,13 @@ namespace AnchorTreeUi {
     using System.Windows.Forms;
     using AnchorCalculation;
     using AnchorDesign.Checks;
-    using AnchorDesign5;
+    using AnchorDesigners;
     using Analysis;
     using App.Sections;
     using App.Settings2;
     using CodeKinds;
     using ErrorFilters;
-    using Events2;
+    using ChangeEvents;
     using FileCache;
     using Filtering;
     using FlagSets;

@@ -1916,14 +1916,14 @@ namespace Anchorage
 						}
 						else
 						{
-							Calculation3.Interpolator.InterpolationMode mode = Calculation3.Interpolator.InterpolationMode.Secant;
+							Interpolators.Interpolator.InterpolationMode mode = Interpolators.Interpolator.InterpolationMode.Secant;
 							// Every fifth pass uses bisection instead of the secant. This stops
 							// the secant from stalling on one side of the root.
 							if (state.KSigb % 5 == 0)
 							{
-								mode = Calculation3.Interpolator.InterpolationMode.Bisection;
+								mode = Interpolators.Interpolator.InterpolationMode.Bisection;
 							}
-							state.Analyzer.strainAngle = Calculation3.Interpolator.NextRootEstimate(state.Analyzer.strainAngle, state.SumMx, mode, ref state.Delta1, ref state.SumMx1, ref state.Delta2, ref state.SumMx2);
+							state.Analyzer.strainAngle = Interpolators.Interpolator.NextRootEstimate(state.Analyzer.strainAngle, state.SumMx, mode, ref state.Delta1, ref state.SumMx1, ref state.Delta2, ref state.SumMx2);
 						}
 						state.Analyzer.strainAngleRadians = state.Analyzer.strainAngle * 3.141592653589793 / 180;
 						state.Analyzer.strainGradient = Math.Sin(state.Analyzer.strainAngleRadians) / Math.Cos(state.Analyzer.strainAngleRadians);
@@ -2021,10 +2021,10 @@ namespace Anchorage
 							}
 							else
 							{
-								Calculation3.Interpolator.InterpolationMode mode = Calculation3.Interpolator.InterpolationMode.Secant;
+								Interpolators.Interpolator.InterpolationMode mode = Interpolators.Interpolator.InterpolationMode.Secant;
 								if (state.KAlfa % 5 == 0)
 								{
-									mode = Calculation3.Interpolator.InterpolationMode.Bisection;
+									mode = Interpolators.Interpolator.InterpolationMode.Bisection;
 								}
 								// If the two stored residuals share a sign, no root lies between
 								// the angles. KAlfa is then set to the step limit so the loop ends
@@ -2035,7 +2035,7 @@ namespace Anchorage
 								}
 								else
 								{
-									state.Alfa = Calculation3.Interpolator.NextRootEstimate(state.Alfa, state.SumMy, mode, ref state.Alfa1, ref state.SumMy1, ref state.Alfa2, ref state.SumMy2);
+									state.Alfa = Interpolators.Interpolator.NextRootEstimate(state.Alfa, state.SumMy, mode, ref state.Alfa1, ref state.SumMy1, ref state.Alfa2, ref state.SumMy2);
 								}
 								state.Analyzer.alphaRadians = state.Alfa * 0.017453292519943295;
 								state.KAlfa = state.KAlfa + 1;

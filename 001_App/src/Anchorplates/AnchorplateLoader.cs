@@ -51,7 +51,7 @@ namespace Anchorplates
             {
                 throw new FileNotFoundException(Resources2.StringTable.DecodeString(506848), Filepath);
             }
-            Config2.SettingsDocument manager = new Config2.SettingsDocument();
+            SettingsDocuments.SettingsDocument manager = new SettingsDocuments.SettingsDocument();
             manager.Load(Filepath);
             // These fixed values are not read from the file. Every loaded design gets the same
             // language, text height, empty tag and design method.

@@ -1,6 +1,6 @@
-using Models2;
+using InstalledComponents;
 using Text;
-using Progress2;
+using DiagnosticStates;
 using Resources2;
 using System;
 using System.Collections.Generic;

@@ -15,7 +15,7 @@ namespace BandedGridPages
         private readonly TableAdaptersMain.TypedTableAdapter<MasterdataDataSet.LookupTable> noteAdapter = new TableAdaptersMain.TypedTableAdapter<MasterdataDataSet.LookupTable>();
         private readonly TableAdaptersMain.TypedTableAdapter<MasterdataDataSet.MasterdataTable12> entryAdapter = new TableAdaptersMain.TypedTableAdapter<MasterdataDataSet.MasterdataTable12>();
         private readonly TableAdaptersMain.TypedTableAdapter<MasterdataDataSet.MasterdataTable> contactAdapter = new TableAdaptersMain.TypedTableAdapter<MasterdataDataSet.MasterdataTable>();
-        private readonly TableAdapters3.PrimaryTableAdapter eventAdapter = new TableAdapters3.PrimaryTableAdapter();
+        private readonly MasterdataItemTableAdapters.PrimaryTableAdapter eventAdapter = new MasterdataItemTableAdapters.PrimaryTableAdapter();
         private readonly TableAdaptersMain.TypedTableAdapter<MasterdataDataSet.ColumnNames> reminderAdapter = new TableAdaptersMain.TypedTableAdapter<MasterdataDataSet.ColumnNames>();
         private readonly TableAdaptersMain.TypedTableAdapter<MasterdataDataSet.FirstTable2> photoAdapter = new TableAdaptersMain.TypedTableAdapter<MasterdataDataSet.FirstTable2>();
 

@@ -10,9 +10,9 @@ using Translations;
 using CheckItem = Jobs.CheckItem;
 using FileStore = IniFiles.FileStore;
 using StringTable = Resources2.StringTable;
-using PanelState = Progress2.ReportHolder.PanelState;
-using TaskKind = Progress2.ReportHolder.TaskKind;
-using CheckState2 = Progress2.ReportHolder.CheckState2;
+using PanelState = DiagnosticStates.ReportHolder.PanelState;
+using TaskKind = DiagnosticStates.ReportHolder.TaskKind;
+using CheckState2 = DiagnosticStates.ReportHolder.CheckState2;
 
 namespace BatchProcessing
 {

@@ -9,7 +9,7 @@ using System.Security.Cryptography;
 using System.ServiceProcess;
 using MessageBoxButtons = System.Windows.Forms.MessageBoxButtons;
 using MessageBoxIcon = System.Windows.Forms.MessageBoxIcon;
-using BatchProcessing2;
+using DiagnosticReportControls;
 using TextCiphers;
 
 namespace BatchProcessing

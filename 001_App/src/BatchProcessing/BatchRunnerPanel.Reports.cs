@@ -4,9 +4,9 @@ using System.Runtime.CompilerServices;
 using Resources2;
 using Jobs;
 using Logging;
-using PanelState = Progress2.ReportHolder.PanelState;
-using CheckState2 = Progress2.ReportHolder.CheckState2;
-using TaskKind = Progress2.ReportHolder.TaskKind;
+using PanelState = DiagnosticStates.ReportHolder.PanelState;
+using CheckState2 = DiagnosticStates.ReportHolder.CheckState2;
+using TaskKind = DiagnosticStates.ReportHolder.TaskKind;
 
 namespace BatchProcessing
 {

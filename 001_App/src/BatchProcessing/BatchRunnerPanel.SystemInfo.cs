@@ -6,7 +6,7 @@ namespace BatchProcessing
     using COke7SGdwSVirep3bNp = Jobs.CheckItem;
     using Localization3;
     using Logging;
-    using Progress2;
+    using DiagnosticStates;
     using Resources2;
     using System;
     using System.Diagnostics;

@@ -13,7 +13,7 @@ using System.Diagnostics;
 using System.Drawing;
 using Logging;
 using Maintenance;
-using static Progress2.ReportHolder;
+using static DiagnosticStates.ReportHolder;
 using static Resources2.StringTable;
 using JobResult = Jobs.CheckItem;
 

@@ -5,7 +5,7 @@ using Anchorage.Calculation;
 using Anchorage.Design;
 using Anchorage.Reinforcement;
 using Anchorage.Splice;
-using AnchorDesign12;
+using AnchorPlateDesigners;
 using App.Rebar.Anchorage;
 using App.Sections;
 using Catalog;

@@ -123,7 +123,7 @@ namespace ComponentComparisonReports {
             partAttachmentSubreport.Dpi = 254F;
             partAttachmentSubreport.LocationFloat = new DevExpress.Utils.PointFloat(0F, 24.99998F);
             partAttachmentSubreport.Name = "subTeilAnlage";
-            partAttachmentSubreport.ReportSource = new RebarReports2.RebarDataReport();
+            partAttachmentSubreport.ReportSource = new RebarDataReports.RebarDataReport();
             partAttachmentSubreport.SizeF = new System.Drawing.SizeF(1719.21F, 30F);
             costsBmzSubreport.Dpi = 254F;
             costsBmzSubreport.LocationFloat = new DevExpress.Utils.PointFloat(0F, 65.78108F);

@@ -5,7 +5,7 @@ using AnchorLoadType = ModelTypes.ResultKind.AnchorLoadType;
 using Units;
 namespace DowelAnchorDesign
 {
-    public class DowelDesignCalculation : AnchorDesign11.AnchorDesignBase
+    public class DowelDesignCalculation : AnchorDesignMethods.AnchorDesignBase
     {
         SimulationModels.SimulationInputs input;
         SolverData.SolverState solverState;

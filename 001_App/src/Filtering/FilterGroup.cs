@@ -7,7 +7,7 @@ namespace Filtering
     using HPVtXxq6ZXWWO0gSW1n;
     using LoadModel;
     using Filtering2;
-    using Filtering3;
+    using FilterableLists;
     using Seismic;
     using Design2;
     using FlagSets;

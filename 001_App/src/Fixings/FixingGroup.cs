@@ -5,7 +5,7 @@ using AnchorCatalog;
 using Analysis;
 using MelvaRa.Filter;
 using Filtering;
-using Filtering3;
+using FilterableLists;
 using FlagSets;
 
 namespace Fixings {

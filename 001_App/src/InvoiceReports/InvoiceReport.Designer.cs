@@ -981,7 +981,7 @@ namespace InvoiceReports
             this.groupedListSubreport.Dpi = 254F;
             this.groupedListSubreport.LocationFloat = new DevExpress.Utils.PointFloat(0F, 400.5417F);
             this.groupedListSubreport.Name = "groupedListSubreport";
-            this.groupedListSubreport.ReportSource = new Reports3.GroupedListReport();
+            this.groupedListSubreport.ReportSource = new GroupedListReports.GroupedListReport();
             this.groupedListSubreport.SizeF = new System.Drawing.SizeF(1650F, 58.41998F);
             // 
             // dataListSubreport
@@ -989,7 +989,7 @@ namespace InvoiceReports
             this.dataListSubreport.Dpi = 254F;
             this.dataListSubreport.LocationFloat = new DevExpress.Utils.PointFloat(0F, 458.9615F);
             this.dataListSubreport.Name = "dataListSubreport";
-            this.dataListSubreport.ReportSource = new Reports4.DataListReport();
+            this.dataListSubreport.ReportSource = new DataListReports.DataListReport();
             this.dataListSubreport.SizeF = new System.Drawing.SizeF(1650F, 58.41998F);
             // 
             // itemListSubreport
@@ -1019,7 +1019,7 @@ namespace InvoiceReports
             this.secondarySummarySubreport.Dpi = 254F;
             this.secondarySummarySubreport.LocationFloat = new DevExpress.Utils.PointFloat(0.004150391F, 758.16F);
             this.secondarySummarySubreport.Name = "secondarySummarySubreport";
-            this.secondarySummarySubreport.ReportSource = new Reports2.SummaryReport();
+            this.secondarySummarySubreport.ReportSource = new SummaryReports.SummaryReport();
             this.secondarySummarySubreport.SizeF = new System.Drawing.SizeF(1649.996F, 58.41998F);
             // 
             // rebarSummarySubreport

@@ -259,7 +259,7 @@ namespace ItemCatalog
                     System.Collections.Generic.List<Product> entries = new System.Collections.Generic.List<Product>();
                     using (Models.OrdersDataSet dataSet = new Models.OrdersDataSet())
                     {
-                        using (DataAdapters2.PrimaryTableAdapter adapter = new DataAdapters2.PrimaryTableAdapter())
+                        using (OrderItemTableAdapters.PrimaryTableAdapter adapter = new OrderItemTableAdapters.PrimaryTableAdapter())
                         {
                             adapter.Fill(dataSet.Items);
 

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Logging;
-using Progress2;
+using DiagnosticStates;
 
 namespace Jobs
 {

@@ -10,10 +10,10 @@ using System.Diagnostics;
 using System.Net;
 using System.Collections.Generic;
 using System.Drawing;
-using Progress2;
+using DiagnosticStates;
 using AppConfiguration;
 using Files;
-using Models2;
+using InstalledComponents;
 using Logging;
 using Microsoft.Win32;
 

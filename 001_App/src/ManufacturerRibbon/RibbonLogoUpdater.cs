@@ -7,7 +7,7 @@ using Dashboard;
 using MelvaRa.Properties;
 using DevExpress.XtraBars;
 using Filtering;
-using Filtering3;
+using FilterableLists;
 using Hosting;
 using Resources2;
 using TextLookup;

@@ -8,7 +8,7 @@ namespace Models {
     
     /// <summary>
     /// Typed data set of the product (vessel), item and customer lists that the lookup tables and the
-    /// search options read; TableAdapters6.DataTableAdapter fills its Products table.
+    /// search options read; OrderProductTableAdapters.DataTableAdapter fills its Products table.
     /// </summary>
     [DesignerCategory("code")]
     [ToolboxItem(true)]

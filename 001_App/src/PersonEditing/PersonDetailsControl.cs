@@ -205,14 +205,14 @@ namespace PersonEditing
             // The handler is removed from the old record before the field is replaced, so changes
             // to a record this panel no longer shows cannot overwrite its editors.
             if (this.profileModel != null)
-                this.profileModel.PropertyChanged -= new EventHandler<Events2.ChangeEventArgs>(this.OnModelPropertyChanged);
+                this.profileModel.PropertyChanged -= new EventHandler<ChangeEvents.ChangeEventArgs>(this.OnModelPropertyChanged);
             this.profileModel = model;
             if (this.profileModel != null)
-                this.profileModel.PropertyChanged += new EventHandler<Events2.ChangeEventArgs>(this.OnModelPropertyChanged);
+                this.profileModel.PropertyChanged += new EventHandler<ChangeEvents.ChangeEventArgs>(this.OnModelPropertyChanged);
             // Forces one full refresh for the new record. OnModelPropertyChanged reads neither
             // sender nor e, so passing nulls here is fine.
             if (this.profileModel != null)
-                this.OnModelPropertyChanged((object) null, (Events2.ChangeEventArgs) null);
+                this.OnModelPropertyChanged((object) null, (ChangeEvents.ChangeEventArgs) null);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -321,7 +321,7 @@ namespace PersonEditing
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void OnModelPropertyChanged(object sender, Events2.ChangeEventArgs e)
+        private void OnModelPropertyChanged(object sender, ChangeEvents.ChangeEventArgs e)
         {
             // Null text from the record is shown as an empty string, so the editors never hold
             // null for these fields.

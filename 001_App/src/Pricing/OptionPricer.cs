@@ -328,7 +328,7 @@ namespace Pricing
             else
             {
                 // The last argument is the interpolator's clamp flag, fixed to true for A to D.
-                result = Calculation3.Interpolator.InterpolateBounded(this.RangeStart, this.RangeEnd, this.ValueAStart, this.ValueAEnd, position, true);
+                result = Interpolators.Interpolator.InterpolateBounded(this.RangeStart, this.RangeEnd, this.ValueAStart, this.ValueAEnd, position, true);
             }
             return result;
         }
@@ -343,7 +343,7 @@ namespace Pricing
             }
             else
             {
-                result = Calculation3.Interpolator.InterpolateBounded(this.RangeStart, this.RangeEnd, this.ValueBStart, this.ValueBEnd, position, true);
+                result = Interpolators.Interpolator.InterpolateBounded(this.RangeStart, this.RangeEnd, this.ValueBStart, this.ValueBEnd, position, true);
             }
             return result;
         }
@@ -358,7 +358,7 @@ namespace Pricing
             }
             else
             {
-                result = Calculation3.Interpolator.InterpolateBounded(this.RangeStart, this.RangeEnd, this.ValueCStart, this.ValueCEnd, position, true);
+                result = Interpolators.Interpolator.InterpolateBounded(this.RangeStart, this.RangeEnd, this.ValueCStart, this.ValueCEnd, position, true);
             }
             return result;
         }
@@ -373,7 +373,7 @@ namespace Pricing
             }
             else
             {
-                result = Calculation3.Interpolator.InterpolateBounded(this.RangeStart, this.RangeEnd, this.ValueDStart, this.ValueDEnd, position, true);
+                result = Interpolators.Interpolator.InterpolateBounded(this.RangeStart, this.RangeEnd, this.ValueDStart, this.ValueDEnd, position, true);
             }
             return result;
         }
@@ -392,7 +392,7 @@ namespace Pricing
             }
             else
             {
-                result = Calculation3.Interpolator.InterpolateBounded(this.RangeStart, this.RangeEnd, this.ValueEStart, this.ValueEEnd, position, clamp);
+                result = Interpolators.Interpolator.InterpolateBounded(this.RangeStart, this.RangeEnd, this.ValueEStart, this.ValueEEnd, position, clamp);
             }
             return result;
         }
@@ -407,7 +407,7 @@ namespace Pricing
             }
             else
             {
-                result = Calculation3.Interpolator.InterpolateBounded(this.RangeStart, this.RangeEnd, this.ValueFStart, this.ValueFEnd, position, clamp);
+                result = Interpolators.Interpolator.InterpolateBounded(this.RangeStart, this.RangeEnd, this.ValueFStart, this.ValueFEnd, position, clamp);
             }
             return result;
         }
@@ -422,7 +422,7 @@ namespace Pricing
             }
             else
             {
-                result = Calculation3.Interpolator.InterpolateBounded(this.RangeStart, this.RangeEnd, this.ValueGStart, this.ValueGEnd, position, clamp);
+                result = Interpolators.Interpolator.InterpolateBounded(this.RangeStart, this.RangeEnd, this.ValueGStart, this.ValueGEnd, position, clamp);
             }
             return result;
         }
@@ -437,7 +437,7 @@ namespace Pricing
             }
             else
             {
-                result = Calculation3.Interpolator.InterpolateBounded(this.RangeStart, this.RangeEnd, this.ValueHStart, this.ValueHEnd, position, clamp);
+                result = Interpolators.Interpolator.InterpolateBounded(this.RangeStart, this.RangeEnd, this.ValueHStart, this.ValueHEnd, position, clamp);
             }
             return result;
         }
@@ -454,7 +454,7 @@ namespace Pricing
                 bool flag2 = !Units.UnitConversions.IsNearZero(this.AltRangeEnd);
                 if (flag2)
                 {
-                    result = Calculation3.Interpolator.InterpolateBounded(this.AltRangeStart, this.AltRangeEnd, this.ValueIStart, this.ValueIEnd, altPosition, true);
+                    result = Interpolators.Interpolator.InterpolateBounded(this.AltRangeStart, this.AltRangeEnd, this.ValueIStart, this.ValueIEnd, altPosition, true);
                 }
                 else
                 {
@@ -465,7 +465,7 @@ namespace Pricing
             {
                 // The non-constant branch does not check the main span, so RangeEnd near zero
                 // reaches the interpolator here.
-                result = Calculation3.Interpolator.InterpolateBounded(this.RangeStart, this.RangeEnd, this.ValueIStart, this.ValueIEnd, position, true);
+                result = Interpolators.Interpolator.InterpolateBounded(this.RangeStart, this.RangeEnd, this.ValueIStart, this.ValueIEnd, position, true);
             }
             return result;
         }
@@ -479,7 +479,7 @@ namespace Pricing
                 bool flag2 = !Units.UnitConversions.IsNearZero(this.AltRangeEnd);
                 if (flag2)
                 {
-                    result = Calculation3.Interpolator.InterpolateBounded(this.AltRangeStart, this.AltRangeEnd, this.ValueJStart, this.ValueJEnd, altPosition, true);
+                    result = Interpolators.Interpolator.InterpolateBounded(this.AltRangeStart, this.AltRangeEnd, this.ValueJStart, this.ValueJEnd, altPosition, true);
                 }
                 else
                 {
@@ -488,7 +488,7 @@ namespace Pricing
             }
             else
             {
-                result = Calculation3.Interpolator.InterpolateBounded(this.RangeStart, this.RangeEnd, this.ValueJStart, this.ValueJEnd, position, true);
+                result = Interpolators.Interpolator.InterpolateBounded(this.RangeStart, this.RangeEnd, this.ValueJStart, this.ValueJEnd, position, true);
             }
             return result;
         }
@@ -502,7 +502,7 @@ namespace Pricing
                 bool flag2 = !Units.UnitConversions.IsNearZero(this.AltRangeEnd);
                 if (flag2)
                 {
-                    result = Calculation3.Interpolator.InterpolateBounded(this.AltRangeStart, this.AltRangeEnd, this.ValueKStart, this.ValueKEnd, altPosition, true);
+                    result = Interpolators.Interpolator.InterpolateBounded(this.AltRangeStart, this.AltRangeEnd, this.ValueKStart, this.ValueKEnd, altPosition, true);
                 }
                 else
                 {
@@ -511,7 +511,7 @@ namespace Pricing
             }
             else
             {
-                result = Calculation3.Interpolator.InterpolateBounded(this.RangeStart, this.RangeEnd, this.ValueKStart, this.ValueKEnd, position, true);
+                result = Interpolators.Interpolator.InterpolateBounded(this.RangeStart, this.RangeEnd, this.ValueKStart, this.ValueKEnd, position, true);
             }
             return result;
         }
@@ -525,7 +525,7 @@ namespace Pricing
                 bool flag2 = !Units.UnitConversions.IsNearZero(this.AltRangeEnd);
                 if (flag2)
                 {
-                    result = Calculation3.Interpolator.InterpolateBounded(this.AltRangeStart, this.AltRangeEnd, this.ValueLStart, this.ValueLEnd, altPosition, true);
+                    result = Interpolators.Interpolator.InterpolateBounded(this.AltRangeStart, this.AltRangeEnd, this.ValueLStart, this.ValueLEnd, altPosition, true);
                 }
                 else
                 {
@@ -534,7 +534,7 @@ namespace Pricing
             }
             else
             {
-                result = Calculation3.Interpolator.InterpolateBounded(this.RangeStart, this.RangeEnd, this.ValueLStart, this.ValueLEnd, position, true);
+                result = Interpolators.Interpolator.InterpolateBounded(this.RangeStart, this.RangeEnd, this.ValueLStart, this.ValueLEnd, position, true);
             }
             return result;
         }
@@ -554,7 +554,7 @@ namespace Pricing
             else
             {
                 // No clamp flag is passed here, and the span is not checked before the call.
-                result = Calculation3.Interpolator.InterpolateIndex(this.RangeStart, this.RangeEnd, this.IndexAStart, this.IndexAEnd, position);
+                result = Interpolators.Interpolator.InterpolateIndex(this.RangeStart, this.RangeEnd, this.IndexAStart, this.IndexAEnd, position);
             }
             return result;
         }
@@ -572,7 +572,7 @@ namespace Pricing
             }
             else
             {
-                result = Calculation3.Interpolator.InterpolateIndex(this.RangeStart, this.RangeEnd, this.IndexBStart, this.IndexBEnd, position);
+                result = Interpolators.Interpolator.InterpolateIndex(this.RangeStart, this.RangeEnd, this.IndexBStart, this.IndexBEnd, position);
             }
             return result;
         }
@@ -604,42 +604,42 @@ namespace Pricing
         /// </summary>
         public double GetValueM(double position, bool clamp)
         {
-            return Calculation3.Interpolator.InterpolateBounded(this.RangeStart, this.RangeEnd, this.ValueMStart, this.ValueMEnd, position, clamp);
+            return Interpolators.Interpolator.InterpolateBounded(this.RangeStart, this.RangeEnd, this.ValueMStart, this.ValueMEnd, position, clamp);
         }
 
         public double GetValueN(double position, bool clamp)
         {
-            return Calculation3.Interpolator.InterpolateBounded(this.RangeStart, this.RangeEnd, this.ValueNStart, this.ValueNEnd, position, clamp);
+            return Interpolators.Interpolator.InterpolateBounded(this.RangeStart, this.RangeEnd, this.ValueNStart, this.ValueNEnd, position, clamp);
         }
 
         public double GetValueO(double position, bool clamp)
         {
-            return Calculation3.Interpolator.InterpolateBounded(this.RangeStart, this.RangeEnd, this.ValueOStart, this.ValueOEnd, position, clamp);
+            return Interpolators.Interpolator.InterpolateBounded(this.RangeStart, this.RangeEnd, this.ValueOStart, this.ValueOEnd, position, clamp);
         }
 
         public double GetValueP(double position, bool clamp)
         {
-            return Calculation3.Interpolator.InterpolateBounded(this.RangeStart, this.RangeEnd, this.ValuePStart, this.ValuePEnd, position, clamp);
+            return Interpolators.Interpolator.InterpolateBounded(this.RangeStart, this.RangeEnd, this.ValuePStart, this.ValuePEnd, position, clamp);
         }
 
         public double GetValueQ(double position, bool clamp)
         {
-            return Calculation3.Interpolator.InterpolateBounded(this.RangeStart, this.RangeEnd, this.ValueQStart, this.ValueQEnd, position, clamp);
+            return Interpolators.Interpolator.InterpolateBounded(this.RangeStart, this.RangeEnd, this.ValueQStart, this.ValueQEnd, position, clamp);
         }
 
         public double GetValueR(double position, bool clamp)
         {
-            return Calculation3.Interpolator.InterpolateBounded(this.RangeStart, this.RangeEnd, this.ValueRStart, this.ValueREnd, position, clamp);
+            return Interpolators.Interpolator.InterpolateBounded(this.RangeStart, this.RangeEnd, this.ValueRStart, this.ValueREnd, position, clamp);
         }
 
         public double GetValueS(double position, bool clamp)
         {
-            return Calculation3.Interpolator.InterpolateBounded(this.RangeStart, this.RangeEnd, this.ValueSStart, this.ValueSEnd, position, clamp);
+            return Interpolators.Interpolator.InterpolateBounded(this.RangeStart, this.RangeEnd, this.ValueSStart, this.ValueSEnd, position, clamp);
         }
 
         public double GetValueT(double position, bool clamp)
         {
-            return Calculation3.Interpolator.InterpolateBounded(this.RangeStart, this.RangeEnd, this.ValueTStart, this.ValueTEnd, position, clamp);
+            return Interpolators.Interpolator.InterpolateBounded(this.RangeStart, this.RangeEnd, this.ValueTStart, this.ValueTEnd, position, clamp);
         }
 
         public double PoissonRatio { get; set; }

@@ -2,7 +2,7 @@ using Analysis;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using Filtering;
-using Filtering3;
+using FilterableLists;
 using Fixings;
 using Records3;
 using Reporting.Filtering;

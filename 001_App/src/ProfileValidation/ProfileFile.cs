@@ -3,7 +3,7 @@ using System.IO;
 using System.Linq;
 using TextLookup;
 using Resources2;
-using AnchorDesign4;
+using DesignXmlFiles;
 using Records3;
 using Design2;
 using Reporting.Filtering;

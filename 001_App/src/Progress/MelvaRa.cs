@@ -495,7 +495,7 @@ namespace PropertyNotification
 {
     public interface IPropertyChangeSource
     {
-        event EventHandler<Events2.ChangeEventArgs> PropertyChanged;
+        event EventHandler<ChangeEvents.ChangeEventArgs> PropertyChanged;
     }
 }
 

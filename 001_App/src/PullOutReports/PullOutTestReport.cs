@@ -5,7 +5,7 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraReports.UI;
 using MelvaRa.Report.Properties;
-using AnchorDesign11;
+using AnchorDesignMethods;
 using AnchorModels;
 using Design2;
 using DowelAnchorDesign;

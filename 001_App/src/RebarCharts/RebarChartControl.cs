@@ -22,7 +22,7 @@ using DevExpress.XtraCharts.Designer;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using dy;
-using Events2;
+using ChangeEvents;
 using Hosting;
 using Localization3;
 using Presentation;

@@ -205,7 +205,7 @@ namespace RebarDetailViews {
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    private void RefreshDocument(object a, Events2.ChangeEventArgs b) {
+    private void RefreshDocument(object a, ChangeEvents.ChangeEventArgs b) {
       if (GetRebar() == null) {
         return;
       }

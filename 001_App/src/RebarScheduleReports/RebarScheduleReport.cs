@@ -39,7 +39,7 @@ namespace RebarScheduleReports {
 
         private Records3.ProductRecord reportModel;
 
-        private AnchorDesign5.AnchorDesigner layout;
+        private AnchorDesigners.AnchorDesigner layout;
 
         private Reporting.Filtering.FilterCollection theme;
 
@@ -79,7 +79,7 @@ namespace RebarScheduleReports {
             return this.reportModel;
         }
 
-        protected AnchorDesign5.AnchorDesigner Layout() {
+        protected AnchorDesigners.AnchorDesigner Layout() {
             return this.layout;
         }
 
@@ -135,7 +135,7 @@ namespace RebarScheduleReports {
         /// anchorage values need SetRebarParameters instead.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public void SetParameters(TextLookup.ITextProvider textProvider, Records3.ProductRecord model, AnchorDesign5.AnchorDesigner designer, Reporting.Filtering.FilterCollection filters, Sessions.SessionRecord session, Imaging.ImageProvider images) {
+        public void SetParameters(TextLookup.ITextProvider textProvider, Records3.ProductRecord model, AnchorDesigners.AnchorDesigner designer, Reporting.Filtering.FilterCollection filters, Sessions.SessionRecord session, Imaging.ImageProvider images) {
             this.reportModel = model;
             this.dataSource = textProvider;
             this.layout = designer;
@@ -146,7 +146,7 @@ namespace RebarScheduleReports {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public void SetParametersWithCaption(TextLookup.ITextProvider textProvider, Records3.ProductRecord model, AnchorDesign5.AnchorDesigner designer, Reporting.Filtering.FilterCollection filters, Sessions.SessionRecord session, Imaging.ImageProvider images, string reportCaption) {
+        public void SetParametersWithCaption(TextLookup.ITextProvider textProvider, Records3.ProductRecord model, AnchorDesigners.AnchorDesigner designer, Reporting.Filtering.FilterCollection filters, Sessions.SessionRecord session, Imaging.ImageProvider images, string reportCaption) {
             this.reportModel = model;
             this.dataSource = textProvider;
             this.layout = designer;

@@ -1,7 +1,7 @@
 using System;
 using System.Drawing;
 
-using AnchorDesign11;
+using AnchorDesignMethods;
 using AnchorModels;
 using Design2;
 using DevExpress.XtraReports.UI;

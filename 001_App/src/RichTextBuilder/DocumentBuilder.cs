@@ -1,5 +1,5 @@
 using System;
-using TextRuns2;
+using StyledTextRuns;
 using TextStyling;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraRichEdit;

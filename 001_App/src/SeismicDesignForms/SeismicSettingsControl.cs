@@ -124,9 +124,9 @@ namespace SeismicDesignForms {
 			// C2 already enables all category choices.
 			hasSeismicC1 = false;
 			hasSeismicC2 = false;
-			foreach (Filtering.FilterGroup qf in ((Filtering3.FilterableList<Filtering.FilterGroup>)SeismicData).GetItems()) {
+			foreach (Filtering.FilterGroup qf in ((FilterableLists.FilterableList<Filtering.FilterGroup>)SeismicData).GetItems()) {
 				foreach (Fixings.FixingGroup h in qf.GetItems()) {
-					foreach (Analysis.FireProtectedElement e in ((Filtering3.FilterableList<Analysis.FireProtectedElement>)h).GetItems()) {
+					foreach (Analysis.FireProtectedElement e in ((FilterableLists.FilterableList<Analysis.FireProtectedElement>)h).GetItems()) {
 						if (e.SeismicC1.Value) hasSeismicC1 = true;
 						if (e.SeismicC2.Value) hasSeismicC2 = true;
 					}

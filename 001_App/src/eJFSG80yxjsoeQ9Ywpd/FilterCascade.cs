@@ -1,9 +1,9 @@
 namespace eJFSG80yxjsoeQ9Ywpd
 {
-    using Filtering3;
+    using FilterableLists;
     using Filtering;
     using System;
-    using AnchorDesign7;
+    using AnchorDesignBuilders;
     using Reporting.Filtering;
     using Localization3;
     using Resources2;

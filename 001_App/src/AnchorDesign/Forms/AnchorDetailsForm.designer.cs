@@ -7,7 +7,7 @@ using MelvaRa.Properties;
 using AnchorPicker;
 using FileCache;
 using Localization3;
-using Events2;
+using ChangeEvents;
 using Filtering;
 using Fixings;
 using Analysis;

@@ -1,6 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
-using Calculation3;
+using Interpolators;
 using Resources2;
 using Units;
 

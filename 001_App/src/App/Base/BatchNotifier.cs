@@ -6,7 +6,7 @@ using System.Runtime.CompilerServices;
 using System.Runtime.Serialization;
 using System.Threading;
 using ActionFlags;
-using Events2;
+using ChangeEvents;
 
 namespace App.Base
 {

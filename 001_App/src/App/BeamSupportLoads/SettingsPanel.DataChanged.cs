@@ -9,7 +9,7 @@ using BarLayouts;
 using DeliveryModes;
 using DisplayModels;
 using EditorHelpers;
-using Events2;
+using ChangeEvents;
 using KFXuwPqTDFPE3nVpWBB;
 using qXsfM7BLDoXK35rEDeR;
 using Resources2;

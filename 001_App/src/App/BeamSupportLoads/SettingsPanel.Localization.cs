@@ -6,7 +6,7 @@ using RebarImport;
 using RebarDesign2;
 using PropertyNotification;
 using System.Windows.Forms;
-using Events2;
+using ChangeEvents;
 using Hosting;
 using Resources2;
 using Sources;

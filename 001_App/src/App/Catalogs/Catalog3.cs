@@ -1,5 +1,5 @@
 using Masterdata;
-using TableAdapters3;
+using MasterdataItemTableAdapters;
 using App.Lookups;
 using App.Records;
 

@@ -91,8 +91,8 @@ namespace App.Forms2
             this.undoButton = new BarButtonItem();
             this.historyItem = new AccordionControlElement();
             this.flyoutPanel = new FlyoutPanel();
-            this.exportOptions = new DataAdapters2.PrimaryTableAdapter();
-            this.zoomSettings = new TableAdapters6.DataTableAdapter();
+            this.exportOptions = new OrderItemTableAdapters.PrimaryTableAdapter();
+            this.zoomSettings = new OrderProductTableAdapters.DataTableAdapter();
             this.refreshButton = new BarButtonItem();
             this.emptyStateLabel = new LabelControl();
             this.retryButton = new SimpleButton();

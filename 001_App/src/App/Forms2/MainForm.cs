@@ -165,8 +165,8 @@ namespace App.Forms2 {
  private AccordionControlElement historyItem;
  private FlyoutPanel flyoutPanel;
  private global::Models.OrdersDataSet searchOptions;
- private DataAdapters2.PrimaryTableAdapter exportOptions;
- private TableAdapters6.DataTableAdapter zoomSettings;
+ private OrderItemTableAdapters.PrimaryTableAdapter exportOptions;
+ private OrderProductTableAdapters.DataTableAdapter zoomSettings;
  private BarButtonItem refreshButton;
  private PictureBox emptyStateIcon;
  private LabelControl emptyStateLabel;

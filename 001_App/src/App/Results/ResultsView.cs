@@ -3,7 +3,7 @@ using System.Linq;
 using DevExpress.XtraEditors;
 using ErrorRecords;
 using Units;
-using AnchorDesign5;
+using AnchorDesigners;
 using Sources;
 using SparseSampling;
 using xCCkDnBjMbcApaqyEEX;

@@ -6,7 +6,7 @@ using Catalog;
 using CodeKinds;
 using Contracts;
 using MelvaRa.Properties;
-using Events2;
+using ChangeEvents;
 using Filtering;
 using Fixings;
 using Ledger;

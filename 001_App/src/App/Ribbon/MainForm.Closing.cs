@@ -1,6 +1,6 @@
 namespace App.Ribbon
 {
-    using AnchorDesign4;
+    using DesignXmlFiles;
     using App.Localization;
     using App.Settings2;
     using CodeKinds;

@@ -27,7 +27,7 @@ namespace App.Ribbon
     using DevExpress.XtraGrid.Views.Base;
     using seltaNor;
     using ActionFlags;
-    using AnchorDesign4;
+    using DesignXmlFiles;
     using Analysis;
     using Analysis.Model;
     using Analysis.Section;

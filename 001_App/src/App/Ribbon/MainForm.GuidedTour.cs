@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using System.Reflection;
 using DevExpress.Utils;
 using DevExpress.Utils.VisualEffects;
-using AnchorDesign4;
+using DesignXmlFiles;
 using BrowserControls;
 using Contracts;
 using App.Localization;

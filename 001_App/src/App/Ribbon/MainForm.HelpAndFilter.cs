@@ -18,7 +18,7 @@ namespace App.Ribbon
     using App.Sections;
     using ThemePalette;
     using Reporting.Filtering;
-    using AnchorSelection2;
+    using AnchorSelectionEvents;
     using ActionFlags;
     using Seismic;
     using ModelTypes;

@@ -71,7 +71,7 @@ namespace App.Ribbon {
 			detailBinder.Localization = localizer;
 			exportHelper.SetModel(localizer);
 			documentInfo.Model = localizer;
-			documentInfo.ValueChanged += new EventHandler<AnchorSelection2.AnchorSelectionEventArgs>(UpdateMaterialSummary);
+			documentInfo.ValueChanged += new EventHandler<AnchorSelectionEvents.AnchorSelectionEventArgs>(UpdateMaterialSummary);
 			preferences = new ProfileGallery.ProfileGalleryBinder(localizer);
 			localizer.Changed += new Sources.ResourceSource.ChangedHandler(ReloadContent);
 			activeContext = new Hosting.ActiveContext(this);
@@ -122,7 +122,7 @@ namespace App.Ribbon {
 			viewBinder.Catalog = GetItemSource().GetPrimaryBinding();
 			// With exactly one group there is nothing to choose between, so the backstage item and
 			// the second main button are hidden.
-			if (((Filtering3.FilterableList<FilterGroup>)GetItemSource().GetSecondaryBinding()).GetItems().Count() == 1) {
+			if (((FilterableLists.FilterableList<FilterGroup>)GetItemSource().GetSecondaryBinding()).GetItems().Count() == 1) {
 				backstageItem.Visible = false;
 				accessChecker.toolPanel.Buttons[1].Properties.Visible = false;
 			}
@@ -192,7 +192,7 @@ namespace App.Ribbon {
 				projektDaten.SetGeometry((CodeKinds.GalleryItemCode)GetItemSource().GetView().First().Id);
 			}
 
-			calculator = new AnchorDesign5.AnchorDesigner(projektDaten, localizer);
+			calculator = new AnchorDesigners.AnchorDesigner(projektDaten, localizer);
 			layoutHost.Configuration = calculator;
 			layoutHost.loadsPanel.SetSettings(settings);
 			layoutHost.loadsPanel.Designer = calculator;

@@ -83,7 +83,7 @@ namespace App.Ribbon
 
 		private void RaiseStatusMessage(object sender, EventArgs e)
 		{
-			OnAnchorStateChanged(null, new Events2.ChangeEventArgs(Resources2.StringTable.DecodeString(30342), ActionFlags.ChangeKind.Status));
+			OnAnchorStateChanged(null, new ChangeEvents.ChangeEventArgs(Resources2.StringTable.DecodeString(30342), ActionFlags.ChangeKind.Status));
 		}
 
 		private void OnProfileEditValueChanged(object sender, EventArgs e)

@@ -4,7 +4,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using Filtering;
-using Filtering3;
+using FilterableLists;
 using Fixings;
 using System;
 using WbyuoTqa0tKM4YM3Kd4;

@@ -29,7 +29,7 @@ namespace App.Ribbon
             {
                 try
                 {
-                    AnchorDesign4.AnchorReport report = new AnchorDesign4.AnchorReport();
+                    DesignXmlFiles.AnchorReport report = new DesignXmlFiles.AnchorReport();
                     report.SetAnchor(localizer);
                     report.ImportFile(e.GetPath(), GetCurrentModel(), GetItemSource(), documentInfo.LoadAnchor, GetSelectedIds(), preferences.Anchor, ProfileFile.LoadOptions.Merge);
                 }

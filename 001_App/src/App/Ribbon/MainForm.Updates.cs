@@ -12,7 +12,7 @@ namespace App.Ribbon {
 	using DevExpress.XtraBars;
 	using DevExpress.XtraBars.Alerter;
 	using DevExpress.XtraEditors;
-	using AnchorDesign4;
+	using DesignXmlFiles;
 	using ProfileValidation;
 	using SingleInstance;
 

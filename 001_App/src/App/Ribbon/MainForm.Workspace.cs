@@ -13,7 +13,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraTab;
 using PersonEditing;
 using ProfileValidation;
-using RebarDesign3;
+using RebarViewerControls;
 using ThemePalette;
 
 namespace App.Ribbon

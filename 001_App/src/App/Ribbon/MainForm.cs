@@ -22,7 +22,7 @@ namespace App.Ribbon
 		/// </summary>
 		private readonly AnchorBinding.AnchorBinder f3ufNvPaph;
 
-		private AnchorDesign5.AnchorDesigner calculator;
+		private AnchorDesigners.AnchorDesigner calculator;
 
 		private ManufacturerRibbon.RibbonLogoUpdater commandRouter;
 
@@ -78,7 +78,7 @@ namespace App.Ribbon
 
 		private bool hasFootingBars;
 
-		private RebarDesign3.RebarViewerControl htmlViewer;
+		private RebarViewerControls.RebarViewerControl htmlViewer;
 
 		private PersonEditing.PersonDetailsControl personDetails;
 

@@ -347,7 +347,7 @@ namespace App.Ribbon
         private void AppendDesignSummary(ref string summary, ModelTypes.ResultKind.ResultIndex result,
             ModelTypes.ResultKind.ResultIndex governing)
         {
-            AnchorDesign11.AnchorDesignBase design = calculator.TextSource.FindMaxCase(result, true);
+            AnchorDesignMethods.AnchorDesignBase design = calculator.TextSource.FindMaxCase(result, true);
 
             if (design == null)
                 return;

@@ -13,7 +13,7 @@ namespace App.SeismicReports
     using AnchorModels;
     using Seismic;
     using Resources2;
-    using AnchorDesign11;
+    using AnchorDesignMethods;
     using ModelTypes;
     using Units;
     using RebarScheduleReports;

@@ -1,6 +1,6 @@
 using System;
 using App.Drilling.Queries;
-using Calculation3;
+using Interpolators;
 using Schedules;
 using VXv8vCqlsfRJti9ZMQP;
 using WbyuoTqa0tKM4YM3Kd4;

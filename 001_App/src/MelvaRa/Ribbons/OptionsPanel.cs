@@ -23,7 +23,7 @@ namespace MelvaRa.Ribbons
         private string subtitle;
         private DevExpress.Utils.ToolTipController toolTipController;
         private Sources.ResourceSource languageProvider;
-        private AnchorDesign7.AnchorDesignBuilder settingsStore;
+        private AnchorDesignBuilders.AnchorDesignBuilder settingsStore;
         private App.Settings2.AppSettings themeDefinition;
         private string initialMessage;
         private const string ExportToken = "EXPORT_TOKEN_PLACEHOLDER";
@@ -219,12 +219,12 @@ namespace MelvaRa.Ribbons
             HasFeature(LicenseFeature.Standard);
         }
 
-        public AnchorDesign7.AnchorDesignBuilder GetSettingsStore()
+        public AnchorDesignBuilders.AnchorDesignBuilder GetSettingsStore()
         {
             return settingsStore;
         }
 
-        public void SetSettingsStore(AnchorDesign7.AnchorDesignBuilder value)
+        public void SetSettingsStore(AnchorDesignBuilders.AnchorDesignBuilder value)
         {
             settingsStore = value;
         }

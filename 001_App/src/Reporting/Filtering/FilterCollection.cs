@@ -8,7 +8,7 @@ using AnchorFamilyKinds;
 using Design2;
 using Filtering;
 using Filtering2;
-using Filtering3;
+using FilterableLists;
 using FlagSets;
 using Fixings;
 using Schedules;

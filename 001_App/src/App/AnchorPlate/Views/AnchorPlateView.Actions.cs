@@ -207,7 +207,7 @@ namespace App.AnchorPlate.Views
    record.SetVersion(System.Convert.ToInt32(EditorHelpers.EditorUtilities.GetEditValue(modeComboEdit)));
    record.SetKey(DefaultProvider.khthtXTZAD());
    Sessions.SessionRecord session = record;
-   Reports2.SummaryReport report = new Reports2.SummaryReport();
+   SummaryReports.SummaryReport report = new SummaryReports.SummaryReport();
    string reportCaption = DefaultProvider.GetReportTitle();
    // The preview image is passed as a delegate, so the report asks for it while it is bound, not
    // before.

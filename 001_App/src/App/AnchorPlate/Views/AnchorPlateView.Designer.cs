@@ -19,7 +19,7 @@ namespace App.AnchorPlate.Views
             this.WatermarkTab = new DevExpress.XtraTab.XtraTabPage();
             this.parameterTabs = new DevExpress.XtraTab.XtraTabControl();
             this.inputTab = new DevExpress.XtraTab.XtraTabPage();
-            this.dataController = new AnchorDesign3.AnchorDesignControl();
+            this.dataController = new AnchorDesignControls.AnchorDesignControl();
             this.ImageSource = new ModelViewer.ViewportControl();
             this.documentViewer = new DevExpress.XtraPrinting.Preview.DocumentViewer();
             this.reportSource = new AnchorTreeUi.AnchorTreeView();

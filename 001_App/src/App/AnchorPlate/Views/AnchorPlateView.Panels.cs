@@ -142,7 +142,7 @@ namespace App.AnchorPlate.Views
             private App.Settings2.AppSettings settings;
             private Notifications.UndoRedoPanel changeTracker;
 
-            public AnchorDesign5.AnchorDesigner Designer { get; set; }
+            public AnchorDesigners.AnchorDesigner Designer { get; set; }
 
             public LoadsPanel()
             {

@@ -1,9 +1,0 @@
-namespace DataAccess5
-{
-    /// <summary>
-    /// The anchors of the anchor catalogue: one row per anchor.
-    /// </summary>
-    public class QueryTableAdapter : TableAdaptersMain.TypedTableAdapter<TypedDataSets.AnchorDataSet.AnchorTable>
-    {
-    }
-}

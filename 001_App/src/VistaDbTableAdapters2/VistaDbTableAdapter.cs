@@ -1,9 +1,0 @@
-namespace VistaDbTableAdapters2
-{
-    /// <summary>
-    /// The ETA thickness values read by the anchor catalogue.
-    /// </summary>
-    public class VistaDbTableAdapter : TableAdaptersMain.TypedTableAdapter<TypedDataSets.AnchorDataSet.DetailTable>
-    {
-    }
-}
