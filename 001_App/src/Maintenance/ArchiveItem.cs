@@ -12,17 +12,17 @@ namespace Maintenance
 
         private int attempts, errors, percent;
 
-        public void ORKD49yHF(string value) { kind = value; }
-        public void gth(string value) { source = value; }
-        public void f2YSu4UnY(string value) { target = value; }
-        public void gti(string value) { version = value; }
-        public void ubYlkdmD2(string value) { hash = value; }
-        public void LR2J15gEe(long value) { received = value; }
-        public void cdNyTNYLP(int value) { attempts = value; }
-        public void OXWdLEW9e(long value) { size = value; }
-        public void ojSxVWLir(int value) { errors = value; }
-        public void xAjFOep5T(int value) { percent = value; }
-        public void EZFMmWoSB(string value) { state = value; }
-        public void yeJ7ygXfb(string value) { result = value; }
+        public void SetKind(string value) { kind = value; }
+        public void SetSource(string value) { source = value; }
+        public void SetTarget(string value) { target = value; }
+        public void SetVersion(string value) { version = value; }
+        public void SetHash(string value) { hash = value; }
+        public void SetReceived(long value) { received = value; }
+        public void SetAttempts(int value) { attempts = value; }
+        public void SetSize(long value) { size = value; }
+        public void SetErrors(int value) { errors = value; }
+        public void SetPercent(int value) { percent = value; }
+        public void SetState(string value) { state = value; }
+        public void SetResult(string value) { result = value; }
     }
 }

@@ -567,18 +567,18 @@ namespace Maintenance
                     if (current.gsd() == 100)
                     {
                         ArchiveItem item = new ArchiveItem();
-                        item.ORKD49yHF("SHF42mOgrHthcuONQ6D");
-                        item.gth(a.GetOwner() + current.gmY8iUCtY());
-                        item.f2YSu4UnY(b + current.gmY8iUCtY());
-                        item.gti(current.LBWsbJy5g());
-                        item.ubYlkdmD2(current.VLum7sFjs());
-                        item.LR2J15gEe(0L);
-                        item.cdNyTNYLP(0);
-                        item.OXWdLEW9e(current.O7MilR9Wc());
-                        item.ojSxVWLir(0);
-                        item.xAjFOep5T(0);
-                        item.EZFMmWoSB("SHF42mOgrHthcuONQ6D");
-                        item.yeJ7ygXfb("SHF42mOgrHthcuONQ6D");
+                        item.SetKind("SHF42mOgrHthcuONQ6D");
+                        item.SetSource(a.GetOwner() + current.gmY8iUCtY());
+                        item.SetTarget(b + current.gmY8iUCtY());
+                        item.SetVersion(current.LBWsbJy5g());
+                        item.SetHash(current.VLum7sFjs());
+                        item.SetReceived(0L);
+                        item.SetAttempts(0);
+                        item.SetSize(current.O7MilR9Wc());
+                        item.SetErrors(0);
+                        item.SetPercent(0);
+                        item.SetState("SHF42mOgrHthcuONQ6D");
+                        item.SetResult("SHF42mOgrHthcuONQ6D");
                         list.Add(item);
                     }
                 }
