@@ -34,9 +34,9 @@ namespace InstalledComponents
 
         public int GetState() { return state; }
         public int gsd() { return state; }
-        public string gmY8iUCtY() { return path; }
-        public string LBWsbJy5g() { return version; }
-        public string VLum7sFjs() { return hash; }
-        public long O7MilR9Wc() { return size; }
+        public string GetPath() { return path; }
+        public string GetVersion() { return version; }
+        public string GetHash() { return hash; }
+        public long GetSize() { return size; }
     }
 }

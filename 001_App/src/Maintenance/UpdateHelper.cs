@@ -568,13 +568,13 @@ namespace Maintenance
                     {
                         ArchiveItem item = new ArchiveItem();
                         item.SetKind("SHF42mOgrHthcuONQ6D");
-                        item.SetSource(a.GetOwner() + current.gmY8iUCtY());
-                        item.SetTarget(b + current.gmY8iUCtY());
-                        item.SetVersion(current.LBWsbJy5g());
-                        item.SetHash(current.VLum7sFjs());
+                        item.SetSource(a.GetOwner() + current.GetPath());
+                        item.SetTarget(b + current.GetPath());
+                        item.SetVersion(current.GetVersion());
+                        item.SetHash(current.GetHash());
                         item.SetReceived(0L);
                         item.SetAttempts(0);
-                        item.SetSize(current.O7MilR9Wc());
+                        item.SetSize(current.GetSize());
                         item.SetErrors(0);
                         item.SetPercent(0);
                         item.SetState("SHF42mOgrHthcuONQ6D");
