@@ -15,14 +15,14 @@ namespace FileBrowsers
     public class FileBrowser
     {
         /// <summary>The file name ending of the saved list of files.</summary>
-        public static readonly string JGtEwcxAt = "RecentFiles.txt";
+        public static readonly string RecentFilesFileName = "RecentFiles.txt";
 
         /// <summary>The file name ending of the saved list of folders.</summary>
-        public static readonly string JGUu4KAI5 = "RecentFolders.txt";
+        public static readonly string RecentFoldersFileName = "RecentFolders.txt";
 
-        public static readonly string StatusSuffix = JGtEwcxAt;
+        public static readonly string StatusSuffix = RecentFilesFileName;
 
-        public static readonly string DocumentSuffix = JGUu4KAI5;
+        public static readonly string DocumentSuffix = RecentFoldersFileName;
 
         private readonly List<string> paths = new List<string>();
 

@@ -130,8 +130,8 @@ namespace MelvaRa.RecentFiles
         {
             // Both file names start from the same base path, so LoadLists and SaveAll must build
             // them the same way to read what was written.
-            string input = Localization3.AppPaths.SSZkp8yu3() + "<%embed_149%>" + FileBrowser.JGtEwcxAt;
-            string output = Localization3.AppPaths.SSZkp8yu3() + "<%embed_150%>" + FileBrowser.JGUu4KAI5;
+            string input = Localization3.AppPaths.SSZkp8yu3() + "<%embed_149%>" + FileBrowser.RecentFilesFileName;
+            string output = Localization3.AppPaths.SSZkp8yu3() + "<%embed_150%>" + FileBrowser.RecentFoldersFileName;
 
             this.GetFileList().fPVBEpQRn(input, string.Empty);
             // The destination list is given the startup folder as its second argument, the source
@@ -163,8 +163,8 @@ namespace MelvaRa.RecentFiles
 
         public void SaveAll()
         {
-            WriteList(GetFileList(), Localization3.AppPaths.SSZkp8yu3() + "<%embed_152%>" + FileBrowser.JGtEwcxAt);
-            WriteList(GetFolderList(), Localization3.AppPaths.SSZkp8yu3() + "<%embed_153%>" + FileBrowser.JGUu4KAI5);
+            WriteList(GetFileList(), Localization3.AppPaths.SSZkp8yu3() + "<%embed_152%>" + FileBrowser.RecentFilesFileName);
+            WriteList(GetFolderList(), Localization3.AppPaths.SSZkp8yu3() + "<%embed_153%>" + FileBrowser.RecentFoldersFileName);
         }
 
 
