@@ -115,7 +115,7 @@ namespace IniFiles
             WriteString(context, key, text);
         }
 
-        public void y7ddkaovN(string originalText, string translation, string context)
+        public void LogUnknownTranslation(string originalText, string translation, string context)
         {
             AddUnknownTranslation(context, originalText, translation);
         }

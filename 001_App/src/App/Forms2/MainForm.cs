@@ -361,7 +361,7 @@ InitializeLocalization(); } }
  public void SetUnknownTranslation(string originalText, string translation, string context)
  {
     // Store is static, so every MainForm instance writes into the same log.
-    Store.y7ddkaovN(originalText, translation, context);
+    Store.LogUnknownTranslation(originalText, translation, context);
  }
  }
 
