@@ -43,7 +43,7 @@ namespace ErrorFiltering
             return !this.Any(record => record.GetKind() == ErrorSeverity.Fatal);
         }
 
-        public int on9rfwtIE()
+        public int GetCount()
         {
             return Count;
         }

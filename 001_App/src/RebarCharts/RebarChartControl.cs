@@ -457,9 +457,9 @@ namespace RebarCharts
                             // Each solution entry adds one message to the first bar, the second
                             // bar, or both, depending on its ErrorKind. The counters number those
                             // messages per bar.
-                            if (designer.GetSolutions().on9rfwtIE() > 0)
+                            if (designer.GetSolutions().GetCount() > 0)
                             {
-                                for (int index = 0; index < designer.GetSolutions().on9rfwtIE(); index++)
+                                for (int index = 0; index < designer.GetSolutions().GetCount(); index++)
                                 {
                                     switch (designer.GetSolutions()[index].GetTag())
                                     {
