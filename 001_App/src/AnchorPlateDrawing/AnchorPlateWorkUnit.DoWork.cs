@@ -220,7 +220,7 @@ namespace AnchorPlateDrawing
             guide.ColorMethod = colorMethodType.byLayer;
             text = new CameraAlignedText(at, value, 0, Settings.TextHeightDimensioning, 1, default(devDept.Eyeshot.Entities.Text.alignmentType), ViewportLayout);
             text.Color = colorL;
-            label = new LeaderAndImage(tip, Formatting2.LabelTextFactory.yslqytV5M(value, fontB, colorL), Color.Black, new Vector2D(20, -20));
+            label = new LeaderAndImage(tip, Formatting2.LabelTextFactory.CreateLabelImage(value, fontB, colorL), Color.Black, new Vector2D(20, -20));
             label.Alignment = ContentAlignment.TopCenter;
             label.Selectable = true;
         }

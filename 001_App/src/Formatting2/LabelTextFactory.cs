@@ -37,7 +37,7 @@ namespace Formatting2
             }
             return image;
         }
-        public static Bitmap yslqytV5M(string text, Font font, Color color) { return CreateTextImage(text, font, color); }
+        public static Bitmap CreateLabelImage(string text, Font font, Color color) { return CreateTextImage(text, font, color); }
 
         /// <summary>True when the program was started with the given switch.</summary>
         public static bool IsSet(string name)

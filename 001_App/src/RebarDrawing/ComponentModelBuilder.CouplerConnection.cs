@@ -724,7 +724,7 @@ namespace RebarDrawing
             }
             // The label always shows the absolute value; the direction is conveyed by the arrow
             // alone.
-            LabelImage = Formatting2.LabelTextFactory.yslqytV5M(System.Math.Abs(Units.UnitConversions.NormalizeToPoundForce(GetProject().LoadsRebar.ComputeSnapshot().Depth(), GetProject().Unit)).ToString(GetProject().Unit.PrecisionForce) + Resources2.StringTable.DecodeString(1011320) + GetProject().Unit.Force, SubtitleFont, LabelColor);
+            LabelImage = Formatting2.LabelTextFactory.CreateLabelImage(System.Math.Abs(Units.UnitConversions.NormalizeToPoundForce(GetProject().LoadsRebar.ComputeSnapshot().Depth(), GetProject().Unit)).ToString(GetProject().Unit.PrecisionForce) + Resources2.StringTable.DecodeString(1011320) + GetProject().Unit.Force, SubtitleFont, LabelColor);
             // The leader anchor is the arrow's far end in both branches, which places the label
             // below the lower axis end.
             mainLeader = new devDept.Eyeshot.Labels.LeaderAndImage(LowerPoint.X, LowerPoint.Y - LabelOffset - ConeHeight, LowerPoint.Z, LabelImage, Color.Black, new Vector2D(-55, 20));
@@ -758,7 +758,7 @@ namespace RebarDrawing
                 topMesh.Rotate(Utility.DegToRad(-90), Vector3D.AxisY);
                 topMesh.Translate(BottomPoint.X, BottomPoint.Y, BottomPoint.Z - LabelOffset - ConeHeight);
             }
-            LabelImage = Formatting2.LabelTextFactory.yslqytV5M(System.Math.Abs(Units.UnitConversions.NormalizeToPoundForce(GetProject().LoadsRebar.ComputeSnapshot().Length(), GetProject().Unit)).ToString(GetProject().Unit.PrecisionForce) + Resources2.StringTable.DecodeString(1011346) + GetProject().Unit.Force, SubtitleFont, LabelColor);
+            LabelImage = Formatting2.LabelTextFactory.CreateLabelImage(System.Math.Abs(Units.UnitConversions.NormalizeToPoundForce(GetProject().LoadsRebar.ComputeSnapshot().Length(), GetProject().Unit)).ToString(GetProject().Unit.PrecisionForce) + Resources2.StringTable.DecodeString(1011346) + GetProject().Unit.Force, SubtitleFont, LabelColor);
             // The moment label is offset to the right and up, opposite to the shear label, so the
             // two labels do not overlap near the origin.
             noteLeader = new devDept.Eyeshot.Labels.LeaderAndImage(BottomPoint.X, BottomPoint.Y, BottomPoint.Z - LabelOffset - ConeHeight, LabelImage, Color.Black, new Vector2D(55, -20));

@@ -731,7 +731,7 @@ namespace RebarDrawing
 			// Abs keeps the label positive because the direction is already shown by the arrow.
 			double shearForce = Math.Abs(UnitConversions.NormalizeToPoundForce(this.GetProject().LoadsRebar.ComputeSnapshot().Depth(), this.GetProject().Unit));
 
-			this.LabelImage = Formatting2.LabelTextFactory.yslqytV5M(shearForce.ToString(this.GetProject().Unit.PrecisionForce) + Resources2.StringTable.DecodeString(1010024) + this.GetProject().Unit.Force, SubtitleFont, this.LabelColor);
+			this.LabelImage = Formatting2.LabelTextFactory.CreateLabelImage(shearForce.ToString(this.GetProject().Unit.PrecisionForce) + Resources2.StringTable.DecodeString(1010024) + this.GetProject().Unit.Force, SubtitleFont, this.LabelColor);
 			// The leader is anchored at the far end of the arrow, so it stays clear of the member
 			// for either direction.
 			this.mainLeader = new LeaderAndImage(this.LowerPoint.X, this.LowerPoint.Y - this.LabelOffset - this.ConeHeight, this.LowerPoint.Z, this.LabelImage, Color.Black, new Vector2D(-55, 20));
@@ -765,7 +765,7 @@ namespace RebarDrawing
 
 			double axialForce = Math.Abs(UnitConversions.NormalizeToPoundForce(this.GetProject().LoadsRebar.ComputeSnapshot().Length(), this.GetProject().Unit));
 
-			this.LabelImage = Formatting2.LabelTextFactory.yslqytV5M(axialForce.ToString(this.GetProject().Unit.PrecisionForce) + Resources2.StringTable.DecodeString(1010050) + this.GetProject().Unit.Force, SubtitleFont, this.LabelColor);
+			this.LabelImage = Formatting2.LabelTextFactory.CreateLabelImage(axialForce.ToString(this.GetProject().Unit.PrecisionForce) + Resources2.StringTable.DecodeString(1010050) + this.GetProject().Unit.Force, SubtitleFont, this.LabelColor);
 			// The label offset and alignment mirror the first leader, so the two force labels do
 			// not overlap.
 			this.noteLeader = new LeaderAndImage(this.BottomPoint.X, this.BottomPoint.Y, this.BottomPoint.Z - this.LabelOffset - this.ConeHeight, this.LabelImage, Color.Black, new Vector2D(55, -20));

@@ -685,7 +685,7 @@ namespace RebarDrawing
 
             // The label shows the absolute value, converted to the force unit, followed by the
             // unit name. The direction of the arrow carries the sign.
-            LabelImage = Formatting2.LabelTextFactory.yslqytV5M(Math.Abs(Units.UnitConversions.NormalizeToPoundForce(GetProject().LoadsRebar.ComputeSnapshot().Length(), GetProject().Unit)).ToString(GetProject().Unit.PrecisionForce) + Resources2.StringTable.DecodeString(1010996) + GetProject().Unit.Force, SubtitleFont, LabelColor);
+            LabelImage = Formatting2.LabelTextFactory.CreateLabelImage(Math.Abs(Units.UnitConversions.NormalizeToPoundForce(GetProject().LoadsRebar.ComputeSnapshot().Length(), GetProject().Unit)).ToString(GetProject().Unit.PrecisionForce) + Resources2.StringTable.DecodeString(1010996) + GetProject().Unit.Force, SubtitleFont, LabelColor);
             // The label is anchored at the arrow's far end, with its image offset toward the lower
             // left. The other label uses the opposite offset so the two do not overlap.
             noteLeader = new devDept.Eyeshot.Labels.LeaderAndImage(LowerPoint.X, LowerPoint.Y - LabelOffset - ConeHeight, LowerPoint.Z, LabelImage, Color.Black, new devDept.Geometry.Vector2D(-55, 20));
@@ -721,7 +721,7 @@ namespace RebarDrawing
                 frontMesh.Translate(TopPoint.X, TopPoint.Y, TopPoint.Z);
             }
 
-            LabelImage = Formatting2.LabelTextFactory.yslqytV5M(Math.Abs(Units.UnitConversions.NormalizeToPoundForce(GetProject().LoadsRebar.ComputeSnapshot().Depth(), GetProject().Unit)).ToString(GetProject().Unit.PrecisionForce) + Resources2.StringTable.DecodeString(1011022) + GetProject().Unit.Force, SubtitleFont, LabelColor);
+            LabelImage = Formatting2.LabelTextFactory.CreateLabelImage(Math.Abs(Units.UnitConversions.NormalizeToPoundForce(GetProject().LoadsRebar.ComputeSnapshot().Depth(), GetProject().Unit)).ToString(GetProject().Unit.PrecisionForce) + Resources2.StringTable.DecodeString(1011022) + GetProject().Unit.Force, SubtitleFont, LabelColor);
             // The anchor is the arrow's far end above TopPoint, with the image offset toward the
             // lower right and aligned at the top centre.
             mainLeader = new devDept.Eyeshot.Labels.LeaderAndImage(TopPoint.X, TopPoint.Y, TopPoint.Z + LabelOffset + ConeHeight, LabelImage, Color.Black, new devDept.Geometry.Vector2D(55, -20));

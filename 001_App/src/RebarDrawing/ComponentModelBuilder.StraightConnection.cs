@@ -1061,7 +1061,7 @@ namespace RebarDrawing {
 
             // The force is converted to the project unit, and its absolute value is formatted at
             // the force precision.
-            LabelImage = Formatting2.LabelTextFactory.yslqytV5M(Math.Abs(UnitConversions.NormalizeToPoundForce(GetProject().LoadsRebar.ComputeSnapshot().Depth(), GetProject().Unit)).ToString(GetProject().Unit.PrecisionForce)
+            LabelImage = Formatting2.LabelTextFactory.CreateLabelImage(Math.Abs(UnitConversions.NormalizeToPoundForce(GetProject().LoadsRebar.ComputeSnapshot().Depth(), GetProject().Unit)).ToString(GetProject().Unit.PrecisionForce)
                      + Resources2.StringTable.DecodeString( 1009700 ) + GetProject().Unit.Force, SubtitleFont, LabelColor);
 
 
@@ -1097,7 +1097,7 @@ namespace RebarDrawing {
                 topMesh.Translate(BottomPoint.X, BottomPoint.Y, BottomPoint.Z - LabelOffset - ConeHeight);
             }
 
-            LabelImage = Formatting2.LabelTextFactory.yslqytV5M(Math.Abs(UnitConversions.NormalizeToPoundForce(GetProject().LoadsRebar.ComputeSnapshot().Length(), GetProject().Unit)).ToString(GetProject().Unit.PrecisionForce)
+            LabelImage = Formatting2.LabelTextFactory.CreateLabelImage(Math.Abs(UnitConversions.NormalizeToPoundForce(GetProject().LoadsRebar.ComputeSnapshot().Length(), GetProject().Unit)).ToString(GetProject().Unit.PrecisionForce)
                 + Resources2.StringTable.DecodeString( 1009726 ) + GetProject().Unit.Force, SubtitleFont, LabelColor);
 
             noteLeader = new LeaderAndImage(BottomPoint.X, BottomPoint.Y, BottomPoint.Z - LabelOffset - ConeHeight, LabelImage, Color.Black, new Vector2D(55, -20));
