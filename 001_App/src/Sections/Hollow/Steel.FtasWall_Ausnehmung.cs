@@ -42,11 +42,16 @@ namespace Sections.Hollow
 			return Density() / 2;
 		}
 
+		// A zero Height() falls back to 0.2 so the two mirrored halves do not touch; the contour
+		// and the axes both use it.
+		private double SpacedHeight()
+		{
+			return Units.UnitConversions.IsNearZero(Height()) ? 0.200 : Height();
+		}
+
 		public override void CalcContour(out Vector2[] firstLineBreakList, out Vector2[] secondLineBreakList)
 		{
-			// A zero Height() falls back to 0.2 so the two mirrored halves do not touch.
-			// CalcProfilachsen applies the same fallback.
-			double height = Units.UnitConversions.IsNearZero(Height()) ? 0.200 : Height();
+			double height = SpacedHeight();
 
 			double profileBreadth = Density() / 2; //Querschnittsabmessung Längsprofil
 			// The recess depth follows the same 17% rule as the channel. With Length 0.1 and
@@ -90,7 +95,7 @@ namespace Sections.Hollow
 		{
 			// Points 0 to 3 are the right axis and points 4 to 7 are its mirror on the left. Each
 			// set lies Density()/2 inside the walls.
-			double height = Units.UnitConversions.IsNearZero(Height()) ? 0.200 : Height();
+			double height = SpacedHeight();
 			profilachsenCoordinates = new Vector2[8];
 			profilachsenCoordinates[0] = new Vector2(height / 2 + Length(), -Thickness() / 2 + Density() / 2);
 			profilachsenCoordinates[1] = new Vector2(height / 2 + Density() / 2, -Thickness() / 2 + Density() / 2);

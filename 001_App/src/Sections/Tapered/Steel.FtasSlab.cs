@@ -54,6 +54,15 @@ namespace Sections.Tapered
 			return Density() / 2;
 		}
 
+		// A zero width falls back to 0.2. This keeps the two outlines apart instead of letting
+		// them meet on x = 0; the contour and the axes both use it.
+		private double SpacedWidth()
+		{
+			if (Units.UnitConversions.IsNearZero(Width())) // ist Width = 0
+				return 0.2;
+			return Width();
+		}
+
 		/// <summary>
 		/// Both outlines hang down from y = Height(). Each one steps outward by Density() and then
 		/// by Length(). With Width 0.3, Density 0.01 and Length 0.05, the left outline reaches x =
@@ -62,14 +71,7 @@ namespace Sections.Tapered
 		public override void CalcContour(
 			out Vector2[] firstLineBreakList, out Vector2[] secondLineBreakList)
 		{
-			double height;
-
-			// A zero width falls back to 0.2. This keeps the two outlines apart instead of letting
-			// them meet on x = 0.
-			if (Units.UnitConversions.IsNearZero(Width())) // ist Width = 0
-				height = 0.2;
-			else
-				height = Width();
+			double height = SpacedWidth();
 
 			// Left outline. Points 1 to 3 are the corners that get offsets further down, so the
 			// order of the points matters.
@@ -116,7 +118,7 @@ namespace Sections.Tapered
 			out Vector2[] profilachsenCoordinates,
 			out int[] line, out int[] direction, out double wallHalfWidth)
 		{
-			double width = Units.UnitConversions.IsNearZero(Width()) ? 0.2 : Width();
+			double width = SpacedWidth();
 			profilachsenCoordinates = new Vector2[6];
 			profilachsenCoordinates[0] = new Vector2(-width / 2 - Density() / 2, -Thickness() + Height() + Density() / 2);
 			profilachsenCoordinates[1] = new Vector2(-width / 2 - Density() / 2, Height() - Density() / 2);
