@@ -1213,13 +1213,11 @@ namespace DowelDesign
             }
             else
             {
-                // These nearest distances are reset for each dowel before its neighbours are
-                // searched.
-                lowerDistance = 999999.0;
-                upperDistance = 999999.0;
                 for (i = 1; i <= count; i++)
                 {
                     assigned = false;
+                    // These nearest distances are reset for each dowel before its neighbours are
+                    // searched.
                     lowerDistance = 999999.0;
                     upperDistance = 999999.0;
                     if (onRow[i - 1])
