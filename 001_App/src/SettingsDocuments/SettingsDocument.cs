@@ -49,11 +49,6 @@ namespace SettingsDocuments
             return CreateTextElement(name, Convert.ToString(value));
         }
 
-        public XmlElement CreateIntElement(String name, int value)
-        {
-            return CreateTextElement(name, Convert.ToString(value));
-        }
-
         public XmlElement CreateTextElement(String name, String value)
         {
             XmlElement node = CreateElement(name);
@@ -101,13 +96,11 @@ namespace SettingsDocuments
             XmlNode parent = GetSection(parentName);
             // An existing child with the same name is updated in place; otherwise a new one is
             // appended.
-            for (int i = 0; i < parent.ChildNodes.Count; ++i)
+            XmlElement existing = parent[name];
+            if (existing != null)
             {
-                if (parent.ChildNodes[i].Name == name)
-                {
-                    parent.ChildNodes[i].InnerText = value;
-                    return;
-                }
+                existing.InnerText = value;
+                return;
             }
             parent.AppendChild(CreateTextElement(name, value));
         }
