@@ -28,5 +28,22 @@ namespace Tests
                 VXv8vCqlsfRJti9ZMQP.DrillingMethod.Hammer, WbyuoTqa0tKM4YM3Kd4.ApplicationRange.Dry, 20);
             Assert.Equal(20.0, minDepth);
         }
+
+        // Two anchors on a plate turned by 90 degrees, the top hole slotted: the slotted hole is the upper anchor.
+        [Fact]
+        public void TopSlottedHoleOfTwoTurnedAnchorsIsTheUpperAnchor()
+        {
+            var model = new Records3.ProductRecord();
+            model.AnchorplateShape = PlateShape.AnchorplateShape.Rectangular;
+            model.AnchorplateHolePattern = HolePatternEnum.HolePatternKind.HolePattern2;
+            model.Rotation = global::RotationAngle.RotationAngle.deg90;
+            model.Spacings = SparseSampling.SparseSample.CreateSlots0And1And5And6(100, 0, 80, 0);
+            model.SlottedHoleType = uxmXGAqnwGj1YNahIkC.SlottedHoleKind.TopAnchor;
+            model.SlottedHoleFactor = 3;
+            Assert.Equal(2, model.AnchorCount);
+            int slotted = model.SlottedHoleSize[0].Y == 3 ? 0 : 1;
+            Assert.Equal(3, model.SlottedHoleSize[slotted].Y);
+            Assert.True(model.AnchorPositions[slotted].GetY() > model.AnchorPositions[1 - slotted].GetY());
+        }
     }
 }

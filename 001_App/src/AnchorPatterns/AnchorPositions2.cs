@@ -108,9 +108,9 @@ namespace AnchorPatterns
                         anchorpositions[0] = new Vector2(xPos, yPos); anchorpositions[1] = new Vector2(xPos + theAnchorplateInput.Spacings.FirstValue(), yPos);
                     }
                     else
-                    { anchorpositions[1] = new Vector2(xPos, yPos + theAnchorplateInput.Spacings.SixthValue()); anchorpositions[0] = new Vector2(xPos, yPos); }
-                    // In the vertical branch, index 0 is the lower anchor at yPos and index 1 the
-                    // upper one at yPos + SpacingY1.
+                    { anchorpositions[0] = new Vector2(xPos, yPos + theAnchorplateInput.Spacings.SixthValue()); anchorpositions[1] = new Vector2(xPos, yPos); }
+                    // In the vertical branch, index 0 is the upper anchor at yPos + SpacingY1 and
+                    // index 1 the lower one at yPos, as the slotted-hole code expects.
                     break;
 
                 // Three anchors are allowed only on rectangle and square figures. Any other figure
@@ -454,9 +454,7 @@ namespace AnchorPatterns
                     {
                         if (theAnchorplateInput.SlottedHoleType == SlottedHoleKind.TopAnchor)
                         {
-                            // In the vertical two-anchor layout index 0 is at yPos, yet it
-                            // receives the TopAnchor factor here. The mapping follows this index
-                            // choice, not the geometric height.
+                            // In the vertical two-anchor layout index 0 is the upper anchor.
                             slottedDrawingHole[0].Y = theAnchorplateInput.SlottedHoleFactor;
                         }
                         if (theAnchorplateInput.SlottedHoleType == SlottedHoleKind.BottomAnchor)
