@@ -197,5 +197,23 @@ namespace Tests
                 Assert.True(form.Visible);
             }
         }
+
+        // The anchor picker's filter panel: unchecking every curing-time box still sets the curing filter,
+        // which then passes only the families without a curing time.
+        [Fact]
+        public void FilterPanelTakesACuringTimeSelectionWithNothingChecked()
+        {
+            var panel = new AnchorMaterialSelection.FilterPanel();
+            using (Host(panel))
+            {
+                panel.ContentProvider = new Reporting.Filtering.FilterCollection();
+                foreach (var item in panel.checkedComboC.Properties.Items)
+                    item.CheckState = CheckState.Unchecked;
+                panel.GetType().GetMethod("OnCurringTimeChanged", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(panel, new object[] { panel.checkedComboC, System.EventArgs.Empty });
+                var filter = Field<FilteredSelections.FilteredSelection>(panel, "curingTimeFilter");
+                Assert.True(filter.CmpFunction(new Fixings.FixingGroup(1, "", 0)));
+                Assert.False(filter.CmpFunction(new Fixings.FixingGroup(2, "", 1) { CurringTime = F9hJt7fLfU4d0iUDBMe.CuringKind.LongTime }));
+            }
+        }
     }
 }

@@ -41,9 +41,10 @@ namespace AnchorMaterialSelection {
                     });
                 }
             } else {
-                // Only the first checked kind is captured. The lambda closes over this local, so
-                // the predicate stays fixed until the next change event builds a new one.
-                CuringKind curringTime = allowedTypes.First();
+                // Only the first checked kind is captured, or null when none is checked. The lambda
+                // closes over this local, so the predicate stays fixed until the next change event
+                // builds a new one.
+                CuringKind? curringTime = allowedTypes.Cast<CuringKind?>().FirstOrDefault();
 
                 if (this.curingTimeFilter == null) {
                     this.curingTimeFilter = new FilteredSelection((IAnchorCatalogItem anchor) => {
