@@ -215,5 +215,25 @@ namespace Tests
                 Assert.False(filter.CmpFunction(new Fixings.FixingGroup(2, "", 1) { CurringTime = F9hJt7fLfU4d0iUDBMe.CuringKind.LongTime }));
             }
         }
+
+        // The anchor picker's filter panel: with two materials checked, an anchor of either material passes.
+        [Fact]
+        public void FilterPanelKeepsAnchorsOfEveryCheckedMaterial()
+        {
+            var panel = new AnchorMaterialSelection.FilterPanel();
+            using (Host(panel))
+            {
+                panel.ContentProvider = new Reporting.Filtering.FilterCollection();
+                var tree = Field<DevExpress.XtraTreeList.TreeList>(panel, "anchorTree");
+                tree.AppendNode(new object[] { "" }, -1, CheckState.Checked);
+                tree.AppendNode(new object[] { "" }, 0, CheckState.Checked).Tag = (FlagSets.FlagSet.FlagValue)1L;
+                tree.AppendNode(new object[] { "" }, 0, CheckState.Checked).Tag = (FlagSets.FlagSet.FlagValue)2L;
+                panel.GetType().GetMethod("ApplyFlagsFilter", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(panel, new object[] { null, null });
+                var filter = Field<FilteredSelections.FilteredSelection>(panel, "flagsFilter");
+                Assert.True(filter.CmpFunction(new Analysis.FireProtectedElement(1, "", 0) { SteelQuality = (FlagSets.FlagSet.FlagValue)1L }));
+                Assert.True(filter.CmpFunction(new Analysis.FireProtectedElement(2, "", 1) { SteelQuality = (FlagSets.FlagSet.FlagValue)2L }));
+                Assert.False(filter.CmpFunction(new Analysis.FireProtectedElement(3, "", 2) { SteelQuality = (FlagSets.FlagSet.FlagValue)4L }));
+            }
+        }
     }
 }

@@ -215,15 +215,14 @@ namespace AnchorMaterialSelection
                 res |= (FlagSet.FlagValue)node.Tag;
             }
             if (this.flagsFilter == null) {
-                // The catalogue entry passes when OR-ing the selected flags into its SteelQuality
-                // leaves it unchanged, so every selected bit must already be set on the entry.
-                // With no leaf checked, res is zero and every entry passes. With bits 1 and 4
-                // selected, an entry with 1|4|8 passes and an entry with 1|8 fails.
-                this.flagsFilter = new FilteredSelection(o => o.SteelQuality == (res | o.SteelQuality), false);
+                // The catalogue entry passes when it carries no material or when its material is
+                // among the selected flags. With bits 1 and 4 selected, an entry with 4 passes and
+                // an entry with 8 fails.
+                this.flagsFilter = new FilteredSelection(o => o.SteelQuality == 0 || (res & o.SteelQuality) > 0, false);
                 this.ContentProvider.AddFilter(this.flagsFilter);
             }
             else {
-                this.ContentProvider.UpdateFilter(this.flagsFilter, o => o.SteelQuality == (res | o.SteelQuality));
+                this.ContentProvider.UpdateFilter(this.flagsFilter, o => o.SteelQuality == 0 || (res & o.SteelQuality) > 0);
             }
             this.RaiseValueChanged(sender);
         }
