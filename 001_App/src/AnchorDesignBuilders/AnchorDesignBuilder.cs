@@ -436,10 +436,10 @@ namespace AnchorDesignBuilders
                             activeFamily.Add2(anchor);
 
                             // A family without its own image takes the picture of its first loaded
-                            // anchor.
+                            // anchor that has one.
                             if (activeFamily.GetPreviewImage() == null)
                             {
-                                activeFamily.SetPreviewImage(images[anchorRow.ImageId]);
+                                activeFamily.SetPreviewImage(anchor.GetPrimaryImage());
                             }
 
                             index++;
