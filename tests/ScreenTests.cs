@@ -88,6 +88,26 @@ namespace Tests
             }
         }
 
+        // The new part's first-side length editor is filled from that side's gain, so an edit goes
+        // back to the gain and leaves the steel yield strength (the limit) as it was. Typed digits
+        // go through ParseDouble's hidden separators, so the cleared field (read as zero) is used.
+        [Fact]
+        public void SettingsPanelStoresTheNewPartLengthAsItsGain()
+        {
+            var panel = new App.BeamSupportLoads.SettingsPanel();
+            using (Host(panel))
+            {
+                var model = new Records3.ProductRecord();
+                panel.SetViewModel(model);
+                var unit = model.BauteilNeu.GetPrimaryUnit();
+                unit.SetGain(300);
+                unit.SetLimit(500);
+                Field<DevExpress.XtraEditors.SpinEdit>(panel, "NumericInput23").EditValue = null;
+                Assert.Equal(0, unit.GetGain());
+                Assert.Equal(500, unit.GetLimit());
+            }
+        }
+
         // The ribbon main window creates the options panel and hands it the program's settings.
         [Fact]
         public void OptionsPanelStoresTheHardwareAccelerationChoice()

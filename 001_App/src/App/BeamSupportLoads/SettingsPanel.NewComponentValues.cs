@@ -184,8 +184,8 @@ namespace App.BeamSupportLoads {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         void ShowLimitValue(object a, System.EventArgs b) {
             double c = EditorHelpers.EditorUtilities.GetEditValueAsDouble(a);
-            // The limit is stored in metric. The report shows the value in the current unit.
-            this.GetViewModel().BauteilNeu.GetPrimaryUnit().SetLimit(Units.UnitConversions.ToMetric(c, this.GetViewModel().Unit));
+            // The length is stored in metric. The report shows the value in the current unit.
+            this.GetViewModel().BauteilNeu.GetPrimaryUnit().SetGain(Units.UnitConversions.ToMetric(c, this.GetViewModel().Unit));
             this.RecordSnapshot(this.InsetGroup.Text + Resources2.StringTable.DecodeString(907570) + this.BorderEnabledCheck.Text, string.Format(this.NumericInput23.Properties.DisplayFormat.FormatString, c), false);
         }
         
