@@ -1,3 +1,5 @@
+using System;
+using System.Reflection;
 using Xunit;
 
 namespace Tests
@@ -44,6 +46,44 @@ namespace Tests
             int slotted = model.SlottedHoleSize[0].Y == 3 ? 0 : 1;
             Assert.Equal(3, model.SlottedHoleSize[slotted].Y);
             Assert.True(model.AnchorPositions[slotted].GetY() > model.AnchorPositions[1 - slotted].GetY());
+        }
+
+        // Four anchors at the corners of a 100 mm square share a shear of 10 (2.5 each) and all carry tension,
+        // so the steel shear check takes the bending branch; the bending resistance is capped at the shear
+        // resistance of 20. Two of the four anchors are taken to carry the shear, so the utilisation is
+        // 2.5 / (2 x 20 / 4) = 0.25.
+        [Fact]
+        public void LeverArmSteelShearKeepsTheGoverningAnchorForTheTwoAnchorRule()
+        {
+            var inputs = new SimulationModels.SimulationInputs { CountA = 4, RealValue70 = 90, bkZn9IVxc = 10, RealValue54 = 100, RealValue24 = 1, uJshJqGbFI = 20, RealValue25 = 1, RealValue26 = 1 };
+            var solver = new SolverData.SolverState { FlagOne = true, RealValue29 = 1, RealValue12 = 1000, RealValue10 = 10 };
+            var buffers = new TraceData.WorkspaceBuffers { FlagE = true, RealValue03 = 50, RealValue04 = 50 };
+            double[] x = { 0, 100, 0, 100 }, y = { 0, 0, 100, 100 };
+            for (int i = 0; i < 4; i++)
+            {
+                solver.Vector02[i] = x[i];
+                solver.Vector03[i] = y[i];
+                inputs.Vector04[i] = 1;
+            }
+            var calculation = new AnchorGroupLoads.AnchorCalculation2();
+            Type stateType = typeof(AnchorGroupLoads.AnchorCalculation2).GetNestedType("AnchorState", BindingFlags.NonPublic);
+            object state = Activator.CreateInstance(stateType);
+            foreach (FieldInfo field in stateType.GetFields())
+            {
+                if (field.FieldType == typeof(double[])) field.SetValue(state, new double[9]);
+                if (field.FieldType == typeof(int[])) field.SetValue(state, new int[9]);
+                if (field.FieldType == typeof(bool[])) field.SetValue(state, new bool[9]);
+                if (field.FieldType == typeof(double[][])) field.SetValue(state, new[] { new double[9], new double[9], new double[9], new double[9] });
+            }
+            stateType.GetField("BaseInput").SetValue(state, inputs);
+            stateType.GetField("SecondaryInput").SetValue(state, solver);
+            stateType.GetField("ExtendedInput").SetValue(state, buffers);
+            stateType.GetField("Parent").SetValue(state, calculation);
+            stateType.GetField("XSchwerpunktAnkerplatte").SetValue(state, 50.0);
+            stateType.GetField("YSchwerpunktAnkerplatte").SetValue(state, 50.0);
+            typeof(AnchorGroupLoads.AnchorCalculation2).GetMethod("CalculateAnchorLoads2", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new[] { state });
+            Assert.Equal(20, solver.RealValue11, 9);
+            Assert.Equal(0.25, solver.Vector05[7], 9);
         }
     }
 }

@@ -222,6 +222,7 @@ namespace AnchorGroupLoads
                 else
                 {
                     state.SecondaryInput.RealValue11 = 0;
+                    state.SecondaryInput.Vector05[7] = 0;
                     if (state.SecondaryInput.FlagThree)
                     {
                         for (int i = 1; i <= state.BaseInput.CountA; i++)
