@@ -85,5 +85,19 @@ namespace Tests
             Assert.Equal(20, solver.RealValue11, 9);
             Assert.Equal(0.25, solver.Vector05[7], 9);
         }
+
+        // An anchor without an exposure curve whose cracked indexes run from 1 to 2 over 100 to 200 mm: at a
+        // 150 mm member the values are not blended, so the moment is the one at 100 mm, as on the ETAG path.
+        [Fact]
+        public void EurocodeDesignReadsStepwiseExposureValuesWhenTheIndexesDiffer()
+        {
+            var anchor = new Analysis.FireProtectedElement(1, "", 0);
+            anchor.AddRecord("", 80, 80, "", 0, true, false);
+            anchor.SetSectionData(new Reporting.Models.ReportRecord());
+            anchor.SetPrimaryExposure(new Pricing.OptionPricer { RangeStart = 100, RangeEnd = 200, IndexAStart = 1, IndexAEnd = 2, ValueEStart = 10, ValueEEnd = 20, Candidates = new Selection.CandidateList() });
+            var designer = new AnchorDesigners.AnchorDesigner(new Records3.ProductRecord { DesignMethod = Design2.DesignMethod2.Eurocode, ConcreteState = LoadModel.ConcreteStateKind.Cracked, ConcreteThickness = 150 }, ScreenTests.Localizer());
+            typeof(AnchorDesigners.AnchorDesigner).GetMethod("PrepareBasicDesign", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(designer, new object[] { anchor, 1L });
+            Assert.Equal(10, designer.Output.ModalMoment, 9);
+        }
     }
 }

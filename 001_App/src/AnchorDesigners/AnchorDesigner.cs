@@ -617,24 +617,26 @@ namespace AnchorDesigners
             }
             else
             {
+                int minimumIndex;
+                int maximumIndex;
                 if (DesignInput.ConcreteState != ConcreteStateKind.Cracked)
                 {
-                    anchor.GetPrimaryExposure().GetMinimumIndexNonCracked();
+                    minimumIndex = anchor.GetPrimaryExposure().GetMinimumIndexNonCracked();
                 }
                 else
                 {
-                    anchor.GetPrimaryExposure().GetMinimumIndexCracked();
+                    minimumIndex = anchor.GetPrimaryExposure().GetMinimumIndexCracked();
                 }
                 if (DesignInput.ConcreteState != ConcreteStateKind.Cracked)
                 {
-                    anchor.GetPrimaryExposure().GetMaximumIndexNonCracked();
+                    maximumIndex = anchor.GetPrimaryExposure().GetMaximumIndexNonCracked();
                 }
                 else
                 {
-                    anchor.GetPrimaryExposure().GetMaximumIndexCracked();
+                    maximumIndex = anchor.GetPrimaryExposure().GetMaximumIndexCracked();
                 }
                 Output.ModalCount = DesignInput.ConcreteState == ConcreteStateKind.Cracked ? anchor.GetPrimaryExposure().GetIndexA(DesignInput.ConcreteThickness) : anchor.GetPrimaryExposure().GetIndexB(DesignInput.ConcreteThickness);
-                bool sameIndex = true;
+                bool sameIndex = minimumIndex == maximumIndex;
                 Output.ModalMoment = DesignInput.ConcreteState == ConcreteStateKind.Cracked ? anchor.GetPrimaryExposure().GetValueE(DesignInput.ConcreteThickness, sameIndex) : anchor.GetPrimaryExposure().GetValueF(DesignInput.ConcreteThickness, sameIndex);
                 LoadCase.Temperature = DesignInput.ConcreteState == ConcreteStateKind.Cracked ? anchor.GetPrimaryExposure().GetValueG(DesignInput.ConcreteThickness, sameIndex) : anchor.GetPrimaryExposure().GetValueH(DesignInput.ConcreteThickness, sameIndex);
                 LoadCase.Curvature = DesignInput.ConcreteState == ConcreteStateKind.Cracked ? anchor.GetPrimaryExposure().GetValueM(DesignInput.ConcreteThickness, sameIndex) : anchor.GetPrimaryExposure().GetValueN(DesignInput.ConcreteThickness, sameIndex);
@@ -1216,7 +1218,7 @@ namespace AnchorDesigners
 
         /// <summary>
         /// Fills the alternate-path containers. The order and seismic overrides are the same as in
-        /// PrepareBasicDesign, except that the exposure values here depend on whether the minimum
+        /// PrepareBasicDesign, and so is the exposure lookup, which depends on whether the minimum
         /// and maximum indexes match.
         /// </summary>
         private void PrepareAlternateDesign(FireProtectedElement anchor, long designId)
