@@ -99,5 +99,12 @@ namespace Tests
             typeof(AnchorDesigners.AnchorDesigner).GetMethod("PrepareBasicDesign", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(designer, new object[] { anchor, 1L });
             Assert.Equal(10, designer.Output.ModalMoment, 9);
         }
+
+        // A report builder with no load case has no governing case, so it lists no anchor rows.
+        [Fact]
+        public void SummariesAreEmptyWithoutAGoverningCase()
+        {
+            Assert.Empty(new ReportBuilders.ReportBuilder(null).GetSummaries());
+        }
     }
 }

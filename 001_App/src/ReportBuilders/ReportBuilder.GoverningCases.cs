@@ -196,7 +196,12 @@ namespace ReportBuilders
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     static IEnumerable<BoundingBox> CreateSummaries(AnchorDesignMethods.AnchorDesignBase data)
     {
-      // The rows are built by CellEnumerator, one per group of the design.
+      // The rows are built by CellEnumerator, one per group of the design; without a design
+      // there are no rows.
+      if (data == null)
+      {
+        return new BoundingBox[0];
+      }
       CellEnumerator enumerator = new CellEnumerator(-2);
       enumerator.source = data;
       return enumerator;
@@ -205,8 +210,7 @@ namespace ReportBuilders
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public IEnumerable<BoundingBox> GetSummaries()
     {
-      // GetGoverningCase can return null, and CreateSummaries dereferences data as soon as the
-      // second row is built.
+      // GetGoverningCase can return null, and CreateSummaries then yields no rows.
       return CreateSummaries(GetGoverningCase());
     }
 
