@@ -1,5 +1,8 @@
 using System;
+using System.IO;
 using System.Reflection;
+using System.Runtime.Serialization;
+using System.Runtime.Serialization.Formatters.Binary;
 using Xunit;
 
 namespace Tests
@@ -105,6 +108,42 @@ namespace Tests
         public void SummariesAreEmptyWithoutAGoverningCase()
         {
             Assert.Empty(new ReportBuilders.ReportBuilder(null).GetSummaries());
+        }
+
+        // A project written by the binary formatter, with a picture and a section, is read back
+        // through the binder the profile file loads with; a file holding another type is refused.
+        // The anchor, size and material parts are not marked serializable here, so they are left
+        // empty and the writer skips their types.
+        [Fact]
+        public void ProfileBinderReadsASavedProjectAndRefusesOtherTypes()
+        {
+            var record = new Records3.ProductRecord { DesignMethod = Design2.DesignMethod2.CSA, Picture = new System.Drawing.Bitmap(2, 2), Profil = new RectangleGeometry.RectangleSection("R", 100, 10, 0, 0, null) };
+            var skipped = new[] { typeof(NamedModels.NamedItem), typeof(Charting.ChartSeries), typeof(Collections.RecordList) };
+            var skip = new SurrogateSelector();
+            foreach (var type in skipped)
+                skip.AddSurrogate(type, new StreamingContext(StreamingContextStates.All), new SkippedPart());
+            foreach (var field in typeof(AnchorDesign8.AnchorPlateDesign).GetFields(BindingFlags.Instance | BindingFlags.NonPublic))
+                if (System.Array.IndexOf(skipped, field.FieldType) >= 0)
+                    field.SetValue(record, null);
+            var saved = new MemoryStream();
+            new BinaryFormatter { SurrogateSelector = skip }.Serialize(saved, record);
+            var other = new MemoryStream();
+            new BinaryFormatter().Serialize(other, new FileInfo("other.txt"));
+            var binderType = typeof(ProfileValidation.ProfileFile).GetNestedType("ProfileBinder", BindingFlags.NonPublic);
+            var reader = new BinaryFormatter { Binder = (SerializationBinder)System.Activator.CreateInstance(binderType) };
+            saved.Position = 0;
+            var loaded = (Records3.ProductRecord)reader.Deserialize(saved);
+            Assert.Equal(Design2.DesignMethod2.CSA, loaded.DesignMethod);
+            Assert.Equal(2, loaded.Picture.Width);
+            Assert.IsType<RectangleGeometry.RectangleSection>(loaded.Profil);
+            other.Position = 0;
+            Assert.Throws<SerializationException>(() => reader.Deserialize(other));
+        }
+
+        class SkippedPart : ISerializationSurrogate
+        {
+            public void GetObjectData(object obj, SerializationInfo info, StreamingContext context) { }
+            public object SetObjectData(object obj, SerializationInfo info, StreamingContext context, ISurrogateSelector selector) { return null; }
         }
     }
 }

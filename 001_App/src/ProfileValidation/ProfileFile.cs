@@ -70,6 +70,7 @@ namespace ProfileValidation {
 			}
 			ProductRecord e;
 			System.Runtime.Serialization.Formatters.Binary.BinaryFormatter f = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
+			f.Binder = new ProfileBinder();
 			using(FileStream g = new FileStream(a, FileMode.Open, FileAccess.Read)) {
 				e = (ProductRecord)f.Deserialize(g);
 			}
@@ -85,6 +86,32 @@ namespace ProfileValidation {
 				}
 			}
 			return e;
+		}
+
+		/// <summary>
+		/// Admits only the types a saved project can hold: the program's own types and the
+		/// framework's value, nullable and image types among their fields. Any other type in the
+		/// file is refused before an object of it is made.
+		/// </summary>
+		internal sealed class ProfileBinder : System.Runtime.Serialization.SerializationBinder {
+			public override Type BindToType(string a, string b) {
+				Type c = Type.GetType(b + ", " + a, true);
+				if(!IsAdmitted(c)) {
+					throw new System.Runtime.Serialization.SerializationException(b);
+				}
+				return c;
+			}
+
+			static bool IsAdmitted(Type a) {
+				if(a.IsArray) {
+					return IsAdmitted(a.GetElementType());
+				}
+				if(a.IsGenericType) {
+					Type b = a.GetGenericTypeDefinition();
+					return b == typeof(Nullable<>) && a.GetGenericArguments().All(IsAdmitted);
+				}
+				return a.Assembly == typeof(ProfileFile).Assembly || a.IsPrimitive || a == typeof(string) || a == typeof(decimal) || a == typeof(DateTime) || typeof(System.Drawing.Image).IsAssignableFrom(a);
+			}
 		}
 	}
 }
