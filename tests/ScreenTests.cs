@@ -255,5 +255,20 @@ namespace Tests
                 Assert.False(filter.CmpFunction(new Analysis.FireProtectedElement(3, "", 2) { SteelQuality = (FlagSets.FlagSet.FlagValue)4L }));
             }
         }
+
+        // A document id that is not a boxed long makes the header refresh throw; later reloads and
+        // page changes must not stay blocked by the busy flag.
+        [Fact]
+        public void BandedGridFormIsNotLeftBusyByAFailedReload()
+        {
+            using (var form = new BandedGridPages.BandedGridForm())
+            {
+                typeof(BandedGridPages.BandedGridForm).GetField("isBusy", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, false);
+                Field<DevExpress.XtraBars.BarEditItem>(form, "barZoomEdit").EditValue = 1;
+                var reload = typeof(BandedGridPages.BandedGridForm).GetMethod("ReloadDocument", BindingFlags.Instance | BindingFlags.NonPublic);
+                Assert.Throws<TargetInvocationException>(() => reload.Invoke(form, null));
+                Assert.False(Field<bool>(form, "isBusy"));
+            }
+        }
     }
 }

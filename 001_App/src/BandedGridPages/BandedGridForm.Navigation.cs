@@ -215,24 +215,29 @@ namespace BandedGridPages
 
         /// <summary>
         /// Closes the open PDF, refreshes title and logo for the chosen document, then loads its
-        /// data. isBusy makes repeated calls do nothing until this one finishes. It is not reset on
-        /// an exception, so a failure in either step leaves navigation and reloads blocked.
+        /// data. isBusy makes repeated calls do nothing until this one finishes. It is reset on an
+        /// exception too, so a failure in either step does not leave navigation and reloads blocked.
         /// </summary>
         private void ReloadDocument()
         {
             if (isBusy) return;
             isBusy = true;
 
-            // Closes the document first so the viewer holds nothing from the previous document
-            // while the new data loads.
-            if (pdfViewer.IsDocumentOpened)
-                pdfViewer.CloseDocument();
-            
-            RefreshDocumentHeader();
+            try
+            {
+                // Closes the document first so the viewer holds nothing from the previous document
+                // while the new data loads.
+                if (pdfViewer.IsDocumentOpened)
+                    pdfViewer.CloseDocument();
+                
+                RefreshDocumentHeader();
 
-            LoadData2();
-            
-            isBusy = false;
+                LoadData2();
+            }
+            finally
+            {
+                isBusy = false;
+            }
         }
         
         private void RefreshDocumentHeader()
