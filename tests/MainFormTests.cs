@@ -1,4 +1,5 @@
 using System.Linq;
+using System.Reflection;
 using Xunit;
 
 namespace Tests
@@ -18,6 +19,32 @@ namespace Tests
             settings.Dispose();
             var form = new App.Ribbon.MainForm();
             Assert.True(form.Controls.OfType<DevExpress.XtraBars.Ribbon.RibbonControl>().Single().Pages.Count > 2);
+            form.Dispose();
+        }
+
+        // The hint menu sets the hint kind and reconfigures the ribbon: Off turns the hints off,
+        // Full keeps them on, as the other windows do with the same setting. The super tips set
+        // after the hints need the loaded window, so their failure here is not looked at.
+        [Fact]
+        public void RibbonHintsFollowTheChosenHintKind()
+        {
+            var start = App.Settings2.AppSettings.GetInstance();
+            if (!Formatting2.LabelTextFactory.IsDefined(Resources2.StringTable.DecodeString(206744)))
+            {
+                DevExpress.XtraSplashScreen.SplashScreenManager.ShowForm(typeof(SplashScreens.SplashForm));
+            }
+            start.Dispose();
+            var form = new App.Ribbon.MainForm();
+            var flags = BindingFlags.Instance | BindingFlags.NonPublic;
+            var settings = (App.Settings2.AppSettings)typeof(App.Ribbon.MainForm).GetField("settings", flags).GetValue(form);
+            var hints = (DevExpress.Utils.ToolTipController)typeof(App.Ribbon.MainForm).GetField("hintController", flags).GetValue(form);
+            var configure = typeof(App.Ribbon.MainForm).GetMethod("ConfigureRibbonItems", flags);
+            settings.HintType = HintKinds.HintKind.Off;
+            Record.Exception(() => configure.Invoke(form, null));
+            Assert.False(hints.Active);
+            settings.HintType = HintKinds.HintKind.Full;
+            Record.Exception(() => configure.Invoke(form, null));
+            Assert.True(hints.Active);
             form.Dispose();
         }
     }

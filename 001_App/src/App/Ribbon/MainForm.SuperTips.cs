@@ -25,20 +25,19 @@ namespace App.Ribbon
             switch (this.settings.HintType)
             {
                 case HintKinds.HintKind.FaceHint:
-                    // FaceHint and NoHint both keep hintController active, and only the checked
-                    // item differs. Keep the item and the Active flag together when changing a
-                    // case.
+                    // FaceHint is the only case here that turns hintController off; NoHint and
+                    // MinHint keep it active, and only the checked item differs. Keep the item and
+                    // the Active flag together when changing a case.
                     hintOffItem.Checked = true;
-                    hintController.Active = true;
+                    hintController.Active = false;
                     break;
                 case HintKinds.HintKind.NoHint:
                     hintShortItem.Checked = true;
                     hintController.Active = true;
                     break;
-                // MinHint is the only case here that turns hintController off.
                 case HintKinds.HintKind.MinHint:
                     hintFullItem.Checked = true;
-                    hintController.Active = false;
+                    hintController.Active = true;
                     break;
             }
 
