@@ -47,5 +47,27 @@ namespace Tests
             Assert.True(hints.Active);
             form.Dispose();
         }
+
+        // After the label font size was changed, resetting the viewer defaults gives the label
+        // font the default size. The steps after the reset need the loaded window and are not
+        // looked at.
+        [Fact]
+        public void ViewerDefaultsResetTheLabelFontSize()
+        {
+            var start = App.Settings2.AppSettings.GetInstance();
+            if (!Formatting2.LabelTextFactory.IsDefined(Resources2.StringTable.DecodeString(206744)))
+            {
+                DevExpress.XtraSplashScreen.SplashScreenManager.ShowForm(typeof(SplashScreens.SplashForm));
+            }
+            start.Dispose();
+            var form = new App.Ribbon.MainForm();
+            var flags = BindingFlags.Instance | BindingFlags.NonPublic;
+            var view = (App.AnchorPlate.Views.AnchorPlateView)typeof(App.Ribbon.MainForm).GetField("layoutHost", flags).GetValue(form);
+            var style = view.ImageSource.backgroundStyle;
+            style.SetTextScale(ThemePalette.ThemeColors.SmallFontSize + 10);
+            Record.Exception(() => typeof(App.Ribbon.MainForm).GetMethod("ResetViewerDefaults", flags).Invoke(form, new object[] { null, System.EventArgs.Empty }));
+            Assert.Equal(ThemePalette.ThemeColors.SmallFontSize, style.GetLabelFont().Size);
+            form.Dispose();
+        }
     }
 }

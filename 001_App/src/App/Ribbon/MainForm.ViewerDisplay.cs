@@ -24,10 +24,10 @@ namespace App.Ribbon {
             layoutHost.ImageSource.ArrowHeadType=default(devDept.Eyeshot.Entities.arrowheadType);
             layoutHost.ImageSource.backgroundStyle.SetTextHeight(ThemeColors.BaseFontSize);
             layoutHost.ImageSource.backgroundStyle.SetLineWeight(ThemeColors.LineSpacingFactor);
-            // The font is rebuilt from the current size returned by bfw() and is always bold. Only
-            // the family comes from the string table.
-            layoutHost.ImageSource.backgroundStyle.SetLabelFont(new Font(Resources2.StringTable.DecodeString(47522), layoutHost.ImageSource.backgroundStyle.GetTextScale(), FontStyle.Bold));
             layoutHost.ImageSource.backgroundStyle.SetTextScale(ThemeColors.SmallFontSize);
+            // The font is rebuilt from the default size just set and is always bold. Only the
+            // family comes from the string table.
+            layoutHost.ImageSource.backgroundStyle.SetLabelFont(new Font(Resources2.StringTable.DecodeString(47522), layoutHost.ImageSource.backgroundStyle.GetTextScale(), FontStyle.Bold));
             // These assignments set the form's editors back to their defaults alongside the
             // viewer.
             gridVisibleCheckEdit.Checked=true;
