@@ -220,18 +220,19 @@ namespace DiagnosticReportControls
                 statLog = statLog.Replace("+======================================================================================================+", "=====");
                 // Line breaks become a text marker so the whole report travels as one query value.
                 statLog = statLog.Replace(Environment.NewLine, "-newline-");
-                int statLimit = 300000;
+                int statLimit = 65519;
                 string issue = appName + " : ";
                 issue = Uri.EscapeDataString(issue);
-                // The report is cut to at most 300000 characters. A shorter report is sent whole,
-                // for example 1200 characters stays 1200.
+                // The report is cut to at most 65519 characters, the most Uri.EscapeDataString
+                // takes, and escaped below. A shorter report is sent whole, for example 1200
+                // characters stays 1200.
                 if (statLog.Length < statLimit)
                     statLimit = statLog.Length;
 
                 statLog = statLog.Substring(0, statLimit);
 
                 Process manualStats = new Process();
-                manualStats.StartInfo.FileName = "http://support.example/IFrame/StaticAnalysisLogUploadWeb/AnalizLogForm_DefaultRequest.aspx?issue=" + issue + "&log=" + statLog;
+                manualStats.StartInfo.FileName = "http://support.example/IFrame/StaticAnalysisLogUploadWeb/AnalizLogForm_DefaultRequest.aspx?issue=" + issue + "&log=" + Uri.EscapeDataString(statLog);
                 try
                 {
                     // Only a failure to start the browser is reported; the earlier Process.Start
