@@ -22,11 +22,8 @@ namespace Tests
             form.Dispose();
         }
 
-        // The hint menu sets the hint kind and reconfigures the ribbon: Off turns the hints off,
-        // Full keeps them on, as the other windows do with the same setting. The super tips set
-        // after the hints need the loaded window, so their failure here is not looked at.
-        [Fact]
-        public void RibbonHintsFollowTheChosenHintKind()
+        // The window as Launcher2.Program builds it after its settings: splash, then MainForm.
+        static App.Ribbon.MainForm CreateMainForm()
         {
             var start = App.Settings2.AppSettings.GetInstance();
             if (!Formatting2.LabelTextFactory.IsDefined(Resources2.StringTable.DecodeString(206744)))
@@ -35,6 +32,16 @@ namespace Tests
             }
             start.Dispose();
             var form = new App.Ribbon.MainForm();
+            return form;
+        }
+
+        // The hint menu sets the hint kind and reconfigures the ribbon: Off turns the hints off,
+        // Full keeps them on, as the other windows do with the same setting. The super tips set
+        // after the hints need the loaded window, so their failure here is not looked at.
+        [Fact]
+        public void RibbonHintsFollowTheChosenHintKind()
+        {
+            var form = CreateMainForm();
             var flags = BindingFlags.Instance | BindingFlags.NonPublic;
             var settings = (App.Settings2.AppSettings)typeof(App.Ribbon.MainForm).GetField("settings", flags).GetValue(form);
             var hints = (DevExpress.Utils.ToolTipController)typeof(App.Ribbon.MainForm).GetField("hintController", flags).GetValue(form);
@@ -54,13 +61,7 @@ namespace Tests
         [Fact]
         public void ViewerDefaultsResetTheLabelFontSize()
         {
-            var start = App.Settings2.AppSettings.GetInstance();
-            if (!Formatting2.LabelTextFactory.IsDefined(Resources2.StringTable.DecodeString(206744)))
-            {
-                DevExpress.XtraSplashScreen.SplashScreenManager.ShowForm(typeof(SplashScreens.SplashForm));
-            }
-            start.Dispose();
-            var form = new App.Ribbon.MainForm();
+            var form = CreateMainForm();
             var flags = BindingFlags.Instance | BindingFlags.NonPublic;
             var view = (App.AnchorPlate.Views.AnchorPlateView)typeof(App.Ribbon.MainForm).GetField("layoutHost", flags).GetValue(form);
             var style = view.ImageSource.backgroundStyle;
