@@ -89,6 +89,41 @@ namespace Tests
             Assert.Equal(0.25, solver.Vector05[7], 9);
         }
 
+        // The same four tensioned anchors on the basic path's bending branch. No shear reaches the anchors
+        // there, so the bending check finds nothing; the steel shear utilisation is 0, not the group
+        // utilisation 0 / 0 taken before the branch.
+        [Fact]
+        public void BasicLeverArmSteelShearStartsTheBendingCheckFromZero()
+        {
+            var model = new Analysis.Model.StructuralModel { NodeCount = 4, ShearStrainLimit = 100, SteelArea = 1, ConcreteArea = 1, ShearArea = 1 };
+            var section = new Analysis.Section.SectionProperties { SectionIsCracked = true, SectionCover = 1, SectionPerimeter = 1000, SectionIsSymmetric = 10 };
+            var workspace = new Analysis.Workspace.AnalysisWorkspace { ScaleFactor = 50, ModelMaterial = 50 };
+            double[] x = { 0, 100, 0, 100 }, y = { 0, 0, 100, 100 };
+            for (int i = 0; i < 4; i++)
+            {
+                section.SectionStrains[i] = x[i];
+                section.SectionStresses[i] = y[i];
+                model.StepStrains[i] = 1;
+            }
+            var calculator = new AnchorDesign.AnchorCalculator();
+            Type stateType = typeof(AnchorDesign.AnchorCalculator).GetNestedType("AnchorState", BindingFlags.NonPublic);
+            object state = Activator.CreateInstance(stateType);
+            foreach (FieldInfo field in stateType.GetFields())
+            {
+                if (field.FieldType == typeof(double[])) field.SetValue(state, new double[9]);
+                if (field.FieldType == typeof(int[])) field.SetValue(state, new int[9]);
+                if (field.FieldType == typeof(double[][])) field.SetValue(state, new[] { new double[9], new double[9], new double[9], new double[9] });
+            }
+            stateType.GetField("GeneralInput").SetValue(state, model);
+            stateType.GetField("LoadInput").SetValue(state, section);
+            stateType.GetField("ExtendedInput").SetValue(state, workspace);
+            stateType.GetField("ParentCalculator").SetValue(state, calculator);
+            stateType.GetField("XSchwerpunktAnkerplatte").SetValue(state, 50.0);
+            stateType.GetField("YSchwerpunktAnkerplatte").SetValue(state, 50.0);
+            typeof(AnchorDesign.AnchorCalculator).GetMethod("DesignAnchorPlate", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new[] { state });
+            Assert.Equal(0, section.SectionNodeList[7], 9);
+        }
+
         // An anchor without an exposure curve whose cracked indexes run from 1 to 2 over 100 to 200 mm: at a
         // 150 mm member the values are not blended, so the moment is the one at 100 mm, as on the ETAG path.
         [Fact]

@@ -237,6 +237,7 @@ namespace AnchorDesign
                 else
                 {
                     state.LoadInput.SectionWeight = 0;
+                    state.LoadInput.SectionNodeList[7] = 0;
                     if (state.LoadInput.SectionIsConfined)
                     {
                         for (int i = 1; i <= state.GeneralInput.NodeCount; i++)
