@@ -51,6 +51,25 @@ namespace Tests
             Assert.True(model.AnchorPositions[slotted].GetY() > model.AnchorPositions[1 - slotted].GetY());
         }
 
+        // A calculator's nested state with its arrays made, the plate centroid at (50, 50) and the named parts set.
+        static object CreateState(Type calculator, params object[] namesAndValues)
+        {
+            Type stateType = calculator.GetNestedType("AnchorState", BindingFlags.NonPublic);
+            object state = Activator.CreateInstance(stateType);
+            foreach (FieldInfo field in stateType.GetFields())
+            {
+                if (field.FieldType == typeof(double[])) field.SetValue(state, new double[9]);
+                if (field.FieldType == typeof(int[])) field.SetValue(state, new int[9]);
+                if (field.FieldType == typeof(bool[])) field.SetValue(state, new bool[9]);
+                if (field.FieldType == typeof(double[][])) field.SetValue(state, new[] { new double[9], new double[9], new double[9], new double[9] });
+            }
+            for (int i = 0; i < namesAndValues.Length; i += 2)
+                stateType.GetField((string)namesAndValues[i]).SetValue(state, namesAndValues[i + 1]);
+            stateType.GetField("XSchwerpunktAnkerplatte").SetValue(state, 50.0);
+            stateType.GetField("YSchwerpunktAnkerplatte").SetValue(state, 50.0);
+            return state;
+        }
+
         // Four anchors at the corners of a 100 mm square share a shear of 10 (2.5 each) and all carry tension,
         // so the steel shear check takes the bending branch; the bending resistance is capped at the shear
         // resistance of 20. Two of the four anchors are taken to carry the shear, so the utilisation is
@@ -68,22 +87,8 @@ namespace Tests
                 solver.Vector03[i] = y[i];
                 inputs.Vector04[i] = 1;
             }
-            var calculation = new AnchorGroupLoads.AnchorCalculation2();
-            Type stateType = typeof(AnchorGroupLoads.AnchorCalculation2).GetNestedType("AnchorState", BindingFlags.NonPublic);
-            object state = Activator.CreateInstance(stateType);
-            foreach (FieldInfo field in stateType.GetFields())
-            {
-                if (field.FieldType == typeof(double[])) field.SetValue(state, new double[9]);
-                if (field.FieldType == typeof(int[])) field.SetValue(state, new int[9]);
-                if (field.FieldType == typeof(bool[])) field.SetValue(state, new bool[9]);
-                if (field.FieldType == typeof(double[][])) field.SetValue(state, new[] { new double[9], new double[9], new double[9], new double[9] });
-            }
-            stateType.GetField("BaseInput").SetValue(state, inputs);
-            stateType.GetField("SecondaryInput").SetValue(state, solver);
-            stateType.GetField("ExtendedInput").SetValue(state, buffers);
-            stateType.GetField("Parent").SetValue(state, calculation);
-            stateType.GetField("XSchwerpunktAnkerplatte").SetValue(state, 50.0);
-            stateType.GetField("YSchwerpunktAnkerplatte").SetValue(state, 50.0);
+            object state = CreateState(typeof(AnchorGroupLoads.AnchorCalculation2), "BaseInput", inputs, "SecondaryInput", solver,
+                "ExtendedInput", buffers, "Parent", new AnchorGroupLoads.AnchorCalculation2());
             typeof(AnchorGroupLoads.AnchorCalculation2).GetMethod("CalculateAnchorLoads2", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new[] { state });
             Assert.Equal(20, solver.RealValue11, 9);
             Assert.Equal(0.25, solver.Vector05[7], 9);
@@ -105,21 +110,8 @@ namespace Tests
                 section.SectionStresses[i] = y[i];
                 model.StepStrains[i] = 1;
             }
-            var calculator = new AnchorDesign.AnchorCalculator();
-            Type stateType = typeof(AnchorDesign.AnchorCalculator).GetNestedType("AnchorState", BindingFlags.NonPublic);
-            object state = Activator.CreateInstance(stateType);
-            foreach (FieldInfo field in stateType.GetFields())
-            {
-                if (field.FieldType == typeof(double[])) field.SetValue(state, new double[9]);
-                if (field.FieldType == typeof(int[])) field.SetValue(state, new int[9]);
-                if (field.FieldType == typeof(double[][])) field.SetValue(state, new[] { new double[9], new double[9], new double[9], new double[9] });
-            }
-            stateType.GetField("GeneralInput").SetValue(state, model);
-            stateType.GetField("LoadInput").SetValue(state, section);
-            stateType.GetField("ExtendedInput").SetValue(state, workspace);
-            stateType.GetField("ParentCalculator").SetValue(state, calculator);
-            stateType.GetField("XSchwerpunktAnkerplatte").SetValue(state, 50.0);
-            stateType.GetField("YSchwerpunktAnkerplatte").SetValue(state, 50.0);
+            object state = CreateState(typeof(AnchorDesign.AnchorCalculator), "GeneralInput", model, "LoadInput", section,
+                "ExtendedInput", workspace, "ParentCalculator", new AnchorDesign.AnchorCalculator());
             typeof(AnchorDesign.AnchorCalculator).GetMethod("DesignAnchorPlate", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new[] { state });
             Assert.Equal(0, section.SectionNodeList[7], 9);
         }
