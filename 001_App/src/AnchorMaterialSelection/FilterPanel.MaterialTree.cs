@@ -214,15 +214,15 @@ namespace AnchorMaterialSelection
             foreach (TreeListNode node in this.anchorTree.GetAllCheckedNodes().Where(n => n.Level > 0)) {
                 res |= (FlagSet.FlagValue)node.Tag;
             }
+            // The catalogue entry passes when it carries no material or when its material is among
+            // the selected flags (FlagsFilterScope.MatchesSteelQuality).
+            FlagsFilterScope scope = new FlagsFilterScope { res = res };
             if (this.flagsFilter == null) {
-                // The catalogue entry passes when it carries no material or when its material is
-                // among the selected flags. With bits 1 and 4 selected, an entry with 4 passes and
-                // an entry with 8 fails.
-                this.flagsFilter = new FilteredSelection(o => o.SteelQuality == 0 || (res & o.SteelQuality) > 0, false);
+                this.flagsFilter = new FilteredSelection(scope.MatchesSteelQuality, false);
                 this.ContentProvider.AddFilter(this.flagsFilter);
             }
             else {
-                this.ContentProvider.UpdateFilter(this.flagsFilter, o => o.SteelQuality == 0 || (res & o.SteelQuality) > 0);
+                this.ContentProvider.UpdateFilter(this.flagsFilter, scope.MatchesSteelQuality);
             }
             this.RaiseValueChanged(sender);
         }
