@@ -130,6 +130,17 @@ namespace Tests
             Assert.Equal(10, designer.Output.ModalMoment, 9);
         }
 
+        // An anchor whose exposure sets no edge distance takes its section's size as the least edge distance.
+        [Fact]
+        public void MinimumEdgeDistanceFallsBackToTheSectionSize()
+        {
+            var anchor = new Analysis.FireProtectedElement(1, "", 0);
+            var section = new Reporting.Models.ReportRecord();
+            section.SetScale(12);
+            anchor.SetSectionData(section);
+            Assert.Equal(12, anchor.GetMinimumLimit());
+        }
+
         // A report builder with no load case has no governing case, so it lists no anchor rows.
         [Fact]
         public void SummariesAreEmptyWithoutAGoverningCase()

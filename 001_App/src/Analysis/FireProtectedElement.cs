@@ -1036,10 +1036,9 @@ namespace Analysis
                 if (!UnitConversions.IsNearZero(GetPrimaryExposure().Parameter60))
                     minimum = Math.Min(minimum, GetPrimaryExposure().Parameter60);
             }
-            // Zero is never chosen in the loop, so double.MaxValue survives when no value is set.
-            // This test therefore only catches a minimum that is already near zero, and
+            // Zero is never chosen above, so double.MaxValue survives when no value is set, and
             // GetSectionData is used in that case.
-            if (UnitConversions.IsNearZero(minimum))
+            if (minimum == double.MaxValue)
                 minimum = GetSectionData().GetScale();
             return minimum;
         }
