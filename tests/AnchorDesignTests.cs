@@ -141,6 +141,20 @@ namespace Tests
             Assert.Equal(12, anchor.GetMinimumLimit());
         }
 
+        // A load row of the catalogue with only its short-term temperature set adds the interval 40 / -273.
+        [Fact]
+        public void LoadRowWithOneTemperatureAddsItsInterval()
+        {
+            var anchor = new Analysis.FireProtectedElement(1, "", 0);
+            anchor.SetSectionData(new Reporting.Models.ReportRecord());
+            anchor.SetPrimaryExposure(new Pricing.OptionPricer { Schedule = new Schedules.ScheduleList(), Candidates = new Selection.CandidateList() });
+            var row = new TypedDataSets.AnchorDataSet.ChildTableE().NewRow() as TypedDataSets.AnchorDataSet.NoteRow;
+            row.Rank = 40;
+            row.Sequence = 0;
+            typeof(AnchorDesignBuilders.AnchorDesignBuilder).GetMethod("ApplyTauValues", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { anchor, row });
+            Assert.Equal(40 - 273 * 65536, Assert.Single(anchor.GetPrimaryExposure().Schedule).Id);
+        }
+
         // A report builder with no load case has no governing case, so it lists no anchor rows.
         [Fact]
         public void SummariesAreEmptyWithoutAGoverningCase()

@@ -542,9 +542,9 @@ namespace AnchorDesignBuilders
 
             if (shortTermTemperature.HasValue || longTermTemperature.HasValue)
             {
-                // The interval is built from the raw columns, not from the nullable values above.
-                // The Contains check prevents duplicate intervals.
-                var interval = new IntervalEntry((short)row.Rank, (short)row.PageNumber);
+                // A missing temperature enters the interval as -273. The Contains check prevents
+                // duplicate intervals.
+                var interval = new IntervalEntry((short)(shortTermTemperature ?? -273), (short)(longTermTemperature ?? -273));
                 if (!item.GetPrimaryExposure().Schedule.Contains(interval))
                 {
                     item.GetPrimaryExposure().Schedule.Add(interval);
