@@ -155,6 +155,18 @@ namespace Tests
             Assert.Equal(40 - 273 * 65536, Assert.Single(anchor.GetPrimaryExposure().Schedule).Id);
         }
 
+        // The report's rich texts: a subscript or superscript run takes that position, and each setter turns on
+        // the format it names.
+        [Fact]
+        public void ReportTextRunsTakeTheFormatTheirSetterNames()
+        {
+            var sub = new RichTextExport.RtfDocumentBuilder().AddSubscriptRun("2");
+            var sup = new RichTextBuilder.DocumentBuilder().AddSuperscript("3");
+            Assert.True(sub.Subscript && !sub.Bold && sup.Superscript && !sup.Italic);
+            Assert.True(sub.SetBold().Bold && sub.Subscript && sup.SetItalic().Italic && sup.Superscript);
+            Assert.True(sub.SetSuperscript().Superscript && !sub.Subscript && sup.SetSubscript().Subscript && !sup.Superscript);
+        }
+
         // A report builder with no load case has no governing case, so it lists no anchor rows.
         [Fact]
         public void SummariesAreEmptyWithoutAGoverningCase()

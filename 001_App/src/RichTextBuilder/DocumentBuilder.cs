@@ -62,24 +62,24 @@ namespace RichTextBuilder
 		}
 
 		/// <summary>
-		/// SetBold on a run sets its Subscript flag, so this text renders as subscript.
+		/// The run's Subscript flag is set, so this text renders as subscript.
 		/// </summary>
 		public ITextStyle AddSubscript(string text)
 		{
 			TextRun run = new TextRun(text);
 			GetRuns().Add(run);
-			run.SetBold();
+			run.SetSubscript();
 			return run;
 		}
 
 		/// <summary>
-		/// SetItalic on a run sets its Superscript flag, so this text renders as superscript.
+		/// The run's Superscript flag is set, so this text renders as superscript.
 		/// </summary>
 		public ITextStyle AddSuperscript(string text)
 		{
 			TextRun run = new TextRun(text);
 			GetRuns().Add(run);
-			run.SetItalic();
+			run.SetSuperscript();
 			return run;
 		}
 

@@ -61,7 +61,7 @@ namespace RichTextExport
         {
             TextRun b = new TextRun(a);
             GetRuns().Add(b);
-            b.SetBold();
+            b.SetSubscript();
             return b;
         }
 
@@ -70,7 +70,7 @@ namespace RichTextExport
         {
             TextRun b = new TextRun(a);
             GetRuns().Add(b);
-            b.SetItalic();
+            b.SetSuperscript();
             return b;
         }
 

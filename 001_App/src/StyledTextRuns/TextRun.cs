@@ -112,30 +112,29 @@ namespace StyledTextRuns
 		}
 
 		/// <summary>
-		/// Each of these chaining methods sets the property written in its body, which may differ
-		/// from its name; this one turns on Bold.
+		/// Each of these chaining methods turns on the property it is named after.
 		/// </summary>
 		public ITextStyle SetSuperscript()
 		{
-			Bold = true;
+			Superscript = true;
 			return this;
 		}
 
 		public ITextStyle SetSubscript()
 		{
-			Italic = true;
+			Subscript = true;
 			return this;
 		}
 
 		public ITextStyle SetBold()
 		{
-			Subscript = true;
+			Bold = true;
 			return this;
 		}
 
 		public ITextStyle SetItalic()
 		{
-			Superscript = true;
+			Italic = true;
 			return this;
 		}
 

@@ -129,28 +129,28 @@ namespace TextRuns
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public RichText.IRichTextSpan SetSuperscript()
         {
-            Bold = true;
+            Superscript = true;
             return this;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public RichText.IRichTextSpan SetSubscript()
         {
-            Italic = true;
+            Subscript = true;
             return this;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public RichText.IRichTextSpan SetBold()
         {
-            Subscript = true;
+            Bold = true;
             return this;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public RichText.IRichTextSpan SetItalic()
         {
-            Superscript = true;
+            Italic = true;
             return this;
         }
 
