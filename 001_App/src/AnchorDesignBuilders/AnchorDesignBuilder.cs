@@ -246,10 +246,10 @@ namespace AnchorDesignBuilders
                             {
                                 // Single throws when the image id has no row or more than one row,
                                 // so a dangling image reference aborts the load.
-                                using (var ms = new MemoryStream(imageTable.Single(m => m.NoteId == familyRow.ImageId).Content))
-                                {
-                                    images.Add(familyRow.ImageId, Image.FromStream(ms));
-                                }
+                                // The stream is left open: the image reads its data from it for as long
+                                // as it lives.
+                                var ms = new MemoryStream(imageTable.Single(m => m.NoteId == familyRow.ImageId).Content);
+                                images.Add(familyRow.ImageId, Image.FromStream(ms));
                             }
 
                             family.SetPreviewImage(images[familyRow.ImageId]);
@@ -259,10 +259,8 @@ namespace AnchorDesignBuilders
                         {
                             if (!images.ContainsKey(familyRow.SecondImageId))
                             {
-                                using (var ms = new MemoryStream(imageTable.Single(n => n.NoteId == familyRow.SecondImageId).Content))
-                                {
-                                    images.Add(familyRow.SecondImageId, Image.FromStream(ms));
-                                }
+                                var ms = new MemoryStream(imageTable.Single(n => n.NoteId == familyRow.SecondImageId).Content);
+                                images.Add(familyRow.SecondImageId, Image.FromStream(ms));
                             }
 
                             family.SetFileIcon(images[familyRow.SecondImageId]);
@@ -403,10 +401,8 @@ namespace AnchorDesignBuilders
                             {
                                 if (!images.ContainsKey(anchorRow.ImageId))
                                 {
-                                    using (var ms = new MemoryStream(imageTable.Single(m => m.NoteId == anchorRow.ImageId).Content))
-                                    {
-                                        images.Add(anchorRow.ImageId, Image.FromStream(ms));
-                                    }
+                                    var ms = new MemoryStream(imageTable.Single(m => m.NoteId == anchorRow.ImageId).Content);
+                                    images.Add(anchorRow.ImageId, Image.FromStream(ms));
                                 }
 
                                 anchor.SetPrimaryImage(images[anchorRow.ImageId]);
@@ -420,10 +416,8 @@ namespace AnchorDesignBuilders
                             {
                                 if (!images.ContainsKey(anchorRow.Ticks))
                                 {
-                                    using (var ms = new MemoryStream(imageTable.Single(m => m.NoteId == anchorRow.Ticks).Content))
-                                    {
-                                        images.Add(anchorRow.Ticks, Image.FromStream(ms));
-                                    }
+                                    var ms = new MemoryStream(imageTable.Single(m => m.NoteId == anchorRow.Ticks).Content);
+                                    images.Add(anchorRow.Ticks, Image.FromStream(ms));
                                 }
 
                                 anchor.SetSecondaryImage(images[anchorRow.Ticks]);

@@ -123,12 +123,14 @@ namespace RebarImport
                             // constructor.
                             if (!images.ContainsKey(familyRow.ImageId))
                             {
-                                using (var memoryStream =
+                                // The stream is left open: the image reads its data from it for as long
+                                // as it lives.
+                                var memoryStream =
                                     new MemoryStream(imageTable.Single(p =>
                                     {
                                         return p.NoteId == familyRow.ImageId;
-                                    }).Content))
-                                    images.Add(familyRow.ImageId, Image.FromStream(memoryStream));
+                                    }).Content);
+                                images.Add(familyRow.ImageId, Image.FromStream(memoryStream));
                             }
                             family.Photo = images[familyRow.ImageId];
                         }
@@ -136,12 +138,12 @@ namespace RebarImport
                         {
                             if (!images.ContainsKey(familyRow.SecondImageId))
                             {
-                                using (var memoryStream =
+                                var memoryStream =
                                     new MemoryStream(imageTable.Single(p =>
                                     {
                                         return p.NoteId == familyRow.SecondImageId;
-                                    }).Content))
-                                    images.Add(familyRow.SecondImageId, Image.FromStream(memoryStream));
+                                    }).Content);
+                                images.Add(familyRow.SecondImageId, Image.FromStream(memoryStream));
                             }
                             family.Thumbnail = images[familyRow.SecondImageId];
                         }
@@ -220,12 +222,12 @@ namespace RebarImport
                             {
                                 if (!images.ContainsKey(rebarRow.Elapsed))
                                 {
-                                    using (var memoryStream =
+                                    var memoryStream =
                                         new MemoryStream(imageTable.Single(p =>
                                         {
                                             return p.NoteId == rebarRow.Elapsed;
-                                        }).Content))
-                                        images.Add(rebarRow.Elapsed, Image.FromStream(memoryStream));
+                                        }).Content);
+                                    images.Add(rebarRow.Elapsed, Image.FromStream(memoryStream));
                                 }
                                 figure.SetPreviewImage(images[rebarRow.Elapsed]);
                             }
@@ -236,12 +238,12 @@ namespace RebarImport
                             {
                                 if (!images.ContainsKey(rebarRow.FirstLong))
                                 {
-                                    using (var memoryStream =
+                                    var memoryStream =
                                         new MemoryStream(imageTable.Single(p =>
                                         {
                                             return p.NoteId == rebarRow.FirstLong;
-                                        }).Content))
-                                        images.Add(rebarRow.FirstLong, Image.FromStream(memoryStream));
+                                        }).Content);
+                                    images.Add(rebarRow.FirstLong, Image.FromStream(memoryStream));
                                 }
                                 figure.SetDetailImage(images[rebarRow.FirstLong]);
                             }
