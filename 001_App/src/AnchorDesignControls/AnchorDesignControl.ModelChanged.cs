@@ -436,8 +436,8 @@ namespace AnchorDesignControls
             }
 
             // The seismic row appears only when a category is set. The note text depends on both
-            // the design method and the option. Only the Primary and Secondary methods have a
-            // note. Any other method throws here even though it was accepted above.
+            // the design method and the option. The Tertiary method shares the Secondary note, as
+            // the seismic settings group the two; any other method throws here.
             if (unitLoader.SeismicCategorie == SeismicCategory.None)
             {
                 SeismicLayoutItem.Visibility = LayoutVisibility.Never;
@@ -445,7 +445,7 @@ namespace AnchorDesignControls
             else
             {
                 SeismicLayoutItem.Visibility = LayoutVisibility.Always;
-                if (unitLoader.DesignMethod == DesignMethod2.Secondary)
+                if (unitLoader.DesignMethod == DesignMethod2.Secondary || unitLoader.DesignMethod == DesignMethod2.Tertiary)
                 {
                     switch (unitLoader.SeismicDesignOption)
                     {
