@@ -256,6 +256,24 @@ namespace Tests
             }
         }
 
+        // The anchor picker's filter panel relabels its ten material groups with the texts they were built with.
+        [Fact]
+        public void FilterPanelRelabelsEachMaterialGroupWithItsOwnText()
+        {
+            var panel = new AnchorMaterialSelection.FilterPanel();
+            using (Host(panel))
+            {
+                panel.ContentProvider = new Reporting.Filtering.FilterCollection();
+                panel.Model = Localizer();
+                panel.GetType().GetField("anchorFilter", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(panel, new Records3.ProductRecord { DesignMethod = Design2.DesignMethod2.Method1 });
+                panel.GetType().GetMethod("RebuildTree", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(panel, null);
+                var tree = Field<DevExpress.XtraTreeList.TreeList>(panel, "anchorTree");
+                var built = new[] { tree.Nodes[7].GetValue(0), tree.Nodes[8].GetValue(0), tree.Nodes[9].GetValue(0) };
+                panel.GetType().GetMethod("UpdateNodeValues", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(panel, null);
+                Assert.Equal(built, new[] { tree.Nodes[7].GetValue(0), tree.Nodes[8].GetValue(0), tree.Nodes[9].GetValue(0) });
+            }
+        }
+
         // A document id that is not a boxed long makes the header refresh throw; later reloads and
         // page changes must not stay blocked by the busy flag.
         [Fact]

@@ -47,8 +47,8 @@ namespace AnchorMaterialSelection
             }
             if (UnitConversions.IsDefinedMode(this.AnchorFilter.DesignMethod)) {
                 // Each Single call requires exactly one node with that Id, otherwise it throws.
-                // The Ids come from the append order in RebuildTree, and only nodes with Ids 0 to
-                // 8 are relabelled here.
+                // The Ids come from the append order in RebuildTree, and the ten group nodes with
+                // Ids 0 to 9 are relabelled here.
                 this.anchorTree.Nodes.Single(n => n.Id == 0).SetValue(0, this.localizer.GetState().GetText(20986L));
                 this.anchorTree.Nodes.Single(n => n.Id == 1).SetValue(0, this.localizer.GetState().GetText(22855L));
                 this.anchorTree.Nodes.Single(n => n.Id == 2).SetValue(0, this.localizer.GetState().GetText(22811L));
@@ -56,8 +56,9 @@ namespace AnchorMaterialSelection
                 this.anchorTree.Nodes.Single(n => n.Id == 4).SetValue(0, this.localizer.GetState().GetText(22569L));
                 this.anchorTree.Nodes.Single(n => n.Id == 5).SetValue(0, this.localizer.GetState().GetText(20988L));
                 this.anchorTree.Nodes.Single(n => n.Id == 6).SetValue(0, this.localizer.GetState().GetText(20989L));
-                this.anchorTree.Nodes.Single(n => n.Id == 7).SetValue(0, this.localizer.GetState().GetText(28289L));
-                this.anchorTree.Nodes.Single(n => n.Id == 8).SetValue(0, this.localizer.GetState().GetText(20990L));
+                this.anchorTree.Nodes.Single(n => n.Id == 7).SetValue(0, this.localizer.GetState().GetText(28506L));
+                this.anchorTree.Nodes.Single(n => n.Id == 8).SetValue(0, this.localizer.GetState().GetText(28289L));
+                this.anchorTree.Nodes.Single(n => n.Id == 9).SetValue(0, this.localizer.GetState().GetText(20990L));
             }
         }
 
