@@ -43,6 +43,18 @@ namespace Tests
             }
         }
 
+        // The anchor plate view's last-page button selects the result details tab, whichever tab was selected before.
+        [Fact]
+        public void AnchorPlateViewSelectsTheResultTabItsButtonNames()
+        {
+            var view = new App.AnchorPlate.Views.AnchorPlateView();
+            using (Host(view))
+            {
+                view.ShowLastPage();
+                Assert.Same(Field<DevExpress.XtraTab.XtraTabPage>(view.dataBinder, "detailsTabPage"), view.dataBinder.TabControl.SelectedTabPage);
+            }
+        }
+
         // The ribbon main window hands the anchor plate view its language source and then each project;
         // no anchor catalog is set on the view's anchor picker before that.
         [Fact]

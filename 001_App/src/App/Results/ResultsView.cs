@@ -86,23 +86,23 @@ namespace App.Results
         public void SelectSummaryTab()
         {
             // Selecting a hidden page would bring it forward, so each Select method does nothing
-            // unless the page is visible.
-            if (summaryTabPage.Visible)
+            // unless the page is shown in the tab strip.
+            if (summaryTabPage.PageVisible)
                 TabControl.SelectedTabPage = summaryTabPage;
         }
         public void SelectDetailsTab()
         {
-            if (detailsTabPage.Visible)
+            if (detailsTabPage.PageVisible)
                 TabControl.SelectedTabPage = detailsTabPage;
         }
         public void SelectHistoryTab()
         {
-            if (historyTabPage.Visible)
+            if (historyTabPage.PageVisible)
                 TabControl.SelectedTabPage = historyTabPage;
         }
         public void SelectErrorsTab()
         {
-            if (errorsTabPage.Visible)
+            if (errorsTabPage.PageVisible)
                 TabControl.SelectedTabPage = errorsTabPage;
         }
 
