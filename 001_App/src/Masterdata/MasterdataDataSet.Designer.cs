@@ -105,15 +105,6 @@ namespace Masterdata {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs a) {
                 base.OnRowChanged(a);
-                if ((this.rowChangingHandler != null)) {
-                    this.rowChangingHandler(this, new RecordRowChangeEvent(((MasterDataRow)(a.Row)), a.Action));
-                }
-            }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs a) {
-                base.OnRowChanging(a);
                 if ((this.rowChangedHandler != null)) {
                     this.rowChangedHandler(this, new RecordRowChangeEvent(((MasterDataRow)(a.Row)), a.Action));
                 }
@@ -121,10 +112,19 @@ namespace Masterdata {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs a) {
+                base.OnRowChanging(a);
+                if ((this.rowChangingHandler != null)) {
+                    this.rowChangingHandler(this, new RecordRowChangeEvent(((MasterDataRow)(a.Row)), a.Action));
+                }
+            }
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs a) {
                 base.OnRowDeleted(a);
-                if ((this.rowDeletingHandler != null)) {
-                    this.rowDeletingHandler(this, new RecordRowChangeEvent(((MasterDataRow)(a.Row)), a.Action));
+                if ((this.rowDeletedHandler != null)) {
+                    this.rowDeletedHandler(this, new RecordRowChangeEvent(((MasterDataRow)(a.Row)), a.Action));
                 }
             }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -132,8 +132,8 @@ namespace Masterdata {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs a) {
                 base.OnRowDeleting(a);
-                if ((this.rowDeletedHandler != null)) {
-                    this.rowDeletedHandler(this, new RecordRowChangeEvent(((MasterDataRow)(a.Row)), a.Action));
+                if ((this.rowDeletingHandler != null)) {
+                    this.rowDeletingHandler(this, new RecordRowChangeEvent(((MasterDataRow)(a.Row)), a.Action));
                 }
             }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
