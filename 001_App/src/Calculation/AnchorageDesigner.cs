@@ -1397,6 +1397,7 @@ namespace Calculation
                     - (input.BauteilBestand.GetLength() - input.BauteilNeu.GetLength()) / 2d - input.BauteilNeu.GetRailSpacing();
             }
 
+            int offset = input.BauteilBestand.GetPrimaryUnit().GetArmed() ? input.BauteilBestand.GetPrimaryUnit().GetPriority() : 0;
             int nearest = 0;
             double lateral = 0d;
 
@@ -1407,7 +1408,7 @@ namespace Calculation
                     nearest++;
                 }
 
-                if (GetPrimaryReinforcement().IsValid[nearest])
+                if (GetPrimaryReinforcement().IsValid[nearest + offset])
                 {
                     double gap = Math.Abs(newPositions[index] - existingPositions[nearest]);
 
@@ -1424,7 +1425,7 @@ namespace Calculation
 
             for (int index = 0; index < existingCount; index++)
             {
-                if (!GetPrimaryReinforcement().IsValid[index])
+                if (!GetPrimaryReinforcement().IsValid[index + offset])
                 {
                     continue;
                 }
