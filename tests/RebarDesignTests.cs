@@ -50,5 +50,22 @@ namespace Tests
             designer.UpdateAnchorages(stock);
             Assert.Equal(Math.Sqrt(100 * 100 + 30 * 30) - 10, designer.ComputeSecondaryBarDistance(), 6);
         }
+
+        // Bent new layers keep their spacing, so the search has one cell, whose arrangement Execute
+        // keeps (2 bars a layer, its one trial flagged); the logged total length counts those bars.
+        [Fact]
+        public void LoggedTotalLengthCountsTheTestedBars()
+        {
+            var designer = ResetDesigner(out var stock);
+            var input = designer.GetInput();
+            input.BauteilNeu.GetPrimaryUnit().SetVariant(StockStates.BendType.Angled);
+            input.BauteilNeu.GetSecondaryUnit().SetVariant(StockStates.BendType.Angled);
+            string log = null;
+            designer.ResultCalculated += (sender, e) => log = e.GetFirst();
+            designer.Execute(stock);
+            stock.TryFindByDiameter(10, out var item);
+            double total = input.BauteilNeu.GetPrimaryUnit().GetPriority() * designer.GetPrimaryAnchorageLength(item) + input.BauteilNeu.GetSecondaryUnit().GetPriority() * designer.GetSecondaryAnchorageLength(item);
+            Assert.Contains(log.Split('\n'), line => line.TrimEnd().EndsWith(total.ToString()));
+        }
     }
 }

@@ -352,8 +352,8 @@ namespace Calculation
                         double maxRatio = Math.Max(Math.Max(newRatio, existingTopRatio), existingBottomRatio);
                         // Total bar length is the bar count times the required anchorage length
                         // for each layer. An absent layer contributes zero.
-                        double totalLength = (input.BauteilNeu.GetPrimaryUnit().GetArmed() ? topBars : 0) * GetPrimaryAnchorageLength(topItem)
-                            + (input.BauteilNeu.GetSecondaryUnit().GetArmed() ? bottomBars : 0) * GetSecondaryAnchorageLength(bottomItem);
+                        double totalLength = (input.BauteilNeu.GetPrimaryUnit().GetArmed() ? input.BauteilNeu.GetPrimaryUnit().GetPriority() : 0) * GetPrimaryAnchorageLength(topItem)
+                            + (input.BauteilNeu.GetSecondaryUnit().GetArmed() ? input.BauteilNeu.GetSecondaryUnit().GetPriority() : 0) * GetSecondaryAnchorageLength(bottomItem);
 
                         log.Add(StringTable.DecodeString(1028456) + topRatio.ToString(StringTable.DecodeString(1028492)) + StringTable.DecodeString(1028500) + topUtilization.ToString(StringTable.DecodeString(1028530)));
                         log.Add(StringTable.DecodeString(1028538) + bottomRatio.ToString(StringTable.DecodeString(1028574)) + StringTable.DecodeString(1028582) + bottomUtilization.ToString(StringTable.DecodeString(1028612)));
